@@ -1,0 +1,6 @@
+namespace IXTATIX.Entity
+{
+    partial class RecordDataSet
+    {
+    }
+}

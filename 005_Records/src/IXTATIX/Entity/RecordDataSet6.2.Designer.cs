@@ -1,0 +1,302 @@
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wtjgqkdcmxb_gh")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class RecordDataSet6 : global::System.Data.DataSet {
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class daltatra_sb_wtjgqkdcmxb_ghDataTable : global::System.Data.TypedTableBase<RecordRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitColumns2() {
+                this.column01 = new global::System.Data.DataColumn((string)ResolveObject(23398), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column01);
+                this.column02 = new global::System.Data.DataColumn((string)ResolveObject(19604), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn((string)ResolveObject(578), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn((string)ResolveObject(19618), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn((string)ResolveObject(187870), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn((string)ResolveObject(187892), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn((string)ResolveObject(187910), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn((string)ResolveObject(187930), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn((string)ResolveObject(187948), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn((string)ResolveObject(187970), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn((string)ResolveObject(187990), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn((string)ResolveObject(188008), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn((string)ResolveObject(188022), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn((string)ResolveObject(188040), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn((string)ResolveObject(154188), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn((string)ResolveObject(154206), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn((string)ResolveObject(154224), ResolveRowType(GetTypeHandle(16777292)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn((string)ResolveObject(188058), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn((string)ResolveObject(188080), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn((string)ResolveObject(188100), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn((string)ResolveObject(188122), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn((string)ResolveObject(154310), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn((string)ResolveObject(154132), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn((string)ResolveObject(23708), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn((string)ResolveObject(23728), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn((string)ResolveObject(23820), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn((string)ResolveObject(23842), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn((string)ResolveObject(154144), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn((string)ResolveObject(154166), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn((string)ResolveObject(23864), ResolveRowType(GetTypeHandle(16777292)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn((string)ResolveObject(23882), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn((string)ResolveObject(23894), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn((string)ResolveObject(23906), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn((string)ResolveObject(23920), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn((string)ResolveObject(23932), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn((string)ResolveObject(23948), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn((string)ResolveObject(188142), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn((string)ResolveObject(23804), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn((string)ResolveObject(23960), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn((string)ResolveObject(23972), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn((string)ResolveObject(23992), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn((string)ResolveObject(24010), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn((string)ResolveObject(24026), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn((string)ResolveObject(24042), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn((string)ResolveObject(24060), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn((string)ResolveObject(24082), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn((string)ResolveObject(24100), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn((string)ResolveObject(24122), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn((string)ResolveObject(24142), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn((string)ResolveObject(24164), ResolveRowType(GetTypeHandle(16777298)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn((string)ResolveObject(24182), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn((string)ResolveObject(24194), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column52);
+                this.column53 = new global::System.Data.DataColumn((string)ResolveObject(24206), ResolveRowType(GetTypeHandle(16777292)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column53);
+                this.column54 = new global::System.Data.DataColumn((string)ResolveObject(24224), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column54);
+                this.column55 = new global::System.Data.DataColumn((string)ResolveObject(24244), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column55);
+                this.column56 = new global::System.Data.DataColumn((string)ResolveObject(24262), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column56);
+                this.column57 = new global::System.Data.DataColumn((string)ResolveObject(24274), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column57);
+                this.column58 = new global::System.Data.DataColumn((string)ResolveObject(24298), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column58);
+                this.column59 = new global::System.Data.DataColumn((string)ResolveObject(24312), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column59);
+                this.column60 = new global::System.Data.DataColumn((string)ResolveObject(188158), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column60);
+                this.column61 = new global::System.Data.DataColumn((string)ResolveObject(660), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column61);
+                this.column62 = new global::System.Data.DataColumn((string)ResolveObject(5696), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column62);
+                this.column63 = new global::System.Data.DataColumn((string)ResolveObject(5714), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column63);
+                this.column64 = new global::System.Data.DataColumn((string)ResolveObject(24354), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column64);
+                this.column65 = new global::System.Data.DataColumn((string)ResolveObject(24372), ResolveRowType(GetTypeHandle(16777292)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column65);
+                this.column66 = new global::System.Data.DataColumn((string)ResolveObject(154362), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column66);
+                this.column67 = new global::System.Data.DataColumn((string)ResolveObject(154378), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column67);
+                this.column68 = new global::System.Data.DataColumn((string)ResolveObject(24402), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column68);
+                this.column69 = new global::System.Data.DataColumn((string)ResolveObject(5732), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column69);
+                this.column70 = new global::System.Data.DataColumn((string)ResolveObject(24424), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column70);
+                this.column71 = new global::System.Data.DataColumn((string)ResolveObject(684), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column71);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint((string)ResolveObject(708), new global::System.Data.DataColumn[] {
+                                this.column01}, true));
+                this.column01.AllowDBNull = false;
+                this.column01.Unique = true;
+                this.column01.MaxLength = 2147483647;
+                this.column02.Caption = (string)ResolveObject(24452);
+                this.column02.MaxLength = 6;
+                this.column03.Caption = (string)ResolveObject(24464);
+                this.column03.MaxLength = 6;
+                this.column04.Caption = (string)ResolveObject(311908);
+                this.column04.MaxLength = 10;
+                this.column05.Caption = (string)ResolveObject(188176);
+                this.column05.MaxLength = 30;
+                this.column06.Caption = (string)ResolveObject(311918);
+                this.column06.MaxLength = 30;
+                this.column07.Caption = (string)ResolveObject(188206);
+                this.column07.MaxLength = 20;
+                this.column08.Caption = (string)ResolveObject(188228);
+                this.column08.MaxLength = 20;
+                this.column09.Caption = (string)ResolveObject(188242);
+                this.column09.MaxLength = 30;
+                this.column10.Caption = (string)ResolveObject(188258);
+                this.column10.MaxLength = 30;
+                this.column11.Caption = (string)ResolveObject(188272);
+                this.column12.Caption = (string)ResolveObject(188298);
+                this.column12.MaxLength = 8;
+                this.column13.Caption = (string)ResolveObject(188312);
+                this.column14.Caption = (string)ResolveObject(188340);
+                this.column14.MaxLength = 10;
+                this.column15.Caption = (string)ResolveObject(311936);
+                this.column15.MaxLength = 20;
+                this.column16.Caption = (string)ResolveObject(154564);
+                this.column16.MaxLength = 20;
+                this.column17.Caption = (string)ResolveObject(24660);
+                this.column18.Caption = (string)ResolveObject(188356);
+                this.column18.MaxLength = 30;
+                this.column19.Caption = (string)ResolveObject(188372);
+                this.column20.Caption = (string)ResolveObject(188400);
+                this.column20.MaxLength = 8;
+                this.column21.Caption = (string)ResolveObject(24724);
+                this.column22.Caption = (string)ResolveObject(66626);
+                this.column23.Caption = (string)ResolveObject(154532);
+                this.column23.MaxLength = 30;
+                this.column24.Caption = (string)ResolveObject(24772);
+                this.column25.Caption = (string)ResolveObject(24796);
+                this.column26.Caption = (string)ResolveObject(24884);
+                this.column26.MaxLength = 10;
+                this.column27.Caption = (string)ResolveObject(24900);
+                this.column27.MaxLength = 10;
+                this.column28.Caption = (string)ResolveObject(24820);
+                this.column28.MaxLength = 20;
+                this.column29.Caption = (string)ResolveObject(24836);
+                this.column29.MaxLength = 20;
+                this.column30.Caption = (string)ResolveObject(24916);
+                this.column31.Caption = (string)ResolveObject(24928);
+                this.column31.MaxLength = 30;
+                this.column32.Caption = (string)ResolveObject(24944);
+                this.column32.MaxLength = 30;
+                this.column33.Caption = (string)ResolveObject(24960);
+                this.column33.MaxLength = 30;
+                this.column34.Caption = (string)ResolveObject(24976);
+                this.column34.MaxLength = 20;
+                this.column35.Caption = (string)ResolveObject(24990);
+                this.column35.MaxLength = 30;
+                this.column36.Caption = (string)ResolveObject(25006);
+                this.column36.MaxLength = 20;
+                this.column37.Caption = (string)ResolveObject(311954);
+                this.column37.MaxLength = 30;
+                this.column38.Caption = (string)ResolveObject(311972);
+                this.column38.MaxLength = 30;
+                this.column39.Caption = (string)ResolveObject(25020);
+                this.column39.MaxLength = 30;
+                this.column40.Caption = (string)ResolveObject(25032);
+                this.column40.MaxLength = 20;
+                this.column41.Caption = (string)ResolveObject(25048);
+                this.column41.MaxLength = 20;
+                this.column42.Caption = (string)ResolveObject(25062);
+                this.column43.Caption = (string)ResolveObject(25086);
+                this.column43.MaxLength = 30;
+                this.column44.Caption = (string)ResolveObject(25102);
+                this.column44.MaxLength = 10;
+                this.column45.Caption = (string)ResolveObject(25114);
+                this.column45.MaxLength = 30;
+                this.column46.Caption = (string)ResolveObject(25130);
+                this.column46.MaxLength = 20;
+                this.column47.Caption = (string)ResolveObject(25146);
+                this.column47.MaxLength = 30;
+                this.column48.Caption = (string)ResolveObject(25162);
+                this.column49.Caption = (string)ResolveObject(25190);
+                this.column50.Caption = (string)ResolveObject(25218);
+                this.column51.Caption = (string)ResolveObject(25246);
+                this.column51.MaxLength = 30;
+                this.column52.Caption = (string)ResolveObject(25258);
+                this.column52.MaxLength = 30;
+                this.column53.Caption = (string)ResolveObject(25270);
+                this.column54.Caption = (string)ResolveObject(25282);
+                this.column54.MaxLength = 10;
+                this.column55.Caption = (string)ResolveObject(25296);
+                this.column55.MaxLength = 16;
+                this.column56.Caption = (string)ResolveObject(25310);
+                this.column56.MaxLength = 30;
+                this.column57.Caption = (string)ResolveObject(25322);
+                this.column57.MaxLength = 10;
+                this.column58.Caption = (string)ResolveObject(25336);
+                this.column58.MaxLength = 30;
+                this.column59.Caption = (string)ResolveObject(25350);
+                this.column59.MaxLength = 20;
+                this.column60.Caption = (string)ResolveObject(311990);
+                this.column60.MaxLength = 200;
+                this.column61.Caption = (string)ResolveObject(818);
+                this.column61.MaxLength = 1;
+                this.column62.Caption = (string)ResolveObject(70668);
+                this.column62.MaxLength = 1;
+                this.column63.Caption = (string)ResolveObject(70682);
+                this.column63.MaxLength = 1;
+                this.column64.Caption = (string)ResolveObject(312002);
+                this.column64.MaxLength = 10;
+                this.column65.Caption = (string)ResolveObject(98288);
+                this.column66.Caption = (string)ResolveObject(312014);
+                this.column66.MaxLength = 1;
+                this.column67.Caption = (string)ResolveObject(312032);
+                this.column67.MaxLength = 1;
+                this.column68.Caption = (string)ResolveObject(34628);
+                this.column68.MaxLength = 2147483647;
+                this.column69.Caption = (string)ResolveObject(6036);
+                this.column69.MaxLength = 20;
+                this.column70.Caption = (string)ResolveObject(34652);
+                this.column70.MaxLength = 2147483647;
+                this.column71.Caption = (string)ResolveObject(2830);
+                this.column71.MaxLength = 20;
+                this.ExtendedProperties.Add(ResolveObject(4960), ResolveObject(312050));
+                this.ExtendedProperties.Add(ResolveObject(5026), ResolveObject(311766));
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,332 @@
+#pragma warning disable 1591
+
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wgspdcmxbzcbcj")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class RecordSet : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class daltatra_sb_wgspdcmxbzcbcjDataTable : global::System.Data.TypedTableBase<RecordRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitializeColumns2() {
+                this.columnField1 = new global::System.Data.DataColumn("Field1", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField1);
+                this.columnField2 = new global::System.Data.DataColumn("Field2", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField2);
+                this.columnField3 = new global::System.Data.DataColumn("Field3", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField3);
+                this.columnField4 = new global::System.Data.DataColumn("Field4", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField4);
+                this.columnField5 = new global::System.Data.DataColumn("Field5", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField5);
+                this.columnField6 = new global::System.Data.DataColumn("Field6", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField6);
+                this.columnField7 = new global::System.Data.DataColumn("Field7", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField7);
+                this.columnField8 = new global::System.Data.DataColumn("Field8", global::System.Type.GetType("System.DateTime"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField8);
+                this.columnField9 = new global::System.Data.DataColumn("Field9", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField9);
+                this.columnField10 = new global::System.Data.DataColumn("Field10", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField10);
+                this.columnField11 = new global::System.Data.DataColumn("Field11", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField11);
+                this.columnField12 = new global::System.Data.DataColumn("Field12", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField12);
+                this.columnField13 = new global::System.Data.DataColumn("Field13", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField13);
+                this.columnField14 = new global::System.Data.DataColumn("Field14", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField14);
+                this.columnField15 = new global::System.Data.DataColumn("Field15", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField15);
+                this.columnField16 = new global::System.Data.DataColumn("Field16", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField16);
+                this.columnField17 = new global::System.Data.DataColumn("Field17", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField17);
+                this.columnField18 = new global::System.Data.DataColumn("Field18", global::System.Type.GetType("System.DateTime"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField18);
+                this.columnField19 = new global::System.Data.DataColumn("Field19", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField19);
+                this.columnField20 = new global::System.Data.DataColumn("Field20", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField20);
+                this.columnField21 = new global::System.Data.DataColumn("Field21", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField21);
+                this.columnField22 = new global::System.Data.DataColumn("Field22", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField22);
+                this.columnField23 = new global::System.Data.DataColumn("Field23", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField23);
+                this.columnField24 = new global::System.Data.DataColumn("Field24", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField24);
+                this.columnField25 = new global::System.Data.DataColumn("Field25", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField25);
+                this.columnField26 = new global::System.Data.DataColumn("Field26", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField26);
+                this.columnField27 = new global::System.Data.DataColumn("Field27", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField27);
+                this.columnField28 = new global::System.Data.DataColumn("Field28", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField28);
+                this.columnField29 = new global::System.Data.DataColumn("Field29", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField29);
+                this.columnField30 = new global::System.Data.DataColumn("Field30", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField30);
+                this.columnField31 = new global::System.Data.DataColumn("Field31", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField31);
+                this.columnField32 = new global::System.Data.DataColumn("Field32", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField32);
+                this.columnField33 = new global::System.Data.DataColumn("Field33", global::System.Type.GetType("System.DateTime"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField33);
+                this.columnField34 = new global::System.Data.DataColumn("Field34", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField34);
+                this.columnField35 = new global::System.Data.DataColumn("Field35", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField35);
+                this.columnField36 = new global::System.Data.DataColumn("Field36", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField36);
+                this.columnField37 = new global::System.Data.DataColumn("Field37", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField37);
+                this.columnField38 = new global::System.Data.DataColumn("Field38", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField38);
+                this.columnField39 = new global::System.Data.DataColumn("Field39", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField39);
+                this.columnField40 = new global::System.Data.DataColumn("Field40", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField40);
+                this.columnField41 = new global::System.Data.DataColumn("Field41", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField41);
+                this.columnField42 = new global::System.Data.DataColumn("Field42", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField42);
+                this.columnField43 = new global::System.Data.DataColumn("Field43", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField43);
+                this.columnField44 = new global::System.Data.DataColumn("Field44", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField44);
+                this.columnField45 = new global::System.Data.DataColumn("Field45", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField45);
+                this.columnField46 = new global::System.Data.DataColumn("Field46", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField46);
+                this.columnField47 = new global::System.Data.DataColumn("Field47", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField47);
+                this.columnField48 = new global::System.Data.DataColumn("Field48", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField48);
+                this.columnField49 = new global::System.Data.DataColumn("Field49", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField49);
+                this.columnField50 = new global::System.Data.DataColumn("Field50", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField50);
+                this.columnField51 = new global::System.Data.DataColumn("Field51", global::System.Type.GetType("System.Decimal"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField51);
+                this.columnField52 = new global::System.Data.DataColumn("Field52", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField52);
+                this.columnField53 = new global::System.Data.DataColumn("Field53", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField53);
+                this.columnField54 = new global::System.Data.DataColumn("Field54", global::System.Type.GetType("System.DateTime"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField54);
+                this.columnField55 = new global::System.Data.DataColumn("Field55", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField55);
+                this.columnField56 = new global::System.Data.DataColumn("Field56", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField56);
+                this.columnField57 = new global::System.Data.DataColumn("Field57", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField57);
+                this.columnField58 = new global::System.Data.DataColumn("Field58", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField58);
+                this.columnField59 = new global::System.Data.DataColumn("Field59", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField59);
+                this.columnField60 = new global::System.Data.DataColumn("Field60", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField60);
+                this.columnField61 = new global::System.Data.DataColumn("Field61", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField61);
+                this.columnField62 = new global::System.Data.DataColumn("Field62", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField62);
+                this.columnField63 = new global::System.Data.DataColumn("Field63", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField63);
+                this.columnField64 = new global::System.Data.DataColumn("Field64", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField64);
+                this.columnField65 = new global::System.Data.DataColumn("Field65", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField65);
+                this.columnField66 = new global::System.Data.DataColumn("Field66", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField66);
+                this.columnField67 = new global::System.Data.DataColumn("Field67", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField67);
+                this.columnField68 = new global::System.Data.DataColumn("Field68", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField68);
+                this.columnField69 = new global::System.Data.DataColumn("Field69", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField69);
+                this.columnField70 = new global::System.Data.DataColumn("Field70", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField70);
+                this.columnField71 = new global::System.Data.DataColumn("Field71", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField71);
+                this.columnField72 = new global::System.Data.DataColumn("Field72", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField72);
+                this.columnField73 = new global::System.Data.DataColumn("Field73", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField73);
+                this.columnField74 = new global::System.Data.DataColumn("Field74", global::System.Type.GetType("System.DateTime"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField74);
+                this.columnField75 = new global::System.Data.DataColumn("Field75", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField75);
+                this.columnField76 = new global::System.Data.DataColumn("Field76", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField76);
+                this.columnField77 = new global::System.Data.DataColumn("Field77", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField77);
+                this.columnField78 = new global::System.Data.DataColumn("Field78", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField78);
+                this.columnField79 = new global::System.Data.DataColumn("Field79", global::System.Type.GetType("System.String"), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField79);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnField1}, true));
+                this.columnField1.AllowDBNull = false;
+                this.columnField1.Unique = true;
+                this.columnField1.MaxLength = 2147483647;
+                this.columnField2.Caption = "Caption2";
+                this.columnField2.MaxLength = 6;
+                this.columnField3.Caption = "Caption3";
+                this.columnField3.MaxLength = 6;
+                this.columnField4.Caption = "Caption4";
+                this.columnField4.MaxLength = 10;
+                this.columnField5.Caption = "Caption5";
+                this.columnField5.MaxLength = 20;
+                this.columnField6.Caption = "Caption6";
+                this.columnField6.MaxLength = 20;
+                this.columnField7.Caption = "Caption7";
+                this.columnField7.MaxLength = 20;
+                this.columnField8.Caption = "Caption8";
+                this.columnField9.Caption = "Caption9";
+                this.columnField9.MaxLength = 30;
+                this.columnField10.Caption = "Caption10";
+                this.columnField10.MaxLength = 30;
+                this.columnField11.Caption = "Caption11";
+                this.columnField11.MaxLength = 30;
+                this.columnField12.Caption = "Caption12";
+                this.columnField12.MaxLength = 30;
+                this.columnField13.Caption = "Caption13";
+                this.columnField13.MaxLength = 20;
+                this.columnField14.Caption = "Caption14";
+                this.columnField14.MaxLength = 30;
+                this.columnField15.Caption = "Caption15";
+                this.columnField15.MaxLength = 16;
+                this.columnField16.Caption = "Caption16";
+                this.columnField16.MaxLength = 10;
+                this.columnField17.Caption = "Caption17";
+                this.columnField17.MaxLength = 16;
+                this.columnField18.Caption = "Caption18";
+                this.columnField19.Caption = "Caption19";
+                this.columnField19.MaxLength = 30;
+                this.columnField20.Caption = "Caption20";
+                this.columnField21.Caption = "Caption21";
+                this.columnField21.MaxLength = 8;
+                this.columnField22.Caption = "Caption22";
+                this.columnField23.Caption = "Caption23";
+                this.columnField24.Caption = "Caption24";
+                this.columnField24.MaxLength = 30;
+                this.columnField25.Caption = "Caption25";
+                this.columnField26.Caption = "Caption26";
+                this.columnField27.Caption = "Caption27";
+                this.columnField27.MaxLength = 20;
+                this.columnField28.Caption = "Caption28";
+                this.columnField28.MaxLength = 20;
+                this.columnField29.Caption = "Caption29";
+                this.columnField29.MaxLength = 30;
+                this.columnField30.Caption = "Caption30";
+                this.columnField30.MaxLength = 30;
+                this.columnField31.Caption = "Caption31";
+                this.columnField31.MaxLength = 10;
+                this.columnField32.Caption = "Caption32";
+                this.columnField32.MaxLength = 10;
+                this.columnField33.Caption = "Caption33";
+                this.columnField34.Caption = "Caption34";
+                this.columnField35.Caption = "Caption35";
+                this.columnField35.MaxLength = 30;
+                this.columnField36.Caption = "Caption36";
+                this.columnField36.MaxLength = 30;
+                this.columnField37.Caption = "Caption37";
+                this.columnField37.MaxLength = 20;
+                this.columnField38.Caption = "Caption38";
+                this.columnField38.MaxLength = 30;
+                this.columnField39.Caption = "Caption39";
+                this.columnField39.MaxLength = 20;
+                this.columnField40.Caption = "Caption40";
+                this.columnField40.MaxLength = 30;
+                this.columnField41.Caption = "Caption41";
+                this.columnField41.MaxLength = 20;
+                this.columnField42.Caption = "Caption42";
+                this.columnField42.MaxLength = 20;
+                this.columnField43.Caption = "Caption43";
+                this.columnField44.Caption = "Caption44";
+                this.columnField44.MaxLength = 30;
+                this.columnField45.Caption = "Caption45";
+                this.columnField45.MaxLength = 10;
+                this.columnField46.Caption = "Caption46";
+                this.columnField46.MaxLength = 20;
+                this.columnField47.Caption = "Caption47";
+                this.columnField48.Caption = "Caption48";
+                this.columnField48.MaxLength = 30;
+                this.columnField49.Caption = "Caption49";
+                this.columnField50.Caption = "Caption50";
+                this.columnField51.Caption = "Caption51";
+                this.columnField52.Caption = "Caption52";
+                this.columnField52.MaxLength = 30;
+                this.columnField53.Caption = "Caption53";
+                this.columnField53.MaxLength = 30;
+                this.columnField54.Caption = "Caption54";
+                this.columnField55.Caption = "Caption55";
+                this.columnField55.MaxLength = 10;
+                this.columnField56.Caption = "Caption56";
+                this.columnField56.MaxLength = 16;
+                this.columnField57.Caption = "Caption57";
+                this.columnField57.MaxLength = 30;
+                this.columnField58.Caption = "Caption58";
+                this.columnField58.MaxLength = 10;
+                this.columnField59.Caption = "Caption59";
+                this.columnField59.MaxLength = 30;
+                this.columnField60.Caption = "Caption60";
+                this.columnField60.MaxLength = 20;
+                this.columnField61.Caption = "Caption61";
+                this.columnField61.MaxLength = 10;
+                this.columnField62.Caption = "Caption62";
+                this.columnField62.MaxLength = 30;
+                this.columnField63.Caption = "Caption63";
+                this.columnField63.MaxLength = 20;
+                this.columnField64.Caption = "Caption64";
+                this.columnField64.MaxLength = 16;
+                this.columnField65.Caption = "Caption65";
+                this.columnField65.MaxLength = 6;
+                this.columnField66.Caption = "Caption66";
+                this.columnField66.MaxLength = 1;
+                this.columnField67.Caption = "Caption67";
+                this.columnField67.MaxLength = 1;
+                this.columnField68.Caption = "Caption68";
+                this.columnField68.MaxLength = 100;
+                this.columnField69.Caption = "Caption69";
+                this.columnField69.MaxLength = 200;
+                this.columnField70.Caption = "Caption70";
+                this.columnField70.MaxLength = 1;
+                this.columnField71.Caption = "Caption71";
+                this.columnField71.MaxLength = 1;
+                this.columnField72.Caption = "Caption72";
+                this.columnField72.MaxLength = 1;
+                this.columnField73.Caption = "Caption73";
+                this.columnField73.MaxLength = 10;
+                this.columnField74.Caption = "Caption74";
+                this.columnField75.Caption = "Caption75";
+                this.columnField75.MaxLength = 1;
+                this.columnField76.MaxLength = 2147483647;
+                this.columnField77.MaxLength = 20;
+                this.columnField78.MaxLength = 2147483647;
+                this.columnField79.MaxLength = 20;
+                this.ExtendedProperties.Add("PropertyKey1", "PropertyValue1");
+                this.ExtendedProperties.Add("PropertyKey2", "PropertyValue2");
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

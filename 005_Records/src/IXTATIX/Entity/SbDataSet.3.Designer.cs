@@ -1,0 +1,149 @@
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("syyk_sb")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class SbDataSet : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_syyk_sbDataTable : global::System.Data.TypedTableBase<t_syyk_sbRow> {
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_syyk_sbRowChangeEventHandler t_syyk_sbRowDeleted {
+                add {
+                    t_syyk_sbRowChangeEventHandler current = this.rowDeletedHandler;
+                    t_syyk_sbRowChangeEventHandler original;
+                    do {
+                        original = current;
+                        t_syyk_sbRowChangeEventHandler combined = ((t_syyk_sbRowChangeEventHandler)(global::System.Delegate.Combine(original, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange<t_syyk_sbRowChangeEventHandler>(ref this.rowDeletedHandler, combined, original);
+                    } while (((object)(current)) != ((object)(original)));
+                }
+                remove {
+                    t_syyk_sbRowChangeEventHandler current = this.rowDeletedHandler;
+                    t_syyk_sbRowChangeEventHandler original;
+                    do {
+                        original = current;
+                        t_syyk_sbRowChangeEventHandler reduced = ((t_syyk_sbRowChangeEventHandler)(global::System.Delegate.Remove(original, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange<t_syyk_sbRowChangeEventHandler>(ref this.rowDeletedHandler, reduced, original);
+                    } while (((object)(current)) != ((object)(original)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_syyk_sbRow(t_syyk_sbRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_syyk_sbRow Addt_syyk_sbRow(string syyksb_ID, string sb_ym, string sb_no, string ss_year, string ht_no, System.DateTime sk_date, string skpz_no, string bicode_ID, string bicode, string biname, decimal yb_amt, decimal yb_hl, decimal rmb_amt, decimal usd_hl, decimal usd_amt, string sk_bank, string fkdw_name, string gbcode_ID, string gbcode, string name, string fkdw_bank, decimal lj_usd_amt, decimal lj_rmb_amt, string sb_flag, string sh_flag, string note, string bsy, string AddTime, string flag, string UpdateTime) {
+                t_syyk_sbRow rowt_syyk_sbRow = ((t_syyk_sbRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        syyksb_ID,
+                        sb_ym,
+                        sb_no,
+                        ss_year,
+                        ht_no,
+                        sk_date,
+                        skpz_no,
+                        bicode_ID,
+                        bicode,
+                        biname,
+                        yb_amt,
+                        yb_hl,
+                        rmb_amt,
+                        usd_hl,
+                        usd_amt,
+                        sk_bank,
+                        fkdw_name,
+                        gbcode_ID,
+                        gbcode,
+                        name,
+                        fkdw_bank,
+                        lj_usd_amt,
+                        lj_rmb_amt,
+                        sb_flag,
+                        sh_flag,
+                        note,
+                        bsy,
+                        AddTime,
+                        flag,
+                        UpdateTime};
+                rowt_syyk_sbRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_syyk_sbRow);
+                return rowt_syyk_sbRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_syyk_sbRow FindBysyyksb_ID(string syyksb_ID) {
+                object[] findTemp = new object[] {
+                        syyksb_ID};
+                return ((t_syyk_sbRow)(this.Rows.Find(findTemp)));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_syyk_sbDataTable cln = ((t_syyk_sbDataTable)(base.Clone()));
+                cln.InitColumns();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_syyk_sbDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitColumns() {
+                this.columnsyyksb_ID = ((global::System.Data.DataColumn)(base.Columns["syyksb_ID"]));
+                this.columnsb_ym = ((global::System.Data.DataColumn)(base.Columns["sb_ym"]));
+                this.columnsb_no = ((global::System.Data.DataColumn)(base.Columns["sb_no"]));
+                this.columnss_year = ((global::System.Data.DataColumn)(base.Columns["ss_year"]));
+                this.columnht_no = ((global::System.Data.DataColumn)(base.Columns["ht_no"]));
+                this.columnsk_date = ((global::System.Data.DataColumn)(base.Columns["sk_date"]));
+                this.columnskpz_no = ((global::System.Data.DataColumn)(base.Columns["skpz_no"]));
+                this.columnbicode_ID = ((global::System.Data.DataColumn)(base.Columns["bicode_ID"]));
+                this.columnbicode = ((global::System.Data.DataColumn)(base.Columns["bicode"]));
+                this.columnbiname = ((global::System.Data.DataColumn)(base.Columns["biname"]));
+                this.columnyb_amt = ((global::System.Data.DataColumn)(base.Columns["yb_amt"]));
+                this.columnyb_hl = ((global::System.Data.DataColumn)(base.Columns["yb_hl"]));
+                this.columnrmb_amt = ((global::System.Data.DataColumn)(base.Columns["rmb_amt"]));
+                this.columnusd_hl = ((global::System.Data.DataColumn)(base.Columns["usd_hl"]));
+                this.columnusd_amt = ((global::System.Data.DataColumn)(base.Columns["usd_amt"]));
+                this.columnsk_bank = ((global::System.Data.DataColumn)(base.Columns["sk_bank"]));
+                this.columnfkdw_name = ((global::System.Data.DataColumn)(base.Columns["fkdw_name"]));
+                this.columngbcode_ID = ((global::System.Data.DataColumn)(base.Columns["gbcode_ID"]));
+                this.columngbcode = ((global::System.Data.DataColumn)(base.Columns["gbcode"]));
+                this.columnname = ((global::System.Data.DataColumn)(base.Columns["name"]));
+                this.columnfkdw_bank = ((global::System.Data.DataColumn)(base.Columns["fkdw_bank"]));
+                this.columnlj_usd_amt = ((global::System.Data.DataColumn)(base.Columns["lj_usd_amt"]));
+                this.columnlj_rmb_amt = ((global::System.Data.DataColumn)(base.Columns["lj_rmb_amt"]));
+                this.columnsb_flag = ((global::System.Data.DataColumn)(base.Columns["sb_flag"]));
+                this.columnsh_flag = ((global::System.Data.DataColumn)(base.Columns["sh_flag"]));
+                this.columnnote = ((global::System.Data.DataColumn)(base.Columns["note"]));
+                this.columnbsy = ((global::System.Data.DataColumn)(base.Columns["bsy"]));
+                this.columnAddTime = ((global::System.Data.DataColumn)(base.Columns["AddTime"]));
+                this.columnflag = ((global::System.Data.DataColumn)(base.Columns["flag"]));
+                this.columnUpdateTime = ((global::System.Data.DataColumn)(base.Columns["UpdateTime"]));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

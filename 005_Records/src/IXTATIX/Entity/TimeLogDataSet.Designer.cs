@@ -1,0 +1,176 @@
+#pragma warning disable 1591
+
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("lljg_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class TimeLogDataSet : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_lljg_fkDataTable : global::System.Data.TypedTableBase<t_lljg_fkRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns2() {
+                this.columnRowID = new global::System.Data.DataColumn("Column01", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowID);
+                this.column02 = new global::System.Data.DataColumn("Column02", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn("Column03", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn("Column04", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn("Column05", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn("Column06", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn("Column07", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn("Column08", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn("Column09", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn("Column10", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn("Column11", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn("Column12", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn("Column13", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn("Column14", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn("Column15", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn("Column16", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn("Column17", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn("Column18", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn("Column19", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn("Column20", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn("Column21", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn("Column22", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn("Column23", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn("Column24", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn("Column25", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn("Column26", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn("Column27", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn("Column28", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn("Column29", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn("Column30", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn("Column31", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn("Column32", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn("Column33", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn("Column34", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn("Column35", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn("Column36", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnRowID}, true));
+                this.columnRowID.AutoIncrementSeed = -1;
+                this.columnRowID.AutoIncrementStep = -1;
+                this.columnRowID.AllowDBNull = false;
+                this.columnRowID.Unique = true;
+                this.columnRowID.Caption = "Caption01";
+                this.column02.Caption = "Caption02";
+                this.column02.MaxLength = 6;
+                this.column03.Caption = "Caption03";
+                this.column03.MaxLength = 6;
+                this.column04.Caption = "Caption04";
+                this.column04.MaxLength = 10;
+                this.column05.Caption = "Caption05";
+                this.column05.MaxLength = 2;
+                this.column06.Caption = "Caption06";
+                this.column06.MaxLength = 11;
+                this.column07.Caption = "Caption07";
+                this.column07.MaxLength = 200;
+                this.column08.Caption = "Caption08";
+                this.column08.MaxLength = 20;
+                this.column09.Caption = "Caption09";
+                this.column09.MaxLength = 80;
+                this.column10.Caption = "Caption10";
+                this.column10.MaxLength = 20;
+                this.column11.Caption = "Caption11";
+                this.column11.MaxLength = 21;
+                this.column12.Caption = "Caption12";
+                this.column12.MaxLength = 12;
+                this.column13.Caption = "Caption13";
+                this.column13.MaxLength = 20;
+                this.column14.Caption = "Caption14";
+                this.column14.MaxLength = 8;
+                this.column15.Caption = "Caption15";
+                this.column16.Caption = "Caption16";
+                this.column17.Caption = "Caption17";
+                this.column18.Caption = "Caption18";
+                this.column18.MaxLength = 1;
+                this.column19.Caption = "Caption19";
+                this.column19.MaxLength = 20;
+                this.column20.Caption = "Caption20";
+                this.column20.MaxLength = 12;
+                this.column21.Caption = "Caption21";
+                this.column21.MaxLength = 20;
+                this.column22.Caption = "Caption22";
+                this.column22.MaxLength = 8;
+                this.column23.Caption = "Caption23";
+                this.column24.Caption = "Caption24";
+                this.column25.Caption = "Caption25";
+                this.column26.Caption = "Caption26";
+                this.column26.MaxLength = 30;
+                this.column27.Caption = "Caption27";
+                this.column27.MaxLength = 200;
+                this.column28.Caption = "Caption28";
+                this.column28.MaxLength = 20;
+                this.column29.Caption = "Caption29";
+                this.column29.MaxLength = 1;
+                this.column30.Caption = "Caption30";
+                this.column30.MaxLength = 1;
+                this.column31.Caption = "Caption31";
+                this.column31.MaxLength = 1;
+                this.column32.Caption = "Caption32";
+                this.column32.MaxLength = 1;
+                this.column33.Caption = "Caption33";
+                this.column33.MaxLength = 10;
+                this.column34.Caption = "Caption34";
+                this.column34.MaxLength = 75;
+                this.column35.Caption = "Caption35";
+                this.column35.MaxLength = 20;
+                this.column36.Caption = "Caption36";
+                this.column36.MaxLength = 2147483647;
+            }
+
+        }
+    }
+}
+
+#pragma warning restore 1591

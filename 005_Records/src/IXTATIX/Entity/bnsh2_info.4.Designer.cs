@@ -1,0 +1,146 @@
+#pragma warning disable 1591
+
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("bnsh2_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class bnsh2_info : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_bnsh2_infoDataTable : global::System.Data.TypedTableBase<t_bnsh2_infoRow> {
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_bnsh2_infoRowChangeEventHandler t_bnsh2_infoRowDeleted {
+                add {
+                    t_bnsh2_infoRowChangeEventHandler current = this.rowDeletedHandler;
+                    t_bnsh2_infoRowChangeEventHandler original;
+                    do {
+                        original = current;
+                        t_bnsh2_infoRowChangeEventHandler combined = ((t_bnsh2_infoRowChangeEventHandler)(global::System.Delegate.Combine(original, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange<t_bnsh2_infoRowChangeEventHandler>(ref this.rowDeletedHandler, combined, original);
+                    } while (((object)(current)) != ((object)(original)));
+                }
+                remove {
+                    t_bnsh2_infoRowChangeEventHandler current = this.rowDeletedHandler;
+                    t_bnsh2_infoRowChangeEventHandler original;
+                    do {
+                        original = current;
+                        t_bnsh2_infoRowChangeEventHandler reduced = ((t_bnsh2_infoRowChangeEventHandler)(global::System.Delegate.Remove(original, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange<t_bnsh2_infoRowChangeEventHandler>(ref this.rowDeletedHandler, reduced, original);
+                    } while (((object)(current)) != ((object)(original)));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_bnsh2_infoRow(t_bnsh2_infoRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_bnsh2_infoRow Addt_bnsh2_infoRow(string bnsh_ID, string sb_ym, string sb_pc, string sb_no, string bgd_no, string inv_no, System.DateTime jxs_date, string bicode_ID, string bicode, string biname, decimal yb_amt, decimal yb_hl, decimal rmb_amt, string sh_bicode_ID, string sh_bicode, string sh_biname, decimal ysh_yb_amt, decimal wsh_yb_amt, decimal wsh_bl, string bnsh_yycd, string bnsh_yy, string zm_type, System.DateTime htsh_date, string ht_no, string note, string sb_flag, string sh_flag, string bsy, string rsv_str, string flag, string UpdateTime) {
+                t_bnsh2_infoRow rowt_bnsh2_infoRow = ((t_bnsh2_infoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        bnsh_ID,
+                        sb_ym,
+                        sb_pc,
+                        sb_no,
+                        bgd_no,
+                        inv_no,
+                        jxs_date,
+                        bicode_ID,
+                        bicode,
+                        biname,
+                        yb_amt,
+                        yb_hl,
+                        rmb_amt,
+                        sh_bicode_ID,
+                        sh_bicode,
+                        sh_biname,
+                        ysh_yb_amt,
+                        wsh_yb_amt,
+                        wsh_bl,
+                        bnsh_yycd,
+                        bnsh_yy,
+                        zm_type,
+                        htsh_date,
+                        ht_no,
+                        note,
+                        sb_flag,
+                        sh_flag,
+                        bsy,
+                        rsv_str,
+                        flag,
+                        UpdateTime};
+                rowt_bnsh2_infoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_bnsh2_infoRow);
+                return rowt_bnsh2_infoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_bnsh2_infoDataTable cln = ((t_bnsh2_infoDataTable)(base.Clone()));
+                cln.InitColumns();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_bnsh2_infoDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitColumns() {
+                this.Column01 = ((global::System.Data.DataColumn)(base.Columns["bnsh_ID"]));
+                this.Column02 = ((global::System.Data.DataColumn)(base.Columns["sb_ym"]));
+                this.Column03 = ((global::System.Data.DataColumn)(base.Columns["sb_pc"]));
+                this.Column04 = ((global::System.Data.DataColumn)(base.Columns["sb_no"]));
+                this.Column05 = ((global::System.Data.DataColumn)(base.Columns["bgd_no"]));
+                this.Column06 = ((global::System.Data.DataColumn)(base.Columns["inv_no"]));
+                this.Column07 = ((global::System.Data.DataColumn)(base.Columns["jxs_date"]));
+                this.Column08 = ((global::System.Data.DataColumn)(base.Columns["bicode_ID"]));
+                this.Column09 = ((global::System.Data.DataColumn)(base.Columns["bicode"]));
+                this.Column10 = ((global::System.Data.DataColumn)(base.Columns["biname"]));
+                this.Column11 = ((global::System.Data.DataColumn)(base.Columns["yb_amt"]));
+                this.Column12 = ((global::System.Data.DataColumn)(base.Columns["yb_hl"]));
+                this.Column13 = ((global::System.Data.DataColumn)(base.Columns["rmb_amt"]));
+                this.Column14 = ((global::System.Data.DataColumn)(base.Columns["sh_bicode_ID"]));
+                this.Column15 = ((global::System.Data.DataColumn)(base.Columns["sh_bicode"]));
+                this.Column16 = ((global::System.Data.DataColumn)(base.Columns["sh_biname"]));
+                this.Column17 = ((global::System.Data.DataColumn)(base.Columns["ysh_yb_amt"]));
+                this.Column18 = ((global::System.Data.DataColumn)(base.Columns["wsh_yb_amt"]));
+                this.Column19 = ((global::System.Data.DataColumn)(base.Columns["wsh_bl"]));
+                this.Column20 = ((global::System.Data.DataColumn)(base.Columns["bnsh_yycd"]));
+                this.Column21 = ((global::System.Data.DataColumn)(base.Columns["bnsh_yy"]));
+                this.Column22 = ((global::System.Data.DataColumn)(base.Columns["zm_type"]));
+                this.Column23 = ((global::System.Data.DataColumn)(base.Columns["htsh_date"]));
+                this.Column24 = ((global::System.Data.DataColumn)(base.Columns["ht_no"]));
+                this.Column25 = ((global::System.Data.DataColumn)(base.Columns["note"]));
+                this.Column26 = ((global::System.Data.DataColumn)(base.Columns["sb_flag"]));
+                this.Column27 = ((global::System.Data.DataColumn)(base.Columns["sh_flag"]));
+                this.Column28 = ((global::System.Data.DataColumn)(base.Columns["bsy"]));
+                this.Column29 = ((global::System.Data.DataColumn)(base.Columns["rsv_str"]));
+                this.Column30 = ((global::System.Data.DataColumn)(base.Columns["flag"]));
+                this.Column31 = ((global::System.Data.DataColumn)(base.Columns["UpdateTime"]));
+            }
+        }
+    }
+
+}
+
+#pragma warning restore 1591

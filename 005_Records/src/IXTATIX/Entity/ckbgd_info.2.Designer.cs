@@ -1,0 +1,121 @@
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///表示类型化数据集。
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("ckbgd_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class ckbgd_info : global::System.Data.DataSet {
+         public class t_ckbgd_infoRow : global::System.Data.DataRow {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBzzlColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).bzzlColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBzzlnameColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).bzzlnameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetJsColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).jsColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetMzColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).mzColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetJzColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).jzColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSfdjColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).sfdjColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSfqygtsColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).sfqygtsColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNoteColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).noteColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetLxbzColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).lxbzColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetJzxhColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).jzxhColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBaxhColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).baxhColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSccjColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).sccjColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetHhColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).hhColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBbhColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).bbhColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUsdHlColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).usd_hlColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUsdAmtColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).usd_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetMsspColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).msspColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBtsspColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).btsspColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSbztColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).sbztColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUpdateTimeColumn(object e) {
+                return ((t_ckbgd_infoDataTable)e).UpdateTimeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsColumnNull(object e, object column) {
+                return ((global::System.Data.DataRow)e).IsNull((global::System.Data.DataColumn)column);
+            }
+        }
+    }
+}

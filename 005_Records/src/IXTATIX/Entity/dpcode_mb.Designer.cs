@@ -1,0 +1,640 @@
+#pragma warning disable 1591
+
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("dpcode_mb")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class dpcode_mb : global::System.Data.DataSet {
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public dpcode_mb() {
+            InitializeRuntime();
+            rRsfwNCZnjUsOX7wZq5a(this);
+            BeginInitDataSet(this);
+            InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(SchemaChanged);
+            AddTablesChangedHandler(GetTables(this), schemaChangedHandler);
+            AddRelationsChangedHandler(GetRelations(this), schemaChangedHandler);
+            EndInitDataSet(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected dpcode_mb(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            InitializeRuntime();
+            tRFDj8CZgd3LUrWQJXIA(this, info, context, false);
+            if (IsBinarySerializedData(this, info, context) == true) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(SchemaChanged);
+                AddTablesChangedHandler(this.Tables, schemaChangedHandler1);
+                AddRelationsChangedHandler(this.Relations, schemaChangedHandler1);
+                return;
+            }
+            string strSchema = ((string)(GetSerializationValue(info, GetString(0), GetTypeFromHandle(typeof(string).TypeHandle))));
+            if ((DetermineSerializationMode(this, info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ReadSchema(ds, new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)) { XmlResolver = null });
+                if ((GetTableByName(GetTablesOf(ds), GetString(105110)) != null)) {
+                    AddTable(GetTables(this), new t_dpcode_infoDataTable(((global::System.Data.DataTable)(GetTableByName(GetTablesOf(ds), GetString(105110))))));
+                }
+                SetDataSetName(this, GetDataSetName(ds));
+                SetPrefix(this, GetPrefix(ds));
+                SetNamespace(this, GetNamespace(ds));
+                SetLocale(this, GetLocale(ds));
+                SetCaseSensitive(this, GetCaseSensitive(ds));
+                SetEnforceConstraints(this, GetEnforceConstraints(ds));
+                MergeDataSet(this, ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                ReadSchemaInto(this, new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)) { XmlResolver = null });
+            }
+            GetSerializationDataFrom(this, info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(SchemaChanged);
+            AddTablesChangedHandler(GetTables(this), schemaChangedHandler);
+            AddRelationsChangedHandler(this.Relations, schemaChangedHandler);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public t_dpcode_infoDataTable t_dpcode_info {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return this.f66M2VRcLF;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return this._schemaSerializationMode;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ((global::System.Data.DataTableCollection)(GetTables(this)));
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return ((global::System.Data.DataRelationCollection)(GetRelations(this)));
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override void InitializeDerivedDataSet() {
+            BeginInitDataSet(this);
+            this.InitClass();
+            EndInitDataSet(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override global::System.Data.DataSet Clone() {
+            dpcode_mb cln = ((dpcode_mb)(base.Clone()));
+            InitVarsOf(cln);
+            SetSchemaMode(cln, GetSchemaMode(this));
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((DetermineReaderSerializationMode(this, reader) == global::System.Data.SchemaSerializationMode.IncludeSchema))
+            {
+                ResetDataSet(this);
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ReadXmlData(ds, reader);
+                if ((GetTableByName(GetTablesOf(ds), GetString(105110)) != null))
+                {
+                    AddTable(GetTables(this), new t_dpcode_infoDataTable(((global::System.Data.DataTable)(GetTableByName(GetTablesOf(ds), GetString(105110))))));
+                }
+                SetDataSetName(this, GetDataSetName(ds));
+                SetPrefix(this, GetPrefix(ds));
+                SetNamespace(this, GetNamespace(ds));
+                SetLocale(this, GetLocale(ds));
+                SetCaseSensitive(this, GetCaseSensitive(ds));
+                SetEnforceConstraints(this, GetEnforceConstraints(ds));
+                MergeDataSet(this, ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else
+            {
+                ReadXmlContent(this, reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            WriteSchema(this, new global::System.Xml.XmlTextWriter(stream, null));
+            SetPosition(stream, 0);
+            return ((global::System.Xml.Schema.XmlSchema)(ReadXmlSchemaFrom(new global::System.Xml.XmlTextReader(stream), null)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void InitVars(bool initTable) {
+            this.f66M2VRcLF = ((t_dpcode_infoDataTable)(GetTableByName(GetTables(this), GetString(105110))));
+            if ((initTable == true))
+            {
+                if ((this.f66M2VRcLF != null))
+                {
+                    InitTableVars(this.f66M2VRcLF);
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void InitClass() {
+            SetDataSetName(this, GetString(211386));
+            SetPrefix(this, "");
+            SetNamespace(this, GetString(211408));
+            SetEnforceConstraints(this, true);
+            SetSchemaMode(this, global::System.Data.SchemaSerializationMode.IncludeSchema);
+            this.f66M2VRcLF = new t_dpcode_infoDataTable();
+            AddTable(GetTables(this), this.f66M2VRcLF);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private bool ShouldSerializet_dpcode_info() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((GetChangeAction(e) == global::System.ComponentModel.CollectionChangeAction.Remove))
+            {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dpcode_mb ds = new dpcode_mb();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            SetAnyNamespace(any, GetNamespace(ds));
+            AddItem(GetItems(sequence), any);
+            SetParticle(type, sequence);
+            global::System.Xml.Schema.XmlSchema dsSchema = ((global::System.Xml.Schema.XmlSchema)(GetSerializableSchema(ds)));
+            if ((ContainsNamespace(xs, GetTargetNamespace(dsSchema)) == true))
+            {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    WriteSchemaTo(dsSchema, s1);
+                    for (global::System.Collections.IEnumerator schemas = ((global::System.Collections.IEnumerator)(GetEnumeratorOf(GetSchemas(xs, GetTargetNamespace(dsSchema))))); MoveNextOf(schemas); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(GetCurrent(schemas)));
+                        SetLength(s2, 0);
+                        WriteSchemaTo(schema, s2);
+                        if ((GetLength(s1) == GetLength(s2))) {
+                            SetPosition(s1, 0);
+                            SetPosition(s2, 0);
+                            for (; ((GetPosition(s1) != GetLength(s1))
+                                        && (ReadByteFrom(s1) == ReadByteFrom(s2))); ) {
+                                ;
+                            }
+                            if ((GetPosition(s1) == GetLength(s1))) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        CloseStream(s1);
+                    }
+                    if ((s2 != null)) {
+                        CloseStream(s2);
+                    }
+                }
+            }
+            AddSchema(xs, dsSchema);
+            return type;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void InitializeRuntime() {
+            OGwLxkooYu0Ods2YQb.UdtghLJEelUewpGF6v.VsgbTOazfWMD0();
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void BeginInitDataSet(object o) {
+            ((global::System.Data.DataSet)(o)).BeginInit();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetTables(object o) {
+            return ((global::System.Data.DataSet)(o)).Tables;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void AddTablesChangedHandler(object item, object value) {
+            ((global::System.Data.DataTableCollection)(item)).CollectionChanged += ((global::System.ComponentModel.CollectionChangeEventHandler)(value));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetRelations(object o) {
+            return ((global::System.Data.DataSet)(o)).Relations;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void AddRelationsChangedHandler(object item, object value) {
+            ((global::System.Data.DataRelationCollection)(item)).CollectionChanged += ((global::System.ComponentModel.CollectionChangeEventHandler)(value));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void EndInitDataSet(object o) {
+            ((global::System.Data.DataSet)(o)).EndInit();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool IsBinarySerializedData(object o, object info, global::System.Runtime.Serialization.StreamingContext context) {
+            return ((dpcode_mb)(o)).IsBinarySerialized(((global::System.Runtime.Serialization.SerializationInfo)(info)), context);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetString(int o) {
+            return oJk9eZyif7cEnrk5Cn.Ouxg8IR7eRfB10OTOu.Ac5L1fDypcN(o);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Type GetTypeFromHandle(global::System.RuntimeTypeHandle value) {
+            return global::System.Type.GetTypeFromHandle(value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetSerializationValue(object o, object name, global::System.Type type) {
+            return ((global::System.Runtime.Serialization.SerializationInfo)(o)).GetValue(((string)(name)), type);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Data.SchemaSerializationMode DetermineSerializationMode(object o, object info, global::System.Runtime.Serialization.StreamingContext c) {
+            return ((dpcode_mb)(o)).DetermineSchemaSerializationMode(((global::System.Runtime.Serialization.SerializationInfo)(info)), c);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void ReadSchema(object o, object reader) {
+            ((global::System.Data.DataSet)(o)).ReadXmlSchema(((global::System.Xml.XmlReader)(reader)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetTablesOf(object o) {
+            return ((global::System.Data.DataSet)(o)).Tables;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetTableByName(object o, object index) {
+            return ((global::System.Data.DataTableCollection)(o))[((string)(index))];
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void AddTable(object o, object table) {
+            ((global::System.Data.DataTableCollection)(o)).Add(((global::System.Data.DataTable)(table)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetDataSetName(object o) {
+            return ((global::System.Data.DataSet)(o)).DataSetName;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetDataSetName(object o, object value) {
+            ((global::System.Data.DataSet)(o)).DataSetName = ((string)(value));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetPrefix(object o) {
+            return ((global::System.Data.DataSet)(o)).Prefix;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetPrefix(object o, object value) {
+            ((global::System.Data.DataSet)(o)).Prefix = ((string)(value));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetNamespace(object o) {
+            return ((global::System.Data.DataSet)(o)).Namespace;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetNamespace(object o, object value) {
+            ((global::System.Data.DataSet)(o)).Namespace = ((string)(value));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetLocale(object o) {
+            return ((global::System.Data.DataSet)(o)).Locale;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetLocale(object o, object value) {
+            ((global::System.Data.DataSet)(o)).Locale = ((global::System.Globalization.CultureInfo)(value));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool GetCaseSensitive(object o) {
+            return ((global::System.Data.DataSet)(o)).CaseSensitive;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetCaseSensitive(object o, bool value) {
+            ((global::System.Data.DataSet)(o)).CaseSensitive = value;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool GetEnforceConstraints(object o) {
+            return ((global::System.Data.DataSet)(o)).EnforceConstraints;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetEnforceConstraints(object o, bool value) {
+            ((global::System.Data.DataSet)(o)).EnforceConstraints = value;
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void MergeDataSet(object o, object dataSet, bool preserveChanges, global::System.Data.MissingSchemaAction missingSchemaAction) {
+            ((global::System.Data.DataSet)(o)).Merge(((global::System.Data.DataSet)(dataSet)), preserveChanges, missingSchemaAction);
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void ReadSchemaInto(object o, object reader) {
+            ((global::System.Data.DataSet)(o)).ReadXmlSchema(((global::System.Xml.XmlReader)(reader)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void GetSerializationDataFrom(object o, object info, global::System.Runtime.Serialization.StreamingContext context) {
+            ((dpcode_mb)(o)).GetSerializationData(((global::System.Runtime.Serialization.SerializationInfo)(info)), context);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void InitVarsOf(object o) {
+            ((dpcode_mb)(o)).InitVars();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Data.SchemaSerializationMode GetSchemaMode(object o) {
+            return ((global::System.Data.DataSet)(o)).SchemaSerializationMode;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetSchemaMode(object o, global::System.Data.SchemaSerializationMode value) {
+            ((global::System.Data.DataSet)(o)).SchemaSerializationMode = value;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Data.SchemaSerializationMode DetermineReaderSerializationMode(object o, object reader) {
+            return ((dpcode_mb)(o)).DetermineSchemaSerializationMode(((global::System.Xml.XmlReader)(reader)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void ResetDataSet(object o) {
+            ((global::System.Data.DataSet)(o)).Reset();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Data.XmlReadMode ReadXmlData(object o, object reader) {
+            return ((global::System.Data.DataSet)(o)).ReadXml(((global::System.Xml.XmlReader)(reader)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.Data.XmlReadMode ReadXmlContent(object o, object reader) {
+            return ((global::System.Data.DataSet)(o)).ReadXml(((global::System.Xml.XmlReader)(reader)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void WriteSchema(object o, object writer) {
+            ((global::System.Data.DataSet)(o)).WriteXmlSchema(((global::System.Xml.XmlWriter)(writer)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetPosition(object o, long value) {
+            ((global::System.IO.Stream)(o)).Position = value;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object ReadXmlSchemaFrom(object reader, object validationEventHandler) {
+            return global::System.Xml.Schema.XmlSchema.Read(((global::System.Xml.XmlReader)(reader)), ((global::System.Xml.Schema.ValidationEventHandler)(validationEventHandler)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void InitTableVars(object o) {
+            ((dpcode_mb.t_dpcode_infoDataTable)(o)).Jt3MXilTcm();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static global::System.ComponentModel.CollectionChangeAction GetChangeAction(object o) {
+            return ((global::System.ComponentModel.CollectionChangeEventArgs)(o)).Action;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetAnyNamespace(object o, object value) {
+            ((global::System.Xml.Schema.XmlSchemaAny)(o)).Namespace = ((string)(value));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetItems(object o) {
+            return ((global::System.Xml.Schema.XmlSchemaGroupBase)(o)).Items;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static int AddItem(object o, object value) {
+            return ((global::System.Xml.Schema.XmlSchemaObjectCollection)(o)).Add(((global::System.Xml.Schema.XmlSchemaObject)(value)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetParticle(object o, object value) {
+            ((global::System.Xml.Schema.XmlSchemaComplexType)(o)).Particle = ((global::System.Xml.Schema.XmlSchemaParticle)(value));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetSerializableSchema(object o) {
+            return ((dpcode_mb)(o)).GetSchemaSerializable();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetTargetNamespace(object o) {
+            return ((global::System.Xml.Schema.XmlSchema)(o)).TargetNamespace;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool ContainsNamespace(object o, object targetNamespace) {
+            return ((global::System.Xml.Schema.XmlSchemaSet)(o)).Contains(((string)(targetNamespace)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void WriteSchemaTo(object o, object stream) {
+            ((global::System.Xml.Schema.XmlSchema)(o)).Write(((global::System.IO.Stream)(stream)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetSchemas(object o, object targetNamespace) {
+            return ((global::System.Xml.Schema.XmlSchemaSet)(o)).Schemas(((string)(targetNamespace)));
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetEnumeratorOf(object o) {
+            return ((global::System.Collections.IEnumerable)(o)).GetEnumerator();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetCurrent(object o) {
+            return ((global::System.Collections.IEnumerator)(o)).Current;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetLength(object o, long value) {
+            ((global::System.IO.Stream)(o)).SetLength(value);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static long GetLength(object o) {
+            return ((global::System.IO.Stream)(o)).Length;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static long GetPosition(object o) {
+            return ((global::System.IO.Stream)(o)).Position;
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static int ReadByteFrom(object o) {
+            return ((global::System.IO.Stream)(o)).ReadByte();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool MoveNextOf(object o) {
+            return ((global::System.Collections.IEnumerator)(o)).MoveNext();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void CloseStream(object o) {
+            ((global::System.IO.Stream)(o)).Close();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object AddSchema(object o, object schema) {
+            return ((global::System.Xml.Schema.XmlSchemaSet)(o)).Add(((global::System.Xml.Schema.XmlSchema)(schema)));
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class t_dpcode_infoRowChangeEvent : global::System.EventArgs {
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_dpcode_infoRowChangeEvent(t_dpcode_infoRow row, global::System.Data.DataRowAction action) {
+                InitializeRuntime();
+                A8vnPpCio2EFq2Qg2ttR(this);
+                G8uMlMRK7W = row;
+                eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_dpcode_infoRow Row {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return G8uMlMRK7W;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return eventAction;
+                }
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void InitializeRuntime() {
+                OGwLxkooYu0Ods2YQb.UdtghLJEelUewpGF6v.VsgbTOazfWMD0();
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void t_dpcode_infoRowChangeEventHandler(object sender, t_dpcode_infoRowChangeEvent e);
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,129 @@
+#pragma warning disable 1591
+
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("plcj_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class plcj_info : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_rdxx_infoDataTable : global::System.Data.TypedTableBase<t_rdxx_infoRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_rdxx_infoRow Addt_rdxx_infoRow(string rdxx_ID, string sb_ym, System.DateTime sq_date, string shxy_no, string nsrdj_no, string name, string eg_name, string code, string tel, string fax, string postcode, string email, string address, string jy_address, string nsrlb, string swcode, string sjname, string nsxydj, string zclxcode, string hycode, string lsgx, string jylxcode, string badj_no, string qylx, string bkname, string acc_no, string gsdjz_no, System.DateTime gsdjz_fzrq, decimal gsdjz_yxq, string zczj, string qyfr, string qyfr_no, string qyfr_tel, string bsy, string bsy_no, string bsy_tel, string bsy2, string bsy2_no, string bsy2_tel, string js_mode, string ysfw, string ysfwcode, string ysfs, string yfsjfw, string yhzc, string zgwgj, string kzlx, string zzsbfs, string sjdwsb, string fbhs, string fbhscode, string syscode, string ewm, string wzfqy, string nsrzt, string usergroup, string zxflag, System.DateTime zxdate, string tsswcode, string tsname, string zgswcode, string zgname, string fszl, string note, string sb_flag, string sh_flag, string AddTime, string flag, string UpdateTime) {
+                t_rdxx_infoRow rowt_rdxx_infoRow = ((t_rdxx_infoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        rdxx_ID,
+                        sb_ym,
+                        sq_date,
+                        shxy_no,
+                        nsrdj_no,
+                        name,
+                        eg_name,
+                        code,
+                        tel,
+                        fax,
+                        postcode,
+                        email,
+                        address,
+                        jy_address,
+                        nsrlb,
+                        swcode,
+                        sjname,
+                        nsxydj,
+                        zclxcode,
+                        hycode,
+                        lsgx,
+                        jylxcode,
+                        badj_no,
+                        qylx,
+                        bkname,
+                        acc_no,
+                        gsdjz_no,
+                        gsdjz_fzrq,
+                        gsdjz_yxq,
+                        zczj,
+                        qyfr,
+                        qyfr_no,
+                        qyfr_tel,
+                        bsy,
+                        bsy_no,
+                        bsy_tel,
+                        bsy2,
+                        bsy2_no,
+                        bsy2_tel,
+                        js_mode,
+                        ysfw,
+                        ysfwcode,
+                        ysfs,
+                        yfsjfw,
+                        yhzc,
+                        zgwgj,
+                        kzlx,
+                        zzsbfs,
+                        sjdwsb,
+                        fbhs,
+                        fbhscode,
+                        syscode,
+                        ewm,
+                        wzfqy,
+                        nsrzt,
+                        usergroup,
+                        zxflag,
+                        zxdate,
+                        tsswcode,
+                        tsname,
+                        zgswcode,
+                        zgname,
+                        fszl,
+                        note,
+                        sb_flag,
+                        sh_flag,
+                        AddTime,
+                        flag,
+                        UpdateTime};
+                rowt_rdxx_infoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_rdxx_infoRow);
+                return rowt_rdxx_infoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_rdxx_infoRow FindByrdxx_ID(string rdxx_ID) {
+                return ((t_rdxx_infoRow)(this.Rows.Find(new object[] {
+                            rdxx_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                t_rdxx_infoDataTable cln = ((t_rdxx_infoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_rdxx_infoDataTable();
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

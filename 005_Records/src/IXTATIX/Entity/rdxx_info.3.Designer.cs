@@ -1,0 +1,293 @@
+namespace IXTATIX.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("rdxx_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class rdxx_info : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_rdxx_infoDataTable : global::System.Data.TypedTableBase<t_rdxx_infoRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns() {
+                this.columnTSH = new global::System.Data.DataColumn("TSH", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTSH);
+                this.columnKSHM = new global::System.Data.DataColumn("KSHM", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKSHM);
+                this.columnKSMC = new global::System.Data.DataColumn("KSMC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKSMC);
+                this.columnXM = new global::System.Data.DataColumn("XM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXM);
+                this.columnXB = new global::System.Data.DataColumn("XB", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXB);
+                this.columnCSRQ = new global::System.Data.DataColumn("CSRQ", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCSRQ);
+                this.columnMZ = new global::System.Data.DataColumn("MZ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMZ);
+                this.columnJG = new global::System.Data.DataColumn("JG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJG);
+                this.columnGJ = new global::System.Data.DataColumn("GJ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGJ);
+                this.columnZYH = new global::System.Data.DataColumn("ZYH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZYH);
+                this.columnFYDM = new global::System.Data.DataColumn("FYDM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFYDM);
+                this.columnKZR = new global::System.Data.DataColumn("KZR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKZR);
+                this.columnSZR = new global::System.Data.DataColumn("SZR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSZR);
+                this.columnFYLB = new global::System.Data.DataColumn("FYLB", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFYLB);
+                this.columnFYZT = new global::System.Data.DataColumn("FYZT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFYZT);
+                this.columnBRBQ = new global::System.Data.DataColumn("BRBQ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBRBQ);
+                this.columnZZBQ = new global::System.Data.DataColumn("ZZBQ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZZBQ);
+                this.columnRZRQ = new global::System.Data.DataColumn("RZRQ", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRZRQ);
+                this.columnRYCH = new global::System.Data.DataColumn("RYCH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRYCH);
+                this.columnPZS = new global::System.Data.DataColumn("PZS", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPZS);
+                this.columnDLGX = new global::System.Data.DataColumn("DLGX", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDLGX);
+                this.columnLXR = new global::System.Data.DataColumn("LXR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLXR);
+                this.columnLXDZ = new global::System.Data.DataColumn("LXDZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLXDZ);
+                this.columnLXDH = new global::System.Data.DataColumn("LXDH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLXDH);
+                this.columnBMI = new global::System.Data.DataColumn("BMI", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBMI);
+                this.columnJKZK = new global::System.Data.DataColumn("JKZK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJKZK);
+                this.columnJBJL = new global::System.Data.DataColumn("JBJL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJBJL);
+                this.columnGMS = new global::System.Data.DataColumn("GMS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGMS);
+                this.columnRHFS = new global::System.Data.DataColumn("RHFS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRHFS);
+                this.columnSQLB = new global::System.Data.DataColumn("SQLB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSQLB);
+                this.columnDYYP = new global::System.Data.DataColumn("DYYP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDYYP);
+                this.columnSSZD = new global::System.Data.DataColumn("SSZD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSSZD);
+                this.columnSSZDBM = new global::System.Data.DataColumn("SSZDBM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSSZDBM);
+                this.columnFXBM = new global::System.Data.DataColumn("FXBM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFXBM);
+                this.columnZDLB = new global::System.Data.DataColumn("ZDLB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZDLB);
+                this.columnZYID = new global::System.Data.DataColumn("ZYID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZYID);
+                this.columnHqPATIENTID = new global::System.Data.DataColumn("HqPATIENTID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqPATIENTID);
+                this.columnHqVISITID = new global::System.Data.DataColumn("HqVISITID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqVISITID);
+                this.columnHqNOOFINPAT = new global::System.Data.DataColumn("HqNOOFINPAT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqNOOFINPAT);
+                this.columnHqMCOUNT = new global::System.Data.DataColumn("HqMCOUNT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqMCOUNT);
+                this.columnHqCARDNO = new global::System.Data.DataColumn("HqCARDNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqCARDNO);
+                this.columnHqNAME = new global::System.Data.DataColumn("HqNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqNAME);
+                this.columnHqSEX = new global::System.Data.DataColumn("HqSEX", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqSEX);
+                this.columnHqHISSEX = new global::System.Data.DataColumn("HqHISSEX", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHISSEX);
+                this.columnHqBIRTH = new global::System.Data.DataColumn("HqBIRTH", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqBIRTH);
+                this.columnHqNATION_STR = new global::System.Data.DataColumn("HqNATION_STR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqNATION_STR);
+                this.columnHqPROFESSION = new global::System.Data.DataColumn("HqPROFESSION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqPROFESSION);
+                this.columnHqPATIENT_TYPE = new global::System.Data.DataColumn("HqPATIENT_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqPATIENT_TYPE);
+                this.columnHqREGION_CODE = new global::System.Data.DataColumn("HqREGION_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqREGION_CODE);
+                this.columnHqREGION = new global::System.Data.DataColumn("HqREGION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqREGION);
+                this.columnHqADDRESS = new global::System.Data.DataColumn("HqADDRESS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqADDRESS);
+                this.columnHqADDR_COMMUNITY_CODE = new global::System.Data.DataColumn("HqADDR_COMMUNITY_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqADDR_COMMUNITY_CODE);
+                this.columnHqHOST_PROV_CODE = new global::System.Data.DataColumn("HqHOST_PROV_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHOST_PROV_CODE);
+                this.columnHqHOST_CITY_CODE = new global::System.Data.DataColumn("HqHOST_CITY_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHOST_CITY_CODE);
+                this.columnHqHOST_REGION_CODE = new global::System.Data.DataColumn("HqHOST_REGION_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHOST_REGION_CODE);
+                this.columnHqHOST_REGION = new global::System.Data.DataColumn("HqHOST_REGION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHOST_REGION);
+                this.columnHqHOST_ADDR = new global::System.Data.DataColumn("HqHOST_ADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHOST_ADDR);
+                this.columnHqHOST_SOCIAL_CODE = new global::System.Data.DataColumn("HqHOST_SOCIAL_CODE", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHOST_SOCIAL_CODE);
+                this.columnHqLINKMAN_NAME = new global::System.Data.DataColumn("HqLINKMAN_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqLINKMAN_NAME);
+                this.columnHqLINKMAN_RELA = new global::System.Data.DataColumn("HqLINKMAN_RELA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqLINKMAN_RELA);
+                this.columnHqLINKMAN_TEL = new global::System.Data.DataColumn("HqLINKMAN_TEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqLINKMAN_TEL);
+                this.columnHqLICENSE = new global::System.Data.DataColumn("HqLICENSE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqLICENSE);
+                this.columnHqTELEPHONE = new global::System.Data.DataColumn("HqTELEPHONE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqTELEPHONE);
+                this.columnHqZIP = new global::System.Data.DataColumn("HqZIP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqZIP);
+                this.columnHqHOST_ZIP = new global::System.Data.DataColumn("HqHOST_ZIP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHOST_ZIP);
+                this.columnHqHOME_TOWN = new global::System.Data.DataColumn("HqHOME_TOWN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqHOME_TOWN);
+                this.columnHqIDPIC_PATH = new global::System.Data.DataColumn("HqIDPIC_PATH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqIDPIC_PATH);
+                this.columnHqMCARD = new global::System.Data.DataColumn("HqMCARD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqMCARD);
+                this.columnHqGROUP_ID = new global::System.Data.DataColumn("HqGROUP_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqGROUP_ID);
+                this.columnHqPAYKIND_CODE = new global::System.Data.DataColumn("HqPAYKIND_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqPAYKIND_CODE);
+                this.columnHqMARITAL_STATUS = new global::System.Data.DataColumn("HqMARITAL_STATUS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqMARITAL_STATUS);
+                this.columnHqMARITAL_STATUS_BZ = new global::System.Data.DataColumn("HqMARITAL_STATUS_BZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqMARITAL_STATUS_BZ);
+                this.columnHqSERVE_TYPE = new global::System.Data.DataColumn("HqSERVE_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqSERVE_TYPE);
+                this.columnHqNOTICE = new global::System.Data.DataColumn("HqNOTICE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqNOTICE);
+                this.columnHqPS_ID = new global::System.Data.DataColumn("HqPS_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqPS_ID);
+                this.columnHqPAT_COMPANY_PHONE = new global::System.Data.DataColumn("HqPAT_COMPANY_PHONE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqPAT_COMPANY_PHONE);
+                this.columnHqPAT_COMPANY = new global::System.Data.DataColumn("HqPAT_COMPANY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqPAT_COMPANY);
+                this.columnHqADDTIME = new global::System.Data.DataColumn("HqADDTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqADDTIME);
+                this.columnHqMODITIME = new global::System.Data.DataColumn("HqMODITIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqMODITIME);
+                this.columnHqSYSTEM_CLASS_CODE = new global::System.Data.DataColumn("HqSYSTEM_CLASS_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqSYSTEM_CLASS_CODE);
+                this.columnHqWIN_OPER = new global::System.Data.DataColumn("HqWIN_OPER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqWIN_OPER);
+                this.columnHqISVALID = new global::System.Data.DataColumn("HqISVALID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqISVALID);
+                this.columnHqRESERVE = new global::System.Data.DataColumn("HqRESERVE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqRESERVE);
+                this.columnHqMEMO = new global::System.Data.DataColumn("HqMEMO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqMEMO);
+                this.columnHqEXTEND_FIELD1 = new global::System.Data.DataColumn("HqEXTEND_FIELD1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqEXTEND_FIELD1);
+                this.columnHqEXTEND_FIELD2 = new global::System.Data.DataColumn("HqEXTEND_FIELD2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqEXTEND_FIELD2);
+                this.columnHqEXTEND_FIELD3 = new global::System.Data.DataColumn("HqEXTEND_FIELD3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHqEXTEND_FIELD3);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnTSH}, true));
+                this.columnTSH.AutoIncrement = true;
+                this.columnTSH.AutoIncrementSeed = 1;
+                this.columnTSH.AllowDBNull = false;
+                this.columnTSH.Unique = true;
+                this.columnKSHM.AllowDBNull = false;
+                this.columnKSMC.AllowDBNull = false;
+                this.columnKSMC.MaxLength = 50;
+                this.columnXM.AllowDBNull = false;
+                this.columnXM.MaxLength = 30;
+                this.columnXB.AllowDBNull = false;
+                this.columnCSRQ.AllowDBNull = false;
+                this.columnMZ.AllowDBNull = false;
+                this.columnJG.AllowDBNull = false;
+                this.columnGJ.AllowDBNull = false;
+                this.columnZYH.AllowDBNull = false;
+                this.columnZYH.MaxLength = 20;
+                this.columnFYDM.MaxLength = 20;
+                this.columnKZR.MaxLength = 20;
+                this.columnSZR.MaxLength = 20;
+                this.columnFYLB.AllowDBNull = false;
+                this.columnFYZT.AllowDBNull = false;
+                this.columnFYZT.MaxLength = 1;
+                this.columnBRBQ.MaxLength = 30;
+                this.columnZZBQ.MaxLength = 30;
+                this.columnRZRQ.AllowDBNull = false;
+                this.columnRYCH.MaxLength = 30;
+                this.columnPZS.AllowDBNull = false;
+                this.columnDLGX.MaxLength = 100;
+                this.columnLXR.MaxLength = 30;
+                this.columnLXDZ.MaxLength = 60;
+                this.columnLXDH.MaxLength = 30;
+                this.columnBMI.AllowDBNull = false;
+                this.columnJBJL.MaxLength = 44;
+                this.columnGMS.MaxLength = 20;
+                this.columnRHFS.MaxLength = 30;
+                this.columnSQLB.MaxLength = 1;
+                this.columnDYYP.MaxLength = 30;
+                this.columnSSZD.MaxLength = 30;
+                this.columnSSZDBM.MaxLength = 30;
+                this.columnFXBM.MaxLength = 30;
+                this.columnZDLB.MaxLength = 30;
+                this.columnZYID.MaxLength = 30;
+                this.columnHqPATIENTID.AllowDBNull = false;
+                this.columnHqPATIENTID.MaxLength = 12;
+                this.columnHqVISITID.AllowDBNull = false;
+                this.columnHqNOOFINPAT.MaxLength = 6;
+                this.columnHqMCOUNT.AllowDBNull = false;
+                this.columnHqCARDNO.MaxLength = 10;
+                this.columnHqNAME.AllowDBNull = false;
+                this.columnHqNAME.MaxLength = 20;
+                this.columnHqSEX.AllowDBNull = false;
+                this.columnHqHISSEX.MaxLength = 1;
+                this.columnHqNATION_STR.MaxLength = 20;
+                this.columnHqPROFESSION.MaxLength = 30;
+                this.columnHqPATIENT_TYPE.MaxLength = 1;
+                this.columnHqREGION_CODE.MaxLength = 2;
+                this.columnHqREGION.MaxLength = 100;
+                this.columnHqADDRESS.MaxLength = 200;
+                this.columnHqADDR_COMMUNITY_CODE.MaxLength = 30;
+                this.columnHqHOST_PROV_CODE.MaxLength = 6;
+                this.columnHqHOST_CITY_CODE.MaxLength = 6;
+                this.columnHqHOST_REGION_CODE.MaxLength = 30;
+                this.columnHqHOST_REGION.MaxLength = 100;
+                this.columnHqHOST_ADDR.MaxLength = 200;
+                this.columnHqLINKMAN_NAME.MaxLength = 50;
+                this.columnHqLINKMAN_RELA.MaxLength = 30;
+                this.columnHqLINKMAN_TEL.MaxLength = 30;
+                this.columnHqLICENSE.MaxLength = 30;
+                this.columnHqTELEPHONE.MaxLength = 20;
+                this.columnHqZIP.MaxLength = 9;
+                this.columnHqHOST_ZIP.MaxLength = 9;
+                this.columnHqHOME_TOWN.MaxLength = 100;
+                this.columnHqIDPIC_PATH.MaxLength = 500;
+                this.columnHqMCARD.MaxLength = 30;
+                this.columnHqGROUP_ID.MaxLength = 200;
+                this.columnHqPAYKIND_CODE.MaxLength = 6;
+                this.columnHqMARITAL_STATUS.MaxLength = 1;
+                this.columnHqMARITAL_STATUS_BZ.MaxLength = 200;
+                this.columnHqSERVE_TYPE.MaxLength = 1;
+                this.columnHqNOTICE.MaxLength = 500;
+                this.columnHqPAT_COMPANY_PHONE.MaxLength = 30;
+                this.columnHqPAT_COMPANY.MaxLength = 200;
+                this.columnHqSYSTEM_CLASS_CODE.MaxLength = 200;
+                this.columnHqWIN_OPER.MaxLength = 30;
+                this.columnHqISVALID.AllowDBNull = false;
+                this.columnHqRESERVE.MaxLength = 1;
+                this.columnHqMEMO.MaxLength = 50;
+                this.columnHqEXTEND_FIELD1.MaxLength = 50;
+                this.columnHqEXTEND_FIELD2.MaxLength = 50;
+                this.columnHqEXTEND_FIELD3.MaxLength = 50;
+            }
+        }
+    }
+}

@@ -1,0 +1,222 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Records.Entity {
+    [Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.ToolboxItem(true)]
+    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [System.Xml.Serialization.XmlRootAttribute("hwck_fk")]
+    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class CheckDataSet : System.Data.DataSet {
+        [Serializable()]
+        [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_hwck_fkDataTable : System.Data.TypedTableBase<t_hwck_fkRow> {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitColumns() {
+                this.columnKey = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(330380), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKey);
+                this.columnDELETE_FLG = new global::System.Data.DataColumn("DELETE_FLG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDELETE_FLG);
+                this.columnTARG_KIND = new global::System.Data.DataColumn("TARG_KIND", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTARG_KIND);
+                this.columnSTR6 = new global::System.Data.DataColumn("STR6", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR6);
+                this.columnSTR9 = new global::System.Data.DataColumn("STR9", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR9);
+                this.columnField1 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(196), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField1);
+                this.columnField2 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(2490), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField2);
+                this.columnPARTS_NO = new global::System.Data.DataColumn("PARTS_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPARTS_NO);
+                this.columnSYAPOS = new global::System.Data.DataColumn("SYAPOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSYAPOS);
+                this.columnSTR1 = new global::System.Data.DataColumn("STR1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR1);
+                this.columnField3 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(10674), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField3);
+                this.columnField4 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(214), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField4);
+                this.columnField5 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(230), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField5);
+                this.columnGOSYA_NUMBER = new global::System.Data.DataColumn("GOSYA_NUMBER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOSYA_NUMBER);
+                this.columnField6 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(180476), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField6);
+                this.columnFK_NO = new global::System.Data.DataColumn("FK_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_NO);
+                this.columnNAME = new global::System.Data.DataColumn("NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNAME);
+                this.columnField7 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(8064), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField7);
+                this.columnSTR7 = new global::System.Data.DataColumn("STR7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR7);
+                this.columnField8 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(5716), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField8);
+                this.columnUR_YEAR = new global::System.Data.DataColumn("UR_YEAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUR_YEAR);
+                this.columnSTR4 = new global::System.Data.DataColumn("STR4", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR4);
+                this.columnField9 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(10746), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField9);
+                this.columnKIKAKU_ID = new global::System.Data.DataColumn("KIKAKU_ID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKIKAKU_ID);
+                this.columnSTR10 = new global::System.Data.DataColumn("STR10", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR10);
+                this.columnSTR10_NEW = new global::System.Data.DataColumn("STR10_NEW", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR10_NEW);
+                this.columnJIKU = new global::System.Data.DataColumn("JIKU", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJIKU);
+                this.columnPART_CODE = new global::System.Data.DataColumn("PART_CODE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPART_CODE);
+                this.columnSTR3 = new global::System.Data.DataColumn("STR3", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR3);
+                this.columnSTR2 = new global::System.Data.DataColumn("STR2", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR2);
+                this.columnField10 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(10824), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField10);
+                this.columnPARTS_CODE = new global::System.Data.DataColumn("PARTS_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPARTS_CODE);
+                this.columnSTANDARD = new global::System.Data.DataColumn("STANDARD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTANDARD);
+                this.columnSERIES = new global::System.Data.DataColumn("SERIES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSERIES);
+                this.columnKANA_NAME = new global::System.Data.DataColumn("KANA_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKANA_NAME);
+                this.columnWHUSER_ID = new global::System.Data.DataColumn("WHUSER_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWHUSER_ID);
+                this.columnKIKAKUHIN_CODE = new global::System.Data.DataColumn("KIKAKUHIN_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKIKAKUHIN_CODE);
+                this.columnField11 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(10978), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField11);
+                this.columnSTR5 = new global::System.Data.DataColumn("STR5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR5);
+                this.columnHOOK = new global::System.Data.DataColumn("HOOK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOOK);
+                this.columnDENSITY = new global::System.Data.DataColumn("DENSITY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDENSITY);
+                this.columnField12 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(324), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField12);
+                this.columnField13 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(94358), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField13);
+                this.columnFK = new global::System.Data.DataColumn("FK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK);
+                this.columnUR_FLAG = new global::System.Data.DataColumn("UR_FLAG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUR_FLAG);
+                this.columnSTR8 = new global::System.Data.DataColumn("STR8", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR8);
+                this.columnKIKAKU1 = new global::System.Data.DataColumn("KIKAKU1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKIKAKU1);
+                this.columnPRODUCER = new global::System.Data.DataColumn("PRODUCER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPRODUCER);
+                this.columnField14 = new global::System.Data.DataColumn(global::ResourceStrings.StringTable.GetString(382), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField14);
+                this.columnTATE_YOKO = new global::System.Data.DataColumn("TATE_YOKO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTATE_YOKO);
+                this.columnSYS_STATUS = new global::System.Data.DataColumn("SYS_STATUS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSYS_STATUS);
+                this.columnLIFE_SPAN = new global::System.Data.DataColumn("LIFE_SPAN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLIFE_SPAN);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::ResourceStrings.StringTable.GetString(436), new global::System.Data.DataColumn[] {
+                            this.columnKey}, true));
+                this.columnKey.AllowDBNull = false;
+                this.columnKey.Unique = true;
+                this.columnKey.Caption = global::ResourceStrings.StringTable.GetString(180556);
+                this.columnKey.MaxLength = int.MaxValue;
+                this.columnDELETE_FLG.Caption = global::ResourceStrings.StringTable.GetString(11034);
+                this.columnDELETE_FLG.MaxLength = 6;
+                this.columnTARG_KIND.Caption = global::ResourceStrings.StringTable.GetString(8264);
+                this.columnTARG_KIND.MaxLength = 6;
+                this.columnSTR6.Caption = global::ResourceStrings.StringTable.GetString(30408);
+                this.columnSTR9.Caption = global::ResourceStrings.StringTable.GetString(514);
+                this.columnSTR9.MaxLength = 4;
+                this.columnField1.Caption = global::ResourceStrings.StringTable.GetString(35340);
+                this.columnField2.Caption = global::ResourceStrings.StringTable.GetString(11124);
+                this.columnField2.MaxLength = 20;
+                this.columnPARTS_NO.Caption = global::ResourceStrings.StringTable.GetString(8474);
+                this.columnPARTS_NO.MaxLength = 21;
+                this.columnSYAPOS.Caption = global::ResourceStrings.StringTable.GetString(11144);
+                this.columnSYAPOS.MaxLength = 32;
+                this.columnSTR1.Caption = global::ResourceStrings.StringTable.GetString(35354);
+                this.columnSTR1.MaxLength = 20;
+                this.columnField3.Caption = global::ResourceStrings.StringTable.GetString(180580);
+                this.columnField3.MaxLength = 4;
+                this.columnField4.Caption = global::ResourceStrings.StringTable.GetString(8316);
+                this.columnField4.MaxLength = 12;
+                this.columnField5.Caption = global::ResourceStrings.StringTable.GetString(564);
+                this.columnField5.MaxLength = 20;
+                this.columnGOSYA_NUMBER.Caption = global::ResourceStrings.StringTable.GetString(11248);
+                this.columnGOSYA_NUMBER.MaxLength = 50;
+                this.columnField6.Caption = global::ResourceStrings.StringTable.GetString(180600);
+                this.columnField6.MaxLength = 12;
+                this.columnFK_NO.Caption = global::ResourceStrings.StringTable.GetString(180620);
+                this.columnFK_NO.MaxLength = 20;
+                this.columnNAME.Caption = global::ResourceStrings.StringTable.GetString(8336);
+                this.columnNAME.MaxLength = 8;
+                this.columnField7.Caption = global::ResourceStrings.StringTable.GetString(8508);
+                this.columnSTR7.Caption = global::ResourceStrings.StringTable.GetString(11308);
+                this.columnSTR7.MaxLength = 50;
+                this.columnField8.Caption = global::ResourceStrings.StringTable.GetString(11322);
+                this.columnField8.MaxLength = 3;
+                this.columnUR_YEAR.Caption = global::ResourceStrings.StringTable.GetString(11340);
+                this.columnUR_YEAR.MaxLength = 20;
+                this.columnSTR4.Caption = global::ResourceStrings.StringTable.GetString(11358);
+                this.columnField9.Caption = global::ResourceStrings.StringTable.GetString(11384);
+                this.columnKIKAKU_ID.Caption = global::ResourceStrings.StringTable.GetString(11408);
+                this.columnSTR10.Caption = global::ResourceStrings.StringTable.GetString(11436);
+                this.columnSTR10_NEW.Caption = global::ResourceStrings.StringTable.GetString(11460);
+                this.columnJIKU.Caption = global::ResourceStrings.StringTable.GetString(2866);
+                this.columnPART_CODE.Caption = global::ResourceStrings.StringTable.GetString(630);
+                this.columnSTR3.Caption = global::ResourceStrings.StringTable.GetString(113708);
+                this.columnSTR2.Caption = global::ResourceStrings.StringTable.GetString(113736);
+                this.columnField10.Caption = global::ResourceStrings.StringTable.GetString(151358);
+                this.columnField10.MaxLength = 30;
+                this.columnPARTS_CODE.Caption = global::ResourceStrings.StringTable.GetString(11606);
+                this.columnPARTS_CODE.MaxLength = 18;
+                this.columnSTANDARD.Caption = global::ResourceStrings.StringTable.GetString(180640);
+                this.columnSTANDARD.MaxLength = 30;
+                this.columnSERIES.Caption = global::ResourceStrings.StringTable.GetString(8554);
+                this.columnSERIES.MaxLength = 50;
+                this.columnKANA_NAME.Caption = global::ResourceStrings.StringTable.GetString(180662);
+                this.columnKANA_NAME.MaxLength = 4;
+                this.columnWHUSER_ID.Caption = global::ResourceStrings.StringTable.GetString(180684);
+                this.columnWHUSER_ID.MaxLength = 6;
+                this.columnKIKAKUHIN_CODE.Caption = global::ResourceStrings.StringTable.GetString(180704);
+                this.columnKIKAKUHIN_CODE.MaxLength = 6;
+                this.columnField11.Caption = global::ResourceStrings.StringTable.GetString(180722);
+                this.columnField11.MaxLength = 4;
+                this.columnSTR5.Caption = global::ResourceStrings.StringTable.GetString(180742);
+                this.columnSTR5.MaxLength = 6;
+                this.columnHOOK.Caption = global::ResourceStrings.StringTable.GetString(2948);
+                this.columnHOOK.MaxLength = 1;
+                this.columnDENSITY.Caption = global::ResourceStrings.StringTable.GetString(17436);
+                this.columnDENSITY.MaxLength = 1;
+                this.columnField12.Caption = global::ResourceStrings.StringTable.GetString(330404);
+                this.columnField12.MaxLength = 200;
+                this.columnField13.Caption = global::ResourceStrings.StringTable.GetString(180774);
+                this.columnField13.MaxLength = 30;
+                this.columnFK.Caption = global::ResourceStrings.StringTable.GetString(180792);
+                this.columnFK.MaxLength = 2;
+                this.columnUR_FLAG.Caption = global::ResourceStrings.StringTable.GetString(8570);
+                this.columnUR_FLAG.MaxLength = 1;
+                this.columnSTR8.Caption = global::ResourceStrings.StringTable.GetString(8584);
+                this.columnSTR8.MaxLength = 1;
+                this.columnKIKAKU1.Caption = global::ResourceStrings.StringTable.GetString(180808);
+                this.columnKIKAKU1.MaxLength = 1;
+                this.columnPRODUCER.Caption = global::ResourceStrings.StringTable.GetString(750);
+                this.columnPRODUCER.MaxLength = 75;
+                this.columnField14.Caption = global::ResourceStrings.StringTable.GetString(762);
+                this.columnField14.MaxLength = 20;
+                this.columnTATE_YOKO.Caption = global::ResourceStrings.StringTable.GetString(776);
+                this.columnTATE_YOKO.MaxLength = 1;
+                this.columnSYS_STATUS.Caption = global::ResourceStrings.StringTable.GetString(180824);
+                this.columnSYS_STATUS.MaxLength = 1;
+                this.columnLIFE_SPAN.Caption = global::ResourceStrings.StringTable.GetString(15826);
+                this.columnLIFE_SPAN.MaxLength = 20;
+            }
+        }
+    }
+}

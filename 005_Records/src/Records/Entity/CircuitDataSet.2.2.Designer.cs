@@ -1,0 +1,323 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wgspdcmxb_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class CircuitDataSet : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class daltatra_sb_wgspdcmxb_fkDataTable : global::System.Data.TypedTableBase<daltatra_sb_wgspdcmxb_fkRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitializeColumns() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnshujuriqi = new global::System.Data.DataColumn("shujuriqi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnshujuriqi);
+                this.columnwangshangbianhao = new global::System.Data.DataColumn("wangshangbianhao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwangshangbianhao);
+                this.columndizhi = new global::System.Data.DataColumn("dizhi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndizhi);
+                this.columnyonghuming = new global::System.Data.DataColumn("yonghuming", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyonghuming);
+                this.columnxingming = new global::System.Data.DataColumn("xingming", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxingming);
+                this.columnchuanglianuser = new global::System.Data.DataColumn("chuanglianuser", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchuanglianuser);
+                this.columncaozuoriqi = new global::System.Data.DataColumn("caozuoriqi", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncaozuoriqi);
+                this.columnchaozuouser = new global::System.Data.DataColumn("chaozuouser", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchaozuouser);
+                this.columnbeizhu = new global::System.Data.DataColumn("beizhu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeizhu);
+                this.columnxiangmubianhao = new global::System.Data.DataColumn("xiangmubianhao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxiangmubianhao);
+                this.columnxiangmumingcheng = new global::System.Data.DataColumn("xiangmumingcheng", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxiangmumingcheng);
+                this.columndiyliyitiao = new global::System.Data.DataColumn("diyliyitiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndiyliyitiao);
+                this.columncuncaotiao = new global::System.Data.DataColumn("cuncaotiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncuncaotiao);
+                this.columndiyiliyijiao = new global::System.Data.DataColumn("diyiliyijiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndiyiliyijiao);
+                this.columnsancengtrliucaoshu = new global::System.Data.DataColumn("sancengtrliucaoshu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsancengtrliucaoshu);
+                this.columndaomoBMD = new global::System.Data.DataColumn("daomoBMD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndaomoBMD);
+                this.columntiaoxingguolianshu = new global::System.Data.DataColumn("tiaoxingguolianshu", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntiaoxingguolianshu);
+                this.columndaomoxinxiliang = new global::System.Data.DataColumn("daomoxinxiliang", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndaomoxinxiliang);
+                this.columndaomoliyitiao = new global::System.Data.DataColumn("daomoliyitiao", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndaomoliyitiao);
+                this.columndaomoliyijiao = new global::System.Data.DataColumn("daomoliyijiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndaomoliyijiao);
+                this.columndiliutrliucaoshu = new global::System.Data.DataColumn("diliutrliucaoshu", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndiliutrliucaoshu);
+                this.columndaoxingBMD = new global::System.Data.DataColumn("daoxingBMD", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndaoxingBMD);
+                this.columngenapengkuan = new global::System.Data.DataColumn("genapengkuan", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngenapengkuan);
+                this.columntousihuixialv = new global::System.Data.DataColumn("tousihuixialv", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntousihuixialv);
+                this.columnchengchedate = new global::System.Data.DataColumn("chengchedate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchengchedate);
+                this.columnxiaozuqimo1500 = new global::System.Data.DataColumn("xiaozuqimo1500", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxiaozuqimo1500);
+                this.columnchengcheriqi = new global::System.Data.DataColumn("chengcheriqi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchengcheriqi);
+                this.columnchengchengzhiliyimiao = new global::System.Data.DataColumn("chengchengzhiliyimiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchengchengzhiliyimiao);
+                this.columnjixianliyitiao = new global::System.Data.DataColumn("jixianliyitiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjixianliyitiao);
+                this.columnjixianliyijiao = new global::System.Data.DataColumn("jixianliyijiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjixianliyijiao);
+                this.columnfuyonghuming = new global::System.Data.DataColumn("fuyonghuming", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfuyonghuming);
+                this.columnfumima = new global::System.Data.DataColumn("fumima", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfumima);
+                this.columnzhuyonghuming = new global::System.Data.DataColumn("zhuyonghuming", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzhuyonghuming);
+                this.columnzhumima = new global::System.Data.DataColumn("zhumima", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzhumima);
+                this.columnbeiyonghuming = new global::System.Data.DataColumn("beiyonghuming", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeiyonghuming);
+                this.columnbeimima = new global::System.Data.DataColumn("beimima", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeimima);
+                this.columnapikey = new global::System.Data.DataColumn("apikey", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnapikey);
+                this.columnapply = new global::System.Data.DataColumn("apply", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnapply);
+                this.columntype = new global::System.Data.DataColumn("type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.columnkuandu = new global::System.Data.DataColumn("kuandu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkuandu);
+                this.columntengtidizengpeng = new global::System.Data.DataColumn("tengtidizengpeng", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntengtidizengpeng);
+                this.columnkonggezhongliangtiao = new global::System.Data.DataColumn("konggezhongliangtiao", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkonggezhongliangtiao);
+                this.columnkonggezhongliangjiao = new global::System.Data.DataColumn("konggezhongliangjiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkonggezhongliangjiao);
+                this.columnkonggejidonggonglvtiao = new global::System.Data.DataColumn("konggejidonggonglvtiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkonggejidonggonglvtiao);
+                this.columnkonggejidonggonglvjiao = new global::System.Data.DataColumn("konggejidonggonglvjiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkonggejidonggonglvjiao);
+                this.columndaomogonglvtiao = new global::System.Data.DataColumn("daomogonglvtiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndaomogonglvtiao);
+                this.columndaomogonglvjiao = new global::System.Data.DataColumn("daomogonglvjiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndaomogonglvjiao);
+                this.columnjixianrezhi = new global::System.Data.DataColumn("jixianrezhi", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjixianrezhi);
+                this.columnjixiangonglv = new global::System.Data.DataColumn("jixiangonglv", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjixiangonglv);
+                this.columnxunhuanshijian = new global::System.Data.DataColumn("xunhuanshijian", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxunhuanshijian);
+                this.columnxunhuancishu = new global::System.Data.DataColumn("xunhuancishu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxunhuancishu);
+                this.columnjixianwd = new global::System.Data.DataColumn("jixianwd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjixianwd);
+                this.columnjixianwdsj = new global::System.Data.DataColumn("jixianwdsj", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjixianwdsj);
+                this.columnjixiansjsj = new global::System.Data.DataColumn("jixiansjsj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjixiansjsj);
+                this.columnzhumoduijixianjuli = new global::System.Data.DataColumn("zhumoduijixianjuli", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzhumoduijixianjuli);
+                this.columnfumoduijixianjuli = new global::System.Data.DataColumn("fumoduijixianjuli", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfumoduijixianjuli);
+                this.columnbeizhu1 = new global::System.Data.DataColumn("beizhu1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeizhu1);
+                this.columnbeizhu2 = new global::System.Data.DataColumn("beizhu2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeizhu2);
+                this.columnbeizhu3 = new global::System.Data.DataColumn("beizhu3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeizhu3);
+                this.columnqita1 = new global::System.Data.DataColumn("qita1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnqita1);
+                this.columnqita2 = new global::System.Data.DataColumn("qita2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnqita2);
+                this.columnqita3 = new global::System.Data.DataColumn("qita3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnqita3);
+                this.columnjiemiantuneicanshuzu = new global::System.Data.DataColumn("jiemiantuneicanshuzu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjiemiantuneicanshuzu);
+                this.columnfubiao = new global::System.Data.DataColumn("fubiao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfubiao);
+                this.columnbeiyong1 = new global::System.Data.DataColumn("beiyong1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeiyong1);
+                this.columnbeiyong2 = new global::System.Data.DataColumn("beiyong2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeiyong2);
+                this.columnbeiyong3 = new global::System.Data.DataColumn("beiyong3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeiyong3);
+                this.columnyuanshuju = new global::System.Data.DataColumn("yuanshuju", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyuanshuju);
+                this.columnwoliubiaozhi = new global::System.Data.DataColumn("woliubiaozhi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwoliubiaozhi);
+                this.columnchuanlianguid = new global::System.Data.DataColumn("chuanlianguid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchuanlianguid);
+                this.columnzhongduanbianliang = new global::System.Data.DataColumn("zhongduanbianliang", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzhongduanbianliang);
+                this.columntushujuid = new global::System.Data.DataColumn("tushujuid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntushujuid);
+                this.columntuigenjiqizhuangtai = new global::System.Data.DataColumn("tuigenjiqizhuangtai", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntuigenjiqizhuangtai);
+                this.columnbeiyongzhuangtai = new global::System.Data.DataColumn("beiyongzhuangtai", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeiyongzhuangtai);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnid}, true));
+                this.columnid.AllowDBNull = false;
+                this.columnid.Unique = true;
+                this.columnid.Caption = "id";
+                this.columnid.MaxLength = 2147483647;
+                this.columnshujuriqi.Caption = "shujuriqi";
+                this.columnshujuriqi.MaxLength = 6;
+                this.columnwangshangbianhao.Caption = "wangshangbianhao";
+                this.columnwangshangbianhao.MaxLength = 4;
+                this.columndizhi.Caption = "dizhi";
+                this.columndizhi.MaxLength = 10;
+                this.columnyonghuming.Caption = "yonghuming";
+                this.columnyonghuming.MaxLength = 20;
+                this.columnxingming.Caption = "xingming";
+                this.columnxingming.MaxLength = 20;
+                this.columnchuanglianuser.Caption = "chuanglianuser";
+                this.columnchuanglianuser.MaxLength = 20;
+                this.columncaozuoriqi.Caption = "caozuoriqi";
+                this.columnchaozuouser.Caption = "chaozuouser";
+                this.columnchaozuouser.MaxLength = 30;
+                this.columnbeizhu.Caption = "beizhu";
+                this.columnbeizhu.MaxLength = 30;
+                this.columnxiangmubianhao.Caption = "xiangmubianhao";
+                this.columnxiangmubianhao.MaxLength = 30;
+                this.columnxiangmumingcheng.Caption = "xiangmumingcheng";
+                this.columnxiangmumingcheng.MaxLength = 30;
+                this.columndiyliyitiao.Caption = "diyliyitiao";
+                this.columndiyliyitiao.MaxLength = 20;
+                this.columncuncaotiao.Caption = "cuncaotiao";
+                this.columncuncaotiao.MaxLength = 30;
+                this.columndiyiliyijiao.Caption = "diyiliyijiao";
+                this.columndiyiliyijiao.MaxLength = 16;
+                this.columnsancengtrliucaoshu.Caption = "sancengtrliucaoshu";
+                this.columnsancengtrliucaoshu.MaxLength = 10;
+                this.columndaomoBMD.Caption = "daomoBMD";
+                this.columndaomoBMD.MaxLength = 16;
+                this.columntiaoxingguolianshu.Caption = "tiaoxingguolianshu";
+                this.columndaomoxinxiliang.Caption = "daomoxinxiliang";
+                this.columndaomoxinxiliang.MaxLength = 30;
+                this.columndaomoliyitiao.Caption = "daomoliyitiao";
+                this.columndaomoliyijiao.Caption = "daomoliyijiao";
+                this.columndaomoliyijiao.MaxLength = 8;
+                this.columndiliutrliucaoshu.Caption = "diliutrliucaoshu";
+                this.columndaoxingBMD.Caption = "daoxingBMD";
+                this.columngenapengkuan.Caption = "genapengkuan";
+                this.columngenapengkuan.MaxLength = 30;
+                this.columntousihuixialv.Caption = "tousihuixialv";
+                this.columnchengchedate.Caption = "chengchedate";
+                this.columnxiaozuqimo1500.Caption = "xiaozuqimo1500";
+                this.columnxiaozuqimo1500.MaxLength = 20;
+                this.columnchengcheriqi.Caption = "chengcheriqi";
+                this.columnchengcheriqi.MaxLength = 20;
+                this.columnchengchengzhiliyimiao.Caption = "chengchengzhiliyimiao";
+                this.columnchengchengzhiliyimiao.MaxLength = 30;
+                this.columnjixianliyitiao.Caption = "jixianliyitiao";
+                this.columnjixianliyitiao.MaxLength = 30;
+                this.columnjixianliyijiao.Caption = "jixianliyijiao";
+                this.columnjixianliyijiao.MaxLength = 10;
+                this.columnfuyonghuming.Caption = "fuyonghuming";
+                this.columnfuyonghuming.MaxLength = 10;
+                this.columnfumima.Caption = "fumima";
+                this.columnzhuyonghuming.Caption = "zhuyonghuming";
+                this.columnzhuyonghuming.MaxLength = 30;
+                this.columnzhumima.Caption = "zhumima";
+                this.columnzhumima.MaxLength = 30;
+                this.columnbeiyonghuming.Caption = "beiyonghuming";
+                this.columnbeiyonghuming.MaxLength = 30;
+                this.columnbeimima.Caption = "beimima";
+                this.columnbeimima.MaxLength = 20;
+                this.columnapikey.Caption = "apikey";
+                this.columnapikey.MaxLength = 30;
+                this.columnapply.Caption = "apply";
+                this.columnapply.MaxLength = 20;
+                this.columntype.Caption = "type";
+                this.columntype.MaxLength = 30;
+                this.columnkuandu.Caption = "kuandu";
+                this.columnkuandu.MaxLength = 20;
+                this.columntengtidizengpeng.Caption = "tengtidizengpeng";
+                this.columntengtidizengpeng.MaxLength = 20;
+                this.columnkonggezhongliangtiao.Caption = "konggezhongliangtiao";
+                this.columnkonggezhongliangjiao.Caption = "konggezhongliangjiao";
+                this.columnkonggezhongliangjiao.MaxLength = 30;
+                this.columnkonggejidonggonglvtiao.Caption = "konggejidonggonglvtiao";
+                this.columnkonggejidonggonglvtiao.MaxLength = 10;
+                this.columnkonggejidonggonglvjiao.Caption = "konggejidonggonglvjiao";
+                this.columnkonggejidonggonglvjiao.MaxLength = 20;
+                this.columndaomogonglvtiao.Caption = "daomogonglvtiao";
+                this.columndaomogonglvtiao.MaxLength = 20;
+                this.columndaomogonglvjiao.Caption = "daomogonglvjiao";
+                this.columndaomogonglvjiao.MaxLength = 30;
+                this.columnjixianrezhi.Caption = "jixianrezhi";
+                this.columnjixiangonglv.Caption = "jixiangonglv";
+                this.columnxunhuanshijian.Caption = "xunhuanshijian";
+                this.columnxunhuancishu.Caption = "xunhuancishu";
+                this.columnxunhuancishu.MaxLength = 30;
+                this.columnjixianwd.Caption = "jixianwd";
+                this.columnjixianwd.MaxLength = 30;
+                this.columnjixianwdsj.Caption = "jixianwdsj";
+                this.columnjixiansjsj.Caption = "jixiansjsj";
+                this.columnjixiansjsj.MaxLength = 10;
+                this.columnzhumoduijixianjuli.Caption = "zhumoduijixianjuli";
+                this.columnzhumoduijixianjuli.MaxLength = 16;
+                this.columnfumoduijixianjuli.Caption = "fumoduijixianjuli";
+                this.columnfumoduijixianjuli.MaxLength = 30;
+                this.columnbeizhu1.Caption = "beizhu1";
+                this.columnbeizhu1.MaxLength = 10;
+                this.columnbeizhu2.Caption = "beizhu2";
+                this.columnbeizhu2.MaxLength = 30;
+                this.columnbeizhu3.Caption = "beizhu3";
+                this.columnbeizhu3.MaxLength = 20;
+                this.columnqita1.Caption = "qita1";
+                this.columnqita1.MaxLength = 10;
+                this.columnqita2.Caption = "qita2";
+                this.columnqita2.MaxLength = 30;
+                this.columnqita3.Caption = "qita3";
+                this.columnqita3.MaxLength = 20;
+                this.columnjiemiantuneicanshuzu.Caption = "jiemiantuneicanshuzu";
+                this.columnjiemiantuneicanshuzu.MaxLength = 16;
+                this.columnfubiao.Caption = "fubiao";
+                this.columnfubiao.MaxLength = 7;
+                this.columnbeiyong1.Caption = "beiyong1";
+                this.columnbeiyong1.MaxLength = 1;
+                this.columnbeiyong2.Caption = "beiyong2";
+                this.columnbeiyong2.MaxLength = 1;
+                this.columnbeiyong3.Caption = "beiyong3";
+                this.columnbeiyong3.MaxLength = 50;
+                this.columnyuanshuju.Caption = "yuanshuju";
+                this.columnyuanshuju.MaxLength = 200;
+                this.columnwoliubiaozhi.Caption = "woliubiaozhi";
+                this.columnwoliubiaozhi.MaxLength = 1;
+                this.columnchuanlianguid.Caption = "chuanlianguid";
+                this.columnchuanlianguid.MaxLength = 1;
+                this.columnzhongduanbianliang.Caption = "zhongduanbianliang";
+                this.columnzhongduanbianliang.MaxLength = 1;
+                this.columntushujuid.Caption = "tushujuid";
+                this.columntushujuid.MaxLength = 75;
+                this.columntuigenjiqizhuangtai.Caption = "tuigenjiqizhuangtai";
+                this.columntuigenjiqizhuangtai.MaxLength = 1;
+                this.columnbeiyongzhuangtai.Caption = "beiyongzhuangtai";
+                this.columnbeiyongzhuangtai.MaxLength = 20;
+                this.ExtendedProperties.Add("Generator_TablePropName", "_daltatra_sb_wgspdcmxb_fk");
+                this.ExtendedProperties.Add("Generator_UserTableName", "daltatra_sb_wgspdcmxb_fk");
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,168 @@
+namespace Records.Entity {
+    using System;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("cksh2_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class CkshFkDataSet : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_cksh2_fkDataTable : global::System.Data.TypedTableBase<t_cksh2_fkRow> {
+            
+            /// <summary>
+            /// Raised before a row is removed, while its values can still be read.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_cksh2_fkRowChangeEventHandler t_cksh2_fkRowDeleting;
+            
+            /// <summary>
+            /// Raised after a row has been removed from the table.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_cksh2_fkRowChangeEventHandler t_cksh2_fkRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_cksh2_fkRow(t_cksh2_fkRow row) {
+                // Adds a row built by the caller. The row must come from this table's NewRow and
+                // must not already belong to a table, or Rows.Add throws.
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_cksh2_fkRow Addt_cksh2_fkRow(string cksh_fk_ID, string sb_ym, string sb_pc, string sb_no, string bgd_no, string inv_no, System.DateTime jxs_date, string bicode_ID, string bicode, string biname, decimal yb_amt, decimal yb_hl, decimal rmb_amt, string srpz_no, System.DateTime sh_date, string jhfscode_ID, string jhfscode, string jhfsname, string bkcode, string busicode, string sh_bicode_ID, string sh_bicode, string sh_biname, decimal sh_yb_amt, decimal sh_yb_hl, decimal sh_rmb_amt, string fh_user, string fh_addr, string fjksfh_yy, string fjkdfh_yy, string note, string sb_flag, string sh_flag, string bsy, string rsv_str, string flag, string UpdateTime) {
+                // NewRow returns the typed row because the typed table creates its own row class;
+                // the cast relies on that.
+                t_cksh2_fkRow rowt_cksh2_fkRow = ((t_cksh2_fkRow)(this.NewRow()));
+                // Values must stay in the table's column order, since ItemArray assigns by
+                // position: the first entry fills cksh_fk_ID, the seventh jxs_date, the eleventh
+                // yb_amt, and so on through UpdateTime as the thirty-seventh. Adding, removing or
+                // reordering a column means changing this array and the parameter list together,
+                // or values land in the wrong columns.
+                object[] columnValuesArray = new object[] {
+                        cksh_fk_ID,
+                        sb_ym,
+                        sb_pc,
+                        sb_no,
+                        bgd_no,
+                        inv_no,
+                        jxs_date,
+                        bicode_ID,
+                        bicode,
+                        biname,
+                        yb_amt,
+                        yb_hl,
+                        rmb_amt,
+                        srpz_no,
+                        sh_date,
+                        jhfscode_ID,
+                        jhfscode,
+                        jhfsname,
+                        bkcode,
+                        busicode,
+                        sh_bicode_ID,
+                        sh_bicode,
+                        sh_biname,
+                        sh_yb_amt,
+                        sh_yb_hl,
+                        sh_rmb_amt,
+                        fh_user,
+                        fh_addr,
+                        fjksfh_yy,
+                        fjkdfh_yy,
+                        note,
+                        sb_flag,
+                        sh_flag,
+                        bsy,
+                        rsv_str,
+                        flag,
+                        UpdateTime};
+                // Setting ItemArray runs each value through its column's type conversion and
+                // constraints, so a value the column rejects throws here, before the row is added
+                // to the table.
+                rowt_cksh2_fkRow.ItemArray = columnValuesArray;
+                // The row is attached only at this point; until then it is detached and no row
+                // change events for this table have fired for it.
+                this.Rows.Add(rowt_cksh2_fkRow);
+                return rowt_cksh2_fkRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                // base.Clone builds the copy through CreateInstance and copies the schema, but the
+                // typed column fields of the new table are still unset; InitColumns must run
+                // before the clone is returned, or every typed column accessor on it would read
+                // null.
+                t_cksh2_fkDataTable cln = ((t_cksh2_fkDataTable)(base.Clone()));
+                cln.InitColumns();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                // Clone and copy operations call this to create the empty table, so it must return
+                // this typed class for the cast in Clone to succeed.
+                return new t_cksh2_fkDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitColumns() {
+                // Each lookup is by column name, so a column missing from the schema leaves its
+                // field null rather than throwing here.
+                this.columncksh_fk_ID = base.Columns["cksh_fk_ID"];
+                this.columnsb_ym = base.Columns["sb_ym"];
+                this.columnsb_pc = base.Columns["sb_pc"];
+                this.columnsb_no = base.Columns["sb_no"];
+                this.columnbgd_no = base.Columns["bgd_no"];
+                this.columninv_no = base.Columns["inv_no"];
+                this.columnjxs_date = base.Columns["jxs_date"];
+                this.columnbicode_ID = base.Columns["bicode_ID"];
+                this.columnbicode = base.Columns["bicode"];
+                this.columnbiname = base.Columns["biname"];
+                this.columnyb_amt = base.Columns["yb_amt"];
+                this.columnyb_hl = base.Columns["yb_hl"];
+                this.columnrmb_amt = base.Columns["rmb_amt"];
+                this.columnsrpz_no = base.Columns["srpz_no"];
+                this.columnsh_date = base.Columns["sh_date"];
+                this.columnjhfscode_ID = base.Columns["jhfscode_ID"];
+                this.columnjhfscode = base.Columns["jhfscode"];
+                this.columnjhfsname = base.Columns["jhfsname"];
+                this.columnbkcode = base.Columns["bkcode"];
+                this.columnbusicode = base.Columns["busicode"];
+                this.columnsh_bicode_ID = base.Columns["sh_bicode_ID"];
+                this.columnsh_bicode = base.Columns["sh_bicode"];
+                this.columnsh_biname = base.Columns["sh_biname"];
+                this.columnsh_yb_amt = base.Columns["sh_yb_amt"];
+                this.columnsh_yb_hl = base.Columns["sh_yb_hl"];
+                this.columnsh_rmb_amt = base.Columns["sh_rmb_amt"];
+                this.columnfh_user = base.Columns["fh_user"];
+                this.columnfh_addr = base.Columns["fh_addr"];
+                this.columnfjksfh_yy = base.Columns["fjksfh_yy"];
+                this.columnfjkdfh_yy = base.Columns["fjkdfh_yy"];
+                this.columnnote = base.Columns["note"];
+                this.columnsb_flag = base.Columns["sb_flag"];
+                this.columnsh_flag = base.Columns["sh_flag"];
+                this.columnbsy = base.Columns["bsy"];
+                this.columnrsv_str = base.Columns["rsv_str"];
+                this.columnflag = base.Columns["flag"];
+                this.columnUpdateTime = base.Columns["UpdateTime"];
+            }
+        }
+    }
+}
+#pragma warning restore 1591

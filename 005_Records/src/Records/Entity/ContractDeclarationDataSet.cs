@@ -1,0 +1,9 @@
+namespace Records.Entity
+{
+    partial class ContractDeclarationDataSet
+    {
+        partial class daltatra_sb_wgspdcmxb_fkDataTable
+        {
+        }
+    }
+}

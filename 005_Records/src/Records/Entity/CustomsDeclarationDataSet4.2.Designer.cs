@@ -1,0 +1,226 @@
+namespace Records.Entity {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("hwck_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class CustomsDeclarationDataSet4 : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_hwck_fkDataTable : global::System.Data.TypedTableBase<t_hwck_fkRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitializeColumns() {
+                this.column01 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(484198), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column01);
+                this.column02 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(150), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(164), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(178), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(198), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(216), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(234), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(254), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(270), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(286), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(304), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(326), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(342), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(358), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(155366), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(155386), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(378), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(394), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(404), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(426), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(442), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(458), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(474), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(488), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(506), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(522), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(540), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(552), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(562), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(576), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(592), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(608), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(96136), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(96156), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(626), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(648), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(666), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(684), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(706), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(724), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(742), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(760), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(18316), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(35606), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(155406), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(155424), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(155442), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(14376), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(23594), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(772), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(155464), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn(ResourceStrings.StringTable.qlj8tmTlYF6(784), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column52);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(ResourceStrings.StringTable.qlj8tmTlYF6(808), new global::System.Data.DataColumn[] {
+                                this.column01}, true));
+                this.column01.AllowDBNull = false;
+                this.column01.Unique = true;
+                this.column01.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155482);
+                this.column01.MaxLength = 2147483647;
+                this.column02.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(854);
+                this.column02.MaxLength = 6;
+                this.column03.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(9454);
+                this.column03.MaxLength = 6;
+                this.column04.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(882);
+                this.column05.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(896);
+                this.column05.MaxLength = 4;
+                this.column06.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(912);
+                this.column07.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(926);
+                this.column07.MaxLength = 20;
+                this.column08.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(946);
+                this.column08.MaxLength = 21;
+                this.column09.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(964);
+                this.column09.MaxLength = 32;
+                this.column10.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(984);
+                this.column10.MaxLength = 20;
+                this.column11.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155506);
+                this.column11.MaxLength = 4;
+                this.column12.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1022);
+                this.column12.MaxLength = 12;
+                this.column13.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(37914);
+                this.column13.MaxLength = 254;
+                this.column14.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1062);
+                this.column14.MaxLength = 50;
+                this.column15.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155526);
+                this.column15.MaxLength = 12;
+                this.column16.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155546);
+                this.column16.MaxLength = 20;
+                this.column17.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1080);
+                this.column17.MaxLength = 8;
+                this.column18.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(37962);
+                this.column19.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(28482);
+                this.column19.MaxLength = 50;
+                this.column20.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1120);
+                this.column20.MaxLength = 3;
+                this.column21.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1154);
+                this.column21.MaxLength = 20;
+                this.column22.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155566);
+                this.column23.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1198);
+                this.column24.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155592);
+                this.column25.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1250);
+                this.column26.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(63574);
+                this.column27.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(28706);
+                this.column28.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(28728);
+                this.column29.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155620);
+                this.column30.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155648);
+                this.column31.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155674);
+                this.column31.MaxLength = 30;
+                this.column32.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1422);
+                this.column32.MaxLength = 18;
+                this.column33.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155690);
+                this.column33.MaxLength = 30;
+                this.column34.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155712);
+                this.column34.MaxLength = 50;
+                this.column35.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155728);
+                this.column35.MaxLength = 4;
+                this.column36.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155750);
+                this.column36.MaxLength = 6;
+                this.column37.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155770);
+                this.column37.MaxLength = 6;
+                this.column38.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155788);
+                this.column38.MaxLength = 4;
+                this.column39.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155808);
+                this.column39.MaxLength = 6;
+                this.column40.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1550);
+                this.column40.MaxLength = 1;
+                this.column41.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(14726);
+                this.column41.MaxLength = 1;
+                this.column42.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155828);
+                this.column42.MaxLength = 200;
+                this.column43.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155838);
+                this.column43.MaxLength = 30;
+                this.column44.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155856);
+                this.column44.MaxLength = 2;
+                this.column45.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155872);
+                this.column45.MaxLength = 1;
+                this.column46.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155886);
+                this.column46.MaxLength = 1;
+                this.column47.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155904);
+                this.column47.MaxLength = 1;
+                this.column48.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(24174);
+                this.column48.MaxLength = 75;
+                this.column49.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(24186);
+                this.column49.MaxLength = 20;
+                this.column50.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(1592);
+                this.column50.MaxLength = 1;
+                this.column51.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(155920);
+                this.column51.MaxLength = 1;
+                this.column52.Caption = ResourceStrings.StringTable.qlj8tmTlYF6(12740);
+                this.column52.MaxLength = 20;
+            }
+        }
+    }
+}

@@ -1,0 +1,88 @@
+namespace Records.Entity {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("scdj_cx")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class CxDataSet : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public class t_scdj_cxRow : global::System.Data.DataRow {
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYtjjColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).ytjjkljzcjsjghjColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetCccpAmtColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).cccp_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetJzcpAmtColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).jzcp_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetQtbtsmyckcpColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).qtbtsmyckcpColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetQxcktscpColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).qxcktscpColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetQtcpAmtColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).qtcp_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetFmdtshwxsehjColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).fmdtshwxsehjColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSjfplColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).sjfplColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYxDateColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).yx_dateColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetHxFlagColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).hx_flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNoteColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).noteColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetFlagColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUpdateTimeColumn(object table) {
+                return ((CxDataSet.t_scdj_cxDataTable)(table)).UpdateTimeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsColumnNull(object row, object column) {
+                return ((global::System.Data.DataRow)(row)).IsNull((global::System.Data.DataColumn)(column));
+            }
+        }
+    }
+}

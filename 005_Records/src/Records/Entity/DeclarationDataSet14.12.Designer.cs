@@ -1,0 +1,189 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("tsjh_yfk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class DeclarationDataSet14 : global::System.Data.DataSet {
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.Serializable()]
+        public partial class t_tsjh_yfkDataTable : global::System.Data.TypedTableBase<RecordRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitializeColumns() {
+                this.column01 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17646), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column01);
+                this.column02 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17664), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17682), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17690), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17712), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17728), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(15966), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(15980), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4044), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(13316), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(13338), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(13352), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4216), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17744), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17762), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17782), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(188), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(222), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(238), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4254), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17798), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(13374), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17808), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(13382), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4280), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4264), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17818), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17836), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17856), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4550), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17868), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17886), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4614), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(466), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4578), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17904), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4630), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4640), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4596), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17922), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(478), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(502), new global::System.Data.DataColumn[] {
+                                this.column01}, true));
+                this.column01.AutoIncrementSeed = -1;
+                this.column01.AutoIncrementStep = -1;
+                this.column01.AllowDBNull = false;
+                this.column01.Unique = true;
+                this.column01.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17940);
+                this.column02.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17956);
+                this.column02.MaxLength = 10;
+                this.column03.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17972);
+                this.column03.DefaultValue = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17984);
+                this.column03.MaxLength = 1;
+                this.column04.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(17990);
+                this.column04.MaxLength = 50;
+                this.column05.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18004);
+                this.column05.MaxLength = 2;
+                this.column06.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18020);
+                this.column06.MaxLength = 20;
+                this.column07.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18036);
+                this.column07.MaxLength = 6;
+                this.column08.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18052);
+                this.column08.MaxLength = 2;
+                this.column09.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4704);
+                this.column09.MaxLength = 6;
+                this.column10.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18068);
+                this.column10.MaxLength = 50;
+                this.column11.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18086);
+                this.column11.MaxLength = 8;
+                this.column12.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18102);
+                this.column12.MaxLength = 10;
+                this.column13.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18116);
+                this.column13.MaxLength = 30;
+                this.column14.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18134);
+                this.column14.MaxLength = 4;
+                this.column15.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18146);
+                this.column15.MaxLength = 20;
+                this.column16.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18164);
+                this.column17.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18182);
+                this.column17.MaxLength = 12;
+                this.column18.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(572);
+                this.column18.MaxLength = 254;
+                this.column19.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18198);
+                this.column19.MaxLength = 8;
+                this.column20.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18210);
+                this.column21.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18230);
+                this.column22.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18254);
+                this.column23.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18282);
+                this.column24.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18304);
+                this.column25.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18324);
+                this.column26.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18346);
+                this.column27.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18370);
+                this.column27.MaxLength = 30;
+                this.column28.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18386);
+                this.column28.MaxLength = 30;
+                this.column29.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18402);
+                this.column29.MaxLength = 50;
+                this.column30.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18416);
+                this.column30.MaxLength = 200;
+                this.column31.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18426);
+                this.column31.MaxLength = 1;
+                this.column32.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18440);
+                this.column32.MaxLength = 1;
+                this.column33.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18458);
+                this.column33.MaxLength = 1;
+                this.column34.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18476);
+                this.column34.MaxLength = 1;
+                this.column35.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(5424);
+                this.column35.MaxLength = 1;
+                this.column36.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18488);
+                this.column36.MaxLength = 2;
+                this.column37.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(5480);
+                this.column37.MaxLength = 75;
+                this.column38.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18502);
+                this.column38.MaxLength = 20;
+                this.column39.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18516);
+                this.column39.MaxLength = 1;
+                this.column40.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18530);
+                this.column41.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(866);
+                this.column41.MaxLength = 2147483647;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

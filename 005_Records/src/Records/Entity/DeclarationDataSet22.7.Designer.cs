@@ -1,0 +1,125 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("wtck_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class DeclarationDataSet22 : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_wtck_fkDataTable : global::System.Data.TypedTableBase<t_wtck_fkRow> {
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_wtck_fkRowChangeEventHandler t_wtck_fkRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_wtck_fkRow(t_wtck_fkRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_wtck_fkRow Addt_wtck_fkRow(string wtck_fk_ID, string ss_ym, string sb_no, string no, string st_nsrdj, string st_cpname, string st_cpcode, string item_no, string dlxy_no, string bgd_no, System.DateTime lj_date, string cmcode, string cmname, string bicode_ID, string bicode, string biname, decimal amt, string sb_swname, string note, string ycj_no, string sb_flag, string sh_flag, string flag, string sb_rsv, string rsv_str, string dzsbh, string bsy, string AddTime, string UpdateTime) {
+                t_wtck_fkRow rowt_wtck_fkRow = ((t_wtck_fkRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        wtck_fk_ID,
+                        ss_ym,
+                        sb_no,
+                        no,
+                        st_nsrdj,
+                        st_cpname,
+                        st_cpcode,
+                        item_no,
+                        dlxy_no,
+                        bgd_no,
+                        lj_date,
+                        cmcode,
+                        cmname,
+                        bicode_ID,
+                        bicode,
+                        biname,
+                        amt,
+                        sb_swname,
+                        note,
+                        ycj_no,
+                        sb_flag,
+                        sh_flag,
+                        flag,
+                        sb_rsv,
+                        rsv_str,
+                        dzsbh,
+                        bsy,
+                        AddTime,
+                        UpdateTime};
+                rowt_wtck_fkRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_wtck_fkRow);
+                return rowt_wtck_fkRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_wtck_fkRow FindBywtck_fk_ID(string wtck_fk_ID) {
+                return ((t_wtck_fkRow)(this.Rows.Find(new object[] {
+                            wtck_fk_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_wtck_fkDataTable cln = ((t_wtck_fkDataTable)(base.Clone()));
+                cln.InitializeColumns();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_wtck_fkDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitializeColumns() {
+                this.columnwtck_fk_ID = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(750)]));
+                this.columnss_ym = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(159296)]));
+                this.columnsb_no = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(5544)]));
+                this.columnno = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(184)]));
+                this.columnst_nsrdj = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(170)]));
+                this.columnst_cpname = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(156)]));
+                this.columnst_cpcode = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(276)]));
+                this.columnitem_no = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(778)]));
+                this.columndlxy_no = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(171958)]));
+                this.columnbgd_no = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(159254)]));
+                this.columnlj_date = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(340)]));
+                this.columncmcode = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(258)]));
+                this.columncmname = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(5582)]));
+                this.columnbicode_ID = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(714)]));
+                this.columnbicode = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(5664)]));
+                this.columnbiname = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(698)]));
+                this.columnamt = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(5566)]));
+                this.columnsb_swname = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(686)]));
+                this.columnnote = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(5434)]));
+                this.columnycj_no = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(13752)]));
+                this.columnsb_flag = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(732)]));
+                this.columnsh_flag = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(324)]));
+                this.columnflag = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(762)]));
+                this.columnsb_rsv = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(355196)]));
+                this.columnrsv_str = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(806)]));
+                this.columndzsbh = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(788)]));
+                this.columnbsy = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(626)]));
+                this.columnAddTime = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(159274)]));
+                this.columnUpdateTime = ((global::System.Data.DataColumn)(base.Columns[global::ResourceStrings.StringTable.sfUbXU3Id7p(64628)]));
+            }
+        }
+    }
+}

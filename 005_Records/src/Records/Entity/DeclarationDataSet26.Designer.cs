@@ -1,0 +1,158 @@
+namespace Records.Entity {
+    using System;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("qqsq_rep")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class DeclarationDataSet26 : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_qqsq_infoDataTable : global::System.Data.TypedTableBase<t_qqsq_infoRow> {
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_qqsq_infoRowChangeEventHandler t_qqsq_infoRowDeleting;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_qqsq_infoRowChangeEventHandler t_qqsq_infoRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_qqsq_infoRow(t_qqsq_infoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_qqsq_infoRow Addt_qqsq_infoRow(string qqsq_ID, string sb_ym, string sb_no, System.DateTime jxs_date, string ss_year, System.DateTime lj_date, string hgdjc_no, string bgd_no, string hxd_no, string dlzm_no, string dzbq_flag, string cmcode, string cmname, string hgcmname, string cmunit, decimal qnt, string bicode_ID, decimal yb_amt, decimal yb_hl, decimal rmb_amt, decimal usd_hl, decimal usd_amt, decimal zssl, decimal tsl, decimal ztsce, decimal ts_amt, string inv_no, string zysp_no, string xxbq_flag, string dzsq_ym, string dzsq_no, string dzsq_flag, string mdts_ym, string note, string ht_no, string item_no, string flag, string sbcmcode, string ywlxcode, string ysbnyjxh, string ysb_ym, string ysb_no) {
+                t_qqsq_infoRow rowt_qqsq_infoRow = ((t_qqsq_infoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        qqsq_ID,
+                        sb_ym,
+                        sb_no,
+                        jxs_date,
+                        ss_year,
+                        lj_date,
+                        hgdjc_no,
+                        bgd_no,
+                        hxd_no,
+                        dlzm_no,
+                        dzbq_flag,
+                        cmcode,
+                        cmname,
+                        hgcmname,
+                        cmunit,
+                        qnt,
+                        bicode_ID,
+                        yb_amt,
+                        yb_hl,
+                        rmb_amt,
+                        usd_hl,
+                        usd_amt,
+                        zssl,
+                        tsl,
+                        ztsce,
+                        ts_amt,
+                        inv_no,
+                        zysp_no,
+                        xxbq_flag,
+                        dzsq_ym,
+                        dzsq_no,
+                        dzsq_flag,
+                        mdts_ym,
+                        note,
+                        ht_no,
+                        item_no,
+                        flag,
+                        sbcmcode,
+                        ywlxcode,
+                        ysbnyjxh,
+                        ysb_ym,
+                        ysb_no};
+                rowt_qqsq_infoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_qqsq_infoRow);
+                return rowt_qqsq_infoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_qqsq_infoRow FindByqqsq_ID(string qqsq_ID) {
+                return ((t_qqsq_infoRow)(this.Rows.Find(new object[] {
+                            qqsq_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_qqsq_infoDataTable cln = ((t_qqsq_infoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_qqsq_infoDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnqqsq_ID = base.Columns["qqsq_ID"];
+                this.columnsb_ym = base.Columns["sb_ym"];
+                this.columnsb_no = base.Columns["sb_no"];
+                this.columnjxs_date = base.Columns["jxs_date"];
+                this.columnss_year = base.Columns["ss_year"];
+                this.columnlj_date = base.Columns["lj_date"];
+                this.columnhgdjc_no = base.Columns["hgdjc_no"];
+                this.columnbgd_no = base.Columns["bgd_no"];
+                this.columnhxd_no = base.Columns["hxd_no"];
+                this.columndlzm_no = base.Columns["dlzm_no"];
+                this.columndzbq_flag = base.Columns["dzbq_flag"];
+                this.columncmcode = base.Columns["cmcode"];
+                this.columncmname = base.Columns["cmname"];
+                this.columnhgcmname = base.Columns["hgcmname"];
+                this.columncmunit = base.Columns["cmunit"];
+                this.columnqnt = base.Columns["qnt"];
+                this.columnbicode_ID = base.Columns["bicode_ID"];
+                this.columnyb_amt = base.Columns["yb_amt"];
+                this.columnyb_hl = base.Columns["yb_hl"];
+                this.columnrmb_amt = base.Columns["rmb_amt"];
+                this.columnusd_hl = base.Columns["usd_hl"];
+                this.columnusd_amt = base.Columns["usd_amt"];
+                this.columnzssl = base.Columns["zssl"];
+                this.columntsl = base.Columns["tsl"];
+                this.columnztsce = base.Columns["ztsce"];
+                this.columnts_amt = base.Columns["ts_amt"];
+                this.columninv_no = base.Columns["inv_no"];
+                this.columnzysp_no = base.Columns["zysp_no"];
+                this.columnxxbq_flag = base.Columns["xxbq_flag"];
+                this.columndzsq_ym = base.Columns["dzsq_ym"];
+                this.columndzsq_no = base.Columns["dzsq_no"];
+                this.columndzsq_flag = base.Columns["dzsq_flag"];
+                this.columnmdts_ym = base.Columns["mdts_ym"];
+                this.columnnote = base.Columns["note"];
+                this.columnht_no = base.Columns["ht_no"];
+                this.columnitem_no = base.Columns["item_no"];
+                this.columnflag = base.Columns["flag"];
+                this.columnsbcmcode = base.Columns["sbcmcode"];
+                this.columnywlxcode = base.Columns["ywlxcode"];
+                this.columnysbnyjxh = base.Columns["ysbnyjxh"];
+                this.columnysb_ym = base.Columns["ysb_ym"];
+                this.columnysb_no = base.Columns["ysb_no"];
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

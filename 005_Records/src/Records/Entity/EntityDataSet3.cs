@@ -1,0 +1,164 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("lsck_sb")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class EntityDataSet3 : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_lsck_sbDataTable : global::System.Data.TypedTableBase<t_lsck_sbRow> {
+            /// <summary>
+            /// Raised after a row is deleted from this table; handlers receive the typed row.
+            /// </summary>
+            [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_lsck_sbRowChangeEventHandler t_lsck_sbRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_lsck_sbRow(t_lsck_sbRow row) {
+                // The row must come from this table's NewRow and must not already belong to a
+                // table, otherwise Rows.Add throws.
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_lsck_sbRow Addt_lsck_sbRow(string lsck_ID, string ldlp_no, string sb_ym, string sb_pc, string sb_no, string cmcode, string cmname, string ht_no, string jwdw_name, string gbcode_ID, string gbcode, string gbname, decimal usd_total, decimal rmb_total, decimal skpz_num, decimal rmb_amt, decimal usd_amt, decimal ckjh_amt, decimal tsl, decimal ts_amt, string dzbq_flag, string note, string sb_rsv, string flag, string sb_flag, string tz_flag, string sh_flag, System.DateTime sh_time, string bsy, string UpdateTime) {
+                // NewRow is cast to the typed row because this table creates t_lsck_sbRow
+                // instances; the row is detached until it is added below.
+                t_lsck_sbRow rowt_lsck_sbRow = ((t_lsck_sbRow)(this.NewRow()));
+                // The values must follow the table's column order exactly, since ItemArray assigns
+                // by position: lsck_ID goes to column 0 and UpdateTime to column 29. Reordering
+                // parameters or columns silently stores values in the wrong fields.
+                object[] columnValuesArray = new object[] {
+                        lsck_ID,
+                        ldlp_no,
+                        sb_ym,
+                        sb_pc,
+                        sb_no,
+                        cmcode,
+                        cmname,
+                        ht_no,
+                        jwdw_name,
+                        gbcode_ID,
+                        gbcode,
+                        gbname,
+                        usd_total,
+                        rmb_total,
+                        skpz_num,
+                        rmb_amt,
+                        usd_amt,
+                        ckjh_amt,
+                        tsl,
+                        ts_amt,
+                        dzbq_flag,
+                        note,
+                        sb_rsv,
+                        flag,
+                        sb_flag,
+                        tz_flag,
+                        sh_flag,
+                        sh_time,
+                        bsy,
+                        UpdateTime};
+                // Setting ItemArray converts each value to its column type and checks column
+                // constraints, so a wrong type or null in a non-null column throws before the row
+                // is added.
+                rowt_lsck_sbRow.ItemArray = columnValuesArray;
+                // Adding the row enforces the primary key; a duplicate lsck_ID throws a
+                // ConstraintException and the row is not kept.
+                this.Rows.Add(rowt_lsck_sbRow);
+                return rowt_lsck_sbRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_lsck_sbRow FindBylsck_ID(string lsck_ID) {
+                // Rows.Find searches the primary key, so it works only while lsck_ID is set as the
+                // key; it returns null when no row matches, and throws if the table has no primary
+                // key.
+                return ((t_lsck_sbRow)(this.Rows.Find(new object[] {
+                            lsck_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                // base.Clone builds the copy through CreateInstance, so the cast to this typed
+                // table holds; the clone's column fields start unset until InitColumns rebinds
+                // them.
+                t_lsck_sbDataTable cln = ((t_lsck_sbDataTable)(base.Clone()));
+                // Without this call the clone's typed column fields would stay null, and any typed
+                // row accessor on the copy would fail when it reads a column.
+                cln.InitColumns();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                // Clone and Copy depend on this override so that copies are instances of this
+                // typed table rather than a plain DataTable.
+                return new t_lsck_sbDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitColumns() {
+                // Columns are looked up by name, so a renamed column leaves its field null here
+                // instead of failing at once.
+                this.columnlsck_ID = base.Columns["lsck_ID"];
+                this.columnldlp_no = base.Columns["ldlp_no"];
+                this.columnsb_ym = base.Columns["sb_ym"];
+                this.columnsb_pc = base.Columns["sb_pc"];
+                this.columnsb_no = base.Columns["sb_no"];
+                this.columncmcode = base.Columns["cmcode"];
+                this.columncmname = base.Columns["cmname"];
+                this.columnht_no = base.Columns["ht_no"];
+                this.columnjwdw_name = base.Columns["jwdw_name"];
+                this.columngbcode_ID = base.Columns["gbcode_ID"];
+                this.columngbcode = base.Columns["gbcode"];
+                this.columngbname = base.Columns["gbname"];
+                this.columnusd_total = base.Columns["usd_total"];
+                this.columnrmb_total = base.Columns["rmb_total"];
+                this.columnskpz_num = base.Columns["skpz_num"];
+                this.columnrmb_amt = base.Columns["rmb_amt"];
+                this.columnusd_amt = base.Columns["usd_amt"];
+                this.columnckjh_amt = base.Columns["ckjh_amt"];
+                this.columntsl = base.Columns["tsl"];
+                this.columnts_amt = base.Columns["ts_amt"];
+                this.columndzbq_flag = base.Columns["dzbq_flag"];
+                this.columnnote = base.Columns["note"];
+                this.columnsb_rsv = base.Columns["sb_rsv"];
+                this.columnflag = base.Columns["flag"];
+                this.columnsb_flag = base.Columns["sb_flag"];
+                this.columntz_flag = base.Columns["tz_flag"];
+                this.columnsh_flag = base.Columns["sh_flag"];
+                this.columnsh_time = base.Columns["sh_time"];
+                this.columnbsy = base.Columns["bsy"];
+                this.columnUpdateTime = base.Columns["UpdateTime"];
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,213 @@
+namespace Records.Entity {
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("tshz_fb")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class FeeRecordDataSet : global::System.Data.DataSet {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_tshz_fbDataTable : global::System.Data.TypedTableBase<t_tshz_fbRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns() {
+                this.column1 = new global::System.Data.DataColumn((string)GetStringResource(499422), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column1);
+                this.column2 = new global::System.Data.DataColumn((string)GetStringResource(150), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column2);
+                this.column3 = new global::System.Data.DataColumn((string)GetStringResource(198), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column3);
+                this.column4 = new global::System.Data.DataColumn((string)GetStringResource(110204), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column4);
+                this.column5 = new global::System.Data.DataColumn((string)GetStringResource(110228), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column5);
+                this.column6 = new global::System.Data.DataColumn((string)GetStringResource(522), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column6);
+                this.column7 = new global::System.Data.DataColumn((string)GetStringResource(110252), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column7);
+                this.column8 = new global::System.Data.DataColumn((string)GetStringResource(110276), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column8);
+                this.column9 = new global::System.Data.DataColumn((string)GetStringResource(110300), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column9);
+                this.column10 = new global::System.Data.DataColumn((string)GetStringResource(110332), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn((string)GetStringResource(488), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn((string)GetStringResource(59380), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn((string)GetStringResource(110356), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn((string)GetStringResource(110372), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn((string)GetStringResource(110396), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn((string)GetStringResource(110420), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn((string)GetStringResource(110442), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn((string)GetStringResource(110464), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn((string)GetStringResource(110488), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn((string)GetStringResource(110584), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn((string)GetStringResource(110608), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn((string)GetStringResource(110510), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn((string)GetStringResource(110544), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn((string)GetStringResource(110632), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn((string)GetStringResource(110652), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn((string)GetStringResource(110676), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn((string)GetStringResource(110700), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn((string)GetStringResource(110728), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn((string)GetStringResource(110756), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn((string)GetStringResource(110778), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn((string)GetStringResource(110798), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn((string)GetStringResource(562), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn((string)GetStringResource(110818), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn((string)GetStringResource(103604), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn((string)GetStringResource(59404), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn((string)GetStringResource(59422), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn((string)GetStringResource(110842), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn((string)GetStringResource(110866), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn((string)GetStringResource(110890), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn((string)GetStringResource(110912), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn((string)GetStringResource(576), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn((string)GetStringResource(110970), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn((string)GetStringResource(103588), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn((string)GetStringResource(110994), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn((string)GetStringResource(111008), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn((string)GetStringResource(59566), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn((string)GetStringResource(111028), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn((string)GetStringResource(111048), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn((string)GetStringResource(111066), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn((string)GetStringResource(59502), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn((string)GetStringResource(111084), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn((string)GetStringResource(111102), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column52);
+                this.column53 = new global::System.Data.DataColumn((string)GetStringResource(111120), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column53);
+                this.column54 = new global::System.Data.DataColumn((string)GetStringResource(724), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column54);
+                this.column55 = new global::System.Data.DataColumn((string)GetStringResource(742), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column55);
+                this.column56 = new global::System.Data.DataColumn((string)GetStringResource(760), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column56);
+                this.column57 = new global::System.Data.DataColumn((string)GetStringResource(14376), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column57);
+                this.column58 = new global::System.Data.DataColumn((string)GetStringResource(23594), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column58);
+                this.column59 = new global::System.Data.DataColumn((string)GetStringResource(772), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column59);
+                this.column60 = new global::System.Data.DataColumn((string)GetStringResource(784), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column60);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint((string)GetStringResource(808), new global::System.Data.DataColumn[] {
+                                this.column1}, true));
+                this.column1.AllowDBNull = false;
+                this.column1.Unique = true;
+                this.column1.Caption = (string)GetStringResource(110186);
+                this.column1.MaxLength = int.MaxValue;
+                this.column2.Caption = (string)GetStringResource(854);
+                this.column2.MaxLength = 6;
+                this.column3.Caption = (string)GetStringResource(499444);
+                this.column3.MaxLength = 4;
+                this.column4.Caption = (string)GetStringResource(112158);
+                this.column5.Caption = (string)GetStringResource(112188);
+                this.column6.Caption = (string)GetStringResource(112218);
+                this.column7.Caption = (string)GetStringResource(112248);
+                this.column8.Caption = (string)GetStringResource(112274);
+                this.column9.Caption = (string)GetStringResource(112300);
+                this.column10.Caption = (string)GetStringResource(112332);
+                this.column11.Caption = (string)GetStringResource(112362);
+                this.column12.Caption = (string)GetStringResource(112390);
+                this.column13.Caption = (string)GetStringResource(112420);
+                this.column14.Caption = (string)GetStringResource(112448);
+                this.column15.Caption = (string)GetStringResource(112476);
+                this.column16.Caption = (string)GetStringResource(112504);
+                this.column17.Caption = (string)GetStringResource(112532);
+                this.column18.Caption = (string)GetStringResource(112560);
+                this.column19.Caption = (string)GetStringResource(112588);
+                this.column20.Caption = (string)GetStringResource(112684);
+                this.column21.Caption = (string)GetStringResource(112714);
+                this.column22.Caption = (string)GetStringResource(499460);
+                this.column23.Caption = (string)GetStringResource(499492);
+                this.column24.Caption = (string)GetStringResource(112744);
+                this.column25.Caption = (string)GetStringResource(112774);
+                this.column26.Caption = (string)GetStringResource(112804);
+                this.column27.Caption = (string)GetStringResource(112834);
+                this.column28.Caption = (string)GetStringResource(112866);
+                this.column29.Caption = (string)GetStringResource(112898);
+                this.column30.Caption = (string)GetStringResource(112924);
+                this.column31.Caption = (string)GetStringResource(112952);
+                this.column32.Caption = (string)GetStringResource(112980);
+                this.column33.Caption = (string)GetStringResource(113006);
+                this.column34.Caption = (string)GetStringResource(103748);
+                this.column35.Caption = (string)GetStringResource(499524);
+                this.column36.Caption = (string)GetStringResource(113064);
+                this.column37.Caption = (string)GetStringResource(112420);
+                this.column38.Caption = (string)GetStringResource(499552);
+                this.column39.Caption = (string)GetStringResource(113122);
+                this.column40.Caption = (string)GetStringResource(113150);
+                this.column41.Caption = (string)GetStringResource(113178);
+                this.column42.Caption = (string)GetStringResource(113262);
+                this.column43.Caption = (string)GetStringResource(103720);
+                this.column44.Caption = (string)GetStringResource(390126);
+                this.column45.Caption = (string)GetStringResource(499580);
+                this.column46.Caption = (string)GetStringResource(113348);
+                this.column47.Caption = (string)GetStringResource(499608);
+                this.column48.Caption = (string)GetStringResource(499636);
+                this.column49.Caption = (string)GetStringResource(499664);
+                this.column50.Caption = (string)GetStringResource(499692);
+                this.column51.Caption = (string)GetStringResource(499720);
+                this.column52.Caption = (string)GetStringResource(499748);
+                this.column53.Caption = (string)GetStringResource(499776);
+                this.column54.Caption = (string)GetStringResource(1550);
+                this.column54.MaxLength = 1;
+                this.column55.Caption = (string)GetStringResource(1566);
+                this.column55.MaxLength = 1;
+                this.column56.Caption = (string)GetStringResource(1582);
+                this.column56.MaxLength = 200;
+                this.column57.Caption = (string)GetStringResource(24174);
+                this.column57.MaxLength = 75;
+                this.column58.Caption = (string)GetStringResource(38220);
+                this.column58.MaxLength = 20;
+                this.column59.Caption = (string)GetStringResource(1592);
+                this.column59.MaxLength = 1;
+                this.column60.Caption = (string)GetStringResource(1602);
+                this.column60.MaxLength = 20;
+            }
+        }
+    }
+}

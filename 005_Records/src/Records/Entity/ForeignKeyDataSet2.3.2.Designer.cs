@@ -1,0 +1,305 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("tshz_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class ForeignKeyDataSet2 : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_tshz_fkDataTable : global::System.Data.TypedTableBase<t_tshz_fkRow> {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns2() {
+                this.keyColumn = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(128348), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.keyColumn);
+                this.column02 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(150), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111686), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111710), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(522), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111734), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111758), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111782), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111814), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(488), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(60862), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111838), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111854), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111878), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111902), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111924), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111946), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111970), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(111992), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112026), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112066), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112090), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112114), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112134), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112158), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112182), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112210), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112238), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112260), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112280), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(562), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112300), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(105086), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(60886), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(60904), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112324), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112348), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112372), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112394), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(576), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112416), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112432), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112452), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(105070), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112476), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112490), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(61048), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112510), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112530), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112548), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(60984), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112566), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column52);
+                this.column53 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112584), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column53);
+                this.column54 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112602), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column54);
+                this.column55 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112614), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column55);
+                this.column56 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112654), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column56);
+                this.column57 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112690), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column57);
+                this.column58 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112728), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column58);
+                this.column59 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112764), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column59);
+                this.column60 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112802), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column60);
+                this.column61 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112846), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column61);
+                this.column62 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112884), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column62);
+                this.column63 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112928), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column63);
+                this.column64 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(112972), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column64);
+                this.column65 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113014), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column65);
+                this.column66 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113062), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column66);
+                this.column67 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113100), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column67);
+                this.column68 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113134), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column68);
+                this.column69 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113178), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column69);
+                this.column70 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113218), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column70);
+                this.column71 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113258), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column71);
+                this.column72 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113294), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column72);
+                this.column73 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113334), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column73);
+                this.column74 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113384), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column74);
+                this.column75 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113428), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column75);
+                this.column76 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113464), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column76);
+                this.column77 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113498), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column77);
+                this.column78 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113542), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column78);
+                this.column79 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113570), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column79);
+                this.column80 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113592), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column80);
+                this.column81 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(113616), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column81);
+                this.column82 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(724), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column82);
+                this.column83 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(742), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column83);
+                this.column84 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(760), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column84);
+                this.column85 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(14376), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column85);
+                this.column86 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(23594), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column86);
+                this.column87 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(772), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column87);
+                this.column88 = new global::System.Data.DataColumn(StringResources.StringTable.TrXnFUZjT3H(784), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column88);
+                base.Constraints.Add(new global::System.Data.UniqueConstraint(StringResources.StringTable.TrXnFUZjT3H(808), new global::System.Data.DataColumn[] {
+                            this.keyColumn}, true));
+                this.keyColumn.AllowDBNull = false;
+                this.keyColumn.Unique = true;
+                this.keyColumn.Caption = StringResources.StringTable.TrXnFUZjT3H(111668);
+                this.keyColumn.MaxLength = 2147483647;
+                this.column02.Caption = StringResources.StringTable.TrXnFUZjT3H(854);
+                this.column02.MaxLength = 6;
+                this.column03.Caption = StringResources.StringTable.TrXnFUZjT3H(113640);
+                this.column04.Caption = StringResources.StringTable.TrXnFUZjT3H(113670);
+                this.column05.Caption = StringResources.StringTable.TrXnFUZjT3H(113700);
+                this.column06.Caption = StringResources.StringTable.TrXnFUZjT3H(113730);
+                this.column07.Caption = StringResources.StringTable.TrXnFUZjT3H(113756);
+                this.column08.Caption = StringResources.StringTable.TrXnFUZjT3H(113782);
+                this.column09.Caption = StringResources.StringTable.TrXnFUZjT3H(113814);
+                this.column10.Caption = StringResources.StringTable.TrXnFUZjT3H(113844);
+                this.column11.Caption = StringResources.StringTable.TrXnFUZjT3H(113872);
+                this.column12.Caption = StringResources.StringTable.TrXnFUZjT3H(113902);
+                this.column13.Caption = StringResources.StringTable.TrXnFUZjT3H(113930);
+                this.column14.Caption = StringResources.StringTable.TrXnFUZjT3H(113958);
+                this.column15.Caption = StringResources.StringTable.TrXnFUZjT3H(113986);
+                this.column16.Caption = StringResources.StringTable.TrXnFUZjT3H(114014);
+                this.column17.Caption = StringResources.StringTable.TrXnFUZjT3H(114042);
+                this.column18.Caption = StringResources.StringTable.TrXnFUZjT3H(114070);
+                this.column19.Caption = StringResources.StringTable.TrXnFUZjT3H(114098);
+                this.column20.Caption = StringResources.StringTable.TrXnFUZjT3H(114132);
+                this.column21.Caption = StringResources.StringTable.TrXnFUZjT3H(114166);
+                this.column22.Caption = StringResources.StringTable.TrXnFUZjT3H(114196);
+                this.column23.Caption = StringResources.StringTable.TrXnFUZjT3H(114226);
+                this.column24.Caption = StringResources.StringTable.TrXnFUZjT3H(114256);
+                this.column25.Caption = StringResources.StringTable.TrXnFUZjT3H(114286);
+                this.column26.Caption = StringResources.StringTable.TrXnFUZjT3H(114316);
+                this.column27.Caption = StringResources.StringTable.TrXnFUZjT3H(114348);
+                this.column28.Caption = StringResources.StringTable.TrXnFUZjT3H(114380);
+                this.column29.Caption = StringResources.StringTable.TrXnFUZjT3H(114406);
+                this.column30.Caption = StringResources.StringTable.TrXnFUZjT3H(114434);
+                this.column31.Caption = StringResources.StringTable.TrXnFUZjT3H(114462);
+                this.column32.Caption = StringResources.StringTable.TrXnFUZjT3H(114488);
+                this.column33.Caption = StringResources.StringTable.TrXnFUZjT3H(105230);
+                this.column34.Caption = StringResources.StringTable.TrXnFUZjT3H(114516);
+                this.column35.Caption = StringResources.StringTable.TrXnFUZjT3H(114546);
+                this.column36.Caption = StringResources.StringTable.TrXnFUZjT3H(113902);
+                this.column37.Caption = StringResources.StringTable.TrXnFUZjT3H(114574);
+                this.column38.Caption = StringResources.StringTable.TrXnFUZjT3H(114604);
+                this.column39.Caption = StringResources.StringTable.TrXnFUZjT3H(114632);
+                this.column40.Caption = StringResources.StringTable.TrXnFUZjT3H(114660);
+                this.column41.Caption = StringResources.StringTable.TrXnFUZjT3H(114688);
+                this.column42.Caption = StringResources.StringTable.TrXnFUZjT3H(114716);
+                this.column43.Caption = StringResources.StringTable.TrXnFUZjT3H(114744);
+                this.column44.Caption = StringResources.StringTable.TrXnFUZjT3H(105202);
+                this.column45.Caption = StringResources.StringTable.TrXnFUZjT3H(114772);
+                this.column46.Caption = StringResources.StringTable.TrXnFUZjT3H(114800);
+                this.column47.Caption = StringResources.StringTable.TrXnFUZjT3H(114830);
+                this.column48.Caption = StringResources.StringTable.TrXnFUZjT3H(114858);
+                this.column49.Caption = StringResources.StringTable.TrXnFUZjT3H(114888);
+                this.column50.Caption = StringResources.StringTable.TrXnFUZjT3H(114918);
+                this.column51.Caption = StringResources.StringTable.TrXnFUZjT3H(114948);
+                this.column52.Caption = StringResources.StringTable.TrXnFUZjT3H(114978);
+                this.column53.Caption = StringResources.StringTable.TrXnFUZjT3H(115008);
+                this.column54.Caption = StringResources.StringTable.TrXnFUZjT3H(115038);
+                this.column55.Caption = StringResources.StringTable.TrXnFUZjT3H(115068);
+                this.column56.Caption = StringResources.StringTable.TrXnFUZjT3H(115106);
+                this.column57.Caption = StringResources.StringTable.TrXnFUZjT3H(115146);
+                this.column58.Caption = StringResources.StringTable.TrXnFUZjT3H(115188);
+                this.column59.Caption = StringResources.StringTable.TrXnFUZjT3H(115226);
+                this.column60.Caption = StringResources.StringTable.TrXnFUZjT3H(115272);
+                this.column61.Caption = StringResources.StringTable.TrXnFUZjT3H(115316);
+                this.column62.Caption = StringResources.StringTable.TrXnFUZjT3H(115354);
+                this.column63.Caption = StringResources.StringTable.TrXnFUZjT3H(115390);
+                this.column64.Caption = StringResources.StringTable.TrXnFUZjT3H(115316);
+                this.column65.Caption = StringResources.StringTable.TrXnFUZjT3H(115354);
+                this.column66.Caption = StringResources.StringTable.TrXnFUZjT3H(115426);
+                this.column67.Caption = StringResources.StringTable.TrXnFUZjT3H(115464);
+                this.column68.Caption = StringResources.StringTable.TrXnFUZjT3H(115494);
+                this.column69.Caption = StringResources.StringTable.TrXnFUZjT3H(115538);
+                this.column70.Caption = StringResources.StringTable.TrXnFUZjT3H(115574);
+                this.column71.Caption = StringResources.StringTable.TrXnFUZjT3H(115614);
+                this.column72.Caption = StringResources.StringTable.TrXnFUZjT3H(115658);
+                this.column73.Caption = StringResources.StringTable.TrXnFUZjT3H(115702);
+                this.column74.Caption = StringResources.StringTable.TrXnFUZjT3H(115744);
+                this.column75.Caption = StringResources.StringTable.TrXnFUZjT3H(115788);
+                this.column76.Caption = StringResources.StringTable.TrXnFUZjT3H(115824);
+                this.column77.Caption = StringResources.StringTable.TrXnFUZjT3H(115858);
+                this.column78.Caption = StringResources.StringTable.TrXnFUZjT3H(115902);
+                this.column79.Caption = StringResources.StringTable.TrXnFUZjT3H(115938);
+                this.column80.Caption = StringResources.StringTable.TrXnFUZjT3H(115976);
+                this.column81.Caption = StringResources.StringTable.TrXnFUZjT3H(116016);
+                this.column82.Caption = StringResources.StringTable.TrXnFUZjT3H(1550);
+                this.column82.MaxLength = 1;
+                this.column83.Caption = StringResources.StringTable.TrXnFUZjT3H(1566);
+                this.column83.MaxLength = 1;
+                this.column84.Caption = StringResources.StringTable.TrXnFUZjT3H(1582);
+                this.column84.MaxLength = 200;
+                this.column85.Caption = StringResources.StringTable.TrXnFUZjT3H(24174);
+                this.column85.MaxLength = 75;
+                this.column86.Caption = StringResources.StringTable.TrXnFUZjT3H(38220);
+                this.column86.MaxLength = 20;
+                this.column87.Caption = StringResources.StringTable.TrXnFUZjT3H(1592);
+                this.column87.MaxLength = 1;
+                this.column88.Caption = StringResources.StringTable.TrXnFUZjT3H(1602);
+                this.column88.MaxLength = 20;
+            }
+        }
+    }
+}

@@ -1,0 +1,307 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("rdxx_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class ForeignKeyDataSet4 : global::System.Data.DataSet 
+    {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_rdxx_fkDataTable : global::System.Data.TypedTableBase<t_rdxx_fkRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitColumns() {
+                this.column01 = new global::System.Data.DataColumn((string)GetResourceString(511674), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column01);
+                this.column02 = new global::System.Data.DataColumn((string)GetResourceString(3026), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn((string)GetResourceString(25378), ResolveType(GetTypeHandle(16777289)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn((string)GetResourceString(393454), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn((string)GetResourceString(72714), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn((string)GetResourceString(2394), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn((string)GetResourceString(412058), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn((string)GetResourceString(234600), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn((string)GetResourceString(412076), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn((string)GetResourceString(412086), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn((string)GetResourceString(146938), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn((string)GetResourceString(412096), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn((string)GetResourceString(146920), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn((string)GetResourceString(412110), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn((string)GetResourceString(412134), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn((string)GetResourceString(72698), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn((string)GetResourceString(72866), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn((string)GetResourceString(412148), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn((string)GetResourceString(412164), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn((string)GetResourceString(412184), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn((string)GetResourceString(412200), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn((string)GetResourceString(412212), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn((string)GetResourceString(412232), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn((string)GetResourceString(412250), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn((string)GetResourceString(25542), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn((string)GetResourceString(25558), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn((string)GetResourceString(412262), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn((string)GetResourceString(412298), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn((string)GetResourceString(412318), ResolveType(GetTypeHandle(16777289)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn((string)GetResourceString(412342), ResolveType(GetTypeHandle(16777290)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn((string)GetResourceString(412364), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn((string)GetResourceString(412376), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn((string)GetResourceString(412388), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn((string)GetResourceString(412406), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn((string)GetResourceString(3770), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn((string)GetResourceString(412426), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn((string)GetResourceString(412442), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn((string)GetResourceString(412460), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn((string)GetResourceString(412472), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn((string)GetResourceString(412490), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn((string)GetResourceString(393530), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn((string)GetResourceString(412510), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn((string)GetResourceString(1586), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn((string)GetResourceString(332028), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn((string)GetResourceString(412522), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn((string)GetResourceString(412538), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn((string)GetResourceString(412566), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn((string)GetResourceString(412578), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn((string)GetResourceString(42206), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn((string)GetResourceString(122298), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn((string)GetResourceString(412592), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn((string)GetResourceString(412608), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column52);
+                this.column53 = new global::System.Data.DataColumn((string)GetResourceString(393598), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column53);
+                this.column54 = new global::System.Data.DataColumn((string)GetResourceString(412624), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column54);
+                this.column55 = new global::System.Data.DataColumn((string)GetResourceString(412644), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column55);
+                this.column56 = new global::System.Data.DataColumn((string)GetResourceString(329810), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column56);
+                this.column57 = new global::System.Data.DataColumn((string)GetResourceString(412662), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column57);
+                this.column58 = new global::System.Data.DataColumn((string)GetResourceString(412676), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column58);
+                this.column59 = new global::System.Data.DataColumn((string)GetResourceString(412690), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column59);
+                this.column60 = new global::System.Data.DataColumn((string)GetResourceString(412712), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column60);
+                this.column61 = new global::System.Data.DataColumn((string)GetResourceString(412728), ResolveType(GetTypeHandle(16777289)), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column61);
+                this.column62 = new global::System.Data.DataColumn((string)GetResourceString(412744), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column62);
+                this.column63 = new global::System.Data.DataColumn((string)GetResourceString(412764), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column63);
+                this.column64 = new global::System.Data.DataColumn((string)GetResourceString(412780), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column64);
+                this.column65 = new global::System.Data.DataColumn((string)GetResourceString(412800), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column65);
+                this.column66 = new global::System.Data.DataColumn((string)GetResourceString(3670), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column66);
+                this.column67 = new global::System.Data.DataColumn((string)GetResourceString(3706), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column67);
+                this.column68 = new global::System.Data.DataColumn((string)GetResourceString(3780), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column68);
+                this.column69 = new global::System.Data.DataColumn((string)GetResourceString(1652), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column69);
+                this.column70 = new global::System.Data.DataColumn((string)GetResourceString(314), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column70);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint((string)GetResourceString(338), new global::System.Data.DataColumn[] {
+                                this.column01}, true));
+                this.column01.AllowDBNull = false;
+                this.column01.Unique = true;
+                this.column01.MaxLength = int.MaxValue;
+                this.column02.Caption = (string)GetResourceString(44814);
+                this.column02.MaxLength = 6;
+                this.column03.Caption = (string)GetResourceString(122344);
+                this.column04.Caption = (string)GetResourceString(511698);
+                this.column04.MaxLength = 20;
+                this.column05.Caption = (string)GetResourceString(412840);
+                this.column05.MaxLength = 20;
+                this.column06.Caption = (string)GetResourceString(159712);
+                this.column06.MaxLength = 80;
+                this.column07.Caption = (string)GetResourceString(412894);
+                this.column07.MaxLength = 50;
+                this.column08.Caption = (string)GetResourceString(511720);
+                this.column08.MaxLength = 18;
+                this.column09.Caption = (string)GetResourceString(412934);
+                this.column09.MaxLength = 20;
+                this.column10.Caption = (string)GetResourceString(412944);
+                this.column10.MaxLength = 16;
+                this.column11.Caption = (string)GetResourceString(412954);
+                this.column11.MaxLength = 6;
+                this.column12.Caption = (string)GetResourceString(412964);
+                this.column12.MaxLength = 60;
+                this.column13.Caption = (string)GetResourceString(412978);
+                this.column13.MaxLength = 300;
+                this.column14.Caption = (string)GetResourceString(412996);
+                this.column14.MaxLength = 300;
+                this.column15.Caption = (string)GetResourceString(413014);
+                this.column15.MaxLength = 1;
+                this.column16.Caption = (string)GetResourceString(413032);
+                this.column16.MaxLength = 11;
+                this.column17.Caption = (string)GetResourceString(413054);
+                this.column17.MaxLength = 30;
+                this.column18.Caption = (string)GetResourceString(511740);
+                this.column18.MaxLength = 20;
+                this.column19.Caption = (string)GetResourceString(413100);
+                this.column19.MaxLength = 3;
+                this.column20.Caption = (string)GetResourceString(413120);
+                this.column20.MaxLength = 4;
+                this.column21.Caption = (string)GetResourceString(413140);
+                this.column21.MaxLength = 2;
+                this.column22.Caption = (string)GetResourceString(413160);
+                this.column22.MaxLength = 1;
+                this.column23.Caption = (string)GetResourceString(511760);
+                this.column23.MaxLength = 30;
+                this.column24.Caption = (string)GetResourceString(511776);
+                this.column24.MaxLength = 2;
+                this.column25.Caption = (string)GetResourceString(413226);
+                this.column25.MaxLength = 80;
+                this.column26.Caption = (string)GetResourceString(511794);
+                this.column26.MaxLength = 50;
+                this.column27.Caption = (string)GetResourceString(511810);
+                this.column27.MaxLength = 1;
+                this.column28.Caption = (string)GetResourceString(413300);
+                this.column28.MaxLength = 50;
+                this.column29.Caption = (string)GetResourceString(413316);
+                this.column30.Caption = (string)GetResourceString(413334);
+                this.column31.Caption = (string)GetResourceString(413360);
+                this.column31.MaxLength = 20;
+                this.column32.Caption = (string)GetResourceString(413378);
+                this.column32.MaxLength = 150;
+                this.column33.Caption = (string)GetResourceString(413396);
+                this.column33.MaxLength = 30;
+                this.column34.Caption = (string)GetResourceString(413418);
+                this.column34.MaxLength = 60;
+                this.column35.Caption = (string)GetResourceString(511832);
+                this.column35.MaxLength = 30;
+                this.column36.Caption = (string)GetResourceString(511846);
+                this.column36.MaxLength = 20;
+                this.column37.Caption = (string)GetResourceString(86384);
+                this.column37.MaxLength = 20;
+                this.column38.Caption = (string)GetResourceString(511862);
+                this.column38.MaxLength = 30;
+                this.column39.Caption = (string)GetResourceString(511878);
+                this.column39.MaxLength = 20;
+                this.column40.Caption = (string)GetResourceString(511896);
+                this.column40.MaxLength = 20;
+                this.column41.Caption = (string)GetResourceString(511912);
+                this.column41.MaxLength = 1;
+                this.column42.Caption = (string)GetResourceString(511930);
+                this.column42.MaxLength = 1;
+                this.column43.Caption = (string)GetResourceString(511946);
+                this.column43.MaxLength = 200;
+                this.column44.Caption = (string)GetResourceString(413696);
+                this.column44.MaxLength = 50;
+                this.column45.Caption = (string)GetResourceString(413714);
+                this.column45.MaxLength = 50;
+                this.column46.Caption = (string)GetResourceString(511964);
+                this.column46.MaxLength = 1;
+                this.column47.Caption = (string)GetResourceString(511986);
+                this.column47.MaxLength = 30;
+                this.column48.Caption = (string)GetResourceString(413794);
+                this.column48.MaxLength = 30;
+                this.column49.Caption = (string)GetResourceString(413810);
+                this.column49.MaxLength = 30;
+                this.column50.Caption = (string)GetResourceString(152752);
+                this.column50.MaxLength = 240;
+                this.column51.Caption = (string)GetResourceString(413830);
+                this.column51.MaxLength = 20;
+                this.column52.Caption = (string)GetResourceString(413850);
+                this.column52.MaxLength = 20;
+                this.column53.Caption = (string)GetResourceString(413870);
+                this.column53.MaxLength = 1;
+                this.column54.Caption = (string)GetResourceString(3882);
+                this.column54.MaxLength = 100;
+                this.column55.Caption = (string)GetResourceString(413890);
+                this.column55.MaxLength = 11;
+                this.column56.Caption = (string)GetResourceString(394750);
+                this.column56.MaxLength = 33;
+                this.column57.Caption = (string)GetResourceString(474402);
+                this.column57.MaxLength = 1;
+                this.column58.Caption = (string)GetResourceString(413934);
+                this.column58.MaxLength = 2;
+                this.column59.Caption = (string)GetResourceString(413950);
+                this.column59.MaxLength = 32;
+                this.column60.Caption = (string)GetResourceString(413964);
+                this.column60.MaxLength = 1;
+                this.column61.Caption = (string)GetResourceString(413978);
+                this.column62.Caption = (string)GetResourceString(413992);
+                this.column62.MaxLength = 11;
+                this.column63.Caption = (string)GetResourceString(414014);
+                this.column63.MaxLength = 200;
+                this.column64.Caption = (string)GetResourceString(413032);
+                this.column64.MaxLength = 11;
+                this.column65.Caption = (string)GetResourceString(414036);
+                this.column65.MaxLength = 200;
+                this.column66.Caption = (string)GetResourceString(4678);
+                this.column66.MaxLength = 1;
+                this.column67.Caption = (string)GetResourceString(12386);
+                this.column67.MaxLength = 1;
+                this.column68.Caption = (string)GetResourceString(4788);
+                this.column68.MaxLength = 20;
+                this.column69.Caption = (string)GetResourceString(12400);
+                this.column69.MaxLength = 1;
+                this.column70.Caption = (string)GetResourceString(1726);
+                this.column70.MaxLength = 20;
+            }
+        }
+    }
+}

@@ -1,0 +1,183 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("cksh_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class CheckSheetDataSet : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_cksh_fkDataTable : global::System.Data.TypedTableBase<t_cksh_fkRow> {
+            /// <summary>
+            /// Raised before a row is removed from the table, while its values can still be read.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_cksh_fkRowChangeEventHandler t_cksh_fkRowDeleting;
+            
+            /// <summary>
+            /// Raised after the row is removed; reading its current values at that point throws.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_cksh_fkRowChangeEventHandler t_cksh_fkRowDeleted;
+            
+            /// <summary>
+            ///Adds a t_cksh_fkRow row to the t_cksh_fk table.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_cksh_fkRow(t_cksh_fkRow row) {
+                // The row must come from this table's NewRow and not already be in a table, or
+                // Rows.Add throws.
+                this.Rows.Add(row);
+            }
+            
+            /// <summary>
+            ///Adds a t_cksh_fkRow row to the t_cksh_fk table.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_cksh_fkRow Addt_cksh_fkRow(string cksh_fk_ID, string sb_ym, string sb_pc, string sb_no, string bgd_no, string inv_no, System.DateTime jxs_date, string bicode_ID, string bicode, string biname, decimal yb_amt, decimal yb_hl, decimal rmb_amt, string srpz_no, System.DateTime sh_date, string jhfscode_ID, string jhfscode, string jhfsname, string bkcode, string busicode, string sh_bicode_ID, string sh_bicode, string sh_biname, decimal sh_yb_amt, decimal sh_yb_hl, decimal sh_rmb_amt, string fh_user, string fh_addr, string fjksfh_yy, string fjkdfh_yy, string note, string sb_flag, string sh_flag, string bsy, string rsv_str, string flag, string UpdateTime) {
+                // NewRow makes a detached row that carries the table's column defaults; the row
+                // joins the table only on the Rows.Add below.
+                t_cksh_fkRow rowt_cksh_fkRow = ((t_cksh_fkRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        cksh_fk_ID,
+                        sb_ym,
+                        sb_pc,
+                        sb_no,
+                        bgd_no,
+                        inv_no,
+                        jxs_date,
+                        bicode_ID,
+                        bicode,
+                        biname,
+                        yb_amt,
+                        yb_hl,
+                        rmb_amt,
+                        srpz_no,
+                        sh_date,
+                        jhfscode_ID,
+                        jhfscode,
+                        jhfsname,
+                        bkcode,
+                        busicode,
+                        sh_bicode_ID,
+                        sh_bicode,
+                        sh_biname,
+                        sh_yb_amt,
+                        sh_yb_hl,
+                        sh_rmb_amt,
+                        fh_user,
+                        fh_addr,
+                        fjksfh_yy,
+                        fjkdfh_yy,
+                        note,
+                        sb_flag,
+                        sh_flag,
+                        bsy,
+                        rsv_str,
+                        flag,
+                        UpdateTime};
+                // The values are placed by position, so this array order must match the order the
+                // columns were added to the table; moving a parameter or a column without the
+                // other puts values in the wrong fields or fails the type conversion.
+                rowt_cksh_fkRow.ItemArray = columnValuesArray;
+                // Adding runs the table's constraints, so a duplicate or null cksh_fk_ID makes
+                // this throw and the row is not added.
+                this.Rows.Add(rowt_cksh_fkRow);
+                return rowt_cksh_fkRow;
+            }
+            
+            /// <summary>
+            /// Looks up a single row by its cksh_fk_ID key value.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_cksh_fkRow FindBycksh_fk_ID(string cksh_fk_ID) {
+                // Rows.Find needs a primary key on the table and throws if none is set; a matching
+                // row is returned, and no match gives null, which the cast passes through
+                // unchanged.
+                return ((t_cksh_fkRow)(this.Rows.Find(new object[] {
+                            cksh_fk_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                // base.Clone builds the copy through CreateInstance and copies the columns by
+                // name, but the typed column fields of the new table start unset, so InitColumns
+                // must run before the clone is returned or its typed accessors would read null
+                // columns.
+                t_cksh_fkDataTable cln = ((t_cksh_fkDataTable)(base.Clone()));
+                cln.InitColumns();
+                return cln;
+            }
+            
+            /// <summary>
+            /// DataTable.Clone and Copy call this to make the empty table they fill, so it must
+            /// return this typed class or the cast in Clone fails.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_cksh_fkDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitColumns() {
+                // Each field is looked up by its exact column name; a renamed or missing column
+                // leaves its field null rather than throwing here, and the failure only shows when
+                // that column is used.
+                this.columncksh_fk_ID = ((global::System.Data.DataColumn)(base.Columns["cksh_fk_ID"]));
+                this.columnsb_ym = ((global::System.Data.DataColumn)(base.Columns["sb_ym"]));
+                this.columnsb_pc = ((global::System.Data.DataColumn)(base.Columns["sb_pc"]));
+                this.columnsb_no = ((global::System.Data.DataColumn)(base.Columns["sb_no"]));
+                this.columnbgd_no = ((global::System.Data.DataColumn)(base.Columns["bgd_no"]));
+                this.columninv_no = ((global::System.Data.DataColumn)(base.Columns["inv_no"]));
+                this.columnjxs_date = ((global::System.Data.DataColumn)(base.Columns["jxs_date"]));
+                this.columnbicode_ID = ((global::System.Data.DataColumn)(base.Columns["bicode_ID"]));
+                this.columnbicode = ((global::System.Data.DataColumn)(base.Columns["bicode"]));
+                this.columnbiname = ((global::System.Data.DataColumn)(base.Columns["biname"]));
+                this.columnyb_amt = ((global::System.Data.DataColumn)(base.Columns["yb_amt"]));
+                this.columnyb_hl = ((global::System.Data.DataColumn)(base.Columns["yb_hl"]));
+                this.columnrmb_amt = ((global::System.Data.DataColumn)(base.Columns["rmb_amt"]));
+                this.columnsrpz_no = ((global::System.Data.DataColumn)(base.Columns["srpz_no"]));
+                this.columnsh_date = ((global::System.Data.DataColumn)(base.Columns["sh_date"]));
+                this.columnjhfscode_ID = ((global::System.Data.DataColumn)(base.Columns["jhfscode_ID"]));
+                this.columnjhfscode = ((global::System.Data.DataColumn)(base.Columns["jhfscode"]));
+                this.columnjhfsname = ((global::System.Data.DataColumn)(base.Columns["jhfsname"]));
+                this.columnbkcode = ((global::System.Data.DataColumn)(base.Columns["bkcode"]));
+                this.columnbusicode = ((global::System.Data.DataColumn)(base.Columns["busicode"]));
+                this.columnsh_bicode_ID = ((global::System.Data.DataColumn)(base.Columns["sh_bicode_ID"]));
+                this.columnsh_bicode = ((global::System.Data.DataColumn)(base.Columns["sh_bicode"]));
+                this.columnsh_biname = ((global::System.Data.DataColumn)(base.Columns["sh_biname"]));
+                this.columnsh_yb_amt = ((global::System.Data.DataColumn)(base.Columns["sh_yb_amt"]));
+                this.columnsh_yb_hl = ((global::System.Data.DataColumn)(base.Columns["sh_yb_hl"]));
+                this.columnsh_rmb_amt = ((global::System.Data.DataColumn)(base.Columns["sh_rmb_amt"]));
+                this.columnfh_user = ((global::System.Data.DataColumn)(base.Columns["fh_user"]));
+                this.columnfh_addr = ((global::System.Data.DataColumn)(base.Columns["fh_addr"]));
+                this.columnfjksfh_yy = ((global::System.Data.DataColumn)(base.Columns["fjksfh_yy"]));
+                this.columnfjkdfh_yy = ((global::System.Data.DataColumn)(base.Columns["fjkdfh_yy"]));
+                this.columnnote = ((global::System.Data.DataColumn)(base.Columns["note"]));
+                this.columnsb_flag = ((global::System.Data.DataColumn)(base.Columns["sb_flag"]));
+                this.columnsh_flag = ((global::System.Data.DataColumn)(base.Columns["sh_flag"]));
+                this.columnbsy = ((global::System.Data.DataColumn)(base.Columns["bsy"]));
+                this.columnrsv_str = ((global::System.Data.DataColumn)(base.Columns["rsv_str"]));
+                this.columnflag = ((global::System.Data.DataColumn)(base.Columns["flag"]));
+                this.columnUpdateTime = ((global::System.Data.DataColumn)(base.Columns["UpdateTime"]));
+            }
+        }
+    }
+}

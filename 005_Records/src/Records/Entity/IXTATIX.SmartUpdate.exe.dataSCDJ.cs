@@ -1,0 +1,183 @@
+namespace Records.Entity {
+    using System;
+
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("scdj_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class scdj_info : global::System.Data.DataSet {
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_scdj_infoDataTable : global::System.Data.TypedTableBase<t_scdj_infoRow> {
+            /// <summary>
+            /// Raised while a row is being deleted, before the delete is done.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_scdj_infoRowChangeEventHandler t_scdj_infoRowDeleting;
+
+            /// <summary>
+            /// Raised after a row has been deleted.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_scdj_infoRowChangeEventHandler t_scdj_infoRowDeleted;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                // Called by the DataTable base when it needs a new table of this type, as during
+                // Clone, so the copy keeps the typed row class and columns.
+                return new t_scdj_infoDataTable();
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitializeColumns() {
+                // Re-binds every cached column field to the column of the same name in this
+                // table's Columns collection; a name missing from the collection leaves its field
+                // null, so the names here must match the schema exactly.
+                this.columnscdj_ID = base.Columns["scdj_ID"];
+                this.columnsb_ym = base.Columns["sb_ym"];
+                this.columnsb_no = base.Columns["sb_no"];
+                this.columnhx_ym = base.Columns["hx_ym"];
+                this.columnhx_no = base.Columns["hx_no"];
+                this.columnhgdjc_no = base.Columns["hgdjc_no"];
+                this.columnsclx = base.Columns["sclx"];
+                this.columnbicode_ID = base.Columns["bicode_ID"];
+                this.columnbicode = base.Columns["bicode"];
+                this.columnbiname = base.Columns["biname"];
+                this.columnjhjk_amt = base.Columns["jhjk_amt"];
+                this.columnjhck_amt = base.Columns["jhck_amt"];
+                this.columnjhjkzz = base.Columns["jhjkzz"];
+                this.columnjhckzz = base.Columns["jhckzz"];
+                this.columnjhfpl = base.Columns["jhfpl"];
+                this.columncmcode = base.Columns["cmcode"];
+                this.columncmname = base.Columns["cmname"];
+                this.columnzssl = base.Columns["zssl"];
+                this.columntsl = base.Columns["tsl"];
+                this.columnsjjk_amt = base.Columns["sjjk_amt"];
+                this.columnzjck_amt = base.Columns["zjck_amt"];
+                this.columnbjyl_amt = base.Columns["bjyl_amt"];
+                this.columnjzlj_amt = base.Columns["jzlj_amt"];
+                this.columnqtlj_amt = base.Columns["qtlj_amt"];
+                this.columncccp_amt = base.Columns["cccp_amt"];
+                this.columnjzcp_amt = base.Columns["jzcp_amt"];
+                this.columnqtcp_amt = base.Columns["qtcp_amt"];
+                this.columnsjfpl = base.Columns["sjfpl"];
+                this.columnjkhth = base.Columns["jkhth"];
+                this.columndljkxyh = base.Columns["dljkxyh"];
+                this.columnyx_date = base.Columns["yx_date"];
+                this.columnsb_flag = base.Columns["sb_flag"];
+                this.columnsh_flag = base.Columns["sh_flag"];
+                this.columnhx_flag = base.Columns["hx_flag"];
+                this.columnnote = base.Columns["note"];
+                this.columnbsy = base.Columns["bsy"];
+                this.columnAddTime = base.Columns["AddTime"];
+                this.columnflag = base.Columns["flag"];
+                this.columnUpdateTime = base.Columns["UpdateTime"];
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_scdj_infoRow(t_scdj_infoRow row) {
+                // Adds a row already made from this table; a row that belongs to another table or
+                // is already in a table is rejected by Rows.Add.
+                this.Rows.Add(row);
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_scdj_infoRow Addt_scdj_infoRow(string scdj_ID, string sb_ym, string sb_no, string hx_ym, string hx_no, string hgdjc_no, string sclx, string bicode_ID, string bicode, string biname, decimal jhjk_amt, decimal jhck_amt, decimal jhjkzz, decimal jhckzz, decimal jhfpl, string cmcode, string cmname, decimal zssl, decimal tsl, decimal sjjk_amt, decimal zjck_amt, decimal bjyl_amt, decimal jzlj_amt, decimal qtlj_amt, decimal cccp_amt, decimal jzcp_amt, decimal qtcp_amt, decimal sjfpl, string jkhth, string dljkxyh, System.DateTime yx_date, string sb_flag, string sh_flag, string hx_flag, string note, string bsy, string AddTime, string flag, string UpdateTime) {
+                // NewRow hands back a detached row of the typed row class, so the cast holds; the
+                // row joins the table only when it is added below.
+                t_scdj_infoRow rowt_scdj_infoRow = ((t_scdj_infoRow)(this.NewRow()));
+                // The order below follows the parameter list, with scdj_ID first and UpdateTime
+                // last, thirty-nine values in all.
+                object[] columnValuesArray = new object[] {
+                        scdj_ID,
+                        sb_ym,
+                        sb_no,
+                        hx_ym,
+                        hx_no,
+                        hgdjc_no,
+                        sclx,
+                        bicode_ID,
+                        bicode,
+                        biname,
+                        jhjk_amt,
+                        jhck_amt,
+                        jhjkzz,
+                        jhckzz,
+                        jhfpl,
+                        cmcode,
+                        cmname,
+                        zssl,
+                        tsl,
+                        sjjk_amt,
+                        zjck_amt,
+                        bjyl_amt,
+                        jzlj_amt,
+                        qtlj_amt,
+                        cccp_amt,
+                        jzcp_amt,
+                        qtcp_amt,
+                        sjfpl,
+                        jkhth,
+                        dljkxyh,
+                        yx_date,
+                        sb_flag,
+                        sh_flag,
+                        hx_flag,
+                        note,
+                        bsy,
+                        AddTime,
+                        flag,
+                        UpdateTime};
+                // ItemArray assigns values by position, so this array must list the values in the
+                // same order as the table's columns; swapping two entries of the same type would
+                // store each in the other's column without any error.
+                rowt_scdj_infoRow.ItemArray = columnValuesArray;
+                // Adding the row runs the table's constraint checks, so a duplicate key or a null
+                // in a non-null column throws here and the row is not kept.
+                this.Rows.Add(rowt_scdj_infoRow);
+                return rowt_scdj_infoRow;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_scdj_infoRow FindByscdj_ID(string scdj_ID) {
+                // Rows.Find searches by the table's primary key, so it works only when a primary
+                // key is set; the single value passed here must be the scdj_ID of the row sought,
+                // and null is returned when no row has that key.
+                return ((t_scdj_infoRow)(this.Rows.Find(new object[] {
+                            scdj_ID})));
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                // The cast holds because CreateInstance is overridden to return this typed table,
+                // so the base clone is always a t_scdj_infoDataTable.
+                t_scdj_infoDataTable cln = ((t_scdj_infoDataTable)(base.Clone()));
+                // base.Clone builds the copy through CreateInstance and copies the schema, but the
+                // copy's cached column fields are not yet bound to its own columns, so they are
+                // re-bound here before the copy is returned.
+                cln.InitializeColumns();
+                return cln;
+            }
+        }
+    }
+}

@@ -1,0 +1,332 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wgspdcmxbzcbcj")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class ImportDeclarationDataSet : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class daltatra_sb_wgspdcmxbzcbcjDataTable : global::System.Data.TypedTableBase<ImportDeclarationRow> {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns() {
+                this.columnKey = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(25694), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKey);
+                this.column2 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4030), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column2);
+                this.column3 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4044), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column3);
+                this.column4 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4058), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column4);
+                this.column5 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456288), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column5);
+                this.column6 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456306), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column6);
+                this.column7 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60086), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column7);
+                this.column8 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373432), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column8);
+                this.column9 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456324), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column9);
+                this.column10 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456340), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456356), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60188), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60208), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60226), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60242), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60260), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60284), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373512), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373530), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373552), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373572), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373594), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373616), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26050), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26062), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26082), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373634), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373654), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373674), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26302), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26102), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26124), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26190), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26208), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26220), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26232), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26246), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26258), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26274), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26318), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26330), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26350), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26368), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26384), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26400), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26418), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26440), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26458), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26480), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26500), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26522), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26540), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column52);
+                this.column53 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26552), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column53);
+                this.column54 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26564), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column54);
+                this.column55 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26582), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column55);
+                this.column56 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26602), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column56);
+                this.column57 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26620), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column57);
+                this.column58 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26632), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column58);
+                this.column59 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26656), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column59);
+                this.column60 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26670), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column60);
+                this.column61 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(256972), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column61);
+                this.column62 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(442786), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column62);
+                this.column63 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(256992), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column63);
+                this.column64 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(257008), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column64);
+                this.column65 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(442802), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column65);
+                this.column66 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456372), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column66);
+                this.column67 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(442824), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column67);
+                this.column68 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456394), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column68);
+                this.column69 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26690), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column69);
+                this.column70 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(466), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column70);
+                this.column71 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4578), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column71);
+                this.column72 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4596), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column72);
+                this.column73 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26708), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column73);
+                this.column74 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26726), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column74);
+                this.column75 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26760), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column75);
+                this.column76 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26776), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column76);
+                this.column77 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4640), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column77);
+                this.column78 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26798), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column78);
+                this.column79 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(478), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column79);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(502), new global::System.Data.DataColumn[] {
+                                this.columnKey}, true));
+                this.columnKey.AllowDBNull = false;
+                this.columnKey.Unique = true;
+                this.columnKey.MaxLength = 2147483647;
+                this.column2.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26826);
+                this.column2.MaxLength = 6;
+                this.column3.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(26838);
+                this.column3.MaxLength = 6;
+                this.column4.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(55010);
+                this.column4.MaxLength = 10;
+                this.column5.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(442846);
+                this.column5.MaxLength = 20;
+                this.column6.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(442858);
+                this.column6.MaxLength = 20;
+                this.column7.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60408);
+                this.column7.MaxLength = 20;
+                this.column8.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373768);
+                this.column9.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373784);
+                this.column9.MaxLength = 30;
+                this.column10.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373800);
+                this.column10.MaxLength = 30;
+                this.column11.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373816);
+                this.column11.MaxLength = 30;
+                this.column12.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(267340);
+                this.column12.MaxLength = 30;
+                this.column13.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373832);
+                this.column13.MaxLength = 20;
+                this.column14.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373854);
+                this.column14.MaxLength = 30;
+                this.column15.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60544);
+                this.column15.MaxLength = 16;
+                this.column16.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60558);
+                this.column16.MaxLength = 10;
+                this.column17.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60568);
+                this.column17.MaxLength = 16;
+                this.column18.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27074);
+                this.column19.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456406);
+                this.column19.MaxLength = 30;
+                this.column20.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456422);
+                this.column21.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456450);
+                this.column21.MaxLength = 8;
+                this.column22.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456466);
+                this.column23.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456494);
+                this.column24.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27150);
+                this.column24.MaxLength = 30;
+                this.column25.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27166);
+                this.column26.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27190);
+                this.column27.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27246);
+                this.column27.MaxLength = 20;
+                this.column28.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27262);
+                this.column28.MaxLength = 20;
+                this.column29.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373920);
+                this.column29.MaxLength = 30;
+                this.column30.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(373936);
+                this.column30.MaxLength = 30;
+                this.column31.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27214);
+                this.column31.MaxLength = 10;
+                this.column32.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27230);
+                this.column32.MaxLength = 10;
+                this.column33.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27278);
+                this.column34.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27290);
+                this.column35.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27306);
+                this.column35.MaxLength = 30;
+                this.column36.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27322);
+                this.column36.MaxLength = 30;
+                this.column37.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27338);
+                this.column37.MaxLength = 20;
+                this.column38.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27352);
+                this.column38.MaxLength = 30;
+                this.column39.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27368);
+                this.column39.MaxLength = 20;
+                this.column40.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27418);
+                this.column40.MaxLength = 30;
+                this.column41.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27430);
+                this.column41.MaxLength = 20;
+                this.column42.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(443098);
+                this.column42.MaxLength = 20;
+                this.column43.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27460);
+                this.column44.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27484);
+                this.column44.MaxLength = 30;
+                this.column45.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27500);
+                this.column45.MaxLength = 10;
+                this.column46.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27512);
+                this.column46.MaxLength = 20;
+                this.column47.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27528);
+                this.column48.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27544);
+                this.column48.MaxLength = 30;
+                this.column49.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27560);
+                this.column50.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27588);
+                this.column51.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27616);
+                this.column52.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27644);
+                this.column52.MaxLength = 30;
+                this.column53.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27656);
+                this.column53.MaxLength = 30;
+                this.column54.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27668);
+                this.column55.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27680);
+                this.column55.MaxLength = 10;
+                this.column56.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27694);
+                this.column56.MaxLength = 16;
+                this.column57.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27708);
+                this.column57.MaxLength = 30;
+                this.column58.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27720);
+                this.column58.MaxLength = 10;
+                this.column59.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27734);
+                this.column59.MaxLength = 30;
+                this.column60.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27748);
+                this.column60.MaxLength = 20;
+                this.column61.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(257836);
+                this.column61.MaxLength = 10;
+                this.column62.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(443160);
+                this.column62.MaxLength = 30;
+                this.column63.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(257850);
+                this.column63.MaxLength = 20;
+                this.column64.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(257866);
+                this.column64.MaxLength = 16;
+                this.column65.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(443174);
+                this.column65.MaxLength = 6;
+                this.column66.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456522);
+                this.column66.MaxLength = 1;
+                this.column67.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(443190);
+                this.column67.MaxLength = 1;
+                this.column68.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60722);
+                this.column68.MaxLength = 100;
+                this.column69.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(846);
+                this.column69.MaxLength = 200;
+                this.column70.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(35296);
+                this.column70.MaxLength = 1;
+                this.column71.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60734);
+                this.column71.MaxLength = 1;
+                this.column72.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60746);
+                this.column72.MaxLength = 1;
+                this.column73.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60758);
+                this.column73.MaxLength = 10;
+                this.column74.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60768);
+                this.column75.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(60796);
+                this.column75.MaxLength = 1;
+                this.column76.MaxLength = 2147483647;
+                this.column77.MaxLength = 20;
+                this.column78.MaxLength = 2147483647;
+                this.column79.MaxLength = 20;
+                this.ExtendedProperties.Add(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(27936), global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456538));
+                this.ExtendedProperties.Add(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(28036), global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(456146));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

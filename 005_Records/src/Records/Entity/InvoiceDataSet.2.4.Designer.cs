@@ -1,0 +1,288 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_gncgspqkmxb")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class InvoiceDataSet : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class daltatra_sb_gncgspqkmxbDataTable : global::System.Data.TypedTableBase<daltatra_sb_gncgspqkmxbRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns() {
+                this.column1 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(25694), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column1);
+                this.column2 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4030), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column2);
+                this.column3 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4044), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column3);
+                this.column4 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4058), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column4);
+                this.column5 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373408), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column5);
+                this.column6 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373420), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column6);
+                this.column7 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60086), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column7);
+                this.column8 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373432), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column8);
+                this.column9 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373454), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column9);
+                this.column10 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373476), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373494), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60188), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60208), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60226), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373512), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373530), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373552), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373572), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373594), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373616), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26062), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26082), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373634), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373654), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373674), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26302), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26102), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26124), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26190), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26208), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26220), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26232), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26246), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26258), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26274), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26318), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26330), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26350), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26368), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26384), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26400), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26418), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26440), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26458), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26480), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26500), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26522), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26540), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26552), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26564), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26582), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26602), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column52);
+                this.column53 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26620), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column53);
+                this.column54 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26632), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column54);
+                this.column55 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26656), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column55);
+                this.column56 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26670), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column56);
+                this.column57 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4150), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column57);
+                this.column58 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373690), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column58);
+                this.column59 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(466), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column59);
+                this.column60 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4578), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column60);
+                this.column61 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4596), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column61);
+                this.column62 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26708), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column62);
+                this.column63 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26726), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column63);
+                this.column64 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4630), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column64);
+                this.column65 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373712), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column65);
+                this.column66 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26776), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column66);
+                this.column67 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(4640), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column67);
+                this.column68 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26798), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column68);
+                this.column69 = new global::System.Data.DataColumn(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(478), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column69);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(502), new global::System.Data.DataColumn[] {
+                                this.column1}, true));
+                this.column1.AllowDBNull = false;
+                this.column1.Unique = true;
+                this.column1.MaxLength = int.MaxValue;
+                this.column2.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26826);
+                this.column2.MaxLength = 6;
+                this.column3.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(26838);
+                this.column3.MaxLength = 6;
+                this.column4.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(55010);
+                this.column4.MaxLength = 10;
+                this.column5.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373724);
+                this.column5.MaxLength = 20;
+                this.column6.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373746);
+                this.column6.MaxLength = 20;
+                this.column7.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60408);
+                this.column7.MaxLength = 20;
+                this.column8.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373768);
+                this.column9.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373784);
+                this.column9.MaxLength = 30;
+                this.column10.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373800);
+                this.column10.MaxLength = 30;
+                this.column11.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373816);
+                this.column11.MaxLength = 30;
+                this.column12.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(267340);
+                this.column12.MaxLength = 30;
+                this.column13.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373832);
+                this.column13.MaxLength = 20;
+                this.column14.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373854);
+                this.column14.MaxLength = 30;
+                this.column15.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27074);
+                this.column16.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(77172);
+                this.column16.MaxLength = 30;
+                this.column17.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373872);
+                this.column18.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60466);
+                this.column18.MaxLength = 8;
+                this.column19.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(18230);
+                this.column20.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373896);
+                this.column21.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27166);
+                this.column22.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27190);
+                this.column23.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27246);
+                this.column23.MaxLength = 20;
+                this.column24.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27262);
+                this.column24.MaxLength = 20;
+                this.column25.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373920);
+                this.column25.MaxLength = 30;
+                this.column26.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373936);
+                this.column26.MaxLength = 30;
+                this.column27.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27214);
+                this.column27.MaxLength = 10;
+                this.column28.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27230);
+                this.column28.MaxLength = 10;
+                this.column29.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27278);
+                this.column30.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27290);
+                this.column30.MaxLength = 30;
+                this.column31.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27306);
+                this.column31.MaxLength = 30;
+                this.column32.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27322);
+                this.column32.MaxLength = 30;
+                this.column33.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27338);
+                this.column33.MaxLength = 20;
+                this.column34.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27352);
+                this.column34.MaxLength = 30;
+                this.column35.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27368);
+                this.column35.MaxLength = 20;
+                this.column36.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27418);
+                this.column36.MaxLength = 30;
+                this.column37.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27430);
+                this.column37.MaxLength = 20;
+                this.column38.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27446);
+                this.column38.MaxLength = 20;
+                this.column39.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27460);
+                this.column40.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27484);
+                this.column40.MaxLength = 30;
+                this.column41.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27500);
+                this.column41.MaxLength = 10;
+                this.column42.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27512);
+                this.column42.MaxLength = 20;
+                this.column43.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27528);
+                this.column43.MaxLength = 20;
+                this.column44.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27544);
+                this.column44.MaxLength = 30;
+                this.column45.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27560);
+                this.column46.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27588);
+                this.column47.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27616);
+                this.column48.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27644);
+                this.column48.MaxLength = 30;
+                this.column49.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27656);
+                this.column49.MaxLength = 30;
+                this.column50.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27668);
+                this.column51.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27680);
+                this.column51.MaxLength = 10;
+                this.column52.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27694);
+                this.column52.MaxLength = 16;
+                this.column53.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27708);
+                this.column53.MaxLength = 30;
+                this.column54.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27720);
+                this.column54.MaxLength = 10;
+                this.column55.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27734);
+                this.column55.MaxLength = 30;
+                this.column56.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27748);
+                this.column56.MaxLength = 20;
+                this.column57.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(187196);
+                this.column57.MaxLength = 21;
+                this.column58.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60722);
+                this.column58.MaxLength = 100;
+                this.column59.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(35296);
+                this.column59.MaxLength = 1;
+                this.column60.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60734);
+                this.column60.MaxLength = 1;
+                this.column61.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60746);
+                this.column61.MaxLength = 1;
+                this.column62.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60758);
+                this.column62.MaxLength = 10;
+                this.column63.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60768);
+                this.column64.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(60558);
+                this.column64.MaxLength = 10;
+                this.column65.Caption = global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373952);
+                this.column66.MaxLength = int.MaxValue;
+                this.column67.MaxLength = 20;
+                this.column68.MaxLength = int.MaxValue;
+                this.column69.MaxLength = 20;
+                this.ExtendedProperties.Add(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(27936), global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373964));
+                this.ExtendedProperties.Add(global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(28036), global::vuqGNWKcFDn4uk1HR0.StringDecryptor.DecryptResourceString(373278));
+            }
+        }
+    }
+}

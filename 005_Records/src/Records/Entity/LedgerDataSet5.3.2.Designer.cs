@@ -1,0 +1,260 @@
+using System;
+
+namespace Records.Entity {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("tshz_ls")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class LedgerDataSet5 : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_tshz_lsDataTable : global::System.Data.TypedTableBase<t_tshz_lsRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns() {
+                this.columnbh_pcxx = new global::System.Data.DataColumn("bh_pcxx", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbh_pcxx);
+                this.columngys_zb = new global::System.Data.DataColumn("gys_zb", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngys_zb);
+                this.columnch_id_bbt = new global::System.Data.DataColumn("ch_id_bbt", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnch_id_bbt);
+                this.columngys_cld = new global::System.Data.DataColumn("gys_cld", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngys_cld);
+                this.columnje_dycl = new global::System.Data.DataColumn("je_dycl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_dycl);
+                this.columnje_qtfy = new global::System.Data.DataColumn("je_qtfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_qtfy);
+                this.columnje_zhfy = new global::System.Data.DataColumn("je_zhfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zhfy);
+                this.columnje_xx = new global::System.Data.DataColumn("je_xx", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_xx);
+                this.columnje_sg = new global::System.Data.DataColumn("je_sg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sg);
+                this.columnje_sb = new global::System.Data.DataColumn("je_sb", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sb);
+                this.columnje_je = new global::System.Data.DataColumn("je_je", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_je);
+                this.columnje_clgl = new global::System.Data.DataColumn("je_clgl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_clgl);
+                this.columngys_cl = new global::System.Data.DataColumn("gys_cl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngys_cl);
+                this.columngys_sg = new global::System.Data.DataColumn("gys_sg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngys_sg);
+                this.columnxm_zlfs = new global::System.Data.DataColumn("xm_zlfs", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxm_zlfs);
+                this.columnxm_bzsy = new global::System.Data.DataColumn("xm_bzsy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxm_bzsy);
+                this.columnxm_qtsy = new global::System.Data.DataColumn("xm_qtsy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxm_qtsy);
+                this.columnxm_sump = new global::System.Data.DataColumn("xm_sump", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxm_sump);
+                this.columnxm_jlgs = new global::System.Data.DataColumn("xm_jlgs", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxm_jlgs);
+                this.columnje_xgcsfy = new global::System.Data.DataColumn("je_xgcsfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_xgcsfy);
+                this.columnje_hzdcfy = new global::System.Data.DataColumn("je_hzdcfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_hzdcfy);
+                this.columnje_cjrzs = new global::System.Data.DataColumn("je_cjrzs", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_cjrzs);
+                this.columnje_sjfy = new global::System.Data.DataColumn("je_sjfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sjfy);
+                this.columnje_nszfy = new global::System.Data.DataColumn("je_nszfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_nszfy);
+                this.columnje_zjfy = new global::System.Data.DataColumn("je_zjfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zjfy);
+                this.columnje_zlsd = new global::System.Data.DataColumn("je_zlsd", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zlsd);
+                this.columnje_grhfy = new global::System.Data.DataColumn("je_grhfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_grhfy);
+                this.columnje_zcrgfy = new global::System.Data.DataColumn("je_zcrgfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zcrgfy);
+                this.columnje_gxb = new global::System.Data.DataColumn("je_gxb", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_gxb);
+                this.columnje_dsgzfy = new global::System.Data.DataColumn("je_dsgzfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_dsgzfy);
+                this.columnje_zcrgyl = new global::System.Data.DataColumn("je_zcrgyl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zcrgyl);
+                this.columnje_fwf = new global::System.Data.DataColumn("je_fwf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_fwf);
+                this.columnje_flfy = new global::System.Data.DataColumn("je_flfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_flfy);
+                this.columnje_qygl = new global::System.Data.DataColumn("je_qygl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_qygl);
+                this.columnje_fwfy = new global::System.Data.DataColumn("je_fwfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_fwfy);
+                this.columnje_glf = new global::System.Data.DataColumn("je_glf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_glf);
+                this.columnje_lmf = new global::System.Data.DataColumn("je_lmf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_lmf);
+                this.columnje_dczfy = new global::System.Data.DataColumn("je_dczfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_dczfy);
+                this.columnje_yssf = new global::System.Data.DataColumn("je_yssf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_yssf);
+                this.columnje_lxf = new global::System.Data.DataColumn("je_lxf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_lxf);
+                this.columnje_clf = new global::System.Data.DataColumn("je_clf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_clf);
+                this.columnje_bxf = new global::System.Data.DataColumn("je_bxf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_bxf);
+                this.columnje_jdcsf = new global::System.Data.DataColumn("je_jdcsf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_jdcsf);
+                this.columnje_rygl = new global::System.Data.DataColumn("je_rygl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_rygl);
+                this.columnje_zfb = new global::System.Data.DataColumn("je_zfb", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zfb);
+                this.columnje_wxjjf = new global::System.Data.DataColumn("je_wxjjf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_wxjjf);
+                this.columnje_cgf = new global::System.Data.DataColumn("je_cgf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_cgf);
+                this.columnje_qcyj = new global::System.Data.DataColumn("je_qcyj", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_qcyj);
+                this.columnje_yqmcl = new global::System.Data.DataColumn("je_yqmcl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_yqmcl);
+                this.columnje_gfdcf = new global::System.Data.DataColumn("je_gfdcf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_gfdcf);
+                this.columnje_sgfgl = new global::System.Data.DataColumn("je_sgfgl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sgfgl);
+                this.columnje_cjhyw = new global::System.Data.DataColumn("je_cjhyw", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_cjhyw);
+                this.columnje_clqsf = new global::System.Data.DataColumn("je_clqsf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_clqsf);
+                this.columnje_clyz = new global::System.Data.DataColumn("je_clyz", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_clyz);
+                this.columnje_bgf = new global::System.Data.DataColumn("je_bgf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_bgf);
+                this.columnje_byscf = new global::System.Data.DataColumn("je_byscf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_byscf);
+                this.columnje_fsclf = new global::System.Data.DataColumn("je_fsclf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_fsclf);
+                this.columnje_fsysf = new global::System.Data.DataColumn("je_fsysf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_fsysf);
+                this.columnje_kgtxf = new global::System.Data.DataColumn("je_kgtxf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_kgtxf);
+                this.columnje_lhjcf = new global::System.Data.DataColumn("je_lhjcf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_lhjcf);
+                this.columnje_xj = new global::System.Data.DataColumn("je_xj", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_xj);
+                this.columnje_tgywf = new global::System.Data.DataColumn("je_tgywf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_tgywf);
+                this.columnje_tzchf = new global::System.Data.DataColumn("je_tzchf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_tzchf);
+                this.columnje_zjkhf = new global::System.Data.DataColumn("je_zjkhf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zjkhf);
+                this.columnje_gljf = new global::System.Data.DataColumn("je_gljf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_gljf);
+                this.columnje_jsczf = new global::System.Data.DataColumn("je_jsczf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_jsczf);
+                this.columnje_zczt = new global::System.Data.DataColumn("je_zczt", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zczt);
+                this.columnje_ztwxf = new global::System.Data.DataColumn("je_ztwxf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_ztwxf);
+                this.columnje_wxclf = new global::System.Data.DataColumn("je_wxclf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_wxclf);
+                this.columnje_hbf = new global::System.Data.DataColumn("je_hbf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_hbf);
+                this.columnje_gqdk = new global::System.Data.DataColumn("je_gqdk", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_gqdk);
+                this.columnje_zcfy = new global::System.Data.DataColumn("je_zcfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zcfy);
+                this.columnje_ghzf = new global::System.Data.DataColumn("je_ghzf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_ghzf);
+                this.columnje_sjfy_jjfl = new global::System.Data.DataColumn("je_sjfy_jjfl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sjfy_jjfl);
+                this.columnje_sjfy_clf = new global::System.Data.DataColumn("je_sjfy_clf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sjfy_clf);
+                this.columnje_tcf = new global::System.Data.DataColumn("je_tcf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_tcf);
+                this.columnje_xjy = new global::System.Data.DataColumn("je_xjy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_xjy);
+                this.columnje_sqtzf = new global::System.Data.DataColumn("je_sqtzf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sqtzf);
+                this.columnje_tzf = new global::System.Data.DataColumn("je_tzf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_tzf);
+                this.columnje_dbf = new global::System.Data.DataColumn("je_dbf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_dbf);
+                this.columnje_chf = new global::System.Data.DataColumn("je_chf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_chf);
+                this.columnje_gppgf = new global::System.Data.DataColumn("je_gppgf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_gppgf);
+                this.columnje_pgzf = new global::System.Data.DataColumn("je_pgzf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_pgzf);
+                this.columnje_jdhyzzf = new global::System.Data.DataColumn("je_jdhyzzf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_jdhyzzf);
+                this.columnje_djhyzzf = new global::System.Data.DataColumn("je_djhyzzf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_djhyzzf);
+                this.columnje_edhyzzf = new global::System.Data.DataColumn("je_edhyzzf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_edhyzzf);
+                this.columnje_sdhyzzf = new global::System.Data.DataColumn("je_sdhyzzf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sdhyzzf);
+                this.columnje_ssf = new global::System.Data.DataColumn("je_ssf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_ssf);
+                this.columnje_by4f = new global::System.Data.DataColumn("je_by4f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by4f);
+                this.columnje_by5f = new global::System.Data.DataColumn("je_by5f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by5f);
+                this.columnje_by6f = new global::System.Data.DataColumn("je_by6f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by6f);
+                this.columnje_by7f = new global::System.Data.DataColumn("je_by7f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by7f);
+                this.columnje_by8f = new global::System.Data.DataColumn("je_by8f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by8f);
+                this.columnje_by9f = new global::System.Data.DataColumn("je_by9f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by9f);
+                this.columnje_by10f = new global::System.Data.DataColumn("je_by10f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by10f);
+                this.columnje_by11f = new global::System.Data.DataColumn("je_by11f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by11f);
+                this.columnje_by12f = new global::System.Data.DataColumn("je_by12f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by12f);
+                this.columnje_by13f = new global::System.Data.DataColumn("je_by13f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by13f);
+                this.columnje_by14f = new global::System.Data.DataColumn("je_by14f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by14f);
+                this.columnje_by15f = new global::System.Data.DataColumn("je_by15f", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_by15f);
+                this.columnbz = new global::System.Data.DataColumn("bz", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbz);
+                this.columnbz1 = new global::System.Data.DataColumn("bz1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbz1);
+                this.columnbz2 = new global::System.Data.DataColumn("bz2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbz2);
+                this.columnje_gdzcjsfy = new global::System.Data.DataColumn("je_gdzcjsfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_gdzcjsfy);
+                this.columnje_gdzcjsfy_wxf = new global::System.Data.DataColumn("je_gdzcjsfy_wxf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_gdzcjsfy_wxf);
+                this.columnje_yssl = new global::System.Data.DataColumn("je_yssl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_yssl);
+                this.columnje_sjfy_jdclf = new global::System.Data.DataColumn("je_sjfy_jdclf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sjfy_jdclf);
+                this.columnje_zczt_dth = new global::System.Data.DataColumn("je_zczt_dth", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zczt_dth);
+                this.columnje_wzgltz = new global::System.Data.DataColumn("wzgltz", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_wzgltz);
+                this.columnje_pmsf = new global::System.Data.DataColumn("je_pmsf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_pmsf);
+                this.columnje_sbcgf = new global::System.Data.DataColumn("je_sbcgf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_sbcgf);
+                this.columnje_cjxf = new global::System.Data.DataColumn("je_cjxf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_cjxf);
+                this.columnje_wxf = new global::System.Data.DataColumn("je_wxf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_wxf);
+                this.columnje_glry_bgf = new global::System.Data.DataColumn("je_glry_bgf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_glry_bgf);
+                this.columnch_dqr = new global::System.Data.DataColumn("ch_dqr", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnch_dqr);
+                this.columnje_cwf = new global::System.Data.DataColumn("je_cwf", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_cwf);
+                this.columnje_zgfy = new global::System.Data.DataColumn("je_zgfy", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnje_zgfy);
+            }
+        }
+    }
+}

@@ -1,0 +1,179 @@
+namespace Records.Entity {
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_scqyckywzcb")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class RecordDataSet2 : global::System.Data.DataSet {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class daltatra_sb_scqyckywzcbDataTable : global::System.Data.TypedTableBase<daltatra_sb_scqyckywzcbRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitColumns() {
+                this.columndone = base.Columns["done"];
+                this.columnshixian = base.Columns["shixian"];
+                this.columnshixianwfje = base.Columns["shixianwfje"];
+                this.columnslxrxm = base.Columns["slxrxm"];
+                this.columnslxrdh = base.Columns["slxrdh"];
+                this.columnzt = base.Columns["zt"];
+                this.columnzty = base.Columns["zty"];
+                this.columnztyms = base.Columns["ztyms"];
+                this.columnztms = base.Columns["ztms"];
+                this.columnbspch = base.Columns["bspch"];
+                this.columnbscbzj = base.Columns["bscbzj"];
+                this.columnbsbzj = base.Columns["bsbzj"];
+                this.columnbsbxghkje = base.Columns["bsbxghkje"];
+                this.columnbsbxghkbl = base.Columns["bsbxghkbl"];
+                this.columnbslx = base.Columns["bslx"];
+                this.columnbswjxx = base.Columns["bswjxx"];
+                this.columntjid = base.Columns["tjid"];
+                this.columnlb = base.Columns["lb"];
+                this.columnqdhsj = base.Columns["qdhsj"];
+                this.columnqdhswj = base.Columns["qdhswj"];
+                this.columnqdhswjitem = base.Columns["qdhswjitem"];
+                this.columnpch = base.Columns["pch"];
+                this.columnfkxy = base.Columns["fkxy"];
+                this.columnglywzl = base.Columns["glywzl"];
+                this.columngcgk = base.Columns["gcgk"];
+                this.columncbjsjhmzfwj = base.Columns["cbjsjhmzfwj"];
+                this.columncbjsjhmzfsj = base.Columns["cbjsjhmzfsj"];
+                this.columndkpzts = base.Columns["dkpzts"];
+                this.columndkpztsitem = base.Columns["dkpztsitem"];
+                this.columntsxypzsj = base.Columns["tsxypzsj"];
+                this.columntsxypzwj = base.Columns["tsxypzwj"];
+                this.columntsxypzwjitem = base.Columns["tsxypzwjitem"];
+                this.columnsbqkgk = base.Columns["sbqkgk"];
+                this.columnjkjsnhkbj = base.Columns["jkjsnhkbj"];
+                this.columnxmzb = base.Columns["xmzb"];
+                this.columnjhtze = base.Columns["jhtze"];
+                this.columndkhtze = base.Columns["dkhtze"];
+                this.columnywsdrq = base.Columns["ywsdrq"];
+                this.columnywdkhtbh = base.Columns["ywdkhtbh"];
+                this.columnywdkhtqyrq = base.Columns["ywdkhtqyrq"];
+                this.columnlx = base.Columns["lx"];
+                this.columntslxfd = base.Columns["tslxfd"];
+                this.columnclmd = base.Columns["clmd"];
+                this.columngzfw = base.Columns["gzfw"];
+                this.columnhhfzonezbj = base.Columns["hhfzonezbj"];
+                this.columnhhfztwozbj = base.Columns["hhfztwozbj"];
+                this.columnhhfzthreezbj = base.Columns["hhfzthreezbj"];
+                this.columnhhfzfourzbj = base.Columns["hhfzfourzbj"];
+                this.columnhhfzonebzj = base.Columns["hhfzonebzj"];
+                this.columnhhfztwobzj = base.Columns["hhfztwobzj"];
+                this.columnhhfzthreebzj = base.Columns["hhfzthreebzj"];
+                this.columnhhfzfourbzj = base.Columns["hhfzfourbzj"];
+                this.columnhhfzonetze = base.Columns["hhfzonetze"];
+                this.columnhhfztwotze = base.Columns["hhfztwotze"];
+                this.columnhhfzthreetze = base.Columns["hhfzthreetze"];
+                this.columnhhfzfourtze = base.Columns["hhfzfourtze"];
+                this.columnhhfzonezpjhtze = base.Columns["hhfzonezpjhtze"];
+                this.columnhhfztwozpjhtze = base.Columns["hhfztwozpjhtze"];
+                this.columnhhfzthreezpjhtze = base.Columns["hhfzthreezpjhtze"];
+                this.columnhhfzfourzpjhtze = base.Columns["hhfzfourzpjhtze"];
+                this.columnhhfzonezdkhtze = base.Columns["hhfzonezdkhtze"];
+                this.columnhhfztwozdkhtze = base.Columns["hhfztwozdkhtze"];
+                this.columnhhfzthreezdkhtze = base.Columns["hhfzthreezdkhtze"];
+                this.columnhhfzfourzdkhtze = base.Columns["hhfzfourzdkhtze"];
+                this.columnhhfzonesdfd = base.Columns["hhfzonesdfd"];
+                this.columnhhfztwosdfd = base.Columns["hhfztwosdfd"];
+                this.columnhhfzthreesdfd = base.Columns["hhfzthreesdfd"];
+                this.columnhhfzfoursdfd = base.Columns["hhfzfoursdfd"];
+                this.columnhhfzyw = base.Columns["hhfzyw"];
+                this.columnhhfzfl = base.Columns["hhfzfl"];
+                this.columnjcyxmmc = base.Columns["jcyxmmc"];
+                this.columnjcyxmrmyfdkxs = base.Columns["jcyxmrmyfdkxs"];
+                this.columnjcyxmrmyfdkze = base.Columns["jcyxmrmyfdkze"];
+                this.columnjcyxmrmyfzfsjew = base.Columns["jcyxmrmyfzfsjew"];
+                this.columnjcyxmrmyfzfkxs = base.Columns["jcyxmrmyfzfkxs"];
+                this.columnjcyxmrmyfzfze = base.Columns["jcyxmrmyfzfze"];
+                this.columnjcyxmrmyfzfrq = base.Columns["jcyxmrmyfzfrq"];
+                this.columnjcyxmrmyfzfzt = base.Columns["jcyxmrmyfzfzt"];
+                this.columnjcyxmrmyfsdkxs = base.Columns["jcyxmrmyfsdkxs"];
+                this.columnjcyxmrmyfsdksrq = base.Columns["jcyxmrmyfsdksrq"];
+                this.columnjcyxmrmyfsdkjsrq = base.Columns["jcyxmrmyfsdkjsrq"];
+                this.columnjcyxmrmyfsdkss = base.Columns["jcyxmrmyfsdkss"];
+                this.columnjcyxmrmyfsdksshj = base.Columns["jcyxmrmyfsdksshj"];
+                this.columnjcyxmrmyfsdkzt = base.Columns["jcyxmrmyfsdkzt"];
+                this.columnjcyxmrmyfskze = base.Columns["jcyxmrmyfskze"];
+                this.columnjcyxmrmyfskrq = base.Columns["jcyxmrmyfskrq"];
+                this.columnjcyxmrmyfsjhkrq = base.Columns["jcyxmrmyfsjhkrq"];
+                this.columnjcyxmrmyfsfd = base.Columns["jcyxmrmyfsfd"];
+                this.columnjcyxmrmyfsyfs = base.Columns["jcyxmrmyfsyfs"];
+                this.columnjcyxmrmyfsdqye = base.Columns["jcyxmrmyfsdqye"];
+                this.columnjcyxmrmyfsblr = base.Columns["jcyxmrmyfsblr"];
+                this.columnjcyxmrmyfsbksj = base.Columns["jcyxmrmyfsbksj"];
+                this.columnjcyxmrmyfsfhshrq = base.Columns["jcyxmrmyfsfhshrq"];
+                this.columnjcyxmrmyfsfhshrq2 = base.Columns["jcyxmrmyfsfhshrq2"];
+                this.columnjcyxmrmyfsfhshrq3 = base.Columns["jcyxmrmyfsfhshrq3"];
+                this.columnjcyxmrmyfspsencs = base.Columns["jcyxmrmyfspsencs"];
+                this.columnjcyxmrmyfsqtwz = base.Columns["jcyxmrmyfsqtwz"];
+                this.columnsbmc = base.Columns["sbmc"];
+                this.columnsbpp = base.Columns["sbpp"];
+                this.columnsblx = base.Columns["sblx"];
+                this.columnsbjldw = base.Columns["sbjldw"];
+                this.columnsbsl = base.Columns["sbsl"];
+                this.columnsbdj = base.Columns["sbdj"];
+                this.columnsbzz = base.Columns["sbzz"];
+                this.columnsbxhhj = base.Columns["sbxhhj"];
+                this.columnfkcszbj = base.Columns["fkcszbj"];
+                this.columnwzzz = base.Columns["wzzz"];
+                this.columnwzzzitem = base.Columns["wzzzitem"];
+                this.columnwzzztwo = base.Columns["wzzztwo"];
+                this.columnwzzztwoitem = base.Columns["wzzztwoitem"];
+                this.columnwzzzthree = base.Columns["wzzzthree"];
+                this.columnwzzzthreeitem = base.Columns["wzzzthreeitem"];
+                this.columnwzzzfour = base.Columns["wzzzfour"];
+                this.columnwzzzfouritem = base.Columns["wzzzfouritem"];
+                this.columnwzdjpz = base.Columns["wzdjpz"];
+                this.columnwzzy = base.Columns["wzzy"];
+                this.columnwzcgmx = base.Columns["wzcgmx"];
+                this.columnwzfkdjpz = base.Columns["wzfkdjpz"];
+                this.columnwzfkdjpzitem = base.Columns["wzfkdjpzitem"];
+                this.columngmsb = base.Columns["gmsb"];
+                this.columncwzfkgmsbpz = base.Columns["cwzfkgmsbpz"];
+                this.columnwzhzfscjqk = base.Columns["wzhzfscjqk"];
+                this.columncwzjszfshr = base.Columns["cwzjszfshr"];
+                this.columncwzjszfshrq = base.Columns["cwzjszfshrq"];
+                this.columncwzfkzt = base.Columns["cwzfkzt"];
+                this.columncwzfkztitem = base.Columns["cwzfkztitem"];
+                this.columnhc3cbr = base.Columns["hc3cbr"];
+                this.columnhc3sccbghl = base.Columns["hc3sccbghl"];
+                this.columnhc3srhwj = base.Columns["hc3srhwj"];
+                this.columnhc3xdlx = base.Columns["hc3xdlx"];
+                this.columnhc3gkrq = base.Columns["hc3gkrq"];
+                this.columnhc3zgq = base.Columns["hc3zgq"];
+                this.columnhc3zgqpzwj = base.Columns["hc3zgqpzwj"];
+                this.columnhc3kgpkbpz = base.Columns["hc3kgpkbpz"];
+                this.columnhc3csfghl = base.Columns["hc3csfghl"];
+                this.columnhc3hzgttgpz = base.Columns["hc3hzgttgpz"];
+                this.columnhc3slwf = base.Columns["hc3slwf"];
+                this.columnhc3pzwf_1 = base.Columns["hc3pzwf_1"];
+                this.columnhc3pzwf_2 = base.Columns["hc3pzwf_2"];
+                this.columnhc3slcqzbj = base.Columns["hc3slcqzbj"];
+                this.columnybbpz = base.Columns["ybbpz"];
+                this.columnscqkgk = base.Columns["scqkgk"];
+                this.columnabHandid = base.Columns["abHandid"];
+                this.columnaBhandleman = base.Columns["aBhandleman"];
+                this.columnaBhandledate = base.Columns["aBhandledate"];
+                this.columnaBqghkrq = base.Columns["aBqghkrq"];
+                this.columnaBqghkje = base.Columns["aBqghkje"];
+                this.columnaBqghkpz = base.Columns["aBqghkpz"];
+                this.columnaBwghkrq = base.Columns["aBwghkrq"];
+                this.columnaBwghkje = base.Columns["aBwghkje"];
+                this.columnaBwghkbl = base.Columns["aBwghkbl"];
+                this.columnaBwghkpz = base.Columns["aBwghkpz"];
+                this.columnaBay = base.Columns["aBay"];
+                this.columnaBbhdy = base.Columns["aBbhdy"];
+                this.columnaBawdy = base.Columns["aBawdy"];
+                this.columnrB = base.Columns["rB"];
+                this.columnrBjye = base.Columns["rBjye"];
+                this.columnrBjhbzj = base.Columns["rBjhbzj"];
+                this.columnrBjhbzj2 = base.Columns["rBjhbzj2"];
+                this.columnrBjhbzj3 = base.Columns["rBjhbzj3"];
+                this.columnrBzblf = base.Columns["rBzblf"];
+            }
+        }
+    }
+}

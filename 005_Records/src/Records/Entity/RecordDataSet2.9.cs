@@ -1,0 +1,160 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_xsspdcmxb")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.Serializable()]
+    public partial class RecordDataSet2 : DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class daltatra_sb_xsspdcmxbDataTable : global::System.Data.TypedTableBase<daltatra_sb_xsspdcmxbRow> {
+            /// <summary>
+            /// Adds one complete record in a single call; each argument maps to the column at the
+            /// same position, and the DateTime and decimal arguments are value types, so this
+            /// overload cannot leave those fields null.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public daltatra_sb_xsspdcmxbRow Addckts_sb_xsspdcmxbRow(string GUID, string ss_ym, string sb_no, string no, string zyfp_dm, string zyfp_hm, string ghf_name, string ghf_nsh, string gxht_no, System.DateTime htqd_date, string htsp_name, string htsp_pp, string htsp_gg, string wtht_type, System.DateTime kp_date, string kpsp_name, decimal kpsp_qnt, string kpsp_unit, decimal kpsp_amt, decimal kpsp_se, decimal yshk_amt, decimal yssk_amt, string hkzf_type, string skzf_type, System.DateTime sk_date, string skkm, string hkfkdw, string skfkdw, string hkkhh, string skkhh, string fkzh, string yhkkhh, string fkkh, string ysdw, string ysdw_nsh, string ysfp_no, string yfzfdw, string ys_type, string ysdj_name, string ysdj_no, string yssp_name, decimal yssp_qnt, decimal sp_weight, decimal sp_size, string fhdw, string fhdz, System.DateTime fh_time, string fhr_name, string fhr_tel, string yddz, string qsdj_name, string qsdj_no, string spjsr_name, string jsrdw, string gsckd_no, string zjr_name, string zjr_dw, string sfz_no, string zjr_tel, string htqd_flag, string spck_flag, string bz_note, string flag, string sb_flag, string sh_flag, string op_user, System.DateTime op_date, string AddUserID, string AddTime, string UpdateUserID, string UpdateTime) {
+                // NewRow goes through the table's row builder, so the cast to the typed row holds;
+                // the row is detached until it is added below.
+                daltatra_sb_xsspdcmxbRow rowckts_sb_xsspdcmxbRow = ((daltatra_sb_xsspdcmxbRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        GUID,
+                        ss_ym,
+                        sb_no,
+                        no,
+                        zyfp_dm,
+                        zyfp_hm,
+                        ghf_name,
+                        ghf_nsh,
+                        gxht_no,
+                        htqd_date,
+                        htsp_name,
+                        htsp_pp,
+                        htsp_gg,
+                        wtht_type,
+                        kp_date,
+                        kpsp_name,
+                        kpsp_qnt,
+                        kpsp_unit,
+                        kpsp_amt,
+                        kpsp_se,
+                        yshk_amt,
+                        yssk_amt,
+                        hkzf_type,
+                        skzf_type,
+                        sk_date,
+                        skkm,
+                        hkfkdw,
+                        skfkdw,
+                        hkkhh,
+                        skkhh,
+                        fkzh,
+                        yhkkhh,
+                        fkkh,
+                        ysdw,
+                        ysdw_nsh,
+                        ysfp_no,
+                        yfzfdw,
+                        ys_type,
+                        ysdj_name,
+                        ysdj_no,
+                        yssp_name,
+                        yssp_qnt,
+                        sp_weight,
+                        sp_size,
+                        fhdw,
+                        fhdz,
+                        fh_time,
+                        fhr_name,
+                        fhr_tel,
+                        yddz,
+                        qsdj_name,
+                        qsdj_no,
+                        spjsr_name,
+                        jsrdw,
+                        gsckd_no,
+                        zjr_name,
+                        zjr_dw,
+                        sfz_no,
+                        zjr_tel,
+                        htqd_flag,
+                        spck_flag,
+                        bz_note,
+                        flag,
+                        sb_flag,
+                        sh_flag,
+                        op_user,
+                        op_date,
+                        AddUserID,
+                        AddTime,
+                        UpdateUserID,
+                        UpdateTime};
+                // ItemArray assigns values by column position, so this array must stay in the same
+                // order and length as the table's columns; one moved or missing entry puts values
+                // in the wrong fields or fails the assignment.
+                rowckts_sb_xsspdcmxbRow.ItemArray = columnValuesArray;
+                // Adding the row applies the table's constraints, so a GUID already present is
+                // rejected here rather than stored twice, and the row is not added.
+                this.Rows.Add(rowckts_sb_xsspdcmxbRow);
+                return rowckts_sb_xsspdcmxbRow;
+            }
+            
+            /// <summary>
+            /// Looks a record up by its unique id and returns the typed row, or null when no row
+            /// has that id.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public daltatra_sb_xsspdcmxbRow FindByGUID(string GUID) {
+                // Rows.Find searches the primary key, so GUID must be the table's key column; an
+                // unknown GUID gives null rather than an exception, and a table with no primary
+                // key makes Find throw.
+                return ((daltatra_sb_xsspdcmxbRow)(this.Rows.Find(new object[] {
+                            GUID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override DataTable Clone() {
+                // base.Clone builds the copy through CreateInstance, so the cast to this table
+                // type holds only while CreateInstance returns this type; the result has the
+                // columns and constraints but no rows.
+                daltatra_sb_xsspdcmxbDataTable cln = ((daltatra_sb_xsspdcmxbDataTable)(base.Clone()));
+                // The cloned table's cached column references still point at nothing of its own,
+                // so InitVars must rebind them to the copy's columns before any typed accessor is
+                // used.
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                // Clone and the base table's copy routines call this to make an empty table of the
+                // same typed class, which keeps the cast in Clone valid.
+                return new daltatra_sb_xsspdcmxbDataTable();
+            }
+        }
+    }
+}

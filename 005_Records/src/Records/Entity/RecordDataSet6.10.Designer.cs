@@ -1,0 +1,153 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("scdj_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class RecordDataSet6 : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_scdj_fkDataTable : global::System.Data.TypedTableBase<t_scdj_fkRow> {
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_scdj_fkRowChangeEventHandler t_scdj_fkRowDeleting;
+            
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_scdj_fkRowChangeEventHandler t_scdj_fkRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_scdj_fkRow(t_scdj_fkRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_scdj_fkRow Addt_scdj_fkRow(string scdj_fk_ID, string sb_ym, string sb_no, string hx_ym, string hx_no, string hgdjc_no, string sclx, string bicode_ID, string bicode, string biname, decimal jhjk_amt, decimal jhck_amt, decimal jhjkzz, decimal jhckzz, decimal jhfpl, string cmcode, string cmname, decimal zssl, decimal tsl, decimal sjjk_amt, decimal zjck_amt, decimal bjyl_amt, decimal jzlj_amt, decimal qtlj_amt, decimal cccp_amt, decimal jzcp_amt, decimal qtcp_amt, decimal sjfpl, string jkhth, string dljkxyh, System.DateTime yx_date, string sb_flag, string sh_flag, string hx_flag, string note, string bsy, string AddTime, string flag, string UpdateTime) {
+                t_scdj_fkRow rowt_scdj_fkRow = ((t_scdj_fkRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        scdj_fk_ID,
+                        sb_ym,
+                        sb_no,
+                        hx_ym,
+                        hx_no,
+                        hgdjc_no,
+                        sclx,
+                        bicode_ID,
+                        bicode,
+                        biname,
+                        jhjk_amt,
+                        jhck_amt,
+                        jhjkzz,
+                        jhckzz,
+                        jhfpl,
+                        cmcode,
+                        cmname,
+                        zssl,
+                        tsl,
+                        sjjk_amt,
+                        zjck_amt,
+                        bjyl_amt,
+                        jzlj_amt,
+                        qtlj_amt,
+                        cccp_amt,
+                        jzcp_amt,
+                        qtcp_amt,
+                        sjfpl,
+                        jkhth,
+                        dljkxyh,
+                        yx_date,
+                        sb_flag,
+                        sh_flag,
+                        hx_flag,
+                        note,
+                        bsy,
+                        AddTime,
+                        flag,
+                        UpdateTime};
+                rowt_scdj_fkRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_scdj_fkRow);
+                return rowt_scdj_fkRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_scdj_fkRow FindByscdj_fk_ID(string scdj_fk_ID) {
+                return ((t_scdj_fkRow)(this.Rows.Find(new object[] {
+                            scdj_fk_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_scdj_fkDataTable cln = ((t_scdj_fkDataTable)(base.Clone()));
+                cln.InitializeColumns();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_scdj_fkDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitializeColumns() {
+                this.TextColumn1 = base.Columns["scdj_fk_ID"];
+                this.TextColumn2 = base.Columns["sb_ym"];
+                this.TextColumn3 = base.Columns["sb_no"];
+                this.TextColumn4 = base.Columns["hx_ym"];
+                this.TextColumn5 = base.Columns["hx_no"];
+                this.TextColumn6 = base.Columns["hgdjc_no"];
+                this.TextColumn7 = base.Columns["sclx"];
+                this.TextColumn8 = base.Columns["bicode_ID"];
+                this.TextColumn9 = base.Columns["bicode"];
+                this.TextColumn10 = base.Columns["biname"];
+                this.AmountColumn1 = base.Columns["jhjk_amt"];
+                this.AmountColumn2 = base.Columns["jhck_amt"];
+                this.AmountColumn3 = base.Columns["jhjkzz"];
+                this.AmountColumn4 = base.Columns["jhckzz"];
+                this.AmountColumn5 = base.Columns["jhfpl"];
+                this.TextColumn11 = base.Columns["cmcode"];
+                this.TextColumn12 = base.Columns["cmname"];
+                this.AmountColumn6 = base.Columns["zssl"];
+                this.AmountColumn7 = base.Columns["tsl"];
+                this.AmountColumn8 = base.Columns["sjjk_amt"];
+                this.AmountColumn9 = base.Columns["zjck_amt"];
+                this.AmountColumn10 = base.Columns["bjyl_amt"];
+                this.AmountColumn11 = base.Columns["jzlj_amt"];
+                this.AmountColumn12 = base.Columns["qtlj_amt"];
+                this.AmountColumn13 = base.Columns["cccp_amt"];
+                this.AmountColumn14 = base.Columns["jzcp_amt"];
+                this.AmountColumn15 = base.Columns["qtcp_amt"];
+                this.AmountColumn16 = base.Columns["sjfpl"];
+                this.TextColumn13 = base.Columns["jkhth"];
+                this.TextColumn14 = base.Columns["dljkxyh"];
+                this.DateColumn1 = base.Columns["yx_date"];
+                this.TextColumn15 = base.Columns["sb_flag"];
+                this.TextColumn16 = base.Columns["sh_flag"];
+                this.TextColumn17 = base.Columns["hx_flag"];
+                this.TextColumn18 = base.Columns["note"];
+                this.TextColumn19 = base.Columns["bsy"];
+                this.TextColumn20 = base.Columns["AddTime"];
+                this.TextColumn21 = base.Columns["flag"];
+                this.TextColumn22 = base.Columns["UpdateTime"];
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,300 @@
+namespace Records.Entity {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_xsspdcmxb")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class RecordDataSet6 : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class daltatra_sb_xsspdcmxbDataTable : global::System.Data.TypedTableBase<daltatra_sb_xsspdcmxbRow> {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitializeColumns() {
+                this.column01 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(7660), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column01);
+                this.column02 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(44486), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(164), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(35488), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548570), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548588), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(76480), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(76500), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(76378), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82494), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82516), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82538), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82556), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548606), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82574), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548628), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548650), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548670), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548692), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548712), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548730), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548750), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(76650), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(76672), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(256474), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548770), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548782), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548798), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548814), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(76780), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548828), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(76806), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548840), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82768), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82780), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82800), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82834), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82850), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82868), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82890), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82908), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82930), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82950), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82972), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(82990), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83002), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83014), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83032), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83052), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83070), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548852), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548874), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column52);
+                this.column53 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83082), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column53);
+                this.column54 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83106), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column54);
+                this.column55 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(548892), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column55);
+                this.column56 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83140), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column56);
+                this.column57 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83160), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column57);
+                this.column58 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83176), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column58);
+                this.column59 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83192), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column59);
+                this.column60 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83210), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column60);
+                this.column61 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(83254), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column61);
+                this.column62 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(77008), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column62);
+                this.column63 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(772), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column63);
+                this.column64 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(724), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column64);
+                this.column65 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(742), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column65);
+                this.column66 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(91006), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column66);
+                this.column67 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(91024), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column67);
+                this.column68 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(334522), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column68);
+                this.column69 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(23484), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column69);
+                this.column70 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(121030), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column70);
+                this.column71 = new global::System.Data.DataColumn(global::Records.Entity.StringTable.Strings.Get(784), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Columns.Add(this.column71);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::Records.Entity.StringTable.Strings.Get(808), new global::System.Data.DataColumn[] {
+                                this.column01}, true));
+                this.column01.AllowDBNull = false;
+                this.column01.Unique = true;
+                this.column01.MaxLength = 2147483647;
+                this.column02.Caption = global::Records.Entity.StringTable.Strings.Get(77026);
+                this.column02.MaxLength = 6;
+                this.column03.Caption = global::Records.Entity.StringTable.Strings.Get(77038);
+                this.column03.MaxLength = 6;
+                this.column04.Caption = global::Records.Entity.StringTable.Strings.Get(77048);
+                this.column04.MaxLength = 10;
+                this.column05.Caption = global::Records.Entity.StringTable.Strings.Get(83298);
+                this.column05.MaxLength = 20;
+                this.column06.Caption = global::Records.Entity.StringTable.Strings.Get(83310);
+                this.column06.MaxLength = 20;
+                this.column07.Caption = global::Records.Entity.StringTable.Strings.Get(548912);
+                this.column07.MaxLength = 30;
+                this.column08.Caption = global::Records.Entity.StringTable.Strings.Get(340670);
+                this.column08.MaxLength = 20;
+                this.column09.Caption = global::Records.Entity.StringTable.Strings.Get(77056);
+                this.column09.MaxLength = 20;
+                this.column10.Caption = global::Records.Entity.StringTable.Strings.Get(83322);
+                this.column11.Caption = global::Records.Entity.StringTable.Strings.Get(83338);
+                this.column11.MaxLength = 30;
+                this.column12.Caption = global::Records.Entity.StringTable.Strings.Get(548928);
+                this.column12.MaxLength = 30;
+                this.column13.Caption = global::Records.Entity.StringTable.Strings.Get(83370);
+                this.column13.MaxLength = 30;
+                this.column14.Caption = global::Records.Entity.StringTable.Strings.Get(548944);
+                this.column14.MaxLength = 20;
+                this.column15.Caption = global::Records.Entity.StringTable.Strings.Get(83450);
+                this.column16.Caption = global::Records.Entity.StringTable.Strings.Get(548960);
+                this.column16.MaxLength = 30;
+                this.column17.Caption = global::Records.Entity.StringTable.Strings.Get(548976);
+                this.column18.Caption = global::Records.Entity.StringTable.Strings.Get(77114);
+                this.column18.MaxLength = 8;
+                this.column19.Caption = global::Records.Entity.StringTable.Strings.Get(158484);
+                this.column20.Caption = global::Records.Entity.StringTable.Strings.Get(185784);
+                this.column21.Caption = global::Records.Entity.StringTable.Strings.Get(549000);
+                this.column22.Caption = global::Records.Entity.StringTable.Strings.Get(549024);
+                this.column23.Caption = global::Records.Entity.StringTable.Strings.Get(77298);
+                this.column23.MaxLength = 10;
+                this.column24.Caption = global::Records.Entity.StringTable.Strings.Get(77314);
+                this.column24.MaxLength = 10;
+                this.column25.Caption = global::Records.Entity.StringTable.Strings.Get(549048);
+                this.column26.Caption = global::Records.Entity.StringTable.Strings.Get(549060);
+                this.column26.MaxLength = 30;
+                this.column27.Caption = global::Records.Entity.StringTable.Strings.Get(549076);
+                this.column27.MaxLength = 30;
+                this.column28.Caption = global::Records.Entity.StringTable.Strings.Get(549092);
+                this.column28.MaxLength = 30;
+                this.column29.Caption = global::Records.Entity.StringTable.Strings.Get(549108);
+                this.column29.MaxLength = 30;
+                this.column30.Caption = global::Records.Entity.StringTable.Strings.Get(549122);
+                this.column30.MaxLength = 30;
+                this.column31.Caption = global::Records.Entity.StringTable.Strings.Get(549136);
+                this.column31.MaxLength = 20;
+                this.column32.Caption = global::Records.Entity.StringTable.Strings.Get(77436);
+                this.column32.MaxLength = 30;
+                this.column33.Caption = global::Records.Entity.StringTable.Strings.Get(549150);
+                this.column33.MaxLength = 20;
+                this.column34.Caption = global::Records.Entity.StringTable.Strings.Get(83630);
+                this.column34.MaxLength = 30;
+                this.column35.Caption = global::Records.Entity.StringTable.Strings.Get(83642);
+                this.column35.MaxLength = 20;
+                this.column36.Caption = global::Records.Entity.StringTable.Strings.Get(83658);
+                this.column36.MaxLength = 20;
+                this.column37.Caption = global::Records.Entity.StringTable.Strings.Get(83692);
+                this.column37.MaxLength = 30;
+                this.column38.Caption = global::Records.Entity.StringTable.Strings.Get(83708);
+                this.column38.MaxLength = 10;
+                this.column39.Caption = global::Records.Entity.StringTable.Strings.Get(83720);
+                this.column39.MaxLength = 30;
+                this.column40.Caption = global::Records.Entity.StringTable.Strings.Get(83736);
+                this.column40.MaxLength = 20;
+                this.column41.Caption = global::Records.Entity.StringTable.Strings.Get(83752);
+                this.column41.MaxLength = 30;
+                this.column42.Caption = global::Records.Entity.StringTable.Strings.Get(340818);
+                this.column43.Caption = global::Records.Entity.StringTable.Strings.Get(340846);
+                this.column44.Caption = global::Records.Entity.StringTable.Strings.Get(340874);
+                this.column45.Caption = global::Records.Entity.StringTable.Strings.Get(83852);
+                this.column45.MaxLength = 30;
+                this.column46.Caption = global::Records.Entity.StringTable.Strings.Get(83864);
+                this.column46.MaxLength = 30;
+                this.column47.Caption = global::Records.Entity.StringTable.Strings.Get(83876);
+                this.column48.Caption = global::Records.Entity.StringTable.Strings.Get(340902);
+                this.column48.MaxLength = 10;
+                this.column49.Caption = global::Records.Entity.StringTable.Strings.Get(83902);
+                this.column49.MaxLength = 16;
+                this.column50.Caption = global::Records.Entity.StringTable.Strings.Get(83916);
+                this.column50.MaxLength = 30;
+                this.column51.Caption = global::Records.Entity.StringTable.Strings.Get(549164);
+                this.column51.MaxLength = 30;
+                this.column52.Caption = global::Records.Entity.StringTable.Strings.Get(549180);
+                this.column52.MaxLength = 20;
+                this.column53.Caption = global::Records.Entity.StringTable.Strings.Get(83928);
+                this.column53.MaxLength = 10;
+                this.column54.Caption = global::Records.Entity.StringTable.Strings.Get(83942);
+                this.column54.MaxLength = 30;
+                this.column55.Caption = global::Records.Entity.StringTable.Strings.Get(549196);
+                this.column55.MaxLength = 20;
+                this.column56.Caption = global::Records.Entity.StringTable.Strings.Get(83972);
+                this.column56.MaxLength = 10;
+                this.column57.Caption = global::Records.Entity.StringTable.Strings.Get(83986);
+                this.column57.MaxLength = 30;
+                this.column58.Caption = global::Records.Entity.StringTable.Strings.Get(84000);
+                this.column58.MaxLength = 20;
+                this.column59.Caption = global::Records.Entity.StringTable.Strings.Get(84016);
+                this.column59.MaxLength = 16;
+                this.column60.Caption = global::Records.Entity.StringTable.Strings.Get(84030);
+                this.column60.MaxLength = 7;
+                this.column61.Caption = global::Records.Entity.StringTable.Strings.Get(84062);
+                this.column61.MaxLength = 1;
+                this.column62.Caption = global::Records.Entity.StringTable.Strings.Get(1582);
+                this.column62.MaxLength = 200;
+                this.column63.Caption = global::Records.Entity.StringTable.Strings.Get(4874);
+                this.column63.MaxLength = 1;
+                this.column64.Caption = global::Records.Entity.StringTable.Strings.Get(77610);
+                this.column64.MaxLength = 1;
+                this.column65.Caption = global::Records.Entity.StringTable.Strings.Get(77622);
+                this.column65.MaxLength = 1;
+                this.column66.Caption = global::Records.Entity.StringTable.Strings.Get(340916);
+                this.column66.MaxLength = 10;
+                this.column67.Caption = global::Records.Entity.StringTable.Strings.Get(340926);
+                this.column68.MaxLength = 2147483647;
+                this.column69.MaxLength = 20;
+                this.column70.MaxLength = 2147483647;
+                this.column71.MaxLength = 20;
+                this.ExtendedProperties.Add(global::Records.Entity.StringTable.Strings.Get(24090), global::Records.Entity.StringTable.Strings.Get(549212));
+                this.ExtendedProperties.Add(global::Records.Entity.StringTable.Strings.Get(24188), global::Records.Entity.StringTable.Strings.Get(548448));
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,151 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("lsjh_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class RecordDataSet8 : global::System.Data.DataSet
+    {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_lsjh_fkDataTable : global::System.Data.TypedTableBase<t_lsjh_fkRow>
+        {
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_lsjh_fkRowChangeEventHandler t_lsjh_fkRowDeleted {
+                add {
+                    t_lsjh_fkRowChangeEventHandler current = this.rowDeletedHandler;
+                    t_lsjh_fkRowChangeEventHandler original;
+                    do {
+                        original = current;
+                        t_lsjh_fkRowChangeEventHandler combined = ((t_lsjh_fkRowChangeEventHandler)(global::System.Delegate.Combine(original, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange<t_lsjh_fkRowChangeEventHandler>(ref this.rowDeletedHandler, combined, original);
+                    } while (((object)(current)) != ((object)(original)));
+                }
+                remove {
+                    t_lsjh_fkRowChangeEventHandler current = this.rowDeletedHandler;
+                    t_lsjh_fkRowChangeEventHandler original;
+                    do {
+                        original = current;
+                        t_lsjh_fkRowChangeEventHandler reduced = ((t_lsjh_fkRowChangeEventHandler)(global::System.Delegate.Remove(original, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange<t_lsjh_fkRowChangeEventHandler>(ref this.rowDeletedHandler, reduced, original);
+                    } while (((object)(current)) != ((object)(original)));
+                }
+            }
+    
+    		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_lsjh_fkRow(t_lsjh_fkRow row) {
+                this.Rows.Add(row);
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_lsjh_fkRow Addt_lsjh_fkRow(string lsjh_ID, string ldlp_no, string sb_ym, string sb_pc, string sb_no, string fpcode_ID, string fp_no, string fp_dm, string zyfp_no, System.DateTime kpdate, string cmcode, string cmname, decimal amt, decimal sl, decimal se, decimal tsl, decimal ts_amt, string note, string zh_flag, string by_flag, string sb_rsv, string flag, string sb_flag, string tz_flag, string sh_flag, System.DateTime sh_time, string bsy, string AddTime, string UpdateTime) {
+                t_lsjh_fkRow rowt_lsjh_fkRow = ((t_lsjh_fkRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        lsjh_ID,
+                        ldlp_no,
+                        sb_ym,
+                        sb_pc,
+                        sb_no,
+                        fpcode_ID,
+                        fp_no,
+                        fp_dm,
+                        zyfp_no,
+                        kpdate,
+                        cmcode,
+                        cmname,
+                        amt,
+                        sl,
+                        se,
+                        tsl,
+                        ts_amt,
+                        note,
+                        zh_flag,
+                        by_flag,
+                        sb_rsv,
+                        flag,
+                        sb_flag,
+                        tz_flag,
+                        sh_flag,
+                        sh_time,
+                        bsy,
+                        AddTime,
+                        UpdateTime};
+                rowt_lsjh_fkRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_lsjh_fkRow);
+                return rowt_lsjh_fkRow;
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_lsjh_fkRow FindBylsjh_ID(string lsjh_ID) {
+                return ((t_lsjh_fkRow)(this.Rows.Find(new object[] {
+                            lsjh_ID})));
+            }
+    
+    		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_lsjh_fkDataTable cln = ((t_lsjh_fkDataTable)(base.Clone()));
+                cln.InitColumns();
+                return cln;
+            }
+    
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_lsjh_fkDataTable();
+            }
+
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		    internal void InitColumns() {
+		        this.columnlsjh_ID = base.Columns["lsjh_ID"];
+		        this.columnldlp_no = base.Columns["ldlp_no"];
+		        this.columnsb_ym = base.Columns["sb_ym"];
+		        this.columnsb_pc = base.Columns["sb_pc"];
+		        this.columnsb_no = base.Columns["sb_no"];
+		        this.columnfpcode_ID = base.Columns["fpcode_ID"];
+		        this.columnfp_no = base.Columns["fp_no"];
+		        this.columnfp_dm = base.Columns["fp_dm"];
+		        this.columnzyfp_no = base.Columns["zyfp_no"];
+		        this.columnkpdate = base.Columns["kpdate"];
+		        this.columncmcode = base.Columns["cmcode"];
+		        this.columncmname = base.Columns["cmname"];
+		        this.columnamt = base.Columns["amt"];
+		        this.columnsl = base.Columns["sl"];
+		        this.columnse = base.Columns["se"];
+		        this.columntsl = base.Columns["tsl"];
+		        this.columnts_amt = base.Columns["ts_amt"];
+		        this.columnnote = base.Columns["note"];
+		        this.columnzh_flag = base.Columns["zh_flag"];
+		        this.columnby_flag = base.Columns["by_flag"];
+		        this.columnsb_rsv = base.Columns["sb_rsv"];
+		        this.columnflag = base.Columns["flag"];
+		        this.columnsb_flag = base.Columns["sb_flag"];
+		        this.columntz_flag = base.Columns["tz_flag"];
+		        this.columnsh_flag = base.Columns["sh_flag"];
+		        this.columnsh_time = base.Columns["sh_time"];
+		        this.columnbsy = base.Columns["bsy"];
+		        this.columnAddTime = base.Columns["AddTime"];
+		        this.columnUpdateTime = base.Columns["UpdateTime"];
+		    }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,1299 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("xxcx_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class ReportDataSet8 : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_xxcx_fkDataTable : global::System.Data.TypedTableBase<t_xxcx_fkRow> {
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_xxcx_fkDataTable() {
+                this.TableName = StringResources.StringTable.GetString(186338);
+                BeginTableInit((object)this);
+                this.InitClass();
+                EndTableInit((object)this);
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal t_xxcx_fkDataTable(global::System.Data.DataTable table) {
+                this.TableName = ((string)(GetTableName((object)table)));
+                if ((GetCaseSensitive((object)table) != GetDataSetCaseSensitive(GetDataSet((object)table)))) {
+                    SetCaseSensitive((object)this,(bool) GetCaseSensitive((object)table));
+                }
+                if ((IsNotEqual((object)(GetLocale((object)table).ToString()),(object) (GetDataSetLocale((object)GetDataSet((object)table)).ToString())))) {
+                    SetLocale((object)this,(object) GetLocale((object)table));
+                }
+                if ((IsNotEqual(GetNamespace((object)table),(object) GetDataSetNamespace((object)GetDataSet((object)table))))) {
+                    SetNamespace((object)this,(object) GetNamespace((object)table));
+                }
+                SetPrefix((object)this,(object) GetPrefix((object)table));
+                SetMinimumCapacity((object)this,(int) GetMinimumCapacity((object)table));
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected t_xxcx_fkDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn xxcx_fk_IDColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.O7j6uWeJeJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_ymColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.mYq6BKVDt8;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_pcColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.qiu6S1uW77;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_noColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.IfC6jNbqNC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn dzxx_typeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.GRi6PGWuEd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn dzxx_nameColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.XeY6bYijIY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn dzxx_noColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.OVU6120SCX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn dzxx_dateColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.jTq6OPLWql;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn qr_flagColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.fCP6i7KiUw;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn xx_flagColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.d2C6gl7Fpx;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn noteColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.Gch6d4JdK9;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_flagColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.rV46KaJ1NI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sh_flagColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.UIG6AhT6wm;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn flagColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.pXJ6VoUPsH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn rsv_flagColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.S0j6vElcTG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn bsyColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.nft6NVMBeA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn UpdateTimeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.W1P6tobLuN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return GetRowCount((object)GetRows((object)this));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_xxcx_fkRow this[int index] {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((t_xxcx_fkRow)(GetRowAt((object)GetRows((object)this),(int) index)));
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_xxcx_fkRowChangeEventHandler t_xxcx_fkRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_xxcx_fkRowChangeEventHandler t_xxcx_fkRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_xxcx_fkRowChangeEventHandler t_xxcx_fkRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_xxcx_fkRowChangeEventHandler t_xxcx_fkRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Addt_xxcx_fkRow(t_xxcx_fkRow row) {
+                AddRowToCollection((object)GetRows((object)this),(object) row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_xxcx_fkRow Addt_xxcx_fkRow(string xxcx_fk_ID, string sb_ym, string sb_pc, string sb_no, string dzxx_type, string dzxx_name, string dzxx_no, System.DateTime dzxx_date, string qr_flag, string xx_flag, string note, string sb_flag, string sh_flag, string flag, string rsv_flag, string bsy, string UpdateTime) {
+                t_xxcx_fkRow rowt_xxcx_fkRow = ((t_xxcx_fkRow)(NewRowFromTable((object)this)));
+                object[] columnValuesArray = new object[] {
+                        xxcx_fk_ID,
+                        sb_ym,
+                        sb_pc,
+                        sb_no,
+                        dzxx_type,
+                        dzxx_name,
+                        dzxx_no,
+                        dzxx_date,
+                        qr_flag,
+                        xx_flag,
+                        note,
+                        sb_flag,
+                        sh_flag,
+                        flag,
+                        rsv_flag,
+                        bsy,
+                        UpdateTime};
+                SetItemArray((object)rowt_xxcx_fkRow,(object) columnValuesArray);
+                AddRowToCollection((object)GetRows((object)this),(object) rowt_xxcx_fkRow);
+                return rowt_xxcx_fkRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_xxcx_fkRow FindByxxcx_fk_ID(string xxcx_fk_ID) {
+                return ((t_xxcx_fkRow)(FindRow((object)GetRows((object)this),(object[])(new object[] {
+                            xxcx_fk_ID}))));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                t_xxcx_fkDataTable cln = ((t_xxcx_fkDataTable)(base.Clone()));
+                InitAfterClone((object)cln);
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_xxcx_fkDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal void InitVars() {
+                this.O7j6uWeJeJ = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186442))));
+                this.mYq6BKVDt8 = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(150))));
+                this.qiu6S1uW77 = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(41630))));
+                this.IfC6jNbqNC = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(164))));
+                this.GRi6PGWuEd = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186466))));
+                this.XeY6bYijIY = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186488))));
+                this.OVU6120SCX = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186510))));
+                this.jTq6OPLWql = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186528))));
+                this.fCP6i7KiUw = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186550))));
+                this.d2C6gl7Fpx = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186568))));
+                this.Gch6d4JdK9 = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(760))));
+                this.rV46KaJ1NI = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(724))));
+                this.UIG6AhT6wm = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(742))));
+                this.pXJ6VoUPsH = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(772))));
+                this.S0j6vElcTG = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186586))));
+                this.nft6NVMBeA = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(14376))));
+                this.W1P6tobLuN = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(784))));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitClass() {
+                this.O7j6uWeJeJ = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186442), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.O7j6uWeJeJ);
+                this.mYq6BKVDt8 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(150), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.mYq6BKVDt8);
+                this.qiu6S1uW77 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(41630), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.qiu6S1uW77);
+                this.IfC6jNbqNC = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.IfC6jNbqNC);
+                this.GRi6PGWuEd = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186466), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.GRi6PGWuEd);
+                this.XeY6bYijIY = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186488), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.XeY6bYijIY);
+                this.OVU6120SCX = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186510), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.OVU6120SCX);
+                this.jTq6OPLWql = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186528), GetTypeFromHandle(typeof(global::System.DateTime).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.jTq6OPLWql);
+                this.fCP6i7KiUw = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186550), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.fCP6i7KiUw);
+                this.d2C6gl7Fpx = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186568), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.d2C6gl7Fpx);
+                this.Gch6d4JdK9 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(760), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.Gch6d4JdK9);
+                this.rV46KaJ1NI = new global::System.Data.DataColumn(StringResources.StringTable.GetString(724), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.rV46KaJ1NI);
+                this.UIG6AhT6wm = new global::System.Data.DataColumn(StringResources.StringTable.GetString(742), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.UIG6AhT6wm);
+                this.pXJ6VoUPsH = new global::System.Data.DataColumn(StringResources.StringTable.GetString(772), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.pXJ6VoUPsH);
+                this.S0j6vElcTG = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186586), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.S0j6vElcTG);
+                this.nft6NVMBeA = new global::System.Data.DataColumn(StringResources.StringTable.GetString(14376), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.nft6NVMBeA);
+                this.W1P6tobLuN = new global::System.Data.DataColumn(StringResources.StringTable.GetString(784), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.W1P6tobLuN);
+                global::System.Data.DataColumn[] keyColumns = new global::System.Data.DataColumn[] {
+                        this.O7j6uWeJeJ};
+                AddConstraint((object)GetConstraints((object)this),(object) new global::System.Data.UniqueConstraint(StringResources.StringTable.GetString(808), (global::System.Data.DataColumn[])(keyColumns), true));
+                O7j6uWeJeJ.AllowDBNull = false;
+                O7j6uWeJeJ.Unique = true;
+                SetCaption((object)O7j6uWeJeJ, StringResources.StringTable.GetString(186606));
+                SetMaxLength((object)O7j6uWeJeJ, int.MaxValue);
+                SetMaxLength((object)mYq6BKVDt8, 6);
+                SetCaption((object)mYq6BKVDt8, StringResources.StringTable.GetString(854));
+                SetCaption((object)qiu6S1uW77, StringResources.StringTable.GetString(186624));
+                SetMaxLength((object)qiu6S1uW77, 2);
+                SetMaxLength((object)IfC6jNbqNC, 4);
+                SetCaption((object)IfC6jNbqNC, StringResources.StringTable.GetString(186642));
+                SetMaxLength((object)GRi6PGWuEd, 10);
+                SetCaption((object)GRi6PGWuEd, StringResources.StringTable.GetString(186654));
+                SetMaxLength((object)XeY6bYijIY, 20);
+                SetCaption((object)XeY6bYijIY, StringResources.StringTable.GetString(186670));
+                SetCaption((object)OVU6120SCX, StringResources.StringTable.GetString(186690));
+                SetMaxLength((object)OVU6120SCX, 50);
+                SetCaption((object)jTq6OPLWql, StringResources.StringTable.GetString(186702));
+                SetCaption((object)fCP6i7KiUw, StringResources.StringTable.GetString(186724));
+                SetMaxLength((object)fCP6i7KiUw, 1);
+                SetCaption((object)d2C6gl7Fpx, StringResources.StringTable.GetString(186744));
+                SetMaxLength((object)d2C6gl7Fpx, 1);
+                SetCaption((object)Gch6d4JdK9, StringResources.StringTable.GetString(16902));
+                SetMaxLength((object)Gch6d4JdK9, 200);
+                SetCaption((object)rV46KaJ1NI, StringResources.StringTable.GetString(1550));
+                SetMaxLength((object)rV46KaJ1NI, 1);
+                SetCaption((object)UIG6AhT6wm, StringResources.StringTable.GetString(14726));
+                SetMaxLength((object)UIG6AhT6wm, 1);
+                SetMaxLength((object)pXJ6VoUPsH, 1);
+                SetCaption((object)pXJ6VoUPsH, StringResources.StringTable.GetString(14740));
+                SetCaption((object)S0j6vElcTG, StringResources.StringTable.GetString(186762));
+                SetMaxLength((object)S0j6vElcTG, 1);
+                SetCaption((object)nft6NVMBeA, StringResources.StringTable.GetString(32658));
+                SetMaxLength((object)nft6NVMBeA, 75);
+                SetCaption((object)W1P6tobLuN, StringResources.StringTable.GetString(1602));
+                SetMaxLength((object)W1P6tobLuN, 20);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_xxcx_fkRow Newt_xxcx_fkRow() {
+                return ((t_xxcx_fkRow)(NewRowFromTable((object)this)));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new t_xxcx_fkRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Type GetRowType() {
+                return GetTypeFromHandle(typeof(t_xxcx_fkRow).TypeHandle);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.t_xxcx_fkRowChanged != null)) {
+                    InvokeRowChangeHandler((object)this.t_xxcx_fkRowChanged,(object) this,(object) new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow((object)e))), GetEventAction((object)e)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.t_xxcx_fkRowChanging != null)) {
+                    InvokeRowChangeHandler((object)this.t_xxcx_fkRowChanging,(object) this,(object) new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow((object)e))), GetEventAction((object)e)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.t_xxcx_fkRowDeleted != null)) {
+                    InvokeRowChangeHandler((object)this.t_xxcx_fkRowDeleted,(object) this,(object) new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow((object)e))), GetEventAction((object)e)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.t_xxcx_fkRowDeleting != null)) {
+                    InvokeRowChangeHandler((object)this.t_xxcx_fkRowDeleting,(object) this,(object) new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow((object)e))), GetEventAction((object)e)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Removet_xxcx_fkRow(t_xxcx_fkRow row) {
+                RemoveRowFromCollection((object)GetRows((object)this),(object) row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = ((global::System.Xml.Schema.XmlSchemaComplexType)(new global::System.Xml.Schema.XmlSchemaComplexType()));
+                global::System.Xml.Schema.XmlSchemaSequence sequence = ((global::System.Xml.Schema.XmlSchemaSequence)(new global::System.Xml.Schema.XmlSchemaSequence()));
+                ReportDataSet8 ds = ((ReportDataSet8)(new ReportDataSet8()));
+                global::System.Xml.Schema.XmlSchemaAny any1 = ((global::System.Xml.Schema.XmlSchemaAny)(new global::System.Xml.Schema.XmlSchemaAny()));
+                any1.Namespace = StringResources.StringTable.GetString(1628);
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = ((global::System.Xml.Schema.XmlSchemaAny)(new global::System.Xml.Schema.XmlSchemaAny()));
+                any2.Namespace = StringResources.StringTable.GetString(1696);
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = ((global::System.Xml.Schema.XmlSchemaAttribute)(new global::System.Xml.Schema.XmlSchemaAttribute()));
+                attribute1.Name = StringResources.StringTable.GetString(1782);
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = ((global::System.Xml.Schema.XmlSchemaAttribute)(new global::System.Xml.Schema.XmlSchemaAttribute()));
+                attribute2.Name = StringResources.StringTable.GetString(1804);
+                attribute2.FixedValue = StringResources.StringTable.GetString(186776);
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        {
+                            dsSchema.Write(s1);
+                            for (global::System.Collections.IEnumerator schemas1 = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas1.MoveNext(); ) {
+                                global::System.Xml.Schema.XmlSchema schema = ((global::System.Xml.Schema.XmlSchema)(schemas1.Current));
+                                s2.SetLength(0);
+                                schema.Write(s2);
+                                if ((s1.Length == s2.Length)) {
+                                    s1.Position = 0;
+                                    s2.Position = 0;
+                                    for (; ((s1.Position != s1.Length) 
+                                                && (s1.ReadByte() == s2.ReadByte())); ) {
+                                        ;
+                                    }
+                                    if ((s1.Position == s1.Length)) {
+                                        return type;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        {
+                            if ((s1 != null)) {
+                                s1.Close();
+                            }
+                            if ((s2 != null)) {
+                                s2.Close();
+                            }
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void BeginTableInit(object e) {
+                ((global::System.Data.DataTable)(e)).BeginInit();
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void EndTableInit(object e) {
+                ((global::System.Data.DataTable)(e)).EndInit();
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetTableName(object e) {
+                return ((global::System.Data.DataTable)(e)).TableName;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool GetCaseSensitive(object e) {
+                return ((global::System.Data.DataTable)(e)).CaseSensitive;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDataSet(object e) {
+                return ((global::System.Data.DataTable)(e)).DataSet;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool GetDataSetCaseSensitive(object e) {
+                return ((global::System.Data.DataSet)(e)).CaseSensitive;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetCaseSensitive(object e, bool o) {
+                ((global::System.Data.DataTable)(e)).CaseSensitive = o;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetLocale(object e) {
+                return ((global::System.Data.DataTable)(e)).Locale;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDataSetLocale(object e) {
+                return ((global::System.Data.DataSet)(e)).Locale;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsNotEqual(object e, object o) {
+                return ((string)(e) != (string)(o));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetLocale(object e, object o) {
+                ((global::System.Data.DataTable)(e)).Locale = ((global::System.Globalization.CultureInfo)(o));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNamespace(object e) {
+                return ((global::System.Data.DataTable)(e)).Namespace;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDataSetNamespace(object e) {
+                return ((global::System.Data.DataSet)(e)).Namespace;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetNamespace(object e, object o) {
+                ((global::System.Data.DataTable)(e)).Namespace = ((string)(o));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetPrefix(object e) {
+                return ((global::System.Data.DataTable)(e)).Prefix;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetPrefix(object e, object o) {
+                ((global::System.Data.DataTable)(e)).Prefix = ((string)(o));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static int GetMinimumCapacity(object e) {
+                return ((global::System.Data.DataTable)(e)).MinimumCapacity;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetMinimumCapacity(object e, int o) {
+                ((global::System.Data.DataTable)(e)).MinimumCapacity = ((int)(o));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetRows(object e) {
+                return ((global::System.Data.DataTable)(e)).Rows;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static int GetRowCount(object e) {
+                return ((global::System.Data.InternalDataCollectionBase)(e)).Count;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetRowAt(object e, int o) {
+                return ((global::System.Data.DataRowCollection)(e))[((int)(o))];
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void AddRowToCollection(object e, object o) {
+                ((global::System.Data.DataRowCollection)(e)).Add(((global::System.Data.DataRow)(o)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object NewRowFromTable(object e) {
+                return ((global::System.Data.DataTable)(e)).NewRow();
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetItemArray(object e, object o) {
+                ((global::System.Data.DataRow)(e)).ItemArray = ((object[])(o));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object FindRow(object e, object o) {
+                return ((global::System.Data.DataRowCollection)(e)).Find(((object[])(o)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void InitAfterClone(object e) {
+                ((t_xxcx_fkDataTable)(e)).InitVars();
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetColumns(object e) {
+                return ((global::System.Data.DataTable)(e)).Columns;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetColumnByName(object e, object o) {
+                return ((global::System.Data.DataColumnCollection)(e))[((string)(o))];
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static global::System.Type GetTypeFromHandle(global::System.RuntimeTypeHandle e) {
+                return global::System.Type.GetTypeFromHandle(e);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void AddColumn(object e, object o) {
+                ((global::System.Data.DataColumnCollection)(e)).Add(((global::System.Data.DataColumn)(o)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetConstraints(object e) {
+                return ((global::System.Data.DataTable)(e)).Constraints;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void AddConstraint(object e, object o) {
+                ((global::System.Data.ConstraintCollection)(e)).Add(((global::System.Data.Constraint)(o)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetCaption(object e, object o) {
+                ((global::System.Data.DataColumn)(e)).Caption = ((string)(o));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetMaxLength(object e, int o) {
+                ((global::System.Data.DataColumn)(e)).MaxLength = ((int)(o));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetEventRow(object e) {
+                return ((global::System.Data.DataRowChangeEventArgs)(e)).Row;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static global::System.Data.DataRowAction GetEventAction(object e) {
+                return ((global::System.Data.DataRowChangeEventArgs)(e)).Action;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void InvokeRowChangeHandler(object e, object o, object t) {
+                ((t_xxcx_fkRowChangeEventHandler)(e)).Invoke(((object)(o)), ((t_xxcx_fkRowChangeEvent)(t)));
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void RemoveRowFromCollection(object e, object o) {
+                ((global::System.Data.DataRowCollection)(e)).Remove(((global::System.Data.DataRow)(o)));
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class t_xxcx_fkRow : global::System.Data.DataRow {
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Id {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((string)(GetRowValue(this, GetIdColumn(Fck6aQ4KHy))));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetIdColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string Ym {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetYmColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(186816), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetYmColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string Pc {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetPcColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(186884), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetPcColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string No {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetNoColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(186952), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetNoColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string dzxx_type {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetTypeColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187020), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetTypeColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string dzxx_name {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetNameColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187096), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetNameColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string DeviceNo {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetCodeColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187172), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetCodeColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public System.DateTime dzxx_date {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((global::System.DateTime)(GetRowValue(this, GetDateColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187244), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetDateColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string qr_flag {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetQrFlagColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187320), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetQrFlagColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string xx_flag {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetXxFlagColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187392), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetXxFlagColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string Note {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetNoteColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187464), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetNoteColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string sb_flag {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetSbFlagColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187530), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetSbFlagColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string sh_flag {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetShFlagColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187602), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetShFlagColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string Flag {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetFlagColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187674), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetFlagColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string rsv_flag {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetRsvFlagColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187740), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetRsvFlagColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string Bsy {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetBsyColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187814), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetBsyColumn(Fck6aQ4KHy), value);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string UpdateTime {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(GetRowValue(this, GetUpdateTimeColumn(Fck6aQ4KHy))));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187878), ((global::System.Exception)(e)));
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    SetRowValue(this, GetUpdateTimeColumn(Fck6aQ4KHy), value);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Issb_ymNull() {
+                return IsColumnNull(this, GetYmColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setsb_ymNull() {
+                SetRowValue(this, GetYmColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Issb_pcNull() {
+                return IsColumnNull(this, GetPcColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setsb_pcNull() {
+                SetRowValue(this, GetPcColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Issb_noNull() {
+                return IsColumnNull(this, GetNoColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setsb_noNull() {
+                SetRowValue(this, GetNoColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Isdzxx_typeNull() {
+                return IsColumnNull(this, GetTypeColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setdzxx_typeNull() {
+                SetRowValue(this, GetTypeColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Isdzxx_nameNull() {
+                return IsColumnNull(this, GetNameColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setdzxx_nameNull() {
+                SetRowValue(this, GetNameColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Isdzxx_noNull() {
+                return IsColumnNull(this, GetCodeColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setdzxx_noNull() {
+                SetRowValue(this, GetCodeColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Isdzxx_dateNull() {
+                return IsColumnNull(this, GetDateColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setdzxx_dateNull() {
+                SetRowValue(this, GetDateColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Isqr_flagNull() {
+                return IsColumnNull(this, GetQrFlagColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setqr_flagNull() {
+                SetRowValue(this, GetQrFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Isxx_flagNull() {
+                return IsColumnNull(this, GetXxFlagColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setxx_flagNull() {
+                SetRowValue(this, GetXxFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsnoteNull() {
+                return IsColumnNull(this, GetNoteColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetnoteNull() {
+                SetRowValue(this, GetNoteColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Issb_flagNull() {
+                return IsColumnNull(this, GetSbFlagColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setsb_flagNull() {
+                SetRowValue(this, GetSbFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Issh_flagNull() {
+                return IsColumnNull(this, GetShFlagColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setsh_flagNull() {
+                SetRowValue(this, GetShFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsflagNull() {
+                return IsColumnNull(this, GetFlagColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetflagNull() {
+                SetRowValue(this, GetFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Isrsv_flagNull() {
+                return IsColumnNull(this, GetRsvFlagColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setrsv_flagNull() {
+                SetRowValue(this, GetRsvFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsbsyNull() {
+                return IsColumnNull(this, GetBsyColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetbsyNull() {
+                SetRowValue(this, GetBsyColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsUpdateTimeNull() {
+                return IsColumnNull(this, GetUpdateTimeColumn(Fck6aQ4KHy));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetUpdateTimeNull() {
+                SetRowValue(this, GetUpdateTimeColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+            }
+            
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetIdColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).xxcx_fk_IDColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetRowValue(object e, object o) {
+                return ((global::System.Data.DataRow)(e))[((global::System.Data.DataColumn)(o))];
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void SetRowValue(object e, object o, object t) {
+                ((global::System.Data.DataRow)(e))[((global::System.Data.DataColumn)(o))] = t;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYmColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).sb_ymColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetPcColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).sb_pcColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNoColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).sb_noColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetTypeColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).dzxx_typeColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNameColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).dzxx_nameColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetCodeColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).dzxx_noColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDateColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).dzxx_dateColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetQrFlagColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).qr_flagColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetXxFlagColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).xx_flagColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNoteColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).noteColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSbFlagColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).sb_flagColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetShFlagColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).sh_flagColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetFlagColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).flagColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetRsvFlagColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).rsv_flagColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBsyColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).bsyColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUpdateTimeColumn(object e) {
+                return ((t_xxcx_fkDataTable)(e)).UpdateTimeColumn;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsColumnNull(object e, object o) {
+                return ((global::System.Data.DataRow)(e)).IsNull(((global::System.Data.DataColumn)(o)));
+            }
+        }
+    }
+}

@@ -1,0 +1,171 @@
+namespace Records.Entity {
+    using System;
+    using System.Data;
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("sqms_rep")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class SqmsReport : System.Data.DataSet {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_sqms_infoDataTable : global::System.Data.TypedTableBase<t_sqms_infoRow> {
+            /// <summary>
+            /// Raised before a row leaves the table, while its values can still be read; handlers
+            /// see the row through its typed wrapper.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_sqms_infoRowChangeEventHandler t_sqms_infoRowDeleting;
+            
+            /// <summary>
+            /// Raised after the removal, so a handler here should not rely on reading the row's
+            /// current values.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_sqms_infoRowChangeEventHandler t_sqms_infoRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_sqms_infoRow(t_sqms_infoRow row) {
+                // The row must come from this table's NewRow; a row from another table or one
+                // already added makes Rows.Add throw.
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_sqms_infoRow Addt_sqms_infoRow(string sqms_ID, string sb_no, string sb_ym, string ysb_ym, string ysb_no, System.DateTime jxs_date, string ss_year, System.DateTime lj_date, string hgdjc_no, string bgd_no, string hxd_no, string dlzm_no, string dzbq_flag, string cmcode, string cmname, string hgcmname, string cmunit, decimal qnt, string bicode_ID, decimal yb_amt, decimal yb_hl, decimal rmb_amt, decimal usd_hl, decimal usd_amt, decimal zssl, decimal tsl, decimal ztsce, decimal ts_amt, string inv_no, string zysp_no, string xxbq_flag, string dzsq_ym, string dzsq_no, string dzsq_flag, string mdts_ym, string note, string flag) {
+                // NewRow builds a detached row with this table's schema and defaults; it is not in
+                // Rows until the Add below.
+                t_sqms_infoRow rowt_sqms_infoRow = ((t_sqms_infoRow)(this.NewRow()));
+                // Order must match the column order set up for the table, since ItemArray assigns
+                // by position; a reordered parameter would land in the wrong column.
+                object[] columnValuesArray = new object[] {
+                        sqms_ID,
+                        sb_no,
+                        sb_ym,
+                        ysb_ym,
+                        ysb_no,
+                        jxs_date,
+                        ss_year,
+                        lj_date,
+                        hgdjc_no,
+                        bgd_no,
+                        hxd_no,
+                        dlzm_no,
+                        dzbq_flag,
+                        cmcode,
+                        cmname,
+                        hgcmname,
+                        cmunit,
+                        qnt,
+                        bicode_ID,
+                        yb_amt,
+                        yb_hl,
+                        rmb_amt,
+                        usd_hl,
+                        usd_amt,
+                        zssl,
+                        tsl,
+                        ztsce,
+                        ts_amt,
+                        inv_no,
+                        zysp_no,
+                        xxbq_flag,
+                        dzsq_ym,
+                        dzsq_no,
+                        dzsq_flag,
+                        mdts_ym,
+                        note,
+                        flag};
+                // Each value is converted to its column's type here; a failed conversion or
+                // constraint throws and the row is never added.
+                rowt_sqms_infoRow.ItemArray = columnValuesArray;
+                // Adding enforces the primary key, so a duplicate sqms_ID throws here and the
+                // table is left unchanged.
+                this.Rows.Add(rowt_sqms_infoRow);
+                return rowt_sqms_infoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_sqms_infoRow FindBysqms_ID(string sqms_ID) {
+                // Searches the primary key; returns null when no row has this sqms_ID, so callers
+                // must check before use.
+                return ((t_sqms_infoRow)(this.Rows.Find(new object[] {
+                            sqms_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override System.Data.DataTable Clone() {
+                // base.Clone copies the schema but not the rows, and creates the new table through
+                // CreateInstance, so it can be cast back to the typed table.
+                t_sqms_infoDataTable cln = ((t_sqms_infoDataTable)(base.Clone()));
+                // The copied table has its own DataColumn objects; without rebinding the typed
+                // fields, the clone's accessors would still point at this table's columns.
+                cln.InitializeColumns2();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override System.Data.DataTable CreateInstance() {
+                // Called by the DataTable base when it needs a fresh empty instance; it must
+                // return this typed class or the cast in Clone fails.
+                return new t_sqms_infoDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitializeColumns2() {
+                // Looks each column up by name; a name missing from Columns leaves the field null
+                // and later typed access fails, so these names must stay in step with the schema.
+                this.columnsqms_ID = base.Columns["sqms_ID"];
+                this.columnsb_no = base.Columns["sb_no"];
+                this.columnsb_ym = base.Columns["sb_ym"];
+                this.columnysb_ym = base.Columns["ysb_ym"];
+                this.columnysb_no = base.Columns["ysb_no"];
+                this.columnjxs_date = base.Columns["jxs_date"];
+                this.columnss_year = base.Columns["ss_year"];
+                this.columnlj_date = base.Columns["lj_date"];
+                this.columnhgdjc_no = base.Columns["hgdjc_no"];
+                this.columnbgd_no = base.Columns["bgd_no"];
+                this.columnhxd_no = base.Columns["hxd_no"];
+                this.columndlzm_no = base.Columns["dlzm_no"];
+                this.columndzbq_flag = base.Columns["dzbq_flag"];
+                this.columncmcode = base.Columns["cmcode"];
+                this.columncmname = base.Columns["cmname"];
+                this.columnhgcmname = base.Columns["hgcmname"];
+                this.columncmunit = base.Columns["cmunit"];
+                this.columnqnt = base.Columns["qnt"];
+                this.columnbicode_ID = base.Columns["bicode_ID"];
+                this.columnyb_amt = base.Columns["yb_amt"];
+                this.columnyb_hl = base.Columns["yb_hl"];
+                this.columnrmb_amt = base.Columns["rmb_amt"];
+                this.columnusd_hl = base.Columns["usd_hl"];
+                this.columnusd_amt = base.Columns["usd_amt"];
+                this.columnzssl = base.Columns["zssl"];
+                this.columntsl = base.Columns["tsl"];
+                this.columnztsce = base.Columns["ztsce"];
+                this.columnts_amt = base.Columns["ts_amt"];
+                this.columninv_no = base.Columns["inv_no"];
+                this.columnzysp_no = base.Columns["zysp_no"];
+                this.columnxxbq_flag = base.Columns["xxbq_flag"];
+                this.columndzsq_ym = base.Columns["dzsq_ym"];
+                this.columndzsq_no = base.Columns["dzsq_no"];
+                this.columndzsq_flag = base.Columns["dzsq_flag"];
+                this.columnmdts_ym = base.Columns["mdts_ym"];
+                this.columnnote = base.Columns["note"];
+                this.columnflag = base.Columns["flag"];
+            }
+        }
+    }
+}

@@ -1,0 +1,170 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///表示强类型数据集的类。
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("bnsh_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class bnsh_info : global::System.Data.DataSet {
+        /// <summary>
+        ///表示强类型的 DataTable。
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_bnsh_infoDataTable : global::System.Data.TypedTableBase<t_bnsh_infoRow> {
+            /// <summary>
+            ///表示在 t_bnsh_infoRow 行正被删除之前发生的事件。
+            ///</summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_bnsh_infoRowChangeEventHandler t_bnsh_infoRowDeleting;
+            
+            /// <summary>
+            ///表示在 t_bnsh_infoRow 被删除之后发生的事件。
+            ///</summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_bnsh_infoRowChangeEventHandler t_bnsh_infoRowDeleted;
+            
+            /// <summary>
+            ///将 t_bnsh_infoRow 行添加到 t_bnsh_info 表。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_bnsh_infoRow(t_bnsh_infoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            /// <summary>
+            ///添加具有指定的值的一个新 t_bnsh_infoRow 行到 t_bnsh_info 表。
+            ///</summary>
+            ///<param name="bnsh_ID">bnsh_ID 列值。</param>
+            ///<param name="sb_ym">sb_ym 列值。</param>
+            ///<param name="sb_pc">sb_pc 列值。</param>
+            ///<param name="sb_no">sb_no 列值。</param>
+            ///<param name="bgd_no">bgd_no 列值。</param>
+            ///<param name="inv_no">inv_no 列值。</param>
+            ///<param name="jxs_date">jxs_date 列值。</param>
+            ///<param name="bicode_ID">bicode_ID 列值。</param>
+            ///<param name="bicode">bicode 列值。</param>
+            ///<param name="biname">biname 列值。</param>
+            ///<param name="yb_amt">yb_amt 列值。</param>
+            ///<param name="yb_hl">yb_hl 列值。</param>
+            ///<param name="rmb_amt">rmb_amt 列值。</param>
+            ///<param name="sh_bicode_ID">sh_bicode_ID 列值。</param>
+            ///<param name="sh_bicode">sh_bicode 列值。</param>
+            ///<param name="sh_biname">sh_biname 列值。</param>
+            ///<param name="ysh_yb_amt">ysh_yb_amt 列值。</param>
+            ///<param name="wsh_yb_amt">wsh_yb_amt 列值。</param>
+            ///<param name="wsh_bl">wsh_bl 列值。</param>
+            ///<param name="bnsh_yycd">bnsh_yycd 列值。</param>
+            ///<param name="bnsh_yy">bnsh_yy 列值。</param>
+            ///<param name="zm_type">zm_type 列值。</param>
+            ///<param name="htsh_date">htsh_date 列值。</param>
+            ///<param name="ht_no">ht_no 列值。</param>
+            ///<param name="note">note 列值。</param>
+            ///<param name="sb_flag">sb_flag 列值。</param>
+            ///<param name="sh_flag">sh_flag 列值。</param>
+            ///<param name="bsy">bsy 列值。</param>
+            ///<param name="rsv_str">rsv_str 列值。</param>
+            ///<param name="flag">flag 列值。</param>
+            ///<param name="UpdateTime">UpdateTime 列值。</param>
+            ///<returns>被添加的 t_bnsh_infoRow 行。</returns>
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_bnsh_infoRow Addt_bnsh_infoRow(string bnsh_ID, string sb_ym, string sb_pc, string sb_no, string bgd_no, string inv_no, System.DateTime jxs_date, string bicode_ID, string bicode, string biname, decimal yb_amt, decimal yb_hl, decimal rmb_amt, string sh_bicode_ID, string sh_bicode, string sh_biname, decimal ysh_yb_amt, decimal wsh_yb_amt, decimal wsh_bl, string bnsh_yycd, string bnsh_yy, string zm_type, System.DateTime htsh_date, string ht_no, string note, string sb_flag, string sh_flag, string bsy, string rsv_str, string flag, string UpdateTime) {
+                t_bnsh_infoRow rowt_bnsh_infoRow = ((t_bnsh_infoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        bnsh_ID,
+                        sb_ym,
+                        sb_pc,
+                        sb_no,
+                        bgd_no,
+                        inv_no,
+                        jxs_date,
+                        bicode_ID,
+                        bicode,
+                        biname,
+                        yb_amt,
+                        yb_hl,
+                        rmb_amt,
+                        sh_bicode_ID,
+                        sh_bicode,
+                        sh_biname,
+                        ysh_yb_amt,
+                        wsh_yb_amt,
+                        wsh_bl,
+                        bnsh_yycd,
+                        bnsh_yy,
+                        zm_type,
+                        htsh_date,
+                        ht_no,
+                        note,
+                        sb_flag,
+                        sh_flag,
+                        bsy,
+                        rsv_str,
+                        flag,
+                        UpdateTime};
+                rowt_bnsh_infoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_bnsh_infoRow);
+                return rowt_bnsh_infoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_bnsh_infoDataTable cln = ((t_bnsh_infoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_bnsh_infoDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnbnsh_ID = base.Columns["bnsh_ID"];
+                this.columnsb_ym = base.Columns["sb_ym"];
+                this.columnsb_pc = base.Columns["sb_pc"];
+                this.columnsb_no = base.Columns["sb_no"];
+                this.columnbgd_no = base.Columns["bgd_no"];
+                this.columninv_no = base.Columns["inv_no"];
+                this.columnjxs_date = base.Columns["jxs_date"];
+                this.columnbicode_ID = base.Columns["bicode_ID"];
+                this.columnbicode = base.Columns["bicode"];
+                this.columnbiname = base.Columns["biname"];
+                this.columnyb_amt = base.Columns["yb_amt"];
+                this.columnyb_hl = base.Columns["yb_hl"];
+                this.columnrmb_amt = base.Columns["rmb_amt"];
+                this.columnsh_bicode_ID = base.Columns["sh_bicode_ID"];
+                this.columnsh_bicode = base.Columns["sh_bicode"];
+                this.columnsh_biname = base.Columns["sh_biname"];
+                this.columnysh_yb_amt = base.Columns["ysh_yb_amt"];
+                this.columnwsh_yb_amt = base.Columns["wsh_yb_amt"];
+                this.columnwsh_bl = base.Columns["wsh_bl"];
+                this.columnbnsh_yycd = base.Columns["bnsh_yycd"];
+                this.columnbnsh_yy = base.Columns["bnsh_yy"];
+                this.columnzm_type = base.Columns["zm_type"];
+                this.columnhtsh_date = base.Columns["htsh_date"];
+                this.columnht_no = base.Columns["ht_no"];
+                this.columnnote = base.Columns["note"];
+                this.columnsb_flag = base.Columns["sb_flag"];
+                this.columnsh_flag = base.Columns["sh_flag"];
+                this.columnbsy = base.Columns["bsy"];
+                this.columnrsv_str = base.Columns["rsv_str"];
+                this.columnflag = base.Columns["flag"];
+                this.columnUpdateTime = base.Columns["UpdateTime"];
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,222 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("htys_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class htys_info : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class t_htys_infoRow : global::System.Data.DataRow {
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetLjDateColumn(object table) {
+                return ((t_htys_infoDataTable)table).lj_dateColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetCmcodeColumn(object table) {
+                return ((t_htys_infoDataTable)table).cmcodeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetCmnameColumn(object table) {
+                return ((t_htys_infoDataTable)table).cmnameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetHtNoColumn(object table) {
+                return ((t_htys_infoDataTable)table).ht_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetJwdwNameColumn(object table) {
+                return ((t_htys_infoDataTable)table).jwdw_nameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetGbcodeIdColumn(object table) {
+                return ((t_htys_infoDataTable)table).gbcode_IDColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetGbcodeColumn(object table) {
+                return ((t_htys_infoDataTable)table).gbcodeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNameColumn(object table) {
+                return ((t_htys_infoDataTable)table).nameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetRmbTotalColumn(object table) {
+                return ((t_htys_infoDataTable)table).rmb_totalColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUsdTotalColumn(object table) {
+                return ((t_htys_infoDataTable)table).usd_totalColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkBicodeIdColumn(object table) {
+                return ((t_htys_infoDataTable)table).sk_bicode_IDColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkBicodeColumn(object table) {
+                return ((t_htys_infoDataTable)table).sk_bicodeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkBinameColumn(object table) {
+                return ((t_htys_infoDataTable)table).sk_binameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkYbAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).sk_yb_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkYbHlColumn(object table) {
+                return ((t_htys_infoDataTable)table).sk_yb_hlColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkRmbAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).sk_rmb_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkUsdHlColumn(object table) {
+                return ((t_htys_infoDataTable)table).sk_usd_hlColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkUsdAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).sk_usd_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSkpzNumColumn(object table) {
+                return ((t_htys_infoDataTable)table).skpz_numColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBicodeIdColumn(object table) {
+                return ((t_htys_infoDataTable)table).bicode_IDColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBicodeColumn(object table) {
+                return ((t_htys_infoDataTable)table).bicodeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBinameColumn(object table) {
+                return ((t_htys_infoDataTable)table).binameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYbAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).yb_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYbHlColumn(object table) {
+                return ((t_htys_infoDataTable)table).yb_hlColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetRmbAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).rmb_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUsdHlColumn(object table) {
+                return ((t_htys_infoDataTable)table).usd_hlColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUsdAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).usd_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZfjkAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).zfjk_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetJsAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).js_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZsslColumn(object table) {
+                return ((t_htys_infoDataTable)table).zsslColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetTslColumn(object table) {
+                return ((t_htys_infoDataTable)table).tslColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZtsceColumn(object table) {
+                return ((t_htys_infoDataTable)table).ztsceColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetTsAmtColumn(object table) {
+                return ((t_htys_infoDataTable)table).ts_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNoteColumn(object table) {
+                return ((t_htys_infoDataTable)table).noteColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSbFlagColumn(object table) {
+                return ((t_htys_infoDataTable)table).sb_flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetShFlagColumn(object table) {
+                return ((t_htys_infoDataTable)table).sh_flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetFlagColumn(object table) {
+                return ((t_htys_infoDataTable)table).flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBsyColumn(object table) {
+                return ((t_htys_infoDataTable)table).bsyColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUpdateTimeColumn(object table) {
+                return ((t_htys_infoDataTable)table).UpdateTimeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsColumnNull(object row, object column) {
+                return ((global::System.Data.DataRow)row).IsNull((global::System.Data.DataColumn)column);
+            }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("ixtatix_info")]
+    
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class ixtatix_info : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class t_ixtatix_infoRow : global::System.Data.DataRow {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetShFlagColumn(object table) {
+                return ((ixtatix_info.t_ixtatix_infoDataTable)(table)).sh_flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetHtNoColumn(object table) {
+                return ((ixtatix_info.t_ixtatix_infoDataTable)(table)).ht_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetItemNoColumn(object table) {
+                return ((ixtatix_info.t_ixtatix_infoDataTable)(table)).item_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBhtbaColumn(object table) {
+                return ((ixtatix_info.t_ixtatix_infoDataTable)(table)).bhtbaColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBsyColumn(object table) {
+                return ((ixtatix_info.t_ixtatix_infoDataTable)(table)).bsyColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetAddTimeColumn(object table) {
+                return ((ixtatix_info.t_ixtatix_infoDataTable)(table)).AddTimeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUpdateTimeColumn(object table) {
+                return ((ixtatix_info.t_ixtatix_infoDataTable)(table)).UpdateTimeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsColumnNull(object row, object column) {
+                return ((global::System.Data.DataRow)(row)).IsNull(((global::System.Data.DataColumn)(column)));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,209 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///表示类型化数据集的类。
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("jjck_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class jjck_info : global::System.Data.DataSet {
+        /// <summary>
+        ///表示强类型的 DataRow。
+        ///</summary>
+        public partial class t_jjck_infoRow : global::System.Data.DataRow {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetHgdjcNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).hgdjc_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBgdNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).bgd_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetHxdNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).hxd_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDlzmNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).dlzm_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDzbqFlagColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).dzbq_flagColumn;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetCmcodeColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).cmcodeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetCmnameColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).cmnameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetHgcmnameColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).hgcmnameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetCmunitColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).cmunitColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetQntColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).qntColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBicodeIdColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).bicode_IDColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBicodeColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).bicodeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBinameColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).binameColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYbAmtColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).yb_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYbHlColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).yb_hlColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetRmbAmtColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).rmb_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUsdHlColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).usd_hlColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUsdAmtColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).usd_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZsslColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).zsslColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetTslColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).tslColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZtsceColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).ztsceColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetTsAmtColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).ts_amtColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetInvNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).inv_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZyspNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).zysp_noColumn;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetXxbqFlagColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).xxbq_flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDzsqYmColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).dzsq_ymColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDzsqNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).dzsq_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDzsqFlagColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).dzsq_flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetMdtsYmColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).mdts_ymColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDfcpcodeColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).dfcpcodeColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDfnsrdjNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).dfnsrdj_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDfhgdjcNoColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).dfhgdjc_noColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSbFlagColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).sb_flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetShFlagColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).sh_flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNoteColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).noteColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetFlagColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).flagColumn;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUpdateTimeColumn(object e) {
+                return ((jjck_info.t_jjck_infoDataTable)e).UpdateTimeColumn;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsColumnNull(object e, object o) {
+                return ((global::System.Data.DataRow)e).IsNull((global::System.Data.DataColumn)o);
+            }
+        }
+    }
+}

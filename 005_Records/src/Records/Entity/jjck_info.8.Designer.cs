@@ -1,0 +1,191 @@
+namespace Records.Entity {
+    using System;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("jjck_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class jjck_info : System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_jjck_infoDataTable : global::System.Data.TypedTableBase<t_jjck_infoRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns() {
+                this.columnFId = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(169172), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFId);
+                this.column02 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(150), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(164), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(178), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(198), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(216), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(234), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(254), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(270), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(286), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(304), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(326), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(342), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(358), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(378), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(394), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(404), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(426), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(442), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(458), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(474), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(488), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(506), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(522), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(540), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(552), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(562), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(576), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(592), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(608), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(626), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(648), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(666), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(684), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(706), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(169190), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(169210), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(169234), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(724), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(742), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(760), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(772), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn(StringTable.Strings.cdM7CIQdR2a(784), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(StringTable.Strings.cdM7CIQdR2a(808), new global::System.Data.DataColumn[] {
+                                this.columnFId}, true));
+                this.columnFId.AllowDBNull = false;
+                this.columnFId.Unique = true;
+                this.columnFId.Caption = StringTable.Strings.cdM7CIQdR2a(834);
+                this.columnFId.MaxLength = 2147483647;
+                this.column02.Caption = StringTable.Strings.cdM7CIQdR2a(854);
+                this.column02.MaxLength = 6;
+                this.column03.Caption = StringTable.Strings.cdM7CIQdR2a(9344);
+                this.column03.MaxLength = 4;
+                this.column04.Caption = StringTable.Strings.cdM7CIQdR2a(882);
+                this.column05.Caption = StringTable.Strings.cdM7CIQdR2a(896);
+                this.column05.MaxLength = 4;
+                this.column06.Caption = StringTable.Strings.cdM7CIQdR2a(912);
+                this.column07.Caption = StringTable.Strings.cdM7CIQdR2a(926);
+                this.column07.MaxLength = 20;
+                this.column08.Caption = StringTable.Strings.cdM7CIQdR2a(946);
+                this.column08.MaxLength = 21;
+                this.column09.Caption = StringTable.Strings.cdM7CIQdR2a(964);
+                this.column09.MaxLength = 10;
+                this.column10.Caption = StringTable.Strings.cdM7CIQdR2a(984);
+                this.column10.MaxLength = 12;
+                this.column11.Caption = StringTable.Strings.cdM7CIQdR2a(1002);
+                this.column11.MaxLength = 4;
+                this.column12.Caption = StringTable.Strings.cdM7CIQdR2a(1022);
+                this.column12.MaxLength = 12;
+                this.column13.Caption = StringTable.Strings.cdM7CIQdR2a(1042);
+                this.column13.MaxLength = 20;
+                this.column14.Caption = StringTable.Strings.cdM7CIQdR2a(1062);
+                this.column14.MaxLength = 50;
+                this.column15.Caption = StringTable.Strings.cdM7CIQdR2a(1080);
+                this.column15.MaxLength = 8;
+                this.column16.Caption = StringTable.Strings.cdM7CIQdR2a(1096);
+                this.column17.Caption = StringTable.Strings.cdM7CIQdR2a(1120);
+                this.column17.MaxLength = 50;
+                this.column18.Caption = StringTable.Strings.cdM7CIQdR2a(1138);
+                this.column19.Caption = StringTable.Strings.cdM7CIQdR2a(1154);
+                this.column20.Caption = StringTable.Strings.cdM7CIQdR2a(1172);
+                this.column21.Caption = StringTable.Strings.cdM7CIQdR2a(1198);
+                this.column22.Caption = StringTable.Strings.cdM7CIQdR2a(1222);
+                this.column23.Caption = StringTable.Strings.cdM7CIQdR2a(1250);
+                this.column24.Caption = StringTable.Strings.cdM7CIQdR2a(1274);
+                this.column25.Caption = StringTable.Strings.cdM7CIQdR2a(1300);
+                this.column26.Caption = StringTable.Strings.cdM7CIQdR2a(1324);
+                this.column27.Caption = StringTable.Strings.cdM7CIQdR2a(1346);
+                this.column28.Caption = StringTable.Strings.cdM7CIQdR2a(1376);
+                this.column29.Caption = StringTable.Strings.cdM7CIQdR2a(1404);
+                this.column29.MaxLength = 30;
+                this.column30.Caption = StringTable.Strings.cdM7CIQdR2a(1422);
+                this.column30.MaxLength = 18;
+                this.column31.Caption = StringTable.Strings.cdM7CIQdR2a(1442);
+                this.column31.MaxLength = 4;
+                this.column32.Caption = StringTable.Strings.cdM7CIQdR2a(1464);
+                this.column32.MaxLength = 6;
+                this.column33.Caption = StringTable.Strings.cdM7CIQdR2a(1486);
+                this.column33.MaxLength = 4;
+                this.column34.Caption = StringTable.Strings.cdM7CIQdR2a(1506);
+                this.column34.MaxLength = 4;
+                this.column35.Caption = StringTable.Strings.cdM7CIQdR2a(1528);
+                this.column35.MaxLength = 6;
+                this.column36.Caption = StringTable.Strings.cdM7CIQdR2a(169258);
+                this.column36.MaxLength = 10;
+                this.column37.Caption = StringTable.Strings.cdM7CIQdR2a(169276);
+                this.column37.MaxLength = 15;
+                this.column38.Caption = StringTable.Strings.cdM7CIQdR2a(169294);
+                this.column38.MaxLength = 20;
+                this.column39.Caption = StringTable.Strings.cdM7CIQdR2a(1550);
+                this.column39.MaxLength = 1;
+                this.column40.Caption = StringTable.Strings.cdM7CIQdR2a(1566);
+                this.column40.MaxLength = 1;
+                this.column41.Caption = StringTable.Strings.cdM7CIQdR2a(16792);
+                this.column41.MaxLength = 200;
+                this.column42.Caption = StringTable.Strings.cdM7CIQdR2a(1592);
+                this.column42.MaxLength = 1;
+                this.column43.Caption = StringTable.Strings.cdM7CIQdR2a(1602);
+                this.column43.MaxLength = 20;
+            }
+        }
+    }
+}
+#pragma warning restore 1591

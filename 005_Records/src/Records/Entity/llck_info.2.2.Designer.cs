@@ -1,0 +1,78 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("llck_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class llck_info : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class t_llck_infoRow : global::System.Data.DataRow {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetInvNoColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).inv_noColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZyspNoColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).zysp_noColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetXxbqFlagColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).xxbq_flagColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDzsqYmColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).dzsq_ymColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDzsqNoColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).dzsq_noColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetDzsqFlagColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).dzsq_flagColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetMdtsYmColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).mdts_ymColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSbFlagColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).sb_flagColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetShFlagColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).sh_flagColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNoteColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).noteColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetFlagColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).flagColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUpdateTimeColumn(object e) {
+                return ((llck_info.t_llck_infoDataTable)e).UpdateTimeColumn;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsColumnNull(object e, object o) {
+                return ((global::System.Data.DataRow)e).IsNull(((global::System.Data.DataColumn)(o)));
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static void InvokeInitHelper() {
+                SchemaInitializer.Initializer.InitializeModule();
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

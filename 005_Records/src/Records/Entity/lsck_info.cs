@@ -1,0 +1,153 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("lsck_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class lsck_info : global::System.Data.DataSet {
+        
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_lsck_infoDataTable : global::System.Data.TypedTableBase<t_lsck_infoRow> {
+            
+            /// <summary>
+            /// Raised after a row of this table is deleted.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_lsck_infoRowChangeEventHandler t_lsck_infoRowDeleted;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Addt_lsck_infoRow(t_lsck_infoRow row) {
+                // The row must come from NewRow of this table and not yet belong to another table,
+                // or Add throws.
+                this.Rows.Add(row);
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_lsck_infoRow Addt_lsck_infoRow(string lsck_ID, string ldlp_no, string sb_ym, string sb_pc, string sb_no, string cmcode, string cmname, string ht_no, string jwdw_name, string gbcode_ID, string gbcode, string gbname, decimal usd_total, decimal rmb_total, decimal skpz_num, decimal rmb_amt, decimal usd_amt, decimal ckjh_amt, decimal tsl, decimal ts_amt, string dzbq_flag, string note, string sb_rsv, string flag, string sb_flag, string tz_flag, string sh_flag, System.DateTime sh_time, string bsy, string UpdateTime) {
+                t_lsck_infoRow rowt_lsck_infoRow = ((t_lsck_infoRow)(this.NewRow()));
+                // The order of this array must match the column order of the table, because
+                // ItemArray assigns by position; inserting a parameter out of step with the schema
+                // puts values into the wrong columns.
+                object[] columnValuesArray = new object[] {
+                        lsck_ID,
+                        ldlp_no,
+                        sb_ym,
+                        sb_pc,
+                        sb_no,
+                        cmcode,
+                        cmname,
+                        ht_no,
+                        jwdw_name,
+                        gbcode_ID,
+                        gbcode,
+                        gbname,
+                        usd_total,
+                        rmb_total,
+                        skpz_num,
+                        rmb_amt,
+                        usd_amt,
+                        ckjh_amt,
+                        tsl,
+                        ts_amt,
+                        dzbq_flag,
+                        note,
+                        sb_rsv,
+                        flag,
+                        sb_flag,
+                        tz_flag,
+                        sh_flag,
+                        sh_time,
+                        bsy,
+                        UpdateTime};
+                // Setting ItemArray converts each value to its column type and throws if one does
+                // not fit, before the row is added to the table.
+                rowt_lsck_infoRow.ItemArray = columnValuesArray;
+                // Adding the row enforces the table constraints, so a duplicate lsck_ID key throws
+                // here and the row stays detached.
+                this.Rows.Add(rowt_lsck_infoRow);
+                return rowt_lsck_infoRow;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public t_lsck_infoRow FindBylsck_ID(string lsck_ID) {
+                // Find searches by primary key, so lsck_ID must be the key column; it returns null
+                // when no row has that key.
+                return ((t_lsck_infoRow)(this.Rows.Find(new object[] {
+                            lsck_ID})));
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                // base.Clone builds the copy through CreateInstance, so the column fields of the
+                // new table are still unset; InitColumns must run before the clone is returned or
+                // every typed column accessor on it would be null.
+                t_lsck_infoDataTable cln = ((t_lsck_infoDataTable)(base.Clone()));
+                cln.InitColumns();
+                return cln;
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                // Called by the DataTable base when it needs a fresh table of this type, such as
+                // during Clone, so copies stay typed.
+                return new t_lsck_infoDataTable();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal void InitColumns() {
+                // Columns are looked up by name, so a column renamed in the schema leaves its
+                // field null here without any error at this point; names must match the schema
+                // exactly.
+                this.columnlsck_ID = base.Columns["lsck_ID"];
+                this.columnldlp_no = base.Columns["ldlp_no"];
+                this.columnsb_ym = base.Columns["sb_ym"];
+                this.columnsb_pc = base.Columns["sb_pc"];
+                this.columnsb_no = base.Columns["sb_no"];
+                this.columncmcode = base.Columns["cmcode"];
+                this.columncmname = base.Columns["cmname"];
+                this.columnht_no = base.Columns["ht_no"];
+                this.columnjwdw_name = base.Columns["jwdw_name"];
+                this.columngbcode_ID = base.Columns["gbcode_ID"];
+                this.columngbcode = base.Columns["gbcode"];
+                this.columngbname = base.Columns["gbname"];
+                this.columnusd_total = base.Columns["usd_total"];
+                this.columnrmb_total = base.Columns["rmb_total"];
+                this.columnskpz_num = base.Columns["skpz_num"];
+                this.columnrmb_amt = base.Columns["rmb_amt"];
+                this.columnusd_amt = base.Columns["usd_amt"];
+                this.columnckjh_amt = base.Columns["ckjh_amt"];
+                this.columntsl = base.Columns["tsl"];
+                this.columnts_amt = base.Columns["ts_amt"];
+                this.columndzbq_flag = base.Columns["dzbq_flag"];
+                this.columnnote = base.Columns["note"];
+                this.columnsb_rsv = base.Columns["sb_rsv"];
+                this.columnflag = base.Columns["flag"];
+                this.columnsb_flag = base.Columns["sb_flag"];
+                this.columntz_flag = base.Columns["tz_flag"];
+                this.columnsh_flag = base.Columns["sh_flag"];
+                this.columnsh_time = base.Columns["sh_time"];
+                this.columnbsy = base.Columns["bsy"];
+                this.columnUpdateTime = base.Columns["UpdateTime"];
+            }
+        }
+    }
+}

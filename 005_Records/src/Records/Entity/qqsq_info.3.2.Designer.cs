@@ -1,0 +1,75 @@
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("qqsq_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class qqsq_info : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class t_qqsq_infoRow : global::System.Data.DataRow {
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetRmbAmtColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).rmb_amtColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUsdAmtColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).usd_amtColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetInvNoColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).inv_noColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZsslColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).zsslColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetTslColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).tslColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetZtsceColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).ztsceColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetTsAmtColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).ts_amtColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetHgdjcNoColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).hgdjc_noColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYwlxCodeColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).ywlxcodeColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetYwlxColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).BusinessTypeColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetSbFlagColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).sb_flagColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetShFlagColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).sh_flagColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetNoteColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).noteColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetBsyColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).bsyColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetAddTimeColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).AddTimeColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetFlagColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).flagColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static object GetUpdateTimeColumn(object e) => ((qqsq_info.t_qqsq_infoDataTable)e).UpdateTimeColumn;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal static bool IsColumnNull(object e, object o) => ((global::System.Data.DataRow)e).IsNull((global::System.Data.DataColumn)o);
+        }
+    }
+}

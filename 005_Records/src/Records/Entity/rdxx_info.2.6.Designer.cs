@@ -1,0 +1,241 @@
+using System;
+using System.Data;
+using System.Xml;
+
+namespace Records.Entity {
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("rdxx_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class rdxx_info : DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_rdxx_infoDataTable : global::System.Data.TypedTableBase<t_rdxx_infoRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns() {
+                this.column01 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790068), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column01);
+                this.column02 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790086), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column02);
+                this.column03 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790100), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column03);
+                this.column04 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790118), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column04);
+                this.column05 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790130), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column05);
+                this.column06 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790148), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column06);
+                this.column07 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790160), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column07);
+                this.column08 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790170), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column08);
+                this.column09 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790180), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column09);
+                this.column10 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790200), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column10);
+                this.column11 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790214), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column11);
+                this.column12 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790232), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column12);
+                this.column13 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790256), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column13);
+                this.column14 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790276), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column14);
+                this.column15 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790290), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column15);
+                this.column16 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790306), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column16);
+                this.column17 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790322), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column17);
+                this.column18 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790338), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column18);
+                this.column19 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790358), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column19);
+                this.column20 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790374), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column20);
+                this.column21 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790386), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column21);
+                this.column22 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790406), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column22);
+                this.column23 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790424), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column23);
+                this.column24 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790436), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column24);
+                this.column25 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790456), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column25);
+                this.column26 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790468), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column26);
+                this.column27 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790488), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column27);
+                this.column28 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790512), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column28);
+                this.column29 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790534), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column29);
+                this.column30 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790546), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column30);
+                this.column31 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790558), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column31);
+                this.column32 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790576), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column32);
+                this.column33 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790596), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column33);
+                this.column34 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790612), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column34);
+                this.column35 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790628), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column35);
+                this.column36 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790638), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column36);
+                this.column37 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790654), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column37);
+                this.column38 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790672), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column38);
+                this.column39 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790684), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column39);
+                this.column40 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790702), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column40);
+                this.column41 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790722), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column41);
+                this.column42 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790734), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column42);
+                this.column43 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790748), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column43);
+                this.column44 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790760), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column44);
+                this.column45 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790772), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column45);
+                this.column46 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790790), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column46);
+                this.column47 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790806), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column47);
+                this.column48 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790822), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column48);
+                this.column49 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790834), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column49);
+                this.column50 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790854), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column50);
+                this.column51 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790872), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column51);
+                this.column52 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790890), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column52);
+                this.column53 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790908), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column53);
+                this.column54 = new global::System.Data.DataColumn(global::ResourceStrings.StringLookup.GetString(790920), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column54);
+                base.Constraints.Add(new global::System.Data.UniqueConstraint(global::ResourceStrings.StringLookup.GetString(790944), new global::System.Data.DataColumn[] {
+                                this.column01}, true));
+                this.column01.AllowDBNull = false;
+                this.column01.Unique = true;
+                this.column01.MaxLength = 2147483647;
+                this.column02.Caption = global::ResourceStrings.StringLookup.GetString(790970);
+                this.column02.MaxLength = 6;
+                this.column03.Caption = global::ResourceStrings.StringLookup.GetString(790984);
+                this.column04.Caption = global::ResourceStrings.StringLookup.GetString(790998);
+                this.column04.MaxLength = 80;
+                this.column05.Caption = global::ResourceStrings.StringLookup.GetString(791014);
+                this.column05.MaxLength = 50;
+                this.column06.Caption = global::ResourceStrings.StringLookup.GetString(791030);
+                this.column06.MaxLength = 10;
+                this.column07.Caption = global::ResourceStrings.StringLookup.GetString(791048);
+                this.column07.MaxLength = 16;
+                this.column08.Caption = global::ResourceStrings.StringLookup.GetString(791056);
+                this.column08.MaxLength = 16;
+                this.column09.Caption = global::ResourceStrings.StringLookup.GetString(791064);
+                this.column09.MaxLength = 6;
+                this.column10.Caption = global::ResourceStrings.StringLookup.GetString(791072);
+                this.column10.MaxLength = 50;
+                this.column11.Caption = global::ResourceStrings.StringLookup.GetString(791084);
+                this.column11.MaxLength = 60;
+                this.column12.Caption = global::ResourceStrings.StringLookup.GetString(791100);
+                this.column12.MaxLength = 60;
+                this.column13.Caption = global::ResourceStrings.StringLookup.GetString(791116);
+                this.column13.MaxLength = 20;
+                this.column14.Caption = global::ResourceStrings.StringLookup.GetString(791132);
+                this.column14.MaxLength = 1;
+                this.column15.Caption = global::ResourceStrings.StringLookup.GetString(791148);
+                this.column15.MaxLength = 11;
+                this.column16.Caption = global::ResourceStrings.StringLookup.GetString(791168);
+                this.column16.MaxLength = 30;
+                this.column17.Caption = global::ResourceStrings.StringLookup.GetString(791184);
+                this.column17.MaxLength = 20;
+                this.column18.Caption = global::ResourceStrings.StringLookup.GetString(791204);
+                this.column18.MaxLength = 3;
+                this.column19.Caption = global::ResourceStrings.StringLookup.GetString(791222);
+                this.column19.MaxLength = 2;
+                this.column20.Caption = global::ResourceStrings.StringLookup.GetString(791240);
+                this.column20.MaxLength = 2;
+                this.column21.Caption = global::ResourceStrings.StringLookup.GetString(791258);
+                this.column21.MaxLength = 1;
+                this.column22.Caption = global::ResourceStrings.StringLookup.GetString(791276);
+                this.column22.MaxLength = 30;
+                this.column23.Caption = global::ResourceStrings.StringLookup.GetString(791292);
+                this.column23.MaxLength = 1;
+                this.column24.Caption = global::ResourceStrings.StringLookup.GetString(791308);
+                this.column24.MaxLength = 30;
+                this.column25.Caption = global::ResourceStrings.StringLookup.GetString(791326);
+                this.column25.MaxLength = 50;
+                this.column26.Caption = global::ResourceStrings.StringLookup.GetString(791344);
+                this.column26.MaxLength = 30;
+                this.column27.Caption = global::ResourceStrings.StringLookup.GetString(791358);
+                this.column28.Caption = global::ResourceStrings.StringLookup.GetString(791374);
+                this.column29.Caption = global::ResourceStrings.StringLookup.GetString(791398);
+                this.column29.MaxLength = 20;
+                this.column30.Caption = global::ResourceStrings.StringLookup.GetString(791414);
+                this.column30.MaxLength = 30;
+                this.column31.Caption = global::ResourceStrings.StringLookup.GetString(791430);
+                this.column31.MaxLength = 20;
+                this.column32.Caption = global::ResourceStrings.StringLookup.GetString(791446);
+                this.column32.MaxLength = 20;
+                this.column33.Caption = global::ResourceStrings.StringLookup.GetString(791462);
+                this.column33.MaxLength = 80;
+                this.column34.Caption = global::ResourceStrings.StringLookup.GetString(791478);
+                this.column34.MaxLength = 30;
+                this.column35.Caption = global::ResourceStrings.StringLookup.GetString(791494);
+                this.column35.MaxLength = 30;
+                this.column36.Caption = global::ResourceStrings.StringLookup.GetString(791508);
+                this.column36.MaxLength = 20;
+                this.column37.Caption = global::ResourceStrings.StringLookup.GetString(791524);
+                this.column37.MaxLength = 20;
+                this.column38.Caption = global::ResourceStrings.StringLookup.GetString(791538);
+                this.column38.MaxLength = 30;
+                this.column39.Caption = global::ResourceStrings.StringLookup.GetString(791554);
+                this.column39.MaxLength = 20;
+                this.column40.Caption = global::ResourceStrings.StringLookup.GetString(791570);
+                this.column40.MaxLength = 20;
+                this.column41.Caption = global::ResourceStrings.StringLookup.GetString(791586);
+                this.column41.MaxLength = 30;
+                this.column42.Caption = global::ResourceStrings.StringLookup.GetString(791604);
+                this.column42.MaxLength = 30;
+                this.column43.Caption = global::ResourceStrings.StringLookup.GetString(791618);
+                this.column43.MaxLength = 240;
+                this.column44.Caption = global::ResourceStrings.StringLookup.GetString(791632);
+                this.column44.MaxLength = 2;
+                this.column45.Caption = global::ResourceStrings.StringLookup.GetString(791650);
+                this.column45.MaxLength = 1;
+                this.column46.Caption = global::ResourceStrings.StringLookup.GetString(791668);
+                this.column46.MaxLength = 20;
+                this.column47.Caption = global::ResourceStrings.StringLookup.GetString(791686);
+                this.column47.MaxLength = 20;
+                this.column48.Caption = global::ResourceStrings.StringLookup.GetString(791704);
+                this.column48.MaxLength = 1;
+                this.column49.Caption = global::ResourceStrings.StringLookup.GetString(791722);
+                this.column49.MaxLength = 100;
+                this.column50.Caption = global::ResourceStrings.StringLookup.GetString(791734);
+                this.column50.MaxLength = 1;
+                this.column51.Caption = global::ResourceStrings.StringLookup.GetString(791748);
+                this.column51.MaxLength = 1;
+                this.column52.Caption = global::ResourceStrings.StringLookup.GetString(791762);
+                this.column52.MaxLength = 20;
+                this.column53.Caption = global::ResourceStrings.StringLookup.GetString(791776);
+                this.column53.MaxLength = 1;
+                this.column54.Caption = global::ResourceStrings.StringLookup.GetString(791786);
+                this.column54.MaxLength = 20;
+            }
+        }
+    }
+}

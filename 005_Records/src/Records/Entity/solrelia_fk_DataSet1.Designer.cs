@@ -1,0 +1,131 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("solrelia_fk")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class solrelia_fk : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_solrelia_fkDataTable : global::System.Data.TypedTableBase<t_solrelia_fkRow> {
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_solrelia_fkRowChangeEventHandler t_solrelia_fkRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_solrelia_fkRowChangeEventHandler t_solrelia_fkRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_solrelia_fkRow(t_solrelia_fkRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_solrelia_fkRow Addt_solrelia_fkRow(string solrelia_fk_ID, string sb_no, string ht_no, string item_no, string dlxy_no, System.DateTime qy_date, System.DateTime zxqx, string cmcode, string cmname, string cmname_in, string cmunit, decimal tsl, decimal ht_qnt, string bicode_ID, string bicode, decimal yb_usd, decimal hl, decimal ht_usd, decimal tlq_qnt, decimal tlq_usd, decimal ba_qnt, decimal ba_usd, string ht_type, string op_user, System.DateTime op_date, System.DateTime sb_date, string sb_flag, string note, string UpdateTime) {
+                t_solrelia_fkRow rowt_solrelia_fkRow = ((t_solrelia_fkRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        solrelia_fk_ID,
+                        sb_no,
+                        ht_no,
+                        item_no,
+                        dlxy_no,
+                        qy_date,
+                        zxqx,
+                        cmcode,
+                        cmname,
+                        cmname_in,
+                        cmunit,
+                        tsl,
+                        ht_qnt,
+                        bicode_ID,
+                        bicode,
+                        yb_usd,
+                        hl,
+                        ht_usd,
+                        tlq_qnt,
+                        tlq_usd,
+                        ba_qnt,
+                        ba_usd,
+                        ht_type,
+                        op_user,
+                        op_date,
+                        sb_date,
+                        sb_flag,
+                        note,
+                        UpdateTime};
+                rowt_solrelia_fkRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_solrelia_fkRow);
+                return rowt_solrelia_fkRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_solrelia_fkRow FindByhtba_fk_ID(string solrelia_fk_ID) {
+                return ((t_solrelia_fkRow)(this.Rows.Find(new object[] {
+                            solrelia_fk_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_solrelia_fkDataTable cln = ((t_solrelia_fkDataTable)(base.Clone()));
+                cln.InitColumns();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_solrelia_fkDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitColumns() {
+                this.columnhtba_fk_ID = ((global::System.Data.DataColumn)(base.Columns["solrelia_fk_ID"]));
+                this.columnsb_no = ((global::System.Data.DataColumn)(base.Columns["sb_no"]));
+                this.columnht_no = ((global::System.Data.DataColumn)(base.Columns["ht_no"]));
+                this.columnitem_no = ((global::System.Data.DataColumn)(base.Columns["item_no"]));
+                this.columndlxy_no = ((global::System.Data.DataColumn)(base.Columns["dlxy_no"]));
+                this.columnqy_date = ((global::System.Data.DataColumn)(base.Columns["qy_date"]));
+                this.columnzxqx = ((global::System.Data.DataColumn)(base.Columns["zxqx"]));
+                this.columncmcode = ((global::System.Data.DataColumn)(base.Columns["cmcode"]));
+                this.columncmname = ((global::System.Data.DataColumn)(base.Columns["cmname"]));
+                this.columncmname_in = ((global::System.Data.DataColumn)(base.Columns["cmname_in"]));
+                this.columncmunit = ((global::System.Data.DataColumn)(base.Columns["cmunit"]));
+                this.columntsl = ((global::System.Data.DataColumn)(base.Columns["tsl"]));
+                this.columnht_qnt = ((global::System.Data.DataColumn)(base.Columns["ht_qnt"]));
+                this.columnbicode_ID = ((global::System.Data.DataColumn)(base.Columns["bicode_ID"]));
+                this.columnbicode = ((global::System.Data.DataColumn)(base.Columns["bicode"]));
+                this.columnyb_usd = ((global::System.Data.DataColumn)(base.Columns["yb_usd"]));
+                this.columnhl = ((global::System.Data.DataColumn)(base.Columns["hl"]));
+                this.columnht_usd = ((global::System.Data.DataColumn)(base.Columns["ht_usd"]));
+                this.columntlq_qnt = ((global::System.Data.DataColumn)(base.Columns["tlq_qnt"]));
+                this.columntlq_usd = ((global::System.Data.DataColumn)(base.Columns["tlq_usd"]));
+                this.columnba_qnt = ((global::System.Data.DataColumn)(base.Columns["ba_qnt"]));
+                this.columnba_usd = ((global::System.Data.DataColumn)(base.Columns["ba_usd"]));
+                this.columnht_type = ((global::System.Data.DataColumn)(base.Columns["ht_type"]));
+                this.columnop_user = ((global::System.Data.DataColumn)(base.Columns["op_user"]));
+                this.columnop_date = ((global::System.Data.DataColumn)(base.Columns["op_date"]));
+                this.columnsb_date = ((global::System.Data.DataColumn)(base.Columns["sb_date"]));
+                this.columnsb_flag = ((global::System.Data.DataColumn)(base.Columns["sb_flag"]));
+                this.columnnote = ((global::System.Data.DataColumn)(base.Columns["note"]));
+                this.columnUpdateTime = ((global::System.Data.DataColumn)(base.Columns["UpdateTime"]));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,147 @@
+#pragma warning disable 1591
+
+namespace Records.Entity {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("solrelia_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class solrelia_info : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_solrelia_infoDataTable : global::System.Data.TypedTableBase<t_solrelia_infoRow> {
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event t_solrelia_infoRowChangeEventHandler t_solrelia_infoRowDeleted {
+                add {
+                    t_solrelia_infoRowChangeEventHandler current = this.rowDeletedHandler;
+                    t_solrelia_infoRowChangeEventHandler original;
+                    do {
+                        original = current;
+                        t_solrelia_infoRowChangeEventHandler combined = ((t_solrelia_infoRowChangeEventHandler)(global::System.Delegate.Combine(original, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange<t_solrelia_infoRowChangeEventHandler>(ref this.rowDeletedHandler, combined, original);
+                    } while (((object)(current)) != ((object)(original)));
+                }
+                remove {
+                    t_solrelia_infoRowChangeEventHandler current = this.rowDeletedHandler;
+                    t_solrelia_infoRowChangeEventHandler original;
+                    do {
+                        original = current;
+                        t_solrelia_infoRowChangeEventHandler reduced = ((t_solrelia_infoRowChangeEventHandler)(global::System.Delegate.Remove(original, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange<t_solrelia_infoRowChangeEventHandler>(ref this.rowDeletedHandler, reduced, original);
+                    } while (((object)(current)) != ((object)(original)));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_solrelia_infoRow(t_solrelia_infoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_solrelia_infoRow Addt_solrelia_infoRow(string solrelia_ID, string sb_no, string ht_no, string item_no, string dlxy_no, System.DateTime qy_date, System.DateTime zxqx, string cmcode, string cmname, string cmname_in, string cmunit, decimal tsl, decimal ht_qnt, string bicode_ID, string bicode, decimal yb_usd, decimal hl, decimal ht_usd, decimal tlq_qnt, decimal tlq_usd, decimal ba_qnt, decimal ba_usd, string ht_type, string op_user, System.DateTime op_date, System.DateTime sb_date, string sb_flag, string note, string UpdateTime) {
+                t_solrelia_infoRow rowt_solrelia_infoRow = ((t_solrelia_infoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        solrelia_ID,
+                        sb_no,
+                        ht_no,
+                        item_no,
+                        dlxy_no,
+                        qy_date,
+                        zxqx,
+                        cmcode,
+                        cmname,
+                        cmname_in,
+                        cmunit,
+                        tsl,
+                        ht_qnt,
+                        bicode_ID,
+                        bicode,
+                        yb_usd,
+                        hl,
+                        ht_usd,
+                        tlq_qnt,
+                        tlq_usd,
+                        ba_qnt,
+                        ba_usd,
+                        ht_type,
+                        op_user,
+                        op_date,
+                        sb_date,
+                        sb_flag,
+                        note,
+                        UpdateTime};
+                rowt_solrelia_infoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_solrelia_infoRow);
+                return rowt_solrelia_infoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_solrelia_infoRow FindByhtba_ID(string solrelia_ID) {
+                return ((t_solrelia_infoRow)(this.Rows.Find(new object[] {
+                            solrelia_ID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_solrelia_infoDataTable cln = ((t_solrelia_infoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_solrelia_infoDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnhtba_ID = ((global::System.Data.DataColumn)(base.Columns["solrelia_ID"]));
+                this.columnsb_no = ((global::System.Data.DataColumn)(base.Columns["sb_no"]));
+                this.columnht_no = ((global::System.Data.DataColumn)(base.Columns["ht_no"]));
+                this.columnitem_no = ((global::System.Data.DataColumn)(base.Columns["item_no"]));
+                this.columndlxy_no = ((global::System.Data.DataColumn)(base.Columns["dlxy_no"]));
+                this.columnqy_date = ((global::System.Data.DataColumn)(base.Columns["qy_date"]));
+                this.columnzxqx = ((global::System.Data.DataColumn)(base.Columns["zxqx"]));
+                this.columncmcode = ((global::System.Data.DataColumn)(base.Columns["cmcode"]));
+                this.columncmname = ((global::System.Data.DataColumn)(base.Columns["cmname"]));
+                this.columncmname_in = ((global::System.Data.DataColumn)(base.Columns["cmname_in"]));
+                this.columncmunit = ((global::System.Data.DataColumn)(base.Columns["cmunit"]));
+                this.columntsl = ((global::System.Data.DataColumn)(base.Columns["tsl"]));
+                this.columnht_qnt = ((global::System.Data.DataColumn)(base.Columns["ht_qnt"]));
+                this.columnbicode_ID = ((global::System.Data.DataColumn)(base.Columns["bicode_ID"]));
+                this.columnbicode = ((global::System.Data.DataColumn)(base.Columns["bicode"]));
+                this.columnyb_usd = ((global::System.Data.DataColumn)(base.Columns["yb_usd"]));
+                this.columnhl = ((global::System.Data.DataColumn)(base.Columns["hl"]));
+                this.columnht_usd = ((global::System.Data.DataColumn)(base.Columns["ht_usd"]));
+                this.columntlq_qnt = ((global::System.Data.DataColumn)(base.Columns["tlq_qnt"]));
+                this.columntlq_usd = ((global::System.Data.DataColumn)(base.Columns["tlq_usd"]));
+                this.columnba_qnt = ((global::System.Data.DataColumn)(base.Columns["ba_qnt"]));
+                this.columnba_usd = ((global::System.Data.DataColumn)(base.Columns["ba_usd"]));
+                this.columnht_type = ((global::System.Data.DataColumn)(base.Columns["ht_type"]));
+                this.columnop_user = ((global::System.Data.DataColumn)(base.Columns["op_user"]));
+                this.columnop_date = ((global::System.Data.DataColumn)(base.Columns["op_date"]));
+                this.columnsb_date = ((global::System.Data.DataColumn)(base.Columns["sb_date"]));
+                this.columnsb_flag = ((global::System.Data.DataColumn)(base.Columns["sb_flag"]));
+                this.columnnote = ((global::System.Data.DataColumn)(base.Columns["note"]));
+                this.columnUpdateTime = ((global::System.Data.DataColumn)(base.Columns["UpdateTime"]));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

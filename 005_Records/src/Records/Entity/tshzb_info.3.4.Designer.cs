@@ -1,0 +1,277 @@
+namespace Records.Entity {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("tshzb_info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class tshzb_info : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class t_tshzb_infoDataTable : global::System.Data.TypedTableBase<t_tshzb_infoRow> {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitializeColumns() {
+                this.columnKey = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143272), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKey);
+                this.columnText1 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(16074), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText1);
+                this.columnText2 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(16088), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText2);
+                this.columnValue1 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143292), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue1);
+                this.columnValue2 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143314), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue2);
+                this.columnValue3 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143334), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue3);
+                this.columnValue4 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143352), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue4);
+                this.columnValue5 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143368), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue5);
+                this.columnValue6 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143386), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue6);
+                this.columnValue7 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143406), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue7);
+                this.columnValue8 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143424), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue8);
+                this.columnValue9 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143440), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue9);
+                this.columnValue10 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143456), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue10);
+                this.columnValue11 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143476), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue11);
+                this.columnValue12 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143498), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue12);
+                this.columnValue13 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143518), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue13);
+                this.columnValue14 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143538), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue14);
+                this.columnValue15 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143558), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue15);
+                this.columnValue16 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143578), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue16);
+                this.columnValue17 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143596), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue17);
+                this.columnValue18 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143618), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue18);
+                this.columnValue19 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143638), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue19);
+                this.columnValue20 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143658), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue20);
+                this.columnValue21 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143678), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue21);
+                this.columnValue22 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143694), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue22);
+                this.columnValue23 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(17906), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue23);
+                this.columnValue24 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(13400), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue24);
+                this.columnValue25 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143710), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue25);
+                this.columnValue26 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143732), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue26);
+                this.columnValue27 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143754), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue27);
+                this.columnValue28 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143770), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue28);
+                this.columnValue29 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(4264), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue29);
+                this.columnValue30 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143786), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue30);
+                this.columnValue31 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143808), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue31);
+                this.columnValue32 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(72760), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue32);
+                this.columnValue33 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(72784), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue33);
+                this.columnValue34 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143830), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue34);
+                this.columnValue35 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143854), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue35);
+                this.columnValue36 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143876), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue36);
+                this.columnValue37 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143894), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue37);
+                this.columnValue38 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143912), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue38);
+                this.columnValue39 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143932), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue39);
+                this.columnValue40 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143952), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue40);
+                this.columnValue41 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143972), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue41);
+                this.columnValue42 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(143990), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue42);
+                this.columnValue43 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144008), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue43);
+                this.columnValue44 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144028), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue44);
+                this.columnValue45 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144048), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue45);
+                this.columnValue46 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144068), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue46);
+                this.columnValue47 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144088), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue47);
+                this.columnValue48 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144108), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue48);
+                this.columnValue49 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144128), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue49);
+                this.columnValue50 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144148), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue50);
+                this.columnValue51 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144168), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue51);
+                this.columnValue52 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(105016), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue52);
+                this.columnValue53 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144188), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue53);
+                this.columnValue54 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144206), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue54);
+                this.columnValue55 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144224), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue55);
+                this.columnValue56 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144244), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue56);
+                this.columnValue57 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144264), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue57);
+                this.columnValue58 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144288), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue58);
+                this.columnValue59 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144312), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue59);
+                this.columnValue60 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144332), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue60);
+                this.columnValue61 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144352), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue61);
+                this.columnValue62 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144372), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue62);
+                this.columnValue63 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144392), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue63);
+                this.columnValue64 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144412), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue64);
+                this.columnValue65 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144432), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue65);
+                this.columnValue66 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144454), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue66);
+                this.columnValue67 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144476), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue67);
+                this.columnValue68 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144496), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue68);
+                this.columnValue69 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144516), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue69);
+                this.columnValue70 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144534), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue70);
+                this.columnValue71 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144552), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue71);
+                this.columnValue72 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(144570), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue72);
+                this.columnText3 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(4550), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText3);
+                this.columnText4 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(466), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText4);
+                this.columnText5 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(4630), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText5);
+                this.columnText6 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(4640), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText6);
+                this.columnText7 = new global::System.Data.DataColumn(StringDecoder.Strings.GetString(478), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText7);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(StringDecoder.Strings.GetString(502), new global::System.Data.DataColumn[] {
+                                this.columnKey}, true));
+                this.columnKey.AutoIncrementSeed = -1;
+                this.columnKey.AutoIncrementStep = -1;
+                this.columnKey.AllowDBNull = false;
+                this.columnKey.Unique = true;
+                this.columnText1.Caption = StringDecoder.Strings.GetString(144588);
+                this.columnText1.MaxLength = 6;
+                this.columnText2.Caption = StringDecoder.Strings.GetString(144606);
+                this.columnText2.MaxLength = 2;
+                this.columnValue1.Caption = StringDecoder.Strings.GetString(144624);
+                this.columnValue2.Caption = StringDecoder.Strings.GetString(144646);
+                this.columnValue3.Caption = StringDecoder.Strings.GetString(144668);
+                this.columnValue4.Caption = StringDecoder.Strings.GetString(144690);
+                this.columnValue5.Caption = StringDecoder.Strings.GetString(144712);
+                this.columnValue6.Caption = StringDecoder.Strings.GetString(144732);
+                this.columnValue7.Caption = StringDecoder.Strings.GetString(144754);
+                this.columnValue8.Caption = StringDecoder.Strings.GetString(144774);
+                this.columnValue9.Caption = StringDecoder.Strings.GetString(144796);
+                this.columnValue10.Caption = StringDecoder.Strings.GetString(144818);
+                this.columnValue11.Caption = StringDecoder.Strings.GetString(144840);
+                this.columnValue12.Caption = StringDecoder.Strings.GetString(144862);
+                this.columnValue13.Caption = StringDecoder.Strings.GetString(144884);
+                this.columnValue14.Caption = StringDecoder.Strings.GetString(144906);
+                this.columnValue15.Caption = StringDecoder.Strings.GetString(144928);
+                this.columnValue16.Caption = StringDecoder.Strings.GetString(144950);
+                this.columnValue17.Caption = StringDecoder.Strings.GetString(144970);
+                this.columnValue18.Caption = StringDecoder.Strings.GetString(144994);
+                this.columnValue19.Caption = StringDecoder.Strings.GetString(145018);
+                this.columnValue20.Caption = StringDecoder.Strings.GetString(145040);
+                this.columnValue21.Caption = StringDecoder.Strings.GetString(145064);
+                this.columnValue22.Caption = StringDecoder.Strings.GetString(145092);
+                this.columnValue23.Caption = StringDecoder.Strings.GetString(145120);
+                this.columnValue24.Caption = StringDecoder.Strings.GetString(145146);
+                this.columnValue25.Caption = StringDecoder.Strings.GetString(145172);
+                this.columnValue26.Caption = StringDecoder.Strings.GetString(145200);
+                this.columnValue27.Caption = StringDecoder.Strings.GetString(145228);
+                this.columnValue28.Caption = StringDecoder.Strings.GetString(145254);
+                this.columnValue29.Caption = StringDecoder.Strings.GetString(145280);
+                this.columnValue30.Caption = StringDecoder.Strings.GetString(145306);
+                this.columnValue31.Caption = StringDecoder.Strings.GetString(145334);
+                this.columnValue32.Caption = StringDecoder.Strings.GetString(44528);
+                this.columnValue33.Caption = StringDecoder.Strings.GetString(145362);
+                this.columnValue34.Caption = StringDecoder.Strings.GetString(145390);
+                this.columnValue35.Caption = StringDecoder.Strings.GetString(145414);
+                this.columnValue36.Caption = StringDecoder.Strings.GetString(145438);
+                this.columnValue37.Caption = StringDecoder.Strings.GetString(145466);
+                this.columnValue38.Caption = StringDecoder.Strings.GetString(145494);
+                this.columnValue39.Caption = StringDecoder.Strings.GetString(145522);
+                this.columnValue40.Caption = StringDecoder.Strings.GetString(145550);
+                this.columnValue41.Caption = StringDecoder.Strings.GetString(145578);
+                this.columnValue42.Caption = StringDecoder.Strings.GetString(145606);
+                this.columnValue43.Caption = StringDecoder.Strings.GetString(145634);
+                this.columnValue44.Caption = StringDecoder.Strings.GetString(145662);
+                this.columnValue45.Caption = StringDecoder.Strings.GetString(145690);
+                this.columnValue46.Caption = StringDecoder.Strings.GetString(145718);
+                this.columnValue47.Caption = StringDecoder.Strings.GetString(145740);
+                this.columnValue48.Caption = StringDecoder.Strings.GetString(145762);
+                this.columnValue49.Caption = StringDecoder.Strings.GetString(145784);
+                this.columnValue50.Caption = StringDecoder.Strings.GetString(145806);
+                this.columnValue51.Caption = StringDecoder.Strings.GetString(145828);
+                this.columnValue52.Caption = StringDecoder.Strings.GetString(145850);
+                this.columnValue53.Caption = StringDecoder.Strings.GetString(145876);
+                this.columnValue54.Caption = StringDecoder.Strings.GetString(145896);
+                this.columnValue55.Caption = StringDecoder.Strings.GetString(145916);
+                this.columnValue56.Caption = StringDecoder.Strings.GetString(145938);
+                this.columnValue57.Caption = StringDecoder.Strings.GetString(145960);
+                this.columnValue58.Caption = StringDecoder.Strings.GetString(145982);
+                this.columnValue59.Caption = StringDecoder.Strings.GetString(146004);
+                this.columnValue60.Caption = StringDecoder.Strings.GetString(146026);
+                this.columnValue61.Caption = StringDecoder.Strings.GetString(146048);
+                this.columnValue62.Caption = StringDecoder.Strings.GetString(146070);
+                this.columnValue63.Caption = StringDecoder.Strings.GetString(146092);
+                this.columnValue64.Caption = StringDecoder.Strings.GetString(146114);
+                this.columnValue65.Caption = StringDecoder.Strings.GetString(146136);
+                this.columnValue66.Caption = StringDecoder.Strings.GetString(146158);
+                this.columnValue67.Caption = StringDecoder.Strings.GetString(146180);
+                this.columnValue68.Caption = StringDecoder.Strings.GetString(146202);
+                this.columnValue69.Caption = StringDecoder.Strings.GetString(146224);
+                this.columnValue70.Caption = StringDecoder.Strings.GetString(146244);
+                this.columnValue71.Caption = StringDecoder.Strings.GetString(146264);
+                this.columnValue72.Caption = StringDecoder.Strings.GetString(146284);
+                this.columnText3.Caption = StringDecoder.Strings.GetString(846);
+                this.columnText3.MaxLength = 200;
+                this.columnText4.Caption = StringDecoder.Strings.GetString(35404);
+                this.columnText4.MaxLength = 1;
+                this.columnText5.Caption = StringDecoder.Strings.GetString(5480);
+                this.columnText5.MaxLength = 75;
+                this.columnText6.Caption = StringDecoder.Strings.GetString(146304);
+                this.columnText6.MaxLength = 20;
+                this.columnText7.Caption = StringDecoder.Strings.GetString(24598);
+                this.columnText7.MaxLength = 2147483647;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Common.ProcessMessageManagement
+{
+    /// <summary>
+    /// 请求指令
+    /// </summary>
+    public class RequestCommand : MessageCommandBase
+    {
+
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Windows.Forms;
+using TALVILIO.Utils.Win32;
+using System.Runtime.InteropServices;
+using Common.ProcessMessageManagement;
+
+namespace IXTATIX.Common.ProcessMessageManagement
+{
+    /// <summary>
+    /// DDC调解者，主要由静态类包装而成，可实现NIT与DDC的通讯，主要用于接收 DDC 信息。
+    /// </summary>
+    public static class DDCMediation
+    {
+        /// <summary>
+        /// 接受到进程消息，触发事件
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private static void ReceiveMessage(Object sender, ReceiveEventArgs  e)
+        {
+            ProcessMessageManager.Default.Receive(e.MessageUnit);
+        }
+
+        /// <summary>
+        /// 当接收到数据，会通过该方法触发事件
+        /// </summary>
+        /// <param name="e"></param>
+        public static void WndProc(ref System.Windows.Forms.Message e)
+        {
+            Native.ChangeWindowMessageFilter(0x004A, 1);
+            Native.ChangeWindowMessageFilter(0x004A, 2);
+            switch ((int)e.Msg)
+            {
+
+                case 0x004A:    //WM_COPYDATA，用来传输少量数据
+                {
+                    // LParam of WM_COPYDATA points to a COPYDATASTRUCT owned by the sender, valid
+                    // only while this message is being handled, so the data is copied out here.
+                    COPYDATASTRUCT temp = (COPYDATASTRUCT)Marshal.PtrToStructure(e.LParam, typeof(COPYDATASTRUCT)); //将LParam转换为COPYDATASTRUCT结构
+                    // Trim strips padding or a terminator the sender may add before Base64
+                    // decoding; the decode must see only the encoded text.
+                    String str = BizDataHandler.ToStr(temp.lpData).Trim();                                          //通过COPYDATASTRUCT的lpData数据写入String中
+
+                    // The payload arrives as Base64 text, is decoded, and is then unpacked into a
+                    // MessageUnit; malformed input fails here with no local catch.
+                    MessageUnit msgUnit = BizDataHandler.UnPackMessageUnit(BizDataHandler.Base64Decode(str));
+                    ReceiveMessage(new object(), new ReceiveEventArgs { MessageUnit = msgUnit});
+                     break;
+                 }
+
+                    //激活应用窗口
+                     case 0x53:
+                     {
+                         // Only a form of this process that currently has focus is restored; with
+                         // no active form the message is ignored.
+                         Form mainForm = Form.ActiveForm;
+
+                         if (mainForm != null)
+                         {
+                             // Maximize is issued first and normal show second, so the window ends
+                             // up in its normal restored state.
+                             Native.ShowWindowAsync(mainForm.Handle, Native.SW_MAXIMIZE);
+                             Native.ShowWindowAsync(mainForm.Handle, Native.WS_SHOWNORMAL);
+                         }
+
+                         break;
+                     }
+                 
+            }
+        }
+
+        /// <summary>
+        /// 向DDC发送操作消息
+        /// </summary>
+        /// <param name="operation">操作码</param>
+        /// <param name="msg">消息</param>
+        public static void SendOperationMessageToDDC(string operation, string msg = null)
+        {   
+            // Failures are logged and swallowed, so callers are never told whether the send
+            // happened.
+            try
+            {
+                IMessageAssembler msgAssembler = ProcessMessageManager.Default.MessageAssembler;
+                // The operation must match a CommandOperation member name exactly, since
+                // Enum.Parse here is case-sensitive; an unknown name throws and is only logged.
+                msgAssembler.AddOperation((CommandOperation)Enum.Parse(typeof(CommandOperation), operation), IntPtr.Zero, msg);
+                ProcessMessageManager.Default.SendMessageByAssembler("慧退税 ");
+            }
+            catch (Exception exp)
+            {
+                BizFunction.WriteExceptionLog(exp);
+            }
+        }
+    }
+}

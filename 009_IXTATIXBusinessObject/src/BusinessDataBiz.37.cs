@@ -1,0 +1,6 @@
+namespace IXTATIX.BusinessObject
+{
+    public partial class BusinessDataBiz
+    {
+    }
+}

@@ -1,0 +1,263 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IXTATIX.BusinessObject.SimpleClasss.Business;
+using System.Data;
+using IXTATIX.BusinessObject;
+using IXTATIX.Common;
+using IXTATIX.Entity;
+using IXTATIX.DBDAL;
+
+namespace IXTATIX.BusinessObject
+{
+   public partial class BusinessDataBiz
+    {
+       #region 配置项检查参数项等
+       /// <summary>
+       /// 配置项、检查参数项
+       /// </summary>
+       public static void CheckRdxx_Sysinf()
+       {
+           DataSet ds = BusinessDataBiz.Sel_DataSet("CheckRdxx");
+           try
+           {
+               if (ds != null && ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
+               {
+                   LoginSysinf(ds.Tables[0].Rows[0]["kdm"].ToString(), ds.Tables[0].Rows[0]["mc"].ToString(), "");
+               }
+               else
+               {
+                   LoginSysinf(SysInformation.dsSysInf.Tables[0].Rows[0]["kdm"].ToString(), SysInformation.dsSysInf.Tables[0].Rows[0]["mc"].ToString(), SysInformation.dsSysInf.Tables[0].Rows[0]["jzm"].ToString());
+               }
+           }
+           finally
+           {
+               if (ds != null) ds.Dispose();
+           }
+           
+       }
+
+       #endregion
+       
+       #region 是否开发者院使用  Flag代表不获取到子项Key
+
+       public static bool isKFZY(string flag="")
+       {
+           string key = "IsWeb";
+           bool settingValue = false;
+               if (IXTATIX.Plugin.PluginCommon.PropertyService.DicObj != null)
+               {
+                   bool iskty = !IXTATIX.Plugin.PluginCommon.PropertyService.DicObj.Keys.Contains(key);
+                   if (iskty)
+                   {
+                       settingValue = false;
+                   }
+                   else
+                   {
+                       bool isGetValue = !flag.Equals("NoGetValue");
+                       if (isGetValue)
+                       {
+                           settingValue = true;
+                       }
+                       else
+                       {
+                           settingValue = (bool)IXTATIX.Plugin.PluginCommon.PropertyService.DicObj[key];
+                       }
+                   }
+               }
+               return settingValue;
+       }
+  
+       #endregion
+ 
+       #region 对护理 二级表进行操作
+
+       public static bool Update_Hl(System.Data.DataTable dt, string tabName)
+       {
+           List<string> sql_List=new List<string>();
+           for (int i = 0; i < dt.Rows.Count; i++)
+           {
+               var temp=new string[15];
+               temp[0]="IFNULL((select JKXH FROM ";
+               temp[1]=tabName;
+               temp[2]=" WHERE JZJLH=";
+               temp[3]=dt.Rows[i]["SourceGuid"].ToString().Replace("'", "''");
+               temp[4]=")," ;
+               temp[5]= dt.Rows[i]["HuShiRZ_GUID"].ToString().Replace("'", "''");
+               temp[6] = "),";
+               temp[7]= dt.Rows[i]["MasterGuid"].ToString().Replace("'", "''");
+               temp[8]=" ";
+               temp[9]= dt.Rows[i]["BDate"].ToString().Replace("'", "''");
+               temp[10]=" ";
+               temp[11]= SysInformation.UserID.ToString();
+               temp[12]=" ,";
+               temp[13]= dt.Rows[i]["Serial"].ToString().Replace("'", "''");
+               temp[14]="); ";
+               string sql=string.Concat(temp);
+               sql_List.Add(sql);
+           }
+
+           bool bl = DAL.UpdateOrIsnertSql(sql_List);
+           return bl;
+       }
+
+       public static bool Update_Dbfcode(System.Data.DataTable dt)
+       {
+           List<string> sql_List=new List<string>();
+           for (int i = 0; i < dt.Rows.Count; i++)
+           {
+               string sql = "update dbfcode set  mc='{0}' where nfrom='{1}'";
+               string sqlBm = "update dbfcode set  mc='{0}' where bm='{1}'";
+               sql_List.Add(string.Format(sql, dt.Rows[i]["mc"].ToString().Replace("'", "''"), dt.Rows[i]["nfrom"].ToString().Replace("'", "''")));
+               sql_List.Add(string.Format(sqlBm, dt.Rows[i]["mc"].ToString().Replace("'", "''"), dt.Rows[i]["bm"].ToString().Replace("'", "''")));
+           }
+
+           bool bl = DAL.UpdateOrIsnertSql(sql_List);
+           return bl;
+       }
+
+       #endregion
+
+       #region DataSet 表数据
+       /// <summary>
+       /// dataset数据表
+       /// </summary>
+       /// <param name="tableName">数据表类型</param>
+       /// <returns></returns>
+        public static DataSet Sel_DataSet(string tableName)
+        {
+            DataSet ds = DAL.Sel_DataSet(tableName, new string[0]);
+            return ds;
+        }
+
+       /// <summary>
+       /// dataset数据表
+       /// </summary>
+        /// <param name="tableName"></param>
+        /// <param name="args">参数列表</param>
+       /// <returns></returns>
+        public static DataSet Sel_DataSet(string tableName, string[] args)
+        {
+            DataSet ds = DAL.Sel_DataSet(tableName, args);
+            return ds;
+        }
+
+        /// <summary>
+        /// 获取dbf类型码表
+        /// </summary>
+        /// <returns></returns>
+        public static DataSet GetdbfCodeData()
+        {
+            DataSet ds = DAL.GetdbfCodeData();
+            return ds;
+        }
+
+       #endregion
+
+        #region 系统数据库备份
+        /// <summary>
+        /// 系统自动备份 
+        /// </summary>
+        public static void SbAutoCloudBackData()
+        {
+            string tempMode = SbBackUpMode();
+            if (tempMode == null)
+            {
+                return;
+            }
+
+            if (!tempMode.Equals("RDB"))
+            {
+                if (tempMode.Equals("Default"))
+                {
+                    OnLineQuestionnaire();
+                }
+                return;
+            }
+
+            object[] args = new object[1];
+            args[0] = 0;
+            ((IXTATIX.Plugin.PluginBSLL.IUIFactory)UIFactory).Frm_WaitProcess(DB_To_Backup, "正在备份操作中...", args, true);
+            bool bl = Convert.ToInt64(args[0]) == 0;
+            
+            if (bl)
+            {
+                BackUpToServerIsComplete();
+            }
+        }
+
+        /// <summary>
+        /// 备份模式
+        /// </summary>
+        public static string SbBackUpMode()
+        {
+            string tempMode = string.Empty;
+            bool bl = Convert.ToBoolean(SysInformation.dsSysCfg.Tables[0].Rows[0]["zdsc"]);
+            if (bl)
+            {
+                tempMode = "RDB";
+            }
+            else if (UIBackStatus.backup == SetOrCancel.Set)
+            {
+                tempMode = FrameworkInfomation.IsCloudStorage ? "RDB" : "Default";
+            }
+            return tempMode;
+        }
+
+        #endregion
+
+        #region 上线调查问卷
+
+        public static void OnLineQuestionnaire()
+        {
+            try
+            {
+                if (!IsInternetAvailable())
+                {
+                    ((IXTATIX.Plugin.PluginBSLL.IUIFactory)UIFactory).ShowNetworkTip();
+                    return;
+                }
+
+                string JGDM = SysInformation.dsSysInf.Tables[0].Rows[0]["kdm"].ToString();
+                string UserName = SysInformation.dsSysInf.Tables[0].Rows[0]["zrrxm"].ToString();
+                string JZM = SysInformation.dsSysInf.Tables[0].Rows[0]["jzm"].ToString();
+                string JGMC = SysInformation.dsSysInf.Tables[0].Rows[0]["mc"].ToString();
+                string url = IXTATIX.Common.FrameworkInfomation.OnLineQuestionnaireUrl;
+
+                if (JGDM != "000000" && JGMC != "NoData")
+                {
+                    string query = string.Concat(new string[]
+                        {
+                            "JGDM=", JGDM,
+                            "&UserName=", UserName,
+                            "&JZM=", JZM,
+                            "&JGMC=", JGMC,
+                            "&SysStartDate="
+                        });
+                    query = query + CommonDBBiz.SysStartDateUse();
+                    url = url + "?param=" + System.Web.HttpUtility.UrlEncode(query);
+                }
+
+                Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("http\\shell\\open\\command");
+                string imgSource = rk.GetValue("").ToString();
+                string browserPath = null;
+                if (imgSource.IndexOf("IEXPLORE.EXE") != -1)
+                {
+                    browserPath = imgSource.Substring(1, imgSource.IndexOf('"', 1) - 1);
+                }
+                else
+                {
+                    browserPath = imgSource.Substring(0, imgSource.LastIndexOf("\""));
+                }
+
+                System.Diagnostics.Process.Start(browserPath, url);
+            }
+            catch (Exception ex)
+            {
+                CheckForInternetConnection(ex);
+            }
+        }
+
+        #endregion
+    }
+}

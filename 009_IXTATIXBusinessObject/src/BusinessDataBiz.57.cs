@@ -1,0 +1,676 @@
+using System;
+using System.Linq;
+using IXTATIX.DBDAL;
+using IXTATIX.Entity;
+using System.Data.SqlClient;
+using System.Data;
+using IXTATIX.Common;
+using System.Xml;
+using IXTATIX.Plugin;
+
+namespace IXTATIX.BusinessObject
+{
+    public partial class BusinessDataBiz
+    {
+        /// <summary>
+        /// dzcode_old must name an existing code for this user; the data layer swaps it for
+        /// dzcode_new as of usedate.
+        /// </summary>
+        internal static object Update_cmcdoe(string usr_no, string dzcode_old, string dzcode_new, string usedate)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Update_cmcdoe(usr_no, dzcode_old, dzcode_new, usedate));
+        }
+
+        /// <summary>
+        /// Usually called after Update_cmcdoe to flag dzcode_new for this user.
+        /// </summary>
+        internal static object Update_flag(string usr_no, string dzcode_new)
+        {
+            return IXTATIX.DBDAL.DataBiz.Update_flag(usr_no, dzcode_new);
+        }
+
+        //读文件
+        internal static object GetXml(string fileName)
+        {
+            return IXTATIX.Common.BizFunction.GetXml(fileName);
+        }
+
+        internal static object GetDS(string strSQL)
+        {
+            return IXTATIX.Entity.BaseEntity.GetDS(strSQL);
+
+        }
+
+        internal static void cleardt(System.Data.DataRowCollection rows)
+        {
+            // Clear removes the rows outright rather than marking them deleted, so a later Update
+            // on the table sends no DELETE for them.
+            rows.Clear();
+        }
+
+        internal static int Checksb_sb_ym(string usr_no, string ssbyear)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Checksb_sb_ym(usr_no, ssbyear));
+
+        }
+
+        internal static object Get_maxysb_no(string usr_no, string skssqq, string skssqz)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Get_maxysb_no(usr_no, skssqq, skssqz));
+
+        }
+
+        internal static object Get_ssyear(string usr_no, string ssbyear)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Get_ssyear(usr_no, ssbyear));
+        }
+
+        internal static object exec_Update_Order_sbno(string tablename, string usr_no, string orderno, string qyinftyList, string siteid, string assessdate)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Update_Order_sbno(tablename, usr_no, orderno, qyinftyList, siteid, assessdate));
+
+        }
+
+        internal static void EndEditDrv(System.Data.DataRowView drv)
+        {
+            // EndEdit commits the pending edit on this row view to the underlying row. Until then,
+            // bound controls and the table still see the old values.
+            drv.EndEdit();
+        }
+
+        internal static object get_ps_version()
+        {
+            // Returns what jtb_ver_chk gives for the program version, for comparing against
+            // chk_psversion.
+            return (jtb_ver_chk());
+        }
+
+        internal static void jrb_setExitThread()
+        {
+            // ExitThread stops the message loop only on the calling thread and closes its forms.
+            // It does not end other threads or the process.
+            System.Windows.Forms.Application.ExitThread();
+        }
+
+        //	查询数据库中的服务器数据库版本 Get_Server_version()
+        internal static object Get_Server_version()
+        {
+            return (IXTATIX.DBDAL.DataBiz.Get_Server_version());
+        }
+
+        //获得数据库服务器版本
+        internal static object get_version()
+        {
+            return (IXTATIX.DBDAL.DataBiz.Get_version());
+
+        }
+
+        internal static bool chk_psversion(string PsVersion, string ServerVersion)
+        {
+            // The result comes from ver_chk on the two version strings; Get_Server_version and
+            // get_version supply the server side.
+            return (ver_chk(PsVersion, ServerVersion));
+
+        }
+
+        internal static object Get_ChkVersion(string rjjb, string rjxx, string rjsl)
+        {
+            return (ChkVersion(rjjb, rjxx, rjsl));
+
+        }
+
+        //获得远程服务实例
+        internal static object getRemoteService(ISystemService sysSer)
+        {
+            // Only reads the property; no connection is made until a method is called on the
+            // returned service.
+            return sysSer.GetRemoteService;
+        }
+
+        //获得远程数据集
+        internal static object GetConditions(RemoteService service, string destDir, string fileName, string FileFwq)
+        {
+            // destDir, fileName and FileFwq go to the remote service unchanged.
+            return service.GetConditions(destDir, fileName, FileFwq);
+        }
+
+        internal static void copyDirectory(object[] obj)
+        {
+            CopyDirectory(obj);
+        }
+
+        internal static object Setbadzflag(string slzt, string zflag, string sybs, string sjlx, string usrName)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Setbadzflag(slzt, zflag, sybs, sjlx, usrName));
+
+        }
+
+        internal static object XmlCreateAttribute(XmlDocument xmlDoc, string ns, string name, string namespaceURI)
+        {
+            // The attribute is created but not attached to any element; pass it to XmlSetAttribute
+            // to add it. An empty namespaceURI gives an attribute with no namespace.
+            return xmlDoc.CreateAttribute(ns, name, namespaceURI);
+        }
+
+        internal static object XmlSetAttribute(XmlAttributeCollection attributes, XmlAttribute attribute)
+        {
+            // Append replaces any attribute already present with the same name and namespace, so
+            // calling it twice does not duplicate. It returns the attribute that was passed in.
+            return attributes.Append(attribute);
+        }
+
+        internal static object GetCpname(sysinf_info.t_sysinf_infoRow sysinf_r)
+        {
+            // As with the other typed row getters here, this throws when cpname is DBNull.
+            return sysinf_r.cpname;
+        }
+
+        internal static object Get_zbDs(DataTable dt)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Get_zbDs(dt));
+        }
+
+        internal static object Get_tx_djr_value(DataTable dt)
+        {
+            return (Get_tx_djr(dt));
+        }
+
+        internal static void Import_tx_js_xx(System.Data.DataTable dtInput, bool xx_to_js)
+        {
+            Code_change_js_xx(dtInput, xx_to_js);
+        }
+
+        internal static int Sel_Count_bsy(string dbName, string tabName)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Sel_Count_bsy(dbName, tabName));
+
+        }
+
+        internal static void Get_BG_field_name(System.Data.DataTable sourceds)
+        {
+            BG_field_name(sourceds);
+        }
+
+        internal static object Get_bsy_value()
+        {
+            return (Get_bsy());
+        }
+
+        //计算字符在字符串中出现的位置
+        internal static int mySubString(string str1, char str2)
+        {
+            // Returns the zero-based index of the first match, or -1 when the character does not
+            // occur. For example, 'b' in "abcb" gives 1. str1 must not be null.
+            return (str1.IndexOf(str2));
+
+        }
+
+        internal static object editTxtStr(string originalStr)
+        {
+            return (editTxt(originalStr));
+
+        }
+
+        internal static object Get_Kh_JogFlag(sysinf_info.t_sysinf_infoRow sysinf_row)
+        {
+            return (sysinf_row.js_mode);
+        }
+
+        internal static bool SetkHandJicxx(string cpname, string address, string telnu, string fax)
+        {
+            return (SetKhxx(cpname, address, telnu, fax));
+
+        }
+
+        internal static void Upd_sysInf(string nsrmc, string djxh, string swjgmc)
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_sysInf(nsrmc, djxh, swjgmc);
+        }
+
+        //获取Declare对象的dbfName属性
+        internal static object GetDBFNames(Declare declare)
+        {
+            return declare.DbfName;
+        }
+
+        internal static object Get_dbf_num(string dbName, string xybm, string bslx)
+        {
+            return IXTATIX.DBDAL.DataBiz.Sel_dbf_dsNum(dbName, xybm, bslx);
+
+        }
+
+        //设置Declare对象的Num属性
+        internal static void Set_num(Declare declare, int num)
+        {
+            // Num is read back through getDbfNum, so both helpers act on the same Declare
+            // instance.
+            declare.Num = num;
+        }
+
+        internal static void copyFile(string sourceName, string destName, bool myBool)
+        {
+            CopyFile(sourceName, destName, myBool);
+        }
+
+        //文件导入
+        internal static void InsImportService(ImportService imServ, DataTable sourceds)
+        {
+            // Imports every row in sourceds through the given ImportService instance.
+            imServ.InsImportService(sourceds);
+        }
+
+        internal static void Update_dzsq_inner(string tablename, string editStr)
+        {
+            IXTATIX.DBDAL.DataBiz.Update_dzsq_inner(tablename, editStr);
+        }
+
+        internal static object getDzsqFlag(string tbname, string editKey)
+        {
+            return IXTATIX.DBDAL.DataBiz.Sel_inner_dzsqflag(tbname, editKey);
+        }
+
+        internal static void editTabdzbq(string tablename, string editStr, string fieldName, string fieldNew)
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_sbTab_dzbq(tablename, editStr, fieldName, fieldNew);
+
+        }
+
+        internal static object Get_unEqual(string vsTablename, string keyValue)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Get_unEqual(vsTablename, keyValue));
+
+        }
+
+        internal static int chk_affirm(string tablename, string disTablename, string distxtName)
+        {
+            return IXTATIX.DBDAL.DataBiz.Chk_affirm(tablename, disTablename, distxtName);
+        }
+
+        internal static int Chk_Tszc_flag(string tblname, string txt, string table, string str)
+        {
+            return IXTATIX.DBDAL.DataBiz.Chk_Tszc_flag(tblname, txt, table, str);
+
+        }
+
+        internal static object XmlNameTable(XmlDocument xmlDoc)
+        {
+            // A namespace manager should be built on the document's own NameTable so its names
+            // match the atomized names in the document.
+            return xmlDoc.NameTable;
+        }
+
+        internal static void Xmlns(XmlNamespaceManager xmlNsMgr, string NamespacesStr, string xmlns)
+        {
+            // Registering the same prefix again replaces its URI in this manager. The prefix is
+            // only what XPath queries use and need not match the one written in the document.
+            xmlNsMgr.AddNamespace(NamespacesStr, xmlns);
+        }
+
+        internal static object XmlSelectSingleNode(XmlNode xmlNd, string str, XmlNamespaceManager xmlNs)
+        {
+            // The XPath prefixes in str must be registered in xmlNs first (see Xmlns), or
+            // SelectSingleNode throws. Returns null when no node matches, and only the first node
+            // when several match.
+            return xmlNd.SelectSingleNode(str, xmlNs);
+        }
+
+        internal static object XmlNodeIndexOf(XmlNode xmlNd, string attribute_nodeStr, string attributeStr)
+        {
+            // The XmlNode indexer returns the first child element with this local name and
+            // namespace URI, or null when none matches. It does not read an attribute, whatever
+            // the parameter names suggest.
+            return xmlNd[attribute_nodeStr, attributeStr];
+        }
+
+        internal static object GetJSException(JSException jsException)
+        {
+            return jsException.UserErrMse;
+        }
+
+        internal static object Get_DataSet(Declare declare)
+        {
+            return declare.Ds;
+        }
+
+        internal static object GetTabMean(Declare declare)
+        {
+            return declare.TabMean;
+        }
+
+        internal static object Get_Mc_for_js_mode(string tablename, bool isFk, string mc_mark)
+        {
+            return ReturnField(tablename, isFk, mc_mark);
+
+        }
+
+        internal static bool Get_Sbzs_Flag(syscfg_info.t_syscfg_infoRow syscfginfo_r)
+        {
+            // Reading a typed bool column that holds DBNull throws instead of returning false.
+            return syscfginfo_r.ycsb_set;
+        }
+
+        internal static bool Get_Xwxx_Flag(syscfg_info.t_syscfg_infoRow syscfginfo_r)
+        {
+            return syscfginfo_r.ycfw_flag;
+        }
+
+        internal static object Get_telenet_address(syscfg_info.t_syscfg_infoRow syscfginfo_r)
+        {
+            return syscfginfo_r.telenet_address;
+        }
+
+        internal static object Get_ycsb_pass(syscfg_info.t_syscfg_infoRow syscfginfo_r)
+        {
+            // The value is returned as stored in the row.
+            return syscfginfo_r.ycsb_pass;
+        }
+
+        internal static object Del_sql_tab(string tablename)
+        {
+            return IXTATIX.DBDAL.DataBiz.Del_sql_tab(tablename);
+        }
+
+        internal static void Update_data()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_xxcx_xx_flag();
+        }
+
+        internal static void Update_data_err()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_wuxx_err_flag();
+        }
+
+        internal static int getDbfNum(Declare declare)
+        {
+            return declare.Num;
+        }
+
+        /// <summary>
+        /// Run this before saving imported data so that date columns stay valid.
+        /// </summary>
+        internal static void Set_DataTimeColumn_null(DataTable newds)
+        {
+            // The rule for which date values become null lives in DataTimeColumn_null.
+            DataTimeColumn_null(newds);
+
+        }
+
+        internal static void set_dzcode(string dzcode)
+        {
+            IXTATIX.DBDAL.DataBiz.Set_dzcode(dzcode);
+        }
+
+        internal static object Get_TableCount()
+        {
+            return (IXTATIX.DBDAL.DataBiz.Sel_shyc_bgd());
+        }
+
+        internal static void Ins_shudDT(DataTable dt_sreag)
+        {
+            IXTATIX.DBDAL.DataBiz.Ins_shyc_bgd(dt_sreag);
+        }
+
+        internal static void Do_set_mx_xxbq()
+        {
+            set_mx_xxbq();
+        }
+
+        internal static void set_xxbq()
+        {
+            xxbq_tx();
+        }
+
+        internal static void set_zyhw_lsjh_ctg()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_zyhw_zh_flag();
+        }
+
+        internal static void set_ygsb_lsjh_ctg()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_ygsb_zh_flag();
+        }
+
+        internal static void set_htfs_lsjh_ctg()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_htfs_zh_flag();
+        }
+
+        internal static void set_tsjh_lsjh_ctg()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_tsjh_zh_flag();
+        }
+
+        internal static void set_ixtatix_lsjh_ctg()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_ixtatix_zh_flag();
+        }
+
+        internal static void set_lsck_lsjh_ctg()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_lsck_zh_flag();
+        }
+
+        internal static void set_lsjh_lsjh_ctg()
+        {
+            IXTATIX.DBDAL.DataBiz.Upd_lsjh_zh_flag();
+        }
+
+        internal static void RdbgFkUpdInfo()
+        {
+            IXTATIX.DBDAL.DataBiz.RdbgFkUpdInfo();
+        }
+
+        internal static object Get_upd_inv_no(string tablename, string siteid, string orderno, string inv_no)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Upd_inv_no(tablename, siteid, orderno, inv_no));
+
+        }
+
+        internal static object Get_upd_jhpz_no(string tablename, string siteid, string orderno, string zdd_no)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Upd_jhpz_no(tablename, siteid, orderno, zdd_no));
+
+        }
+
+        internal static object Upd_ywlx(string tablename, string siteid, string orderno, string assessdate, string val, string fieldname)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Upd_ywlx(tablename, siteid, orderno, assessdate, val, fieldname));
+
+        }
+
+        internal static DateTime Get_DateTime(DateTime obj)
+        {
+            // The argument is already a DateTime, so Convert returns it as it is. Kind and ticks
+            // are kept.
+            return Convert.ToDateTime(obj);
+
+        }
+
+        internal static int chksb_ckry(string usr_no, string pc)
+        {
+            return (IXTATIX.DBDAL.DataBiz.Chk_cksh_sb_pc(usr_no, pc));
+
+        }
+
+        internal static object GetService(IServiceProvider provider, Type serviceType)
+        {
+            // May return null when the provider has no such service; callers must check the result
+            // before casting it.
+            return provider.GetService(serviceType);
+        }
+
+        internal static object CombineDelegate(Delegate first, Delegate second)
+        {
+            // Combine returns null when both are null, and the other delegate when one is null.
+            // Both delegates must be of the same type, or it throws ArgumentException.
+            return Delegate.Combine(first, second);
+        }
+
+        internal static object GetExceptionMessage(Exception ex)
+        {
+            return ex.Message;
+        }
+
+        internal static System.Windows.Forms.DialogResult ShowMessage(string text)
+        {
+            // This is modal and blocks the calling thread until the user closes the box. It must
+            // be called on the UI thread.
+            return System.Windows.Forms.MessageBox.Show(text);
+        }
+
+        /// <summary>
+        /// The boolean reports whether the download succeeded. A failure may also surface as an
+        /// exception from the service.
+        /// </summary>
+        internal static bool RemoteDownLoadFile(IRemoteDataService service, string str1, string str2, string str3)
+        {
+            return service.DownLoadFile(str1, str2, str3);
+        }
+
+        internal static void RemoteCopyFile(IRemoteDataService service, string str1, string str2, string str3, bool overwrite)
+        {
+            // overwrite is passed to the service, which decides what to do when the target file
+            // already exists.
+            service.CopyFile(str1, str2, str3, overwrite);
+        }
+
+        internal static void RemoteDeleteFile(IRemoteDataService service, string str1, string str2)
+        {
+            service.DeleteFile(str1, str2);
+        }
+
+        internal static object RemoteGetFilePath(IRemoteDataService service, string str1, string str2)
+        {
+            return service.GetFilePath(str1, str2);
+        }
+
+        internal static object RemoteSendFile(IRemoteDataService service, string str1, string str2)
+        {
+            return service.SendFile(str1, str2);
+        }
+
+        internal static object Send_File(string fileName)
+        {
+            return SendFile(fileName);
+        }
+
+        internal static object RemoteGetSetUpInfo(IRemoteDataService service, string str1, string str2)
+        {
+            return service.GetSetUpInfo(str1, str2);
+        }
+
+        internal static object RemoteChkVersion(IRemoteDataService service, string str1, string str2, string str3, string str4)
+        {
+            return service.ChkVersion(str1, str2, str3, str4);
+        }
+
+        internal static object RemoteCommonMethod(IRemoteDataService service, string str1, string str2, string str3, object[] args)
+        {
+            // str1 to str3 and args are forwarded unchanged, so their meaning is fixed by the
+            // remote side.
+            return service.CommonMethod(str1, str2, str3, args);
+        }
+
+        internal static object CreateSql(string str1, string str2, DataSet ds, string str3)
+        {
+            // Builds SQL text from the dataset; it is not executed here.
+            return IXTATIX.DBDAL.Query.CreateSql(str1, str2, ds, str3);
+        }
+
+        internal static object Get_t_rdbg_info(rdbg_info rdbg)
+        {
+            return rdbg.t_rdbg_info;
+        }
+
+        internal static object Get_field_name(rdbg_info.t_rdbg_infoRow rdbg_r)
+        {
+            // Typed dataset property getters throw StrongTypingException when the column holds
+            // DBNull.
+            return rdbg_r.field_name;
+        }
+
+        internal static void Set_field_name(rdbg_info.t_rdbg_infoRow rdbg_r, string field_name)
+        {
+            // Assigning here only changes the row in memory; nothing reaches the database until
+            // the table is saved.
+            rdbg_r.field_name = field_name;
+        }
+
+        internal static object Get_t_rdxx_info(rdxx_info rdxx)
+        {
+            return rdxx.t_rdxx_info;
+        }
+
+        internal static object Get_field_new(rdbg_info.t_rdbg_infoRow rdbg_r)
+        {
+            return rdbg_r.field_new;
+        }
+
+        internal static object Upd_tab_zgrd(string str1, string str2, string str3, string str4)
+        {
+            return IXTATIX.DBDAL.DataBiz.Upd_tab_zgrd(str1, str2, str3, str4);
+        }
+
+        internal static object Get_t_sysinf_info(sysinf_info sysinf)
+        {
+            return sysinf.t_sysinf_info;
+        }
+
+        internal static object Get_rdxx_row(rdxx_info.t_rdxx_infoDataTable rdxx_dt, int index)
+        {
+            // The typed indexer throws when index is outside 0 to Count-1.
+            return rdxx_dt[index];
+        }
+
+        internal static int Check_rdxx_same(string str1, string str2, string str3)
+        {
+            return IXTATIX.DBDAL.DataBiz.Check_rdxx__same(str1, str2, str3);
+        }
+
+        internal static object Sel_DataSet_vfp(string str1, string str2)
+        {
+            return IXTATIX.DBDAL.DataBiz.Sel_DataSet_vfp(str1, str2);
+        }
+
+        internal static void Replace_DataColumn(DataTable dt)
+        {
+            DataColumn_Replace(dt);
+        }
+
+        internal static void Trim_DataColumn(DataTable dt)
+        {
+            DataColumn_Trim(dt);
+        }
+
+        internal static void MergeTable(DataTable target, DataTable source, bool preserveChanges, MissingSchemaAction missingSchemaAction)
+        {
+            // Merge matches rows by primary key when the tables have one; with preserveChanges
+            // true, rows already edited in target keep their current values. missingSchemaAction
+            // decides whether source columns absent from target are added, ignored or raise an
+            // error.
+            target.Merge(source, preserveChanges, missingSchemaAction);
+        }
+
+        internal static object Get_nsrdj_no(rdxx_info.t_rdxx_infoRow rdxx_r)
+        {
+            return rdxx_r.nsrdj_no;
+        }
+
+        /// <summary>
+        /// DateTime comparison uses ticks only and ignores Kind, so a local and a UTC value with
+        /// the same clock reading compare as equal.
+        /// </summary>
+        internal static bool isLess(DateTime v1, DateTime v2)
+        {
+            return (v1 < v2);
+        }
+
+        /// <summary>
+        /// Equality is exact to the tick; values that differ only in milliseconds are unequal.
+        /// </summary>
+        internal static bool isEqual(DateTime v1, DateTime v2)
+        {
+            return (v1 == v2);
+        }
+    }
+}

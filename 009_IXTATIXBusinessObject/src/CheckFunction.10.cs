@@ -1,0 +1,7 @@
+namespace IXTATIX.BusinessObject
+{
+    public partial class CheckFunction : BaseCheckFunction
+    {
+    }
+
+}

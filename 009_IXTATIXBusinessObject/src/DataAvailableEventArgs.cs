@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+using SevenZip.Compression.LZMA;
+namespace IXTATIX.BusinessObject
+{
+    /// <summary>
+    /// Handlers receive the sender and a DataAvailableEventArgs carrying the available data.
+    /// </summary>
+    public delegate void DataAvailableHandler(object sender, DataAvailableEventArgs e);
+}

@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+using SevenZip.Compression.LZMA;
+namespace IXTATIX.BusinessObject
+{
+    /// <summary>
+    /// Handler signature for extraction progress reports during archive decompression.
+    /// </summary>
+    public delegate void ExtractionProgressHandler(object sender, ExtractionProgressEventArgs e);
+}

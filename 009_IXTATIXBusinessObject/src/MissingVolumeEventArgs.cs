@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+using SevenZip.Compression.LZMA;
+namespace IXTATIX.BusinessObject
+{
+    /// <summary>
+    /// Raised when an archive volume needed for extraction cannot be found.
+    /// </summary>
+    public delegate void MissingVolumeHandler(object sender, MissingVolumeEventArgs e);
+}

@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+using SevenZip.Compression.LZMA;
+namespace IXTATIX.BusinessObject
+{
+    /// <summary>
+    /// Raised when extraction starts a new file in the archive.
+    /// </summary>
+    public delegate void NewFileHandler(object sender, NewFileEventArgs e);
+}

@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+using SevenZip.Compression.LZMA;
+namespace IXTATIX.BusinessObject
+{
+    /// <summary>
+    /// Raised when extraction moves on to the next archive volume.
+    /// </summary>
+    public delegate void NewVolumeHandler(object sender, NewVolumeEventArgs e);
+}

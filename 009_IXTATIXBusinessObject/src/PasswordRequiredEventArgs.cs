@@ -1,0 +1,9 @@
+using System.Data.OleDb;
+using SevenZip.Compression.LZMA;
+namespace IXTATIX.BusinessObject
+{
+    /// <summary>
+    /// Raised when the archive needs a password to continue.
+    /// </summary>
+    public delegate void PasswordRequiredHandler(object sender, PasswordRequiredEventArgs e);
+}

@@ -1,0 +1,10 @@
+namespace IXTATIX.Plugin
+{
+	public interface IDataPathService
+	{
+		/// <summary>
+		/// Returns the data path as a string.
+		/// </summary>
+		string GetDataPath();
+	}
+}

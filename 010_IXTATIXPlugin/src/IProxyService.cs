@@ -1,0 +1,10 @@
+namespace IXTATIX.Plugin
+{
+	public interface IProxyService
+	{
+		/// <summary>
+		/// Takes no arguments and returns a bool result.
+		/// </summary>
+		bool Login();
+	}
+}

@@ -1,0 +1,10 @@
+namespace IXTATIX.Plugin
+{
+	public interface IUpVersionService
+	{
+		/// <summary>
+		/// Returns a bool result.
+		/// </summary>
+		bool UpSbVersion();
+	}
+}

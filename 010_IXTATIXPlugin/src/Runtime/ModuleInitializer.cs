@@ -1,0 +1,30 @@
+using System.Runtime.CompilerServices;
+
+namespace Runtime
+{
+	internal partial class ModuleInitializer
+	{
+		/// <summary>
+		/// Never read or written in this file; no instance or static member here depends on it.
+		/// </summary>
+		private static bool initialized;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void Initialize()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ModuleInitializer()
+		{
+			// InitializeInstance is not declared in this file, so another part of this partial
+			// class must supply it or the constructor will not compile.
+			this.InitializeInstance(this);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		static ModuleInitializer()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+#pragma warning disable
+using System.Windows.Forms;
+
+namespace IXTATIX.WinUI
+{
+    /// <summary>
+    /// 表格控件类
+    /// </summary>
+    public partial class BaseDataGridView : DataGridView
+    {
+    }
+}

@@ -1,0 +1,12 @@
+#pragma warning disable
+using System.Windows.Forms;
+
+namespace IXTATIX.WinUI
+{
+    /// <summary>
+    /// 面板类
+    /// </summary>
+    public partial class BasePanel : Panel
+    {
+    }
+}

@@ -1,0 +1,12 @@
+#pragma warning disable
+using System.Windows.Forms;
+
+namespace IXTATIX.WinUI
+{
+    /// <summary>
+    /// 文本框控件类
+    /// </summary>
+    public partial class BaseTextBox : TextBox
+    {
+    }
+}

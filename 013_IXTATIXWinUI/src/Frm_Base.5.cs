@@ -1,0 +1,251 @@
+using IXTATIX.BusinessObject;
+using Microsoft.Reporting.WinForms;
+using System;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using IXTATIX.Common;
+namespace IXTATIX.WinUI
+{
+	public partial class Frm_Base : BaseMain, IFrmValue, IHelp
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ApplyComboSelection(object A_0, EventArgs A_1)
+		{
+			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)A_0;
+			if(!ContainsControlKey(GetControls(contentPanel),ConcatStrings(LoadString(774),GetControlName2(baseCheckComboBox))))
+			{
+				return;
+			}
+			Frm_Base.EditContext context=new Frm_Base.EditContext();
+			context.Grid=(BaseDataGridView)GetControlByName(GetControls(contentPanel),ConcatStrings(LoadString(774),GetControlName2(baseCheckComboBox)));
+			SetSelectionBackColor(context.Grid,SysInformation.dgvSelectedBackColor);
+			SetGridDefault(context.Grid,GetGridDefault());
+			// An empty grid returns before the row lookup further down, which would otherwise
+			// index row 0 of nothing.
+			if(GetGridRowCount(GetGridRows(context.Grid))==0)
+			{
+				return;
+			}
+			context.ExpectedValue=(string)GetCacheValueKey(bc.GetlistMB[(string)GetComboViewName(baseCheckComboBox)]);
+			context.ColumnName=(string)GetCacheDisplayKey(CacheByKey[(string)GetComboViewName(baseCheckComboBox)]);
+			int index=0;
+			if(IsMultiSelect(baseCheckComboBox))
+			{
+				if(GetControlTag(baseCheckComboBox)!=null && IsDifferentString(GetControlTag(baseCheckComboBox).ToString(),"") && GetControlTag(baseCheckComboBox) is DataRow[])
+				{
+					DataRow[] array=(DataRow[])GetControlTag(baseCheckComboBox);
+					Frm_Base.GridRowFilter filter=new Frm_Base.GridRowFilter();
+					filter.GridCapture=context;
+					Func<DataRow, bool> predicate=filter.Matches;
+					// Despite its name, ColumnIndex is the row being tested; the filter reads it
+					// to match the tag rows against this grid row.
+					for(filter.ColumnIndex=0;filter.ColumnIndex<GetGridRowCount2(context.Grid);filter.ColumnIndex++)
+					{
+						IEnumerable<DataRow> source=array.AsEnumerable().Where(predicate);
+						if(source!=null && source.Count()>0)
+						{
+							// Each matching row is ticked and becomes the current row, so the last
+							// ticked row in grid order is the one shown.
+							SetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),filter.ColumnIndex)),LoadString(71904)),true);
+							index=GetBandIndex(GetGridRowAt(GetGridRows(context.Grid),filter.ColumnIndex));
+						}
+						else
+						{
+							SetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),filter.ColumnIndex)),LoadString(71904)),false);
+						}
+					}
+				}
+				else
+				{
+					// Multi-select with no row array in the tag clears every tick, so ticks from
+					// an earlier opening never persist.
+					for(int x=0;x<GetGridRowCount2(context.Grid);x++)
+					{
+						SetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),x)),LoadString(71904)),false);
+					}
+					if(GetColumnCount(context.Grid)>0)
+					{
+						index=GetBandIndex(GetGridRowAt(GetGridRows(context.Grid),0));
+					}
+				}
+			}
+			else if(GetControlTag(baseCheckComboBox)!=null && IsDifferentString(GetControlTag(baseCheckComboBox).ToString(),""))
+			{
+				// This is a reference comparison of two objects, so a boxed value equal to the tag
+				// may fail it; the string loop below catches that case.
+				if(GetCurrentRow(context.Grid)!=null && GetCellValue(GetCellByName(GetRowCells(GetCurrentRow(context.Grid)),context.ExpectedValue))==GetControlTag(baseCheckComboBox))
+				{
+					index=GetBandIndex(GetCurrentRow(context.Grid));
+				}
+				else
+				{
+					for(int y=0;y<GetGridRowCount2(context.Grid);y++)
+					{
+						if(AreStringsEqual(GetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),y)),context.ExpectedValue)).ToString(),GetControlTag(baseCheckComboBox).ToString()))
+						{
+							index=GetBandIndex(GetGridRowAt(GetGridRows(context.Grid),y));
+							break;
+						}
+					}
+				}
+			}
+			// The grid opens directly under the box, with its top at the box's top plus its height
+			// and its left matching the box's left.
+			SetControlTop(context.Grid,GetControlTop(baseCheckComboBox)+GetControlHeight(baseCheckComboBox));
+			SetControlLeft(context.Grid,GetControlLeft(baseCheckComboBox));
+			SetControlVisible(context.Grid,true);
+			BringControlToFront(context.Grid);
+			// The display column must be visible before it can hold the current cell.
+			if(!IsBandVisible(GetGridColumnByName(GetGridColumns(context.Grid),context.ColumnName)))
+			{
+				SetBandVisible(GetGridColumnByName(GetGridColumns(context.Grid),context.ColumnName),true);
+			}
+			SetCurrentCell(context.Grid,GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),index)),context.ColumnName));
+			// Scrolling to the current cell's row keeps the highlighted entry in view when the
+			// grid opens.
+			SetFirstDisplayedRowIndex(context.Grid,GetCellRowIndex(GetCurrentCell(context.Grid)));
+			// This is cleared before focus moves to the grid, so the combo's leave handling can
+			// treat the move as part of the drop-down.
+			IsCmbLeave=false;
+			FocusControl(context.Grid);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnComboTextChanged(object A_0, EventArgs A_1)
+		{
+			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)A_0;
+			if(GetDropDownStyle(baseCheckComboBox)==ComboBoxStyle.DropDownList)
+			{
+				return;
+			}
+			// A set sorted flag swallows exactly one text change and is then reset, so only the
+			// next typed change clears the value.
+			if(IsComboSorted(baseCheckComboBox))
+			{
+				SetComboSorted(baseCheckComboBox,false);
+				return;
+			}
+			// Typed text breaks the link to any chosen entry: the tag and the bound column are
+			// both reset to empty or DBNull.
+			SetControlTag(baseCheckComboBox,"");
+			if(GetCurrentItem(bind)!=null)
+			{
+				DataRowView dataRowView=(DataRowView)GetCurrentItem(bind);
+				SetRowValue(dataRowView,GetControlName2(baseCheckComboBox),DBNull.Value);
+			}
+			if(bc.GetlistMBRow.ContainsKey((string)GetComboViewName(baseCheckComboBox)))
+			{
+				ClearTable(GetDataTableAt(GetDataSetTables(GetCacheRowSource(bc.GetlistMBRow[(string)GetComboViewName(baseCheckComboBox)])),0));
+			}
+			// Columns whose caption contains this marker force the text to trimmed upper case, and
+			// the caret is then moved to the end so typing continues there.
+			if(GetStringIndex(GetColumnCaption(GetColumnByName(GetTableColumns(GetDataTableAt(GetDataSetTables(ds_info),0)),GetControlName2(baseCheckComboBox))),LoadString(56064))>-1)
+			{
+				SetControlText(baseCheckComboBox,ToUpperText(TrimText(GetControlText(baseCheckComboBox))));
+				SetComboSelectionStart(baseCheckComboBox,GetStringLength(GetControlText(baseCheckComboBox)));
+			}
+			// Once the text is empty, the combo's choices are refilled from the cache for this
+			// view.
+			if(AreStringsEqual(GetControlText(baseCheckComboBox),""))
+			{
+				FillFormCombo(GetControlTag(baseCheckComboBox),GetComboViewName(baseCheckComboBox),GetControlName2(baseCheckComboBox),bc);
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnComboKeyDown(object A_0, KeyEventArgs A_1)
+		{
+			if(Mode==OperatingMode.Search)
+			{
+				return;
+			}
+			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)A_0;
+			if(GetKeyCode(A_1)==Keys.Down)
+			{
+				SendKeystrokes(LoadString(64150));
+				return;
+			}
+			if(GetKeyCode(A_1)==Keys.Up)
+			{
+				// Up and Left never step back past the front field.
+				if(!IsControlFocused(GetControlByName(GetControls(contentPanel),strFrontFidle)))
+				{
+					SendKeystrokes(LoadString(98364));
+				}
+				return;
+			}
+			if(GetKeyCode(A_1)==Keys.Left)
+			{
+				if(IsControlFocused(GetControlByName(GetControls(contentPanel),strFrontFidle)))
+				{
+					return;
+				}
+				// Left leaves the field only when the whole text is selected or the caret is
+				// already at the start; otherwise it moves within the text.
+				if(AreStringsEqual(GetComboSelectedText(baseCheckComboBox),GetControlText(baseCheckComboBox)) || GetComboSelectionStart(baseCheckComboBox)==0)
+				{
+					SendKeystrokes(LoadString(98364));
+				}
+				return;
+			}
+			if(GetKeyCode(A_1)==Keys.Right)
+			{
+				if(AreStringsEqual(GetComboSelectedText(baseCheckComboBox),GetControlText(baseCheckComboBox)))
+				{
+					// Collapsing a full selection first lets Right step out of the box when the
+					// caret is at the end.
+					SetComboSelectionLength(baseCheckComboBox,0);
+				}
+				if(GetComboSelectionStart(baseCheckComboBox)==GetStringLength(GetControlText(baseCheckComboBox)))
+				{
+					SendKeystrokes(LoadString(64150));
+				}
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnFormActivated(object A_0, EventArgs A_1)
+		{
+			if(Mode==OperatingMode.Search)
+			{
+				return;
+			}
+			// A screen with no unsaved changes may simply be left; a dirty one may not.
+			if(!this.isDirty)
+			{
+				SetOnlyLeave(baseState,true);
+			}
+			else
+			{
+				SetOnlyLeave(baseState,false);
+			}
+			ActivateForm(A_0,A_1);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnDatePickerValueChanged(object A_0, EventArgs A_1)
+		{
+			if(GetCurrentItem(bind)==null)
+			{
+				return;
+			}
+			BaseCheckDateTimePicker baseCheckDateTimePicker=(BaseCheckDateTimePicker)A_0;
+			DataRowView dataRowView=(DataRowView)GetCurrentItem(bind);
+			// An empty picker, or one showing this placeholder text, stores DBNull rather than the
+			// text.
+			if(AreStringsEqual(GetPickerText(baseCheckDateTimePicker),"") || AreStringsEqual(GetPickerText(baseCheckDateTimePicker),LoadString(1860)))
+			{
+				SetRowValue(dataRowView,GetControlName2(baseCheckDateTimePicker),DBNull.Value);
+			}
+			else
+			{
+				SetRowValue(dataRowView,GetControlName2(baseCheckDateTimePicker),GetPickerText(baseCheckDateTimePicker));
+			}
+			// Focus moves on automatically once a full 10-character date has been typed and the
+			// caret sits at the maximum length.
+			if(GetStringLength(GetControlText(GetPickerEditText(baseCheckDateTimePicker)))==10 && GetSelectionStart(GetPickerEditText(baseCheckDateTimePicker))==GetTextMaxLength(GetPickerEditText(baseCheckDateTimePicker)))
+			{
+				SendKeystrokes(LoadString(64150));
+			}
+		}
+	}
+}

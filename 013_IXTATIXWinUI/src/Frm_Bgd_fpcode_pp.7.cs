@@ -1,0 +1,313 @@
+#region
+
+using System;
+using System.Data;
+using System.Linq;
+using IXTATIX.BusinessObject;
+using IXTATIX.Common.Methods;
+using IXTATIX.Common.Constants;
+using System.Windows.Forms;
+using GeneCode;
+
+#endregion
+
+namespace IXTATIX.WinUI
+{
+    public partial class Frm_Bgd_fpcode_pp : Frm_PopBase
+    {
+        /// <summary>
+        /// Each selector is cached in a static field the first time any group is summarized and
+        /// then reused for every later group. The null checks only fill empty fields, so a selector
+        /// already stored is never replaced.
+        /// </summary>
+        private static object SummarizeGroup<TKey>(IGrouping<TKey, DataRow> group) {
+            if (IDHvQ4ZnOa == null) IDHvQ4ZnOa = GroupString35654;
+            if (A1rvdxpmSl == null) A1rvdxpmSl = GroupString35716;
+            if (h5Xv2LSEAk == null) h5Xv2LSEAk = GroupString5944;
+            if (lq9vM02j2c == null) lq9vM02j2c = GroupString6346;
+            if (XL0vLXoxWw == null) XL0vLXoxWw = GroupString35516;
+            if (cMDvbafAu5 == null) cMDvbafAu5 = GroupString34124;
+            if (XAmv9S8W3h == null) XAmv9S8W3h = GroupString35662;
+            if (U1EvS2qeoH == null) U1EvS2qeoH = GroupString35792;
+            // This column is read as a nullable DateTime, so a row with no value here yields null
+            // instead of throwing. The decimal columns summed below have no such guard.
+            if (G7NvxEw1xm == null) G7NvxEw1xm = GroupDate35812;
+            if (vy0veuEw94 == null) vy0veuEw94 = GroupString25292;
+            if (KAevu4Yk8g == null) KAevu4Yk8g = GroupString33086;
+            if (kQRvD01W5f == null) kQRvD01W5f = GroupString35850;
+            if (NbBvmERDfw == null) NbBvmERDfw = GroupDecimal34328;
+            if (UXXvBnQC63 == null) UXXvBnQC63 = GroupString35838;
+            if (MUuvTKjlxR == null) MUuvTKjlxR = GroupString33102;
+            if (RqAvvPLhii == null) RqAvvPLhii = GroupString2678;
+            if (oQrv4TVsYj == null) oQrv4TVsYj = GroupDecimal33490;
+            if (ui2vReCDvQ == null) ui2vReCDvQ = GroupDecimal35696;
+            if (gc8vAKLi3m == null) gc8vAKLi3m = GroupDecimal35706;
+            if (KT9vFlEPaZ == null) KT9vFlEPaZ = GroupDecimal34402;
+            if (w0bvq74gQS == null) w0bvq74gQS = GroupDecimal33500;
+
+            // The column entries are deferred Select queries, not copied lists. They read the
+            // group's rows again each time they are enumerated. The sum entries are computed here,
+            // once per group. GroupBy never yields an empty group, so each sum covers at least one
+            // row.
+            return new {
+                col35654 = group.Select(IDHvQ4ZnOa),
+                col35716 = group.Select(A1rvdxpmSl),
+                col5944 = group.Select(h5Xv2LSEAk),
+                col6346 = group.Select(lq9vM02j2c),
+                col35516 = group.Select(XL0vLXoxWw),
+                col34124 = group.Select(cMDvbafAu5),
+                col35662 = group.Select(XAmv9S8W3h),
+                col35792 = group.Select(U1EvS2qeoH),
+                col35812 = group.Select(G7NvxEw1xm),
+                col25292 = group.Select(vy0veuEw94),
+                col33086 = group.Select(KAevu4Yk8g),
+                col35850 = group.Select(kQRvD01W5f),
+                col34328 = group.Select(NbBvmERDfw),
+                col35838 = group.Select(UXXvBnQC63),
+                col33102 = group.Select(MUuvTKjlxR),
+                col2678 = group.Select(RqAvvPLhii),
+                col33490 = group.Select(oQrv4TVsYj),
+                sum35696 = group.Sum(ui2vReCDvQ),
+                sum35706 = group.Sum(gc8vAKLi3m),
+                sum34402 = group.Sum(KT9vFlEPaZ),
+                sum33500 = group.Sum(w0bvq74gQS)
+            };
+        }
+
+        /// <summary>
+        /// The key joins the code with the second field, trimmed and left-padded to three
+        /// characters. For example, "7" becomes "007" and " 12 " becomes "012". PadLeft never
+        /// shortens, so "1234" stays as it is. If the second field is null, Trim throws.
+        /// </summary>
+        private static object PaddedCodeKey(object row) {
+            DataRow dr = (DataRow)row;
+            // Anonymous-type keys compare by value, so two rows with the same joined text fall
+            // into one group.
+            return new { code = string.Concat(dr.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(9116)), dr.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(35238)).Trim().PadLeft(3, '0')) };
+        }
+
+        /// <summary>
+        /// This key is the bare code without the padded suffix. It only matches keys built in the
+        /// same shape, with a single "code" property of type string.
+        /// </summary>
+        private static object CodeKey(object row) {
+            return new { code = ((DataRow)row).Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(9116)) };
+        }
+
+        /// <summary>
+        /// The matched element is ignored, so the join result keeps only the left-hand rows.
+        /// </summary>
+        private static DataRow SelectLeftRow(object row, object match) {
+            return (DataRow)row;
+        }
+
+        private static object PairRows<T>(object row, T match) {
+            return new { dt1 = (DataRow)row, dt4 = match };
+        }
+
+        /// <summary>
+        /// The pair is bound at run time, so a pair that lacks dt1 or zyfp_no fails only when this
+        /// runs. String + treats a null part as empty, so a null in either field still yields a
+        /// comparable string.
+        /// </summary>
+        private static bool MatchesCombinedNumber(dynamic pair) {
+            DataRow row = pair.dt1;
+            // For example, parts "AB" and "001" match only a zyfp_no of exactly "AB001". There is
+            // no trimming or padding on this side.
+            return row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)) + row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)) == (string)pair.dt4.zyfp_no;
+        }
+
+        /// <summary>
+        /// This builds a fresh pair from the same row and dt4 value. It gives later query steps a
+        /// statically typed row while dt4 stays dynamic.
+        /// </summary>
+        private static object CopyPair(dynamic pair) {
+            DataRow row = pair.dt1;
+            return new { dt1 = row, dt4 = pair.dt4 };
+        }
+
+        private static string DetailString35716(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35716));
+        }
+
+        private static string DetailString5944(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(5944));
+        }
+
+        private static string DetailString6346(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(6346));
+        }
+
+        private static string DetailString35638(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35638));
+        }
+
+        /// <summary>
+        /// Field&lt;DateTime&gt; is non-nullable, so a row with no value in this column throws
+        /// here.
+        /// </summary>
+        private static DateTime DetailDate35276(object row) {
+            return ((DataRow)row).Field<DateTime>((string)IVm26bIjQSYpsEW1rVa(35276));
+        }
+
+        private static string DetailString9116(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(9116));
+        }
+
+        private static string DetailString25292(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(25292));
+        }
+
+        private static string DetailString33086(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(33086));
+        }
+
+        private static string DetailString35772(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35772));
+        }
+
+        private static string DetailString36762(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(36762));
+        }
+
+        private static string DetailString35752(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35752));
+        }
+
+        private static string DetailString35850(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35850));
+        }
+
+        private static string DetailString33102(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(33102));
+        }
+
+        private static string DetailString2678(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(2678));
+        }
+
+        /// <summary>
+        /// Field&lt;decimal&gt; throws on a missing value. Every row passed here must hold a number
+        /// in this column.
+        /// </summary>
+        private static decimal DetailDecimal35680(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(35680));
+        }
+
+        private static decimal DetailDecimal33430(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(33430));
+        }
+
+        private static decimal DetailDecimal33448(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(33448));
+        }
+
+        private static string GroupString35654(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35654));
+        }
+
+        private static string GroupString35716(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35716));
+        }
+
+        private static string GroupString5944(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(5944));
+        }
+
+        private static string GroupString6346(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(6346));
+        }
+
+        private static string GroupString35516(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35516));
+        }
+
+        private static string GroupString34124(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(34124));
+        }
+
+        private static string GroupString35662(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35662));
+        }
+
+        private static string GroupString35792(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35792));
+        }
+
+        private static DateTime? GroupDate35812(object row) {
+            return ((DataRow)row).Field<DateTime?>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(35812));
+        }
+
+        private static string GroupString25292(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(25292));
+        }
+
+        private static string GroupString33086(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(33086));
+        }
+
+        private static string GroupString35850(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35850));
+        }
+
+        private static decimal GroupDecimal34328(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(34328));
+        }
+
+        private static string GroupString35838(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35838));
+        }
+
+        private static string GroupString33102(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(33102));
+        }
+
+        private static string GroupString2678(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(2678));
+        }
+
+        private static decimal GroupDecimal33490(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(33490));
+        }
+
+        /// <summary>
+        /// Summed per group. A single row with no value in this column makes the whole Sum throw.
+        /// </summary>
+        private static decimal GroupDecimal35696(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(35696));
+        }
+
+        private static decimal GroupDecimal35706(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(35706));
+        }
+
+        private static decimal GroupDecimal34402(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(34402));
+        }
+
+        private static decimal GroupDecimal33500(object row) {
+            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(33500));
+        }
+
+        /// <summary>
+        /// A row is kept only when all three checks pass. The &amp;&amp; stops at the first failing
+        /// check, so later columns are not read for rows already rejected. The last check keeps
+        /// rows whose comparison result is zero or above.
+        /// </summary>
+        private bool MatchesCodeFilter(DataRow ow) {
+            return T2nB3qzcCbGnTur0bfD(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36188)), "") && T2nB3qzcCbGnTur0bfD(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36720)), "") && !(hCLDNFz9FxM3v2rpKQp(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(9116)), AAsvCsT6duImMdpAmRc(VE2sIxTIW7plr1i8Mnv(Fi8BF1A41Z))) < 0);
+        }
+
+        private static string CodeOf(object row) {
+            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(9116));
+        }
+
+        /// <summary>
+        /// This has the same shape as MatchesCodeFilter, but the last comparison uses the other
+        /// number column and a different bound.
+        /// </summary>
+        private bool MatchesNumberFilter(DataRow ow) {
+            return T2nB3qzcCbGnTur0bfD(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36188)), "") && T2nB3qzcCbGnTur0bfD(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36720)), "") && !(hCLDNFz9FxM3v2rpKQp(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(34194)), AAsvCsT6duImMdpAmRc(VE2sIxTIW7plr1i8Mnv(jHBBRy53RP))) < 0);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Startup
+{
+    partial class Bootstrap
+    {
+        /// <summary>
+        /// Empty by design; calling it still runs the static constructor first.
+        /// </summary>
+        internal static void Prepare()
+        {
+        }
+
+        public Bootstrap()
+            : base()
+        {
+            ciFjs4yf2fxwFJUsvMdB(this);
+        }
+
+        static Bootstrap()
+        {
+        }
+    }
+}
