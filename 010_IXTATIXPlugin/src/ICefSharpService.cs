@@ -2,7 +2,7 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Windows.Forms;
-using PluginCommon;
+using static IXTATIX.Plugin.PluginCommon;
 using System.Net.Sockets;
 namespace IXTATIX.Plugin
 {

@@ -1,4 +1,4 @@
-using PluginCommon;
+using static IXTATIX.Plugin.PluginCommon;
 using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;

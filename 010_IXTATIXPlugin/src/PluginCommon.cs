@@ -58,5 +58,11 @@ namespace IXTATIX.Plugin
         {
             aDYKJJV6YqZcCmROEo.KQjKjm2aJI3f7lDAmR.siE9lnBzPde9l();
         }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void OCgRWUtZD0nq9nRgE4d(object instance)
+        {
+            HiddenStrings.ObfuscatorRuntime.Hook(instance);
+        }
     }
 }

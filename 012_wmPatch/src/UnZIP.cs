@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Packaging;
+using System.IO.Compression;
 using System.Reflection;
 
 namespace wm_Patch
@@ -112,26 +112,17 @@ namespace wm_Patch
 
         public static UnZIP OpenOnFile(string path)
         {
-            // ZipPackage and its Open method are reached by reflection, so a change in their names
-            // or signature makes these lookups fail at run time.
-            Type zipPackageType = typeof(Package).Assembly.GetType("System.IO.Packaging.ZipPackage");
-            var mInfo = zipPackageType.GetMethod("Open", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-
-            // The archive is opened read-only and shared for reading, so other readers can still
-            // open the file.
-            return new UnZIP(mInfo.Invoke(null, new object[] { path, FileMode.Open, FileAccess.Read, FileShare.Read, false }));
+            // The archive is opened read-only through System.IO.Compression, which every runtime
+            // ships; the internal zip reader of WindowsBase is not there under Mono.
+            return new UnZIP(ZipFile.OpenRead(path));
         }
 
         public IEnumerable<MyZipFile> Files
         {
             get
             {
-                // GetFiles is looked up again on each enumeration, and every raw entry is wrapped
-                // in a MyZipFile.
-                var en = zFile.GetType().GetMethod("GetFiles", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                var all = en.Invoke(zFile, null) as IEnumerable;
-
-                foreach (var f in all)
+                // Every raw entry is wrapped in a MyZipFile.
+                foreach (var f in ((ZipArchive)zFile).Entries)
                 {
                     yield return new MyZipFile(f);
                 }
@@ -167,14 +158,20 @@ namespace wm_Patch
         {
             get
             {
-                return (string)ReadProperty("Name");
+                return (string)ReadProperty("FullName");
             }
         }
 
         public Stream GetStream(FileMode mode = FileMode.Open, FileAccess access = FileAccess.Read)
         {
-            MethodInfo mgi = zipFile.GetType().GetMethod("GetStream", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return (Stream)mgi.Invoke(zipFile, new object[] { mode, access });
+            // The entry is read into memory, so the caller can ask for its Length.
+            var ms = new MemoryStream();
+            using (Stream s = ((ZipArchiveEntry)zipFile).Open())
+            {
+                s.CopyTo(ms);
+            }
+            ms.Position = 0;
+            return ms;
         }
     }
 }

@@ -56,5 +56,11 @@ namespace PluginSupport
 		{
 			aDYKJJV6YqZcCmROEo.KQjKjm2aJI3f7lDAmR.siE9lnBzPde9l();
 		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void VJipIptkavsX0DriGMe(object instance)
+		{
+			HiddenStrings.ObfuscatorRuntime.Hook(instance);
+		}
 	}
 }

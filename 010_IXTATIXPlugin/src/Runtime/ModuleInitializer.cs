@@ -26,5 +26,11 @@ namespace Runtime
 		static ModuleInitializer()
 		{
 		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitializeInstance(object instance)
+		{
+			HiddenStrings.ObfuscatorRuntime.Hook(instance);
+		}
 	}
 }

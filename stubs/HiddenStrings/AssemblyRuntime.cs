@@ -1,0 +1,14 @@
+// Stand-in for the obfuscator's runtime (string, type and start-up lookups). It decodes nothing: a string lookup
+// answers its id written in decimal, a type lookup answers the handle of object, a start-up hook does nothing.
+
+using System;
+using HiddenStrings;
+
+namespace AssemblyRuntime
+{
+    public static partial class Loader
+    {
+        public static void Initialize() { ObfuscatorRuntime.Hook(); }
+    }
+}
+

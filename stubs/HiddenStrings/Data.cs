@@ -1,0 +1,16 @@
+// Stand-in for the obfuscator's runtime (string, type and start-up lookups). It decodes nothing: a string lookup
+// answers its id written in decimal, a type lookup answers the handle of object, a start-up hook does nothing.
+
+using System;
+using HiddenStrings;
+
+namespace Data.Entity.ResourceStrings
+{
+    public static partial class Strings
+    {
+        public static string CWxVEOWkYuJ(int id) { return ObfuscatorRuntime.Text(id); }
+        public static string Get(int id) { return ObfuscatorRuntime.Text(id); }
+        public static string GetString(int id) { return ObfuscatorRuntime.Text(id); }
+    }
+}
+

@@ -1,0 +1,14 @@
+// Stand-in for the obfuscator's runtime (string, type and start-up lookups). It decodes nothing: a string lookup
+// answers its id written in decimal, a type lookup answers the handle of object, a start-up hook does nothing.
+
+using System;
+using HiddenStrings;
+
+namespace LunarCalendar
+{
+    public static partial class ResourceLookup
+    {
+        public static string lxAZso2L4JF(int id) { return ObfuscatorRuntime.Text(id); }
+    }
+}
+

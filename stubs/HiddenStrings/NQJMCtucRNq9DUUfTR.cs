@@ -1,0 +1,11 @@
+// Stand-in for the obfuscator's runtime (string, type and start-up lookups). It decodes nothing: a string lookup
+// answers its id written in decimal, a type lookup answers the handle of object, a start-up hook does nothing.
+
+using System;
+using HiddenStrings;
+
+public static partial class NQJMCtucRNq9DUUfTR
+{
+    public static string hgCOIWtfnhb(int id) { return ObfuscatorRuntime.Text(id); }
+}
+

@@ -1,0 +1,15 @@
+// Stand-in for the obfuscator's runtime (string, type and start-up lookups). It decodes nothing: a string lookup
+// answers its id written in decimal, a type lookup answers the handle of object, a start-up hook does nothing.
+
+using System;
+using HiddenStrings;
+
+namespace StringPool
+{
+    public static partial class Texts
+    {
+        public static string Get(int id) { return ObfuscatorRuntime.Text(id); }
+        public static string GetString(int id) { return ObfuscatorRuntime.Text(id); }
+    }
+}
+

@@ -1,0 +1,15 @@
+// Stand-in for the obfuscator's runtime (string, type and start-up lookups). It decodes nothing: a string lookup
+// answers its id written in decimal, a type lookup answers the handle of object, a start-up hook does nothing.
+
+using System;
+using HiddenStrings;
+
+namespace TypeTokenResolver
+{
+    public static partial class TypeHandleResolver
+    {
+        public static RuntimeTypeHandle GetTypeHandle(int token) { return ObfuscatorRuntime.TypeHandle(token); }
+        public static RuntimeTypeHandle WA11idGbjayuA(int token) { return ObfuscatorRuntime.TypeHandle(token); }
+    }
+}
+

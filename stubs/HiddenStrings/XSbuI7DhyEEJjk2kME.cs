@@ -1,0 +1,14 @@
+// Stand-in for the obfuscator's runtime (string, type and start-up lookups). It decodes nothing: a string lookup
+// answers its id written in decimal, a type lookup answers the handle of object, a start-up hook does nothing.
+
+using System;
+using HiddenStrings;
+
+namespace XSbuI7DhyEEJjk2kME
+{
+    public static partial class DdokxjAn3JX7jbvU7a
+    {
+        public static string FYTlDjlOQZ(int id) { return ObfuscatorRuntime.Text(id); }
+    }
+}
+
