@@ -12,6 +12,7 @@ namespace IXTATIX.Common
         /// <summary>
         /// 网上申报
         /// </summary>
-        OnlineDeclare
+        OnlineDeclare,
+        DistributeChain
     }
 }

@@ -24,7 +24,8 @@ namespace IXTATIX.Common
         /// <summary>
         /// 具体业务中的按钮功能
         /// </summary>
-        BUTTON
+        BUTTON,
+        To_sysexit, 查询, Logout
     }
 
     /// <summary>
@@ -571,6 +572,7 @@ namespace IXTATIX.Common
         SBCX,
         FKDR,
         FKCL,
-        FKCX
+        FKCX,
+        Fk_module, 调度申报表
     }
 }
