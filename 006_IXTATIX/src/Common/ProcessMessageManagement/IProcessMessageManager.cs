@@ -41,5 +41,10 @@ namespace Common.ProcessMessageManagement
         /// lets the hook report the message as consumed.
         /// </summary>
         IntPtr HandleMessages(IntPtr hwnd, int msg, IntPtr wParam, IntPtr lParam, ref bool handled);
+
+        /// <summary>
+        /// 收下一条已解开的消息
+        /// </summary>
+        void Receive(MessageUnit messageUnit);
     }
 }

@@ -20,6 +20,11 @@ namespace Common.ProcessMessageManagement
         /// </summary>
         private Queue<String> temp;
 
+        public MessageAssembler()
+        {
+            temp = new Queue<String>();
+        }
+
         /// <summary>
         /// 汇编通知码
         /// </summary>
@@ -31,7 +36,7 @@ namespace Common.ProcessMessageManagement
                 // An ExpandoObject serializes like an object, so the keys added below become the
                 // JSON property names in insertion order.
                 IDictionary<string, object> data = new ExpandoObject();
-                data.Add("CommandType", CommandType.Notice);
+                data.Add("CommandType", MessageCommand.Notice);
                 data.Add("Notice", (int)notice);
                 // A zero sender is replaced by this process's main window handle, so the receiver
                 // always has a window it can reply to.
@@ -50,7 +55,7 @@ namespace Common.ProcessMessageManagement
             lock (_sync)
             {
                 IDictionary<string, object> data = new ExpandoObject();
-                data.Add("CommandType", CommandType.Operation);
+                data.Add("CommandType", MessageCommand.Operation);
                 data.Add("Operation", (int)operation);
                 data.Add("Sender", sender == IntPtr.Zero ? System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle : sender);
                 data.Add("Msg", msg);

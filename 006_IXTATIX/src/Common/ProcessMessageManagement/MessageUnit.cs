@@ -9,7 +9,7 @@ namespace Common.ProcessMessageManagement
     public class MessageUnit
     {
         /// <summary>
-        /// This field is write-only through Buffer and is never read inside this class.
+        /// Written through Buffer; read only by GetContent.
         /// </summary>
         private byte[] _Buffer;
         private string _Text;
@@ -29,6 +29,23 @@ namespace Common.ProcessMessageManagement
         /// 信息长度
         /// </summary>
         public int InitLenth { set { _InitLenth = value; } }
+
+        /// <summary>
+        /// 发送的字节数
+        /// </summary>
+        public Int64 Count { get { return _InitLenth; } }
+
+        /// <summary>
+        /// 发送的内容：二进制以Base64文本发送
+        /// </summary>
+        public string GetContent()
+        {
+            if (this.MessageType == MessageType.Binary && _Buffer != null)
+            {
+                return Convert.ToBase64String(_Buffer);
+            }
+            return _Text;
+        }
 
         /// <summary>
         /// 信息类型

@@ -71,7 +71,7 @@ namespace Common.ProcessMessageManagement
         /// <summary>
         /// The Task parameter matches the Task.ContinueWith callback shape and is not used.
         /// </summary>
-        private void ContinueDealReceive(Task task) => DealReceiveMessage();
+        private void ContinueDealReceive(Task task) => ProcessReceivedMessage();
 
         private void ProcessReceivedMessage()
         {

@@ -11,5 +11,14 @@ namespace Common.ProcessMessageManagement
         /// 消息包装
         /// </summary>
         public MessageUnit MessageUnit { set; get; }
+
+        public ReceiveEventArgs()
+        {
+        }
+
+        public ReceiveEventArgs(MessageUnit messageUnit)
+        {
+            MessageUnit = messageUnit;
+        }
     }
 }

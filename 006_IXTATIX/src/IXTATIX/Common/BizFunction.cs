@@ -826,7 +826,101 @@ namespace IXTATIX.Common
             return Flag;
         }
 
+        /// <summary>
+        /// 写异常日志：追加到 FrameworkInfomation.DBPath 下的系统日志，写日志出错时不再处理
+        /// </summary>
+        /// <param name="ex"></param>
+        public static void WriteExceptionLog(Exception ex)
+        {
+            try
+            {
+                string strLogFile = FrameworkInfomation.DBPath + CommonCSGP.SysLogFile;
+                using (FileStream fs = new FileStream(strLogFile, FileMode.Append, FileAccess.Write))
+                {
+                    StreamWriter w = new StreamWriter(fs);
+                    w.WriteLine(CommonCSGP.strTime);
+                    w.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
+                    w.WriteLine(ex.ToString());
+                    w.Close();
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
 
+        /// <summary>
+        /// 去掉HTML标签，只留下文本（如网页中返回的json）
+        /// </summary>
+        /// <param name="html"></param>
+        /// <returns></returns>
+        public static string RemoveHTMLTags(string html)
+        {
+            if (string.IsNullOrEmpty(html))
+                return html;
+            string strRet = Regex.Replace(html, "<[^>]*>", "");
+            strRet = strRet.Replace("&nbsp;", " ").Replace("&quot;", "\"").Replace("&lt;", "<").Replace("&gt;", ">").Replace("&amp;", "&");
+            return strRet.Trim();
+        }
+
+        /// <summary>
+        /// 枚举项名称与其描述（Description）的对照；没有描述的项以名称为描述
+        /// </summary>
+        /// <param name="enumType"></param>
+        /// <returns></returns>
+        public static Dictionary<string, string> GetEnumItemValue(Type enumType)
+        {
+            Dictionary<string, string> dic = new Dictionary<string, string>();
+            foreach (FieldInfo field in enumType.GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                object[] attrs = field.GetCustomAttributes(typeof(System.ComponentModel.DescriptionAttribute), false);
+                dic[field.Name] = attrs.Length > 0 ? ((System.ComponentModel.DescriptionAttribute)attrs[0]).Description : field.Name;
+            }
+            return dic;
+        }
+
+        /// <summary>
+        /// 把表格中的数据导出为文本文件（制表符分隔，首行为列标题）
+        /// obj[0] 文件名，obj[1] DataGridView，obj[3] 结果字典：出错时写入 bl/haserr = true，成功时不写
+        /// </summary>
+        /// <param name="obj"></param>
+        public static void Create_Txt(object[] obj)
+        {
+            string fileName = (string)obj[0];
+            DataGridView dgv = (DataGridView)obj[1];
+            Dictionary<string, object> dic = (Dictionary<string, object>)obj[3];
+            try
+            {
+                using (StreamWriter w = new StreamWriter(fileName, false, Encoding.Default))
+                {
+                    List<string> cells = new List<string>();
+                    foreach (DataGridViewColumn col in dgv.Columns)
+                    {
+                        if (col.Visible)
+                            cells.Add(col.HeaderText);
+                    }
+                    w.WriteLine(string.Join("\t", cells.ToArray()));
+                    foreach (DataGridViewRow row in dgv.Rows)
+                    {
+                        if (row.IsNewRow)
+                            continue;
+                        cells.Clear();
+                        foreach (DataGridViewColumn col in dgv.Columns)
+                        {
+                            if (col.Visible)
+                                cells.Add(Convert.ToString(row.Cells[col.Index].Value));
+                        }
+                        w.WriteLine(string.Join("\t", cells.ToArray()));
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                dic["bl"] = true;
+                dic["haserr"] = true;
+                WriteExceptionLog(ex);
+            }
+        }
 
     }
 }

@@ -113,6 +113,7 @@ namespace IXTATIX.Common
             moneychines = moneychines.Replace("零万零元", "万元");
             moneychines = moneychines.Replace("零亿", "亿");
             moneychines = moneychines.Replace("零万", "万");
+            moneychines = moneychines.Replace("亿万", "亿");
             moneychines = moneychines.Replace("零元", "元");
             // Rules like "零万" to "万" can leave two zeros side by side again, so they are merged
             // once more.

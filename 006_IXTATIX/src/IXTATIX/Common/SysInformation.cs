@@ -47,6 +47,15 @@ namespace IXTATIX.Common
         /// looking up keys.
         /// </summary>
         public static Dictionary<string, string> SysStartPam = null;
+        /// <summary>
+        /// 是否由DDC启动（单点登录）；此时启动参数为Base64编码，原样保存在 SysStartPam_DDC
+        /// </summary>
+        public static bool IsDDC = false;
+        public static string[] SysStartPam_DDC = null;
+        public static string[] para = null;              //启动命令行参数
+        public static string menu_build = string.Empty;  //已构建的功能模块
+        public static string sb_db = string.Empty;       //申报数据目录
+        public static string SOLLALIA_ROLE = string.Empty;   //注册单位名称
         public static bool YSMH = false;
         public static bool YSMH_CQ = true;                   //借阅类是否从未归还商标中抽取
         public static string ycsbTabName = string.Empty;             //异常商标窗体Name

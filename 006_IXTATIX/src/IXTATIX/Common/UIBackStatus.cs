@@ -191,5 +191,19 @@ namespace IXTATIX.Common
         public static string dpcode = string.Empty;
         public static string dpname = string.Empty;
         public static string prtCkbgd_where = string.Empty; //核对纸质单证
+        public static string readCkfp_where = string.Empty;
+        public static string Print_sb_pc = string.Empty;    //打印批次号
+        public static string tmp2 = string.Empty;
+        public static string tmp3 = string.Empty;
+        public static string tmp4 = string.Empty;
+        public static string tmp5 = string.Empty;
+        public static string tmp6 = string.Empty;
+        /// <summary>
+        /// 数据导入时选中的表名
+        /// </summary>
+        public static List<string> dr_tablename = new List<string>();
+        public static string bgd_download_param = string.Empty;   //报关单下载参数
+        public static string GetCodeFromCertReader = string.Empty;
+        public static string GetCodeFromCertReader_ICKCheck = string.Empty;
     }
 }

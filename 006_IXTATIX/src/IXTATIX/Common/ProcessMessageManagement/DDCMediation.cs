@@ -70,6 +70,25 @@ namespace IXTATIX.Common.ProcessMessageManagement
         }
 
         /// <summary>
+        /// 窗口加载完成（或未登录就退出）时通知DDC
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        public static void OnWinLoaded(object sender, EventArgs e)
+        {
+            try
+            {
+                IMessageAssembler msgAssembler = ProcessMessageManager.Default.MessageAssembler;
+                msgAssembler.AddNotice(CommandNotice.Loaded, IntPtr.Zero);
+                ProcessMessageManager.Default.SendMessageByAssembler(MessageConstant.DDC);
+            }
+            catch (Exception exp)
+            {
+                BizFunction.WriteExceptionLog(exp);
+            }
+        }
+
+        /// <summary>
         /// 向DDC发送操作消息
         /// </summary>
         /// <param name="operation">操作码</param>
