@@ -45,7 +45,7 @@ namespace IXTATIX.DBDAL
             string strSql;
             object RetObj = null;
             int RetVal = 0;
-            strSql = @"delete  from tsrll where sb_ym=" + ToSqlNumber(sb_ym) + "";
+            strSql = @"delete  from tsrll where sb_ym=" + ToSqlValue(sb_ym) + "";
             RetObj = SysDataBiz.ExecuteNonQuery(strSql);
             RetVal = Convert.ToInt32(RetObj);
             return RetVal;
@@ -53,14 +53,14 @@ namespace IXTATIX.DBDAL
 
         public static DataSet Get_fkcl_nsbamt(string sb_ym)
         {
-            string strSql = @"select sum(shr_rmb_amt_lj) as shr_rmb_amt_lj,sum(bmzdkse_lj) as bmzdkse_lj from fkcl_nsbfksb where sb_ym= " + ToSqlNumber(sb_ym) + "";
+            string strSql = @"select sum(shr_rmb_amt_lj) as shr_rmb_amt_lj,sum(bmzdkse_lj) as bmzdkse_lj from fkcl_nsbfksb where sb_ym= " + ToSqlValue(sb_ym) + "";
             return SysDataBiz.ExecuteDataSet(strSql);
         }
 
         public static void Insert_fkcl_nsbfksb(decimal m_rmb_amt_lj, decimal m_bmzdkse_lj, string m_sb_flag, string m_sh_flag, string sb_ym)
         {
             //插入申报复核审批
-            string strSql = @"insert into FKCL_NSBFKSB (shr_rmb_amt_lj, bmzdkse_lj,  sb_flag,sh_flag,sb_ym) values ( " + m_rmb_amt_lj + " ," + m_bmzdkse_lj + " ,'" + EscapeSqlText(m_sb_flag) + "','" + EscapeSqlText(m_sh_flag) + "'," + ToSqlNumber(sb_ym) + ")";
+            string strSql = @"insert into FKCL_NSBFKSB (shr_rmb_amt_lj, bmzdkse_lj,  sb_flag,sh_flag,sb_ym) values ( " + m_rmb_amt_lj + " ," + m_bmzdkse_lj + " ,'" + EscapeSqlText(m_sb_flag) + "','" + EscapeSqlText(m_sh_flag) + "'," + ToSqlValue(sb_ym) + ")";
             SysDataBiz.ExecuteNonQuery(strSql);
         }
 
@@ -70,7 +70,7 @@ namespace IXTATIX.DBDAL
             SysDataBiz.ExecuteNonQuery(strSql);
         }
 
-        private static string ToSqlNumber(string value)
+        private static string ToSqlValue(string value)
         {
             long number;
             if (value == null || long.TryParse(value, out number))
@@ -78,11 +78,6 @@ namespace IXTATIX.DBDAL
                 return value;
             }
             return "'" + value.Replace("'", "''") + "'";
-        }
-
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
         }
     }
 }

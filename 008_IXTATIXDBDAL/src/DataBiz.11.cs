@@ -7,7 +7,7 @@ namespace IXTATIX.DBDAL
     /// <summary>
     /// 业务数据库操作类
     /// </summary>
-    public static class DataBiz
+    public static partial class DataBiz
     {
         /// <summary>
         /// 修改损伤数据

@@ -172,18 +172,6 @@ namespace IXTATIX.DBDAL
         }
 
         /// <summary>
-        /// 转义SQL字符串中的单引号
-        /// </summary>
-        /// <param name="value"></param>
-        /// <returns></returns>
-        private static string EscapeSqlText(string value)
-        {
-            // A null value passes through as null. Each single quote is doubled so it stays inside
-            // the quoted literal, e.g. a'b becomes a''b.
-            return value == null ? null : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// 将表名等标识符用双引号括起并转义其中的双引号
         /// </summary>
         /// <param name="name"></param>

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace IXTATIX.DBDAL
 {
-    public static class DataBiz
+    public static partial class DataBiz
     {
         public static string BuildForeignKeySql(string sb_ym, string sbtab, string fktab)
         {

@@ -10,7 +10,7 @@ using System.Text;
 
 namespace IXTATIX.DBDAL
 {
-    public static class DataBiz
+    public static partial class DataBiz
     {
         //判断某月申报，是否包含有收费标志
         public static int checksb_ym_sb_flag(string sb_ym, string hgdjc_no, string value)

@@ -274,6 +274,11 @@ namespace IXTATIX.DBDAL
             str_SQL = StringPool.Texts.GetString(116694) + sb_ym + StringPool.Texts.GetString(732);
             return SysDataBiz.ExecuteNonQuery(str_SQL);
         }
+
+        private static int StrToInt(string value)
+        {
+            return IXTATIX.Common.Utils.CommonFun.StrToNum(value);
+        }
     }
 
 }

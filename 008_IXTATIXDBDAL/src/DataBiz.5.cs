@@ -6,7 +6,7 @@ namespace IXTATIX.DBDAL
     /// <summary>
     /// 社保核心表操作
     /// </summary>
-    public static class DataBiz
+    public static partial class DataBiz
     {
         /// <summary>
         /// 根据审核年月获取明细数目

@@ -6,7 +6,7 @@ using System.Data.SQLite;
 
 namespace IXTATIX.DBDAL
 {
-    public static class DataBiz
+    public static partial class DataBiz
     {
         /// <summary>转义SQL字符串中的单引号
         /// </summary>

@@ -8,7 +8,7 @@ namespace IXTATIX.DBDAL
     /// <summary>
     /// 社保业务自定义扩展
     /// </summary>
-    public static class DataBiz
+    public static partial class DataBiz
     {
         #region 基础判断
 

@@ -2,7 +2,7 @@ using System.Data.SQLite;
 using IXTATIX.Common;
 namespace IXTATIX.DBDAL
 {
-    public static class DataBiz
+    public static partial class DataBiz
     {
         public static int Check_toHistory(int qs, int jz)
         {

@@ -130,17 +130,5 @@ namespace IXTATIX.DBDAL
 
             return strSql;
         }
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL literal, e.g. a'b
-        /// becomes a''b. Null stays null, which string.Concat then adds as nothing.
-        /// </summary>
-        private static string EscapeSqlLiteral(object value)
-        {
-            if (value == null)
-            {
-                return null;
-            }
-            return value.ToString().Replace("'", "''");
-        }
     }
 }
