@@ -125,6 +125,8 @@ namespace IXTATIX.Entity {
             private global::System.Data.DataColumn column50;
             private global::System.Data.DataColumn column51;
             private global::System.Data.DataColumn column52;
+            private global::System.Data.DataColumn columncbjc;
+            private global::System.Data.DataColumn columnjhjc;
             private global::System.Data.DataColumn columnysb;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -554,6 +556,22 @@ namespace IXTATIX.Entity {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn cbjcColumn {
+                get {
+                    return this.columncbjc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn jhjcColumn {
+                get {
+                    return this.columnjhjc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysbColumn {
                 get {
                     return this.columnysb;
@@ -652,6 +670,8 @@ namespace IXTATIX.Entity {
                 this.column50 = base.Columns[global::ResourceStrings.StringTable.GetString(264336)];
                 this.column51 = base.Columns[global::ResourceStrings.StringTable.GetString(264348)];
                 this.column52 = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
+                this.columncbjc = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304066)];
+                this.columnjhjc = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304078)];
                 this.columnysb = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304090)];
             }
 
@@ -659,6 +679,13 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
                 this.InitializeColumns();
+                this.columncbjc = new global::System.Data.DataColumn(global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304066), typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncbjc);
+                this.columncbjc.Caption = global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304818);
+                this.columnjhjc = new global::System.Data.DataColumn(global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304078), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjhjc);
+                this.columnjhjc.Caption = global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304838);
+                this.columnjhjc.MaxLength = 1;
                 this.columnysb = new global::System.Data.DataColumn(global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304090), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnysb);
                 this.columnysb.Caption = global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304858);
@@ -914,6 +941,38 @@ namespace IXTATIX.Entity {
                 }
                 set {
                     this[this.tablet_sysinf_info.wzhqyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public bool cbjc {
+                get {
+                    try {
+                        return ((bool)(this[this.tablet_sysinf_info.cbjcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("t_sysinf_info 表 的列\'cbjc\'中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablet_sysinf_info.cbjcColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string jhjc {
+                get {
+                    try {
+                        return ((string)(this[this.tablet_sysinf_info.jhjcColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("t_sysinf_info 表 的列\'jhjc\'中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablet_sysinf_info.jhjcColumn] = value;
                 }
             }
 
