@@ -1054,6 +1054,23 @@ namespace AxTZPDFViewerLib
         }
 
         /// <summary>
+        /// ActiveX controls are hosted only on Windows; elsewhere the AxHost base cannot create the control and throws when
+        /// asked for a window. There the viewer stand-in takes the control's place as ocx, and the wrapper keeps no window.
+        /// </summary>
+        protected override void CreateHandle()
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                if ((object)ocx == null)
+                {
+                    ocx = new TZPDFViewerLib.TZPDFViewerStandIn();
+                }
+                return;
+            }
+            base.CreateHandle();
+        }
+
+        /// <summary>
         /// This is called by the event multicaster when the control fires its load event. A null
         /// check on the delegate skips raising when no handler is subscribed.
         /// </summary>

@@ -16,7 +16,7 @@ namespace TZPDFViewerLib {
     [ComSourceInterfacesAttribute("TZPDFViewerLib._DTZPDFViewerEvents\0\0")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    public class TZPDFViewerClass : _DTZPDFViewer, TZPDFViewer, _DTZPDFViewerEvents_Event {
+    public partial class TZPDFViewerClass : _DTZPDFViewer, TZPDFViewer, _DTZPDFViewerEvents_Event {
         
         /// <summary>
         /// DispId -552 is the standard OLE dispatch id for an About box. Hosts that call that id
