@@ -8,6 +8,21 @@ namespace IXTATIX.Plugin
 		wm_ = 1,
 		sc_,
 		xgm_,
-		server_
+		server_,
+		TDH1,
+		TDH2,
+		Network,
+		Single,
+		Oversea,
+		Connectivity,
+		商业版,
+		大理版,
+		公司内部版,
+		通用版,
+		v2_1,
+		v3_0,
+		YM,
+		Connect,
+		DisConnect
 	}
 }

@@ -83,7 +83,7 @@ namespace DalteNix
                     return false;
 
                 string sbVersion = DataBiz.Get_colValue("f_sbversion", "JSON_SBBB_SBVERSION");
-                string[] version_list = DataBiz.Get_colValue("f_sbversion", $"select * from JSON_SBBB_SBVERSION WHERE f_state = '1'").Split(',');
+                string[] version_list = DataBiz.Get_colValue("f_sbversion", "JSON_SBBB_SBVERSION WHERE f_state = '1'").Split(',');
 
                 string sbFile = string.Empty;
 
