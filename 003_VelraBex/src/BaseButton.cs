@@ -5,6 +5,7 @@ namespace VelraBex
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
+    using IXTATIX.Plugin;
 
     /// <summary>
     /// 圆角渐变按钮的基本控件。

@@ -20,6 +20,11 @@ namespace VelraBex
         private SetTxtPath SetInf;
         #endregion 委托
 
+        public Frm_Import()
+        {
+            InitializeComponent();
+        }
+
 
         private void Frm_Import_Load(object arg1, EventArgs arg2)
         {

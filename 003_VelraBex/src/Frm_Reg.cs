@@ -13,6 +13,11 @@ namespace VelraBex
     /// </summary>
     public partial class Frm_Reg : Frm_PopBase
     {
+        public Frm_Reg()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// 提交
         /// </summary>

@@ -1,5 +1,3 @@
-using TTRunTime;
-
 namespace VelraBex
 {
 	/// <summary>
@@ -14,5 +12,13 @@ namespace VelraBex
 		public static string txtsb_pc = string.Empty;
 
 		public static string txtnostart = string.Empty;
+	}
+
+	/// <summary>
+	/// 操作范围：Only 只改当前单据，All 改列表中的全部单据
+	/// </summary>
+	public enum OperatingRange
+	{
+		Only, All
 	}
 }
