@@ -1,11 +1,6 @@
 using System.Data.Sql;
 using System.Data.SqlClient;
 using IXTATIX.Plugin;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
-using IXTATIX.Plugin.Report;
-using static IXTATIX.Plugin.Report.PubFunc;
 using System.Web.Services.Description;
 using System.Data;
 

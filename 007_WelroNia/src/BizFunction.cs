@@ -41,7 +41,7 @@ namespace WelroNia
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static int ToInt(string str)
+        public static int ToInt(this string str)
         {
             int flag;
             // Empty input gives zero. Any other text that int.Parse rejects, including

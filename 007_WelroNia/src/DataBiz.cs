@@ -3,8 +3,7 @@ using System.Data;
 using System.Text;
 using System.Collections.Generic;
 using System.Linq;
-using ThoughtWorks.QRCode.Codec;
-using MenuBusiness;
+using static WelroNia.MenuBusiness;
 using IXTATIX.Plugin;
 
 namespace WelroNia

@@ -4,11 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MenuBusiness;
+using static WelroNia.MenuBusiness;
 using IXTATIX.Plugin;
 using EncodedStrings = tWtPRtCgc4qTliDmBw.Mj6nbXIB8LhR4A90WV;
 using ProtectorRuntime = N6842ClvvCs89mv1vl.lLcTBlRRPsch7pnU0g;
-
 namespace WelroNia
 {
     public class Frm_DownloadMsg : Frm_BasePlug

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using IXTATIX.Plugin;
-using ThoughtWorks.QRCode.Codec;
-
 namespace WelroNia
 {
     public partial class Frm_ImpType : Frm_BasePlug

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using IXTATIX.Plugin.BLL;
 using System.IO;
 using System.Drawing.Imaging;
-using ThoughtWorks.QRCode.Codec;
 using IXTATIX.Plugin;
-using IXTATIX.Plugin.DAL;
-using IXTATIX.Plugin.Model;
-using IXTATIX.Plugin.Common;
 using System.Runtime.CompilerServices;
 using System.Data.SqlClient;
 using System.Security.Cryptography;

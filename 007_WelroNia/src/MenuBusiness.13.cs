@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using ThoughtWorks.QRCode.Codec;
 using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using IXTATIX.Plugin;
-using ThoughtWorks.QRCode;
 using System.Web.Services;
 
 namespace WelroNia

@@ -5,9 +5,6 @@ namespace WelroNia
     using System.Data;
     using System.Linq;
     using System.Windows.Forms;
-    using Catalog;
-    using Catalog.Florence;
-
     public partial class MenuBusiness
     {
         /// <summary>

@@ -202,16 +202,6 @@ namespace WelroNia
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object TrimText(object text) => ((string)text).Trim();
 
-        /// <summary>
-        /// The text is parsed with the current culture, so the same date text can succeed on one
-        /// machine and fail on another. A null text gives DateTime.MinValue.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static System.DateTime ToDateTime(object text)
-        {
-            return System.Convert.ToDateTime((string)text);
-        }
-
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int ToInt32(object value)
         {
@@ -412,7 +402,7 @@ namespace WelroNia
         internal static object SelectRows(object table, object filter) => ((DataTable)table).Select((string)filter);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetDataSet(object name) => BaseEntity.GetDS((string)name);
+        internal static object GetDataSet(object name) => GetEntity((string)name);
     }
 
 

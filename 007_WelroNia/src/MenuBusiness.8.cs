@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using IXTATIX.Plugin;
-using IXTATIX.Plugin.UI;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using System.Web.Services.Description;

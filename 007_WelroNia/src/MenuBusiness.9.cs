@@ -4,16 +4,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using IXTATIX;
-using IXTATIX.Cis;
-using IXTATIX.Cis.BusinessLogic;
-using ThoughtWorks.QRCode;
-using ThoughtWorks.QRCode.Codec;
-using IXTATIX.Cis.Model;
-using IXTATIX.Cis.BusinessInterface;
-using IXTATIX.DAL;
 using System.Web.Services;
-using IXTATIX.Util;
-
 #endregion
 
 namespace WelroNia

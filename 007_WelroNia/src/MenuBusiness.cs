@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using NORBEREL;
 using System.Data;
 using Microsoft.Win32;
 using System.Net.Sockets;
-using IXTATIX.MyControl;
-
 namespace WelroNia
 {
     public partial class MenuBusiness
@@ -89,18 +86,6 @@ namespace WelroNia
                 m_ret = true;
             }
             return m_ret;
-        }
-
-        public class DBFColumn
-        {
-            public string dbfname;
-            public string dbftype;
-            public DBFColumn() { }
-            public DBFColumn(string dbfname, string dbftype)
-            {
-                this.dbfname = dbfname;
-                this.dbftype = dbftype;
-            }
         }
 
         private List<DBFColumn> GetCreateColumns(DataTable dt, string sheetname, string connstring)

@@ -130,6 +130,10 @@ namespace WelroNia
                 this.labelpoint.Tag = this.GetString(72);
             }
         }
+        private string GetString(int id)
+        {
+            return HiddenStrings.ObfuscatorRuntime.Text(id);
+        }
         public void Changelb(string txt)
         {
             this.labelcaption.Text = txt;
