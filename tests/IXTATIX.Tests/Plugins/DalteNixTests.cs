@@ -6,6 +6,8 @@ using Xunit;
 
 namespace IXTATIX.Tests.Plugins
 {
+    // PluginCommon holds the host services statically, so these tests run one after another.
+    [Collection("PluginCommon")]
     public class DalteNixTests
     {
         [Fact]

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.ComponentModel.Design;
 using System.Data.SQLite;
+using System.Windows.Forms;
+using System.Xml;
 using IXTATIX.Plugin;
 
 namespace IXTATIX.Tests.Plugins
@@ -92,5 +95,33 @@ namespace IXTATIX.Tests.Plugins
         public bool Asked(string strTxt) { Shown.Add(strTxt); return Answer; }
         public void ErrMsg(string strTxt) => Shown.Add(strTxt);
         public void ExceptionMsg(Exception ex) => Shown.Add(ex.Message);
+    }
+
+    /// <summary>The host side a plug-in's Load talks to: its service container and the registration points it uses.</summary>
+    internal sealed class TestApplication : ServiceContainer, IApplicationService, ISystemService, IImportListService, IScsjService, IFormShowService
+    {
+        public readonly List<Delegate> Registered = new List<Delegate>();
+        public ISystemService GetSysService() => this;
+        public IImportListService GetImportListService => this;
+        public IScsjService GetScsjService => this;
+        public IFormShowService GetFormShowService => this;
+        public IMainMenuService GetMainMenuService => null;
+        public IGuideService GetGuideService => null;
+        public IDeclarationService GetDeclarationService => null;
+        public IPrintTableService GetPrintTableService => null;
+        public IFlagService GetFlagService => null;
+        public IAreaFunctionService GetAreaFunctionService => null;
+        public INetworkService GetNetWorkService => null;
+        public ICheckBgdZTService GetCheckBgdSevice => null;
+        public IRemoteService GetRemoteService => null;
+        public void AddService(Action<XmlDocument> act) => Registered.Add(act);
+        public void AddImportService(Action<DataTable> act) => Registered.Add(act);
+        public void AddQueryBuilder(Func<string, string> func) => Registered.Add(func);
+        public void AddQueryRole(Func<string[], string> func) => Registered.Add(func);
+        public void AddImport(Action<string, bool> act) => Registered.Add(act);
+        public void AddImportDataBaseList(Func<Dictionary<string, bool>> func) => Registered.Add(func);
+        public void AddService(Action<IContextService> act) => Registered.Add(act);
+        public void AddGetFlagService(Func<bool> func) => Registered.Add(func);
+        public void AddDelTabService(Action<string> action) => Registered.Add(action);
     }
 }
