@@ -1,5 +1,5 @@
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using System.IO;
 using System;
 using System.Security.Cryptography;

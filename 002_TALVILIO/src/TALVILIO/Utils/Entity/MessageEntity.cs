@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using TALVILIO.Utils;
+using TALVILIO.Utils.Bgd;
 
 namespace TALVILIO.Utils.Entity
 {
@@ -147,7 +148,7 @@ namespace TALVILIO.Utils.Entity
 			string result;
 			try
 			{
-				result = JsonHelper.ToJson(this);
+				result = JsonHelper.SerializeObject(this);
 			}
 			catch (Exception ex)
 			{
