@@ -2,6 +2,14 @@ using System;
 using TALVILIO.Utils.Entity;
 using System.Diagnostics;
 using System.Reflection;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Common.ProcessMessageManagement;
+using IXTATIX.Common.ProcessMessageManagement;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using TALVILIO.Utils.Win32;
 
 namespace TALVILIO.Utils
 {
@@ -26,15 +34,10 @@ namespace TALVILIO.Utils
 
         public static Process IxtatixProcess
         {
-            // The body runs through DllReplaceFactory with the current method's metadata; a new
-            // instance is returned only if the factory returns one.
+            // The running IXTATIX.exe, or null when it is not running.
             get
             {
-                #region [O].调用替换代理.
-                // 更改开始 2016年04月11日 00:08:14
-                return (Process)DllReplaceFactory.Instance.Invoke(MethodInfo.GetCurrentMethod().GetParameters(), null, MethodInfo.GetCurrentMethod());
-                // 更改完成 2016年04月11日 00:08:14
-                #endregion [O].调用替换代理.
+                return Process.GetProcessesByName(Path.GetFileNameWithoutExtension(IXTATIXAppName)).FirstOrDefault();
             }
         }
         /// <summary>
@@ -45,25 +48,48 @@ namespace TALVILIO.Utils
         /// <returns></returns>
         public static bool InternalOpenIXTATIX(string mode, CompanyInformation Ci)
         {
-            #region [O].调用替换代理.
-            object par = null;
-            // The arguments must match the order of the method's parameters, mode then Ci.
-            par = DllReplaceFactory.Instance.Invoke(MethodInfo.GetCurrentMethod().GetParameters(), new object[] { mode, Ci }, MethodInfo.GetCurrentMethod());
-            // The cast throws when the factory returns null or a non-bool value.
-            return (bool)par;
-            #endregion [O].调用替换代理.
+            Process process = IxtatixProcess;
+            if (process != null)
+            {
+                // Already running: bring its window to the front.
+                WindowHandle = process.MainWindowHandle;
+                Native.ShowWindowAsync(WindowHandle, Native.WS_SHOWNORMAL);
+                Native.SetForegroundWindow(WindowHandle);
+                return true;
+            }
+            // The start parameters travel as one Base64 argument of "key=value;" pairs, the mode first,
+            // then the company information under its json names.
+            StringBuilder pams = new StringBuilder("mode=" + mode);
+            foreach (JProperty property in JObject.FromObject(Ci).Properties())
+            {
+                pams.Append(";" + property.Name + "=" + property.Value);
+            }
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, IXTATIXAppName);
+            Process started = Process.Start(exe, Convert.ToBase64String(Encoding.UTF8.GetBytes(pams.ToString())));
+            if (started == null)
+            {
+                return false;
+            }
+            started.WaitForInputIdle(30000);
+            WindowHandle = started.MainWindowHandle;
+            return true;
         }
 
         public static void RefreshToken(string mode, string token)
         {
-            #region [O].调用替换代理.
-            // 更改开始 2016年04月11日 00:12:13
-            object par = null;
-            // The factory's result is ignored; the refresh only takes effect through what the
-            // invoked replacement does.
-            par = DllReplaceFactory.Instance.Invoke(MethodInfo.GetCurrentMethod().GetParameters(), new object[] { mode, token }, MethodInfo.GetCurrentMethod());
-            // 更改完成 2016年04月11日 00:12:13
-            #endregion [O].调用替换代理.
+            // The new token goes to IXTATIX as a RefreshToken operation; IXTATIX reads WM_COPYDATA
+            // as the Base64 of a packed message unit.
+            RefreshTokenEntity entity = new RefreshTokenEntity { Token = token, Oldtoken = FrameworkInfomation.Token };
+            MessageAssembler assembler = new MessageAssembler();
+            assembler.AddOperation(CommandOperation.RefreshToken, IntPtr.Zero, JsonConvert.SerializeObject(entity));
+            MessageUnit unit = new MessageUnit { Text = assembler.GetData(), MessageType = MessageType.Json };
+            string packed = Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(unit)));
+            IntPtr window = WindowHandle;
+            if (window == IntPtr.Zero && IxtatixProcess != null)
+            {
+                window = IxtatixProcess.MainWindowHandle;
+            }
+            ProcessMessageManager.Default.SendMessage(window, packed);
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using TALVILIO.Utils.Win32;
 using System.Runtime.InteropServices;
 using Common.ProcessMessageManagement;
+using Newtonsoft.Json;
 
 namespace IXTATIX.Common.ProcessMessageManagement
 {
@@ -11,6 +12,27 @@ namespace IXTATIX.Common.ProcessMessageManagement
     /// </summary>
     public static class DDCMediation
     {
+        static DDCMediation()
+        {
+            ((ProcessMessageManager)ProcessMessageManager.Default).OnReceive += DealMessage;
+        }
+
+        /// <summary>
+        /// 处理DDC发来的指令：刷新口令
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private static void DealMessage(Object sender, ReceiveEventArgs e)
+        {
+            OperationCommand operation = ProcessMessageManager.Default.MessageAnalysiser.AnalysisMessage(e.MessageUnit.Text) as OperationCommand;
+            if (operation != null && operation.Operation == CommandOperation.RefreshToken)
+            {
+                RefreshTokenEntity entity = JsonConvert.DeserializeObject<RefreshTokenEntity>(operation.Msg);
+                FrameworkInfomation.Token = entity.Token;
+                FrameworkInfomation.OldToken = entity.Oldtoken;
+            }
+        }
+
         /// <summary>
         /// 接受到进程消息，触发事件
         /// </summary>
