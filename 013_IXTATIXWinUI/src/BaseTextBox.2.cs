@@ -1,3 +1,9 @@
+// RoundStyle, ControlState, ControlInputStyle, IBaseControl and IBaseCheckControl stand once, in IXTATIX.Plugin (010).
+global using RoundStyle = IXTATIX.Plugin.RoundStyle;
+global using ControlState = IXTATIX.Plugin.ControlState;
+global using ControlInputStyle = IXTATIX.Plugin.ControlInputStyle;
+global using IBaseControl = IXTATIX.Plugin.IBaseControl;
+global using IBaseCheckControl = IXTATIX.Plugin.IBaseCheckControl;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -34,132 +40,6 @@ namespace IXTATIX.WinUI
         /// Defalult
         /// </summary>
         Default = 5
-    }
-
-    /// <summary>
-    /// RoundStyle
-    /// </summary>
-    public enum RoundStyle
-    {
-        /// <summary>
-        /// None of round style is applied.
-        /// </summary>
-        None = 0,
-
-        /// <summary>
-        /// Round all corners.
-        /// </summary>
-        All = 1,
-
-        /// <summary>
-        /// Round only left corners.
-        /// </summary>
-        Left = 2,
-
-        /// <summary>
-        /// Round only right corners.
-        /// </summary>
-        Right = 3,
-
-        /// <summary>
-        /// Round only top corners
-        /// </summary>
-        Top = 4,
-
-        /// <summary>
-        /// Round only bottom corners.
-        /// </summary>
-        Bottom = 5,
-
-        /// <summary>
-        /// 只有左下角是圆弧
-        /// </summary>
-        BottomLeft = 6,
-
-        /// <summary>
-        /// 只有右下觉是圆弧
-        /// </summary>
-        BottomRight = 7,
-    }
-
-    /// <summary>
-    /// 控件状态
-    /// </summary>
-    public enum ControlState
-    {
-        /// <summary>
-        /// Normal
-        /// </summary>
-        Normal = 0,
-
-        /// <summary>
-        /// Hover
-        /// </summary>
-        Hover = 1,
-
-        /// <summary>
-        /// Pressed
-        /// </summary>
-        Pressed = 2,
-
-        /// <summary>
-        /// Focused
-        /// </summary>
-        Focused = 3
-    }
-
-    /// <summary>
-    /// 基础控件
-    /// </summary>
-    public interface IBaseControl
-    {
-        /// <summary>
-        /// HotTrack
-        /// </summary>
-        bool HotTrack { get; set; }
-
-        /// <summary>
-        /// 设置控件边框颜色
-        /// </summary>
-        Color BorderColor { get; set; }
-
-        /// <summary>
-        /// 鼠标HotColor
-        /// </summary>
-        Color HotColor { get; set; }
-
-        /// <summary>
-        /// 获取或设置控件状态
-        /// </summary>
-        ControlState ConState { get; set; }
-    }
-
-    /// <summary>
-    /// Implementers also carry every IBaseControl member: hot tracking, border and hot colours, and
-    /// ControlState.
-    /// </summary>
-    public interface IBaseCheckControl : IBaseControl
-    {
-        /// <summary>
-        /// TopTitle
-        /// </summary>
-        string TopTitle { get; set; }
-
-        /// <summary>
-        /// CheckColor
-        /// </summary>
-        Color CheckColor { get; set; }
-
-        /// <summary>
-        /// IsCheckBy
-        /// </summary>
-        bool IsCheckBy { get; set; }
-
-        /// <summary>
-        /// 设置方法
-        /// </summary>
-        /// <param name="IsShow"></param>
-        void SetTop(bool IsShow);
     }
 
     public enum TextBoxStyleMode
@@ -201,27 +81,6 @@ namespace IXTATIX.WinUI
     {
         Old,
         New,
-    }
-
-    /// <summary>
-    /// Default is 0, so an unset ControlInputStyle means Default rather than Int or Decimal.
-    /// </summary>
-    public enum ControlInputStyle
-    {
-        /// <summary>
-        /// 默认模式
-        /// </summary>
-        Default,
-
-        /// <summary>
-        /// 整型
-        /// </summary>
-        Int,
-
-        /// <summary>
-        /// 数值型
-        /// </summary>
-        Decimal
     }
 
     public enum ParametersMode

@@ -229,7 +229,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox1
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox1, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox1, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox1, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox1, new System.Drawing.Point(387, 128));
             this.SetMaxLength(this.checkTextBox1, 8);
             this.SetControlName(this.checkTextBox1, BoxInteger(86082));
@@ -249,7 +249,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox2
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox2, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox2, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox2, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox2, new System.Drawing.Point(387, 338));
             this.SetMaxLength(this.checkTextBox2, 20);
             this.SetControlName(this.checkTextBox2, BoxInteger(14576));
@@ -260,7 +260,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox3
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox3, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox3, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox3, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox3, new System.Drawing.Point(387, 317));
             this.SetMaxLength(this.checkTextBox3, 10);
             this.SetControlName(this.checkTextBox3, BoxInteger(10246));
@@ -271,8 +271,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox4
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox4, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox4, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox4, IXTATIX.WinUI.ControlInputStyle.Decimal);
+            this.SetCheckTextBoxState(this.checkTextBox4, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox4, IXTATIX.Plugin.ControlInputStyle.Decimal);
             this.SetControlLocation(this.checkTextBox4, new System.Drawing.Point(387, 296));
             this.SetMaxLength(this.checkTextBox4, 16);
             this.SetControlName(this.checkTextBox4, BoxInteger(14656));
@@ -284,7 +284,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox5
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox5, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox5, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox5, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox5, new System.Drawing.Point(387, 212));
             this.SetMaxLength(this.checkTextBox5, 16);
             this.SetControlName(this.checkTextBox5, BoxInteger(29700));
@@ -538,8 +538,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox6
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox6, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox6, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox6, IXTATIX.WinUI.ControlInputStyle.Decimal);
+            this.SetCheckTextBoxState(this.checkTextBox6, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox6, IXTATIX.Plugin.ControlInputStyle.Decimal);
             this.SetControlLocation(this.checkTextBox6, new System.Drawing.Point(211, 653));
             this.SetMaxLength(this.checkTextBox6, 16);
             this.SetControlName(this.checkTextBox6, BoxInteger(86104));
@@ -551,8 +551,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox7
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox7, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox7, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox7, IXTATIX.WinUI.ControlInputStyle.Decimal);
+            this.SetCheckTextBoxState(this.checkTextBox7, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox7, IXTATIX.Plugin.ControlInputStyle.Decimal);
             this.SetControlLocation(this.checkTextBox7, new System.Drawing.Point(211, 632));
             this.SetMaxLength(this.checkTextBox7, 16);
             this.SetControlName(this.checkTextBox7, BoxInteger(11984));
@@ -564,7 +564,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox8
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox8, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox8, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox8, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox8, new System.Drawing.Point(211, 611));
             this.SetMaxLength(this.checkTextBox8, 8);
             this.SetControlName(this.checkTextBox8, BoxInteger(86124));
@@ -575,8 +575,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox9
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox9, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox9, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox9, IXTATIX.WinUI.ControlInputStyle.Decimal);
+            this.SetCheckTextBoxState(this.checkTextBox9, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox9, IXTATIX.Plugin.ControlInputStyle.Decimal);
             this.SetControlLocation(this.checkTextBox9, new System.Drawing.Point(211, 590));
             this.SetMaxLength(this.checkTextBox9, 16);
             this.SetControlName(this.checkTextBox9, BoxInteger(86146));
@@ -588,7 +588,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox10
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox10, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox10, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox10, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox10, new System.Drawing.Point(211, 569));
             this.SetMaxLength(this.checkTextBox10, 30);
             this.SetControlName(this.checkTextBox10, BoxInteger(86166));
@@ -599,7 +599,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox11
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox11, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox11, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox11, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox11, new System.Drawing.Point(211, 527));
             this.SetMaxLength(this.checkTextBox11, 20);
             this.SetControlName(this.checkTextBox11, BoxInteger(12060));
@@ -610,7 +610,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox12
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox12, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox12, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox12, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox12, new System.Drawing.Point(211, 506));
             this.SetMaxLength(this.checkTextBox12, 20);
             this.SetControlName(this.checkTextBox12, BoxInteger(14676));
@@ -621,7 +621,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox13
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox13, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox13, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox13, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox13, new System.Drawing.Point(211, 485));
             this.SetMaxLength(this.checkTextBox13, 20);
             this.SetControlName(this.checkTextBox13, BoxInteger(11852));
@@ -632,7 +632,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox14
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox14, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox14, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox14, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox14, new System.Drawing.Point(211, 464));
             this.SetMaxLength(this.checkTextBox14, 20);
             this.SetControlName(this.checkTextBox14, BoxInteger(11864));
@@ -643,7 +643,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox15
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox15, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox15, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox15, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox15, new System.Drawing.Point(211, 443));
             this.SetMaxLength(this.checkTextBox15, 20);
             this.SetControlName(this.checkTextBox15, BoxInteger(11880));
@@ -654,7 +654,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox16
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox16, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox16, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox16, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox16, new System.Drawing.Point(211, 422));
             this.SetMaxLength(this.checkTextBox16, 30);
             this.SetControlName(this.checkTextBox16, BoxInteger(11892));
@@ -665,7 +665,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox17
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox17, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox17, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox17, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox17, new System.Drawing.Point(211, 401));
             this.SetMaxLength(this.checkTextBox17, 30);
             this.SetControlName(this.checkTextBox17, BoxInteger(11906));
@@ -676,7 +676,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox18
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox18, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox18, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox18, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox18, new System.Drawing.Point(211, 380));
             this.SetMaxLength(this.checkTextBox18, 30);
             this.SetControlName(this.checkTextBox18, BoxInteger(11918));
@@ -687,7 +687,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox19
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox19, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox19, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox19, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox19, new System.Drawing.Point(211, 338));
             this.SetMaxLength(this.checkTextBox19, 20);
             this.SetControlName(this.checkTextBox19, BoxInteger(14506));
@@ -698,7 +698,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox20
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox20, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox20, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox20, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox20, new System.Drawing.Point(211, 317));
             this.SetMaxLength(this.checkTextBox20, 10);
             this.SetControlName(this.checkTextBox20, BoxInteger(11930));
@@ -709,8 +709,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox21
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox21, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox21, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox21, IXTATIX.WinUI.ControlInputStyle.Decimal);
+            this.SetCheckTextBoxState(this.checkTextBox21, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox21, IXTATIX.Plugin.ControlInputStyle.Decimal);
             this.SetControlLocation(this.checkTextBox21, new System.Drawing.Point(211, 296));
             this.SetMaxLength(this.checkTextBox21, 16);
             this.SetControlName(this.checkTextBox21, BoxInteger(11964));
@@ -722,7 +722,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox22
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox22, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox22, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox22, IXTATIX.Plugin.ControlState.Normal);
             this.SetHideSelection(this.checkTextBox22, false);
             this.SetControlLocation(this.checkTextBox22, new System.Drawing.Point(211, 275));
             this.SetMaxLength(this.checkTextBox22, 30);
@@ -734,7 +734,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox23
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox23, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox23, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox23, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox23, new System.Drawing.Point(211, 254));
             this.SetMaxLength(this.checkTextBox23, 16);
             this.SetControlName(this.checkTextBox23, BoxInteger(28756));
@@ -745,7 +745,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox24
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox24, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox24, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox24, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox24, new System.Drawing.Point(211, 233));
             this.SetMaxLength(this.checkTextBox24, 10);
             this.SetControlName(this.checkTextBox24, BoxInteger(28062));
@@ -756,7 +756,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox25
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox25, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox25, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox25, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox25, new System.Drawing.Point(211, 212));
             this.SetMaxLength(this.checkTextBox25, 30);
             this.SetControlName(this.checkTextBox25, BoxInteger(28086));
@@ -767,7 +767,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox26
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox26, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox26, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox26, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox26, new System.Drawing.Point(211, 191));
             this.SetMaxLength(this.checkTextBox26, 20);
             this.SetControlName(this.checkTextBox26, BoxInteger(28102));
@@ -778,7 +778,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox27
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox27, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox27, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox27, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox27, new System.Drawing.Point(211, 170));
             this.SetMaxLength(this.checkTextBox27, 30);
             this.SetControlName(this.checkTextBox27, BoxInteger(28120));
@@ -789,8 +789,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox28
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox28, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox28, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox28, IXTATIX.WinUI.ControlInputStyle.Decimal);
+            this.SetCheckTextBoxState(this.checkTextBox28, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox28, IXTATIX.Plugin.ControlInputStyle.Decimal);
             this.SetControlLocation(this.checkTextBox28, new System.Drawing.Point(211, 149));
             this.SetMaxLength(this.checkTextBox28, 16);
             this.SetControlName(this.checkTextBox28, BoxInteger(86188));
@@ -802,8 +802,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox29
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox29, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox29, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox29, IXTATIX.WinUI.ControlInputStyle.Decimal);
+            this.SetCheckTextBoxState(this.checkTextBox29, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox29, IXTATIX.Plugin.ControlInputStyle.Decimal);
             this.SetControlLocation(this.checkTextBox29, new System.Drawing.Point(211, 128));
             this.SetMaxLength(this.checkTextBox29, 16);
             this.SetControlName(this.checkTextBox29, BoxInteger(86208));
@@ -815,7 +815,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox30
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox30, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox30, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox30, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox30, new System.Drawing.Point(211, 107));
             this.SetMaxLength(this.checkTextBox30, 30);
             this.SetControlName(this.checkTextBox30, BoxInteger(86228));
@@ -826,7 +826,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox31
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox31, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox31, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox31, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox31, new System.Drawing.Point(3, 695));
             this.SetMaxLength(this.checkTextBox31, 100);
             this.SetMultiline(this.checkTextBox31, true);
@@ -1158,7 +1158,7 @@ namespace IXTATIX.WinUI {
             // checkTextBox32
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox32, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox32, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox32, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox32, new System.Drawing.Point(211, 86));
             this.SetMaxLength(this.checkTextBox32, 20);
             this.SetControlName(this.checkTextBox32, BoxInteger(28642));
@@ -1210,7 +1210,7 @@ namespace IXTATIX.WinUI {
             // 
             this.SetBackColor(this.checkTextBox33, this.GetLightGrayColor());
             this.SetTextBoxBorderStyle(this.checkTextBox33, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox33, IXTATIX.WinUI.ControlState.Normal);
+            this.SetCheckTextBoxState(this.checkTextBox33, IXTATIX.Plugin.ControlState.Normal);
             this.SetControlLocation(this.checkTextBox33, new System.Drawing.Point(642, 44));
             this.SetMaxLength(this.checkTextBox33, 1);
             this.SetControlName(this.checkTextBox33, BoxInteger(14282));
@@ -1233,8 +1233,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox34
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox34, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox34, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox34, IXTATIX.WinUI.ControlInputStyle.Int);
+            this.SetCheckTextBoxState(this.checkTextBox34, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox34, IXTATIX.Plugin.ControlInputStyle.Int);
             this.SetControlLocation(this.checkTextBox34, new System.Drawing.Point(475, 44));
             this.SetMaxLength(this.checkTextBox34, 10);
             this.SetControlName(this.checkTextBox34, BoxInteger(14336));
@@ -1255,8 +1255,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox35
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox35, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox35, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox35, IXTATIX.WinUI.ControlInputStyle.Int);
+            this.SetCheckTextBoxState(this.checkTextBox35, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox35, IXTATIX.Plugin.ControlInputStyle.Int);
             this.SetControlLocation(this.checkTextBox35, new System.Drawing.Point(299, 44));
             this.SetMaxLength(this.checkTextBox35, 6);
             this.SetControlName(this.checkTextBox35, BoxInteger(5794));
@@ -1288,8 +1288,8 @@ namespace IXTATIX.WinUI {
             // checkTextBox36
             // 
             this.SetTextBoxBorderStyle(this.checkTextBox36, System.Windows.Forms.BorderStyle.FixedSingle);
-            this.SetCheckTextBoxState(this.checkTextBox36, IXTATIX.WinUI.ControlState.Normal);
-            this.SetInputStyle(this.checkTextBox36, IXTATIX.WinUI.ControlInputStyle.Int);
+            this.SetCheckTextBoxState(this.checkTextBox36, IXTATIX.Plugin.ControlState.Normal);
+            this.SetInputStyle(this.checkTextBox36, IXTATIX.Plugin.ControlInputStyle.Int);
             this.SetControlLocation(this.checkTextBox36, new System.Drawing.Point(107, 44));
             this.SetMaxLength(this.checkTextBox36, 6);
             this.SetControlName(this.checkTextBox36, BoxInteger(10196));
@@ -1299,7 +1299,7 @@ namespace IXTATIX.WinUI {
             // 
             // dateTimePicker1
             // 
-            this.SetDateTimePickerState(this.dateTimePicker1, IXTATIX.WinUI.ControlState.Normal);
+            this.SetDateTimePickerState(this.dateTimePicker1, IXTATIX.Plugin.ControlState.Normal);
             this.SetCustomFormat(this.dateTimePicker1, BoxInteger(3392));
             this.SetDateTimePickerFormat(this.dateTimePicker1, System.Windows.Forms.DateTimePickerFormat.Custom);
             this.SetControlLocation(this.dateTimePicker1, new System.Drawing.Point(211, 359));
@@ -1310,7 +1310,7 @@ namespace IXTATIX.WinUI {
             // 
             // dateTimePicker2
             // 
-            this.SetDateTimePickerState(this.dateTimePicker2, IXTATIX.WinUI.ControlState.Normal);
+            this.SetDateTimePickerState(this.dateTimePicker2, IXTATIX.Plugin.ControlState.Normal);
             this.SetCustomFormat(this.dateTimePicker2, BoxInteger(3392));
             this.SetDateTimePickerFormat(this.dateTimePicker2, System.Windows.Forms.DateTimePickerFormat.Custom);
             this.SetControlLocation(this.dateTimePicker2, new System.Drawing.Point(211, 548));

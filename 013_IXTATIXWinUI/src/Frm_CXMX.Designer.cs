@@ -88,7 +88,7 @@ namespace IXTATIX.WinUI
             this.rb_bd.Size = new System.Drawing.Size(83, 16);
             this.rb_bd.AutoSize = true;
             this.rb_bd.BackColor = System.Drawing.Color.Transparent;
-            this.rb_bd.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rb_bd.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rb_bd.Location = new System.Drawing.Point(24, 54);
             this.rb_bd.Name = "rb_bd";
             this.rb_bd.TabIndex = 0;
@@ -103,7 +103,7 @@ namespace IXTATIX.WinUI
             this.rb_unbd.AutoSize = true;
             this.rb_unbd.BackColor = System.Drawing.Color.Transparent;
             this.rb_unbd.Checked = true;
-            this.rb_unbd.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rb_unbd.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rb_unbd.Location = new System.Drawing.Point(138, 54);
             this.rb_unbd.Name = "rb_unbd";
             this.rb_unbd.TabIndex = 1;
@@ -125,7 +125,7 @@ namespace IXTATIX.WinUI
             // 
             // txtsb_ym
             // 
-            this.txtsb_ym.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtsb_ym.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtsb_ym.Location = new System.Drawing.Point(87, 117);
             this.txtsb_ym.Name = "txtsb_ym";
             this.txtsb_ym.Size = new System.Drawing.Size(82, 21);
@@ -149,7 +149,7 @@ namespace IXTATIX.WinUI
             // 
             // txtsb_pc
             // 
-            this.txtsb_pc.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtsb_pc.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtsb_pc.Location = new System.Drawing.Point(228, 117);
             this.txtsb_pc.Name = "txtsb_pc";
             this.txtsb_pc.Size = new System.Drawing.Size(61, 21);
@@ -183,7 +183,7 @@ namespace IXTATIX.WinUI
             // 
             // txtsb_ldlp_no
             // 
-            this.txtsb_ldlp_no.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtsb_ldlp_no.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtsb_ldlp_no.Location = new System.Drawing.Point(87, 86);
             this.txtsb_ldlp_no.Name = "txtsb_ldlp_no";
             this.txtsb_ldlp_no.Size = new System.Drawing.Size(126, 21);

@@ -107,7 +107,7 @@ namespace IXTATIX.WinUI
             // 
             this.txtsb_ym.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtsb_ym.ConState = ControlState.Normal;
-            this.txtsb_ym.InputStyle = IXTATIX.WinUI.ControlInputStyle.Int;
+            this.txtsb_ym.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txtsb_ym.Location = new System.Drawing.Point(86, 53);
             this.txtsb_ym.MaxLength = 6;
             this.txtsb_ym.Name = "txtsb_ym";

@@ -149,7 +149,7 @@ namespace IXTATIX.WinUI
             // 
             // cob_fpzt
             // 
-            this.cob_fpzt.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.cob_fpzt.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.cob_fpzt.FormattingEnabled = true;
             this.cob_fpzt.Location = new System.Drawing.Point(16, 27);
             this.cob_fpzt.MultiSelect = false;
@@ -162,7 +162,7 @@ namespace IXTATIX.WinUI
             // txb_jhm
             // 
             this.txb_jhm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txb_jhm.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txb_jhm.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txb_jhm.Location = new System.Drawing.Point(106, 27);
             this.txb_jhm.Name = "txb_jhm";
             this.txb_jhm.Size = new System.Drawing.Size(181, 21);
@@ -202,7 +202,7 @@ namespace IXTATIX.WinUI
             // txb_dlurl
             // 
             this.txb_dlurl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txb_dlurl.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txb_dlurl.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txb_dlurl.Location = new System.Drawing.Point(98, 16);
             this.txb_dlurl.Name = "txb_dlurl";
             this.txb_dlurl.Size = new System.Drawing.Size(307, 21);
@@ -212,7 +212,7 @@ namespace IXTATIX.WinUI
             // txb_bgdzdz
             // 
             this.txb_bgdzdz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txb_bgdzdz.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txb_bgdzdz.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txb_bgdzdz.Location = new System.Drawing.Point(98, 43);
             this.txb_bgdzdz.Name = "txb_bgdzdz";
             this.txb_bgdzdz.Size = new System.Drawing.Size(307, 21);
@@ -280,7 +280,7 @@ namespace IXTATIX.WinUI
             // 
             this.chk_retry.AutoSize = true;
             this.chk_retry.BackColor = System.Drawing.Color.Transparent;
-            this.chk_retry.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chk_retry.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chk_retry.Location = new System.Drawing.Point(30, 277);
             this.chk_retry.Name = "chk_retry";
             this.chk_retry.Size = new System.Drawing.Size(72, 16);
@@ -291,7 +291,7 @@ namespace IXTATIX.WinUI
             // txb_bgdsm
             // 
             this.txb_bgdsm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txb_bgdsm.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txb_bgdsm.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txb_bgdsm.Location = new System.Drawing.Point(353, 275);
             this.txb_bgdsm.Name = "txb_bgdsm";
             this.txb_bgdsm.Size = new System.Drawing.Size(38, 21);

@@ -195,7 +195,7 @@ namespace IXTATIX.WinUI
             // txt_atDate
             // 
             this.txt_atDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_atDate.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txt_atDate.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txt_atDate.Location = new System.Drawing.Point(98, 28);
             this.txt_atDate.Name = "txt_atDate";
             this.txt_atDate.Size = new System.Drawing.Size(104, 21);
@@ -235,7 +235,7 @@ namespace IXTATIX.WinUI
             // txt_pwd
             // 
             this.txt_pwd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_pwd.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txt_pwd.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txt_pwd.Location = new System.Drawing.Point(98, 16);
             this.txt_pwd.Name = "txt_pwd";
             this.txt_pwd.Size = new System.Drawing.Size(307, 21);
@@ -245,7 +245,7 @@ namespace IXTATIX.WinUI
             // txt_account
             // 
             this.txt_account.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_account.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txt_account.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txt_account.Location = new System.Drawing.Point(98, 43);
             this.txt_account.Name = "txt_account";
             this.txt_account.Size = new System.Drawing.Size(307, 21);
@@ -313,7 +313,7 @@ namespace IXTATIX.WinUI
             // 
             this.bli_cbxGetXfmd.AutoSize = true;
             this.bli_cbxGetXfmd.BackColor = System.Drawing.Color.Transparent;
-            this.bli_cbxGetXfmd.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.bli_cbxGetXfmd.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.bli_cbxGetXfmd.Location = new System.Drawing.Point(30, 277);
             this.bli_cbxGetXfmd.Name = "bli_cbxGetXfmd";
             this.bli_cbxGetXfmd.Size = new System.Drawing.Size(72, 16);
@@ -324,7 +324,7 @@ namespace IXTATIX.WinUI
             // txt_tssj
             // 
             this.txt_tssj.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_tssj.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txt_tssj.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txt_tssj.Location = new System.Drawing.Point(353, 275);
             this.txt_tssj.Name = "txt_tssj";
             this.txt_tssj.Size = new System.Drawing.Size(38, 21);

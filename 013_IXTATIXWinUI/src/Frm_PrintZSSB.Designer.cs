@@ -87,7 +87,7 @@ namespace IXTATIX.WinUI
             // txtYear
             // 
             this.txtYear.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtYear.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtYear.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtYear.InputStyle = ControlInputStyle.Int;
             this.txtYear.Location = new System.Drawing.Point(108, 45);
             this.txtYear.MaxLength = 6;
@@ -134,7 +134,7 @@ namespace IXTATIX.WinUI
             // txtIn_id
             // 
             this.txtIn_id.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtIn_id.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtIn_id.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtIn_id.Location = new System.Drawing.Point(227, 45);
             this.txtIn_id.MaxLength = 2;
             this.txtIn_id.Name = "txtIn_id";
@@ -174,7 +174,7 @@ namespace IXTATIX.WinUI
             // rdo_month
             // 
             this.rdo_month.AutoSize = true;
-            this.rdo_month.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdo_month.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdo_month.Location = new System.Drawing.Point(41, 88);
             this.rdo_month.Name = "rdo_month";
             this.rdo_month.Size = new System.Drawing.Size(143, 16);
@@ -188,7 +188,7 @@ namespace IXTATIX.WinUI
             this.rdo_day.BackColor = System.Drawing.Color.Transparent;
             this.rdo_day.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.rdo_day.Checked = true;
-            this.rdo_day.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdo_day.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdo_day.Location = new System.Drawing.Point(41, 6);
             this.rdo_day.Name = "rdo_day";
             this.rdo_day.Size = new System.Drawing.Size(119, 16);
@@ -202,7 +202,7 @@ namespace IXTATIX.WinUI
             this.rdo_t2.AutoSize = true;
             this.rdo_t2.BackColor = System.Drawing.Color.Transparent;
             this.rdo_t2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.rdo_t2.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdo_t2.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdo_t2.Location = new System.Drawing.Point(41, 27);
             this.rdo_t2.Name = "rdo_t2";
             this.rdo_t2.Size = new System.Drawing.Size(119, 16);
@@ -215,7 +215,7 @@ namespace IXTATIX.WinUI
             this.rdo_year.AutoSize = true;
             this.rdo_year.BackColor = System.Drawing.Color.Transparent;
             this.rdo_year.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.rdo_year.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdo_year.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdo_year.Location = new System.Drawing.Point(41, 110);
             this.rdo_year.Name = "rdo_year";
             this.rdo_year.Size = new System.Drawing.Size(107, 16);
@@ -228,7 +228,7 @@ namespace IXTATIX.WinUI
             this.rdo_t1.AutoSize = true;
             this.rdo_t1.BackColor = System.Drawing.Color.Transparent;
             this.rdo_t1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.rdo_t1.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdo_t1.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdo_t1.Location = new System.Drawing.Point(41, 48);
             this.rdo_t1.Name = "rdo_t1";
             this.rdo_t1.Size = new System.Drawing.Size(143, 16);
@@ -241,7 +241,7 @@ namespace IXTATIX.WinUI
             this.rdo_t12.AutoSize = true;
             this.rdo_t12.BackColor = System.Drawing.Color.Transparent;
             this.rdo_t12.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.rdo_t12.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdo_t12.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdo_t12.Location = new System.Drawing.Point(41, 67);
             this.rdo_t12.Name = "rdo_t12";
             this.rdo_t12.Size = new System.Drawing.Size(131, 16);

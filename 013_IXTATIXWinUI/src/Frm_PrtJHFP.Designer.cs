@@ -58,7 +58,7 @@ namespace IXTATIX.WinUI
             // 
             textCheckBox1.BackColor = System.Drawing.Color.LightGray;
             textCheckBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            textCheckBox1.ConState = IXTATIX.WinUI.ControlState.Normal;
+            textCheckBox1.ConState = IXTATIX.Plugin.ControlState.Normal;
             textCheckBox1.Location = new System.Drawing.Point(95, 49);
             textCheckBox1.Name = "textCheckBox1";
             textCheckBox1.ReadOnly = true;
@@ -71,7 +71,7 @@ namespace IXTATIX.WinUI
             radioButton1.AutoSize = true;
             radioButton1.BackColor = System.Drawing.Color.Transparent;
             radioButton1.Checked = true;
-            radioButton1.ConState = IXTATIX.WinUI.ControlState.Normal;
+            radioButton1.ConState = IXTATIX.Plugin.ControlState.Normal;
             radioButton1.Location = new System.Drawing.Point(150, 88);
             radioButton1.Name = "radioButton1";
             radioButton1.Size = new System.Drawing.Size(59, 16);
@@ -85,7 +85,7 @@ namespace IXTATIX.WinUI
             radioButton2.AutoSize = true;
             radioButton2.BackColor = System.Drawing.Color.Transparent;
             radioButton2.Checked = true;
-            radioButton2.ConState = IXTATIX.WinUI.ControlState.Normal;
+            radioButton2.ConState = IXTATIX.Plugin.ControlState.Normal;
             radioButton2.Location = new System.Drawing.Point(35, 88);
             radioButton2.Name = "radioButton2";
             radioButton2.Size = new System.Drawing.Size(95, 16);

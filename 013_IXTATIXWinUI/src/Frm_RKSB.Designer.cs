@@ -93,7 +93,7 @@ namespace IXTATIX.WinUI
             // rdbKZLS
             // 
             this.rdbKZLS.AutoSize = true;
-            this.rdbKZLS.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdbKZLS.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdbKZLS.Location = new System.Drawing.Point(22, 45);
             this.rdbKZLS.Name = "rdbKZLS";
             this.rdbKZLS.Size = new System.Drawing.Size(203, 16);
@@ -106,7 +106,7 @@ namespace IXTATIX.WinUI
             // rdbKZLH
             // 
             this.rdbKZLH.AutoSize = true;
-            this.rdbKZLH.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdbKZLH.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdbKZLH.Location = new System.Drawing.Point(21, 20);
             this.rdbKZLH.Name = "rdbKZLH";
             this.rdbKZLH.Size = new System.Drawing.Size(143, 16);
@@ -119,7 +119,7 @@ namespace IXTATIX.WinUI
             // rdbKZCH
             // 
             this.rdbKZCH.AutoSize = true;
-            this.rdbKZCH.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdbKZCH.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdbKZCH.Location = new System.Drawing.Point(21, 45);
             this.rdbKZCH.Name = "rdbKZCH";
             this.rdbKZCH.Size = new System.Drawing.Size(203, 16);
@@ -132,7 +132,7 @@ namespace IXTATIX.WinUI
             // rdbKZCS
             // 
             this.rdbKZCS.AutoSize = true;
-            this.rdbKZCS.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdbKZCS.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdbKZCS.Location = new System.Drawing.Point(21, 20);
             this.rdbKZCS.Name = "rdbKZCS";
             this.rdbKZCS.Size = new System.Drawing.Size(143, 16);

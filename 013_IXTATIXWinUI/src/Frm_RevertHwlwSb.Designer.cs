@@ -82,7 +82,7 @@ namespace IXTATIX.WinUI
             // 
             this.baseRadioButton2.BackColor = System.Drawing.Color.Transparent;
             this.baseRadioButton2.Checked = true;
-            this.baseRadioButton2.ConState = IXTATIX.ControlState.Normal;
+            this.baseRadioButton2.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.baseRadioButton2.Location = new System.Drawing.Point(40, 15);
             this.baseRadioButton2.Name = "baseRadioButton2";
             this.baseRadioButton2.Size = new System.Drawing.Size(154, 25);
@@ -94,7 +94,7 @@ namespace IXTATIX.WinUI
             // baseRadioButton1
             // 
             this.baseRadioButton1.BackColor = System.Drawing.Color.Transparent;
-            this.baseRadioButton1.ConState = IXTATIX.ControlState.Normal;
+            this.baseRadioButton1.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.baseRadioButton1.Location = new System.Drawing.Point(40, 46);
             this.baseRadioButton1.Name = "baseRadioButton1";
             this.baseRadioButton1.Size = new System.Drawing.Size(142, 16);
@@ -130,8 +130,8 @@ namespace IXTATIX.WinUI
             // txt_ym
             // 
             this.txt_ym.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_ym.ConState = IXTATIX.ControlState.Normal;
-            this.txt_ym.InputStyle = IXTATIX.ControlInputStyle.Int;
+            this.txt_ym.ConState = IXTATIX.Plugin.ControlState.Normal;
+            this.txt_ym.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txt_ym.Location = new System.Drawing.Point(86, 53);
             this.txt_ym.MaxByteLength = 6;
             this.txt_ym.MaxLength = 6;
@@ -143,7 +143,7 @@ namespace IXTATIX.WinUI
             // txt_pc
             // 
             this.txt_pc.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_pc.ConState = IXTATIX.ControlState.Normal;
+            this.txt_pc.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txt_pc.Location = new System.Drawing.Point(209, 53);
             this.txt_pc.MaxByteLength = 2;
             this.txt_pc.MaxLength = 2;

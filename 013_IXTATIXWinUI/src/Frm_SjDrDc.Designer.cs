@@ -106,7 +106,7 @@ namespace IXTATIX.WinUI
             // 
             this.rdbDC.AutoSize = true;
             this.rdbDC.BackColor = System.Drawing.Color.Transparent;
-            this.rdbDC.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdbDC.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdbDC.Location = new System.Drawing.Point(245, 44);
             this.rdbDC.Name = "rdbDC";
             this.rdbDC.Size = new System.Drawing.Size(107, 16);
@@ -120,7 +120,7 @@ namespace IXTATIX.WinUI
             this.rdbDR.AutoSize = true;
             this.rdbDR.BackColor = System.Drawing.Color.Transparent;
             this.rdbDR.Checked = true;
-            this.rdbDR.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdbDR.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdbDR.Location = new System.Drawing.Point(33, 44);
             this.rdbDR.Name = "rdbDR";
             this.rdbDR.Size = new System.Drawing.Size(107, 16);
@@ -154,7 +154,7 @@ namespace IXTATIX.WinUI
             this.chkTS.BackColor = System.Drawing.Color.Transparent;
             this.chkTS.Checked = true;
             this.chkTS.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkTS.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkTS.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkTS.Location = new System.Drawing.Point(231, 22);
             this.chkTS.Name = "chkTS";
             this.chkTS.Size = new System.Drawing.Size(156, 16);
@@ -168,7 +168,7 @@ namespace IXTATIX.WinUI
             this.chkSH.BackColor = System.Drawing.Color.Transparent;
             this.chkSH.Checked = true;
             this.chkSH.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkSH.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkSH.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkSH.Location = new System.Drawing.Point(19, 22);
             this.chkSH.Name = "chkSH";
             this.chkSH.Size = new System.Drawing.Size(156, 16);
@@ -179,7 +179,7 @@ namespace IXTATIX.WinUI
             // chkAIO
             // 
             this.chkAIO.AutoSize = true;
-            this.chkAIO.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkAIO.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkAIO.Location = new System.Drawing.Point(230, 42);
             this.chkAIO.Name = "chkAIO";
             this.chkAIO.Size = new System.Drawing.Size(204, 16);
@@ -190,7 +190,7 @@ namespace IXTATIX.WinUI
             // chkSLP
             // 
             this.chkSLP.AutoSize = true;
-            this.chkSLP.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkSLP.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkSLP.Location = new System.Drawing.Point(18, 42);
             this.chkSLP.Name = "chkSLP";
             this.chkSLP.Size = new System.Drawing.Size(204, 16);
@@ -201,7 +201,7 @@ namespace IXTATIX.WinUI
             // chkAT
             // 
             this.chkAT.AutoSize = true;
-            this.chkAT.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkAT.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkAT.Location = new System.Drawing.Point(230, 20);
             this.chkAT.Name = "chkAT";
             this.chkAT.Size = new System.Drawing.Size(204, 16);
@@ -212,7 +212,7 @@ namespace IXTATIX.WinUI
             // chkBX
             // 
             this.chkBX.AutoSize = true;
-            this.chkBX.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkBX.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkBX.Location = new System.Drawing.Point(18, 20);
             this.chkBX.Name = "chkBX";
             this.chkBX.Size = new System.Drawing.Size(204, 16);
@@ -224,7 +224,7 @@ namespace IXTATIX.WinUI
             // 
             this.chkVO.AutoSize = true;
             this.chkVO.BackColor = System.Drawing.Color.Transparent;
-            this.chkVO.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkVO.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkVO.Location = new System.Drawing.Point(19, 100);
             this.chkVO.Name = "chkVO";
             this.chkVO.Size = new System.Drawing.Size(156, 16);
@@ -236,7 +236,7 @@ namespace IXTATIX.WinUI
             // 
             this.chkADlOpen.AutoSize = true;
             this.chkADlOpen.BackColor = System.Drawing.Color.Transparent;
-            this.chkADlOpen.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkADlOpen.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkADlOpen.Location = new System.Drawing.Point(19, 78);
             this.chkADlOpen.Name = "chkADlOpen";
             this.chkADlOpen.Size = new System.Drawing.Size(156, 16);
@@ -248,7 +248,7 @@ namespace IXTATIX.WinUI
             // 
             this.chkRGT.AutoSize = true;
             this.chkRGT.BackColor = System.Drawing.Color.Transparent;
-            this.chkRGT.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkRGT.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkRGT.Location = new System.Drawing.Point(231, 78);
             this.chkRGT.Name = "chkRGT";
             this.chkRGT.Size = new System.Drawing.Size(156, 16);
@@ -259,7 +259,7 @@ namespace IXTATIX.WinUI
             // chkDLP
             // 
             this.chkDLP.AutoSize = true;
-            this.chkDLP.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkDLP.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkDLP.Location = new System.Drawing.Point(230, 84);
             this.chkDLP.Name = "chkDLP";
             this.chkDLP.Size = new System.Drawing.Size(168, 16);
@@ -270,7 +270,7 @@ namespace IXTATIX.WinUI
             // chkBTT
             // 
             this.chkBTT.AutoSize = true;
-            this.chkBTT.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkBTT.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkBTT.Location = new System.Drawing.Point(18, 84);
             this.chkBTT.Name = "chkBTT";
             this.chkBTT.Size = new System.Drawing.Size(144, 16);
@@ -293,7 +293,7 @@ namespace IXTATIX.WinUI
             // rdbNotHave
             // 
             this.rdbNotHave.AutoSize = true;
-            this.rdbNotHave.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdbNotHave.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdbNotHave.Location = new System.Drawing.Point(231, 20);
             this.rdbNotHave.Name = "rdbNotHave";
             this.rdbNotHave.Size = new System.Drawing.Size(119, 16);
@@ -305,7 +305,7 @@ namespace IXTATIX.WinUI
             // 
             this.rdbPart.AutoSize = true;
             this.rdbPart.Checked = true;
-            this.rdbPart.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdbPart.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdbPart.Location = new System.Drawing.Point(19, 20);
             this.rdbPart.Name = "rdbPart";
             this.rdbPart.Size = new System.Drawing.Size(83, 16);
@@ -373,7 +373,7 @@ namespace IXTATIX.WinUI
             // 
             this.chkTH.AutoSize = true;
             this.chkTH.BackColor = System.Drawing.Color.Transparent;
-            this.chkTH.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkTH.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkTH.Location = new System.Drawing.Point(231, 56);
             this.chkTH.Name = "chkTH";
             this.chkTH.Size = new System.Drawing.Size(180, 16);
@@ -385,7 +385,7 @@ namespace IXTATIX.WinUI
             // 
             this.chkTextChange.AutoSize = true;
             this.chkTextChange.BackColor = System.Drawing.Color.Transparent;
-            this.chkTextChange.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.chkTextChange.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.chkTextChange.Location = new System.Drawing.Point(19, 56);
             this.chkTextChange.Name = "chkTextChange";
             this.chkTextChange.Size = new System.Drawing.Size(156, 16);

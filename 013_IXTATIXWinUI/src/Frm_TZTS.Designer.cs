@@ -66,8 +66,8 @@ namespace IXTATIX.WinUI
             // 
             // txt_ym
             // 
-            this.txt_ym.ConState = IXTATIX.Common.ControlState.Normal;
-            this.txt_ym.InputStyle = IXTATIX.Common.ControlInputStyle.Int;
+            this.txt_ym.ConState = IXTATIX.Plugin.ControlState.Normal;
+            this.txt_ym.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txt_ym.Location = new System.Drawing.Point(108, 47);
             this.txt_ym.MaxLength = 6;
             this.txt_ym.Name = "txt_ym";
@@ -123,7 +123,7 @@ namespace IXTATIX.WinUI
             // 
             // txt_pc
             // 
-            this.txt_pc.ConState = IXTATIX.Common.ControlState.Normal;
+            this.txt_pc.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txt_pc.Location = new System.Drawing.Point(108, 78);
             this.txt_pc.MaxLength = 2;
             this.txt_pc.Name = "txt_pc";

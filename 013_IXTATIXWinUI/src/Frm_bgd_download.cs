@@ -101,7 +101,7 @@ namespace IXTATIX.WinUI
             // dateK
             // 
             this.dateK.BorderColor = System.Drawing.Color.DarkGray;
-            this.dateK.ConState = IXTATIX.ContorlEnum.ControlState.Normal;
+            this.dateK.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.dateK.CustomFormat = "yyyy-MM-dd";
             this.dateK.DisenableBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238)))));
             this.dateK.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -116,7 +116,7 @@ namespace IXTATIX.WinUI
             // dateJ
             // 
             this.dateJ.BorderColor = System.Drawing.Color.DarkGray;
-            this.dateJ.ConState = IXTATIX.ContorlEnum.ControlState.Normal;
+            this.dateJ.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.dateJ.CustomFormat = "yyyy-MM-dd";
             this.dateJ.DisenableBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238)))));
             this.dateJ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -152,7 +152,7 @@ namespace IXTATIX.WinUI
             // 
             this.rabCxdm.AutoSize = true;
             this.rabCxdm.Checked = true;
-            this.rabCxdm.ConState = IXTATIX.ContorlEnum.ControlState.Normal;
+            this.rabCxdm.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rabCxdm.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
             this.rabCxdm.HotColor = System.Drawing.Color.Black;
             this.rabCxdm.HotTrack = false;
@@ -169,7 +169,7 @@ namespace IXTATIX.WinUI
             // rabSjlr
             // 
             this.rabSjlr.AutoSize = true;
-            this.rabSjlr.ConState = IXTATIX.ContorlEnum.ControlState.Normal;
+            this.rabSjlr.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rabSjlr.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
             this.rabSjlr.HotColor = System.Drawing.Color.Black;
             this.rabSjlr.HotTrack = false;

@@ -98,7 +98,7 @@ namespace IXTATIX.WinUI
             // 
             this.txtYear.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtYear.ConState = ControlState.Normal;
-            this.txtYear.InputStyle = IXTATIX.WinUI.ControlInputStyle.Int;
+            this.txtYear.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txtYear.Location = new System.Drawing.Point(167, 43);
             this.txtYear.MaxLength = 4;
             this.txtYear.Name = "txtYear";
@@ -130,7 +130,7 @@ namespace IXTATIX.WinUI
             // 
             this.txtEndMonth.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtEndMonth.ConState = ControlState.Normal;
-            this.txtEndMonth.InputStyle = IXTATIX.WinUI.ControlInputStyle.Int;
+            this.txtEndMonth.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txtEndMonth.Location = new System.Drawing.Point(253, 77);
             this.txtEndMonth.MaxLength = 6;
             this.txtEndMonth.Name = "txtEndMonth";
@@ -142,7 +142,7 @@ namespace IXTATIX.WinUI
             // 
             this.txtStartMonth.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtStartMonth.ConState = ControlState.Normal;
-            this.txtStartMonth.InputStyle = IXTATIX.WinUI.ControlInputStyle.Int;
+            this.txtStartMonth.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txtStartMonth.Location = new System.Drawing.Point(167, 77);
             this.txtStartMonth.MaxLength = 6;
             this.txtStartMonth.Name = "txtStartMonth";
@@ -192,7 +192,7 @@ namespace IXTATIX.WinUI
             // 
             this.txtPercent.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtPercent.ConState = ControlState.Normal;
-            this.txtPercent.InputStyle = IXTATIX.WinUI.ControlInputStyle.Decimal;
+            this.txtPercent.InputStyle = IXTATIX.Plugin.ControlInputStyle.Decimal;
             this.txtPercent.Location = new System.Drawing.Point(167, 109);
             this.txtPercent.MaxLength = 0;
             this.txtPercent.Name = "txtPercent";

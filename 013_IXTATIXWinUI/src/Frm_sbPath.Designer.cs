@@ -96,7 +96,7 @@ namespace IXTATIX.WinUI {
             // 
             this.rbSB.BackColor = System.Drawing.Color.Transparent;
             this.rbSB.Checked = true;
-            this.rbSB.ConState = IXTATIX.Common.ControlState.Normal;
+            this.rbSB.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rbSB.Location = new System.Drawing.Point(172, 65);
             this.rbSB.Name = "rbSB";
             this.rbSB.Size = new System.Drawing.Size(77, 24);
@@ -109,7 +109,7 @@ namespace IXTATIX.WinUI {
             // rbQJ
             // 
             this.rbQJ.BackColor = System.Drawing.Color.Transparent;
-            this.rbQJ.ConState = IXTATIX.Common.ControlState.Normal;
+            this.rbQJ.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rbQJ.Location = new System.Drawing.Point(254, 65);
             this.rbQJ.Name = "rbQJ";
             this.rbQJ.Size = new System.Drawing.Size(78, 24);
@@ -132,7 +132,7 @@ namespace IXTATIX.WinUI {
             // tbx_Path
             // 
             this.tbx_Path.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tbx_Path.ConState = IXTATIX.Common.ControlState.Normal;
+            this.tbx_Path.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.tbx_Path.Location = new System.Drawing.Point(53, 98);
             this.tbx_Path.Name = "tbx_Path";
             this.tbx_Path.ReadOnly = true;

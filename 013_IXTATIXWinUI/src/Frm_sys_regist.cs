@@ -127,7 +127,7 @@ namespace IXTATIX.WinUI
             // 
             this.txtLicenseFile.BackColor = System.Drawing.Color.LightGray;
             this.txtLicenseFile.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtLicenseFile.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtLicenseFile.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtLicenseFile.Location = new System.Drawing.Point(116, 152);
             this.txtLicenseFile.Name = "co9eHyDSlr";
             this.txtLicenseFile.ReadOnly = true;
@@ -158,7 +158,7 @@ namespace IXTATIX.WinUI
             // txtDeviceNo
             // 
             this.txtDeviceNo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDeviceNo.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtDeviceNo.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtDeviceNo.Location = new System.Drawing.Point(116, 56);
             this.txtDeviceNo.MaxLength = 10;
             this.txtDeviceNo.Name = "e51eGDrZOP";
@@ -169,7 +169,7 @@ namespace IXTATIX.WinUI
             // txtAuthPassword
             // 
             this.txtAuthPassword.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAuthPassword.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtAuthPassword.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtAuthPassword.Location = new System.Drawing.Point(116, 121);
             this.txtAuthPassword.MaxLength = 20;
             this.txtAuthPassword.Name = "KTue3wtxlo";
@@ -203,7 +203,7 @@ namespace IXTATIX.WinUI
             // 
             this.txtUpdatePassword.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtUpdatePassword.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.txtUpdatePassword.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtUpdatePassword.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtUpdatePassword.Location = new System.Drawing.Point(116, 89);
             this.txtUpdatePassword.MaxLength = 20;
             this.txtUpdatePassword.Name = "L47escWKl5";

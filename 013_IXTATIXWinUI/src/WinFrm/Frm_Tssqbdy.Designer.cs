@@ -108,8 +108,8 @@ namespace IXTATIX.WinUI.WinFrm
             // txttqy
             // 
             this.txttqy.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txttqy.ConState = IXTATIX.WinUI.ControlState.Normal;
-            this.txttqy.InputStyle = IXTATIX.WinUI.ControlInputStyle.Int;
+            this.txttqy.ConState = IXTATIX.Plugin.ControlState.Normal;
+            this.txttqy.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txttqy.Location = new System.Drawing.Point(158, 45);
             this.txttqy.Name = "txttqy";
             this.txttqy.Size = new System.Drawing.Size(57, 21);
@@ -119,8 +119,8 @@ namespace IXTATIX.WinUI.WinFrm
             // txtweizhin
             // 
             this.txtweizhin.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtweizhin.ConState = IXTATIX.WinUI.ControlState.Normal;
-            this.txtweizhin.InputStyle = IXTATIX.WinUI.ControlInputStyle.Int;
+            this.txtweizhin.ConState = IXTATIX.Plugin.ControlState.Normal;
+            this.txtweizhin.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txtweizhin.Location = new System.Drawing.Point(76, 45);
             this.txtweizhin.Name = "txtweizhin";
             this.txtweizhin.Size = new System.Drawing.Size(55, 21);
@@ -130,7 +130,7 @@ namespace IXTATIX.WinUI.WinFrm
             // txtzhizhao
             // 
             this.txtzhizhao.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtzhizhao.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.txtzhizhao.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtzhizhao.Location = new System.Drawing.Point(76, 14);
             this.txtzhizhao.Name = "txtzhizhao";
             this.txtzhizhao.Size = new System.Drawing.Size(100, 21);
@@ -159,7 +159,7 @@ namespace IXTATIX.WinUI.WinFrm
             // 
             // rdorpt1
             // 
-            this.rdorpt1.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdorpt1.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdorpt1.Location = new System.Drawing.Point(129, 21);
             this.rdorpt1.Name = "rdorpt1";
             this.rdorpt1.Size = new System.Drawing.Size(104, 24);
@@ -170,7 +170,7 @@ namespace IXTATIX.WinUI.WinFrm
             // rdorpt2
             // 
             this.rdorpt2.Checked = true;
-            this.rdorpt2.ConState = IXTATIX.WinUI.ControlState.Normal;
+            this.rdorpt2.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.rdorpt2.Location = new System.Drawing.Point(28, 21);
             this.rdorpt2.Name = "rdorpt2";
             this.rdorpt2.Size = new System.Drawing.Size(104, 24);
