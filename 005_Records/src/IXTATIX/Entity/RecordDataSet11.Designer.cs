@@ -15,7 +15,7 @@ namespace IXTATIX.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("lljghx_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class RecordDataSet11 : global::System.Data.DataSet {
+    public partial class lljghx_fk : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>

@@ -1,4 +1,4 @@
-namespace Records.Entity
+namespace IXTATIX.Entity
 {
     [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -6,23 +6,23 @@ namespace Records.Entity
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("zyjy_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class EntityDataSet7 : global::System.Data.DataSet {
+    public partial class zyjy_fk : global::System.Data.DataSet {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class t_zyjy_fkDataTable : global::System.Data.TypedTableBase<EntityRow> {
+        public partial class t_zyjy_fkDataTable : global::System.Data.TypedTableBase<t_zyjy_fkRow> {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event t_zyjy_fkRowChangeEventHandler t_zyjy_fkRowDeleted;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void Addt_zyjy_fkRow(EntityRow row) {
+            public void Addt_zyjy_fkRow(t_zyjy_fkRow row) {
                 this.Rows.Add(row);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EntityRow Addt_zyjy_fkRow(string zyjy_fk_ID, string ss_ym, string sb_pc, string sb_no, string no, string item_no, string jhnd, string jhbh2, string sc_nsr_no, string sc_cpname, string cmcode, string cmname, string cmunit, string ph, decimal qnt, decimal pri, decimal amt, decimal jh_qnt, decimal kj_qnt, string sb_swname, string note, string ycj_no, string sb_flag, string sh_flag, string flag, string sb_rsv, string AddTime, string bsy, string UpdateTime) {
-                EntityRow rowt_zyjy_fkRow = ((EntityRow)(this.NewRow()));
+            public t_zyjy_fkRow Addt_zyjy_fkRow(string zyjy_fk_ID, string ss_ym, string sb_pc, string sb_no, string no, string item_no, string jhnd, string jhbh2, string sc_nsr_no, string sc_cpname, string cmcode, string cmname, string cmunit, string ph, decimal qnt, decimal pri, decimal amt, decimal jh_qnt, decimal kj_qnt, string sb_swname, string note, string ycj_no, string sb_flag, string sh_flag, string flag, string sb_rsv, string AddTime, string bsy, string UpdateTime) {
+                t_zyjy_fkRow rowt_zyjy_fkRow = ((t_zyjy_fkRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         zyjy_fk_ID,
                         ss_ym,
@@ -60,8 +60,8 @@ namespace Records.Entity
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EntityRow FindByzyjy_fk_ID(string zyjy_fk_ID) {
-                return ((EntityRow)(this.Rows.Find(new object[] {
+            public t_zyjy_fkRow FindByzyjy_fk_ID(string zyjy_fk_ID) {
+                return ((t_zyjy_fkRow)(this.Rows.Find(new object[] {
                             zyjy_fk_ID})));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     [global::System.Serializable()]
@@ -9,7 +9,7 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("cksh2_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class FkDataSet : global::System.Data.DataSet {
+    public partial class cksh2_fk : global::System.Data.DataSet {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class t_cksh2_fkDataTable : global::System.Data.TypedTableBase<t_cksh2_fkRow> {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>
@@ -12,7 +12,7 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("zyhw_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class FkDataSet2 : global::System.Data.DataSet {
+    public partial class zyhw_fk : global::System.Data.DataSet {
         public delegate void t_zyhw_fkRowChangeEventHandler(object sender, t_zyhw_fkRowChangeEvent e);
         
         /// <summary>
@@ -20,7 +20,7 @@ namespace Records.Entity {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class t_zyhw_fkDataTable : global::System.Data.TypedTableBase<FkRow> {
+        public partial class t_zyhw_fkDataTable : global::System.Data.TypedTableBase<t_zyhw_fkRow> {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event t_zyhw_fkRowChangeEventHandler t_zyhw_fkRowDeleted;
@@ -31,15 +31,15 @@ namespace Records.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void AddInvoiceRow(FkRow row) {
+            public void AddInvoiceRow(t_zyhw_fkRow row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public FkRow AddInvoiceRow(string zyhwsb_fk_ID, string sb_ym, string sb_no, string zy_cmname, string fp_flag, string zyfp_no, string ghfns_no, System.DateTime kp_date, string unit, decimal qnt, decimal pri, decimal amt, decimal zssl, decimal se, decimal ts_amt, string fkpz_no, string ywlxcode, string ywlx, decimal jsjehj, decimal sehj, decimal sqtsehj, string note, System.DateTime tbrq, string zh_flag, string by_flag, string byblbz, string bytsny, string zbblbz, string sb_flag, string sh_flag, string flag, string bsy, string AddTime, string UpdateTime) {
-                FkRow rowt_zyhw_fkRow = ((FkRow)(this.NewRow()));
+            public t_zyhw_fkRow AddInvoiceRow(string zyhwsb_fk_ID, string sb_ym, string sb_no, string zy_cmname, string fp_flag, string zyfp_no, string ghfns_no, System.DateTime kp_date, string unit, decimal qnt, decimal pri, decimal amt, decimal zssl, decimal se, decimal ts_amt, string fkpz_no, string ywlxcode, string ywlx, decimal jsjehj, decimal sehj, decimal sqtsehj, string note, System.DateTime tbrq, string zh_flag, string by_flag, string byblbz, string bytsny, string zbblbz, string sb_flag, string sh_flag, string flag, string bsy, string AddTime, string UpdateTime) {
+                t_zyhw_fkRow rowt_zyhw_fkRow = ((t_zyhw_fkRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         zyhwsb_fk_ID,
                         sb_ym,
@@ -83,8 +83,8 @@ namespace Records.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public FkRow FindByzyhwsb_fk_ID(string zyhwsb_fk_ID) {
-                return ((FkRow)(this.Rows.Find(new object[] {
+            public t_zyhw_fkRow FindByzyhwsb_fk_ID(string zyhwsb_fk_ID) {
+                return ((t_zyhw_fkRow)(this.Rows.Find(new object[] {
                             zyhwsb_fk_ID})));
             }
             

@@ -1,4 +1,4 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
@@ -8,7 +8,7 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("bnsh_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class ForeignKeyDataSet : global::System.Data.DataSet {
+    public partial class bnsh_fk : global::System.Data.DataSet {
         
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]

@@ -1,4 +1,4 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
@@ -8,7 +8,7 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("cksh_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class CheckDataSet : global::System.Data.DataSet {
+    public partial class cksh_fk : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>

@@ -1,4 +1,4 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>
@@ -10,26 +10,26 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("jyhx_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class LedgerDataSet : global::System.Data.DataSet {
+    public partial class jyhx_fk : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class t_jyhx_fkDataTable : global::System.Data.TypedTableBase<EntryRow> {
+        public partial class t_jyhx_fkDataTable : global::System.Data.TypedTableBase<t_jyhx_fkRow> {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event t_jyhx_fkRowChangeEventHandler t_jyhx_fkRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void AddRow(EntryRow row) {
+            public void AddRow(t_jyhx_fkRow row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public EntryRow AddRowFromValues(string jyhx_fk_ID, string ss_ym, string sb_pc, string sb_no, string bgd_no, System.DateTime lj_date, string jhnd, string jhbh2, string inv_no, string ht_no, string dlzm_no, string hxd_no, string cmcode, string cmname, string cmunit, string ph, decimal qnt, decimal ms_usd_amt, decimal ms_rmb_amt, string zmzm_no, string ymzm_no, string note, System.DateTime tbrq, string sb_flag, string sh_flag, string flag, string sb_rsv, string bsy, string AddTime, string UpdateTime) {
-                EntryRow rowt_jyhx_fkRow = ((EntryRow)(this.NewRow()));
+            public t_jyhx_fkRow AddRowFromValues(string jyhx_fk_ID, string ss_ym, string sb_pc, string sb_no, string bgd_no, System.DateTime lj_date, string jhnd, string jhbh2, string inv_no, string ht_no, string dlzm_no, string hxd_no, string cmcode, string cmname, string cmunit, string ph, decimal qnt, decimal ms_usd_amt, decimal ms_rmb_amt, string zmzm_no, string ymzm_no, string note, System.DateTime tbrq, string sb_flag, string sh_flag, string flag, string sb_rsv, string bsy, string AddTime, string UpdateTime) {
+                t_jyhx_fkRow rowt_jyhx_fkRow = ((t_jyhx_fkRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         jyhx_fk_ID,
                         ss_ym,
@@ -68,8 +68,8 @@ namespace Records.Entity {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public EntryRow FindByjyhx_fk_ID(string jyhx_fk_ID) {
-                return ((EntryRow)(this.Rows.Find(new object[] {
+            public t_jyhx_fkRow FindByjyhx_fk_ID(string jyhx_fk_ID) {
+                return ((t_jyhx_fkRow)(this.Rows.Find(new object[] {
                             jyhx_fk_ID})));
             }
             

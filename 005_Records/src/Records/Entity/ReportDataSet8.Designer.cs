@@ -1,4 +1,4 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>
@@ -10,7 +10,7 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("xxcx_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class ReportDataSet8 : global::System.Data.DataSet {
+    public partial class xxcx_fk : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -471,7 +471,7 @@ namespace Records.Entity {
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = ((global::System.Xml.Schema.XmlSchemaComplexType)(new global::System.Xml.Schema.XmlSchemaComplexType()));
                 global::System.Xml.Schema.XmlSchemaSequence sequence = ((global::System.Xml.Schema.XmlSchemaSequence)(new global::System.Xml.Schema.XmlSchemaSequence()));
-                ReportDataSet8 ds = ((ReportDataSet8)(new ReportDataSet8()));
+                xxcx_fk ds = ((xxcx_fk)(new xxcx_fk()));
                 global::System.Xml.Schema.XmlSchemaAny any1 = ((global::System.Xml.Schema.XmlSchemaAny)(new global::System.Xml.Schema.XmlSchemaAny()));
                 any1.Namespace = StringResources.StringTable.GetString(1628);
                 any1.MinOccurs = new decimal(0);

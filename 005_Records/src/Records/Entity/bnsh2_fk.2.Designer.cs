@@ -1,4 +1,4 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
 
     /// <summary>
     ///表示强类型 DataSet。

@@ -1,0 +1,409 @@
+// Members of the typed DataSet lsjh_fk that none of its pieces in the build holds, written in the designer's style from
+// the pieces (columns from RecordDataSet7.4.cs, their names from FkDataSet.Designer.cs; the rest from the callers).
+namespace IXTATIX.Entity {
+    
+    
+    public partial class lsjh_fk {
+        private t_lsjh_fkDataTable tablet_lsjh_fk;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public lsjh_fk() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public t_lsjh_fkDataTable t_lsjh_fk {
+            get {
+                return this.tablet_lsjh_fk;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            lsjh_fk cln = ((lsjh_fk)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars(bool initTable) {
+            this.tablet_lsjh_fk = ((t_lsjh_fkDataTable)(base.Tables["t_lsjh_fk"]));
+            if ((initTable == true)) {
+                if ((this.tablet_lsjh_fk != null)) {
+                    this.tablet_lsjh_fk.InitVars();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "lsjh_fk";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/lsjh_fk.xsd";
+            this.EnforceConstraints = true;
+            this.tablet_lsjh_fk = new t_lsjh_fkDataTable();
+            base.Tables.Add(this.tablet_lsjh_fk);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        public partial class t_lsjh_fkDataTable : global::System.Data.TypedTableBase<t_lsjh_fkRow> {
+            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn column02;
+            private global::System.Data.DataColumn column03;
+            private global::System.Data.DataColumn column04;
+            private global::System.Data.DataColumn column05;
+            private global::System.Data.DataColumn column06;
+            private global::System.Data.DataColumn column07;
+            private global::System.Data.DataColumn column08;
+            private global::System.Data.DataColumn column09;
+            private global::System.Data.DataColumn column10;
+            private global::System.Data.DataColumn column11;
+            private global::System.Data.DataColumn column12;
+            private global::System.Data.DataColumn column13;
+            private global::System.Data.DataColumn column14;
+            private global::System.Data.DataColumn column15;
+            private global::System.Data.DataColumn column16;
+            private global::System.Data.DataColumn column17;
+            private global::System.Data.DataColumn column18;
+            private global::System.Data.DataColumn column19;
+            private global::System.Data.DataColumn column20;
+            private global::System.Data.DataColumn column21;
+            private global::System.Data.DataColumn column22;
+            private global::System.Data.DataColumn column23;
+            private global::System.Data.DataColumn column24;
+            private global::System.Data.DataColumn column25;
+            private global::System.Data.DataColumn column26;
+            private global::System.Data.DataColumn column27;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_lsjh_fkDataTable() {
+                this.TableName = "t_lsjh_fk";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn lsjh_IDColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn ldlp_noColumn {
+                get {
+                    return this.column02;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_ymColumn {
+                get {
+                    return this.column03;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_pcColumn {
+                get {
+                    return this.column04;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_noColumn {
+                get {
+                    return this.column05;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn fpcode_IDColumn {
+                get {
+                    return this.column06;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn fp_noColumn {
+                get {
+                    return this.column07;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn fp_dmColumn {
+                get {
+                    return this.column08;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn zyfp_noColumn {
+                get {
+                    return this.column09;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn kpdateColumn {
+                get {
+                    return this.column10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn cmcodeColumn {
+                get {
+                    return this.column11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn cmnameColumn {
+                get {
+                    return this.column12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn amtColumn {
+                get {
+                    return this.column13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn slColumn {
+                get {
+                    return this.column14;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn seColumn {
+                get {
+                    return this.column15;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn tslColumn {
+                get {
+                    return this.column16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn ts_amtColumn {
+                get {
+                    return this.column17;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn noteColumn {
+                get {
+                    return this.column18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_rsvColumn {
+                get {
+                    return this.column19;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn flagColumn {
+                get {
+                    return this.column20;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sb_flagColumn {
+                get {
+                    return this.column21;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn tz_flagColumn {
+                get {
+                    return this.column22;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sh_flagColumn {
+                get {
+                    return this.column23;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn sh_timeColumn {
+                get {
+                    return this.column24;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn bsyColumn {
+                get {
+                    return this.column25;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn AddTimeColumn {
+                get {
+                    return this.column26;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn UpdateTimeColumn {
+                get {
+                    return this.column27;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public t_lsjh_fkRow this[int index] {
+                get {
+                    return ((t_lsjh_fkRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void Addt_lsjh_fkRow(t_lsjh_fkRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                t_lsjh_fkDataTable cln = ((t_lsjh_fkDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_lsjh_fkDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnId = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(74732)];
+                this.column02 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(16302)];
+                this.column03 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(188)];
+                this.column04 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(18824)];
+                this.column05 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(202)];
+                this.column06 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35456)];
+                this.column07 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35478)];
+                this.column08 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35492)];
+                this.column09 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10110)];
+                this.column10 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35544)];
+                this.column11 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(338)];
+                this.column12 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(354)];
+                this.column13 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10128)];
+                this.column14 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35560)];
+                this.column15 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10138)];
+                this.column16 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(476)];
+                this.column17 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(500)];
+                this.column18 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(660)];
+                this.column19 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(712)];
+                this.column20 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(728)];
+                this.column21 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10256)];
+                this.column22 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(19068)];
+                this.column23 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10274)];
+                this.column24 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35578)];
+                this.column25 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(17246)];
+                this.column26 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(13502)];
+                this.column27 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(806)];
+            }
+        }
+
+        public partial class t_lsjh_fkRow : global::System.Data.DataRow {
+            private t_lsjh_fkDataTable tablet_lsjh_fk;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal t_lsjh_fkRow(global::System.Data.DataRowBuilder rb) : 
+                        base(rb) {
+                this.tablet_lsjh_fk = ((t_lsjh_fkDataTable)(this.Table));
+            }
+        }
+    }
+}
