@@ -7,15 +7,7 @@ namespace IXTATIX.Entity {
     using System.Xml.Serialization;
     
     
-    [Serializable()]
-    [XmlSchemaProvider("GetTypedDataSetSchema")]
-    [XmlRoot("daltatra_sb_ckhwtmsywyqblsqb")]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class EntityDataSet2 : DataSet {
-        [SerializableAttribute()]
-        [XmlSchemaProvider("GetTypedTableSchema")]
+    public partial class daltatra_sb_ckhwtmsywyqblsqb : DataSet {
         public partial class daltatra_sb_ckhwtmsywyqblsqbDataTable : TypedTableBase<daltatra_sb_ckhwtmsywyqblsqbRow> {
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event daltatra_sb_ckhwtmsywyqblsqbRowChangeEventHandler daltatra_sb_ckhwtmsywyqblsqbRowChanged;
