@@ -12,7 +12,7 @@ namespace IXTATIX.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_ghqyzcb")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class RecordDataSet5 : global::System.Data.DataSet {
+    public partial class daltatra_sb_ghqyzcb : global::System.Data.DataSet {
         
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]

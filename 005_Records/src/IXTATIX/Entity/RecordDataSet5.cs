@@ -6,18 +6,12 @@ namespace IXTATIX.Entity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_ghqyzcb")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class RecordDataSet5 : global::System.Data.DataSet {
+    public partial class daltatra_sb_ghqyzcb : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class daltatra_sb_ghqyzcbRow : global::System.Data.DataRow {
+        public partial class daltatra_sb_ghqyzcbRow : global::System.Data.DataRow {
             
             /// <summary>
             /// Each helper below takes the owning table as a plain object and hands back one of its
