@@ -1,4 +1,5 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
+    using StringDecoder = global::Records.Entity.StringDecoder;
     /// <summary>
     ///Represents a strongly typed in-memory cache of 。
     ///</summary>

@@ -9,7 +9,8 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 
-namespace Records.Entity {
+namespace IXTATIX.Entity {
+    using LookupStrings = global::Records.Entity.LookupStrings;
     
     
     /// <summary>
@@ -28,7 +29,7 @@ namespace Records.Entity {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class t_ckba_infoDataTable : TypedTableBase<t_ckba_infoRow> {
+        public partial class t_ckba_infoDataTable : TypedTableBase<t_ckba_infoRow> {
             
             private DataColumn columnckba_ID;
             
@@ -737,7 +738,7 @@ namespace Records.Entity {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class t_ckba_infoRow : DataRow {
+        public partial class t_ckba_infoRow : DataRow {
             
             private ckba_info.t_ckba_infoDataTable tableckba_info;
             

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
-namespace Records.Entity {
+namespace IXTATIX.Entity {
+    using ColumnNameResources = global::Records.Entity.ColumnNameResources;
     
     
     /// <summary>

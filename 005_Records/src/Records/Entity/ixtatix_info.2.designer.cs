@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>
@@ -18,7 +18,7 @@ namespace Records.Entity {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        public class t_ixtatix_infoDataTable : global::System.Data.TypedTableBase<t_ixtatix_infoRow> {
+        public partial class t_ixtatix_infoDataTable : global::System.Data.TypedTableBase<t_ixtatix_infoRow> {
             
             private global::System.Data.DataColumn column01;
             

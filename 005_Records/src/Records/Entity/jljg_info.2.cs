@@ -1,6 +1,6 @@
 using System;
 
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>

@@ -1,4 +1,5 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
+    using ColumnNameResources = global::Records.Entity.ColumnNameResources;
     
     
     /// <summary>

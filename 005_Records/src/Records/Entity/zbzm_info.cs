@@ -1,4 +1,5 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
+    using ResourceStrings = global::Records.Entity.ResourceStrings;
     
     
     /// <summary>
