@@ -32,7 +32,7 @@ namespace IXTATIX.Entity {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected ckhwlwfqmsqsm(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+        protected ckhwlwfqmsqsm(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context, false) {
             InitializeRuntime();
             this._schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             n3ULZTasg7yp594OeGUa(this, info, context, false);

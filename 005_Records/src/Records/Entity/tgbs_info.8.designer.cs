@@ -1,4 +1,5 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
+    using StringResources = global::Records.Entity.StringResources;
     
     
     [global::System.Serializable()]
