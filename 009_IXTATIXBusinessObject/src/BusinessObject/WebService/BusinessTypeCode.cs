@@ -1,4 +1,4 @@
-namespace BusinessObject.WebService
+namespace IXTATIX.BusinessObject.WebService
 {
     /// <summary>
     /// Declaration business types submitted remotely. Values are implicit positions from zero, so

@@ -1,4 +1,4 @@
-namespace BusinessObject.WebService
+namespace IXTATIX.BusinessObject.WebService
 {
     /// <summary>
     /// Plain settable parameter bag with no validation; any property may be left null, so code that
