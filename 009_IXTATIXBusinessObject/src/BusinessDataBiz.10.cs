@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using IXTATIX.WebLib;
 using Microsoft.Reporting.WinForms;
 
 using System.Data.Common;

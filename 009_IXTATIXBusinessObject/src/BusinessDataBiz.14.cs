@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using IXTATIX.Entity.xs1_fd_for_dj;
 using IXTATIX.DBDAL;
 using IXTATIX.Common;
 using IXTATIX.Entity;
@@ -10,23 +9,13 @@ using System.Data.SqlClient;
 using System.Web.SessionState;
 using System.Windows.Forms;
 using Aliyun.OSS;
-using IXTATIX.BusinessObject.Other;
-using IXTATIX.ZntEdi.UI;
-using IXTATIX.SpiderFramework.Plugin;
 using System.Web;
 using System.Drawing.Imaging;
-using IXTATIX.SpiderFramework;
 using System.Web.UI.WebControls;
-using IXTATIX.IO;
 using System.Runtime.Remoting.Messaging;
-using IXTATIX.Entity.cwgl;
-using IXTATIX.Entity.hxd;
 using System.Data.Common;
 using System.Xml.Serialization;
-using IXTATIX.BusinessObject.Base;
-using IXTATIX.WebLib;
 using IXTATIX.Entity.ckbgd_dr;
-using IXTATIX.Entity.cmcode_info;
 
 namespace IXTATIX.BusinessObject
 {

@@ -7,7 +7,6 @@ using System.Data.Sql;
 using IXTATIX.DBDAL;
 using System.Data.SqlClient;
 using IXTATIX.Common;
-using IXTATIX.WebLib.QL;
 using System.Web;
 using System.Web.SessionState;
 using System.Windows.Forms;

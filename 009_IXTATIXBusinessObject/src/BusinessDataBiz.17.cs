@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using IXTATIX.Common;
 using IXTATIX.Entity;
 using IXTATIX.DBDAL;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

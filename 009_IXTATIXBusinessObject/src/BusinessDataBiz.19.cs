@@ -3,9 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Collections.Generic;
 using IXTATIX.DBDAL;
-using IXTATIX.WebLib;
 using IXTATIX.Entity;
-using SysService;
 
 namespace IXTATIX.BusinessObject
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using AliOssHelper;
-using com.quanezo.common;
 using System.Net.NetworkInformation;
 using System.Web.Script.Serialization;
 using System.Security.Cryptography;
@@ -10,12 +8,9 @@ using System.IO.Compression;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using IXTATIX.WebLib;
-using IXTATIX.WebLib.Model;
 using StringObject = System.String;
 using ICSharpCode.SharpZipLib.Zip;
 using IXTATIX.Plugin;
-using WholeSale.BizObj;
 
 namespace IXTATIX.BusinessObject
 {

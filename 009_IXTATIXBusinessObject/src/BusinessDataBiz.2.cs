@@ -7,11 +7,9 @@ namespace IXTATIX.BusinessObject
     using System.Linq;
     using System.Runtime.CompilerServices;
     using System.Text;
-    using IXTATIX.BusinessObject.Tools;
     using IXTATIX.Common;
     using IXTATIX.DBDAL;
     using IXTATIX.Entity;
-    using IXTATIX.WebLib;
     using System.Windows.Forms;
     using MethodRef = PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs;
 

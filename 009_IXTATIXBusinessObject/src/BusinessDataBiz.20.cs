@@ -2,7 +2,6 @@ using System;
 using IXTATIX.Entity;
 using System.Data;
 using System.Windows.Forms;
-using IXTATIX.WF;
 using IXTATIX.Common;
 using System.Runtime.CompilerServices;
 

@@ -4,21 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
-using IXTATIX.ActivityData;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
-using IXTATIX.DBDAL.ValueObject;
 using IXTATIX.Entity;
-using IXTATIX.Entity.CommonNew;
-using IXTATIX.Entity.Wap;
-using IXTATIX.FaceImgApi;
-using IXTATIX.PairApi.ValueObject;
-using IXTATIX.PairApi.ValueObject.CbkIn;
-using IXTATIX.QRCodeApi;
-using IXTATIX.Service.FaceImgApiSer;
-using IXTATIX.WebApi.Entity;
-using IXTATIX.WebLib;
-using IXTATIXZhai.FaceImgApiSer;
 
 namespace IXTATIX.BusinessObject
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using IXTATIX.Common;
-using IXTATIX.WebLib;
 using IXTATIX.Entity;
 using Newtonsoft.Json;
 using System.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using IXTATIX.BusinessObject.VO;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using System.Linq;

@@ -4,20 +4,14 @@ using IXTATIX.Common;
 using System.Data;
 using IXTATIX.DBDAL;
 using System.Collections.Generic;
-using IXTATIX.Utility;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using IXTATIX.WebLib;
 using Newtonsoft.Json;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Web.UI;
 using const_enum = IXTATIX.Entity;
-using IXTATIX.BusinessObject.HTTP;
 using System.Security.Cryptography;
-using IXTATIX.BusinessObject.SpXT._4.国际业务;
-using IXTATIX.BusinessObject.SpXT._1.生产厂家;
 
-using IXTATIX.DBDAL.ZEBatis;
 
 namespace IXTATIX.BusinessObject
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using IXTATIX.DBDAL;
 using IXTATIX.Plugin;
-using IXTATIX.BaseObject;
 
 namespace IXTATIX.BusinessObject
 {

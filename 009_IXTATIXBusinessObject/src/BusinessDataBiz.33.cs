@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Windows.Controls;
 using System.Data;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using IXTATIX.DAL;
 using IXTATIX.Entity;
-using IXTATIX.BusinessRule;
 using IXTATIX.Common;
 using System.Windows;
 
@@ -16,13 +13,11 @@ using Microsoft.Reporting.WinForms;
 using IXTATIX.DBDAL;
 
 
-using IXTATIX.Control;
 using ThoughtWorks.QRCode.Codec;
 using Newtonsoft.Json;
 
 using Aliyun.OSS;
 using Aliyun.OSS.Common;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

@@ -5,7 +5,6 @@ using ICSharpCode.SharpZipLib.Zip;
 using System.Web;
 using System.Windows.Forms;
 using IXTATIX.Entity;
-using IXTATIX.BusinessObject.Utility;
 using ThoughtWorks.QRCode.Codec;
 using System.Drawing.Imaging;
 using IXTATIX.Plugin;

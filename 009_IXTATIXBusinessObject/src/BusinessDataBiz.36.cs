@@ -7,7 +7,6 @@ using System.Data;
 using IXTATIX.Common;
 using IXTATIX.Entity;
 using IXTATIX.DBDAL;
-using IXTATIX.WebLib;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using IXTATIX.BusinessObject;

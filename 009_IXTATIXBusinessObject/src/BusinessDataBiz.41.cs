@@ -15,7 +15,6 @@ using System.Runtime.CompilerServices;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
 using IXTATIX.Common;
-using IXTATIX.WebLib;
 using IXTATIX.BusinessObject;
 using Microsoft.Reporting.WinForms;
 using ThoughtWorks.QRCode.Codec;

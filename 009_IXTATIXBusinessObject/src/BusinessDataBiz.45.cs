@@ -7,7 +7,6 @@ using System.Xml;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

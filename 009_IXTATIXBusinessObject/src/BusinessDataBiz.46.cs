@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 
 using IXTATIX.DBDAL;
-using IXTATIX.DBDAL.Log;
 using IXTATIX.Common;
 using System.Threading;
 using System.Linq;

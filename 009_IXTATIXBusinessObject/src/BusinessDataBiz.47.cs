@@ -22,7 +22,6 @@ using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
 using IXTATIX.Plugin;
-using IXTATIX.WebLib;
 using ThoughtWorks.QRCode.Codec;
 
 #endregion

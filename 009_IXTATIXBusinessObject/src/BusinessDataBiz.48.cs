@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using IXTATIX.BusinessObject.SimpleClasss.Business;
 using System.Data;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;

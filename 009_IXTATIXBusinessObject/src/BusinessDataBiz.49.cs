@@ -5,7 +5,6 @@ using System.Web;
 using System.Data;
 using System.Data.SqlClient;
 using IXTATIX.Entity;
-using IXTATIX.WebLib;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using System.Runtime.CompilerServices;

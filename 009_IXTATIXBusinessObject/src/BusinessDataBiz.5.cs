@@ -1,18 +1,12 @@
 using System;
 using System.Linq;
 using IXTATIX.DBDAL;
-using IXTATIX.DBCommand;
 using IXTATIX.Common;
 using System.Data;
-using IXTATIX.Entity.workin;
-using IXTATIX.Entity.store;
 using IXTATIX.Entity;
-using IXTATIX.Entity.workplan;
 using IXTATIX.Plugin;
 using System.IO;
 using System.Xml;
-using IXTATIX.Entity.sell;
-using IXTATIX.Entity.fpcode_info;
 namespace IXTATIX.BusinessObject
 {
     public partial class BusinessDataBiz

@@ -6,7 +6,6 @@ using System.Linq;
 using IXTATIX.DBDAL; 
 using IXTATIX.Entity;
 using IXTATIX.Common;
-using IXTATIX.Entity.hlcode_mb;
 
 namespace IXTATIX.BusinessObject
 {

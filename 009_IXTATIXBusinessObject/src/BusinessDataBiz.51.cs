@@ -2,19 +2,9 @@ using System;
 using System.Linq;
 using System.Data;
 using IXTATIX.DBDAL;
-using IXTATIX.DataTableExtension;
 using IXTATIX.Entity;
 using IXTATIX.Common;
 using IXTATIX;
-using IXTATIX.Entity.cmcode_info;
-using IXTATIX.Entity.bicode_info;
-using IXTATIX.Entity.bicode_mb;
-using IXTATIX.Entity.change_record;
-using IXTATIX.Entity.Statistical;
-using IXTATIX.Configuration.Administration.AdministrationLib;
-using IXTATIX.Configuration.Administration;
-using IXTATIX.Configuration.Administration.AdministrationLib.Business;
-using IXTATIX.Configuration.Administration.AdministrationLib.BusinessObject;
 
 namespace IXTATIX.BusinessObject
 {

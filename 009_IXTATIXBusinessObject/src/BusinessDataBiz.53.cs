@@ -9,7 +9,6 @@ using IXTATIX.Entity;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Text.RegularExpressions;
 using System.Data;
-using IXTATIX.BusinessFactory;
 
 namespace IXTATIX.BusinessObject
 {

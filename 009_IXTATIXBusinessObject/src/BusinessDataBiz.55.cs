@@ -11,7 +11,6 @@ using System.Data;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

@@ -10,7 +10,6 @@ using ICSharpCode.SharpZipLib.Zip;
 using ICSharpCode.SharpZipLib.Core;
 using System.Data.Odbc;
 using System.Runtime.CompilerServices;
-using IXTATIX.WebLib;
 using Newtonsoft.Json;
 
 namespace IXTATIX.BusinessObject

@@ -8,7 +8,6 @@ using System.Linq;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using IXTATIX.BusinessLibrary;
 
 namespace IXTATIX.BusinessObject
 {

@@ -5,7 +5,6 @@ using IXTATIX.Entity;
 using IXTATIX.Common;
 using System.Data;
 using System.Windows.Forms;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

@@ -6,8 +6,6 @@ using IXTATIX.DBDAL;
 using IXTATIX.Common;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using IXTATIX.BusinessObject.Cmcode_mb;
-using ReportZSB;
 
 namespace IXTATIX.BusinessObject
 {

@@ -6,9 +6,6 @@ using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
 
-using IXTATIX.Entity.cmcode_mb;
-using IXTATIX.Entity.fpcode_mb;
-using IXTATIX.Entity.fsinvcode_mb;
 
 namespace IXTATIX.BusinessObject
 {

@@ -3,48 +3,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using IXTATIX.BD.BDFactory;
-using IXTATIX.BD;
 using IXTATIX.Common;
 using IXTATIX.Entity;
-using IXTATIX.Query;
-using BMP;
 
-using IXTATIX.BusinessObject.sheet_design2.qm_sb;
-using IXTATIX.BusinessObject.sheet_design2.jh_sb;
-using IXTATIX.BusinessObject.sheet_design2.jh_zj;
-using IXTATIX.BusinessObject.sheet_design2.jh_dhck;
-using IXTATIX.BusinessObject.sheet_design2.jh_ysgl;
-using IXTATIX.BusinessObject.sheet_design2.jh_zflq;
-using IXTATIX.BusinessObject.sheet_design2.jh_gcbf;
-using IXTATIX.BusinessObject.sheet_design2.jh_fbcy;
-using IXTATIX.BusinessObject.sheet_design2.jh_gafx;
-using IXTATIX.BusinessObject.sheet_design2.jh_jgjc;
-using IXTATIX.BusinessObject.sheet_design2.jh_jcyj;
-using IXTATIX.BusinessObject.sheet_design2.jh_zbfx;
-using IXTATIX.BusinessObject.sheet_design2.jh_jlgz;
-using IXTATIX.BusinessObject.sheet_design2.jh_zjzh;
-using IXTATIX.BusinessObject.sheet_design2.jh_bwtk;
-using IXTATIX.BusinessObject.sheet_design2.jh_gtsczyj;
-using IXTATIX.BusinessObject.sheet_design2.jh_zj_cbf;
-using IXTATIX.BusinessObject.sheet_design2.jh_wgrkqr;
-using IXTATIX.BusinessObject.sheet_design2.jh_ywpfqd;
-using IXTATIX.BusinessObject.sheet_design2.jh_clpc;
-using IXTATIX.BusinessObject.sheet_design2.jh_zhbf;
-using IXTATIX.BusinessObject.sheet_design2.jh_cgddztz;
-using IXTATIX.BusinessObject.sheet_design2.jh_scrp;
-using IXTATIX.BusinessObject.sheet_design2.jh_jhztz;
-using IXTATIX.BusinessObject.sheet_design2.yb_ybfp;
-using IXTATIX.BusinessObject.sheet_design2.yb_tyfp;
-using IXTATIX.BusinessObject.sheet_design2.zg_sb;
-using IXTATIX.BusinessObject.sheet_design2.jh_scrw;
-using IXTATIX.BusinessObject.sheet_design.gcjs_sb.gcjs_sbcl;
-using IXTATIX.BusinessObject.sheet_design2.xmk_gkyjzb;
-using IXTATIX.BusinessObject.sheet_design2.xmk_qdpzgz;
-using IXTATIX.BusinessObject.sheet_design2.jh_ckshd;
-using IXTATIX.BusinessObject.sheet_design2.zj_gcysbbfb;
-using IXTATIX.BusinessObject.sheet_design2.jh_wgrkd;
-using IXTATIX.BusinessObject.sheet_design2.jh_ccmxb;
 
 namespace IXTATIX.BusinessObject
 {

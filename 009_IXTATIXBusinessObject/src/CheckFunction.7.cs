@@ -4,16 +4,7 @@ using System.Data;
 
 using IXTATIX.DBDAL;
 using System.Windows.Forms;
-using IXTATIX.WebLib.HttpUnity;
-using IXTATIX.Common.Constants;
-using IXTATIX.Common.Extension;
-using IXTATIX.Common.HttpHelper;
-using IXTATIX.Common.BLEnum;
-using IXTATIX.DBManager.Active;
-using IXTATIX.Common.DesEncrypt;
 using IXTATIX.Plugin;
-using IXTATIX.BusinessObject.Basic;
-using IXTATIX.DBManager.Active.DAO;
 
 
 namespace IXTATIX.BusinessObject

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI;
 using System.Web;
 using Newtonsoft.Json;
-using IXTATIX.WebLib;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using Aliyun.OSS;

@@ -6,7 +6,6 @@ using IXTATIX.DBDAL;
 using IXTATIX.Entity;
 using IXTATIX.Common;
 using System.Linq;
-using IXTATIX.WebLib;
 using System.Runtime.CompilerServices;
 
 namespace IXTATIX.BusinessObject

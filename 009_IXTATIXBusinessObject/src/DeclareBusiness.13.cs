@@ -4,12 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using IXTATIX.Entity;
 using IXTATIX.DBDAL;
-using IXTATIX.WebLib.EntClass;
 
 using IXTATIX.Common;
-using IXTATIX.Common.Enums;
-using IXTATIX.BusinessObject.Utility;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using IXTATIX.DBDAL;
 using IXTATIX.BusinessObject;
-using IXTATIX.BusinessObject.Interface;
 using IXTATIX.Common;
 using IXTATIX.Entity;
 using System.IO;

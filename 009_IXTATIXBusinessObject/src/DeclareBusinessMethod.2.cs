@@ -10,7 +10,6 @@ using Aliyun.OSS.Common;
 using Aliyun.OSS.Util;
 using Newtonsoft.Json;
 using System.Xml.Linq;
-using IXTATIX.WebLib;
 using ThoughtWorks.QRCode.Codec;
 using ThoughtWorks.QRCode.Codec.Data;
 

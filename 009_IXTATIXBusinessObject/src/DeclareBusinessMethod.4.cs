@@ -4,14 +4,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using TALVILIO.OnlineDeclare;
-using IXTATIX.BLL;
-using IXTATIX.DAL;
 using IXTATIX.DBDAL;
 using IXTATIX.Common;
-using IXTATIX.DBManager;
 using IXTATIX.Entity;
-using IXTATIX.Interface;
 
 namespace IXTATIX.BusinessObject
 {

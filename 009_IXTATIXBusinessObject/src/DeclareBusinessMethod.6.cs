@@ -10,8 +10,6 @@ using System.Web;
 using System.Runtime.CompilerServices;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using IXTATIX.ApiDataStruct.DataStruct;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

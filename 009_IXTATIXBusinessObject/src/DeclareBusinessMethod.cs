@@ -10,7 +10,6 @@ using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using ICSharpCode.SharpZipLib.Zip;
 using ThoughtWorks.QRCode.Codec;
-using TALVILIO.OnlineDeclare;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;

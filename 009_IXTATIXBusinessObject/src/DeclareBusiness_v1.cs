@@ -5,7 +5,6 @@ using System.Text;
 using IXTATIX.Entity;
 using IXTATIX.Plugin;
 using IXTATIX.Common;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

@@ -11,9 +11,6 @@ using System.Windows.Forms;
 using IXTATIX.Entity;
 using IXTATIX.DBDAL;
 using System.Linq;
-using TALVILIO.OnlineDeclare.DTO;
-using TALVILIO.OnlineDeclare.Enumeration;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

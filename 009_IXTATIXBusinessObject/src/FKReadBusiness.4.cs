@@ -3,7 +3,6 @@ using System.IO;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using IXTATIX.DBMethod;
 using IXTATIX.Common;
 
 namespace IXTATIX.BusinessObject

@@ -4,7 +4,6 @@ namespace IXTATIX.BusinessObject
     using System;
     using System.Collections.Generic;
     using System.Text;
-    using DAL;
     using Entity;
     using Common;
     using System.Data;

@@ -5,13 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 
 using IXTATIX.Common;
-using IXTATIX.BusinessFactory;
-using IXTATIX.DataAccess;
 using IXTATIX.Entity;
 using IXTATIX.Plugin;
-using IXTATIX.WebLib;
-using IXTATIX.Entity.ez;
-using IXTATIX.WebLib.oss;
 
 namespace IXTATIX.BusinessObject
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using IXTATIX.Entity;
 using IXTATIX.DBDAL;
 using IXTATIX.Common;
-using IXTATIX.BusinessObject.HT_EXPORT_BIZ;
 using System.Linq;
 
 namespace IXTATIX.BusinessObject

@@ -4,7 +4,6 @@ using System.Text;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using IXTATIX.WebLib;
 using System.Data;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using IXTATIX.DBDAL;
-using IXTATIX.Entity.shydfk_info;
 
 #endregion
 

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using IXTATIX.Common;
 using IXTATIX.Entity;
-using IXTATIX.UserControls;
 using System.Data;
-using Dalviza.Common;
 using System.Windows.Forms;
 using Aliyun.OSS.Common;
-using IXTATIX.Class;
 
 namespace IXTATIX.BusinessObject
 {

@@ -2,16 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using IXTATIX.BusinessObject.Entity;
-using IXTATIX.BusinessObject.Entity.Base;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using IXTATIX.Entity.CommonPopForm;
-using IXTATIX.Entity.RepairEmployee;
 using IXTATIX.Plugin;
-using IXTATIX.WebCommon;
-using WebLib.Common;
 
 namespace IXTATIX.BusinessObject
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using IXTATIX.Common;
 using IXTATIX.Entity;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

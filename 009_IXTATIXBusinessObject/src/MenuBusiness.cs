@@ -11,29 +11,9 @@ namespace IXTATIX.BusinessObject
     using System.Windows.Forms;
     using System.Xml;
     using IXTATIX;
-    using IXTATIX.BusinessObject.ReportData;
-    using IXTATIX.BusinessObject.ReportData.BJYcfk;
-    using IXTATIX.BusinessObject.ReportData.GDyhysgl;
-    using IXTATIX.BusinessObject.ReportData.Xgjs;
-    using IXTATIX.BusinessObject.ReportData.XgjsQxInfo;
-    using IXTATIX.BusinessObject.ReportData.YcfkDelayReport;
-    using IXTATIX.BusinessObject.ReportData.YhzgyjTable;
-    using IXTATIX.BusinessObject.RtcExamApp;
-    using IXTATIX.BusinessObject.SCGJFloderWCGLApp;
-    using IXTATIX.BusinessObject.YYGJ;
     using IXTATIX.Common;
     using IXTATIX.DBDAL;
     using IXTATIX.Entity;
-    using IXTATIX.ExcelHandle;
-    using IXTATIX.Plugin.ENum;
-    using IXTATIX.Plugin.Interface;
-    using IXTATIX.Plugin.Interface.Managers;
-    using IXTATIX.Plugin.PluginWCF;
-    using IXTATIX.Plugin.PluginWCF.WCF_Plugin;
-    using IXTATIX.Plugin.Report;
-    using IXTATIX.Weblib;
-    using IXTATIX.WXTSBLib;
-    using IXTATIX.YCGL.Schedule;
 
     public partial class MenuBusiness : BaseMenuBusiness
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Plugin.Interface;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
-using IXTATIX.WebLib;
 
 namespace IXTATIX.BusinessObject
 {

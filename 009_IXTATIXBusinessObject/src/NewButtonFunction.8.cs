@@ -1,7 +1,6 @@
 using IXTATIX.Common;
 using System.Windows.Forms;
 using IXTATIX.Entity;
-using IXTATIX.Enum;
 using IXTATIX.DBDAL;
 
 namespace IXTATIX.BusinessObject

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using System.Xml;
 
 using IXTATIX.DBDAL;
-using IXTATIX.DBDAL.Interface;
-using IXTATIX.BLL;
 
 using IXTATIX.Common;
 using IXTATIX.Entity.ckbgd_dr;

@@ -9,8 +9,6 @@ using System.Windows;
 using System.Web.UI.WebControls;
 
 using IXTATIX.Entity;
-using IXTATIX.WebLib.Controls;
-using IXTATIX.WebLib.Common;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using Microsoft.Reporting.WinForms;
