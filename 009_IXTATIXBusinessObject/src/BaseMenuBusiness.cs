@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.IO;
+
+namespace IXTATIX.BusinessObject
+{
+    /// <summary>
+    /// 菜单业务基类: MenuBusiness runs the main menu's commands; the forms they open come from the UI
+    /// factory.
+    /// </summary>
+    public class BaseMenuBusiness
+    {
+        protected static IUIFactory UIFactory
+        {
+            get { return SysService.uiFactory; }
+        }
+
+        protected static IUIFactory GetUIFactory()
+        {
+            return SysService.uiFactory;
+        }
+
+        /// <summary>
+        /// 文件名列表: the names (without folder) of the files in path.
+        /// </summary>
+        protected static List<string> Get_wjmList(string path)
+        {
+            List<string> list = new List<string>();
+            foreach (string file in Directory.GetFiles(path))
+            {
+                list.Add(Path.GetFileName(file));
+            }
+            return list;
+        }
+    }
+}
