@@ -46,7 +46,7 @@ namespace IXTATIX.BusinessObject
                 return false;
             }
             FrameworkInfomation.DBPath = path;
-            dbDAL.RefreshConnection();
+            SysDataBiz.RefreshConnection();
             return true;
         }
 
