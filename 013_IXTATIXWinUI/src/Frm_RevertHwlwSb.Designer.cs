@@ -28,15 +28,15 @@ namespace IXTATIX.WinUI
         /// </summary>
         private void InitializeComponent()
         {
-            this.panel1 = new IXTATIX.Common.BasePanel();
-            this.baseRadioButton2 = new IXTATIX.Common.BaseRadioButton();
-            this.baseRadioButton1 = new IXTATIX.Common.BaseRadioButton();
-            this.btn_Cancel = new IXTATIX.Common.BaseButton();
-            this.btnSave = new IXTATIX.Common.BaseButton();
-            this.txt_ym = new IXTATIX.Common.BaseCheckTextBox();
-            this.txt_pc = new IXTATIX.Common.BaseCheckTextBox();
-            this.lblPC = new IXTATIX.Common.BaseLabel();
-            this.lblSbym = new IXTATIX.Common.BaseLabel();
+            this.panel1 = new IXTATIX.WinUI.BasePanel();
+            this.baseRadioButton2 = new IXTATIX.WinUI.BaseRadioButton();
+            this.baseRadioButton1 = new IXTATIX.WinUI.BaseRadioButton();
+            this.btn_Cancel = new IXTATIX.WinUI.BaseButton();
+            this.btnSave = new IXTATIX.WinUI.BaseButton();
+            this.txt_ym = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txt_pc = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.lblPC = new IXTATIX.WinUI.BaseLabel();
+            this.lblSbym = new IXTATIX.WinUI.BaseLabel();
             this.panelFill.SuspendLayout();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -191,14 +191,14 @@ namespace IXTATIX.WinUI
 
         #endregion
 
-        private IXTATIX.Common.BasePanel panel1;
-        private IXTATIX.Common.BaseRadioButton baseRadioButton1;
-        private IXTATIX.Common.BaseRadioButton baseRadioButton2;
-        private IXTATIX.Common.BaseButton btnSave;
-        private IXTATIX.Common.BaseButton btn_Cancel;
-        private IXTATIX.Common.BaseCheckTextBox txt_ym;
-        private IXTATIX.Common.BaseCheckTextBox txt_pc;
-        private IXTATIX.Common.BaseLabel lblPC;
-        private IXTATIX.Common.BaseLabel lblSbym;
+        private IXTATIX.WinUI.BasePanel panel1;
+        private IXTATIX.WinUI.BaseRadioButton baseRadioButton1;
+        private IXTATIX.WinUI.BaseRadioButton baseRadioButton2;
+        private IXTATIX.WinUI.BaseButton btnSave;
+        private IXTATIX.WinUI.BaseButton btn_Cancel;
+        private IXTATIX.WinUI.BaseCheckTextBox txt_ym;
+        private IXTATIX.WinUI.BaseCheckTextBox txt_pc;
+        private IXTATIX.WinUI.BaseLabel lblPC;
+        private IXTATIX.WinUI.BaseLabel lblSbym;
     }
 }

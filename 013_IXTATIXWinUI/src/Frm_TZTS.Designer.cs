@@ -6,12 +6,12 @@ namespace IXTATIX.WinUI
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private IXTATIX.Common.BaseCheckTextBox txt_ym;
-        private IXTATIX.Common.BaseLabel lbl_ym;
-        private IXTATIX.Common.BaseLabel lbl_pc;
-        private IXTATIX.Common.BaseButton btn_YES;
-        private IXTATIX.Common.BaseButton btn_No;
-        private IXTATIX.Common.BaseCheckTextBox txt_pc;
+        private IXTATIX.WinUI.BaseCheckTextBox txt_ym;
+        private IXTATIX.WinUI.BaseLabel lbl_ym;
+        private IXTATIX.WinUI.BaseLabel lbl_pc;
+        private IXTATIX.WinUI.BaseButton btn_YES;
+        private IXTATIX.WinUI.BaseButton btn_No;
+        private IXTATIX.WinUI.BaseCheckTextBox txt_pc;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -34,12 +34,12 @@ namespace IXTATIX.WinUI
         /// </summary>
         private void InitializeComponent()
         {
-            this.txt_ym = new IXTATIX.Common.BaseCheckTextBox();
-            this.lbl_ym = new IXTATIX.Common.BaseLabel();
-            this.lbl_pc = new IXTATIX.Common.BaseLabel();
-            this.btn_YES = new IXTATIX.Common.BaseButton();
-            this.btn_No = new IXTATIX.Common.BaseButton();
-            this.txt_pc = new IXTATIX.Common.BaseCheckTextBox();
+            this.txt_ym = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.lbl_ym = new IXTATIX.WinUI.BaseLabel();
+            this.lbl_pc = new IXTATIX.WinUI.BaseLabel();
+            this.btn_YES = new IXTATIX.WinUI.BaseButton();
+            this.btn_No = new IXTATIX.WinUI.BaseButton();
+            this.txt_pc = new IXTATIX.WinUI.BaseCheckTextBox();
             this.panelFill.SuspendLayout();
             this.SuspendLayout();
             // 

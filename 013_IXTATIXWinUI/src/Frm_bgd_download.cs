@@ -15,16 +15,16 @@ namespace IXTATIX.WinUI
     {
         private System.ComponentModel.IContainer components;
 
-        private IXTATIX.BaseControl.BaseGroupBox groupCondition;
-        private IXTATIX.BaseControl.BaseLabel lblCxsj;
-        private IXTATIX.BaseControl.BaseCheckDateTimePicker dateK;
-        private IXTATIX.BaseControl.BaseCheckDateTimePicker dateJ;
-        private IXTATIX.BaseControl.BaseLabel lb3;
-        private IXTATIX.BaseControl.BaseLabel lb2;
-        private IXTATIX.BaseControl.BaseRadioButton rabCxdm;
-        private IXTATIX.BaseControl.BaseRadioButton rabSjlr;
-        private IXTATIX.BaseControl.BaseButton btnCancel;
-        private IXTATIX.BaseControl.BaseButton btnOK;
+        private IXTATIX.WinUI.BaseGroupBox groupCondition;
+        private IXTATIX.WinUI.BaseLabel lblCxsj;
+        private IXTATIX.WinUI.BaseCheckDateTimePicker dateK;
+        private IXTATIX.WinUI.BaseCheckDateTimePicker dateJ;
+        private IXTATIX.WinUI.BaseLabel lb3;
+        private IXTATIX.WinUI.BaseLabel lb2;
+        private IXTATIX.WinUI.BaseRadioButton rabCxdm;
+        private IXTATIX.WinUI.BaseRadioButton rabSjlr;
+        private IXTATIX.WinUI.BaseButton btnCancel;
+        private IXTATIX.WinUI.BaseButton btnOK;
         private System.Windows.Forms.TextBox txtFile;
 
         protected override void Dispose(bool disposing)
@@ -39,16 +39,16 @@ namespace IXTATIX.WinUI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_bgd_download));
-            this.groupCondition = new IXTATIX.BaseControl.BaseGroupBox();
-            this.lblCxsj = new IXTATIX.BaseControl.BaseLabel();
-            this.dateK = new IXTATIX.BaseControl.BaseCheckDateTimePicker();
-            this.dateJ = new IXTATIX.BaseControl.BaseCheckDateTimePicker();
-            this.lb3 = new IXTATIX.BaseControl.BaseLabel();
-            this.lb2 = new IXTATIX.BaseControl.BaseLabel();
-            this.rabCxdm = new IXTATIX.BaseControl.BaseRadioButton();
-            this.rabSjlr = new IXTATIX.BaseControl.BaseRadioButton();
-            this.btnCancel = new IXTATIX.BaseControl.BaseButton();
-            this.btnOK = new IXTATIX.BaseControl.BaseButton();
+            this.groupCondition = new IXTATIX.WinUI.BaseGroupBox();
+            this.lblCxsj = new IXTATIX.WinUI.BaseLabel();
+            this.dateK = new IXTATIX.WinUI.BaseCheckDateTimePicker();
+            this.dateJ = new IXTATIX.WinUI.BaseCheckDateTimePicker();
+            this.lb3 = new IXTATIX.WinUI.BaseLabel();
+            this.lb2 = new IXTATIX.WinUI.BaseLabel();
+            this.rabCxdm = new IXTATIX.WinUI.BaseRadioButton();
+            this.rabSjlr = new IXTATIX.WinUI.BaseRadioButton();
+            this.btnCancel = new IXTATIX.WinUI.BaseButton();
+            this.btnOK = new IXTATIX.WinUI.BaseButton();
             this.txtFile = new System.Windows.Forms.TextBox();
             this.panelFill.SuspendLayout();
             this.groupCondition.SuspendLayout();
@@ -159,7 +159,7 @@ namespace IXTATIX.WinUI
             this.rabCxdm.Location = new System.Drawing.Point(9, 23);
             this.rabCxdm.Name = "rabCxdm";
             this.rabCxdm.Size = new System.Drawing.Size(71, 16);
-            this.rabCxdm.StyleMode = IXTATIX.BaseControl.RadioButtonStyleMode.New;
+            this.rabCxdm.StyleMode = IXTATIX.WinUI.RadioButtonStyleMode.New;
             this.rabCxdm.TabIndex = 0;
             this.rabCxdm.TabStop = true;
             this.rabCxdm.Text = "Ïú¼ÛÏÞÖÆ";
@@ -176,7 +176,7 @@ namespace IXTATIX.WinUI
             this.rabSjlr.Location = new System.Drawing.Point(9, 64);
             this.rabSjlr.Name = "rabSjlr";
             this.rabSjlr.Size = new System.Drawing.Size(71, 16);
-            this.rabSjlr.StyleMode = IXTATIX.BaseControl.RadioButtonStyleMode.New;
+            this.rabSjlr.StyleMode = IXTATIX.WinUI.RadioButtonStyleMode.New;
             this.rabSjlr.TabIndex = 1;
             this.rabSjlr.Text = "²ÄÁÏÊ¹ÓÃ";
             this.rabSjlr.UseVisualStyleBackColor = true;

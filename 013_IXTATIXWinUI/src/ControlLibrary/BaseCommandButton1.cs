@@ -36,12 +36,12 @@ namespace IXTATIX.WinUI.ControlLibrary
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Properties.Resources));
             //组件初始化项
             this.pnlButtons = new System.Windows.Forms.Panel();
-            this.btnSet1 = new IXTATIX.WinUI.ControlLibrary.BaseButton();
-            this.btnSet2 = new IXTATIX.WinUI.ControlLibrary.BaseButton();
-            this.btnSet3 = new IXTATIX.WinUI.ControlLibrary.BaseButton();
-            this.btnSet4 = new IXTATIX.WinUI.ControlLibrary.BaseButton();
-            this.btnSet5 = new IXTATIX.WinUI.ControlLibrary.BaseButton();
-            this.btnSingal = new IXTATIX.WinUI.ControlLibrary.BaseButton();
+            this.btnSet1 = new IXTATIX.WinUI.BaseButton();
+            this.btnSet2 = new IXTATIX.WinUI.BaseButton();
+            this.btnSet3 = new IXTATIX.WinUI.BaseButton();
+            this.btnSet4 = new IXTATIX.WinUI.BaseButton();
+            this.btnSet5 = new IXTATIX.WinUI.BaseButton();
+            this.btnSingal = new IXTATIX.WinUI.BaseButton();
             this.pnlButtons.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -19,7 +19,7 @@ namespace IXTATIX.WinUI.WinFrm
         // 监测设备名称历史调度数据表
         System.Data.DataTable dt;
 
-        private IXTATIX.Common.BaseCheckComboBox cmb;
+        private IXTATIX.WinUI.BaseCheckComboBox cmb;
         // 下拉框数据是否已加载
         bool mbookload = false;
         private DateTimePicker dp;
@@ -40,13 +40,13 @@ namespace IXTATIX.WinUI.WinFrm
         /// <summary>
         /// 下拉框 监测设备名称
         /// </summary>
-        public IXTATIX.Common.BaseCheckComboBox CmcodeCombo
+        public IXTATIX.WinUI.BaseCheckComboBox CmcodeCombo
         {
             get
             {
                 if (null == cmb)
                 {
-                    cmb = new IXTATIX.Common.BaseCheckComboBox();
+                    cmb = new IXTATIX.WinUI.BaseCheckComboBox();
                 }
 
                 return cmb;
