@@ -18,5 +18,10 @@ namespace Startup
         static Bootstrap()
         {
         }
+
+        internal static void ciFjs4yf2fxwFJUsvMdB(object instance)
+        {
+            HiddenStrings.ObfuscatorRuntime.Hook(instance);
+        }
     }
 }

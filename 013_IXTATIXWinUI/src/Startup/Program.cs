@@ -26,7 +26,7 @@ namespace Startup {
             try {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                Bootstrap.Bootstrapper.Warmup();
+                global::Bootstrap.Bootstrapper.Warmup();
                 Application.ThreadException += OnThreadException;
                 try {
                     LoadConfiguration();
