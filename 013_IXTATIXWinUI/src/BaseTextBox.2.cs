@@ -4,6 +4,8 @@ global using ControlState = IXTATIX.Plugin.ControlState;
 global using ControlInputStyle = IXTATIX.Plugin.ControlInputStyle;
 global using IBaseControl = IXTATIX.Plugin.IBaseControl;
 global using IBaseCheckControl = IXTATIX.Plugin.IBaseCheckControl;
+// The pop-up form base stands in IXTATIX.Plugin (010), where the plug-ins reach it too.
+global using Frm_PopBase = IXTATIX.Plugin.Frm_PopBase;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

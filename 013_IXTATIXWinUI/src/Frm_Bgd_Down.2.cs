@@ -11,7 +11,7 @@ using IXTATIX.BusinessObject;
 
 namespace IXTATIX.WinUI
 {
-    public partial class Frm_Bgd_Down : IXTATIX.WinUI.Frm_PopBase
+    public partial class Frm_Bgd_Down : IXTATIX.Plugin.Frm_PopBase
     {
         /// <summary>
         /// Drives one whole download run on the UI thread: reuse a saved month run if one is

@@ -5,7 +5,7 @@ using IXTATIX.BusinessObject;
 using IXTATIX.Entity;
 namespace IXTATIX.WinUI
 {
-    public partial class Frm_Bgd_Fp_PP : IXTATIX.WinUI.Frm_PopBase
+    public partial class Frm_Bgd_Fp_PP : IXTATIX.Plugin.Frm_PopBase
     {
     }
 }

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
-using IXTATIX.Entity;
 using IXTATIX.Common;
 using WeifenLuo.WinFormsUI.Docking;
 namespace IXTATIX.WinUI

@@ -10,8 +10,6 @@ using System.Reflection;
 using System.IO.Ports;
 using WeifenLuo.WinFormsUI.Docking;
 using System.Net.NetworkInformation;
-using CefSharp.WinForms;
-using CefSharp;
 
 namespace IXTATIX.WinUI
 {

@@ -69,7 +69,7 @@ namespace IXTATIX.WinUI
 
         internal static void SetDockPanelSkin(object panel, object value)
         {
-            ((DockPanel)panel).Skin = (DockPanelSkin)value;
+            ((DockPanel)panel).Theme = new DockPanelTheme(((DockPanel)panel).Theme, (DockPanelSkin)value);
         }
 
         internal static object GetUtilityResource()
@@ -556,5 +556,476 @@ namespace IXTATIX.WinUI
         {
             SysBusinessLogic.Sys_SetDFVer();
         }
+            private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (hotKey != null)
+                {
+                    hotKey.Dispose();
+                }
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            DockPanelSkin dockPanelSkin1 = new DockPanelSkin();
+            DockPaneStripSkin dockPaneStripSkin1 = new DockPaneStripSkin();
+            DockPaneStripToolWindowGradient dockPaneStripToolWindowGradient1 = new DockPaneStripToolWindowGradient();
+            TabGradient tabGradient1 = new TabGradient();
+            TabGradient tabGradient2 = new TabGradient();
+            this.udp176p65L = new Panel();
+            this.logoBox = new PictureBox();
+            this.titleLabel = new Label();
+            this.detailLabel = new Label();
+            this.helpButton = new Label();
+            this.guideButton = new Label();
+            this.pluginButton = new Label();
+            this.taskButton = new Label();
+            this.statButton = new Label();
+            this.pageTwoButton = new Label();
+            this.pageThreeButton = new Label();
+            this.pageFourButton = new Label();
+            this.mainPageButton = new Label();
+            this.reloadButton = new Label();
+            this.menuButton = new Label();
+            this.statusLabel = new Label();
+            this.alertIcon = new PictureBox();
+            this.pulseIcon = new PictureBox();
+            this.minimizeButton = new SysButton();
+            this.maximizeButton = new SysButton();
+            this.exitButton = new SysButton();
+            this.mainMenu = new MenuStrip();
+            this.dockHost = new DockPanel();
+            this.userMenu = new ContextMenuStrip(this.components);
+            this.changePwdItem = new ToolStripMenuItem();
+            this.importItem = new ToolStripMenuItem();
+            this.upRestoreItem = new ToolStripMenuItem();
+            this.upVersionItem = new ToolStripMenuItem();
+            this.loginItem = new ToolStripMenuItem();
+            this.initCacheItem = new ToolStripMenuItem();
+            this.registerItem = new ToolStripMenuItem();
+            this.userMenuSeparator = new ToolStripSeparator();
+            this.logoutItem = new ToolStripMenuItem();
+            this.exitItem = new ToolStripMenuItem();
+            this.blinkTimer = new Timer(this.components);
+            this.serviceTimer = new Timer(this.components);
+            this.maximizeImage = (Bitmap)LoadResourceBitmap("btn_max");
+            this.restoreImage = (Bitmap)LoadResourceBitmap("btn_restore");
+            this.udp176p65L.SuspendLayout();
+            ((ISupportInitialize)(this.logoBox)).BeginInit();
+            ((ISupportInitialize)(this.alertIcon)).BeginInit();
+            ((ISupportInitialize)(this.pulseIcon)).BeginInit();
+            this.userMenu.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // udp176p65L
+            // 
+            this.udp176p65L.BackColor = Color.FromArgb(51, 161, 224);
+            this.udp176p65L.Controls.Add(this.logoBox);
+            this.udp176p65L.Controls.Add(this.titleLabel);
+            this.udp176p65L.Controls.Add(this.detailLabel);
+            this.udp176p65L.Controls.Add(this.helpButton);
+            this.udp176p65L.Controls.Add(this.guideButton);
+            this.udp176p65L.Controls.Add(this.pluginButton);
+            this.udp176p65L.Controls.Add(this.taskButton);
+            this.udp176p65L.Controls.Add(this.statButton);
+            this.udp176p65L.Controls.Add(this.pageTwoButton);
+            this.udp176p65L.Controls.Add(this.pageThreeButton);
+            this.udp176p65L.Controls.Add(this.pageFourButton);
+            this.udp176p65L.Controls.Add(this.mainPageButton);
+            this.udp176p65L.Controls.Add(this.reloadButton);
+            this.udp176p65L.Controls.Add(this.menuButton);
+            this.udp176p65L.Controls.Add(this.statusLabel);
+            this.udp176p65L.Controls.Add(this.alertIcon);
+            this.udp176p65L.Controls.Add(this.pulseIcon);
+            this.udp176p65L.Controls.Add(this.minimizeButton);
+            this.udp176p65L.Controls.Add(this.maximizeButton);
+            this.udp176p65L.Controls.Add(this.exitButton);
+            this.udp176p65L.Dock = DockStyle.Top;
+            this.udp176p65L.Location = new Point(0, 0);
+            SetControlName(this.udp176p65L, "udp176p65L");
+            this.udp176p65L.Size = new Size(1200, 64);
+            this.udp176p65L.TabIndex = 0;
+            AddMouseDownHandler(this.udp176p65L, new MouseEventHandler(this.OnTitleMouseDown));
+            // 
+            // logoBox
+            // 
+            this.logoBox.BackColor = Color.Transparent;
+            SetPictureBoxImage(this.logoBox, LoadResourceBitmap("logo"));
+            this.logoBox.Location = new Point(8, 8);
+            SetControlName(this.logoBox, "logoBox");
+            this.logoBox.Size = new Size(48, 48);
+            SetPictureBoxSizeMode(this.logoBox, PictureBoxSizeMode.Zoom);
+            SetPictureBoxTabIndex(this.logoBox, 0);
+            SetPictureBoxTabStop(this.logoBox, false);
+            AddMouseDownHandler(this.logoBox, new MouseEventHandler(this.OnTitleMouseDown));
+            // 
+            // titleLabel
+            // 
+            SetControlAutoSize(this.titleLabel, true);
+            this.titleLabel.BackColor = Color.Transparent;
+            SetControlFont(this.titleLabel, new Font("微软雅黑", 14F, FontStyle.Bold));
+            SetControlForeColor(this.titleLabel, Color.White);
+            this.titleLabel.Location = new Point(64, 8);
+            SetControlName(this.titleLabel, "titleLabel");
+            AddMouseDownHandler(this.titleLabel, new MouseEventHandler(this.OnTitleMouseDown));
+            // 
+            // detailLabel
+            // 
+            SetControlAutoSize(this.detailLabel, true);
+            this.detailLabel.BackColor = Color.Transparent;
+            SetControlForeColor(this.detailLabel, Color.White);
+            this.detailLabel.Location = new Point(66, 40);
+            SetControlName(this.detailLabel, "detailLabel");
+            AddMouseDownHandler(this.detailLabel, new MouseEventHandler(this.OnTitleMouseDown));
+            // 
+            // helpButton
+            // 
+            SetControlAutoSize(this.helpButton, true);
+            this.helpButton.BackColor = Color.Transparent;
+            SetControlCursor(this.helpButton, GetHandCursor());
+            SetControlForeColor(this.helpButton, Color.White);
+            this.helpButton.Location = new Point(560, 40);
+            SetControlName(this.helpButton, "helpButton");
+            SetControlText(this.helpButton, "帮助");
+            AddClickHandler(this.helpButton, new EventHandler(this.OnHelpClick));
+            // 
+            // guideButton
+            // 
+            SetControlAutoSize(this.guideButton, true);
+            this.guideButton.BackColor = Color.Transparent;
+            SetControlCursor(this.guideButton, GetHandCursor());
+            SetControlForeColor(this.guideButton, Color.White);
+            this.guideButton.Location = new Point(616, 40);
+            SetControlName(this.guideButton, "guideButton");
+            SetControlText(this.guideButton, "功能引导");
+            AddClickHandler(this.guideButton, new EventHandler(this.ToggleGuideForm));
+            // 
+            // pluginButton
+            // 
+            SetControlAutoSize(this.pluginButton, true);
+            this.pluginButton.BackColor = Color.Transparent;
+            SetControlCursor(this.pluginButton, GetHandCursor());
+            SetControlForeColor(this.pluginButton, Color.White);
+            this.pluginButton.Location = new Point(672, 40);
+            SetControlName(this.pluginButton, "pluginButton");
+            SetControlText(this.pluginButton, "插件管理");
+            AddClickHandler(this.pluginButton, new EventHandler(this.OnPageListClick));
+            // 
+            // taskButton
+            // 
+            SetControlAutoSize(this.taskButton, true);
+            this.taskButton.BackColor = Color.Transparent;
+            SetControlCursor(this.taskButton, GetHandCursor());
+            SetControlForeColor(this.taskButton, Color.White);
+            this.taskButton.Location = new Point(728, 40);
+            SetControlName(this.taskButton, "taskButton");
+            SetControlText(this.taskButton, "任务");
+            AddClickHandler(this.taskButton, new EventHandler(this.OnTaskClick));
+            // 
+            // statButton
+            // 
+            SetControlAutoSize(this.statButton, true);
+            this.statButton.BackColor = Color.Transparent;
+            SetControlCursor(this.statButton, GetHandCursor());
+            SetControlForeColor(this.statButton, Color.White);
+            this.statButton.Location = new Point(784, 40);
+            SetControlName(this.statButton, "statButton");
+            SetControlText(this.statButton, "年度统计");
+            AddClickHandler(this.statButton, new EventHandler(this.OnStatisticsClick));
+            // 
+            // pageTwoButton
+            // 
+            SetControlAutoSize(this.pageTwoButton, true);
+            this.pageTwoButton.BackColor = Color.Transparent;
+            SetControlCursor(this.pageTwoButton, GetHandCursor());
+            SetControlForeColor(this.pageTwoButton, Color.White);
+            this.pageTwoButton.Location = new Point(840, 40);
+            SetControlName(this.pageTwoButton, "pageTwoButton");
+            SetControlText(this.pageTwoButton, "操作手册");
+            AddClickHandler(this.pageTwoButton, new EventHandler(this.OnPageTwoClick));
+            // 
+            // pageThreeButton
+            // 
+            SetControlAutoSize(this.pageThreeButton, true);
+            this.pageThreeButton.BackColor = Color.Transparent;
+            SetControlCursor(this.pageThreeButton, GetHandCursor());
+            SetControlForeColor(this.pageThreeButton, Color.White);
+            this.pageThreeButton.Location = new Point(896, 40);
+            SetControlName(this.pageThreeButton, "pageThreeButton");
+            SetControlText(this.pageThreeButton, "常见问题");
+            AddClickHandler(this.pageThreeButton, new EventHandler(this.OnPageThreeClick));
+            // 
+            // pageFourButton
+            // 
+            SetControlAutoSize(this.pageFourButton, true);
+            this.pageFourButton.BackColor = Color.Transparent;
+            SetControlCursor(this.pageFourButton, GetHandCursor());
+            SetControlForeColor(this.pageFourButton, Color.White);
+            this.pageFourButton.Location = new Point(952, 40);
+            SetControlName(this.pageFourButton, "pageFourButton");
+            SetControlText(this.pageFourButton, "政策法规");
+            AddClickHandler(this.pageFourButton, new EventHandler(this.OnPageFourClick));
+            // 
+            // mainPageButton
+            // 
+            SetControlAutoSize(this.mainPageButton, true);
+            this.mainPageButton.BackColor = Color.Transparent;
+            SetControlCursor(this.mainPageButton, GetHandCursor());
+            SetControlForeColor(this.mainPageButton, Color.White);
+            this.mainPageButton.Location = new Point(1008, 40);
+            SetControlName(this.mainPageButton, "mainPageButton");
+            SetControlText(this.mainPageButton, "主页");
+            AddClickHandler(this.mainPageButton, new EventHandler(this.OnMainPageClick));
+            // 
+            // reloadButton
+            // 
+            SetControlAutoSize(this.reloadButton, true);
+            this.reloadButton.BackColor = Color.Transparent;
+            SetControlCursor(this.reloadButton, GetHandCursor());
+            SetControlForeColor(this.reloadButton, Color.White);
+            this.reloadButton.Location = new Point(1064, 40);
+            SetControlName(this.reloadButton, "reloadButton");
+            SetControlText(this.reloadButton, "在线问卷");
+            AddClickHandler(this.reloadButton, new EventHandler(this.OnReloadClick));
+            // 
+            // menuButton
+            // 
+            SetControlAutoSize(this.menuButton, true);
+            this.menuButton.BackColor = Color.Transparent;
+            SetControlCursor(this.menuButton, GetHandCursor());
+            SetControlForeColor(this.menuButton, Color.White);
+            this.menuButton.Location = new Point(1120, 40);
+            SetControlName(this.menuButton, "menuButton");
+            SetControlText(this.menuButton, "菜单");
+            AddClickHandler(this.menuButton, new EventHandler(this.OnMenuButtonClick));
+            SetLabelImage(this.pluginButton, GetPluginManagerIcon());
+            // 
+            // statusLabel
+            // 
+            this.statusLabel.BackColor = Color.Transparent;
+            SetControlCursor(this.statusLabel, GetHandCursor());
+            this.statusLabel.Location = new Point(1080, 36);
+            SetControlName(this.statusLabel, "statusLabel");
+            this.statusLabel.Size = new Size(24, 24);
+            AddClickHandler(this.statusLabel, new EventHandler(this.OnServiceStatusTick));
+            // 
+            // alertIcon
+            // 
+            this.alertIcon.BackColor = Color.Transparent;
+            SetPictureBoxImage(this.alertIcon, LoadResourceBitmap("alert"));
+            this.alertIcon.Location = new Point(1050, 38);
+            SetControlName(this.alertIcon, "alertIcon");
+            this.alertIcon.Size = new Size(20, 20);
+            SetPictureBoxSizeMode(this.alertIcon, PictureBoxSizeMode.Zoom);
+            SetPictureBoxTabStop(this.alertIcon, false);
+            SetControlVisible(this.alertIcon, false);
+            AddClickHandler(this.alertIcon, new EventHandler(this.OnTaskClick));
+            // 
+            // pulseIcon
+            // 
+            this.pulseIcon.BackColor = Color.Transparent;
+            SetPictureBoxImage(this.pulseIcon, LoadResourceBitmap("alert_pulse"));
+            this.pulseIcon.Location = new Point(1050, 38);
+            SetControlName(this.pulseIcon, "pulseIcon");
+            this.pulseIcon.Size = new Size(20, 20);
+            SetPictureBoxSizeMode(this.pulseIcon, PictureBoxSizeMode.Zoom);
+            SetPictureBoxTabStop(this.pulseIcon, false);
+            SetControlVisible(this.pulseIcon, false);
+            AddClickHandler(this.pulseIcon, new EventHandler(this.OnTaskClick));
+            // 
+            // minimizeButton
+            // 
+            this.minimizeButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.minimizeButton.BackColor = Color.Transparent;
+            SetSysButtonBackImage(this.minimizeButton, LoadResourceBitmap("btn_min"));
+            SetSysButtonBacklightBounds(this.minimizeButton, new Rectangle(0, 0, 0, 0));
+            SetSysButtonTabFocus(this.minimizeButton, false);
+            this.minimizeButton.Location = new Point(1110, 4);
+            SetControlName(this.minimizeButton, "minimizeButton");
+            this.minimizeButton.Size = new Size(26, 18);
+            AddClickHandler(this.minimizeButton, new EventHandler(this.OnMinimizeClick));
+            // 
+            // maximizeButton
+            // 
+            this.maximizeButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.maximizeButton.BackColor = Color.Transparent;
+            SetSysButtonBackImage(this.maximizeButton, this.restoreImage);
+            SetSysButtonBacklightBounds(this.maximizeButton, new Rectangle(0, 0, 0, 0));
+            SetSysButtonTabFocus(this.maximizeButton, false);
+            this.maximizeButton.Location = new Point(1138, 4);
+            SetControlName(this.maximizeButton, "maximizeButton");
+            this.maximizeButton.Size = new Size(26, 18);
+            AddClickHandler(this.maximizeButton, new EventHandler(this.OnMaximizeClick));
+            // 
+            // exitButton
+            // 
+            this.exitButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.exitButton.BackColor = Color.Transparent;
+            SetSysButtonBackImage(this.exitButton, LoadResourceBitmap("btn_close"));
+            SetSysButtonBacklightBounds(this.exitButton, new Rectangle(0, 0, 0, 0));
+            SetSysButtonTabFocus(this.exitButton, false);
+            this.exitButton.Location = new Point(1166, 4);
+            SetControlName(this.exitButton, "exitButton");
+            this.exitButton.Size = new Size(26, 18);
+            AddClickHandler(this.exitButton, new EventHandler(this.OnExitClick));
+            // 
+            // mainMenu
+            // 
+            SetToolStripBackColor(this.mainMenu, Color.FromArgb(222, 237, 255));
+            this.mainMenu.Dock = DockStyle.Top;
+            this.mainMenu.Location = new Point(0, 64);
+            SetControlName(this.mainMenu, "mainMenu");
+            this.mainMenu.Size = new Size(1200, 25);
+            this.mainMenu.TabIndex = 1;
+            // 
+            // dockHost
+            // 
+            this.dockHost.ActiveAutoHideContent = null;
+            this.dockHost.Dock = DockStyle.Fill;
+            this.dockHost.DocumentStyle = DocumentStyle.DockingWindow;
+            this.dockHost.Location = new Point(0, 89);
+            SetControlName(this.dockHost, "dockHost");
+            this.dockHost.Size = new Size(1200, 711);
+            tabGradient1.StartColor = GetControlColor();
+            tabGradient1.EndColor = GetControlLightColor();
+            tabGradient1.TextColor = GetControlDarkDarkColor();
+            SetToolWindowActiveCaptionGradient(dockPaneStripToolWindowGradient1, tabGradient1);
+            tabGradient2.StartColor = GetGradientInactiveCaptionColor();
+            tabGradient2.EndColor = GetInactiveCaptionColor();
+            tabGradient2.TextColor = GetInactiveCaptionTextColor();
+            SetToolWindowInactiveCaptionGradient(dockPaneStripToolWindowGradient1, tabGradient2);
+            SetSkinToolWindowGradient(dockPaneStripSkin1, dockPaneStripToolWindowGradient1);
+            SetPanelSkinPaneStripSkin(dockPanelSkin1, dockPaneStripSkin1);
+            SetDockPanelSkin(this.dockHost, dockPanelSkin1);
+            this.dockHost.TabIndex = 2;
+            // 
+            // userMenu
+            // 
+            this.userMenu.Items.AddRange(new ToolStripItem[] {
+            this.changePwdItem,
+            this.importItem,
+            this.upRestoreItem,
+            this.upVersionItem,
+            this.loginItem,
+            this.initCacheItem,
+            this.registerItem,
+            this.userMenuSeparator,
+            this.logoutItem,
+            this.exitItem});
+            SetControlName(this.userMenu, "userMenu");
+            this.changePwdItem.Name = "changePwdItem";
+            this.changePwdItem.Text = "修改密码";
+            this.changePwdItem.Click += new EventHandler(this.OnChangePwdClick);
+            this.importItem.Name = "importItem";
+            this.importItem.Text = "数据导入";
+            this.importItem.Click += new EventHandler(this.OnImportClick);
+            this.upRestoreItem.Name = "upRestoreItem";
+            this.upRestoreItem.Text = "升级数据恢复";
+            this.upRestoreItem.Click += new EventHandler(this.OnUpRestoreClick);
+            this.upVersionItem.Name = "upVersionItem";
+            this.upVersionItem.Text = "申报系统升级";
+            this.upVersionItem.Click += new EventHandler(this.OnUpVersionClick);
+            this.loginItem.Name = "loginItem";
+            this.loginItem.Text = "重新登录";
+            this.loginItem.Click += new EventHandler(this.OnLoginClick);
+            this.initCacheItem.Name = "initCacheItem";
+            this.initCacheItem.Text = "刷新缓存";
+            this.initCacheItem.Click += new EventHandler(this.OnInitCacheClick);
+            this.registerItem.Name = "registerItem";
+            this.registerItem.Text = "注册申请";
+            this.registerItem.Click += new EventHandler(this.OnRegisterClick);
+            this.logoutItem.Name = "logoutItem";
+            this.logoutItem.Text = "注销";
+            this.logoutItem.Click += new EventHandler(this.OnLogoutClick);
+            this.exitItem.Name = "exitItem";
+            this.exitItem.Text = "退出";
+            this.exitItem.Click += new EventHandler(this.OnExitClick);
+            // 
+            // blinkTimer
+            // 
+            this.blinkTimer.Interval = 500;
+            this.blinkTimer.Tick += new EventHandler(this.OnBlinkTimerTick);
+            // 
+            // serviceTimer
+            // 
+            this.serviceTimer.Interval = 600000;
+            this.serviceTimer.Tick += new EventHandler(this.OnServiceStatusTick);
+            // 
+            // Frm_Main
+            // 
+            SetContainerAutoScaleDimensions(this, new SizeF(6F, 12F));
+            SetContainerAutoScaleMode(this, AutoScaleMode.Font);
+            this.BackColor = Color.FromArgb(222, 237, 255);
+            SetFormClientSize(this, new Size(1200, 800));
+            this.Controls.Add(this.dockHost);
+            this.Controls.Add(this.mainMenu);
+            this.Controls.Add(this.udp176p65L);
+            this.FormBorderStyle = FormBorderStyle.None;
+            SetFormIsMdiContainer(this, true);
+            this.MainMenuStrip = this.mainMenu;
+            SetControlName(this, "Frm_Main");
+            SetFormStartPosition(this, FormStartPosition.CenterScreen);
+            SetFormWindowState(this, FormWindowState.Maximized);
+            SetControlStyle(this, ControlStyles.OptimizedDoubleBuffer, true);
+            AddFormLoadHandler(this, new EventHandler(this.Frm_Main_Load));
+            AddLocationChangedHandler(this, new EventHandler(this.OnDockPositionChanged));
+            this.udp176p65L.ResumeLayout(false);
+            PerformControlLayout(this.udp176p65L);
+            ((ISupportInitialize)(this.logoBox)).EndInit();
+            ((ISupportInitialize)(this.alertIcon)).EndInit();
+            ((ISupportInitialize)(this.pulseIcon)).EndInit();
+            this.userMenu.ResumeLayout(false);
+            ResumeControlLayoutDeferred(this, false);
+            PerformControlLayout(this);
+        }
+
+        private Panel udp176p65L;
+        private PictureBox logoBox;
+        private Label titleLabel;
+        private Label detailLabel;
+        private Label helpButton;
+        private Label guideButton;
+        private Label pluginButton;
+        private Label taskButton;
+        private Label statButton;
+        private Label pageTwoButton;
+        private Label pageThreeButton;
+        private Label pageFourButton;
+        private Label mainPageButton;
+        private Label reloadButton;
+        private Label menuButton;
+        private Label statusLabel;
+        private PictureBox alertIcon;
+        private PictureBox pulseIcon;
+        private SysButton minimizeButton;
+        private SysButton maximizeButton;
+        private SysButton exitButton;
+        private MenuStrip mainMenu;
+        private DockPanel dockHost;
+        private ContextMenuStrip userMenu;
+        private ToolStripMenuItem changePwdItem;
+        private ToolStripMenuItem importItem;
+        private ToolStripMenuItem upRestoreItem;
+        private ToolStripMenuItem upVersionItem;
+        private ToolStripMenuItem loginItem;
+        private ToolStripMenuItem initCacheItem;
+        private ToolStripMenuItem registerItem;
+        private ToolStripSeparator userMenuSeparator;
+        private ToolStripMenuItem logoutItem;
+        private ToolStripMenuItem exitItem;
+        private Timer blinkTimer;
+        private Timer serviceTimer;
+        private Bitmap maximizeImage;
+        private Bitmap restoreImage;
     }
 }

@@ -26,31 +26,31 @@ namespace IXTATIX.WinUI
 			dockHost.DockLeftPortion = (double)guideForm.Width / (double)dockHost.Width;
 
 			#region 设置整体背景色和主标题、子标题的颜色
-			dockHost.Skin.AutoHideStripSkin.DockStripGradient.StartColor = SysInformation.mainTabBackColor;
-			dockHost.Skin.AutoHideStripSkin.DockStripGradient.EndColor = SysInformation.mainTabBackColor;
+			dockHost.Theme.Skin.AutoHideStripSkin.DockStripGradient.StartColor = SysInformation.mainTabBackColor;
+			dockHost.Theme.Skin.AutoHideStripSkin.DockStripGradient.EndColor = SysInformation.mainTabBackColor;
 
-			dockHost.Skin.AutoHideStripSkin.TabGradient.EndColor = Color.White;
-			dockHost.Skin.AutoHideStripSkin.TabGradient.StartColor = Color.White;
-			dockHost.Skin.AutoHideStripSkin.TabGradient.TextColor = Color.Black;
+			dockHost.Theme.Skin.AutoHideStripSkin.TabGradient.EndColor = Color.White;
+			dockHost.Theme.Skin.AutoHideStripSkin.TabGradient.StartColor = Color.White;
+			dockHost.Theme.Skin.AutoHideStripSkin.TabGradient.TextColor = Color.Black;
 
-			dockHost.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.StartColor = SysInformation.mainTitleBackColor;
-			dockHost.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.EndColor = SysInformation.mainTitleBackColor;
+			dockHost.Theme.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.StartColor = SysInformation.mainTitleBackColor;
+			dockHost.Theme.Skin.DockPaneStripSkin.DocumentGradient.ActiveTabGradient.EndColor = SysInformation.mainTitleBackColor;
 
 			dockHost.BackColor = SysInformation.mainTitleBackColor;
 			this.BackColor = SysInformation.mainTabBackColor;
 
-			dockHost.Skin.AutoHideStripSkin.TextFont = new Font("微软雅黑", 12, FontStyle.Bold);
+			dockHost.Theme.Skin.AutoHideStripSkin.TextFont = new Font("微软雅黑", 12, FontStyle.Bold);
 
-			dockHost.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.StartColor = SysInformation.mainBackColor;
-			dockHost.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.EndColor = SysInformation.mainBackColor;
+			dockHost.Theme.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.StartColor = SysInformation.mainBackColor;
+			dockHost.Theme.Skin.DockPaneStripSkin.DocumentGradient.InactiveTabGradient.EndColor = SysInformation.mainBackColor;
 
-			dockHost.Skin.DockPaneStripSkin.ToolWindowGradient.ActiveCaptionGradient.StartColor = SysInformation.mainTabBackColor;
-			dockHost.Skin.DockPaneStripSkin.ToolWindowGradient.ActiveCaptionGradient.EndColor = SysInformation.mainTabBackColor;
-			dockHost.Skin.DockPaneStripSkin.ToolWindowGradient.InactiveCaptionGradient.StartColor = SysInformation.mainTabBackColor;
-			dockHost.Skin.DockPaneStripSkin.ToolWindowGradient.InactiveCaptionGradient.EndColor = SysInformation.mainTabBackColor;
+			dockHost.Theme.Skin.DockPaneStripSkin.ToolWindowGradient.ActiveCaptionGradient.StartColor = SysInformation.mainTabBackColor;
+			dockHost.Theme.Skin.DockPaneStripSkin.ToolWindowGradient.ActiveCaptionGradient.EndColor = SysInformation.mainTabBackColor;
+			dockHost.Theme.Skin.DockPaneStripSkin.ToolWindowGradient.InactiveCaptionGradient.StartColor = SysInformation.mainTabBackColor;
+			dockHost.Theme.Skin.DockPaneStripSkin.ToolWindowGradient.InactiveCaptionGradient.EndColor = SysInformation.mainTabBackColor;
 
-			dockHost.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.StartColor = Color.FromArgb(130, 183, 220);
-			dockHost.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.EndColor = Color.FromArgb(130, 183, 220);
+			dockHost.Theme.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.StartColor = Color.FromArgb(130, 183, 220);
+			dockHost.Theme.Skin.DockPaneStripSkin.DocumentGradient.DockStripGradient.EndColor = Color.FromArgb(130, 183, 220);
 			#endregion
 
 			// Auto-hide uses the same fraction so the slid-out panel matches the docked width.

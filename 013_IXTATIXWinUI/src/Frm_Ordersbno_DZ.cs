@@ -7,7 +7,7 @@ using IXTATIX.BusinessObject;
 using IXTATIX.Entity;
 namespace IXTATIX.WinUI
 {
-	public class Frm_Ordersbno_DZ : IXTATIX.WinUI.Frm_PopBase
+	public class Frm_Ordersbno_DZ : IXTATIX.Plugin.Frm_PopBase
 	{
 		public Frm_Ordersbno_DZ()
 		{

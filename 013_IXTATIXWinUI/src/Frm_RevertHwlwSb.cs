@@ -8,7 +8,7 @@ namespace IXTATIX.WinUI
     /// <summary>
     /// 回退送检信息界面
     /// </summary>
-    public partial class Frm_RevertHwlwSb : IXTATIX.WinUI.Frm_PopBase
+    public partial class Frm_RevertHwlwSb : IXTATIX.Plugin.Frm_PopBase
     {
         /// <summary>
         /// 送检批次录入

@@ -50,6 +50,11 @@ namespace IXTATIX.WinUI
         public int RegisterHotkey(Keys key, KeyFlags flags)
         {
             int id = _nextId++;
+            // 系统热键只有 Windows 提供；其他系统上不登记，帮助仍可从帮助按钮打开
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                return id;
+            }
             if (!RegisterHotKey(_hWnd, id, (uint)flags, (uint)(key & Keys.KeyCode)))
             {
                 throw new Win32Exception(Marshal.GetLastWin32Error());

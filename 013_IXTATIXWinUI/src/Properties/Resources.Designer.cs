@@ -9,7 +9,7 @@ namespace IXTATIX.WinUI.Properties
 {
     [CompilerGenerated]
     [DebuggerNonUserCode]
-    internal class Resources
+    internal partial class Resources
     {
         private static ResourceManager resourceMan;
 

@@ -7,7 +7,7 @@ using IXTATIX.WinUI;
 
 namespace IXTATIX.WinUI.SysFrm.SysFrm
 {
-	public partial class Frm_Qrdsbsj : IXTATIX.WinUI.Frm_PopBase
+	public partial class Frm_Qrdsbsj : IXTATIX.Plugin.Frm_PopBase
     {                       						
 
 		public Frm_Qrdsbsj()
