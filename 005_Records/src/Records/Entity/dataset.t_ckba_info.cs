@@ -10,7 +10,6 @@ using System.Xml;
 using System.Xml.Schema;
 
 namespace IXTATIX.Entity {
-    using LookupStrings = global::Records.Entity.LookupStrings;
     
     
     /// <summary>

@@ -1,5 +1,4 @@
 namespace IXTATIX.Entity {
-    using LookupStrings = global::Records.Entity.LookupStrings;
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
