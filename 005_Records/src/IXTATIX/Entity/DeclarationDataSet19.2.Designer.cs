@@ -10,7 +10,7 @@ namespace IXTATIX.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("ixtatix_yfk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class DeclarationDataSet19 : global::System.Data.DataSet {
+    public partial class ixtatix_yfk : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataTable class.

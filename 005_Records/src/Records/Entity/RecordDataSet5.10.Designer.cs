@@ -1,44 +1,38 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     using System;
     
     
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dbts_fk")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class RecordDataSet5 : global::System.Data.DataSet {
+    public partial class dbts_fk : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class t_dbts_fkRow : global::System.Data.DataRow {
 
             internal static object GetBytsnyColumn(object e) {
-                return ((global::Records.Entity.RecordDataSet5.t_dbts_fkDataTable)(e)).bytsnyColumn;
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).bytsnyColumn;
             }
             
             internal static object GetZbblbzColumn(object e) {
-                return ((global::Records.Entity.RecordDataSet5.t_dbts_fkDataTable)(e)).zbblbzColumn;
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).zbblbzColumn;
             }
             
             internal static object GetSbFlagColumn(object e) {
-                return ((global::Records.Entity.RecordDataSet5.t_dbts_fkDataTable)(e)).sb_flagColumn;
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).sb_flagColumn;
             }
             
             internal static object GetShFlagColumn(object e) {
-                return ((global::Records.Entity.RecordDataSet5.t_dbts_fkDataTable)(e)).sh_flagColumn;
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).sh_flagColumn;
             }
             
             internal static object GetAddTimeColumn(object e) {
-                return ((global::Records.Entity.RecordDataSet5.t_dbts_fkDataTable)(e)).AddTimeColumn;
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).AddTimeColumn;
             }
             
             internal static object GetUpdateTimeColumn(object e) {
-                return ((global::Records.Entity.RecordDataSet5.t_dbts_fkDataTable)(e)).UpdateTimeColumn;
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).UpdateTimeColumn;
             }
             
             internal static bool IsColumnNull(object e, object o) {

@@ -7,7 +7,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
-namespace Records.Entity
+namespace IXTATIX.Entity
 {
 	[Serializable]
 	[DesignerCategory("code")]
