@@ -1,6 +1,7 @@
 // Members of the typed DataSet lsjh_fk that none of its pieces in the build holds, written in the designer's style from
 // the pieces (columns from RecordDataSet7.4.cs, their names from FkDataSet.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
+    using LookupStrings = global::Records.Entity.LookupStrings;
     
     
     public partial class lsjh_fk {
