@@ -1,6 +1,7 @@
 // Members of the typed DataSet ckba_info that none of its pieces in the build holds, written in the designer's style from
 // the pieces (column names from dataset.t_ckba_info.cs, the rest from the callers).
 namespace IXTATIX.Entity {
+    using LookupStrings = global::Records.Entity.LookupStrings;
     
     
     public partial class ckba_info {

@@ -10,6 +10,7 @@ using System.Xml;
 using System.Xml.Schema;
 
 namespace IXTATIX.Entity {
+    using LookupStrings = global::Records.Entity.LookupStrings;
     
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace IXTATIX.Entity {
+    using LookupStrings = global::Records.Entity.LookupStrings;
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
