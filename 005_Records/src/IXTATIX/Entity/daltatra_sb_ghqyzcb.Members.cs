@@ -71,6 +71,9 @@ namespace IXTATIX.Entity {
             }
         }
 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void daltatra_sb_ghqyzcbRowChangeEventHandler(object sender, daltatra_sb_ghqyzcbRowChangeEvent e);
+
         public partial class daltatra_sb_ghqyzcbDataTable : global::System.Data.TypedTableBase<daltatra_sb_ghqyzcbRow> {
             private global::System.Data.DataColumn column1;
             private global::System.Data.DataColumn column2;
@@ -936,25 +939,14 @@ namespace IXTATIX.Entity {
                 }
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void Adddaltatra_sb_ghqyzcbRow(daltatra_sb_ghqyzcbRow row) {
-                this.Rows.Add(row);
-            }
+            public event daltatra_sb_ghqyzcbRowChangeEventHandler daltatra_sb_ghqyzcbRowChanging;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public override global::System.Data.DataTable Clone() {
-                daltatra_sb_ghqyzcbDataTable cln = ((daltatra_sb_ghqyzcbDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
+            public event daltatra_sb_ghqyzcbRowChangeEventHandler daltatra_sb_ghqyzcbRowChanged;
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new daltatra_sb_ghqyzcbDataTable();
-            }
+            public event daltatra_sb_ghqyzcbRowChangeEventHandler daltatra_sb_ghqyzcbRowDeleting;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -1078,6 +1070,42 @@ namespace IXTATIX.Entity {
                 return typeof(daltatra_sb_ghqyzcbRow);
             }
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.daltatra_sb_ghqyzcbRowChanged != null)) {
+                    this.daltatra_sb_ghqyzcbRowChanged(this, new daltatra_sb_ghqyzcbRowChangeEvent(((daltatra_sb_ghqyzcbRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.daltatra_sb_ghqyzcbRowChanging != null)) {
+                    this.daltatra_sb_ghqyzcbRowChanging(this, new daltatra_sb_ghqyzcbRowChangeEvent(((daltatra_sb_ghqyzcbRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.daltatra_sb_ghqyzcbRowDeleted != null)) {
+                    this.daltatra_sb_ghqyzcbRowDeleted(this, new daltatra_sb_ghqyzcbRowChangeEvent(((daltatra_sb_ghqyzcbRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.daltatra_sb_ghqyzcbRowDeleting != null)) {
+                    this.daltatra_sb_ghqyzcbRowDeleting(this, new daltatra_sb_ghqyzcbRowChangeEvent(((daltatra_sb_ghqyzcbRow)(e.Row)), e.Action));
+                }
+            }
+
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static string GetResourceString(int id) {
                 return global::HiddenStrings.ObfuscatorRuntime.Text(id);
@@ -1092,6 +1120,31 @@ namespace IXTATIX.Entity {
             internal daltatra_sb_ghqyzcbRow(global::System.Data.DataRowBuilder rb) : 
                         base(rb) {
                 this.tabledaltatra_sb_ghqyzcb = ((daltatra_sb_ghqyzcbDataTable)(this.Table));
+            }
+        }
+
+        public class daltatra_sb_ghqyzcbRowChangeEvent : global::System.EventArgs {
+            private daltatra_sb_ghqyzcbRow eventRow;
+            private global::System.Data.DataRowAction eventAction;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public daltatra_sb_ghqyzcbRowChangeEvent(daltatra_sb_ghqyzcbRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public daltatra_sb_ghqyzcbRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -4,12 +4,6 @@ namespace IXTATIX.Entity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_xsspdcmxb")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class daltatra_sb_xsspdcmxb : global::System.Data.DataSet {
 
         public partial class daltatra_sb_xsspdcmxbRow : global::System.Data.DataRow {
