@@ -5,17 +5,11 @@ namespace IXTATIX.Entity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wgspdcmxbzcbcj")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class daltatra_sb_wgspdcmxbzcbcj : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class daltatra_sb_wgspdcmxbzcbcjRow : global::System.Data.DataRow {
+        public partial class daltatra_sb_wgspdcmxbzcbcjRow : global::System.Data.DataRow {
             public bool ysfp_noIsNull() {
                 return this.IsNull(((global::IXTATIX.Entity.daltatra_sb_wgspdcmxbzcbcj.daltatra_sb_wgspdcmxbzcbcjDataTable)(this.Table)).ysfp_noColumn);
             }

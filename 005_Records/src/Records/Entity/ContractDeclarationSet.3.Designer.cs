@@ -1,20 +1,14 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wgspdcmxbzcbcj")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class ContractDeclarationSet : global::System.Data.DataSet {
+    public partial class daltatra_sb_wgspdcmxbzcbcj : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public partial class RecordRow : global::System.Data.DataRow {
+        public partial class daltatra_sb_wgspdcmxbzcbcjRow : global::System.Data.DataRow {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
             GetTelColumn(object e) {

@@ -1,25 +1,17 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wgspdcmxbzcbcj")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class ContractDeclarationSet : global::System.Data.DataSet {
+    public partial class daltatra_sb_wgspdcmxbzcbcj : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class daltatra_sb_wgspdcmxbzcbcjDataTable : global::System.Data.TypedTableBase<RecordRow> {
+        public partial class daltatra_sb_wgspdcmxbzcbcjDataTable : global::System.Data.TypedTableBase<daltatra_sb_wgspdcmxbzcbcjRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public RecordRow AddContractDeclarationRow(string GUID, string ss_ym, string sb_no, string no, string wgfp_dm, string wgfp_no, string gxht_no, System.DateTime htqd_date, string htspmc, string htsppp, string htspgg, string ghf_name, string ghf_nsh, string ghf_dz, string ghf_tel, string ywjbr_name, string ywjbr_tel, System.DateTime kp_date, string wgsp_name, decimal wgsp_qnt, string wgsp_unit, decimal wgsp_jsje, decimal wgsp_se, string fkdw, decimal yfhk_amt, decimal yfsk_amt, string hkzfd_no, string skzfd_no, string wfhkyy, string wfskyy, string hkzf_type, string skzf_type, System.DateTime fk_date, string fkkm, string skdw, string skkhh, string skzh, string yhkkhh, string skkh, string ysdw, string ysdw_nsh, string ysfp_no, decimal yf_amt, string yfzfdw, string ys_type, string ysdj_name, string ysdj_no, string yssp_name, decimal yssp_qnt, decimal sp_weight, decimal sp_size, string fhdw, string fhdz, System.DateTime fh_time, string fhr_name, string fhr_tel, string yddz, string spjsr_name, string jsrdw, string gsrkd_no, string zjr_name, string zjr_dw, string sfz_no, string zjr_tel, string htqd_flag, string hkfc_flag, string spck_flag, string bcsm, string bz_note, string flag, string sb_flag, string sh_flag, string op_user, System.DateTime op_date, string fhfhbz, string AddUserID, string AddTime, string UpdateUserID, string UpdateTime) {
-                RecordRow rowckts_sb_wgspdcmxbzcbcjRow = ((RecordRow)(this.NewRow()));
+            public daltatra_sb_wgspdcmxbzcbcjRow AddContractDeclarationRow(string GUID, string ss_ym, string sb_no, string no, string wgfp_dm, string wgfp_no, string gxht_no, System.DateTime htqd_date, string htspmc, string htsppp, string htspgg, string ghf_name, string ghf_nsh, string ghf_dz, string ghf_tel, string ywjbr_name, string ywjbr_tel, System.DateTime kp_date, string wgsp_name, decimal wgsp_qnt, string wgsp_unit, decimal wgsp_jsje, decimal wgsp_se, string fkdw, decimal yfhk_amt, decimal yfsk_amt, string hkzfd_no, string skzfd_no, string wfhkyy, string wfskyy, string hkzf_type, string skzf_type, System.DateTime fk_date, string fkkm, string skdw, string skkhh, string skzh, string yhkkhh, string skkh, string ysdw, string ysdw_nsh, string ysfp_no, decimal yf_amt, string yfzfdw, string ys_type, string ysdj_name, string ysdj_no, string yssp_name, decimal yssp_qnt, decimal sp_weight, decimal sp_size, string fhdw, string fhdz, System.DateTime fh_time, string fhr_name, string fhr_tel, string yddz, string spjsr_name, string jsrdw, string gsrkd_no, string zjr_name, string zjr_dw, string sfz_no, string zjr_tel, string htqd_flag, string hkfc_flag, string spck_flag, string bcsm, string bz_note, string flag, string sb_flag, string sh_flag, string op_user, System.DateTime op_date, string fhfhbz, string AddUserID, string AddTime, string UpdateUserID, string UpdateTime) {
+                daltatra_sb_wgspdcmxbzcbcjRow rowckts_sb_wgspdcmxbzcbcjRow = ((daltatra_sb_wgspdcmxbzcbcjRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         GUID,
                         ss_ym,
@@ -108,8 +100,8 @@ namespace Records.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public RecordRow FindByGUID(string GUID) {
-                return ((RecordRow)(this.Rows.Find(new object[] {
+            public daltatra_sb_wgspdcmxbzcbcjRow FindByGUID(string GUID) {
+                return ((daltatra_sb_wgspdcmxbzcbcjRow)(this.Rows.Find(new object[] {
                             GUID})));
             }
             
