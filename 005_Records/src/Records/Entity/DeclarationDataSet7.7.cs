@@ -1,22 +1,14 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wtjgqkdcmxb")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class DeclarationDataSet7 : global::System.Data.DataSet {
+    public partial class daltatra_sb_wtjgqkdcmxb : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class daltatra_sb_wtjgqkdcmxbDataTable : global::System.Data.TypedTableBase<DeclarationRow> {
+        public partial class daltatra_sb_wtjgqkdcmxbDataTable : global::System.Data.TypedTableBase<daltatra_sb_wtjgqkdcmxbRow> {
             /// <summary>
             /// Adds one detail line of the declaration table and returns it. The 71 arguments go
             /// into the row in column order, so each one must match the column at the same position
@@ -28,10 +20,10 @@ namespace Records.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public DeclarationRow AddDeclarationRow(string GUID, string ss_ym, string sb_no, string no, string stqy_name, string stqy_dz, string stqy_nsh, string jght_no, string jgsp_name, string ycl_name, decimal ycl_qnt, string ycldw, decimal ycl_dhl, string ycl_jsr, string jxfp_dm, string jxfp_hm, System.DateTime fpkp_date, string jxsp_name, decimal jxsp_qnt, string jxsp_unit, decimal jxjs_amt, decimal jx_se, string fkdw, decimal yfhk_amt, decimal yfsk_amt, string hkzf_type, string skzf_type, string hkzfdj_no, string skzfdj_no, System.DateTime fk_date, string fkkm, string skdw, string skkhh, string skzh, string yhkkhh, string skkh, string wfdkyy, string wfskyy, string ysdw, string ysdw_nsh, string ysfp_no, decimal yf_amt, string yfzfdw, string ys_type, string ysdj_name, string ysdj_no, string yssp_name, decimal yssp_qnt, decimal sp_weight, decimal sp_size, string fhdw, string fhdz, System.DateTime fh_time, string fhr_name, string fhr_tel, string yddz, string spjsr_name, string jsrdw, string gsrkd_no, string bz_note, string flag, string sb_flag, string sh_flag, string op_user, System.DateTime op_date, string qylxbz, string fhfhbz, string AddUserID, string AddTime, string UpdateUserID, string UpdateTime) {
+            public daltatra_sb_wtjgqkdcmxbRow Adddaltatra_sb_wtjgqkdcmxbRow(string GUID, string ss_ym, string sb_no, string no, string stqy_name, string stqy_dz, string stqy_nsh, string jght_no, string jgsp_name, string ycl_name, decimal ycl_qnt, string ycldw, decimal ycl_dhl, string ycl_jsr, string jxfp_dm, string jxfp_hm, System.DateTime fpkp_date, string jxsp_name, decimal jxsp_qnt, string jxsp_unit, decimal jxjs_amt, decimal jx_se, string fkdw, decimal yfhk_amt, decimal yfsk_amt, string hkzf_type, string skzf_type, string hkzfdj_no, string skzfdj_no, System.DateTime fk_date, string fkkm, string skdw, string skkhh, string skzh, string yhkkhh, string skkh, string wfdkyy, string wfskyy, string ysdw, string ysdw_nsh, string ysfp_no, decimal yf_amt, string yfzfdw, string ys_type, string ysdj_name, string ysdj_no, string yssp_name, decimal yssp_qnt, decimal sp_weight, decimal sp_size, string fhdw, string fhdz, System.DateTime fh_time, string fhr_name, string fhr_tel, string yddz, string spjsr_name, string jsrdw, string gsrkd_no, string bz_note, string flag, string sb_flag, string sh_flag, string op_user, System.DateTime op_date, string qylxbz, string fhfhbz, string AddUserID, string AddTime, string UpdateUserID, string UpdateTime) {
                 // NewRow builds a detached row that already has this table's schema, which is why
-                // the cast to DeclarationRow holds.
-                DeclarationRow rowDeclarationRow = ((DeclarationRow)(this.NewRow()));
+                // the cast to daltatra_sb_wtjgqkdcmxbRow holds.
+                daltatra_sb_wtjgqkdcmxbRow rowDeclarationRow = ((daltatra_sb_wtjgqkdcmxbRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         GUID,
                         ss_ym,
@@ -122,8 +114,8 @@ namespace Records.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public DeclarationRow FindByGUID(string GUID) {
-                return ((DeclarationRow)(this.Rows.Find(new object[] {
+            public daltatra_sb_wtjgqkdcmxbRow FindByGUID(string GUID) {
+                return ((daltatra_sb_wtjgqkdcmxbRow)(this.Rows.Find(new object[] {
                             GUID})));
             }
             
