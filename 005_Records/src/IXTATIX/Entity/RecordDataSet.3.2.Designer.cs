@@ -4,115 +4,109 @@ namespace IXTATIX.Entity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_gncgspqkmxb")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class RecordDataSet : global::System.Data.DataSet {
+    public partial class daltatra_sb_gncgspqkmxb : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class daltatra_sb_gncgspqkmxbRow : global::System.Data.DataRow {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetTimeColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).fh_timeColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).fh_timeColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetFhrNameColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).fhr_nameColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).fhr_nameColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetFhrTelColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).fhr_telColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).fhr_telColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetYddzColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).yddzColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).yddzColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetSpjsrNameColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).spjsr_nameColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).spjsr_nameColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetJsrdwColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).jsrdwColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).jsrdwColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetGsrkNoColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).gsrkd_noColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).gsrkd_noColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetBgdNoColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).bgd_noColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).bgd_noColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetBcsmNoteColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).bcsm_noteColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).bcsm_noteColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetFlagColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).flagColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetSbFlagColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).sb_flagColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).sb_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetShFlagColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).sh_flagColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).sh_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetOpUserColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).op_userColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).op_userColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetOpDateColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).op_dateColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).op_dateColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetBsyColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).bsyColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).bsyColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetTxrqColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).txrqColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).txrqColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetAddUserIdColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).AddUserIDColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).AddUserIDColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetAddTimeColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).AddTimeColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).AddTimeColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetUpdateUserIdColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).UpdateUserIDColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).UpdateUserIDColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetUpdateTimeColumn(object table) {
-                return ((RecordDataSet.daltatra_sb_gncgspqkmxbDataTable)(table)).UpdateTimeColumn;
+                return ((daltatra_sb_gncgspqkmxb.daltatra_sb_gncgspqkmxbDataTable)(table)).UpdateTimeColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
