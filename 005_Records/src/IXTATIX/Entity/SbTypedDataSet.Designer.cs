@@ -10,7 +10,7 @@ namespace IXTATIX.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("zyhw_sb")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class SbTypedDataSet : global::System.Data.DataSet {
+    public partial class zyhw_sb : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataTable class.
