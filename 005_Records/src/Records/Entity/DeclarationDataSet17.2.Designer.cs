@@ -1,4 +1,4 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     [System.Serializable]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -9,7 +9,7 @@ namespace Records.Entity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class DeclarationDataSet17 : global::System.Data.DataSet {
+    public partial class ixtatix_bb : global::System.Data.DataSet {
         
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
@@ -62,46 +62,46 @@ namespace Records.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitializeColumns() {
-				this.columnId = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13708), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText01 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13726), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText02 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13744), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText03 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13766), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText04 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13782), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText05 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(5414), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText06 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13798), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText07 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2108), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText08 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2202), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText09 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2298), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnDate = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(8540), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
-				this.columnText10 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2314), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnValue01 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13812), typeof(decimal), null, global::System.Data.MappingType.Element);
-				this.columnText11 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13830), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText12 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13846), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText13 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2330), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText14 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2346), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText15 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2362), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnValue02 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2378), typeof(decimal), null, global::System.Data.MappingType.Element);
-				this.columnValue03 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13924), typeof(decimal), null, global::System.Data.MappingType.Element);
-				this.columnValue04 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13940), typeof(decimal), null, global::System.Data.MappingType.Element);
-				this.columnValue05 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13956), typeof(decimal), null, global::System.Data.MappingType.Element);
-				this.columnValue06 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13976), typeof(decimal), null, global::System.Data.MappingType.Element);
-				this.columnValue07 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(13986), typeof(decimal), null, global::System.Data.MappingType.Element);
-				this.columnValue08 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(14010), typeof(decimal), null, global::System.Data.MappingType.Element);
-				this.columnText16 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(14034), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText17 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(8558), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText18 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(8648), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText19 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(228), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText20 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2440), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText21 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(256), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText22 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2404), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText23 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(14056), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText24 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2422), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText25 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(8634), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText26 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2130), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText27 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(14074), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText28 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2470), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText29 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(2480), typeof(string), null, global::System.Data.MappingType.Element);
-				this.columnText30 = new global::System.Data.DataColumn(Resources.StringTable.pvWfPt3kYfl(268), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnId = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13708), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText01 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13726), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText02 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13744), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText03 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13766), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText04 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13782), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText05 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(5414), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText06 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13798), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText07 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2108), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText08 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2202), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText09 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2298), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnDate = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8540), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+				this.columnText10 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2314), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnValue01 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13812), typeof(decimal), null, global::System.Data.MappingType.Element);
+				this.columnText11 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13830), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText12 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13846), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText13 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2330), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText14 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2346), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText15 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2362), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnValue02 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2378), typeof(decimal), null, global::System.Data.MappingType.Element);
+				this.columnValue03 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13924), typeof(decimal), null, global::System.Data.MappingType.Element);
+				this.columnValue04 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13940), typeof(decimal), null, global::System.Data.MappingType.Element);
+				this.columnValue05 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13956), typeof(decimal), null, global::System.Data.MappingType.Element);
+				this.columnValue06 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13976), typeof(decimal), null, global::System.Data.MappingType.Element);
+				this.columnValue07 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13986), typeof(decimal), null, global::System.Data.MappingType.Element);
+				this.columnValue08 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14010), typeof(decimal), null, global::System.Data.MappingType.Element);
+				this.columnText16 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14034), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText17 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8558), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText18 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8648), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText19 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(228), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText20 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2440), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText21 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(256), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText22 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2404), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText23 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14056), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText24 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2422), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText25 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8634), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText26 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2130), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText27 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14074), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText28 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2470), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText29 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2480), typeof(string), null, global::System.Data.MappingType.Element);
+				this.columnText30 = new global::System.Data.DataColumn(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(268), typeof(string), null, global::System.Data.MappingType.Element);
 				base.Columns.Add(this.columnId);
 				base.Columns.Add(this.columnText01);
 				base.Columns.Add(this.columnText02);
@@ -142,81 +142,81 @@ namespace Records.Entity {
 				base.Columns.Add(this.columnText28);
 				base.Columns.Add(this.columnText29);
 				base.Columns.Add(this.columnText30);
-				this.Constraints.Add(new global::System.Data.UniqueConstraint(Resources.StringTable.pvWfPt3kYfl(47774), new global::System.Data.DataColumn[] {
+				this.Constraints.Add(new global::System.Data.UniqueConstraint(global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(47774), new global::System.Data.DataColumn[] {
                             this.columnId}, false));
 				this.columnId.AutoIncrementSeed = -1;
 				this.columnId.AutoIncrementStep = -1;
 				this.columnId.AllowDBNull = false;
 				this.columnId.Unique = true;
-				this.columnId.Caption = Resources.StringTable.pvWfPt3kYfl(14088);
-				this.columnText01.Caption = Resources.StringTable.pvWfPt3kYfl(297532);
+				this.columnId.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14088);
+				this.columnText01.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297532);
 				this.columnText01.MaxLength = 10;
-				this.columnText02.Caption = Resources.StringTable.pvWfPt3kYfl(14120);
+				this.columnText02.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14120);
 				this.columnText02.MaxLength = 50;
-				this.columnText03.Caption = Resources.StringTable.pvWfPt3kYfl(297546);
+				this.columnText03.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297546);
 				this.columnText03.MaxLength = 2;
-				this.columnText04.Caption = Resources.StringTable.pvWfPt3kYfl(297564);
+				this.columnText04.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297564);
 				this.columnText04.MaxLength = 20;
-				this.columnText05.Caption = Resources.StringTable.pvWfPt3kYfl(297582);
+				this.columnText05.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297582);
 				this.columnText05.MaxLength = 6;
-				this.columnText06.Caption = Resources.StringTable.pvWfPt3kYfl(297596);
+				this.columnText06.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297596);
 				this.columnText06.MaxLength = 2;
-				this.columnText07.Caption = Resources.StringTable.pvWfPt3kYfl(297610);
+				this.columnText07.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297610);
 				this.columnText07.MaxLength = 4;
-				this.columnText08.Caption = Resources.StringTable.pvWfPt3kYfl(297624);
+				this.columnText08.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297624);
 				this.columnText08.MaxLength = 20;
-				this.columnText09.Caption = Resources.StringTable.pvWfPt3kYfl(297642);
+				this.columnText09.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297642);
 				this.columnText09.MaxLength = 30;
-				this.columnDate.Caption = Resources.StringTable.pvWfPt3kYfl(116156);
-				this.columnText10.Caption = Resources.StringTable.pvWfPt3kYfl(297658);
+				this.columnDate.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(116156);
+				this.columnText10.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297658);
 				this.columnText10.MaxLength = 21;
-				this.columnValue01.Caption = Resources.StringTable.pvWfPt3kYfl(297674);
-				this.columnText11.Caption = Resources.StringTable.pvWfPt3kYfl(297702);
+				this.columnValue01.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297674);
+				this.columnText11.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297702);
 				this.columnText11.MaxLength = 10;
-				this.columnText12.Caption = Resources.StringTable.pvWfPt3kYfl(297716);
+				this.columnText12.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297716);
 				this.columnText12.MaxLength = 20;
-				this.columnText13.Caption = Resources.StringTable.pvWfPt3kYfl(297732);
+				this.columnText13.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297732);
 				this.columnText13.MaxLength = 12;
-				this.columnText14.Caption = Resources.StringTable.pvWfPt3kYfl(130056);
+				this.columnText14.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(130056);
 				this.columnText14.MaxLength = 20;
-				this.columnText15.Caption = Resources.StringTable.pvWfPt3kYfl(14374);
+				this.columnText15.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14374);
 				this.columnText15.MaxLength = 8;
-				this.columnValue02.Caption = Resources.StringTable.pvWfPt3kYfl(297750);
-				this.columnValue03.Caption = Resources.StringTable.pvWfPt3kYfl(297776);
-				this.columnValue04.Caption = Resources.StringTable.pvWfPt3kYfl(297804);
-				this.columnValue05.Caption = Resources.StringTable.pvWfPt3kYfl(297830);
-				this.columnValue06.Caption = Resources.StringTable.pvWfPt3kYfl(14506);
-				this.columnValue07.Caption = Resources.StringTable.pvWfPt3kYfl(297860);
-				this.columnValue08.Caption = Resources.StringTable.pvWfPt3kYfl(297890);
-				this.columnText16.Caption = Resources.StringTable.pvWfPt3kYfl(297920);
+				this.columnValue02.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297750);
+				this.columnValue03.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297776);
+				this.columnValue04.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297804);
+				this.columnValue05.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297830);
+				this.columnValue06.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14506);
+				this.columnValue07.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297860);
+				this.columnValue08.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297890);
+				this.columnText16.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297920);
 				this.columnText16.MaxLength = 12;
-				this.columnText17.Caption = Resources.StringTable.pvWfPt3kYfl(18398);
+				this.columnText17.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(18398);
 				this.columnText17.MaxLength = 4;
-				this.columnText18.Caption = Resources.StringTable.pvWfPt3kYfl(14640);
+				this.columnText18.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14640);
 				this.columnText18.MaxLength = 4;
-				this.columnText19.Caption = Resources.StringTable.pvWfPt3kYfl(297938);
+				this.columnText19.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(297938);
 				this.columnText19.MaxLength = 200;
-				this.columnText20.Caption = Resources.StringTable.pvWfPt3kYfl(14674);
+				this.columnText20.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14674);
 				this.columnText20.MaxLength = 1;
-				this.columnText21.Caption = Resources.StringTable.pvWfPt3kYfl(14692);
+				this.columnText21.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14692);
 				this.columnText21.MaxLength = 1;
-				this.columnText22.Caption = Resources.StringTable.pvWfPt3kYfl(2868);
+				this.columnText22.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2868);
 				this.columnText22.MaxLength = 1;
-				this.columnText23.Caption = Resources.StringTable.pvWfPt3kYfl(14702);
+				this.columnText23.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14702);
 				this.columnText23.MaxLength = 2;
-				this.columnText24.Caption = Resources.StringTable.pvWfPt3kYfl(14716);
+				this.columnText24.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14716);
 				this.columnText24.MaxLength = 1;
-				this.columnText25.Caption = Resources.StringTable.pvWfPt3kYfl(107964);
+				this.columnText25.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(107964);
 				this.columnText25.MaxLength = 30;
-				this.columnText26.Caption = Resources.StringTable.pvWfPt3kYfl(149954);
+				this.columnText26.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(149954);
 				this.columnText26.MaxLength = 2;
-				this.columnText27.Caption = Resources.StringTable.pvWfPt3kYfl(14766);
+				this.columnText27.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14766);
 				this.columnText27.MaxLength = 1;
-				this.columnText28.Caption = Resources.StringTable.pvWfPt3kYfl(6080);
+				this.columnText28.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(6080);
 				this.columnText28.MaxLength = 75;
-				this.columnText29.Caption = Resources.StringTable.pvWfPt3kYfl(6092);
+				this.columnText29.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(6092);
 				this.columnText29.MaxLength = 20;
-				this.columnText30.Caption = Resources.StringTable.pvWfPt3kYfl(2966);
+				this.columnText30.Caption = global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2966);
 				this.columnText30.MaxLength = 20;
             }
         }
