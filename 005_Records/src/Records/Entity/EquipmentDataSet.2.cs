@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     [global::System.Serializable()]
@@ -9,7 +9,7 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wgzhslgtssbb")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class EquipmentDataSet : global::System.Data.DataSet {
+    public partial class daltatra_sb_wgzhslgtssbb : global::System.Data.DataSet {
         
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]

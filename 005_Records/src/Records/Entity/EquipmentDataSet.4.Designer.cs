@@ -1,16 +1,10 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wgzhslgtssbb")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class EquipmentDataSet : global::System.Data.DataSet {
+    public partial class daltatra_sb_wgzhslgtssbb : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
@@ -19,117 +13,117 @@ namespace Records.Entity {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetNoColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).noColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).noColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetCmnameColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).cmnameColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).cmnameColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetCmunitColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).cmunitColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).cmunitColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetQntColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).qntColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).qntColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetAmtColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).amtColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).amtColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetTslColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).tslColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).tslColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetTsAmtColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).ts_amtColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).ts_amtColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetNoteColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).noteColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).noteColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetZhslgyjColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).zhslgyjColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).zhslgyjColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetSbrColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).sbrColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).sbrColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetSlgfzrColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).slgfzrColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).slgfzrColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetSbrqColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).sbrqColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).sbrqColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetFlagColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).flagColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetSbFlagColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).sb_flagColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).sb_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetShFlagColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).sh_flagColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).sh_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetShTimeColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).sh_timeColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).sh_timeColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetWjblbshlssshyjColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).wjblbshlssshyjColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).wjblbshlssshyjColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetLbshlssjbrxmColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).lbshlssjbrxmColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).lbshlssjbrxmColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetLbshlssjbrjbrqColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).lbshlssjbrjbrqColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).lbshlssjbrjbrqColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetLbshlssfzrxmColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).lbshlssfzrxmColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).lbshlssfzrxmColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetLbshlssfzrshrqColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).lbshlssfzrshrqColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).lbshlssfzrshrqColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetAddTimeColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).AddTimeColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).AddTimeColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetUpdateTimeColumn(object table) {
-                return ((EquipmentDataSet.daltatra_sb_wgzhslgtssbbDataTable)(table)).UpdateTimeColumn;
+                return ((daltatra_sb_wgzhslgtssbb.daltatra_sb_wgzhslgtssbbDataTable)(table)).UpdateTimeColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
