@@ -107,7 +107,7 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 刷新：加载期间菜单栏不可用，f_Refresh 没有恢复时按原状态恢复
         /// </summary>
-        protected void RunRefresh()
+        public void RunRefresh()
         {
             Dictionary<Control, bool> enabled = new Dictionary<Control, bool>();
             foreach (Control c in MenuBar.Controls)

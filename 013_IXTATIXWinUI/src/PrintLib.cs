@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Security;
+using System.Text;
+using System.Windows.Forms;
+using IXTATIX.BusinessObject;
+using IXTATIX.Common;
+using IXTATIX.Plugin;
+using Microsoft.Reporting.WinForms;
+
+namespace IXTATIX.WinUI
+{
+    /// <summary>
+    /// 打印与导出：报表在预览窗体的报表控件中显示（业务层和插件经 PrintViewBase.IPBase、PluginCommon.PrintService 调用），
+    /// 表格数据导出为 Excel 工作簿。建立实例即登记为打印服务。
+    /// </summary>
+    public class PrintLib : IPrintViewBase, IPrintService
+    {
+        public PrintLib()
+        {
+            PrintViewBase.IPBase = this;
+            PluginCommon.PrintService = this;
+        }
+
+        public void PrintView(string ReportName, DataTable dt, object r_parameter, Stream RdlcStream = null)
+        {
+            PrintView(ReportName, new DataTable[] { dt }, r_parameter, RdlcStream);
+        }
+
+        /// <summary>
+        /// 报表预览：报表定义取 RdlcStream，没有时取程序目录 Report 下的 ReportName.rdlc；每张表是一个同名数据源
+        /// </summary>
+        public void PrintView(string ReportName, DataTable[] dt, object r_parameter, Stream RdlcStream = null)
+        {
+            Form preview = new Form();
+            ReportViewer viewer = new ReportViewer();
+            viewer.Dock = DockStyle.Fill;
+            if (RdlcStream != null)
+            {
+                viewer.LocalReport.LoadReportDefinition(RdlcStream);
+            }
+            else
+            {
+                viewer.LocalReport.ReportPath = Path.Combine(Path.Combine(FrameworkInfomation.AppBase, "Report"), ReportName + ".rdlc");
+            }
+            foreach (DataTable table in dt)
+            {
+                viewer.LocalReport.DataSources.Add(new ReportDataSource(string.IsNullOrEmpty(table.TableName) ? ReportName : table.TableName, table));
+            }
+            IEnumerable<ReportParameter> parameters = r_parameter as IEnumerable<ReportParameter>;
+            if (parameters != null)
+            {
+                viewer.LocalReport.SetParameters(parameters);
+            }
+            else if (r_parameter is ReportParameter)
+            {
+                viewer.LocalReport.SetParameters((ReportParameter)r_parameter);
+            }
+            preview.Name = "Frm_PrintView";
+            preview.Text = ReportName;
+            preview.Size = new System.Drawing.Size(900, 650);
+            preview.StartPosition = FormStartPosition.CenterScreen;
+            preview.Controls.Add(viewer);
+            viewer.RefreshReport();
+            preview.Show();
+        }
+
+        /// <summary>
+        /// 把表导出为 Excel 工作簿（XML 电子表格）：第一行为列标题（Caption），其余为数据。
+        /// template 是原来套用的模板目录；本程序不带模板，工作簿按表新建。
+        /// </summary>
+        public static void Export_Excel(DataTable dt, string template, string filePath)
+        {
+            string sheetName = string.IsNullOrEmpty(dt.TableName) ? "Sheet1" : dt.TableName;
+            StringBuilder xml = new StringBuilder();
+            xml.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
+            xml.AppendLine("<?mso-application progid=\"Excel.Sheet\"?>");
+            xml.AppendLine("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">");
+            xml.AppendLine("<Worksheet ss:Name=\"" + SecurityElement.Escape(sheetName) + "\"><Table>");
+            xml.Append("<Row>");
+            foreach (DataColumn column in dt.Columns)
+            {
+                xml.Append(Cell(column.Caption, false));
+            }
+            xml.AppendLine("</Row>");
+            foreach (DataRow row in dt.Rows)
+            {
+                xml.Append("<Row>");
+                foreach (DataColumn column in dt.Columns)
+                {
+                    object value = row[column];
+                    bool number = value is decimal || value is double || value is float || value is int || value is long || value is short;
+                    xml.Append(Cell(value == DBNull.Value ? "" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture), number));
+                }
+                xml.AppendLine("</Row>");
+            }
+            xml.AppendLine("</Table></Worksheet></Workbook>");
+            string directory = Path.GetDirectoryName(filePath);
+            if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory))
+            {
+                Directory.CreateDirectory(directory);
+            }
+            File.WriteAllText(filePath, xml.ToString(), Encoding.UTF8);
+        }
+
+        private static string Cell(string value, bool number)
+        {
+            return "<Cell><Data ss:Type=\"" + (number ? "Number" : "String") + "\">" + SecurityElement.Escape(value) + "</Data></Cell>";
+        }
+    }
+}
