@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using IXTATIX.Entity;
 using IXTATIX.BusinessObject;
-using IXTATIX.CommPara;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace IXTATIX.WinUI

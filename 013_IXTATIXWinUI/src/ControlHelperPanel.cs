@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
-using IXTATIX.BusinessObject.Models;
 
 namespace IXTATIX.WinUI
 {

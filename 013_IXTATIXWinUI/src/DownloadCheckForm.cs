@@ -7,7 +7,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
-using Core.Security;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
 using IXTATIX.Entity;

@@ -11,7 +11,6 @@ using System.Text;
 using System.Collections;
 using IXTATIX.BusinessObject;
 using IXTATIX.Entity;
-using Core.Security;
 
 namespace IXTATIX.WinUI 
 { 

@@ -1,6 +1,5 @@
 using IXTATIX.Common;
 using IXTATIX.BusinessObject;
-using Core.Security;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -2,7 +2,6 @@ using System;
 using IXTATIX.Common;
 using IXTATIX.BusinessObject;
 using System.Windows.Forms;
-using PushPanel;
 
 namespace IXTATIX.WinUI
 {

@@ -6,9 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
-using IXTATIX.Entity.BusinessEntity;
-using IXTATIX.Entity.FrameworkEntity;
-using IXTATIX.Resources;
+using IXTATIX.WinUI.Properties;
 
 namespace IXTATIX.WinUI
 {

@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using IXTATIX.BusinessObject;
-using IXTATIX.Global;
 using IXTATIX.Entity;
-using IXTATIX.Global.frm;
-using pkControl.Controls;
-using pkControl.Forms;
 using System.Linq;
-using IXTATIX.Common.Functions;
 
 namespace IXTATIX.WinUI
 {

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using IXTATIX.BLL;
 using IXTATIX.Entity;
-using IXTATIX.CommonBase;
-using IXTATIX.CommonTool;
 namespace IXTATIX.WinUI
 {
     public partial class Frm_Bgd_Down : Frm_PopBase

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using IXTATIX.Common;
-using IXTATIX.Common.Config;
-using IXTATIX.Common.Util;
 
 namespace IXTATIX.WinUI
 {

@@ -6,12 +6,8 @@ using System.Windows.Forms;
 
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
-using IXTATIX.DAL;
 using IXTATIX.Entity;
-using DockSample.Customization;
 using bbitem = IXTATIX.BusinessObject;
-using IXTATIX.Utils;
-using IXTATIX.cwbb;
 
 namespace IXTATIX.WinUI
 {

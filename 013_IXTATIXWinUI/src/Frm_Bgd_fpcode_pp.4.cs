@@ -1,4 +1,3 @@
-using CC;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,13 +6,9 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using IXTATIX.BLL;
-using IXTATIX.BLL.Common;
 using IXTATIX.Common;
-using IXTATIX.DAL;
 using IXTATIX.Entity;
 using WeifenLuo.WinFormsUI.Docking;
-using xyzy;
 namespace IXTATIX.WinUI
 {
     public partial class Frm_Bgd_fpcode_pp : Frm_PopBase

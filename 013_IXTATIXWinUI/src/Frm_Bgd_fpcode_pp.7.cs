@@ -4,10 +4,7 @@ using System;
 using System.Data;
 using System.Linq;
 using IXTATIX.BusinessObject;
-using IXTATIX.Common.Methods;
-using IXTATIX.Common.Constants;
 using System.Windows.Forms;
-using GeneCode;
 
 #endregion
 

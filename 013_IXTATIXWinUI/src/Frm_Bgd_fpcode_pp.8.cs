@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using IXTATIX.BLL;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
 using IXTATIX.Entity;

@@ -5,13 +5,6 @@ namespace IXTATIX.WinUI
 	using System.Linq;
 	using System.Windows.Forms;
 
-	using IXTATIX.BusinessObject.CS;
-	using IXTATIX.Common.BaseClass;
-	using IXTATIX.Common.BaseControl;
-	using IXTATIX.Common.Methods;
-	using IXTATIX.Common.Style;
-	using IXTATIX.Entity.BO;
-	using IXTATIX.Entity.Common;
 
 	public partial class Frm_Bgd_fpcode_pp_Old : Frm_PopBase
 	{

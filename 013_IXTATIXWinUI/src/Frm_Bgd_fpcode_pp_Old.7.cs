@@ -3,7 +3,6 @@ using IXTATIX.Common ;
 using IXTATIX.BusinessObject ;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using PushPanel;
 
 namespace IXTATIX.WinUI
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
-using IXTATIX.WinUI.Public;
 
 namespace IXTATIX.WinUI
 {

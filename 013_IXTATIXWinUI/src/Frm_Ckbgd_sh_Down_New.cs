@@ -1,6 +1,5 @@
 namespace IXTATIX.WinUI
 {
-    using Core.Security;
     using System;
     using System.ComponentModel;
     using System.Data;

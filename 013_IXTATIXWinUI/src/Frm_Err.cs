@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
-using IXTATIX.Controls;
 
 namespace IXTATIX.WinUI
 {

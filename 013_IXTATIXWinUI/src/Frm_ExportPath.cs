@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Core.Security;
 using IXTATIX.Common;
 
 namespace IXTATIX.WinUI

@@ -9,7 +9,6 @@ namespace IXTATIX.WinUI
     using System.Text;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
-    using Core.Security;
     using mshtml;
     using Newtonsoft.Json;
     using IXTATIX.BusinessObject;

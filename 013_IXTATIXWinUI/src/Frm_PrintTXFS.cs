@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
-using IXTATIX.Controls;
 using IXTATIX.Entity;
 
 namespace IXTATIX.WinUI

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
-using IXTATIX.UI;
 
 namespace IXTATIX.WinUI
 {

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
-using IXTATIX.BusinessObject.BasicData;
-using IXTATIX.BusinessObject.Production;
-using IXTATIX.WinUI.WinUICommon;
 using IXTATIX.Common;
 using IXTATIX.Entity;
 

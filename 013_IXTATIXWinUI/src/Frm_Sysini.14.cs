@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Management;
 
-using PushPanel;
 using WeifenLuo.WinFormsUI.Docking;
 using Microsoft.Reporting.WinForms;
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace IXTATIX.WinUI
 {
-	public partial class Frm_Sysini : WeifenLuo.WinFormsUI.Docking.DockContent, IXTATIX.Common.ICmdTools
+	public partial class Frm_Sysini : WeifenLuo.WinFormsUI.Docking.DockContent, ICmdTools
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public Frm_Sysini() {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms ;
 using System.Drawing ;
 
-using Core.Security ;
 using IXTATIX.BusinessObject ;
 using IXTATIX.Common ;
 

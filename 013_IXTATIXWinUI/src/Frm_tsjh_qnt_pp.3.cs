@@ -1,16 +1,13 @@
 namespace IXTATIX.WinUI
 {
-    using MemoryUtility;
     using System;
     using System.Data;
     using System.Windows.Forms;
     using WeifenLuo.WinFormsUI.Docking;
     using IXTATIX.Common;
-    using IXTATIX.DBManager;
     using IXTATIX.BusinessObject;
     using IXTATIX.Entity;
     using System.Linq;
-    using IXTATIX.Const;
 
     public partial class Frm_tsjh_qnt_pp : Frm_PopBase
     {

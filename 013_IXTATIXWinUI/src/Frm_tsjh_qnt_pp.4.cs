@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using WelroTix.Library.Utility;
-using WelroTix.Library.Utility.Extensions;
-using WelroTix.Library.Exceptions;
 
 using IXTATIX.Common;
 

@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Xml;
-using IXTATIX.BLL.Query;
 using IXTATIX.Common;
-using IXTATIX.Common.Method;
 using IXTATIX.Entity;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using IXTATIX.BLL.BusinessLibrary;
 
 namespace IXTATIX.WinUI
 {

@@ -1,6 +1,4 @@
-using IXTATIX.BO;
 using IXTATIX.Common;
-using IXTATIX.Common.Components;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

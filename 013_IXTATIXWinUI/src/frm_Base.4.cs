@@ -4,8 +4,6 @@ using System.Data;
 using System.Drawing;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
-using IXTATIX.BLL;
-using IXTATIX.BaseCommon;
 
 namespace IXTATIX.WinUI
 {

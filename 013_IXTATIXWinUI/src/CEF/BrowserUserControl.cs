@@ -3,7 +3,6 @@ using System.IO;
 using System.Windows.Forms;
 using CefSharp;
 using CefSharp.WinForms;
-using IXTATIX.WinUI.CEF.Handlers;
 using IXTATIX.WinUI.CEF;
 
 //user control to create embed the Chromium browser

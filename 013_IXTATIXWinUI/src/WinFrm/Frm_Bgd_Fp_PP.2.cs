@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
-using IXTATIX.UIBase;
 using IXTATIX.Entity;
 using IXTATIX.DBDAL;
 using IXTATIX.BusinessObject;

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using IXTATIX.WinUI.WinFrm;
-using IXTATIX.WinUI.WinFrm.BaseControl;
 
 using IXTATIX.Common;
 using IXTATIX.Entity;
