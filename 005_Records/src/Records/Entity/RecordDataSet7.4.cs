@@ -1,4 +1,5 @@
-namespace Records.Entity {
+namespace IXTATIX.Entity {
+    using LookupStrings = global::Records.Entity.LookupStrings;
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
@@ -8,7 +9,7 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("lsjh_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class RecordDataSet7 : global::System.Data.DataSet {
+    public partial class lsjh_fk : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
