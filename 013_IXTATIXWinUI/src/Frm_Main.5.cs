@@ -122,13 +122,13 @@ namespace IXTATIX.WinUI
             }
             DataTable table = role.Tables[tableIndex];
             DataSet read = SysDataBiz.ExecuteDataSet("select * from " + table.TableName + " where " + RoleIdColumn + " = ?", table.TableName, roleId);
-            role.Merge(read, false, MissingSchemaAction.Ignore);
+            role.Merge(read);
             return role;
         }
 
         private static void MergeDataSets(DataSet target, DataSet source)
         {
-            target.Merge(source, false, MissingSchemaAction.Ignore);
+            target.Merge(source);
         }
 
         /// <summary>
