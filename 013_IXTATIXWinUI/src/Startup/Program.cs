@@ -14,6 +14,7 @@ using System.Security.Cryptography;
 using IXTATIX.WinUI;
 using System.Threading;
 using Microsoft.Win32;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 
 namespace Startup {
     static class StartupProgram {
