@@ -6,7 +6,7 @@ namespace IXTATIX.WinUI
     /// 主窗体停靠面板的主题：DockPanelSuite 3 要求停靠面板设定主题才能显示停靠窗体，
     /// 其配色在 Skin 上（2.x 时在 DockPanel.Skin 上）。这里沿用停靠面板自带的默认部件，配色取窗体设计时建立的 Skin。
     /// </summary>
-    internal class DockPanelTheme : ThemeBase
+    public class DockPanelTheme : ThemeBase
     {
         public DockPanelTheme(ThemeBase defaultTheme, DockPanelSkin skin)
         {
