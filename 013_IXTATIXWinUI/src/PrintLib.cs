@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Security;
@@ -8,12 +7,11 @@ using System.Windows.Forms;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
 using IXTATIX.Plugin;
-using Microsoft.Reporting.WinForms;
 
 namespace IXTATIX.WinUI
 {
     /// <summary>
-    /// 打印与导出：报表在预览窗体的报表控件中显示（业务层和插件经 PrintViewBase.IPBase、PluginCommon.PrintService 调用），
+    /// 打印与导出：报表在预览窗体（Frm_Print）中显示（业务层和插件经 PrintViewBase.IPBase、PluginCommon.PrintService 调用），
     /// 表格数据导出为 Excel 工作簿。建立实例即登记为打印服务。
     /// </summary>
     public class PrintLib : IPrintViewBase, IPrintService
@@ -30,41 +28,11 @@ namespace IXTATIX.WinUI
         }
 
         /// <summary>
-        /// 报表预览：报表定义取 RdlcStream，没有时取程序目录 Report 下的 ReportName.rdlc；每张表是一个同名数据源
+        /// 报表预览（Frm_Print）
         /// </summary>
         public void PrintView(string ReportName, DataTable[] dt, object r_parameter, Stream RdlcStream = null)
         {
-            Form preview = new Form();
-            ReportViewer viewer = new ReportViewer();
-            viewer.Dock = DockStyle.Fill;
-            if (RdlcStream != null)
-            {
-                viewer.LocalReport.LoadReportDefinition(RdlcStream);
-            }
-            else
-            {
-                viewer.LocalReport.ReportPath = Path.Combine(Path.Combine(FrameworkInfomation.AppBase, "Report"), ReportName + ".rdlc");
-            }
-            foreach (DataTable table in dt)
-            {
-                viewer.LocalReport.DataSources.Add(new ReportDataSource(string.IsNullOrEmpty(table.TableName) ? ReportName : table.TableName, table));
-            }
-            IEnumerable<ReportParameter> parameters = r_parameter as IEnumerable<ReportParameter>;
-            if (parameters != null)
-            {
-                viewer.LocalReport.SetParameters(parameters);
-            }
-            else if (r_parameter is ReportParameter)
-            {
-                viewer.LocalReport.SetParameters((ReportParameter)r_parameter);
-            }
-            preview.Name = "Frm_PrintView";
-            preview.Text = ReportName;
-            preview.Size = new System.Drawing.Size(900, 650);
-            preview.StartPosition = FormStartPosition.CenterScreen;
-            preview.Controls.Add(viewer);
-            viewer.RefreshReport();
-            preview.Show();
+            new Frm_Print(ReportName, dt, r_parameter, RdlcStream).Show();
         }
 
         /// <summary>
