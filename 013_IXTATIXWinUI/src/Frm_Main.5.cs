@@ -28,6 +28,11 @@ namespace IXTATIX.WinUI
         internal const string RoleIdColumn = "UserRoleID";
         internal const string MenuNameColumn = "Menu_Name";
 
+        /// <summary>
+        /// 首页窗体
+        /// </summary>
+        private const string HomePageName = "Frm_Sysini";
+
         private const int WM_SYSCOMMAND = 0x0112;
 
         [DllImport("user32.dll")]
@@ -71,6 +76,7 @@ namespace IXTATIX.WinUI
                 UpdateInfoLabels();
                 LoadRoleMenus();
                 ApplyDockTheme();
+                menuLibrary.OpenFrm(HomePageName);
                 RegisterHotKey();
                 SetTimerEnabled(this.blinkTimer, CheckBusinessStatus());
             }

@@ -12,6 +12,11 @@ namespace IXTATIX.WinUI
     /// </summary>
     public class MenuLib : IMenuLib
     {
+        /// <summary>
+        /// 首页（首页窗体建立时登记）
+        /// </summary>
+        public static DockContent frm_sysini;
+
         private readonly Form mainForm;
         private readonly DockPanel dockPanel;
         private readonly Dictionary<string, DF_MenuItem> menuItems = new Dictionary<string, DF_MenuItem>();

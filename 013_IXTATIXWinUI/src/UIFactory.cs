@@ -600,8 +600,8 @@ namespace IXTATIX.WinUI
         /// </summary>
         public void Frm_Sysini_Uri(string strCmd)
         {
-            Form home = SysService.SysMenuLib.FrmIsOpen("Frm_Sysini");
-            if (home == null)
+            Form home = MenuLib.frm_sysini;
+            if (home == null || home.IsDisposed)
             {
                 home = new Frm_Sysini();
                 if (strCmd == "blank")
