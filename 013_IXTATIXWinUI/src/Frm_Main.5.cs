@@ -28,6 +28,11 @@ namespace IXTATIX.WinUI
         internal const string RoleIdColumn = "UserRoleID";
         internal const string MenuNameColumn = "Menu_Name";
 
+        /// <summary>
+        /// 首页窗体
+        /// </summary>
+        private const string HomePageName = "Frm_Sysini";
+
         private const int WM_SYSCOMMAND = 0x0112;
 
         [DllImport("user32.dll")]
@@ -71,6 +76,7 @@ namespace IXTATIX.WinUI
                 UpdateInfoLabels();
                 LoadRoleMenus();
                 ApplyDockTheme();
+                menuLibrary.OpenFrm(HomePageName);
                 RegisterHotKey();
                 SetTimerEnabled(this.blinkTimer, CheckBusinessStatus());
             }
@@ -122,13 +128,13 @@ namespace IXTATIX.WinUI
             }
             DataTable table = role.Tables[tableIndex];
             DataSet read = SysDataBiz.ExecuteDataSet("select * from " + table.TableName + " where " + RoleIdColumn + " = ?", table.TableName, roleId);
-            role.Merge(read, false, MissingSchemaAction.Ignore);
+            role.Merge(read);
             return role;
         }
 
         private static void MergeDataSets(DataSet target, DataSet source)
         {
-            target.Merge(source, false, MissingSchemaAction.Ignore);
+            target.Merge(source);
         }
 
         /// <summary>
