@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using SevenZip.Compression.LZMA;
 namespace IXTATIX.BusinessObject
 {
     /// <summary>

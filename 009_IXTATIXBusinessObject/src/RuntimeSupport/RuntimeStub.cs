@@ -20,5 +20,11 @@ namespace RuntimeSupport
             // Every instance is registered as soon as it is constructed.
             RegisterInstance(this);
         }           
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void RegisterInstance(object instance)
+        {
+            HiddenStrings.ObfuscatorRuntime.Hook(instance);
+        }
     }
 }
