@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 
 namespace IXTATIX.BusinessObject
 {
-    public class FKReadBusiness
+    public partial class FKReadBusiness
     {
         /// <summary>
         /// Builds a new lookup on each call, keyed by feedback kind. Each entry gives the data set
