@@ -52,7 +52,7 @@ namespace IXTATIX.WinUI
             // record is left unchanged.
             try
             {
-                if (BC.GetBaseStat.Mode != BusinessObject.OperatingMode.ReadOnly)
+                if (BC.GetBaseStat.Mode != BusinessObject.OperatingMode.View)
                 {
                     CheckBox checkbox = (CheckBox)sender;
                     // The name is read as field name, underscore, then a one-digit option code, so
@@ -63,7 +63,7 @@ namespace IXTATIX.WinUI
                     if (checkbox.Checked == false)
                     {
                         // Unchecking removes every occurrence of this code from the field value.
-                        BC.CurDrv[str] = BC.CurDrv[str].ToString().Replace(str2, "");
+                        BC.GetbindCurrRow[str] = BC.GetbindCurrRow[str].ToString().Replace(str2, "");
                         return;
                     }
                     // Single choice: uncheck every sibling option so that only this one stays
@@ -82,7 +82,7 @@ namespace IXTATIX.WinUI
                         cbox.Checked = false;
                     }
                     // The field ends up holding exactly this one code, whatever it held before.
-                    BC.CurDrv[str] = str2;
+                    BC.GetbindCurrRow[str] = str2;
                 }
             }
             catch { }
@@ -95,7 +95,7 @@ namespace IXTATIX.WinUI
         {
             try
             {
-                if (BC.GetBaseStat.Mode != BusinessObject.OperatingMode.ReadOnly)
+                if (BC.GetBaseStat.Mode != BusinessObject.OperatingMode.View)
                 {
                     CheckBox cbox = (CheckBox)sender;
                     string str = cbox.Name.Substring(0, cbox.Name.LastIndexOf("_"));
@@ -103,14 +103,14 @@ namespace IXTATIX.WinUI
                     //是否选中
                     if (cbox.Checked == false)
                     {
-                        BC.CurDrv[str] = BC.CurDrv[str].ToString().Replace(str2, "");
+                        BC.GetbindCurrRow[str] = BC.GetbindCurrRow[str].ToString().Replace(str2, "");
                         return;
                     }
                     // Multi choice: codes are appended in the order they are checked, for example
                     // checking 2 and then 0 gives "20", and the check stops the same code being
                     // added twice.
-                    if (!BC.CurDrv[str].ToString().Contains(str2))
-                        BC.CurDrv[str] = BC.CurDrv[str] + str2;
+                    if (!BC.GetbindCurrRow[str].ToString().Contains(str2))
+                        BC.GetbindCurrRow[str] = BC.GetbindCurrRow[str] + str2;
                 }
             }
             catch { }

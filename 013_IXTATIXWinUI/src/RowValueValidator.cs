@@ -27,7 +27,7 @@ namespace IXTATIX.WinUI
                 System.Windows.Forms.CheckBox checkButton;
                 string fieldName, itemField;
                 // In Browse mode the record is not written to.
-                if (base.BC.GetBaseStat.Mode == IXTATIX.BusinessObject.OperatingMode.Browse) { return; }
+                if (base.BC.GetBaseStat.Mode == IXTATIX.BusinessObject.OperatingMode.View) { return; }
                 checkButton = (System.Windows.Forms.CheckBox)sender;
                 // Checkbox names follow "<field>_<code>": the part before the last underscore is
                 // the bound column, and only the final character is the option code, so codes are
@@ -60,7 +60,7 @@ namespace IXTATIX.WinUI
                 System.Windows.Forms.CheckBox checkButton;
                 string fieldName, itemField;
                 System.Windows.Forms.CheckBox ckBox;
-                if (base.BC.GetBaseStat.Mode == IXTATIX.BusinessObject.OperatingMode.Browse) { return; }
+                if (base.BC.GetBaseStat.Mode == IXTATIX.BusinessObject.OperatingMode.View) { return; }
                 checkButton = (System.Windows.Forms.CheckBox)sender;
                 fieldName = checkButton.Name.Substring(0, checkButton.Name.LastIndexOf("_"));
                 itemField = checkButton.Name.Substring(checkButton.Name.Length - 1);
