@@ -33,6 +33,11 @@ namespace IXTATIX.WinUI
             InitializeComponent();
         }
 
+        public Frm_FPCFSJ(object[] param) : this()
+        {
+            this.param = param;
+        }
+
         private void Frm_FPCFSJ_Load(object sender, EventArgs e)
         {
             try
@@ -42,8 +47,7 @@ namespace IXTATIX.WinUI
                 dgvData.Columns["ORDER_NO"].Width = dgvData.Width / 2 - 10;
                 dgvData.Columns["TRUN"].Width = dgvData.Width / 2 - 10;
 
-                // param is never assigned in this class, so it must be set before Load; an empty
-                // array or null first element leaves the grid unbound.
+                // An empty array or null first element leaves the grid unbound.
                 if (param.Length != 0 && param[0] != null)
                 {
                     dataSoure = (DataTable)param[0];

@@ -27,6 +27,11 @@ namespace IXTATIX.WinUI
         private IXTATIX.WinUI.BaseButton btnOK;
         private System.Windows.Forms.TextBox txtFile;
 
+        public Frm_bgd_download()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -12,6 +12,11 @@ namespace IXTATIX.WinUI.WinFrm
 		/// </summary>
 		private System.ComponentModel.IContainer components;
 
+		public From_Import_Export()
+		{
+			InitializeComponent();
+		}
+
 		#region 清理所有正在使用的资源。
 		/// <summary>
 		/// <remarks>
