@@ -14,7 +14,7 @@ namespace IXTATIX.DBDAL
     /// A parameter is a SQLiteParameter, another provider's parameter (taken by name and value), or a bare value,
     /// which fills the next ? of the SQL.
     /// </summary>
-    public class DbHelperSQL : IRefreshConnection
+    public partial class DbHelperSQL : IRefreshConnection
     {
         private SQLiteConnection connection;
 
