@@ -1,11 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
+using System.Diagnostics;
 using System.IO;
+using System.Net;
 using System.Reflection;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Plugin;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace IXTATIX.BusinessObject
 {
@@ -162,6 +167,123 @@ namespace IXTATIX.BusinessObject
                 }
             }
             return false;
+        }
+
+        #endregion
+
+        #region 启动
+
+        /// <summary>
+        /// 申报系统版本: the version in the unit information (t_sysinf_info.sb_version); "" when there is none or the
+        /// database cannot be read.
+        /// </summary>
+        public static string GetsbVersion()
+        {
+            try
+            {
+                object version = SysDataBiz.ExecuteScalar("select sb_version from t_sysinf_info");
+                return version == null || version == DBNull.Value ? "" : version.ToString();
+            }
+            catch (DbException)
+            {
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// 修改数据库密码 to pwd ("" takes it off); false when the database refuses it.
+        /// </summary>
+        public static bool ChangePwd(string pwd)
+        {
+            return SysDataBiz.ChangePassword(pwd);
+        }
+
+        /// <summary>
+        /// 启动升级: opens what path names (the update package's folder or its start page) the way the system does,
+        /// so its own program carries the update on after this one closes.
+        /// </summary>
+        public static void SysUpdateStart(string path)
+        {
+            Process.Start(path);
+        }
+
+        #endregion
+
+        #region 数据
+
+        /// <summary>
+        /// Writes the edited rows of dt into the database table tabName; a name that is no table of the database
+        /// (the callers also pass what the edit was) writes into dt's own table, which the typed DataSets name
+        /// after the database table.
+        /// </summary>
+        public static void Update(DataTable dt, string tabName)
+        {
+            bool saved = false;
+            Update(dt, tabName, ref saved);
+        }
+
+        public static void Update(DataTable dt, string tabName, ref bool bTran)
+        {
+            string table = IsTable(tabName) ? tabName : dt.TableName;
+            DataRenew.Update_vfp(dt, table, ref bTran);
+        }
+
+        private static bool IsTable(string name)
+        {
+            return !string.IsNullOrEmpty(name) && Convert.ToInt32(SysDataBiz.ExecuteScalar("select count(*) from sqlite_master where type in ('table', 'view') and name = ?", name)) > 0;
+        }
+
+        #endregion
+
+        #region 在线检查
+
+        /// <summary>
+        /// 客户端版本验证: UIBackStatus.chkVersion tells whether the area's version feed names a newer version of the
+        /// program than the running one; false when the feed cannot be read.
+        /// </summary>
+        public static void PluginVersionCheck()
+        {
+            UIBackStatus.chkVersion = false;
+            JObject feed = GetAreaFeed();
+            if (feed == null || feed["areaVerList"] == null)
+            {
+                return;
+            }
+            AreaVersionInfo ar = JsonConvert.DeserializeObject<AreaVersionInfo>(feed["areaVerList"].ToString());
+            UIBackStatus.chkVersion = !string.IsNullOrEmpty(ar.sbxt_version) && !string.IsNullOrEmpty(FrameworkInfomation.CurrSysVersion)
+                && new Version(FrameworkInfomation.CurrSysVersion) < new Version(ar.sbxt_version);
+        }
+
+        /// <summary>
+        /// CM代码库版本验证: FrameworkInfomation.NewCmCodeVesion takes the newest version of the code tables that the
+        /// area's version feed names (cmcodeVersion); "" when the feed cannot be read or names none.
+        /// </summary>
+        public static void CmcodeVersionCheck()
+        {
+            JObject feed = GetAreaFeed();
+            FrameworkInfomation.NewCmCodeVesion = feed == null || feed["cmcodeVersion"] == null ? "" : feed["cmcodeVersion"].ToString();
+        }
+
+        /// <summary>
+        /// The version feed of the program's area (the default area without one), as SystemVersionCheckByArea reads
+        /// it; null when it cannot be read.
+        /// </summary>
+        private static JObject GetAreaFeed()
+        {
+            string area = string.IsNullOrEmpty(FrameworkInfomation.CurrArea) ? AreaCodeConstant.CHINA_SZ.PadRight(11, '0') : FrameworkInfomation.CurrArea;
+            try
+            {
+                HttpWebResponse result = HttpHelper.CreateGetHttpResponse(SystemParameterCache.WebxmlUrl + "/" + area + "-new.json", 5000, "", null);
+                return JsonUtils.JsonToObject(result.ReadToEnd());
+            }
+            catch (WebException)
+            {
+                return null;
+            }
+            catch (JsonException)
+            {
+                return null;
+            }
         }
 
         #endregion
