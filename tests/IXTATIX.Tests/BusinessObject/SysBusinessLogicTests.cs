@@ -24,12 +24,8 @@ namespace IXTATIX.Tests.BusinessObject
             SysService.application = savedApplication;
             FrameworkInfomation.AppBase = savedAppBase;
             FrameworkInfomation.CurrSysVersionType = savedEdition;
-            if (Directory.Exists(dir))
-            {
-                FrameworkInfomation.DBPath = savedDbPath;
-                DbHelperSQL.RefreshConnection();
-                Directory.Delete(dir, true);
-            }
+            FrameworkInfomation.DBPath = savedDbPath;
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
         }
 
         [Fact]
