@@ -22,165 +22,15 @@ namespace IXTATIX.BusinessObject
         #region 数据访问
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int SelCountCf(object sbNo, object cusMaster, object year, object classCode, object billType)
-        {
-            return DataBiz.Sel_count_cf((string)sbNo, (string)cusMaster, (string)year, (string)classCode, (string)billType);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int CheckNoSb(object sbNo, object cusMaster, object year, object classCode)
-        {
-            return DataBiz.Check_no_sb((string)sbNo, (string)cusMaster, (string)year, (string)classCode);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CheckNoCount(object sbNo, object cusMaster, object year)
-        {
-            return DataBiz.Check_no_count((string)sbNo, (string)cusMaster, (string)year);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int CheckItemNo(object first, object second, object third, object fourth, object fifth)
-        {
-            return DataBiz.Check_item_no((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetTabCount(object first, object second)
         {
             return DataBiz.Get_tab_count((string)first, (string)second);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SelCmdyCmcode(object first, object second, object third, object fourth, object fifth)
-        {
-            return BusinessDataBiz.Sel_Cmdy_Cmcode((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetHgdjcNoNo(object first, object second, object third, object fourth, object fifth)
-        {
-            return DataBiz.Get_hgdjc_no_no((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetNoHgdjcNo(object first, object second, object third, object fourth, object fifth)
-        {
-            return DataBiz.Get_no_hgdjc_no((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int CheckSolreliaSb(object first, object second, object third)
-        {
-            return DataBiz.Check_solrelia_sb((string)first, (string)second, (string)third);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetDsFpcodeZyfpNo(object invoiceNo)
-        {
-            return DataBiz.Get_ds_fpcode_zyfp_no((string)invoiceNo);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SelQycode(object first, object second)
-        {
-            return DataBiz.Sel_qycode((string)first, (string)second);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetServerTime()
         {
             return DataBiz.GetServerTime();
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void UpdCode(object first, object second, object third, object fourth, object fifth, object sixth)
-        {
-            DataBiz.Upd_code((string)first, (string)second, (string)third, (string)fourth, (string)fifth, (string)sixth);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddCode(object first, object second, object third, object fourth, object fifth)
-        {
-            DataBiz.Add_code((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int CheckLjjkSbym(object sbNo, object cusMaster, object year)
-        {
-            return DataBiz.Check_ljjk_sbym((string)sbNo, (string)cusMaster, (string)year);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetCheckFiled(object name)
-        {
-            return DataBiz.getCheckFiled((string)name);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int SelUnique(object first, object second, object third, object fourth, object fifth, object sixth)
-        {
-            return DataBiz.Sel_unique((string)first, (string)second, (string)third, (string)fourth, (string)fifth, (string)sixth);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int CheckJljg(object value)
-        {
-            return DataBiz.Check_JLJG((string)value);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSolreliaCm(object first, object second)
-        {
-            return DataBiz.Get_solrelia_cm((string)first, (string)second);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void UsdAmtFv(decimal m_usd_amt, decimal m_baamt_fdbl, object context)
-        {
-            BusinessDataBiz.usd_amt_fv(m_usd_amt, m_baamt_fdbl, (businessContext)context);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void QntFv(object context, object value)
-        {
-            BusinessDataBiz.qnt_fv((businessContext)context, (string)value);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSolreliaSb(object first, object second)
-        {
-            return DataBiz.Get_solrelia_sb((string)first, (string)second);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SelMbCodeTsl(object first, object second, object third)
-        {
-            return DataBiz.Sel_mbCode_tsl((string)first, (string)second, (string)third);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int CheckGlhJhmx(object first, object second)
-        {
-            return DataBiz.CheckGLH_JHMX((string)first, (string)second);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetMinLjdate(object first, object second, object third)
-        {
-            return DataBiz.Get_Min_ljdate((string)first, (string)second, (string)third);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool CheckZyfp(object value)
-        {
-            return BusinessDataBiz.Check_zyfp((string)value);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SelCmdyCmcodeCkjh(object first, object second)
-        {
-            return DataBiz.Sel_Cmdy_Cmcode_ckjh((string)first, (string)second);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -210,12 +60,6 @@ namespace IXTATIX.BusinessObject
         internal static object GetViewName(object comboBox)
         {
             return ((IBaseCheckComBox)comboBox).ViewName;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetSourceFilter(object viewName, object context)
-        {
-            CmbSource.SetFliter((string)viewName, (businessContext)context);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -436,12 +280,6 @@ namespace IXTATIX.BusinessObject
         internal static bool AskQuestion(object message, SysMsgButtons buttons)
         {
             return MessageShow.Asked((string)message, buttons);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddError(object itemNo, object message)
-        {
-            Check.ErrAdd((string)itemNo, (string)message);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

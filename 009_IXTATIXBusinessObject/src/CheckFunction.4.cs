@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 using System.Drawing.Imaging;
 using System.Xml.XPath;
 using IXTATIX.Entity;

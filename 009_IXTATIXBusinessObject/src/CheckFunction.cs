@@ -7,7 +7,7 @@ namespace IXTATIX.BusinessObject
     using IXTATIX.Common;
     using IXTATIX.Entity;
 
-    public class CheckFunction : BaseCheckFunction
+    public partial class CheckFunction : BaseCheckFunction
     {
         // Methods
         public void ldlp_no_ck_fv()
@@ -29,7 +29,7 @@ namespace IXTATIX.BusinessObject
             }
             if (string.Compare(Strings.Trim(BC.GetFieldValue("cmcode")), "GZ-520") == 0)
             {
-                OS.ShowMsg_F(BC, ((ComboBox) this.Col).Name, "联票号不正确");
+                BC.SetMsg(((ComboBox) this.Col).Name, "联票号不正确");
             }
         }
 
@@ -43,28 +43,13 @@ namespace IXTATIX.BusinessObject
             // clearing the flag undoes the lock set below.
             if (BC.GetFieldValue("shbcFP_Flag") != "TRUE")
             {
-                BC.Form.Controls["tssr"].Enabled = true;
+                BC.GetBaseFrm.Controls["tssr"].Enabled = true;
                 return;
             }
             // Lock tssr first so the copied zkcs value cannot be edited while the flag is set.
-            BC.Form.Controls["tssr"].Enabled = false;
+            BC.GetBaseFrm.Controls["tssr"].Enabled = false;
             BC.SetFieldValue("tssr", BC.GetFieldValue("zkcs"));
             BC.SetFieldValue("Jissbh", "通用机打发票");
-        }
-
-        public void tsjh_fpcode_fv()
-        {
-            ComboBox col = (ComboBox) this.Col;
-            // Only an empty combo falls through to the general invoice code check. A typed value
-            // is left as is.
-            if (col.Text != "")
-            {
-                return;
-            }
-            if (AutoCheck)
-            {
-                this.fpcode_fv();
-            }
         }
 
         public void tsjh_xfs()
@@ -84,7 +69,7 @@ namespace IXTATIX.BusinessObject
             }
             else
             {
-                OS.ShowMsg_F(BC, ((ComboBox) this.Col).Name, "进入---卖方为销方2");
+                BC.SetMsg(((ComboBox) this.Col).Name, "进入---卖方为销方2");
             }
         }
 
@@ -100,7 +85,7 @@ namespace IXTATIX.BusinessObject
             {
                 return;
             }
-            OS.ShowMsg_F(BC, ((ComboBox) this.Col).Name, "勾选航信发票时，开票单位对应字段不存在");
+            BC.SetMsg(((ComboBox) this.Col).Name, "勾选航信发票时，开票单位对应字段不存在");
         }
 
         public void jud_cmcd_tsjh()
@@ -118,25 +103,25 @@ namespace IXTATIX.BusinessObject
                 }
                 if (!AutoCheck)
                 {
-                    OS.ShowMsg_F(BC, ((ComboBox) this.Col).Name, "有的发票代码最后一位为打印纸张类型代码，票轴就多了一位。");
+                    BC.SetMsg(((ComboBox) this.Col).Name, "有的发票代码最后一位为打印纸张类型代码，票轴就多了一位。");
                 }
             }
-            cmcode_mb.t_cmcode_infoRow row = (cmcode_mb.t_cmcode_infoRow) BusinessObjectFactory.Factory(BC).GetBusinessEntity(new cmcode_mb());
+            cmcode_mb.t_cmcode_infoRow row = (cmcode_mb.t_cmcode_infoRow) BC.GetBaseCodeRow.GetCodeRow(new cmcode_mb());
             // A null row means no cmcode_mb entry was found, so the remaining checks on row are
             // skipped.
             if (row == null)
             {
-                OS.ShowMsg_F(BC, ((ComboBox) this.Col).Name, "发票代码错误");
+                BC.SetMsg(((ComboBox) this.Col).Name, "发票代码错误");
                 return;
             }
             if (row.fphm_num == "1000000000")
             {
-                OS.ShowMsg_F(BC, ((ComboBox) this.Col).Name, "发票代码为航信电子票时，机器编码需要录入。");
+                BC.SetMsg(((ComboBox) this.Col).Name, "发票代码为航信电子票时，机器编码需要录入。");
                 return;
             }
             if (string.Equals(row.fpj_xh, "12"))
             {
-                OS.ShowMsg_F(BC, ((ComboBox) this.Col).Name, "电子票最后一位不可能为其他数字，李文确认");
+                BC.SetMsg(((ComboBox) this.Col).Name, "电子票最后一位不可能为其他数字，李文确认");
             }
         }
 
@@ -160,10 +145,5 @@ namespace IXTATIX.BusinessObject
             }
         }
 
-        public void tsjh_cmcode_fv()
-        {
-            // Delegates with a null argument, so tsjh_cmcode_fv1 must accept null.
-            this.tsjh_cmcode_fv1(null);
-        }
     }
 }
