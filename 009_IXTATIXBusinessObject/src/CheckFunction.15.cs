@@ -209,5 +209,51 @@ namespace IXTATIX.BusinessObject
         }
 
         #endregion
+
+        #region 代理
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object TpkhN8YbYBfYf2XJhTS(int id)
+        {
+            return GetText(id);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object FSWI3UYDDC6UmXwYPjr(object context, object field)
+        {
+            return GetFieldValue(context, field);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void k6bmeZYqHSoQMX8cTTP(object context, object field, object value)
+        {
+            SetFieldValue(context, field, value);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static decimal rqcpngYjjyEdkFZ8C1A(object value)
+        {
+            return ToDecimal(value);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static decimal YD3nAKSdtRnsYKDx9Z3(decimal value, int decimals, MidpointRounding mode)
+        {
+            return RoundDecimal(value, decimals, mode);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool AaqZCtt5LMA8qPDNUc6(object value)
+        {
+            return ToBoolean(value);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object bb0xQEtaLEhxrLg8GIy(object context)
+        {
+            return GetCalculateFlag(context);
+        }
+
+        #endregion
     }
 }
