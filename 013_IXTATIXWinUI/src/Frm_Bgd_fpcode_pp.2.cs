@@ -8,7 +8,7 @@ namespace IXTATIX.WinUI
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DataLoading()
         {
-            Action action = new Action(ovMDZGyFhQ);
+            Action action = new Action(BindGrids);
             RW4FiQTUidxNScFtxq0(this, action);
         }
 

@@ -36,13 +36,13 @@ namespace IXTATIX.WinUI
 			}
 			// Both row sets are deferred LINQ queries, so each Count() or foreach below re-runs
 			// the filter against the current table contents.
-			EnumerableRowCollection<DataRow> bgdRows = JfRT0gJn5u.AsEnumerable().Where(ajqm7Fqmn5);
+			EnumerableRowCollection<DataRow> bgdRows = JfRT0gJn5u.AsEnumerable().Where(IsOpenRow);
 			if (bgdRows.Count() == 0)
 			{
 				YWSGqGThYnIPgGolqQE(IVm26bIjQSYpsEW1rVa(36524), "", null);
 				return;
 			}
-			EnumerableRowCollection<DataRow> fpRows = oHMTrOayk9.AsEnumerable().Where(QEGmswZ61I);
+			EnumerableRowCollection<DataRow> fpRows = oHMTrOayk9.AsEnumerable().Where(IsOpenRow);
 			if (fpRows.Count() == 0)
 			{
 				YWSGqGThYnIPgGolqQE(IVm26bIjQSYpsEW1rVa(36546), "", null);
@@ -88,7 +88,7 @@ namespace IXTATIX.WinUI
 				// switched off.
 				xO0Jj4T07LdjBOpNUaC(fW4BiBX0UU, false);
 				xO0Jj4T07LdjBOpNUaC(EAbBg4dOaw, false);
-				serialNo = nLVDipNXOi((string)(JMFTTwTqlrEGQNMdJBd(zjIBvkAWtZ) ? IVm26bIjQSYpsEW1rVa(2338) : JMFTTwTqlrEGQNMdJBd(lMjBTTsaFG) ? IVm26bIjQSYpsEW1rVa(2344) : JMFTTwTqlrEGQNMdJBd(yqtBhY4feM) ? IVm26bIjQSYpsEW1rVa(2350) : ""), "");
+				serialNo = GetNextCode((string)(JMFTTwTqlrEGQNMdJBd(zjIBvkAWtZ) ? IVm26bIjQSYpsEW1rVa(2338) : JMFTTwTqlrEGQNMdJBd(lMjBTTsaFG) ? IVm26bIjQSYpsEW1rVa(2344) : JMFTTwTqlrEGQNMdJBd(yqtBhY4feM) ? IVm26bIjQSYpsEW1rVa(2350) : ""), "");
 				// The earlier check leaves exactly one invoice row, so this loop takes its values
 				// once.
 				foreach (DataRow fpRow in fpRows)
@@ -356,7 +356,7 @@ namespace IXTATIX.WinUI
 				// Each row is paired with its goods-code rows from VQLTakGtwa. Only codes whose
 				// validity window contains the row's date update name, unit, refund rate and the
 				// amounts.
-				var pairs = _pp_table_tmp.AsEnumerable().GroupJoin(VQLTakGtwa.AsEnumerable(), YCImT1hMXf, a3bmvn7gdG, bt6m4vTfTT).SelectMany(w4cmRkY5qt, dDTmAWBhlZ);
+				var pairs = _pp_table_tmp.AsEnumerable().GroupJoin(VQLTakGtwa.AsEnumerable(), YCImT1hMXf, InnerJoinKey, ToGroupJoin).SelectMany(JoinedRowsOrDefault, ToLeftJoin);
 				foreach (var pair in pairs)
 				{
 					DataRow row = pair.dt1;
@@ -400,8 +400,8 @@ namespace IXTATIX.WinUI
 			// Declaration records are grouped from the matched rows and take the first value of
 			// each field, except the summed amount and quantity. All records in one commit share a
 			// single new serial number.
-			var ixtatixGroups = _pp_table_tmp.AsEnumerable().GroupBy(lrLmFT8HEC).Select(VrJmqM4Xts);
-			serialNo = nLVDipNXOi(UIBackStatus.tmp, UIBackStatus.tmp1);
+			var ixtatixGroups = _pp_table_tmp.AsEnumerable().GroupBy(CodeKey).Select(VrJmqM4Xts);
+			serialNo = GetNextCode(UIBackStatus.tmp, UIBackStatus.tmp1);
 			foreach (var group in ixtatixGroups)
 			{
 				DataRow newRow = ixtatixTable.NewRow();
@@ -437,7 +437,7 @@ namespace IXTATIX.WinUI
 			}
 			// Purchase records are grouped in a separate way. Supplier number is cut to 20
 			// characters, and quantity, amount, tax and refund amount are summed.
-			var tsjhGroups = _pp_table_tmp.AsEnumerable().GroupBy(qlwmPoXHfW).Select(WFemKDELC4);
+			var tsjhGroups = _pp_table_tmp.AsEnumerable().GroupBy(GroupKey).Select(SummarizeGroup);
 			foreach (var group in tsjhGroups)
 			{
 				DataRow newRow = tsjhTable.NewRow();
@@ -482,7 +482,7 @@ namespace IXTATIX.WinUI
 			af closure = new af();
 			// Declaration rows matched to a saved record are marked as used and unchecked, and
 			// only then written back.
-			foreach (DataRow bgdRow in JfRT0gJn5u.AsEnumerable().Join(ixtatixTable.AsEnumerable(), qndm1ghqA0, qu2mCfsdVr, G5hmwjphcx))
+			foreach (DataRow bgdRow in JfRT0gJn5u.AsEnumerable().Join(ixtatixTable.AsEnumerable(), ComposedCodeKey, CodeKey, OuterRow))
 			{
 				bgdRow.SetField((string)IVm26bIjQSYpsEW1rVa(36188), IVm26bIjQSYpsEW1rVa(25830));
 				bgdRow.SetField((string)IVm26bIjQSYpsEW1rVa(34044), 0);
@@ -490,11 +490,11 @@ namespace IXTATIX.WinUI
 			KS9tGqT7Ghp4JVg5xnr(JfRT0gJn5u, IVm26bIjQSYpsEW1rVa(36206));
 			try
 			{
-				closure.dt_tsjh = (DataTable)Pj193TzNi9ajKpvpDC6(oHMTrOayk9);
+				closure.dt_tsjh = (DataTable)Pj193TzNi9ajKpvpDC6(tsjhTable);
 				// An invoice is marked as used only when the used amount plus the newly matched
 				// amount reaches its full amount, so a partly matched invoice stays selectable.
 				// Every matched row is unchecked either way.
-				foreach (var pair in oHMTrOayk9.AsEnumerable().SelectMany(closure.eu, alsmNTyAlq).Where(XQ4mEcp4xF).Select(aqvmlNgUQw))
+				foreach (var pair in oHMTrOayk9.AsEnumerable().SelectMany(closure.eu, PairRows).Where(MatchesCombinedNumber).Select(CopyPair))
 				{
 					if (I3lshmTeK6Ywu3KsHki(AMHtWvT8dqdCnQHCMTI(pair.dt1.Field<decimal>((string)IVm26bIjQSYpsEW1rVa(36234)), pair.dt4.amt), pair.dt1.Field<decimal>((string)IVm26bIjQSYpsEW1rVa(34264))))
 					{

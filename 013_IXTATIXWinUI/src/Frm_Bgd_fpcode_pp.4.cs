@@ -231,12 +231,12 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FillBgdFpcodeList(object sender, EventArgs e)
         {
-            EnumerableRowCollection<DataRow> source = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(ACxBbLqb1X));
+            EnumerableRowCollection<DataRow> source = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(MatchesCodeFilter));
             // The selector delegate is created on first use and cached in a field, so later calls
             // reuse the same instance.
             if (wcavPCj4VX == null)
             {
-                wcavPCj4VX = new Func<DataRow, string>(KlfB9qYW5u);
+                wcavPCj4VX = new Func<DataRow, string>(CodeOf);
             }
             // Distinct removes repeated codes so each one appears once in the list.
             IEnumerable<string> codes = source.Select(wcavPCj4VX).Distinct<string>();
@@ -246,7 +246,7 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FillFpcodeList(object sender, EventArgs e)
         {
-            EnumerableRowCollection<DataRow> source = oHMTrOayk9.AsEnumerable().Where(new Func<DataRow, bool>(VgaBS7kgvQ));
+            EnumerableRowCollection<DataRow> source = oHMTrOayk9.AsEnumerable().Where(new Func<DataRow, bool>(MatchesNumberFilter));
             // The selector is cached the same way as in FillBgdFpcodeList.
             if (U3hvKXdgk2 == null)
             {

@@ -99,7 +99,7 @@ namespace IXTATIX.WinUI
       if (T2nB3qzcCbGnTur0bfD(grouping, IVm26bIjQSYpsEW1rVa(2344)))
         t59uj1qXru69OGALOCV(this.EAbBg4dOaw, true);
       // Loading runs on a separate thread so the form can show before the data arrives.
-      Thread thread = new Thread(new ThreadStart(this.nObBePck1R));
+      Thread thread = new Thread(new ThreadStart(this.DataLoading));
       zYyVVazHj5xZRqoJMZ0(thread);
     }
 

@@ -1,6 +1,7 @@
 #region
 
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using IXTATIX.BusinessObject;
@@ -17,7 +18,7 @@ namespace IXTATIX.WinUI
         /// then reused for every later group. The null checks only fill empty fields, so a selector
         /// already stored is never replaced.
         /// </summary>
-        private static object SummarizeGroup<TKey>(IGrouping<TKey, DataRow> group) {
+        private static bv<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime?>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, decimal, decimal, decimal, decimal> SummarizeGroup<TKey>(IGrouping<TKey, DataRow> group) {
             if (IDHvQ4ZnOa == null) IDHvQ4ZnOa = GroupString35654;
             if (A1rvdxpmSl == null) A1rvdxpmSl = GroupString35716;
             if (h5Xv2LSEAk == null) h5Xv2LSEAk = GroupString5944;
@@ -46,81 +47,51 @@ namespace IXTATIX.WinUI
             // group's rows again each time they are enumerated. The sum entries are computed here,
             // once per group. GroupBy never yields an empty group, so each sum covers at least one
             // row.
-            return new {
-                col35654 = group.Select(IDHvQ4ZnOa),
-                col35716 = group.Select(A1rvdxpmSl),
-                col5944 = group.Select(h5Xv2LSEAk),
-                col6346 = group.Select(lq9vM02j2c),
-                col35516 = group.Select(XL0vLXoxWw),
-                col34124 = group.Select(cMDvbafAu5),
-                col35662 = group.Select(XAmv9S8W3h),
-                col35792 = group.Select(U1EvS2qeoH),
-                col35812 = group.Select(G7NvxEw1xm),
-                col25292 = group.Select(vy0veuEw94),
-                col33086 = group.Select(KAevu4Yk8g),
-                col35850 = group.Select(kQRvD01W5f),
-                col34328 = group.Select(NbBvmERDfw),
-                col35838 = group.Select(UXXvBnQC63),
-                col33102 = group.Select(MUuvTKjlxR),
-                col2678 = group.Select(RqAvvPLhii),
-                col33490 = group.Select(oQrv4TVsYj),
-                sum35696 = group.Sum(ui2vReCDvQ),
-                sum35706 = group.Sum(gc8vAKLi3m),
-                sum34402 = group.Sum(KT9vFlEPaZ),
-                sum33500 = group.Sum(w0bvq74gQS)
-            };
+            return new bv<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime?>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, decimal, decimal, decimal, decimal>(
+                group.Select(IDHvQ4ZnOa),
+                group.Select(A1rvdxpmSl),
+                group.Select(h5Xv2LSEAk),
+                group.Select(lq9vM02j2c),
+                group.Select(XL0vLXoxWw),
+                group.Select(cMDvbafAu5),
+                group.Select(XAmv9S8W3h),
+                group.Select(U1EvS2qeoH),
+                group.Select(G7NvxEw1xm),
+                group.Select(vy0veuEw94),
+                group.Select(KAevu4Yk8g),
+                group.Select(kQRvD01W5f),
+                group.Select(NbBvmERDfw),
+                group.Select(UXXvBnQC63),
+                group.Select(MUuvTKjlxR),
+                group.Select(RqAvvPLhii),
+                group.Select(oQrv4TVsYj),
+                group.Sum(ui2vReCDvQ),
+                group.Sum(gc8vAKLi3m),
+                group.Sum(KT9vFlEPaZ),
+                group.Sum(w0bvq74gQS));
+        }
+
+        private static bp<DataRow, T> PairRows<T>(object row, T match) {
+            return new bp<DataRow, T>((DataRow)row, match);
         }
 
         /// <summary>
-        /// The key joins the code with the second field, trimmed and left-padded to three
-        /// characters. For example, "7" becomes "007" and " 12 " becomes "012". PadLeft never
-        /// shortens, so "1234" stays as it is. If the second field is null, Trim throws.
-        /// </summary>
-        private static object PaddedCodeKey(object row) {
-            DataRow dr = (DataRow)row;
-            // Anonymous-type keys compare by value, so two rows with the same joined text fall
-            // into one group.
-            return new { code = string.Concat(dr.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(9116)), dr.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(35238)).Trim().PadLeft(3, '0')) };
-        }
-
-        /// <summary>
-        /// This key is the bare code without the padded suffix. It only matches keys built in the
-        /// same shape, with a single "code" property of type string.
-        /// </summary>
-        private static object CodeKey(object row) {
-            return new { code = ((DataRow)row).Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(9116)) };
-        }
-
-        /// <summary>
-        /// The matched element is ignored, so the join result keeps only the left-hand rows.
-        /// </summary>
-        private static DataRow SelectLeftRow(object row, object match) {
-            return (DataRow)row;
-        }
-
-        private static object PairRows<T>(object row, T match) {
-            return new { dt1 = (DataRow)row, dt4 = match };
-        }
-
-        /// <summary>
-        /// The pair is bound at run time, so a pair that lacks dt1 or zyfp_no fails only when this
-        /// runs. String + treats a null part as empty, so a null in either field still yields a
+        /// String + treats a null part as empty, so a null in either field still yields a
         /// comparable string.
         /// </summary>
-        private static bool MatchesCombinedNumber(dynamic pair) {
+        private static bool MatchesCombinedNumber(bp<DataRow, bt<string, decimal>> pair) {
             DataRow row = pair.dt1;
             // For example, parts "AB" and "001" match only a zyfp_no of exactly "AB001". There is
             // no trimming or padding on this side.
-            return row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)) + row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)) == (string)pair.dt4.zyfp_no;
+            return row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)) + row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)) == pair.dt4.zyfp_no;
         }
 
         /// <summary>
-        /// This builds a fresh pair from the same row and dt4 value. It gives later query steps a
-        /// statically typed row while dt4 stays dynamic.
+        /// This builds a fresh pair from the same row and dt4 value.
         /// </summary>
-        private static object CopyPair(dynamic pair) {
+        private static bp<DataRow, bt<string, decimal>> CopyPair(bp<DataRow, bt<string, decimal>> pair) {
             DataRow row = pair.dt1;
-            return new { dt1 = row, dt4 = pair.dt4 };
+            return new bp<DataRow, bt<string, decimal>>(row, pair.dt4);
         }
 
         private static string DetailString35716(object row) {

@@ -22,30 +22,30 @@ namespace IXTATIX.WinUI
         /// <param name="fp">备品◇发票.</param>
         public Frm_tsjh_qnt_pp(System.Data.DataTable pp_table, System.Data.EnumerableRowCollection<System.Data.DataRow> bgd, System.Data.EnumerableRowCollection<System.Data.DataRow> fp)
         {
-            this.vBFOsfwnq4k=null;
-            this.zhcOsueLFil();
-            this.nUkOQSXAfMX = pp_table;
-            this.PFYOQbw3NiB = bgd;
-            this.LrhOQ9W8Ajq = fp;
-            this.Grid_bgd.DataSource = this.nUkOQSXAfMX.DefaultView;
-            System.Data.EnumerableRowCollection<System.Data.DataRow> bgdIdEnumerable = this.PFYOQbw3NiB;
+            this.components=null;
+            this.InitializeComponent();
+            this.sourceTable = pp_table;
+            this.firstRows = bgd;
+            this.secondRows = fp;
+            this.Grid_bgd.DataSource = this.sourceTable.DefaultView;
+            System.Data.EnumerableRowCollection<System.Data.DataRow> bgdIdEnumerable = this.firstRows;
             // Batch numbers are de-duplicated so each appears once in its list; a DBNull in PCH
             // would make the cast throw.
             System.Collections.Generic.IEnumerable<string> bgdPchList = (from r in bgdIdEnumerable select (string)r["PCH"]).Distinct<string>();
-            this.hTfOQ7UhF7m.DataSource = bgdPchList.ToArray<string>();
-            System.Data.EnumerableRowCollection<System.Data.DataRow> fpIdEnumerable = this.LrhOQ9W8Ajq;
+            this.ybcyh.DataSource = bgdPchList.ToArray<string>();
+            System.Data.EnumerableRowCollection<System.Data.DataRow> fpIdEnumerable = this.secondRows;
             System.Collections.Generic.IEnumerable<string> fpPchList = (from r in fpIdEnumerable select (string)r["PCH"]).Distinct<string>();
-            this.rUkOQQCLTQR.DataSource = fpPchList.ToArray<string>();
-            this.kGWOsoNRZ2q.Text = KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95628) + this.PFYOQbw3NiB.Count<System.Data.DataRow>() + KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95652) + this.LrhOQ9W8Ajq.Count<System.Data.DataRow>() + KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95666);
+            this.zldm.DataSource = fpPchList.ToArray<string>();
+            this.Lab_Title.Text = KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95628) + this.firstRows.Count<System.Data.DataRow>() + KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95652) + this.secondRows.Count<System.Data.DataRow>() + KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95666);
             this.Grid_bgd.Refresh();
             // The plan-decrease option is enabled only when the stored setting reads as true.
             if (IXTATIX.Common.BizFunction.StrToBool(IXTATIX.BusinessObject.BusinessDataBiz.Get_rdxx_col(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(35538))))
             {
-                this.srfOs5KmIyR.Enabled=true;
+                this.Rdb_PiCi.Enabled=true;
             }
             else
             {
-                this.srfOs5KmIyR.Enabled=false;
+                this.Rdb_PiCi.Enabled=false;
             }
         }
 
@@ -70,12 +70,12 @@ namespace IXTATIX.WinUI
         {
             // Both select checks run before a type is read, so rows failing them block
             // confirmation whatever type is picked.
-            if (this.nUkOQSXAfMX.Select(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95752)).Count<System.Data.DataRow>() > 0)
+            if (this.sourceTable.Select(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95752)).Count<System.Data.DataRow>() > 0)
             {
                 xIumrEKx7rpqFX9MkLl5(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95774), "", null);
                 return;
             }
-            if (this.nUkOQSXAfMX.Select(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95816)).Count<System.Data.DataRow>() > 0)
+            if (this.sourceTable.Select(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95816)).Count<System.Data.DataRow>() > 0)
             {
                 xIumrEKx7rpqFX9MkLl5(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95840), "", null);
                 return;
@@ -84,23 +84,23 @@ namespace IXTATIX.WinUI
             // If no option is checked, changeType stays empty and, once the checks pass, an empty
             // type is still returned with Yes.
             string changeType = string.Empty;
-            if (this.tnUOsZysq2u.Checked == true)
+            if (this.Rdb_Pp.Checked == true)
             {
                 changeType = KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(2338);
             }
-            else if (this.P7mOstQTJMN.Checked == true)                              // 订量变更.
+            else if (this.Rdb_Pinpai.Checked == true)                              // 订量变更.
             {
                 changeType = KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(2344);
             }
-            else if (this.srfOs5KmIyR.Checked == true)                              // 计划减少.
+            else if (this.Rdb_PiCi.Checked == true)                              // 计划减少.
             {
                 changeType = KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(2350);
             }
-            else if (this.CDaOQ05coZq.Checked == true)
+            else if (this.Rdb_Num.Checked == true)
             {
                 // The note is trimmed before counting, so ten spaces do not pass; the same trimmed
                 // text is handed back below.
-                if (this.BcwOQOjyRHi.Text.Trim().Length >= 10)
+                if (this.Nm_Num.Text.Trim().Length >= 10)
                 {
                     changeType = KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(37274);
                 }
@@ -135,7 +135,7 @@ namespace IXTATIX.WinUI
             // The result goes back through static fields rather than properties of this form, so
             // the caller must read them right after Yes and before another dialog overwrites them.
             IXTATIX.Common.UIBackStatus.tmp = changeType;
-            IXTATIX.Common.UIBackStatus.tmp1 = this.BcwOQOjyRHi.Text.Trim();
+            IXTATIX.Common.UIBackStatus.tmp1 = this.Nm_Num.Text.Trim();
             this.DialogResult = DialogResult.Yes;
             this.Close();
         }
@@ -148,15 +148,15 @@ namespace IXTATIX.WinUI
         private void btnAddRow_Click(object sender, System.EventArgs e)
         {
             DataRow sourceRow;
-            if (this.nUkOQSXAfMX.Rows.Count <= 0)
-                sourceRow = this.nUkOQSXAfMX.NewRow();
+            if (this.sourceTable.Rows.Count <= 0)
+                sourceRow = this.sourceTable.NewRow();
             else
-                sourceRow = this.nUkOQSXAfMX.Rows[this.Grid_bgd.CurrentRow.Index];
+                sourceRow = this.sourceTable.Rows[this.Grid_bgd.CurrentRow.Index];
 
             // Adding the ItemArray creates a new row with copied values; on an empty table the
             // detached NewRow supplies an all-default row.
-            this.nUkOQSXAfMX.Rows.Add(sourceRow.ItemArray);
-            Count_Sum(this.nUkOQSXAfMX);
+            this.sourceTable.Rows.Add(sourceRow.ItemArray);
+            Count_Sum(this.sourceTable);
 
             this.Grid_bgd.Refresh();
         }
@@ -168,14 +168,14 @@ namespace IXTATIX.WinUI
         /// <param name="e">事件参数.</param>
         private void btnDeleteRow_Click(object sender, System.EventArgs e)
         {
-            if (this.nUkOQSXAfMX.Rows.Count <= 0)
+            if (this.sourceTable.Rows.Count <= 0)
                 return;
 
             // Removing the row outright, rather than calling Delete, leaves no deleted-state row
             // behind in the table.
-            this.nUkOQSXAfMX.Rows.RemoveAt(this.Grid_bgd.CurrentRow.Index);
+            this.sourceTable.Rows.RemoveAt(this.Grid_bgd.CurrentRow.Index);
 
-            Count_Sum(this.nUkOQSXAfMX);
+            Count_Sum(this.sourceTable);
 
             this.Grid_bgd.Refresh();
         }

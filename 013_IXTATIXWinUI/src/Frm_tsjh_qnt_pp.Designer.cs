@@ -91,7 +91,7 @@ namespace IXTATIX.WinUI
             this.Btn_Cancel.Size = new System.Drawing.Size(75, 23);
             this.Btn_Cancel.TabIndex = 1;
             this.Btn_Cancel.UseVisualStyleBackColor = true;
-            this.Btn_Cancel.Click += new System.EventHandler(this.Btn_Cancel_Click);
+            this.Btn_Cancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // Grid_bgd
             // 
@@ -141,8 +141,6 @@ namespace IXTATIX.WinUI
             this.Grid_bgd.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.Grid_bgd.Size = new System.Drawing.Size(760, 278);
             this.Grid_bgd.TabIndex = 3;
-            this.Grid_bgd.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_bgd_CellClick);
-            this.Grid_bgd.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_bgd_CellDoubleClick);
             this.Grid_bgd.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.Grid_bgd_DataError);
             // 
             // hzpch
@@ -217,7 +215,7 @@ namespace IXTATIX.WinUI
             this.Btn_OK.Size = new System.Drawing.Size(75, 23);
             this.Btn_OK.TabIndex = 58;
             this.Btn_OK.UseVisualStyleBackColor = true;
-            this.Btn_OK.Click += new System.EventHandler(this.Btn_OK_Click);
+            this.Btn_OK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // Rdb_Pp
             // 
@@ -305,7 +303,7 @@ namespace IXTATIX.WinUI
             this.btn_Help.Size = new System.Drawing.Size(29, 23);
             this.btn_Help.TabIndex = 63;
             this.btn_Help.UseVisualStyleBackColor = true;
-            this.btn_Help.Click += new System.EventHandler(this.btn_Help_Click);
+            this.btn_Help.Click += new System.EventHandler(this.btnAddRow_Click);
             // 
             // B_Cx
             // 
@@ -316,7 +314,7 @@ namespace IXTATIX.WinUI
             this.B_Cx.Size = new System.Drawing.Size(29, 23);
             this.B_Cx.TabIndex = 62;
             this.B_Cx.UseVisualStyleBackColor = true;
-            this.B_Cx.Click += new System.EventHandler(this.B_Cx_Click);
+            this.B_Cx.Click += new System.EventHandler(this.btnDeleteRow_Click);
             // 
             // Lab_Title
             // 
@@ -408,7 +406,6 @@ namespace IXTATIX.WinUI
             this.HelpShow = false;
             this.Name = "Frm_tsjh_qnt_pp";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_tsjh_qnt_pp_FormClosed);
             this.Load += new System.EventHandler(this.Frm_tsjh_qnt_pp_Load);
             this.panelFill.ResumeLayout(false);
             this.panelFill.PerformLayout();

@@ -11,57 +11,57 @@ namespace IXTATIX.WinUI
 	{
 		private IContainer components;
 
-		private BaseButton button1;
+		private BaseButton Btn_Cancel;
 
 		public BaseDataGridView Grid_bgd;
 
-		private BaseRadioButton radioButton1;
+		private BaseRadioButton Rdb_Pp;
 
-		private BaseRadioButton radioButton2;
+		private BaseRadioButton Rdb_Pinpai;
 
-		private BaseButton button2;
+		private BaseButton Btn_OK;
 
-		private BaseGroupBox groupBox1;
+		private BaseGroupBox Gb_Qylx;
 
-		private BaseRadioButton radioButton3;
+		private BaseRadioButton Rdb_Num;
 
-		private BaseLabel label1;
+		private BaseLabel Lab_Title;
 
-		private BaseButton button3;
+		private BaseButton btn_Help;
 
-		private BaseButton button4;
+		private BaseButton B_Cx;
 
-		private BaseCheckTextBox checkTextBox1;
+		private BaseCheckTextBox Nm_Num;
 
-		private BaseRadioButton radioButton4;
+		private BaseRadioButton Rdb_PiCi;
 
-		private BaseLabel label2;
+		private BaseLabel Lab_Qylx;
 
-		private BaseCheckTextBox checkTextBox2;
+		private BaseCheckTextBox Nm_PiCi;
 
-		private BaseLabel label3;
+		private BaseLabel Lab_Pp;
 
-		private BaseCheckTextBox checkTextBox3;
+		private BaseCheckTextBox Txt_Pp;
 
-		private BaseLabel label4;
+		private BaseLabel Lab_Kc;
 
-		private BaseCheckTextBox checkTextBox4;
+		private BaseCheckTextBox Txt_Kc;
 
-		private DataGridViewTextBoxColumn column1;
+		private DataGridViewTextBoxColumn hzpch;
 
-		private DataGridViewComboBoxColumn comboColumn1;
+		private DataGridViewComboBoxColumn rkrq;
 
-		private DataGridViewComboBoxColumn comboColumn2;
+		private DataGridViewComboBoxColumn ybcyh;
 
-		private DataGridViewComboBoxColumn comboColumn3;
+		private DataGridViewComboBoxColumn zldm;
 
-		private DataGridViewTextBoxColumn column2;
+		private DataGridViewTextBoxColumn sl;
 
-		private DataGridViewTextBoxColumn column3;
+		private DataGridViewTextBoxColumn hyje;
 
-		private DataGridViewTextBoxColumn column4;
+		private DataGridViewTextBoxColumn kczk;
 
-		private DataGridViewTextBoxColumn column5;
+		private DataGridViewTextBoxColumn zckh;
 
 		/// <summary>
 		/// These query results are deferred; they re-read the underlying rows each time they are
