@@ -10,6 +10,18 @@ namespace IXTATIX.WinUI
 		private System.ComponentModel.IContainer components;
 
 		private Panel panelMain;
+
+		/// <summary>
+		/// 在内嵌浏览器中打开 url
+		/// </summary>
+		public Frm_cef(string url)
+		{
+			InitializeComponent();
+			browserControl = new BrowserUserControl(url);
+			browserControl.Dock = DockStyle.Fill;
+			panelMain.Controls.Add(browserControl);
+		}
+
 		protected override void InitMenuItem() {
 			base.InitMenuItem();
 			// Close takes Find's slot, the leftmost, so it doesn't sit after a gap of hidden
