@@ -481,7 +481,7 @@ namespace IXTATIX.WinUI
 
         public void Frm_Bgd_Fpcode_PP_New(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4)
         {
-            using (Frm_Bgd_Fpcode_PP_New frm = new Frm_Bgd_Fpcode_PP_New(dt1, dt2, dt3, dt4))
+            using (WinFrm.Frm_Bgd_Fpcode_PP_New frm = new WinFrm.Frm_Bgd_Fpcode_PP_New(dt1, dt2, dt3, dt4))
             {
                 frm.ShowDialog();
             }

@@ -144,8 +144,8 @@ namespace IXTATIX.WinUI.WinFrm
 
         private void EH_F8(object sender, EventArgs e)
         {
-            CqpraISEQs.Texts = "";
-            CqpraISEQs.Texts = ((DateTime)((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_kprq"]).ToString("yyyy-MM-dd");
+            CqpraISEQs.Text = "";
+            CqpraISEQs.Text = ((DateTime)((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_kprq"]).ToString("yyyy-MM-dd");
             WMQr1RYI8g.Focus();
         }
         #endregion
@@ -154,12 +154,12 @@ namespace IXTATIX.WinUI.WinFrm
 
         private void SetSelectedInfo()
         {
-            vSTrKT8Y7c.Texts = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_je"].ToString();
-            uACrlBqQIJ.Texts = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["KPHZD_HJJE"].ToString();
-            CqpraISEQs.Texts = ((DateTime)((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_kprq"]).ToString("yyyy-MM-dd");
-            alJrL29GWt.Texts = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kphzd_id"].ToString();
-            AEor9FY9pp.Texts = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_se"].ToString();
-            mTdrsl7tgm.Texts = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_fphm"].ToString();
+            vSTrKT8Y7c.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_je"].ToString();
+            uACrlBqQIJ.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["KPHZD_HJJE"].ToString();
+            CqpraISEQs.Text = ((DateTime)((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_kprq"]).ToString("yyyy-MM-dd");
+            alJrL29GWt.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kphzd_id"].ToString();
+            AEor9FY9pp.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_se"].ToString();
+            mTdrsl7tgm.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_fphm"].ToString();
         }
         #endregion
     }
