@@ -59,6 +59,11 @@ namespace IXTATIX.WinUI
         private string loginValue;
         private int retryCount;
         private string[] fixedNumbers;
+        public DownloadCheckForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>

@@ -70,6 +70,11 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 清理资源
         /// </summary>
+        public Frm_Ckbgd()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

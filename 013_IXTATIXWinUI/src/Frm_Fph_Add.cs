@@ -26,6 +26,17 @@ namespace IXTATIX.WinUI
         private businessContext bContext;
         private string Ssfx;
 
+        /// <summary>
+        /// bContext：打开本窗体的数据窗体；myXml：保存用的配置；ssfx：数据窗体中定位用的列名
+        /// </summary>
+        public Frm_Fph_Add(businessContext bContext, string myXml, string ssfx)
+        {
+            InitializeComponent();
+            this.bContext = bContext;
+            this.MyXML = myXml;
+            this.Ssfx = ssfx;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
