@@ -10,7 +10,6 @@ using Microsoft.Reporting.WinForms;
 
 using System.Data.Common;
 using Newtonsoft.Json;
-using Aliyun.OSS;
 using System.Drawing.Printing;
 using System.Web;
 

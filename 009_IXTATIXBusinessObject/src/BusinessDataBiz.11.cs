@@ -52,7 +52,7 @@ namespace IXTATIX.BusinessObject
                 solrelia_info TempModel = new solrelia_info();
                 RptNameHGBA = "";
                 // RMHMStr is empty, so the query name is just the table name of the model.
-                DataSet Tempdataset = IXTATIX.DBDAL.DataBaseCommon.ExecuteDataset(TempModel.TABLE_NAME + RMHMStr, TempModel.Tables[0].TableName) as DataSet;
+                DataSet Tempdataset = GetDataSet(SysService.GetSqlstr(TempModel.Tables[0].TableName + RMHMStr), TempModel.Tables[0].TableName);
                 try
                 {
                     if (Tempdataset != null && Tempdataset.Tables.Count > 0 && Tempdataset.Tables[0].Rows.Count > 0)
@@ -61,7 +61,7 @@ namespace IXTATIX.BusinessObject
                     }
                     else
                     {
-                        BDDataSourceService.GetSourcePDA("数据为空,无法进行报表打印!", "", null);
+                        MessageShow.ErrMsg("数据为空,无法进行报表打印!", "", null);
                         return;
                     }
                 }
@@ -75,7 +75,7 @@ namespace IXTATIX.BusinessObject
             else if (IXTATIX.Common.UIBackStatus.Print_CKBAflag == IXTATIX.Common.PrintCKBAChecked.Yes)
             {
                 param.Add(new ReportParameter("printdt", DateTime.Now.ToString()));
-                param.Add(new ReportParameter("str_tm", IXTATIX.Common.Sys_Company.FirmNameCn));
+                param.Add(new ReportParameter("str_tm", SysInformation.dsSysInf.t_sysinf_info[0].cpname));
                 RptNameHGBA = "solrelia_info1";
                 // In Yes mode the report is opened with no data table. It gets only the print time
                 // and the company name as parameters.
@@ -86,9 +86,9 @@ namespace IXTATIX.BusinessObject
             // Only that returned list reaches the report.
             param = List_Parameter(param, RptNameHGBA);
 
-            IXTATIX.Plugin.ReportHelper.SetElectronicCode(electroniccode);
+            SetPrintFlag(electroniccode);
 
-            IXTATIX.Plugin.ReportHelper.GetInstance().PrintView(RptNameHGBA, dt, param.ToArray(), null);
+            ((IPrintViewBase)GetPrintView()).PrintView(RptNameHGBA, dt, param.ToArray(), null);
 
             param = null;
         }
@@ -111,7 +111,7 @@ namespace IXTATIX.BusinessObject
             // lets Substring(0, 4) and Substring(4, 2) below run without going out of range.
             if (casenum.Length != 6)
             {
-                BDDataSourceService.GetSourcePDA("", "", null);
+                MessageShow.ErrMsg("", "", null);
                 return;
             }
 
@@ -135,20 +135,20 @@ namespace IXTATIX.BusinessObject
 
             // The query name is made from the report name plus the period. The table name comes
             // from xh. Both depend on the mode chosen above.
-            ds = IXTATIX.DBDAL.DataBaseCommon.ExecuteDataset(RptNameHGBA + strWhere, xh) as DataSet;
+            ds = GetDataSet(SysService.GetSqlstr(RptNameHGBA + strWhere), xh);
             try
             {
                 // A null DataSet, one with no tables, or one whose first table is empty all lead
                 // to the same warning, and nothing is printed.
                 if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                 {
-                    BDDataSourceService.GetSourcePDA("数据为空,无法进行报表打印!", "", null);
+                    MessageShow.ErrMsg("数据为空,无法进行报表打印!", "", null);
                     return;
                 }
                 param = List_Parameter(param, solrelia_title);
                 // The printed layout is solrelia_title, not RptNameHGBA. RptNameHGBA is used only to
                 // build the query.
-                IXTATIX.Plugin.ReportHelper.GetInstance().PrintView(solrelia_title, ds.Tables[0], param.ToArray(), null);
+                ((IPrintViewBase)GetPrintView()).PrintView(solrelia_title, ds.Tables[0], param.ToArray(), null);
                 param = null;
             }
             finally
@@ -157,150 +157,5 @@ namespace IXTATIX.BusinessObject
             }
         }
         
-        /// <summary>
-        /// 打印二维码
-        /// </summary>
-        public static void DYQYCKSHprint()
-        {
-            string RptNameHGBA = "";
-            string electroniccode = "";
-            string str_casenum = "";
-            string str_pc = "";
-            DataTable dtPh = null;
-            DataTable dtPrint = null;
-            DataSet ds = null;
-
-            str_casenum = IXTATIX.Common.UIBackStatus.Print_sb_ym;
-            str_pc = IXTATIX.Common.UIBackStatus.Print_pc;
-            if (str_casenum.Length != 6)
-            {
-                BDDataSourceService.GetSourcePDA("", "", null);
-                return;
-            }
-            // The batch is required as well as the period. Both are checked before any parameter
-            // or query is built.
-            if (string.Equals(str_pc, ""))
-            {
-                BDDataSourceService.GetSourcePDA("", "", null);
-                return;
-            }
-
-            param = new List<ReportParameter>();
-
-            param.Add(new ReportParameter("casenum", str_casenum.Substring(0, 4) + "-" + str_casenum.Substring(4, 2) + ""));
-
-            // Only the four listed modes set RptNameHGBA, dtPh and electroniccode. The code after
-            // the switch reads dtPh, so it expects one of these cases to have matched.
-            switch (IXTATIX.Common.UIBackStatus.Print_CKSHflag)
-            {
-                case IXTATIX.Common.PrintCKSHFlag.ybyfscn:
-                    RptNameHGBA = "qrcode";
-                    ds = IXTATIX.DBDAL.DataBaseCommon.GetQrCodeData(str_casenum, str_pc, "gztm", "") as DataSet;
-                    try
-                    {
-                        if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
-                        {
-                            BDDataSourceService.GetSourcePDA("打印该条码的数据为空，请确认条码是否正确", "", null);
-                            return;
-                        }
-                        // In this mode and in fszxps, a DataSet with row errors ends the print
-                        // without a message. The gdcc and byshcs modes skip this check and print
-                        // anyway.
-                        if (ds.HasErrors)
-                        {
-                            return;
-                        }
-                        dtPh = ds.Tables[0];
-                        // The qrcode report reads its data under the table name gztm, so both
-                        // qrcode modes rename the first table to it. The box report modes clear
-                        // the name instead.
-                        dtPh.TableName = "gztm";
-                    }
-                    finally
-                    {
-                        if (ds != null) ds.Dispose();
-                    }
-                    // The two modes that use the gztm table and its box counterpart are tagged
-                    // Receivables. gdcc and byshcs are tagged Factory. The report helper receives
-                    // this tag before PrintView.
-                    electroniccode = IXTATIX.Common.printEwmcodeFlag.Receivables.ToString();
-                    break;
-                case IXTATIX.Common.PrintCKSHFlag.fszxps:
-                    RptNameHGBA = "solrelia_info_zxpsh";
-                    ds = IXTATIX.DBDAL.DataBaseCommon.GetQrCodeBoxData(str_casenum, str_pc, "", "") as DataSet;
-                    try
-                    {
-                        if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
-                        {
-                            BDDataSourceService.GetSourcePDA("打印该条码的数据为空，请确认条码是否正确", "", null);
-                            return;
-                        }
-                        if (ds.HasErrors)
-                        {
-                            return;
-                        }
-                        dtPh = ds.Tables[0];
-                        dtPh.TableName = "";
-                    }
-                    finally
-                    {
-                        if (ds != null) ds.Dispose();
-                    }
-                    electroniccode = IXTATIX.Common.printEwmcodeFlag.Receivables.ToString();
-                    break;
-                case IXTATIX.Common.PrintCKSHFlag.gdcc:
-                    RptNameHGBA = "qrcode";
-                    ds = IXTATIX.DBDAL.DataBaseCommon.GetQrCodeData(str_casenum, str_pc, "", "") as DataSet;
-                    try
-                    {
-                        if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
-                        {
-                            BDDataSourceService.GetSourcePDA("打印该条码的数据为空，请确认条码是否正确", "", null);
-                            return;
-                        }
-                        dtPh = ds.Tables[0];
-                        dtPh.TableName = "gztm";
-                    }
-                    finally
-                    {
-                        if (ds != null) ds.Dispose();
-                    }
-                    electroniccode = IXTATIX.Common.printEwmcodeFlag.Factory.ToString();
-                    break;
-                case IXTATIX.Common.PrintCKSHFlag.byshcs:
-                    RptNameHGBA = "solrelia_info_zxpsh";
-                    ds = IXTATIX.DBDAL.DataBaseCommon.GetQrCodeBoxData(str_casenum, str_pc, "", "") as DataSet;
-                    try
-                    {
-                        if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
-                        {
-                            BDDataSourceService.GetSourcePDA("打印该条码的数据为空，请确认条码是否正确", "", null);
-                            return;
-                        }
-                        dtPh = ds.Tables[0];
-                        dtPh.TableName = "";
-                    }
-                    finally
-                    {
-                        if (ds != null) ds.Dispose();
-                    }
-                    electroniccode = IXTATIX.Common.printEwmcodeFlag.Factory.ToString();
-                    break;
-            }
-
-            param = List_Parameter(param, RptNameHGBA);
-
-            // Merge copies the schema and rows of dtPh into a new table with the same name. The
-            // report then gets a table that does not belong to the DataSet disposed above, and the
-            // name set in the chosen case carries over.
-            dtPrint = new DataTable(dtPh.TableName);
-            dtPrint.Merge(dtPh);
-
-            IXTATIX.Plugin.ReportHelper.SetElectronicCode(electroniccode);
-
-            IXTATIX.Plugin.ReportHelper.GetInstance().PrintView(RptNameHGBA, dtPrint, param.ToArray(), null);
-
-            param = null;
-        }
     }
 }

@@ -21,62 +21,6 @@ namespace IXTATIX.BusinessObject
         private static List<ReportParameter> reportparametterList;
 
         #region 打印使用的
-        /// <summary>
-        /// 按申报年月打印报表
-        /// </summary>
-        public static void DYJWLKGWLJTSJSprint()
-        {
-            string barCodeNumber = string.Empty;
-            string where = string.Empty;
-            barCodeNumber = UIBackStatus.Print_sb_ym;
-            where = " where sb_ym='" + SqlEscape(barCodeNumber) + "'  and ckid=2";
-            // The month must be exactly six characters (four-digit year then two-digit month),
-            // because the report label is cut from fixed positions, e.g. "202403" becomes
-            // "2024年03月". Any other length shows the format message and runs no query.
-            if (barCodeNumber.Length == 6)
-            {
-                reportparametterList = new List<ReportParameter>();
-                reportparametterList.Add(new ReportParameter("craq", barCodeNumber.Substring(0, 4) + "年" + barCodeNumber.Substring(4, 2) + "月"));
-                daltatra_sb_jwlkgwljtsjssbb entity = new daltatra_sb_jwlkgwljtsjssbb();
-                try
-                {
-                    DataSet res = DBOper.ExecDataSet(entity.SelectSql + where, entity.Tables[0].TableName, new object[0]);
-                    try
-                    {
-                        // A null set, a set with no tables and a set with no rows are all reported
-                        // the same way, as a missing record.
-                        bool boo = res != null && res.Tables.Count != 0 && res.Tables[0].Rows.Count != 0;
-                        if (boo)
-                        {
-                            reportparametterList = List_Parameter(reportparametterList, "jwlkgwljtsjssbb");
-                            IPrintViewBase printViewBase = PrintService.GetInstance();
-                            printViewBase.PrintView("jwlkgwljtsjssbb", res.Tables[0], reportparametterList.ToArray(), null); //打印
-                            reportparametterList = null;
-                        }
-                        else
-                        {
-                            MessageHelper.ShowMessage("该条码信息不存在，请重试！", "", null);
-                        }
-                    }
-                    finally
-                    {
-                        // The data set and the entity are disposed in nested finally blocks, so
-                        // both are released even when printing throws.
-                        if (res != null)
-                            res.Dispose();
-                    }
-                }
-                finally
-                {
-                    if (entity != null)
-                        entity.Dispose();
-                }
-            }
-            else
-            {
-                MessageHelper.ShowMessage("申报年月格式不正确，请重试！", "", null);
-            }
-        }
 
         /// <summary>
         /// 按当前申报年月打印报表
@@ -105,18 +49,18 @@ namespace IXTATIX.BusinessObject
 
                             reportparametterList = List_Parameter(reportparametterList, "ixtatix_bb_ADRBriefPrint");
 
-                            IPrintViewBase printViewBase = PrintService.GetInstance();
+                            IPrintViewBase printViewBase = (IPrintViewBase)GetPrintView();
                             printViewBase.PrintView("ixtatix_bb_ADRBriefPrint", dr.Tables[0], reportparametterList.ToArray(), null); //打印
                             reportparametterList = null;
                         }
                         else
                         {
-                            MessageHelper.ShowMessage("该条码信息不存在，请重试！", "", null);
+                            MessageShow.ErrMsg("该条码信息不存在，请重试！", "", null);
                         }
                     }
                     else
                     {
-                        MessageHelper.ShowMessage("数据校验未通过，请检查后重试！", "", null);
+                        MessageShow.ErrMsg("数据校验未通过，请检查后重试！", "", null);
                     }
                 }
                 finally
@@ -193,7 +137,7 @@ namespace IXTATIX.BusinessObject
                 // The receipt prints only when at most one row exists for the month. Two or more
                 // rows are treated as duplicates, so the method warns and returns before running
                 // any query.
-                if (DBOper.GetCount(tableName, UIBackStatus.Print_sb_ym, "sb_ym") <= 1)
+                if (Convert.ToInt32(SysDataBiz.ExecuteScalar("select count(*) from " + tableName + " where sb_ym=?", UIBackStatus.Print_sb_ym)) <= 1)
                 {
                     // The receipt switches the print type to the CKSF value. Every other form
                     // passes the enum name of Print_Otherflag unchanged.
@@ -201,7 +145,7 @@ namespace IXTATIX.BusinessObject
                 }
                 else
                 {
-                    MessageHelper.ShowMessage("该申报年月存在重复数据，请核实！", "", null);
+                    MessageShow.ErrMsg("该申报年月存在重复数据，请核实！", "", null);
                     return;
                 }
             }
@@ -224,12 +168,12 @@ namespace IXTATIX.BusinessObject
             }
 
             //获取并返回单据信息
-            DataSet ds = DBOper.ExecDataSet(sql + where, tableName, new object[0]);
+            DataSet ds = GetDataSet(sql + where, tableName, new object[0]);
             try
             {
                 if (ds != null && ds.Tables.Count != 0 && ds.Tables[0].Rows.Count != 0)
                 {
-                    PrintService.SetPrintType(printType);
+                    SetPrintFlag(printType);
                     para = null;
                     // An empty parameter list is passed as null, so forms that add no month send
                     // no parameters.
@@ -237,7 +181,7 @@ namespace IXTATIX.BusinessObject
                     {
                         para = reportparametterList.ToArray();
                     }
-                    IPrintViewBase printViewBase = PrintService.GetInstance();
+                    IPrintViewBase printViewBase = (IPrintViewBase)GetPrintView();
                     printViewBase.PrintView(title, ds.Tables[0], para, null); //打印
                     // The list is static and shared by all print methods, so it is cleared after
                     // each print. Each method also builds a new list at its start, so leftovers
@@ -247,7 +191,7 @@ namespace IXTATIX.BusinessObject
                 }
                 else
                 {
-                    MessageHelper.ShowMessage("该条码信息不存在，请重试！", "", null);
+                    MessageShow.ErrMsg("该条码信息不存在，请重试！", "", null);
                 }
             }
             finally
@@ -272,16 +216,16 @@ namespace IXTATIX.BusinessObject
                 // The configured value is rounded to three places and then formatted with no
                 // decimals, so a stored 2.5 becomes "3". Only the first row of the system
                 // configuration is read.
-                report[0] = new ReportParameter("PrintType", Math.Round(SysInformation.dsSysCfg.Tables[0].Rows[0]["XPrintType"].ToDecimal(), 3, MidpointRounding.AwayFromZero).ToString("0"));//打印类型
-                report[1] = new ReportParameter("BoHuoNumber", Math.Round(SysInformation.dsSysCfg.Tables[0].Rows[0]["XBooHuoNumber"].ToDecimal(), 3, MidpointRounding.AwayFromZero).ToString("0"));//播放次数
+                report[0] = new ReportParameter("PrintType", Math.Round(Convert.ToDecimal(SysInformation.dsSysCfg.Tables[0].Rows[0]["XPrintType"]), 3, MidpointRounding.AwayFromZero).ToString("0"));//打印类型
+                report[1] = new ReportParameter("BoHuoNumber", Math.Round(Convert.ToDecimal(SysInformation.dsSysCfg.Tables[0].Rows[0]["XBooHuoNumber"]), 3, MidpointRounding.AwayFromZero).ToString("0"));//播放次数
             }
             else
             {
-                MessageHelper.ShowMessage("没有可打印的数据！", "", null);
+                MessageShow.ErrMsg("没有可打印的数据！", "", null);
                 return;
             }
 
-            IPrintViewBase printViewBase = PrintService.GetInstance();
+            IPrintViewBase printViewBase = (IPrintViewBase)GetPrintView();
             printViewBase.PrintView("CKYJ_Print_PrintCode", ds.Tables[0], report, null); //打印
         }
 

@@ -28,7 +28,7 @@ namespace IXTATIX.BusinessObject
 
             if (value2.Length != 6)
             {
-                ShowMessage("申报年月格式不正确！", "", null);
+                MessageShow.ErrMsg("申报年月格式不正确！", "", null);
                 return;
             }
 
@@ -116,13 +116,13 @@ namespace IXTATIX.BusinessObject
                 {
                     if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                     {
-                        ShowMessage("没有可打印的数据！", "", null);
+                        MessageShow.ErrMsg("没有可打印的数据！", "", null);
                         return;
                     }
                     string flagValue = ds.Tables[0].DefaultView[0]["flag"].ToString();
                     if (flagValue == "" || flagValue.IndexOf("1") < 0)
                     {
-                        ShowMessage("【" + reportTitle + "】未审核，不能打印！", "", null);
+                        MessageShow.ErrMsg("【" + reportTitle + "】未审核，不能打印！", "", null);
                         return;
                     }
                     parameters = List_Parameter(parameters, reportName);
@@ -133,24 +133,24 @@ namespace IXTATIX.BusinessObject
             }
             else
             {
-                using (DataSet ds = (DataSet)GetDataSet(SysService.GetSqlstr("dtGetZSSBprint", printName, (IXTATIX.Entity.dsFind)null, (businessContext)null), metdName, new object[0]))
+                using (DataSet ds = (DataSet)GetDataSet(SysService.GetSqlstr(printName), metdName, new object[0]))
                 {
                     if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                     {
-                        ShowMessage("没有可打印的数据！", "", null);
+                        MessageShow.ErrMsg("没有可打印的数据！", "", null);
                         return;
                     }
                     DataView view = ds.Tables[0].DefaultView;
                     view.RowFilter = whereStr;
                     if (view.Count < 1)
                     {
-                        ShowMessage("没有可打印的数据！", "", null);
+                        MessageShow.ErrMsg("没有可打印的数据！", "", null);
                         return;
                     }
                     string flagValue = view[0]["flag"].ToString();
                     if (flagValue == "" || Convert.ToInt32(flagValue) < 1)
                     {
-                        ShowMessage("【" + reportTitle + "】未审核，不能打印！", "", null);
+                        MessageShow.ErrMsg("【" + reportTitle + "】未审核，不能打印！", "", null);
                         return;
                     }
                     parameters = List_Parameter(parameters, reportName);
@@ -181,7 +181,7 @@ namespace IXTATIX.BusinessObject
                     }
                     else
                     {
-                        ShowMessage("没有跨区块关联报告数据！", "", null);
+                        MessageShow.ErrMsg("没有跨区块关联报告数据！", "", null);
                         return;
                     }
                 }
@@ -191,7 +191,7 @@ namespace IXTATIX.BusinessObject
             }
             catch (Exception)
             {
-                ShowMessage("打印跨区块关联报告失败！", "", null);
+                MessageShow.ErrMsg("打印跨区块关联报告失败！", "", null);
             }
         }
         #endregion

@@ -2,27 +2,27 @@ using System;
 using System.Data;
 using System.Linq;
 using IXTATIX.DBDAL;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 using IXTATIX.Common;
 using IXTATIX.Entity;
 using System.Xml.XPath;
 using System.Data.SqlClient;
 using System.Web.SessionState;
 using System.Windows.Forms;
-using Aliyun.OSS;
 using System.Web;
 using System.Drawing.Imaging;
 using System.Web.UI.WebControls;
 using System.Runtime.Remoting.Messaging;
 using System.Data.Common;
 using System.Xml.Serialization;
-using IXTATIX.Entity.ckbgd_dr;
+using static IXTATIX.Entity.ckbgd_dr;
 
 namespace IXTATIX.BusinessObject
 {
     /// <summary>
     /// Static helper that imports declaration lines into the caller's detail table.
     /// </summary>
-    public class BusinessDataBiz
+    public partial class BusinessDataBiz
     {
         /// <summary>
         /// 填写报关备案
@@ -40,7 +40,7 @@ namespace IXTATIX.BusinessObject
                     // missing, a null reference is thrown and caught below.
                     DataSet ds = (DataSet)obj[0];
                     t_ckbgd_drDataTable dt = (t_ckbgd_drDataTable)obj[1];
-                    DataTable main2 = LOCBiz.wbsj_table_read("select code, name from t_bz_info", new string[0]).Tables[0];
+                    DataTable main2 = dbDAL.ExecuteDataSet("select code, name from t_bz_info", new string[0]).Tables[0];
                     // The column is added when the source lacks it so that the traf_name field
                     // read below does not throw. The default value only applies to rows added
                     // after this point.
@@ -216,7 +216,7 @@ namespace IXTATIX.BusinessObject
             catch (Exception e)
             {
                 UIBackStatus.errflag = false;
-                ErrorHandle.DebugMess(e);
+                BizFunction.WriteExceptionLog(e);
             }
         }
     }

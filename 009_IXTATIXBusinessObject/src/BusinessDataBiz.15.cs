@@ -5,6 +5,7 @@ using IXTATIX.Entity;
 using System.Data;
 using System.Data.Sql;
 using IXTATIX.DBDAL;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 using System.Data.SqlClient;
 using IXTATIX.Common;
 using System.Web;
@@ -18,50 +19,6 @@ namespace IXTATIX.BusinessObject
 public partial class BusinessDataBiz
 {
 
-     /// <summary>
-     /// Rewrites each row's code to the single code the lookup returns for its date. The user is
-     /// asked only once, at the first row that has a match; cancelling stops the loop before any
-     /// row is changed.
-     /// </summary>
-     public static void cmcodedeal(DataRow[] dr, cmcode_info cmcode)
-        {
-            bool confirmed = false;
-            List<string> strsql1s = new List<string>();
-            string oper = GetLoginUser();
-
-            for (int i = 0; i < dr.Length; i++)
-            {
-                if (dr[i]["d_date"] == DBNull.Value) continue;
-
-                DataSet dt = GetcmcodeByDhApi(dr[i]["cm_yb_no"].ToString(), dr[i]["d_date"]);
-                if (dt == null || dt.Tables.Count == 0 || dt.Tables[0].Rows.Count == 0) continue;
-                // Zero or several matches leave the row untouched, so an ambiguous code is never
-                // picked.
-                if (dt.Tables[0].Rows.Count != 1) continue;
-
-                if (confirmed == false)
-                {
-                    if (!BombBox("是否更新编码？", SysMsgButtons.OKCancel)) break;
-                    confirmed = true;
-                }
-
-                dr[i]["cm_yb_no"] = dt.Tables[0].Rows[0]["cm_yb_no"].ToString();
-                // The recorded change is the row's ty, the field name, the new code and the
-                // operator joined with no separators.
-                strsql1s.Add(dr[i]["ty"].ToString() + "cm_yb_no" + dt.Tables[0].Rows[0]["cm_yb_no"].ToString() + oper);
-                dr[i]["oper"] = oper;
-                // AcceptChanges marks the row unchanged, so later change tracking on the table
-                // will not report this edit.
-                dr[i].AcceptChanges();
-            }
-
-            // Nothing is written when no row matched or the user cancelled at the first prompt.
-            if (!confirmed)
-            {
-                return;
-            }
-            ExecuteSqlTran(strsql1s.ToArray());
-        }
 
         /// <summary>
         /// Fills empty or zero rate fields from the rate table for the row's month, then totals
@@ -146,7 +103,7 @@ public partial class BusinessDataBiz
             if (!m_is_tgbs)
                 return;
 
-            DataSet ds = GetDataSetByName("cmcode_bgd", new string[0]);
+            DataSet ds = dbDAL.GetTable("cmcode_bgd", new string[0]);
             if (ds == null)
                 return;
 

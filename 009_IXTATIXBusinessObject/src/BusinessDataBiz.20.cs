@@ -4,6 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using IXTATIX.Common;
 using System.Runtime.CompilerServices;
+using System.IO;
+using IXTATIX.DBDAL;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 
 namespace IXTATIX.BusinessObject
 {
@@ -48,7 +51,7 @@ namespace IXTATIX.BusinessObject
 
             if (rdxx_flag)
             {
-                dsSysVfp = DbfDAL.ExecuteQuery(dbfPath, "t_rdxx_info");
+                dsSysVfp = GetDBF(Path.Combine(dbfPath, "t_rdxx_info"), "t_rdxx_info");
                 try
                 {
                     if (dsSysVfp != null && dsSysVfp.Tables.Count > 0 && dsSysVfp.Tables[0].Rows.Count > 0)
@@ -64,7 +67,7 @@ namespace IXTATIX.BusinessObject
                         dtSys.Columns.Add("RYID", typeof(string));
                         foreach (DataRow drSys in dtSys.Rows)
                         {
-                            drSys["RYID"] = Salt.Web.Utils.AppConfig.UserName.ToString();
+                            drSys["RYID"] = SysInformation.UserName;
                         }
                         dtSys.EndLoadData();
 
@@ -74,12 +77,12 @@ namespace IXTATIX.BusinessObject
                         t_rdxx_infoRlt = (rdxx_info.t_rdxx_infoRow)t_rdxx_infoDataSet.t_rdxx_info.Rows[0];
                         // The DBF copy is cleared before the write only when the row carries a
                         // user id, so an import without one leaves the DBF untouched.
-                        if (t_rdxx_infoRlt.RYID != "")
+                        if (dtSys.Rows[0]["RYID"].ToString() != "")
                         {
                             t_rdxx_infoRlt.SetCreateInfo("i_zt");
                             t_rdxx_infoRlt.SetModifyInfo("i_zt");
-                            DbfDAL.DeleteAll("t_rdxx_info");
-                            IXTATIX.DBDAL.DataRenew.Update_vfp(t_rdxx_infoDataSet.t_rdxx_info, "t_rdxx_info", ref updateSucceed);
+                            PrepareVfpTable("t_rdxx_info");
+                            DataRenew.Update_vfp(t_rdxx_infoDataSet.t_rdxx_info, "t_rdxx_info", ref updateSucceed);
                         }
                     }
                 }
@@ -93,7 +96,7 @@ namespace IXTATIX.BusinessObject
             }
 
             //销售主单
-            striMain = DbfDAL.ExecuteQuery(dbfPath, dbfSys);
+            striMain = GetDBF(Path.Combine(dbfPath, dbfSys), dbfSys);
             try
             {
                 if (striMain != null && striMain.Tables.Count > 0 && striMain.Tables[0].Rows.Count > 0)
@@ -139,7 +142,7 @@ namespace IXTATIX.BusinessObject
                                     // With no stored record, a new row is keyed by the current
                                     // user name in the first primary-key column.
                                     t_rdxx_infoRlt = (rdxx_info.t_rdxx_infoRow)t_rdxx_infoDataSet.t_rdxx_info.NewRow();
-                                    t_rdxx_infoRlt[t_rdxx_infoRlt.Table.PrimaryKey[0].ColumnName] = Salt.Web.Utils.AppConfig.UserName.ToString();
+                                    t_rdxx_infoRlt[t_rdxx_infoRlt.Table.PrimaryKey[0].ColumnName] = SysInformation.UserName;
                                     t_rdxx_infoDataSet.t_rdxx_info.Rows.Add(t_rdxx_infoRlt);
                                 }
 
@@ -161,7 +164,7 @@ namespace IXTATIX.BusinessObject
                                                 strValue = dbDAL.GetValue("t_rdxx", "s_ckbj", "");
                                                 if (strValue.Length != 6)
                                                 {
-                                                    strValue = DateTimeHelper.AddMonths(SysInformation.sb_ym, -1);
+                                                    strValue = Sb_ymAddMonth(SysInformation.sb_ym, -1);
                                                 }
                                             }
                                             t_rdxx_infoRlt[dc.ColumnName] = strValue;
@@ -218,7 +221,7 @@ namespace IXTATIX.BusinessObject
 
                                 // updateSucceed is set only by this write or by the DBF write
                                 // above; if neither runs, the method returns false.
-                                IXTATIX.DBDAL.DataRenew.Update(t_rdxx_infoRlt.Table, t_rdxx_infoRlt.Table.TableName, ref updateSucceed);
+                                DataRenew.Update(t_rdxx_infoRlt.Table, t_rdxx_infoRlt.Table.TableName, ref updateSucceed);
 
                                 //更新发卡信息时，同时更新t_xsjl表为审核
                                 dbDAL.ExecuteNonQuery("exec p_shxsjl", new object[0]);

@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 using IXTATIX.Entity;
 
 namespace IXTATIX.BusinessObject
@@ -43,7 +44,7 @@ namespace IXTATIX.BusinessObject
             }
             if (rdxx_flag)
             {
-                using (DataSet dataSet = (DataSet)DataServiceBiz.ReadXmlShemaFile(xmlPath, DecodeString(109380)))
+                using (DataSet dataSet = ReadXmlShemaFile(xmlPath, DecodeString(109380)))
                 {
                     if ((dataSet != null) && (dataSet.Tables.Count != 0) && (dataSet.Tables[0].Rows.Count != 0))
                     {
@@ -67,7 +68,7 @@ namespace IXTATIX.BusinessObject
                         // Only the first merged row is checked; an empty DJBH on it skips the
                         // whole save, including any further rows.
                         rdhRow = rdh.t_rdxx_info[0];
-                        if (rdhRow.DJBH != "")
+                        if (xmlTable.Rows[0][DecodeString(89312)].ToString() != "")
                         {
                             PrepareRow(rdhRow, "t_rdxx");
                             FillRowDefaults(rdhRow, "t_rdxx");
@@ -123,7 +124,7 @@ namespace IXTATIX.BusinessObject
                         }
                         real_dsLogin.Tables[0].EndLoadData();
 
-                        using (DataSet ds = DataRenew.Sel_local("t_rdxx", new string[0]))
+                        using (DataSet ds = dbDAL.GetTable("t_rdxx", new string[0]))
                         {
                             if (ds != null && ds.Tables.Count != 0)
                             {
@@ -166,7 +167,7 @@ namespace IXTATIX.BusinessObject
                                             string lifeDate = ReadSetting(DecodeString(12168), "Life_date", "");
                                             if (lifeDate.Length != 6)
                                             {
-                                                lifeDate = AddYearMonth(SysInformation.sb_ym, -1);
+                                                lifeDate = Sb_ymAddMonth(SysInformation.sb_ym, -1);
                                             }
                                             rdhRow[colName] = lifeDate;
                                         }

@@ -11,7 +11,7 @@ using System.Net;
 
 namespace IXTATIX.BusinessObject
 {
-	public class BusinessDataBiz
+	public partial class BusinessDataBiz
 	{
 
         public static Boolean Serial_no_fv()
@@ -62,7 +62,7 @@ namespace IXTATIX.BusinessObject
 
             if (serial_flag != "")
             {
-                WindowsControlLibrary.MessageHelper.ShowMessage("", "", null);
+                MessageShow.ErrMsg("", "", null);
                 return false;
             }
 
@@ -71,7 +71,7 @@ namespace IXTATIX.BusinessObject
                 || (nsrdj_no.PadLeft(serial_reg_no.Length, '0') != serial_reg_no
                     && shxy_no.PadLeft(serial_reg_no.Length, '0') != serial_reg_no))
             {
-                WindowsControlLibrary.MessageHelper.ShowMessage("", "", null);
+                MessageShow.ErrMsg("", "", null);
                 return false;
             }
 		            
@@ -79,7 +79,7 @@ namespace IXTATIX.BusinessObject
 
             if (Convert.ToInt32(date_today.Replace("-", "")) > Convert.ToInt32(valid_date))  //大于软件有效期截止日期
             {
-                WindowsControlLibrary.MessageHelper.ShowMessage("", "", null);
+                MessageShow.ErrMsg("", "", null);
                 return false;
             }
 		            
@@ -107,7 +107,7 @@ namespace IXTATIX.BusinessObject
         /// <returns></returns>
         public static string Get_decode_serial_no(string path)
         {
-            string en_serial_no = WindowsControlLibrary.DESHelper.ReadFile(path);
+            string en_serial_no = ReadDesFile(path);
             return en_serial_no;
         }
 
@@ -131,7 +131,7 @@ namespace IXTATIX.BusinessObject
                        shxy_no
                 };
 
-            object returnValue = DataBase.RunProc("XT_ZXGL.Upd_sysinfo_pc", param, out dsTemp);
+            object returnValue = DataBiz.Upd_sysinfo(cpcode, nsrdj_no, shxy_no);
             return Convert.ToInt32(returnValue) > 0;
         }
 	}

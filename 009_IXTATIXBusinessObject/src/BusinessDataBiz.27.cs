@@ -59,7 +59,7 @@ namespace IXTATIX.BusinessObject
 
                 i = BizFunction.ToInt(SysInformation.date);
 
-                datStr = item.Split(new string[] { IXTATIX.Plugin.PlgConstant.TABLE_SEPARATOR }, StringSplitOptions.None);
+                datStr = item.Split(new string[] { "^" }, StringSplitOptions.None);
                 // Lines with fewer than 65 fields are skipped, so every index read below, up to
                 // 63, exists.
                 if (datStr.Length < 65) continue;
@@ -215,9 +215,9 @@ namespace IXTATIX.BusinessObject
             }
 
 
-            DataTable t_cmcode_info = SysService.SysCache[IXTATIX.Entity.t_cmcode_infoEntity._TableName].GetdsSource.Tables[0]; //村名称
+            DataTable t_cmcode_info = SysService.SysCache["t_cmcode_info"].GetdsSource.Tables[0]; //村名称
 
-            DataTable t_zone_infoBLL = SysService.SysCache[IXTATIX.Plugin.Entity.t_zone_infoEntity._TableName].GetdsSource.Tables[0];
+            DataTable t_zone_infoBLL = SysService.SysCache["t_zone_info"].GetdsSource.Tables[0];
 
 
             // These are inner joins. A row with no cmcode entry for its tdcode, or no zone entry

@@ -111,9 +111,9 @@ namespace IXTATIX.BusinessObject
                 dtt.Rows.Add(dr);
             }
 
-            DataTable t_cmcode_info = SysService.SysCache[CmCodeVO.__tablename].GetdsSource.Tables[0];
-            DataTable cm_tdinfo = SysService.SysCache[TdbmVO.__tablename].GetdsSource.Tables[0];
-            DataTable cm_khinfo = SysService.SysCache[KhbmVO.__tablename].GetdsSource.Tables[0];
+            DataTable t_cmcode_info = SysService.SysCache["t_cmcode_info"].GetdsSource.Tables[0];
+            DataTable cm_tdinfo = SysService.SysCache["t_tdcode_info"].GetdsSource.Tables[0];
+            DataTable cm_khinfo = SysService.SysCache["t_khcode_info"].GetdsSource.Tables[0];
             DataTable t_ckbgd_info;
             // The cached copy is used when present; otherwise the whole table is read from the
             // database.

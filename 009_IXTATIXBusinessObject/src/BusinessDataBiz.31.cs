@@ -18,7 +18,7 @@ namespace IXTATIX.BusinessObject
     /// <summary>
     /// 业务数据库操作对象类
     /// </summary>
-    public class BusinessDataBiz
+    public partial class BusinessDataBiz
     {
 
 
@@ -44,7 +44,7 @@ namespace IXTATIX.BusinessObject
         {
             string querySql = "GetMaxldlp_no";
             // ToString on a null scalar throws, so the query must always return a value.
-            return EngineConst.factory.ExecScalar(querySql).ToString();
+            return SysDataBiz.ExecuteScalar(querySql).ToString();
 
         }
 
@@ -52,18 +52,12 @@ namespace IXTATIX.BusinessObject
         {
 
             string querySql = "Get_fpcode";
-            return EngineConst.factory.bgd_fpcode(querySql).Tables[0];
+            return DataBiz.Sel_DataSet(querySql).Tables[0];
 
 
 
         }
 
-        public static void New_Update(DataTable dt, string TabName, ref bool bTran) 
-        {
-        
-            DataRenew.New_Update(dt, TabName, ref bTran);
-
-        }
 
         /// <summary>
         /// Fills the caller's array by slot: 0 aimcode table (only when the IsAimcode cache flag is
@@ -76,31 +70,31 @@ namespace IXTATIX.BusinessObject
             bool hasList = true;
             bool hasFpcode = true;
 
-            DataTable dt = EngineConst.factory.bgd_fpcode("Get_bgd_fpcode_pp").Tables[0];
+            DataTable dt = DataBiz.Sel_DataSet("Get_bgd_fpcode_pp").Tables[0];
             if (dt.Rows.Count == 0)
                 hasList = false;
 
-            DataTable dtFpcode = EngineConst.factory.bgd_fpcode("Get_fpcode").Tables[0];
+            DataTable dtFpcode = DataBiz.Sel_DataSet("Get_fpcode").Tables[0];
             if (dtFpcode.Rows.Count == 0)
                 hasFpcode = false;
 
             obj[3] = dt;
             obj[4] = dtFpcode;
 
-            if (Convert.ToBoolean(SysService.GetCache("IsAimcode")))
+            if (SysService.SysCache.ContainsKey("IsAimcode"))
             {
                 if (SysService.SysCache.ContainsKey("aimcode"))
-                    obj[0] = ((DataSet)SysService.SysCache["aimcode"]).Tables[0];
+                    obj[0] = SysService.SysCache["aimcode"].GetdsSource.Tables[0];
                 else
-                    obj[0] = EngineConst.factory.bgd_fpcode("Get_aimcode").Tables[0];
+                    obj[0] = DataBiz.Sel_DataSet("Get_aimcode").Tables[0];
             }
 
-            obj[1] = EngineConst.factory.bgd_fpcode("Get_sys_type").Tables[0];
+            obj[1] = DataBiz.Sel_DataSet("Get_sys_type").Tables[0];
 
             if (SysService.SysCache.ContainsKey("和校验"))
-                obj[2] = ((DataSet)SysService.SysCache["和校验"]).Tables[0];
+                obj[2] = SysService.SysCache["和校验"].GetdsSource.Tables[0];
             else
-                obj[2] = EngineConst.factory.bgd_fpcode("Get_check_sum").Tables[0];
+                obj[2] = DataBiz.Sel_DataSet("Get_check_sum").Tables[0];
 
             // Dictionary.Add throws if IsPage or HasFpcode is already present, so each dictionary
             // can be passed through here only once.
@@ -116,7 +110,7 @@ namespace IXTATIX.BusinessObject
          
            string querySql = "Get_max_ldlp";
                      // Cast to string throws if the scalar is a non-string type.
-                     return (string)EngineConst.factory.ExecScalar(querySql, sb_ym, sb_pc);
+                     return (string)SysDataBiz.ExecuteScalar(querySql, sb_ym, sb_pc);
             
         }
         /// <summary>
@@ -126,7 +120,7 @@ namespace IXTATIX.BusinessObject
         {
 
             string querySql = "Get_max_ldlp_bdTax";
-            return (string)EngineConst.factory.ExecScalar(querySql, sb_ym, sb_pc, dpcode);
+            return (string)SysDataBiz.ExecuteScalar(querySql, sb_ym, sb_pc, dpcode);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace IXTATIX.BusinessObject
             string rceframt = (string)SysInformation.dsSysCfg.Tables[0].Rows[0]["rceframt"];
             int cmff = (int)SysInformation.dsSysCfg.Tables[0].Rows[0]["cmgzff"];
             string sysZT = (string)SysInformation.dsSysCfg.Tables[0].Rows[0]["zssl"];
-            int zsflqz = SysInformation.dsSysCfg.Tables[0].Rows[0]["zsflqz"].ToContInt();
+            int zsflqz = BizFunction.ToInt(SysInformation.dsSysCfg.Tables[0].Rows[0]["zsflqz"].ToString());
 
             string cmzt = SysInformation.dsSysCfg.Tables[0].Rows[0]["cmzt"].ToString();
 

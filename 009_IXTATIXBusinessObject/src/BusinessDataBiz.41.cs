@@ -209,30 +209,6 @@ namespace IXTATIX.BusinessObject
             return iBit;
         }
 
-        /// <summary>
-        /// 取得报表打印列表
-        /// </summary>
-        /// <returns></returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public static Dictionary<string, string> Get_Print_List()
-        {
-            Dictionary<string, string> dicRet = new Dictionary<string, string>();
-            XmlDocument xmlImport = GetImportList();
-            foreach (XmlNode ImportNode in xmlImport.DocumentElement["IMPORT"].ChildNodes)
-            {
-
-                // Nodes whose XML holds an empty TABLE_NAME element are left out of the print
-                // list.
-                Regex re = new Regex("<TABLE_NAME></TABLE_NAME>");
-                if (re.IsMatch(ImportNode.OuterXml))
-                {
-                }
-                else
-                    dicRet.Add(ImportNode.Attributes["文件名称"].Value, ImportNode.Attributes["报表中文名称"].Value);
-
-            }
-            return dicRet;
-        }
 
         /// <summary>
         /// 交易流程条码保存
@@ -341,15 +317,6 @@ namespace IXTATIX.BusinessObject
                 BusinessHelper.ShowMessage(BusinessHelper.GetMainForm(), "提示", msg + sber, "");
                 return false;
             }
-        }
-        /// <summary>
-        /// 设置DF版本
-        /// </summary>
-        /// <param name="values"></param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void Set_DFVer(int values)
-        {
-            SQLCA210.gls_dfver = values;
         }
         public static DataSet Sel_Cmdy_Cmcode(string strTabName, string strDlzm_no,string strBgd_no, string strCmcode, string strSb_ym)
         { 

@@ -15,7 +15,7 @@ namespace IXTATIX.BusinessObject
     /// <summary>
     /// 业务数据公共类
     /// </summary> 
-    public class BusinessDataBiz
+    public partial class BusinessDataBiz
     {
 
         /// <summary>

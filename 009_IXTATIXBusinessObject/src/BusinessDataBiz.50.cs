@@ -11,85 +11,37 @@ namespace IXTATIX.BusinessObject
 {
   public partial class BusinessDataBiz
 {
-    /// <summary>
-    /// Base category needs the fixed value in the first field plus any one of three parallel
-    /// triples; each triple pairs a flag, a decimal amount and an empty-text check, the same checks
-    /// that the first and second category tests apply one at a time.
-    /// </summary>
-    private static bool IsBaseCategory(object c) => c2SMyAxCHriARwYeKCg(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13602)), wxLcsRx9PfF9O2r6xCL(13620))
-        && ((XBQhXsfKd89QJRaatOM(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13630)), wxLcsRx9PfF9O2r6xCL(124)) && JvLBcMEWeRyPbbsnSXR(System.Data.DataRowExtensions.Field<decimal>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13648)), new decimal(0)) && c2SMyAxCHriARwYeKCg(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13560)), ""))
-            || (XBQhXsfKd89QJRaatOM(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13758)), wxLcsRx9PfF9O2r6xCL(124)) && JvLBcMEWeRyPbbsnSXR(System.Data.DataRowExtensions.Field<decimal>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13776)), new decimal(0)) && c2SMyAxCHriARwYeKCg(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13574)), ""))
-            || (XBQhXsfKd89QJRaatOM(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(41740)), wxLcsRx9PfF9O2r6xCL(124)) && JvLBcMEWeRyPbbsnSXR(System.Data.DataRowExtensions.Field<decimal>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13906)), new decimal(0)) && c2SMyAxCHriARwYeKCg(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13588)), "")));
 
     private static cp<string, string, string> ToPendingResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141468));
 
 
 
-    /// <summary>
-    /// Same triple as the first branch of the base test, but with a different value required in the
-    /// first field, so a row can fall in both tests only if those two values agree.
-    /// </summary>
-    private static bool IsFirstCategory(object c) => c2SMyAxCHriARwYeKCg(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13602)), wxLcsRx9PfF9O2r6xCL(13702)) && XBQhXsfKd89QJRaatOM(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13630)), wxLcsRx9PfF9O2r6xCL(124)) && JvLBcMEWeRyPbbsnSXR(System.Data.DataRowExtensions.Field<decimal>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13648)), new decimal(0)) && c2SMyAxCHriARwYeKCg(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13560)), "");
 
     private static cp<string, string, string> ToFirstCategoryResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141510));
-    private static bool IsSecondCategory(object c) => c2SMyAxCHriARwYeKCg(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13602)), wxLcsRx9PfF9O2r6xCL(13830)) && XBQhXsfKd89QJRaatOM(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13758)), wxLcsRx9PfF9O2r6xCL(124)) && JvLBcMEWeRyPbbsnSXR(System.Data.DataRowExtensions.Field<decimal>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13776)), new decimal(0)) && c2SMyAxCHriARwYeKCg(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13574)), "");
 
     private static cp<string, string, string> ToSecondCategoryResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141548));
 
 
 
 
-    /// <summary>
-    /// The flag is normalised before comparison, so it tolerates padding that the other category
-    /// tests do not.
-    /// </summary>
-    private static bool IsThirdCategory(object c) => c2SMyAxCHriARwYeKCg(bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13630))), wxLcsRx9PfF9O2r6xCL(746)) && Vn5gANEEs1KQhhq15R3(System.Data.DataRowExtensions.Field<decimal>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13960)), new decimal(0));
 
     private static cp<string, string, string> ToThirdCategoryResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141586));
 
-    /// <summary>
-    /// Only one decimal column decides this category; a null there throws instead of excluding the
-    /// row.
-    /// </summary>
-    private static bool IsFourthCategory(object c) => Ge36smEhnsE5OPHU5FH(System.Data.DataRowExtensions.Field<decimal>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(27084)), new decimal(0));
 
     private static cp<string, string, string> ToFourthCategoryResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141634));
 
-    /// <summary>
-    /// Key built from the normalised drug code and prescription, so rows differing only in padding
-    /// group together.
-    /// </summary>
-    private static string GetCodeKey(object c) => (string)QalN4dxubIu9uLvI4YI(bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(2766))), bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(27992))));
 
-    /// <summary>
-    /// Same key as GetCodeKey; changing one without the other splits groups that are meant to line
-    /// up.
-    /// </summary>
-    private static string GetCodeKeyAlt(object c) => (string)QalN4dxubIu9uLvI4YI(bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(2766))), bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(27992))));
 
     /// <summary>
     /// Second argument is ignored; the row itself is the projected result.
     /// </summary>
     private static DataRow SelectRow(object c,object e) => (DataRow)c;
 
-    private static string GetGroupKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13484)));
 
-    private static string GetTypeKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(14032)));
 
-    private static cs<DataRow, t_hlcode_infoRow> JoinRowInfo(object c, object e) => new cs<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
 
-    /// <summary>
-    /// Matches on the first six characters of the formatted date, so the format string must put the
-    /// period parts first; a shorter format makes Substring throw.
-    /// </summary>
-    private static bool IsSamePeriodInfo(cs<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(1790)) == System.Data.DataRowExtensions.Field<System.DateTime>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6);
 
-    /// <summary>
-    /// Trimmed so that the bill ids compare equal to the keys produced by GetBillKey.
-    /// </summary>
-    private static cq<string> ToBillId(cs<DataRow, t_hlcode_infoRow> c) => new cq<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(119350)).Trim());
 
-    private static string GetBillKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(119350)));
 
     private static string GetBillId(cq<string> c) => c.ckbgd_id;
 
@@ -124,25 +76,11 @@ namespace IXTATIX.BusinessObject
     /// </summary>
     private static cp<string, string, string> ToMissingBillMessage(cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>> c) => new cp<string, string, string>("", "", PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141654) + System.Data.DataRowExtensions.Field<System.DateTime>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141696) + System.Data.DataRowExtensions.Field<string>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(13484)) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141706));
 
-    /// <summary>
-    /// Same six-character cut as the join filters; keep the two in step or period keys stop
-    /// matching.
-    /// </summary>
-    private static string GetPeriod(object c) => (string)bS8Zw2fmHVhbo617v7o(System.Data.DataRowExtensions.Field<System.DateTime>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(2618)).ToString((string)wxLcsRx9PfF9O2r6xCL(83582)), 0, 6);
 
-    private static string GetPeriodField(object c) => System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(1790));
 
-    private static cs<DataRow, t_hlcode_infoRow> JoinRowInfoByType(object c, object e) => new cs<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
 
-    /// <summary>
-    /// Unlike the period filter, this matches a fixed type value and ignores the period field
-    /// entirely.
-    /// </summary>
-    private static bool IsTypeMatchInfo(cs<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(14032)).Trim() == PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(14304);
 
-    private static cq<string> ToTypeBillId(cs<DataRow, t_hlcode_infoRow> c) => new cq<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(119350)).Trim());
 
-    private static string GetTypeBillKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(119350)));
 
     private static string GetTypeBillId(cq<string> c) => c.ckbgd_id;
 
@@ -165,23 +103,11 @@ namespace IXTATIX.BusinessObject
     /// </summary>
     private static cp<string, string, string> ToMissingTypeBillMessage(cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>> c) => new cp<string, string, string>("", "", PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141654) + System.Data.DataRowExtensions.Field<System.DateTime>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141720));
 
-    private static string GetDeptKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(13560)));
 
-    private static string GetDeptTypeKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(14032)));
 
-    private static cs<DataRow, t_hlcode_infoRow> JoinRowReportInfo(object c, object e) => new cs<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
 
-    /// <summary>
-    /// Copies the period rule of IsSamePeriodInfo; both filters must cut the date the same way.
-    /// </summary>
-    private static bool IsSamePeriodReportInfo(cs<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(1790)) == System.Data.DataRowExtensions.Field<System.DateTime>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6);
 
-    /// <summary>
-    /// Report id is trimmed to line up with GetReportKey for the group join.
-    /// </summary>
-    private static cj<string> ToReportId(cs<DataRow, t_hlcode_infoRow> c) => new cj<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(62028)).Trim());
 
-    private static string GetReportKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(62028)));
 
     private static string GetReportId(cj<string> c) => c.ckbgd_ID;
 

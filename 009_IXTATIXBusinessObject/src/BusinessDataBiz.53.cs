@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 using IXTATIX.Entity;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Text.RegularExpressions;

@@ -71,7 +71,7 @@ namespace IXTATIX.BusinessObject
 
             // The batch prefix is whichever of the plan and submission values is larger as an
             // integer, so a missing record on one side still leaves the other usable.
-            if (MyComputers.Int(jzmj) > MyComputers.Int(jzmj_jsjhs))
+            if (BizFunction.ToInt(jzmj) > BizFunction.ToInt(jzmj_jsjhs))
             {
                 cur_pc = jzmj;
             }
@@ -85,7 +85,7 @@ namespace IXTATIX.BusinessObject
             max_jh = DataBiz.GetMax_pc("tsjh_info", ldlp_no, new string[] { "sb_pc like '" + cur_pc + "%'" });
             max_sb = DataBiz.GetMax_pc("ixtatix_info", ldlp_no, new string[] { "sb_pc like '" + cur_pc + "%'" });
 
-            if (MyComputers.Int(max_jh) > MyComputers.Int(max_sb))
+            if (BizFunction.ToInt(max_jh) > BizFunction.ToInt(max_sb))
             {
                 max_file_name = max_jh;
             }
@@ -104,7 +104,7 @@ namespace IXTATIX.BusinessObject
             }
             else
             {
-                num = MyComputers.Int(num_str) + 1;
+                num = BizFunction.ToInt(num_str) + 1;
                 IXTATIX.Common.SysInformation.max_pc = num.ToString().PadLeft(2, '0');
             }
 
