@@ -69,5 +69,60 @@ namespace IXTATIX.BusinessObject
                 MessageShow.ErrMsg("申报年月格式不正确，请重试！", "", null);
             }
         }
-    }
+    
+
+        /// <summary>
+        /// 按当前申报年月打印报表
+        /// </summary>
+        public static void DYBAHTprint()
+        {
+            reportparametterList = new List<ReportParameter>();
+            reportparametterList.Add(new ReportParameter("craq", SysInformation.sb_ym));
+
+            ixtatix_bb dr = new ixtatix_bb();
+            try
+            {
+                DataSet ds = ixtatix_bb.sp_ixtatix_bb_dybahtprint();
+                try
+                {
+                    // The procedure marks rows that fail validation with XCode -100, -200 or -300.
+                    // Printing goes ahead only when every row carries one of those codes; if any
+                    // row has another code, the validation message is shown instead.
+                    if (ds.Tables[0].AsEnumerable().Where(r => r["XCode"].ToString() != "-100").Where(r => r["XCode"].ToString() != "-200").Where(r => r["XCode"].ToString() != "-300").Count() <= 0)
+                    {
+                        if (ds.Tables[0].Rows.Count != 0)
+                        {
+                            // The procedure result is merged into the typed set so that the report
+                            // is fed from dr.Tables[0] rather than from the raw result.
+                            dr.Merge(ds);
+
+                            reportparametterList = List_Parameter(reportparametterList, "ixtatix_bb_ADRBriefPrint");
+
+                            IPrintViewBase printViewBase = (IPrintViewBase)GetPrintView();
+                            printViewBase.PrintView("ixtatix_bb_ADRBriefPrint", dr.Tables[0], reportparametterList.ToArray(), null); //打印
+                            reportparametterList = null;
+                        }
+                        else
+                        {
+                            MessageShow.ErrMsg("该条码信息不存在，请重试！", "", null);
+                        }
+                    }
+                    else
+                    {
+                        MessageShow.ErrMsg("数据校验未通过，请检查后重试！", "", null);
+                    }
+                }
+                finally
+                {
+                    if (ds != null)
+                        ds.Dispose();
+                }
+            }
+            finally
+            {
+                if (dr != null)
+                    dr.Dispose();
+            }
+        }
+}
 }

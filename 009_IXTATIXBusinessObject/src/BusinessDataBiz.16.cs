@@ -6,6 +6,7 @@ using System.Linq;
 using IXTATIX.Common;
 using System.Data.Common;
 using System.Net.Mail;
+using IXTATIX.DBDAL;
 
 namespace IXTATIX.BusinessObject
 {
@@ -29,17 +30,18 @@ namespace IXTATIX.BusinessObject
             bool isCalculate = (bool)obj[3];
             string typeCode = (string)obj[4];
             string typeName = (string)obj[5];
-            bool isRatioAmount = SysInformation.dsSysCfg.rutrform_info[0].isratioamount;
-            bool isCheckAmount = SysInformation.dsSysCfg.rutrform_info[0].ischeckamount;
-            string amountRatio = SysInformation.dsSysCfg.rutrform_info[0].amountratio;
-            int manageFeeMode = SysInformation.dsSysCfg.rutrform_info[0].managefeemode;
-            string manageFeeRatio = SysInformation.dsSysCfg.rutrform_info[0].managefeeratio;
-            int profitMode = SysInformation.dsSysCfg.rutrform_info[0].profitmode;
-            string profitRatio = SysInformation.dsSysCfg.rutrform_info[0].profitratio;
-            int taxMode = SysInformation.dsSysCfg.rutrform_info[0].taxmode;
-            string taxRatio = SysInformation.dsSysCfg.rutrform_info[0].taxratio;
-            string beginDate = SysInformation.dsSysCfg.rutrform_info[0].begindate.ToString();
-            bool isFullPrefix = SysInformation.dsSysCfg.rutrform_info[0].isfullprefix;
+            DataRow rutrform = GetRutrformInfo();
+            bool isRatioAmount = Convert.ToBoolean(rutrform["isratioamount"]);
+            bool isCheckAmount = Convert.ToBoolean(rutrform["ischeckamount"]);
+            string amountRatio = rutrform["amountratio"].ToString();
+            int manageFeeMode = Convert.ToInt32(rutrform["managefeemode"]);
+            string manageFeeRatio = rutrform["managefeeratio"].ToString();
+            int profitMode = Convert.ToInt32(rutrform["profitmode"]);
+            string profitRatio = rutrform["profitratio"].ToString();
+            int taxMode = Convert.ToInt32(rutrform["taxmode"]);
+            string taxRatio = rutrform["taxratio"].ToString();
+            string beginDate = rutrform["begindate"].ToString();
+            bool isFullPrefix = Convert.ToBoolean(rutrform["isfullprefix"]);
             // Starts at "0" so that the first row counts as a new code, unless its code is itself
             // "0".
             string lastCode = "0";
@@ -292,7 +294,7 @@ namespace IXTATIX.BusinessObject
 
             List<string> cmList = new List<string>();
             IXTATIX.Entity.cmdy_info cmdyInfo = new IXTATIX.Entity.cmdy_info();
-            cmdyInfo.Merge(QueryDataSet("select * from t_cmdy_info", new string[] { "t_cmdy_info" }), false, MissingSchemaAction.Ignore);
+            cmdyInfo.Merge(DBHelper.Query("select * from t_cmdy_info", new string[] { "t_cmdy_info" }), false, MissingSchemaAction.Ignore);
             // Both columns are added only when cmid is absent, so belongtotype is expected to be
             // absent in that case too.
             if (!newTable.Columns.Contains("cmid"))

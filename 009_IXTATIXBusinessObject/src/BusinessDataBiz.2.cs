@@ -28,10 +28,9 @@ namespace IXTATIX.BusinessObject
             string ym;
             string[] paths;
 
-            var sysInfoRow = Vp1VSX9fT1SU0WWVX2H(LmByt99xjNmDMtnrceJ(SysInformation.dsSysInf), 0);
-            // The first field is used unless the check on it is true, in which case the other
-            // field is used.
-            tsPath = (string)(Td08ngxhbTLXCkS816d(zTgiGR9vMqLjWc1AWfB(sysInfoRow)) ? FwhrxPnI0xL91IaUvqr(sysInfoRow) : zTgiGR9vMqLjWc1AWfB(sysInfoRow));
+            var sysInfoRow = SysInformation.dsSysInf.t_sysinf_info[0];
+            // The credit code is used; the registration number only when it is empty.
+            tsPath = string.IsNullOrEmpty(sysInfoRow.shxy_no) ? sysInfoRow.nsrdj_no : sysInfoRow.shxy_no;
             // An empty period text box falls back to the system period.
             ym = UIBackStatus.txtsb_ym == "" ? SysInformation.sb_ym : UIBackStatus.txtsb_ym;
             string separator = MethodRef.QsZ0ENvpAH(0x10C2A);
@@ -43,7 +42,7 @@ namespace IXTATIX.BusinessObject
                 if (UIBackStatus.sbType == SbType.国税正常申报)
                     xmlName = tsPath + MethodRef.QsZ0ENvpAH(0x16EDA);
                 else
-                    xmlName = tsPath + separator + W3L5Kc9UFLOLYORIYGc(UIBackStatus.sbType.ToString());
+                    xmlName = tsPath + separator + UIBackStatus.sbType.ToString().ToLower();
             }
             else if (FrameworkInfomation.YSB_DZYSB == MethodRef.QsZ0ENvpAH(0x16EEA))
             {
@@ -64,7 +63,7 @@ namespace IXTATIX.BusinessObject
                 // joined by the separator.
                 paths[4] = UIBackStatus.txtsb_pc;
                 paths[5] = separator;
-                paths[6] = (string)W3L5Kc9UFLOLYORIYGc(UIBackStatus.sbType.ToString());
+                paths[6] = (string)UIBackStatus.sbType.ToString().ToLower();
                 xmlName = string.Concat(paths);
             }
             else if (FrameworkInfomation.YSB_DZYSB == MethodRef.QsZ0ENvpAH(0x8CC4))
@@ -78,7 +77,7 @@ namespace IXTATIX.BusinessObject
                 paths[1] = separator;
                 paths[2] = ym;
                 paths[3] = separator;
-                paths[4] = (string)W3L5Kc9UFLOLYORIYGc(UIBackStatus.sbType.ToString());
+                paths[4] = (string)UIBackStatus.sbType.ToString().ToLower();
                 xmlName = string.Concat(paths);
             }
             return xmlName;

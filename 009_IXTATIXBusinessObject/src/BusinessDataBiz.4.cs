@@ -72,14 +72,14 @@ namespace IXTATIX.BusinessObject
 
                 if (Path.GetExtension(dialog1.FileName).ToLower() == ".zip")
                 {
-                    filenameType = PathUtil.GetGlobalTempPath();
+                    filenameType = Path.GetTempPath();
                     try
                     {
                         filename = unZipFile(file, filenameType, false)[0];
                     }
                     catch (Exception)
                     {
-                        bll.ShowMessage("解压缩包发生错误，请删除解压文件夹后重新操作", "", null);
+                        MessageShow.ErrMsg("解压缩包发生错误，请删除解压文件夹后重新操作", "", null);
                         return;
                     }
 
@@ -88,7 +88,7 @@ namespace IXTATIX.BusinessObject
                 }
                 else
                 {
-                    file = Path.Combine(PathUtil.GetGlobalTempPath(), Path.GetFileName(dialog1.FileName));
+                    file = Path.Combine(Path.GetTempPath(), Path.GetFileName(dialog1.FileName));
                     File.Copy(dialog1.FileName, file, true);
                 }
 
@@ -98,12 +98,12 @@ namespace IXTATIX.BusinessObject
                 paramObj[1] = filenameType;
                 paramObj[2] = file;
 
-                SjdrQlf.Current().Frm_WaitProcess(new Action<object[]>(fp_read_cl), "正在分析数据，请稍后...", paramObj, true);
+                SysService.uiFactory.Frm_WaitProcess(new Action<object[]>(fp_read_cl), "正在分析数据，请稍后...", paramObj, true);
 
             }
             catch (Exception ex)
             {
-                bll.ExceptionLogging(ex);
+                WriteExceptionLog(ex);
             }
             finally
             {

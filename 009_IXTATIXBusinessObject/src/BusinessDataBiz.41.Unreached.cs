@@ -60,5 +60,12 @@ namespace IXTATIX.BusinessObject
         {
             SQLCA210.gls_dfver = values;
         }
-    }
+    
+
+        public static DataSet Sel_Cmdy_Cmcode(string strTabName, string strDlzm_no,string strBgd_no, string strCmcode, string strSb_ym)
+        { 
+               return DataBiz.Sel_Cmdy_Cmcode(strTabName, strDlzm_no,strBgd_no, strCmcode, strSb_ym);
+
+        }
+}
 }

@@ -218,7 +218,7 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void UpdEwmcode(String ywlc, string ewmcode)
         {
-            JyAccess.UpdEwmcode(ywlc, ewmcode);
+            DataBiz.UpdEwmcode(ywlc, ewmcode);
         }
         /// <summary>
         /// 交易流程条码验证
@@ -226,10 +226,7 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataSet Check_Hz(string sbym, string sbpc)
         {
-            string sql = Convert.ToString(DBDALFLWS99997.PublicUtil.Check_Hz);
-            // Single quotes are doubled before the values are formatted into the SQL text; null
-            // values are passed to string.Format unchanged.
-            return DALBase.GetDataSet(string.Format(sql, sbym == null ? null : sbym.Replace("'", "''"), sbpc == null ? null : sbpc.Replace("'", "''")));
+            return DataBiz.Check_Hz(sbym, sbpc);
         }
 
         /// <summary>
@@ -284,15 +281,15 @@ namespace IXTATIX.BusinessObject
         {
             StringBuilder sber = null;
             DataSet DS = null;
-            // In single-machine mode verification is reported as unavailable and false is returned
-            // without querying parameters.
-            if (BusinessHelper.IsSingleMachine())
+            // Without the network the settings cannot be had: verification is reported as unavailable
+            // and false is returned without querying parameters.
+            if (!SysInformation.connState)
             {
-                BusinessHelper.ShowMessage("获取权限设定出错,请联系系统管理员!", "", null);
+                MessageShow.ErrMsg("获取权限设定出错,请联系系统管理员!", "", null);
                 return false;
             }
             sber = new StringBuilder();
-            DS = SystemVarsBiz.Get_ParamResult();
+            DS = FrameworkInfomation.DsSysVar;
             if (DS != null && DS.Tables.Count > 0 && DS.Tables[0].Rows.Count > 0)
             {
                 foreach (DataRow DR in DS.Tables[0].Rows)
@@ -314,14 +311,9 @@ namespace IXTATIX.BusinessObject
                 string msg = "权限未启用，请联系系统管理员设置权限！";
                 // sber is always empty at this point, so appending it leaves the message text
                 // unchanged.
-                BusinessHelper.ShowMessage(BusinessHelper.GetMainForm(), "提示", msg + sber, "");
+                SysService.uiFactory.Frm_Message("提示", msg + sber, "");
                 return false;
             }
-        }
-        public static DataSet Sel_Cmdy_Cmcode(string strTabName, string strDlzm_no,string strBgd_no, string strCmcode, string strSb_ym)
-        { 
-               return PBODataBface.Sel_Cmdy_Cmcode(strTabName, strDlzm_no,strBgd_no, strCmcode, strSb_ym);
-
         }
         /// <summary>
         /// 专用统计打印-数据查询
@@ -329,7 +321,7 @@ namespace IXTATIX.BusinessObject
         /// <returns></returns>
         public static DataSet sel_cmdy_cj()
         {
-            return DALBase.ExecuteDataSet("sel_cmdy_cj",new string[]{"sql"});
+            return DataBiz.Sel_DataSet("sel_cmdy_cj");
         }
     }
 }

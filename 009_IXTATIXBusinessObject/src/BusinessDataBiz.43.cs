@@ -43,9 +43,9 @@ namespace IXTATIX.BusinessObject
                 // than six characters throws.
                 DateTime date2 = Convert.ToDateTime(filename.Substring(0, 4) + "-" + filename.Substring(4, 2) + "-01");
 
-                PubFuc.SetValue(dr2, "dt单号", orderno2);
-                PubFuc.SetValue(dr2, "dt数量", PubFuc.GetValue(dr2, "dt入仓数量"));
-                PubFuc.SetValue(dr2, "cm材质", PubFuc.GetValue(dr2, "cm材质"));
+                dr2["dt单号"] = orderno2;
+                dr2["dt数量"] = dr2["dt入仓数量"];
+                dr2["cm材质"] = dr2["cm材质"];
             }
 
             cmdy_info wlzt = new cmdy_info();

@@ -3,6 +3,7 @@ namespace IXTATIX.BusinessObject
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.IO;
     using System.Threading;
     using IXTATIX.Common;
     using IXTATIX.Plugin;
@@ -85,24 +86,24 @@ namespace IXTATIX.BusinessObject
         {
             try
             {
-                if (!CloudTools.CheckCloudState())
+                if (!FrameworkInfomation.IsCloudStorage)
                 {
                     obj[0] = -1;
                     return;
                 }
                 string str = IXTATIX.Common.FrameworkInfomation.AppBase + @"COPY_temp\";
                 FrameworkInfomation.CloudDBPath = str;
-                if (!DirFile.IsExistDir(str))
+                if (!Directory.Exists(str))
                 {
-                    DirFile.CreateDir(str);
+                    Directory.CreateDirectory(str);
                 }
-                if (!EnvironmentTools.HasHaoYa())
+                if (FrameworkInfomation.ServerBaseName == string.Empty)
                 {
                     object[] objArray = new object[3];
                     objArray[0] = IXTATIX.Common.FrameworkInfomation.AppBase + @"database\";
                     objArray[1] = str + @"database\";
                     objArray[2] = true;
-                    DirFile.CopyFolder(objArray);
+                    CopyDirectory(objArray);
                 }
                 else
                 {
@@ -127,7 +128,7 @@ namespace IXTATIX.BusinessObject
             {
                 obj[0] = -1;
                 FrameworkInfomation.RemoteCloudCopyFile = true;
-                FrameworkTools.PublicTools.ShowMes(PluginMessage.PopMess_CloudMess_CopyFailure + exception);
+                MessageShow.ExceptionMsg(exception);
             }
         }
 

@@ -240,5 +240,79 @@ namespace IXTATIX.BusinessObject
             }
             return rs;
         }
-    }
+    
+
+        /// <summary>
+        /// 上传云备份文件
+        /// </summary>
+        /// <returns>成功[00]  失败[-88] 异常[-89]</returns>
+        public static int UpLoadFile(List<string> lst, bool isSilent)
+        {
+            // -1 means no upload was tried, because backUpFilePath was empty or the file did not
+            // exist. That is different from -89, which means an exception was thrown.
+            int rs = -1;
+
+            try
+            {
+                //  [1]  上传云备份文件
+
+                #region  [1]  上传云备份文件
+
+                var upLast = new List<string>();
+                var down = new List<string>();
+                if (lst != null)
+                {
+                    if (!isSilent)
+                    {
+                        down = lst.FindAll((i) =>
+                        {
+                            // Manual backups are the names ending in the two characters "备份". The
+                            // rule only works when a name is at least two characters long, so that
+                            // -1 from LastIndexOf can never equal Length - 2.
+                            return i.LastIndexOf("备份") == i.Length - 2;
+                        });
+                    }
+
+                    upLast = lst.FindAll((i) =>
+                    {
+                        // Automatic backups are the names ending in "自动备份". With !isSilent, such
+                        // names also end in "备份", so they land in the manual list as well.
+                        return i.LastIndexOf("自动备份") == i.Length - 4;
+                    });
+                }
+                if (!string.IsNullOrEmpty(FrameworkInfomation.backUpFilePath) && File.Exists(FrameworkInfomation.backUpFilePath))
+                {
+                    rs = UpLoadFileToCloud(FrameworkInfomation.ossAccessInfo,
+                                            FrameworkInfomation.backUpFilePath);
+
+                }
+
+                // Pruning runs only after this upload returned 0. If the backup file is missing,
+                // rs stays -1 and nothing is deleted from the cloud.
+                if (rs == 0)
+                {
+                    // On a silent (automatic) run, pruning starts as soon as one automatic archive
+                    // exists. On an interactive run it waits for at least three manual ones. The
+                    // keep-count passed is 1 or 3 to match.
+                    if (isSilent && upLast.Count >= 1)
+                    {
+                        DeleteFileFromCloud(FrameworkInfomation.ossAccessInfo, upLast, 1);
+                    }
+                    if (!isSilent && down.Count >= 3)
+                    {
+                        DeleteFileFromCloud(FrameworkInfomation.ossAccessInfo, down, 3);
+                    }
+                }
+
+                #endregion
+            }
+            catch (System.Exception err)
+            {
+                rs = -89;
+                MessageShow.ErrMsg(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(130644), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(130692), err);
+                WriteExceptionLog(string.Format(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(130704), rs));
+            }
+            return rs;
+        }
+}
 }

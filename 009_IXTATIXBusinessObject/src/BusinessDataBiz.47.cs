@@ -21,6 +21,7 @@ using IXTATIX.DBDAL;
 using IXTATIX.Entity;
 using IXTATIX.Plugin;
 using ThoughtWorks.QRCode.Codec;
+using Resources = IXTATIX.BusinessObject.Properties.Resources;
 
 #endregion
 
@@ -132,7 +133,7 @@ namespace IXTATIX.BusinessObject
                 }
                 else
                 {
-                    FileTools.CreateDirectory(strPath);
+                    Directory.CreateDirectory(strPath);
                     file = new FileStream(path, FileMode.Create, FileAccess.Write);
                 }
                 StreamWriter writetext = new StreamWriter(file);

@@ -60,7 +60,7 @@ namespace IXTATIX.BusinessObject
        /// <returns></returns>
         public static DataSet Sel_DataSet(string tableName)
         {
-            DataSet ds = DAL.Sel_DataSet(tableName, new string[0]);
+            DataSet ds = DataBiz.Sel_DataSet(tableName, new string[0]);
             return ds;
         }
 
@@ -72,7 +72,7 @@ namespace IXTATIX.BusinessObject
        /// <returns></returns>
         public static DataSet Sel_DataSet(string tableName, string[] args)
         {
-            DataSet ds = DAL.Sel_DataSet(tableName, args);
+            DataSet ds = DataBiz.Sel_DataSet(tableName, args);
             return ds;
         }
 
@@ -102,7 +102,7 @@ namespace IXTATIX.BusinessObject
 
             object[] args = new object[1];
             args[0] = 0;
-            ((IXTATIX.Plugin.PluginBSLL.IUIFactory)UIFactory).Frm_WaitProcess(DB_To_Backup, "正在备份操作中...", args, true);
+            SysService.uiFactory.Frm_WaitProcess(DB_To_Backup, "正在备份操作中...", args, true);
             bool bl = Convert.ToInt64(args[0]) == 0;
             
             if (bl)
@@ -137,9 +137,9 @@ namespace IXTATIX.BusinessObject
         {
             try
             {
-                if (!IsInternetAvailable())
+                if (!BizFunction.Isconnected())
                 {
-                    ((IXTATIX.Plugin.PluginBSLL.IUIFactory)UIFactory).ShowNetworkTip();
+                    SysService.uiFactory.ShowNetworkTip();
                     return;
                 }
 
@@ -159,7 +159,7 @@ namespace IXTATIX.BusinessObject
                             "&JGMC=", JGMC,
                             "&SysStartDate="
                         });
-                    query = query + CommonDBBiz.SysStartDateUse();
+                    query = query + SysStartDateUse();
                     url = url + "?param=" + System.Web.HttpUtility.UrlEncode(query);
                 }
 
@@ -179,7 +179,7 @@ namespace IXTATIX.BusinessObject
             }
             catch (Exception ex)
             {
-                CheckForInternetConnection(ex);
+                WriteExceptionLog(ex);
             }
         }
 

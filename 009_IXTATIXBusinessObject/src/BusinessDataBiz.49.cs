@@ -327,7 +327,7 @@ namespace IXTATIX.BusinessObject
             {
                 if (kind != string.Empty)
                 {
-                    dsGhnrjh = SQLDALFactory.GetSQLDAL().ExecuteDataSet(
+                    dsGhnrjh = DbHelperSQL.ExecuteDataSet(
                         "SELECT * FROM [LanviRex_WebGhsbDb].[dbo].[T_SB_BBGHNRJH] WHERE KIND IN (" + kind + ") AND BBMC = '" + zljhtname + "' AND YXZT= '1' AND DELETED = '0'  AND ZERO_FLAG = '0' AND ISNULL(ZFZT,'0') = '0' and " + ss_ym);
                     if (dsGhnrjh.Tables[0].Rows.Count > 0)
                     {

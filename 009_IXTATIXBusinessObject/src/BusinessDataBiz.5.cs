@@ -37,8 +37,8 @@ namespace IXTATIX.BusinessObject
                 {
                     // When the file is not valid XML, fpdz is passed as a plan id to load stored
                     // Base64 data, which is decrypted and read as XML instead.
-                    IssueTime = BaseDBCommand.Instance.fp_getfp_IssueTime_byplanid(fpdz);
-                    byte[] bytes =FpUtil.DecryptBase64String(IssueTime);
+                    IssueTime = DataBiz.fp_getfp_IssueTime_byplanid(fpdz);
+                    byte[] bytes =Convert.FromBase64String(IssueTime);
                     using (System.IO.MemoryStream me = new System.IO.MemoryStream(bytes))
                     {
                         ds.ReadXml(me);
@@ -85,7 +85,7 @@ namespace IXTATIX.BusinessObject
                 // STRZG columns (i2 == 6); STRZGMC counts toward both totals.
                 if (!(i == 4 || i2 == 6))
                 {
-                    MsgText.ShowMsg("Drd_0001", "", null);
+                    MessageShow.ErrMsg("Drd_0001", "", null);
                     return;
                 }
                 // When a file matches both layouts, the six-column STRZG layout takes precedence
@@ -96,7 +96,7 @@ namespace IXTATIX.BusinessObject
                     // throws here and is reported by the general error handler.
                     if (!(dt.Rows[0]["STRZGLXDM"] != null && !dt.Rows[0]["STRZGLXDM"].ToString().Equals("")))
                     {
-                        MsgText.ShowMsg("Drd_0002", "", null);
+                        MessageShow.ErrMsg("Drd_0002", "", null);
                         return;
                     }
                     // A STRZG file is rejected when its type code equals both the FPLX and the
@@ -105,14 +105,14 @@ namespace IXTATIX.BusinessObject
                         && !string.IsNullOrEmpty(SysInformation.dsSysInf.Tables[0].Rows[0]["FPLXDM"].ToString())
                         && dt.Rows[0]["STRZGLXDM"].ToString().Equals(SysInformation.dsSysInf.Tables[0].Rows[0]["FPLXDM"].ToString()))
                     {
-                        MsgText.ShowMsg("Drd_0003", "", null);
+                        MessageShow.ErrMsg("Drd_0003", "", null);
                         return;
                     }
 
                     xml = "STRZGXM";
                     if (!ds.Tables.Contains(xml))
                     {
-                        MsgText.ShowMsg("Drd_0004", "", null);
+                        MessageShow.ErrMsg("Drd_0004", "", null);
                         return;
                     }
                 }
@@ -121,7 +121,7 @@ namespace IXTATIX.BusinessObject
                     xml = "STRZGFP";
                     if (!ds.Tables.Contains(xml))
                     {
-                        MsgText.ShowMsg("Drd_0004", "", null);
+                        MessageShow.ErrMsg("Drd_0004", "", null);
                         return;
                     }
                     // Keeps only the rolls whose cyjcode equals the configured FPLX; the value is
@@ -130,7 +130,7 @@ namespace IXTATIX.BusinessObject
                     DataRow[] drs = ds.Tables[xml].Select("cyjcode = '" + SysInformation.dsSysInf.Tables[0].Rows[0]["FPLX"].ToString() + "'");
                     if (drs.Count() == 0)
                     {
-                        MsgText.ShowMsg("Drd_0005", "", null);
+                        MessageShow.ErrMsg("Drd_0005", "", null);
                         return;
                     }
                     // The matching rows are copied out first because clearing the table also
@@ -143,14 +143,14 @@ namespace IXTATIX.BusinessObject
                 // already prevents.
                 if (xml == "")
                 {
-                    MsgText.ShowMsg("Drd_0006", "", null);
+                    MessageShow.ErrMsg("Drd_0006", "", null);
                     return;
                 }
-                if (!MsgBox.Show("读取" + ds.Tables[xml].Rows.Count.ToString() + "卷", SysMsgButtons.YesNo))
+                if (!MessageShow.Asked("读取" + ds.Tables[xml].Rows.Count.ToString() + "卷", SysMsgButtons.YesNo))
                     return;
                 // Plan id "0" returns the invoices already issued; when there are none, every roll
                 // is imported unchanged.
-                DataSet dstemp = DS_BaseData_Tax_fpcksqd.Instance.QueryByPlanId("0");
+                DataSet dstemp = DataBiz.Sel_fpcksqd_byplanid("0");
                 if (dstemp != null && dstemp.Tables.Count != 0 && dstemp.Tables[0].Rows.Count > 0)
                 {
                     DataTable dtIssued = new DataTable("Table");
@@ -170,7 +170,7 @@ namespace IXTATIX.BusinessObject
                     {
                         // The user sees the issued invoices that also appear in this file; the
                         // return value decides whether the skipped rolls are listed afterwards.
-                        bool blShowRepeated = BusinessBiz.Instance.Frm_FPCFSJ(new object[] { dtIssued });
+                        bool blShowRepeated = SysService.uiFactory.ImFrm_ShowData("", "", "", new DataSet { Tables = { dtIssued } }, true);
                         DataSet dsNew = ds.Clone();
                         string repeated = string.Empty;
                         foreach (DataRow dr2 in ds.Tables[xml].Rows)
@@ -207,7 +207,7 @@ namespace IXTATIX.BusinessObject
                         }
                         if (!string.IsNullOrEmpty(repeated))
                         {
-                            MsgBox.Show(repeated, new object[0]);
+                            MessageShow.Message(repeated);
                         }
                         // From here on, ds holds only the rolls that had not been issued before.
                         ds = dsNew.Copy();
@@ -218,7 +218,7 @@ namespace IXTATIX.BusinessObject
                 {
                     IXTATIX.Entity.fpcode_info.t_fpcode_infoRow row = listokvq.Newt_fpcode_infoRow();
                     // Each saved row gets a new id from the shared id generator.
-                    row.t_fpcode_infoID = BusinessBiz.Instance.GetNewID(1).ToString(); 
+                    row.t_fpcode_infoID = Guid.NewGuid().ToString(); 
                     row.fpzh = ds.Tables[xml].Rows[i1]["FPZH1"].ToString().Trim();
                     row.id1 = ds.Tables[xml].Rows[i1]["FPZH2"].ToString().Trim();
                     row.CHECKCODE = ds.Tables[xml].Rows[i1]["JYM"].ToString().Trim();
@@ -261,20 +261,20 @@ namespace IXTATIX.BusinessObject
                 bool blDirtyData = false;
                 // All new rows are written in one update call; the dirty-data flag it returns is
                 // not checked.
-                IXTATIX.DBDAL.DataRenew.Update(listokvq, listokvq.TableName, ref blDirtyData);
-                BusinessBiz.RefreshCurrentInvoices();
-                MsgText.ShowMsg("Fpdm-0001");
-                BusinessBiz.Instance.CompanyWh("");
+                DataRenew.Update(listokvq, listokvq.TableName, ref blDirtyData);
+                Refresh_Cache_fpcode();
+                MessageShow.Message("Fpdm-0001");
+                SysService.uiFactory.Frm_sbinfo();
                 // Sets the framework's drzt flag once the import has been saved.
                 FrameworkInfomation.drzt = true;
             }
             catch (System.Xml.XmlException)
             {
-                 MsgText.ShowMsg("Fpdm-0003", "", null);
+                 MessageShow.ErrMsg("Fpdm-0003", "", null);
             }
             catch (System.Exception Err)
             {
-                MsgBox.ShowError(Err);
+                MessageShow.ExceptionMsg(Err);
             }
         }
 

@@ -32,10 +32,6 @@ namespace IXTATIX.BusinessObject
 
 		internal static object GetDialogFileName(object dialog) => ((FileDialog)dialog).FileName;
 
-		internal static object InvokeGetCodeini(object first, object second)
-		{
-			return DataBiz.GetCodeini((string)first, (string)second);
-		}
 
 		internal static object GetContextTabName(object context) => ((businessContext)context).GetTabName;
 
@@ -51,15 +47,7 @@ namespace IXTATIX.BusinessObject
 			return DataBiz.InserCmcode((string[])sqls);
 		}
 
-		internal static object InvokeGetSlpzds()
-		{
-			return DataBiz.GetSlpzds();
-		}
 
-		internal static void InvokeUpdSlpz(object values)
-		{
-			DataBiz.UpdSlpz((string[])values);
-		}
 
 		/// <summary>
 		/// The string operator compares by ordinal value and accepts nulls on either side, unlike
@@ -75,10 +63,6 @@ namespace IXTATIX.BusinessObject
 			DataBiz.UpdCmcodeVer((string)version);
 		}
 
-		internal static bool InvokeUpSpm2017A()
-		{
-			return UP_SPM_2017A();
-		}
 
 		internal static void InvokeRefreshCache()
 		{
@@ -125,10 +109,6 @@ namespace IXTATIX.BusinessObject
 		/// </summary>
 		internal static object SubstringOf(object text, int startIndex, int length) => ((string)text).Substring(startIndex, length);
 
-		internal static bool InvokeUnRarFile(object source, object target)
-		{
-			return SysService.unRarFile((string)source, (string)target);
-		}
 
 		/// <summary>
 		/// string.Concat treats a null part as empty instead of throwing.
@@ -143,10 +123,6 @@ namespace IXTATIX.BusinessObject
 			return File.Exists((string)path);
 		}
 
-		internal static object InvokeGetSysini()
-		{
-			return DataBiz.GetSysini();
-		}
 
 		internal static object GetDataSetTables(object dataSet) => ((DataSet)dataSet).Tables;
 
@@ -158,10 +134,6 @@ namespace IXTATIX.BusinessObject
 
 		internal static object GetRowValue(object row, object columnName) => ((DataRow)row)[(string)columnName];
 
-		internal static object InvokeGetCmcodeVer(object first, object second)
-		{
-			return DataBiz.GetCmcodeVer((string)first, (string)second);
-		}
 
 		/// <summary>
 		/// Contains compares ordinally, and a null value to search for throws
@@ -169,10 +141,6 @@ namespace IXTATIX.BusinessObject
 		/// </summary>
 		internal static bool StringContains(object text, object value) => ((string)text).Contains((string)value);
 
-		internal static bool InvokeCompareVer(object first, object second)
-		{
-			return CompareVer((string)first, (string)second);
-		}
 
 		internal static object GetUiFactory()
 		{
@@ -251,10 +219,6 @@ namespace IXTATIX.BusinessObject
 
 		internal static object GetContextValue(object context, object name) => ((businessContext)context).GetValue((string)name);
 
-		internal static object InvokeSetCmcodeSelfFlag(object first, object second, object third, object fourth)
-		{
-			return DataBiz.Set_Cmcode_Self_Flag((string)first, (string)second, (string)third, (string)fourth);
-		}
 
 		internal static void SetContextValue(object context, object name, object value) => ((businessContext)context).SetValue((string)name, (string)value);
 
@@ -298,10 +262,6 @@ namespace IXTATIX.BusinessObject
 			return BizFunction.StringToMD5Hash((string)text, length);
 		}
 
-		internal static object InvokeGetUserInfo(object first, object second, object third)
-		{
-			return DataBiz.GetUserInfo((string)first, (string)second, (string)third);
-		}
 
 		/// <summary>
 		/// Any IDisposable works here. Disposing the same object twice is left to that object's own
@@ -309,10 +269,6 @@ namespace IXTATIX.BusinessObject
 		/// </summary>
 		internal static void DisposeObject(object disposable) => ((IDisposable)disposable).Dispose();
 
-		internal static object InvokeGetRestoreDataCount()
-		{
-			return GetRestoreDataCount();
-		}
 
 		/// <summary>
 		/// Rows whose primary key matches an existing row overwrite it. Without a primary key,
@@ -345,15 +301,7 @@ namespace IXTATIX.BusinessObject
 			return FrameworkInfomation.Remote;
 		}
 
-		internal static object InvokeGetRemoteFilePath(object path)
-		{
-			return GetRemoteFilePath((string)path);
-		}
 
-		internal static object InvokeGetDataImport(object first, object second)
-		{
-			return DataBiz.Get_data_import((string)first, (string)second);
-		}
 
 		internal static bool ColumnsContain(object columns, object name) => ((DataColumnCollection)columns).Contains((string)name);
 
@@ -364,10 +312,6 @@ namespace IXTATIX.BusinessObject
 
 		internal static bool InvokeFrmLoginSellabex(object factory, object key) => ((IUIFactory)factory).Frm_Login_SELLABEX((string)key);
 
-		internal static object InvokeGetTableData(object first, object second)
-		{
-			return DataBiz.Get_table_data((string)first, (string)second);
-		}
 
 		/// <summary>
 		/// DataTable and DataSet both derive from MarshalByValueComponent, so either can be
@@ -375,10 +319,6 @@ namespace IXTATIX.BusinessObject
 		/// </summary>
 		internal static void DisposeComponent(object component) => ((System.ComponentModel.MarshalByValueComponent)component).Dispose();
 
-		internal static int InvokeGetTableCountImp(object first, object second)
-		{
-			return DataBiz.Get_table_count_imp((string)first, (string)second);
-		}
 
 		/// <summary>
 		/// NewRow only builds a row with the table's schema. It stays detached until AddRow puts it
@@ -386,10 +326,6 @@ namespace IXTATIX.BusinessObject
 		/// </summary>
 		internal static object NewTableRow(object table) => ((DataTable)table).NewRow();
 
-		internal static object InvokeGetImportMenuList(object name)
-		{
-			return Get_Import_menu_list((string)name);
-		}
 
 		/// <summary>
 		/// The value is assigned as given, so it must convert to the column's type. DBNull.Value,
@@ -403,25 +339,13 @@ namespace IXTATIX.BusinessObject
 		/// </summary>
 		internal static void AddRow(object rows, object row) => ((DataRowCollection)rows).Add((DataRow)row);
 
-		internal static object InvokeCreateFolder(object path, object name, bool hide)
-		{
-			return Create_folder((string)path, (string)name, hide);
-		}
 
-		internal static object InvokeGetSjtqDbf(object first, object second)
-		{
-			return GetSJTQ_dbf((string)first, (string)second);
-		}
 
 		internal static object ConcatFour(object first, object second, object third, object fourth)
 		{
 			return string.Concat((string)first, (string)second, (string)third, (string)fourth);
 		}
 
-		internal static int InvokeGetTableCountImpVfp(object first, object second)
-		{
-			return DataBiz.Get_table_count_imp_vfp((string)first, (string)second);
-		}
 
 		internal static bool DirectoryExists(object path)
 		{
@@ -451,15 +375,7 @@ namespace IXTATIX.BusinessObject
 
 		internal static bool EnumeratorMoveNext(object enumerator) => ((System.Collections.IEnumerator)enumerator).MoveNext();
 
-		internal static object InvokeAttRestoreDataSql(object value)
-		{
-			return DataBiz.ATT_RestoreData_sql((string)value);
-		}
 
-		internal static object InvokeDetRestoreDataSql()
-		{
-			return DataBiz.DET_RestoreData_sql();
-		}
 
 		/// <summary>
 		/// A null delegate throws NullReferenceException. Callers pass the progress value and the
@@ -467,52 +383,24 @@ namespace IXTATIX.BusinessObject
 		/// </summary>
 		internal static void InvokeUpdState(object state, int progress, object message) => ((UpdState)state).Invoke(progress, (string)message);
 
-		internal static void InvokeExeRestoreData(object value)
-		{
-			DataBiz.Exe_RestoreData((string)value);
-		}
 
-		internal static object InvokeGetMbUpdSql(object first, object second, object third, object fourth, object fifth, object sixth, object seventh)
-		{
-			return DataBiz.Get_mb_upd_sql((string)first, (string)second, (string)third, (string)fourth, (string)fifth, (string)sixth, (string)seventh);
-		}
 
 		internal static int GetListCount(object list) => ((List<string>)list).Count;
 
-		internal static object InvokeUpdYwlxStzc(object value)
-		{
-			return DataBiz.Upd_ywlx_stzc((string)value);
-		}
 
 		internal static bool InvokeDalExecuteNonQuery(object sqls)
 		{
 			return dbDAL.ExecuteNonQuery((string[])sqls);
 		}
 
-		internal static void InvokeUpdBaBsy()
-		{
-			DataBiz.Upd_ba_bsy();
-		}
 
-		internal static object GetPlugPropertyInfo()
-		{
-			return PlugPropertyInfo;
-		}
 
 		internal static void InvokeWriteExceptionLog(object exception)
 		{
 			WriteExceptionLog((Exception)exception);
 		}
 
-		internal static void InvokeDeleteFile(object path)
-		{
-			DeleteFile((string)path);
-		}
 
-		internal static object InvokeGetImportList()
-		{
-			return GetImportList();
-		}
 
 		/// <summary>
 		/// DocumentElement is null for a document that has not been loaded.

@@ -52,10 +52,6 @@ namespace IXTATIX.BusinessObject
             return SysService.SysMenuLib;
         }
 
-        internal static bool ExeSysInit(object args)
-        {
-            return IXTATIX.DBDAL.DataBiz.Exe_SysInit((string[])args);
-        }
 
         internal static object GetSyscfgTable(object ds) => ((IXTATIX.Entity.syscfg_info)ds).t_syscfg_info;
 
@@ -127,10 +123,6 @@ namespace IXTATIX.BusinessObject
 
         internal static void InsImportList(object importService, object doc) => ((ImportService)importService).InsImportListService((System.Xml.XmlDocument)doc);
 
-        internal static object SetBicodeSelfFlag(object dbName, object serviceId, object flag)
-        {
-            return IXTATIX.DBDAL.DataBiz.Set_bicode_Self_Flag((string)dbName, (string)serviceId, (string)flag);
-        }
 
         /// <summary>
         /// Options pass straight to String.Split; with RemoveEmptyEntries, adjacent separators
@@ -143,10 +135,6 @@ namespace IXTATIX.BusinessObject
             return IXTATIX.Common.BizFunction.NumToAscii(num);
         }
 
-        internal static int GetSumPageCount(object first, object second)
-        {
-            return IXTATIX.DBDAL.DataBiz.Get_SumPageCount((string)first, (string)second);
-        }
 
         internal static int UpdSyscfgCurrentym(object ym)
         {
@@ -221,15 +209,7 @@ namespace IXTATIX.BusinessObject
         /// </summary>
         internal static object SubstringFrom(object text, int start) => ((string)text).Substring(start);
 
-        internal static void ProcessObject(object value)
-        {
-            eJHoxKpj1W(value);
-        }
 
-        internal static object GetSqlScriptOf(object name)
-        {
-            return SysService.GetSqlScript((string)name);
-        }
 
         internal static int ExecuteNonQueryL(object constr, object url, object sql, object args)
         {
@@ -249,10 +229,6 @@ namespace IXTATIX.BusinessObject
             return IXTATIX.Common.BizFunction.GetDS((string)key);
         }
 
-        internal static object CreateBackupToDBFOf(object path, object info)
-        {
-            return IXTATIX.DBDAL.DataBiz.CreateBackupToDBF((string)path, (string)info);
-        }
 
         /// <summary>
         /// Only one format argument is passed, so the format string may use {0} alone; a {1}
@@ -299,29 +275,16 @@ namespace IXTATIX.BusinessObject
         /// </summary>
         internal static object SelectRows(object table, object filter) => ((System.Data.DataTable)table).Select((string)filter);
 
-        internal static object UpsysinfKzOf(object first, object second, object third, object fourth)
-        {
-            return IXTATIX.DBDAL.DataBiz.UpsysinfKz((string)first, (string)second, (string)third, (string)fourth);
-        }
 
         internal static object AppendLineTo(object builder, object line) => ((System.Text.StringBuilder)builder).AppendLine((string)line);
 
-        internal static object InsysinfKzOf(object first, object second, object third, object fourth)
-        {
-            return IXTATIX.DBDAL.DataBiz.InsysinfKz((string)first, (string)second, (string)third, (string)fourth);
-        }
 
         internal static object GetSysinfFileURL()
         {
             return IXTATIX.Common.FrameworkInfomation.SysinfFileURL;
         }
 
-        internal static object GetGhxxFileNameOf()
-        {
-            return Get_GHXX_FileName();
-        }
 
-        internal static object IniRead(object ini, object section, object key, object path) => ((IniFile)ini).IniReadValue((string)section, (string)key, (string)path);
 
         internal static object GetSysinfKey()
         {
@@ -344,10 +307,6 @@ namespace IXTATIX.BusinessObject
 
         internal static object ToUpperString(object text) => ((string)text).ToUpper();
 
-        internal static int UpSysinfOf(object first, object second)
-        {
-            return IXTATIX.DBDAL.DataBiz.upSysinf((string)first, (string)second);
-        }
 
         internal static object EncodeCbc(object text, object key)
         {
@@ -365,7 +324,6 @@ namespace IXTATIX.BusinessObject
         /// </summary>
         internal static int NextRandom(object random, int min, int max) => ((System.Random)random).Next(min, max);
 
-        internal static void IniWrite(object ini, object section, object key, object value, object path) => ((IniFile)ini).IniWriteValue((string)section, (string)key, (string)value, (string)path);
 
         internal static object GetCloudFileNameHeaderAuto()
         {
@@ -385,15 +343,7 @@ namespace IXTATIX.BusinessObject
             return IXTATIX.Common.FrameworkInfomation.CloudFileNameHeader_Manual;
         }
 
-        internal static void SjtqVfpOf(object args)
-        {
-            SJTQ_Vfp((object[])args);
-        }
 
-        internal static int EncryptZip(object source, object target)
-        {
-            return RSAUtil_Encrypt_zip((string)source, (string)target);
-        }
 
         internal static object GetShxyNoOfRow(object row) => ((IXTATIX.Entity.sysinf_info.t_sysinf_infoRow)row).shxy_no;
 
@@ -402,20 +352,8 @@ namespace IXTATIX.BusinessObject
             IXTATIX.Common.FrameworkInfomation.Remote = remote;
         }
 
-        internal static object GetTempDate(object first, object second)
-        {
-            return IXTATIX.DBDAL.DataBiz.Get_Temp_date((string)first, (string)second);
-        }
 
-        internal static object GetTempSysinf(object first, object second, object third)
-        {
-            return IXTATIX.DBDAL.DataBiz.Get_Temp_Sysinf((string)first, (string)second, (string)third);
-        }
 
-        internal static bool CheckShxyNoOf(object input, object stored)
-        {
-            return CheckShxyNo((string)input, (string)stored);
-        }
 
         /// <summary>
         /// Only immediate subfolders are returned, as full paths, with no guaranteed order.
@@ -425,92 +363,24 @@ namespace IXTATIX.BusinessObject
             return System.IO.Directory.GetDirectories((string)path);
         }
 
-        internal static int CallUpsysinfo(object first, object second, object third, object fourth, object fifth)
-        {
-            return Upsysinfo((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
 
-        internal static void SetGhVersion(object first, object second)
-        {
-            GH_SetVersion((string)first, (string)second);
-        }
 
         internal static object AppendTo(object builder, object text) => ((System.Text.StringBuilder)builder).Append((string)text);
 
-        internal static object GetTableDataFv(object table, object field)
-        {
-            return IXTATIX.DBDAL.DataBiz.Get_table_data_fv((string)table, (string)field);
-        }
 
-        internal static int CallDataBizUpSysinfo(object first, object second, object third, object fourth, object fifth)
-        {
-            return IXTATIX.DBDAL.DataBiz.UpSysinfo((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
 
-        internal static object ReadSszccode()
-        {
-            return Get_sszccode();
-        }
 
-        internal static object ReadRdbgcode()
-        {
-            return Get_rdbgcode();
-        }
 
-        internal static object ReadNsxydj()
-        {
-            return Get_nsxydj();
-        }
 
-        internal static object ReadZzpzsbfs()
-        {
-            return Get_zzpzsbfs();
-        }
 
-        internal static object ReadSjdwsbfs()
-        {
-            return Get_sjdwsbfs();
-        }
 
-        internal static object ReadQylxcode()
-        {
-            return Get_qylxcode();
-        }
 
-        internal static object ReadYncode()
-        {
-            return Get_yncode();
-        }
 
-        internal static object ReadYsfscode()
-        {
-            return Get_ysfscode();
-        }
 
-        internal static object ReadJtgsdwMb()
-        {
-            return Get_jtgsdw_mb();
-        }
 
-        internal static object ReadSyzcMb()
-        {
-            return Get_syzc_mb();
-        }
 
-        internal static object ReadFlglcdMb()
-        {
-            return Get_flglcd_mb();
-        }
 
-        internal static object ReadYdtgFlagMb()
-        {
-            return Get_ydtg_flag_mb();
-        }
 
-        internal static object ReadSmlxcode()
-        {
-            return Get_smlxcode();
-        }
 
         /// <summary>
         /// Setting a primary key throws if the chosen columns already hold duplicate or null
@@ -518,11 +388,6 @@ namespace IXTATIX.BusinessObject
         /// </summary>
         internal static void SetPrimaryKey(object table, object columns) => ((System.Data.DataTable)table).PrimaryKey = (System.Data.DataColumn[])columns;
 
-        /// <summary>
-        /// Values map to columns by position; too many values throw, and a duplicate primary key
-        /// raises ConstraintException.
-        /// </summary>
-        internal static object AddRow(object rows, object values) => ((System.Data.DataRowCollection)rows).Add((object[])values);
 
         internal static void SetTableName(object table, object name) => ((System.Data.DataTable)table).TableName = (string)name;
 
@@ -537,7 +402,6 @@ namespace IXTATIX.BusinessObject
 
         internal static object GetRdxxCodeColumn(object table) => ((IXTATIX.Entity.rdxx_info.t_rdxx_infoDataTable)table).codeColumn;
 
-        internal static object GetPpi(object propertyService) => ((PropertyService)propertyService).Ppi;
 
         /// <summary>
         /// SafeFileName holds only the file name and extension, without the folder path.

@@ -17,18 +17,6 @@ namespace IXTATIX.BusinessObject
 	public partial class BusinessDataBiz
 	{
         /// <summary>
-        /// Each helper takes object arguments and casts inside, so a wrong runtime type throws
-        /// InvalidCastException here rather than at the caller. NoInlining keeps every helper as
-        /// its own call frame.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object UpdateOrderSbno(object first, object second, object third, object fourth, object fifth)
-        {
-            // All five arguments must be strings or null. A boxed number fails the cast even if
-            // its text would be valid.
-            return IXTATIX.DBDAL.DataBiz.Update_Order_sbno((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
-        /// <summary>
         /// An invalid filter expression throws when set. A valid one re-evaluates the view at once,
         /// so row indexes into the view shift.
         /// </summary>
@@ -99,11 +87,6 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetCellValue(object cell) => ((DataGridViewCell)cell).Value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SetSbFlag(object first, object second, object third, object fourth, object fifth)
-        {
-            return IXTATIX.DBDAL.DataBiz.Setsbflag((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetRowViewRow(object rowView) => ((DataRowView)rowView).Row;
         /// <summary>
         /// AcceptChanges marks the row Unchanged. A later adapter update will skip it, so call this
@@ -112,27 +95,10 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AcceptRowChanges(object row) => ((DataRow)row).AcceptChanges();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SetFlag(object first, object second, object third, object fourth, object fifth)
-        {
-            return IXTATIX.DBDAL.DataBiz.Setflag((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SetNxFlag(object first, object second, object third)
-        {
-            return IXTATIX.DBDAL.DataBiz.set_nx_flag((string)first, (string)second, (string)third);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ZipFileDirectory(object zipper, object directory, object zipFile, bool type) => ((FolderZip)zipper).ZipFileDir((string)directory, (string)zipFile, type);
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetFileSystemEntries(object path)
         {
             // Returns both files and subdirectories, non-recursively and in no guaranteed order.
             return Directory.GetFileSystemEntries((string)path);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ZipDirectoryEntries(object first, object second, object third)
-        {
-            EvnobSmYh7(first, second, third);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object OpenReadFile(object path)
@@ -149,12 +115,6 @@ namespace IXTATIX.BusinessObject
         internal static void SetZipEntryDateTime(object entry, System.DateTime value) => ((ICSharpCode.SharpZipLib.Zip.ZipEntry)entry).DateTime = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetZipEntrySize(object entry, long size) => ((ICSharpCode.SharpZipLib.Zip.ZipEntry)entry).Size = size;
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ResetCrc(object crc) => ((ICSharpCode.SharpZipLib.Checksums.Crc32)crc).Reset();
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void UpdateCrc(object crc, object buffer) => ((ICSharpCode.SharpZipLib.Checksums.Crc32)crc).Update((byte[])buffer);
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static long GetCrcValue(object crc) => ((ICSharpCode.SharpZipLib.Checksums.Crc32)crc).Value;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetZipEntryCrc(object entry, long crc) => ((ICSharpCode.SharpZipLib.Zip.ZipEntry)entry).Crc = crc;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -179,11 +139,6 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetSysinfWzhqy(object row) => ((IXTATIX.Entity.sysinf_info.t_sysinf_infoRow)row).wzhqy;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool CallEncryptDBF(object path)
-        {
-            return EncryptDBF((string)path);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetThreeDesCryptKey()
         {
             return IXTATIX.Common.FrameworkInfomation.Three_DES_Crypt_Key;
@@ -192,26 +147,6 @@ namespace IXTATIX.BusinessObject
         internal static bool CallEncodeCBCFile(object sourcePath, object targetPath)
         {
             return EncodeCBCFile((string)sourcePath, (string)targetPath);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CallGetConditions(object text)
-        {
-            return GetConditions((string)text);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetYsbSbFlag(object first, object second, object third)
-        {
-            IXTATIX.DBDAL.DataBiz.set_ysb_sb_flag((string)first, (string)second, (string)third);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLsYsbSbFlag(object first, object second, object values)
-        {
-            IXTATIX.DBDAL.DataBiz.set_ls_ysb_sb_flag((string)first, (string)second, (string[])values);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallZlkzJe(object table, object text)
-        {
-            zlkz_je((DataTable)table, (string)text);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetDzsbSbFlag(object value)
@@ -240,18 +175,6 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetPairListCount(object list) => ((List<cg<string, string>>)list).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object InsertBgdType(object first, object second)
-        {
-            return IXTATIX.DBDAL.DataBiz.Insert_bgdtype((string)first, (string)second);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object AddBgdTypeRow(object table, object value1, object value2, object value3, object value4, object value5, object value6, object value7, object value8) => ((IXTATIX.Entity.bgdtype_mb.t_bgd_typeDataTable)table).Addt_bgd_typeRow((string)value1, (string)value2, (string)value3, (string)value4, (string)value5, (string)value6, (string)value7, (string)value8);
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SetCkbgdCol(object first, object second, object third, object fourth)
-        {
-            return IXTATIX.DBDAL.DataBiz.Set_ckbgd_col((string)first, (string)second, (string)third, (string)fourth);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetCmcodeTable(object dataSet) => ((IXTATIX.Entity.cmcode_info)dataSet).t_cmcode_info;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetCheckBgdService(object systemService) => ((IXTATIX.Plugin.ISystemService)systemService).GetCheckBgdSevice;
@@ -260,11 +183,6 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetRowDateListCount(object list) => ((List<cn<DataRow, string, string, System.DateTime, System.DateTime>>)list).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object UpdCkbgdCol(object first, object second, object third, object fourth)
-        {
-            return IXTATIX.DBDAL.DataBiz.Upd_ckbgd_col((string)first, (string)second, (string)third, (string)fourth);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetTripleListCount(object list) => ((List<cp<string, string, string>>)list).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetCmdyTable(object dataSet) => ((IXTATIX.Entity.cmdy_info)dataSet).t_cmdy_info;
@@ -272,18 +190,6 @@ namespace IXTATIX.BusinessObject
         internal static object GetBicodeTable(object dataSet) => ((IXTATIX.Entity.bicode_mb)dataSet).t_bicode_info;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetHlcodeTable(object dataSet) => ((IXTATIX.Entity.hlcode_mb)dataSet).t_hlcode_info;
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object InsertHlcode(object first, object second, object third, object fourth, decimal rate)
-        {
-            return IXTATIX.DBDAL.DataBiz.Insert_hlcode((string)first, (string)second, (string)third, (string)fourth, rate);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object AddHlcodeRow(object table, object value1, object value2, object value3, object value4, decimal rate, object value6) => ((IXTATIX.Entity.hlcode_mb.t_hlcode_infoDataTable)table).Addt_hlcode_infoRow((string)value1, (string)value2, (string)value3, (string)value4, rate, (string)value6);
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetHlTable(object first, object second, object third)
-        {
-            return IXTATIX.DBDAL.DataBiz.Get_HlTable((string)first, (string)second, (string)third);
-        }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void MergeDataTable(object target, object source) => ((DataTable)target).Merge((DataTable)source);
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -294,11 +200,6 @@ namespace IXTATIX.BusinessObject
             // Blocks the calling thread. On the UI thread the form stops repainting for the whole
             // duration.
             System.Threading.Thread.Sleep(milliseconds);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool CallIsYcsb()
-        {
-            return is_ycsb();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void ShowUpLoadFile(object factory, object first, object second) => ((IUIFactory)factory).Frm_UpLoadFile((string)first, (string)second);
@@ -340,11 +241,6 @@ namespace IXTATIX.BusinessObject
         internal static object GetGridColumn(object columns, int index) => ((DataGridViewColumnCollection)columns)[index];
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetColumnHeaderText(object column) => ((DataGridViewColumn)column).HeaderText;
-        /// <summary>
-        /// Works for any BaseCollection, including the selected-row, row and column collections.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetCollectionCount(object collection) => ((BaseCollection)collection).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetCellAt(object cells, int index) => ((DataGridViewCellCollection)cells)[index];
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -358,17 +254,7 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object ReadToEndText(object reader) => ((System.IO.TextReader)reader).ReadToEnd();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CallReplaceXml(object text)
-        {
-            return ReplaceXml((string)text);
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void WriteTextLine(object writer, object text) => ((System.IO.TextWriter)writer).WriteLine((string)text);
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CallJsVisible(object table, object text)
-        {
-            JS_Visible((DataTable)table, (string)text);
-        }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetColumnMaxLength(object column, int maxLength) => ((DataColumn)column).MaxLength = maxLength;
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -30,25 +30,9 @@ namespace IXTATIX.BusinessObject
             row.port_url_index = value;
         }
 
-        internal static object GetRdxxCol(string portType)
-        {
-            return Get_rdxx_col(portType);
-        }
 
-        internal static object GetMaxLdlp(string zt, string xh)
-        {
-            return IXTATIX.DBDAL.DataBiz.Get_max_ldlp(zt, xh);
-        }
 
-        internal static object GetMaxLdlp(string zt, string xh, string code)
-        {
-            return IXTATIX.DBDAL.DataBiz.Get_max_ldlp(zt, xh, code);
-        }
 
-        internal static object GetCmcodeInfo(string zt, string xh)
-        {
-            return IXTATIX.DBDAL.DataBiz.SelCmcodeInfo(zt, xh);
-        }
 
         internal static object GetHlcodeTables(IXTATIX.Entity.hlcode_mb hlcode)
         {
@@ -60,62 +44,16 @@ namespace IXTATIX.BusinessObject
             deal_hl(table, hlcode, m_is_tgbs);
         }
 
-        internal static object SelShyd(string portType, string portName)
-        {
-            return IXTATIX.DBDAL.DataBiz.Sel_Shyd(portType, portName);
-        }
 
-        internal static void ApplyDFVer(int values)
-        {
-            Set_DFVer(values);
-        }
 
-        internal static void RunProcessValue(object value)
-        {
-            ProcessValue(value);
-        }
 
-        internal static void RunProcessText(object value)
-        {
-            ProcessText(value);
-        }
 
-        internal static object GetCombinedValues(object first, object second)
-        {
-            return CombineValues(first, second);
-        }
 
-        internal static decimal GetQqsqRmb(string cfh)
-        {
-            return IXTATIX.DBDAL.DataBiz.getQqsqRmb(cfh);
-        }
 
-        internal static decimal GetQqbqRmb(string cfh)
-        {
-            return IXTATIX.DBDAL.DataBiz.getQqbqRmb(cfh);
-        }
 
-        internal static object GetTshzfb(string jyjgbh, string djlx)
-        {
-            return IXTATIX.DBDAL.DataBiz.gettshzfb(jyjgbh, djlx);
-        }
 
-        internal static void CheckQuantities(decimal hzbqsl, decimal hzoqsl, decimal sqqqs, object jyjgbh, object djlx,
-            object value1, object value2, object value3, object value4,
-            object value5, object value6, object value7, object value8)
-        {
-            CheckQuantityRules(hzbqsl, hzoqsl, sqqqs, jyjgbh, djlx, value1, value2, value3, value4, value5, value6, value7, value8);
-        }
 
-        internal static object GetJljg(string jyjgbh)
-        {
-            return IXTATIX.DBDAL.DataBiz.getJljg(jyjgbh);
-        }
 
-        internal static object GetHwckTable()
-        {
-            return IXTATIX.DBDAL.DataBiz.gethwckTable();
-        }
 
         /// <summary>
         /// An encoding name the platform does not know throws an ArgumentException rather than
@@ -163,20 +101,8 @@ namespace IXTATIX.BusinessObject
             column.Expression = expression;
         }
 
-        internal static object RunConvertData(object value)
-        {
-            return ConvertData(value);
-        }
 
-        internal static decimal GetQqqqmsAmount(string cfh)
-        {
-            return IXTATIX.DBDAL.DataBiz.getsn_qqqqms_amt(cfh);
-        }
 
-        internal static object RunMergeData(object first, object second)
-        {
-            return MergeData(first, second);
-        }
 
         internal static object BoolToStr(string value)
         {
@@ -188,25 +114,9 @@ namespace IXTATIX.BusinessObject
             return Check_Numeric(value);
         }
 
-        internal static object GetQqsq(string cfh)
-        {
-            return IXTATIX.DBDAL.DataBiz.getQqsq(cfh);
-        }
 
-        internal static object GetSqms(string cfh)
-        {
-            return IXTATIX.DBDAL.DataBiz.getsqms(cfh);
-        }
 
-        internal static object GetTshz(string jyjg, string type)
-        {
-            return IXTATIX.DBDAL.DataBiz.gettshz(jyjg, type);
-        }
 
-        internal static object GetXgmTshz(string jyjg)
-        {
-            return IXTATIX.DBDAL.DataBiz.getxgmtshz(jyjg);
-        }
 
         /// <summary>
         /// The result runs from 0 up to maxValue minus 1; for maxValue 10 it is 0 to 9, and a
@@ -222,10 +132,6 @@ namespace IXTATIX.BusinessObject
             return IXTATIX.Common.SysInformation.CpinfoFlag;
         }
 
-        internal static object CheckHz(string value)
-        {
-            return IXTATIX.DBDAL.DataBiz.Check_HZ(value);
-        }
 
         #endregion
 
@@ -288,30 +194,14 @@ namespace IXTATIX.BusinessObject
 
         #region 条码数据
 
-        internal static bool CheckAllBytsCm()
-        {
-            return IXTATIX.DBDAL.DataBiz.CheckAllBytsCm();
-        }
 
-        internal static object GetBytsCm()
-        {
-            return IXTATIX.DBDAL.DataBiz.GetBytsCm();
-        }
 
         internal static object SelCmdyCmcode(string value1, string value2, string value3, string value4, string value5)
         {
             return IXTATIX.DBDAL.DataBiz.Sel_Cmdy_Cmcode(value1, value2, value3, value4, value5);
         }
 
-        internal static void SetDFVerData(int version)
-        {
-            IXTATIX.DBDAL.DataBiz.Set_DFVer(version);
-        }
 
-        internal static object SetKjdlCol(string column, string value, string table, string where)
-        {
-            return IXTATIX.DBDAL.DataBiz.Set_kjdl_col(column, value, table, where);
-        }
 
         internal static object UpdKjdlCol(string column, string value, string table, string where)
         {
@@ -322,10 +212,6 @@ namespace IXTATIX.BusinessObject
 
         #region 数据库备份模块相关
 
-        internal static bool CheckAutoBackUp()
-        {
-            return HasAutoBackUp();
-        }
 
         internal static string GetAutoBackUpFlag(IXTATIX.Entity.syscfg_info.t_syscfg_infoRow row)
         {
@@ -346,25 +232,13 @@ namespace IXTATIX.BusinessObject
             row.AutoBackUpFlag = value;
         }
 
-        internal static object SaveSyscfg(string sql, string time)
-        {
-            return IXTATIX.DBDAL.DataBiz.SetSyscfg(sql, time);
-        }
 
         internal static void SaveCloudMsgXml(string type, string content)
         {
             WriteCloudMsgXML(type, content);
         }
 
-        internal static bool CheckSilentBackUp()
-        {
-            return WhetherSilentBackUp();
-        }
 
-        internal static void StartAutoUpLoad()
-        {
-            AutoUpLoadData();
-        }
 
         /// <summary>
         /// The apartment state can only be set before the thread is started; calling this after
@@ -398,10 +272,6 @@ namespace IXTATIX.BusinessObject
             return CheckBAXX();
         }
 
-        internal static void RunDownLoadFile(object[] args)
-        {
-            DownLoadFile(args);
-        }
 
         internal static void RunFileCopy(object[] paras)
         {
@@ -452,15 +322,7 @@ namespace IXTATIX.BusinessObject
             return IXTATIX.Common.FrameworkInfomation.CloudUrl_ResetPW;
         }
 
-        internal static object GetTempFolder()
-        {
-            return GetTempFloderPath();
-        }
 
-        internal static int DownLoadCloudFile(IXTATIX.Common.OSSAccessDto ossAccessDto, string tempFloderPath, string fileKey)
-        {
-            return DownLoadFileFromCloud(ossAccessDto, tempFloderPath, fileKey);
-        }
 
         /// <summary>
         /// Returns null for a root path or a null input and an empty string when the path has no
@@ -506,15 +368,7 @@ namespace IXTATIX.BusinessObject
             return credentials.folderAddr;
         }
 
-        internal static int RunTransferCloudFile(object ossAccessDto, object path, object fileKey)
-        {
-            return TransferCloudFile(ossAccessDto, path, fileKey);
-        }
 
-        internal static int UpLoadObject(IXTATIX.Common.OSSAccessDto ossAccessDto, string path, string fileKey)
-        {
-            return PutObject(ossAccessDto, path, fileKey);
-        }
 
         #endregion
 
@@ -537,10 +391,6 @@ namespace IXTATIX.BusinessObject
             return assembly.Location;
         }
 
-        internal static object GetVersion()
-        {
-            return GetSpVersion();
-        }
 
         /// <summary>
         /// When chars is null or empty, leading white space is trimmed instead.
@@ -598,15 +448,7 @@ namespace IXTATIX.BusinessObject
             return metadata.ContentLength;
         }
 
-        internal static int CountParts(long length, long partSize)
-        {
-            return GetPartCount(length, partSize);
-        }
 
-        internal static void RunDownLoadPart(object client, long start, long end, object request, object stream)
-        {
-            DownLoadPart(client, start, end, request, stream);
-        }
 
         /// <summary>
         /// Flushing pushes buffered bytes to the file before it is closed or its length is checked.

@@ -23,47 +23,6 @@ namespace IXTATIX.BusinessObject
             string sql = "";
             return dbDAL.ExecuteDataSet(sql, "", zyfp_no);
         }
-        //更新
-        //zlkz_lxbj:0，不修改库存。1，修改库存
-        public static void zlkz_je(System.Data.DataTable dt, string flag)
-        {
-            string strSql = string.Empty;
-            DataSet ds = null;
-            List<string> sql = new List<string>();
-            int i = 0;
-            if (dt.Rows.Count > 0)
-            {
-                for (i = 0; i < dt.Rows.Count; i++)
-                {
-                    // One statement per row, built from ydzy_tsl, CP_NO and BZ; flag is passed
-                    // through so each statement knows whether stock is to be changed.
-                    sql.Add(zlkz_sql(dt.Rows[i]["ydzy_tsl"].ToString(), dt.Rows[i]["CP_NO"].ToString(), dt.Rows[i]["BZ"].ToString(), flag));
-                }
-                // All row statements go to the database in a single call; with no rows nothing is
-                // sent, but the flag check below still runs.
-                dbDAL.ExecuteNonQueryEX(sql.ToArray());
-            }
-            if (flag != "1")
-            {
-                return;
-            }
-            // Only when flag is "1" are the affected product numbers reloaded and shown; any other
-            // value stops after the updates.
-            ds = zlkz_cx(dt.TableName);
-            // The result must hold a table named after dt.TableName, or this lookup fails before
-            // the count is read.
-            if (ds.Tables[dt.TableName].Rows.Count <= 0)
-            {
-                return;
-            }
-            for (i = 0; i < ds.Tables[dt.TableName].Rows.Count; i++)
-            {
-                strSql += ds.Tables[dt.TableName].Rows[i]["CP_NO"].ToString() + " or ";
-            }
-            // Each CP_NO is followed by " or ", so the text shown always ends with a trailing " or
-            // ", e.g. two rows A and B give "A or B or ".
-            MessageBox.Show("" + strSql + "");
-        }
         #endregion
         #region 根据表名查询一个表的数据(DataSet)
 

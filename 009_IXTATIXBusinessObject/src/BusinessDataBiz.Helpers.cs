@@ -117,5 +117,45 @@ namespace IXTATIX.BusinessObject
         {
             BizFunction.WriteExceptionLog(new Exception(message));
         }
+
+        /// <summary>
+        /// 刷新缓存: every cached code table is read again.
+        /// </summary>
+        public static void Refresh_Cache()
+        {
+            SysService.InitCache();
+        }
+
+        /// <summary>
+        /// 刷新发票缓存: the cached invoices are read again after an import.
+        /// </summary>
+        public static void Refresh_Cache_fpcode()
+        {
+            SysService.RefreshCache("fpcode_info");
+        }
+
+        /// <summary>
+        /// 发票导入查重 (fp_read_cl): a roll of the file (FPZH1 code, FPZH2 number) against an invoice already
+        /// issued (fpdm code, fpzh number).
+        /// </summary>
+        private static bool MatchesIssuedCode(DataRow roll, DataRow issued)
+        {
+            return roll["FPZH1"].ToString().Trim() == issued["fpdm"].ToString().Trim();
+        }
+
+        private static bool MatchesIssuedNumber(DataRow roll, DataRow issued)
+        {
+            return roll["FPZH2"].ToString().Trim() == issued["fpzh"].ToString().Trim();
+        }
+
+        private static bool MatchesImportedCode(DataRow issued, DataRow roll)
+        {
+            return MatchesIssuedCode(roll, issued);
+        }
+
+        private static bool MatchesImportedNumber(DataRow issued, DataRow roll)
+        {
+            return MatchesIssuedNumber(roll, issued);
+        }
     }
 }
