@@ -6,20 +6,18 @@ using System.Text;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
-using IXTATIX.Plugin;
 
 namespace IXTATIX.WinUI
 {
     /// <summary>
-    /// 打印与导出：报表在预览窗体（Frm_Print）中显示（业务层和插件经 PrintViewBase.IPBase、PluginCommon.PrintService 调用），
-    /// 表格数据导出为 Excel 工作簿。建立实例即登记为打印服务。
+    /// 打印与导出：报表在预览窗体（Frm_Print）中显示（业务层经 PrintViewBase.IPBase 调用，插件经其上的打印服务），
+    /// 表格数据导出为 Excel 工作簿。建立实例即登记为打印预览。
     /// </summary>
-    public class PrintLib : IPrintViewBase, IPrintService
+    public class PrintLib : IPrintViewBase
     {
         public PrintLib()
         {
             PrintViewBase.IPBase = this;
-            PluginCommon.PrintService = this;
         }
 
         public void PrintView(string ReportName, DataTable dt, object r_parameter, Stream RdlcStream = null)
