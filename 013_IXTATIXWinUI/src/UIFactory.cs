@@ -311,9 +311,12 @@ namespace IXTATIX.WinUI
             return Frm_sb_ym();
         }
 
+        /// <summary>
+        /// 申报介质的种类和所属期（窗体自己读取单位的计算方式，不用参数）
+        /// </summary>
         public bool Frm_zssb_disk(string[] args)
         {
-            using (Frm_get_zssbdisk_type frm = new Frm_get_zssbdisk_type(args))
+            using (Frm_get_zssbdisk_type frm = new Frm_get_zssbdisk_type())
             {
                 return frm.ShowDialog() == DialogResult.Yes;
             }
@@ -367,9 +370,12 @@ namespace IXTATIX.WinUI
             }
         }
 
+        /// <summary>
+        /// 撤销审核：所属期和批次由用户在窗体中输入
+        /// </summary>
         public bool Frm_cksh_cancel(string sb_ym, string sb_pc)
         {
-            using (Frm_cksh_cancel frm = new Frm_cksh_cancel(sb_ym, sb_pc))
+            using (Frm_cksh_cancel frm = new Frm_cksh_cancel())
             {
                 return frm.ShowDialog() == DialogResult.Yes;
             }
