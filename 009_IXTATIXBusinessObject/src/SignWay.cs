@@ -16,6 +16,14 @@ namespace IXTATIX.BusinessObject
         /// <summary>
         /// ocx驱动
         /// </summary>
-        ocxDriver
+        ocxDriver,
+        /// <summary>
+        /// 双证书(CA)签名服务
+        /// </summary>
+        DOUBLE_CA,
+        /// <summary>
+        /// 单证书(CA)签名服务
+        /// </summary>
+        SINGLE_CA
     }
 }
