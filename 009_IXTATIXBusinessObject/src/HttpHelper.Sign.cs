@@ -4,13 +4,13 @@ using System.Net;
 using System.Text;
 using Newtonsoft.Json;
 
-namespace IXTATIX.Common
+namespace IXTATIX.BusinessObject
 {
     /// <summary>
-    /// Http请求: the JSON posts of the electronic-signature services (009 SignHelper). A request is the JSON of a
+    /// Http请求: the JSON posts of the electronic-signature services (SignHelper). A request is the JSON of a
     /// name/value list; the service answers a JSON object of names and values.
     /// </summary>
-    public static class HttpHelper
+    public static partial class HttpHelper
     {
         /// <summary>
         /// The JSON object of the names and values.
