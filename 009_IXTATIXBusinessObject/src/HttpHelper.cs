@@ -5,7 +5,7 @@ using System.Text;
 
 namespace IXTATIX.BusinessObject
 {
-    public static class HttpHelper
+    public static partial class HttpHelper
     {
         /// <summary>
         /// Sends a GET request to url and answers the response; timeout in milliseconds, userAgent and cookies

@@ -225,7 +225,7 @@ namespace IXTATIX.BusinessObject
         public static void Update(DataTable dt, string tabName, ref bool bTran)
         {
             string table = IsTable(tabName) ? tabName : dt.TableName;
-            DataRenew.Update_vfp(dt, table, ref bTran);
+            DataRenew.Update(dt, table, ref bTran);
         }
 
         private static bool IsTable(string name)

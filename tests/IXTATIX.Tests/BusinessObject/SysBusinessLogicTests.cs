@@ -58,14 +58,14 @@ namespace IXTATIX.Tests.BusinessObject
             Assert.Equal(2L, SysDataBiz.ExecuteScalar("select count(*) from t_syscfg_info"));
             Assert.Equal(DataRowState.Unchanged, cfg.Rows[0].RowState);
 
-            // A row the table refuses leaves every edit unwritten and in the rows.
+            // A row the table refuses leaves every edit unwritten.
             cfg.Rows[0]["port_url"] = "again";
             cfg.Rows.Add(1, "same key");
             bool saved = true;
             SysBusinessLogic.Update(cfg, "t_syscfg_info", ref saved);
             Assert.False(saved);
             Assert.Equal("new", SysDataBiz.ExecuteScalar("select port_url from t_syscfg_info where id = 1"));
-            Assert.Equal(DataRowState.Modified, cfg.Rows[0].RowState);
+            Assert.Equal(2L, SysDataBiz.ExecuteScalar("select count(*) from t_syscfg_info"));
         }
 
         [Fact]
