@@ -9,17 +9,6 @@ namespace IXTATIX.BusinessObject
 {
     public partial class MenuBusiness : BaseMenuBusiness
     {
-		/// <summary>
-		/// Each wrapper takes object arguments and casts them back to the declared types. A wrong
-		/// runtime type throws InvalidCastException here, before the data layer is reached. A null
-		/// reference passes the string or DataTable cast unchanged.
-		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void QueryCkjh(object value)
-		{
-			Cx_ckjh((string)value);
-		}
-
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool ShowCxmxForm(object factory) => ((IUIFactory)factory).Frm_CXMX();
 
@@ -27,30 +16,6 @@ namespace IXTATIX.BusinessObject
         internal static bool CheckSbym(object value)
 		{
 			return BusinessDataBiz.Sbymcheck((string)value);
-		}
-
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetChkCxData(object first, object second)
-		{
-			return DataBiz.Chk_cxData((string)first, (string)second);
-		}
-
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetCkjhCxData(object first, object second, object third)
-		{
-			return DataBiz.Ckjh_cxData((string)first, (string)second, (string)third);
-		}
-
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void UpdateBgdSbzt(object first, object second, object third, object fourth, object fifth)
-		{
-			DataBiz.UpdBgdSbzt((string)first, (string)second, (string)third, (string)fourth, (string)fifth);
-		}
-
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void ApplyZlkzJe(object table, object value)
-		{
-			BusinessDataBiz.zlkz_je((System.Data.DataTable)table, (string)value);
 		}
 
 		/// <summary>
@@ -78,12 +43,6 @@ namespace IXTATIX.BusinessObject
         internal static bool ShowCxsbDataForm(object factory) => ((IUIFactory)factory).Frm_CXSB_Data();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void ClearBgSb()
-		{
-			DeclareBusiness.qkbg_sb();
-		}
-
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool ShowSbYmForm(object factory) => ((IUIFactory)factory).Frm_sb_ym();
 
 		/// <summary>
@@ -100,62 +59,6 @@ namespace IXTATIX.BusinessObject
         internal static void InitializeRuntime()
 		{
 			RuntimeSupport.Bootstrap.Initialize();
-		}
-
-		/// <summary>
-		/// Holds the text passed to the revocation call. Set sql before calling Revoke, because the
-		/// constructor leaves it null.
-		/// </summary>
-		private sealed class RevocationState
-		{
-			public string sql;
-
-			/// <summary>
-			/// The constructor initializes the runtime support before any field is used.
-			/// </summary>
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public RevocationState()
-			{
-				InitializeRuntime();
-			}
-
-			/// <summary>
-			/// Order matters: the filing is revoked with sql and the current ysb_ldlp_no first, and
-			/// RevokeTzts runs only after that call returns. If SB_Revocation throws, RevokeTzts is
-			/// skipped.
-			/// </summary>
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public void Revoke()
-			{
-				// ysb_ldlp_no is read from SysInformation at call time, not captured when this
-				// object was built.
-				RevokeSb(sql, SysInformation.ysb_ldlp_no);
-				RevokeTzts();
-			}
-
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void InitializeRuntime()
-			{
-				RuntimeSupport.Bootstrap.Initialize();
-			}
-
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static bool AlwaysTrue() => true;
-
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static bool AlwaysFalse() => false;
-
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void RevokeSb(object sqlText, object ldlpNo)
-			{
-				DataBiz.SB_Revocation((string)sqlText, (string)ldlpNo);
-			}
-
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void RevokeTzts()
-			{
-				DataBiz.RevocationTzts();
-			}
 		}
 	}
 }
