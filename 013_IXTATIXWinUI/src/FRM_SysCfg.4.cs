@@ -126,7 +126,7 @@ namespace IXTATIX.WinUI
                 return false;
             }
 
-            if (x8aZTaln0r.Checked && ParseDecimal(zfBl) == 0m)
+            if (zfOptionRadioButton.Checked && ParseDecimal(zfBl) == 0m)
             {
                 SettingsTabs.SelectedTab = (TabPage)FindTabPage(ConfigTextBox9);
                 ConfigTextBox9.Focus();

@@ -55,11 +55,11 @@ namespace IXTATIX.WinUI
 			// The date picker is bound with the text property key 49720, not a value key, so its
 			// record field is exchanged as text through that property.
 			this.AddBinding(this.GetDataBindings(this.ConfigDatePicker2), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50336), false, DataSourceUpdateMode.OnPropertyChanged));
-			// SummPDRtna, b6RmagNcC2 and snhZSHisar are bound with the text property key 49720,
+			// SummPDRtna, ycsbControl1 and ycsbControl2 are bound with the text property key 49720,
 			// the same as the text boxes.
 			this.AddBinding(this.GetDataBindings(this.SummPDRtna), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50360), false, DataSourceUpdateMode.OnPropertyChanged));
-			this.AddBinding(this.GetDataBindings(this.b6RmagNcC2), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50384), false, DataSourceUpdateMode.OnPropertyChanged));
-			this.AddBinding(this.GetDataBindings(this.snhZSHisar), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50418), false, DataSourceUpdateMode.OnPropertyChanged));
+			this.AddBinding(this.GetDataBindings(this.ycsbControl1), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50384), false, DataSourceUpdateMode.OnPropertyChanged));
+			this.AddBinding(this.GetDataBindings(this.ycsbControl2), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50418), false, DataSourceUpdateMode.OnPropertyChanged));
 			this.AddBinding(this.GetDataBindings(this.ConfigTextBox5), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50448), false, DataSourceUpdateMode.OnPropertyChanged));
 			// From here on the source is the mail settings table from MailInfo instead of the
 			// system settings table from CfgInfo; a control moved between these groups must also

@@ -15,7 +15,7 @@ namespace IXTATIX.WinUI
 			((Control)control).BackColor = color;
 		}
 
-		internal static object GetLookupValue(int key)
+		internal object GetLookupValue(int key)
 		{
 			return Resources2.ResourceLookup.vUlweDttJ3o(key);
 		}
@@ -505,7 +505,7 @@ namespace IXTATIX.WinUI
 			SysService.SysCfgInfoInit();
 		}
 
-		internal static object GetSysCfgInfoTable(object dataSet)
+		internal object GetSysCfgInfoTable(object dataSet)
 		{
 			return ((syscfg_info)dataSet).t_syscfg_info;
 		}
@@ -515,7 +515,7 @@ namespace IXTATIX.WinUI
 			return ((syscfg_info.t_syscfg_infoDataTable)table)[index];
 		}
 
-		internal static object GetBgdtzDate(object row)
+		internal static string GetBgdtzDate(object row)
 		{
 			return ((syscfg_info.t_syscfg_infoRow)row).bgdtz_date;
 		}

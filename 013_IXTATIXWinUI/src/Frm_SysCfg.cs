@@ -34,7 +34,7 @@ namespace IXTATIX.WinUI
                 // The proxy group takes the place of the hidden license group, so no empty gap is
                 // left in the layout.
                 SetControlLocation(ProxyGroup, GetControlLocation(LicenseGroup));
-                SetControlVisible(zOOZd3Ercf, false);
+                SetControlVisible(ycfwOffRadioButton, false);
                 SetControlVisible(ConfigRadio1, false);
             }
             SetControlVisible(MailGroup, false);
@@ -242,19 +242,19 @@ namespace IXTATIX.WinUI
             // the event.
             if (IsCheckBoxChecked(ConfigCheckBox7))
             {
-                SetControlEnabled(b6RmagNcC2 ,true);
-                SetControlEnabled(snhZSHisar ,true);
+                SetControlEnabled(ycsbControl1 ,true);
+                SetControlEnabled(ycsbControl2 ,true);
                 SetControlEnabled(this.ConfigTextBox5 ,true);
                 SetControlEnabled(this.ConfigRadio1 ,true);
-                SetControlEnabled(this.zOOZd3Ercf ,true);
+                SetControlEnabled(this.ycfwOffRadioButton ,true);
             }
             else
             {
-                SetControlEnabled(b6RmagNcC2 ,false);
-                SetControlEnabled(snhZSHisar ,false);
+                SetControlEnabled(ycsbControl1 ,false);
+                SetControlEnabled(ycsbControl2 ,false);
                 SetControlEnabled(this.ConfigTextBox5 ,false);
                 SetControlEnabled(ConfigRadio1 ,false);
-                SetControlEnabled(this.zOOZd3Ercf ,false);
+                SetControlEnabled(this.ycfwOffRadioButton ,false);
             }
         }
 
