@@ -121,7 +121,7 @@ namespace IXTATIX.WinUI
           // pictureBox1
           // 
           this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
-          this.pictureBox1.BackgroundImage = Resources.Logo;
+          this.pictureBox1.BackgroundImage = Properties.Resources.Logo;
           this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
           this.pictureBox1.Location = new System.Drawing.Point(15, 53);
           this.pictureBox1.Name = "pictureBox1";
