@@ -12,7 +12,7 @@ namespace IXTATIX.WinUI
 	public partial class Frm_Base : BaseMain, IFrmValue, IHelp
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ApplyComboSelection(object A_0, EventArgs A_1)
+		internal void cmb_DropDown(object A_0, EventArgs A_1)
 		{
 			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)A_0;
 			if(!ContainsControlKey(GetControls(contentPanel),ConcatStrings(LoadString(774),GetControlName2(baseCheckComboBox))))
@@ -113,7 +113,7 @@ namespace IXTATIX.WinUI
 			FocusControl(context.Grid);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void OnComboTextChanged(object A_0, EventArgs A_1)
+		internal void cmb_TextChanged(object A_0, EventArgs A_1)
 		{
 			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)A_0;
 			if(GetDropDownStyle(baseCheckComboBox)==ComboBoxStyle.DropDownList)
@@ -154,7 +154,7 @@ namespace IXTATIX.WinUI
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void OnComboKeyDown(object A_0, KeyEventArgs A_1)
+		internal void cmb_KeyDown(object A_0, KeyEventArgs A_1)
 		{
 			if(Mode==OperatingMode.Search)
 			{
@@ -222,7 +222,7 @@ namespace IXTATIX.WinUI
 			ActivateForm(A_0,A_1);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void OnDatePickerValueChanged(object A_0, EventArgs A_1)
+		internal void dt_TextChanged(object A_0, EventArgs A_1)
 		{
 			if(GetCurrentItem(bind)==null)
 			{

@@ -45,9 +45,9 @@ namespace IXTATIX.WinUI
                 DGV.Enabled = false;
                 // Mode is set after the toolbar is switched but before RefreshFormState and
                 // SetEditState, which run against the new mode.
-                Mode = OperatingMode.edit;
+                Mode = OperatingMode.Update;
                 refreshTimer.Enabled = true;
-                frmErr.operatingMode = OperatingMode.edit;
+                frmErr.operatingMode = OperatingMode.Update;
                 RefreshFormState();
                 SetEditState(true);
             }
@@ -65,15 +65,15 @@ namespace IXTATIX.WinUI
                 MenuPrint.Enabled = false;
                 MenuClose.Enabled = false;
                 DGV.Enabled = false;
-                Mode = OperatingMode.append;
+                Mode = OperatingMode.Add;
                 refreshTimer.Enabled = true;
-                frmErr.operatingMode = OperatingMode.append;
+                frmErr.operatingMode = OperatingMode.Add;
                 RefreshFormState();
                 SetEditState(true);
             }
             else if (tsmiStyle == GetResourceString(78786) || tsmiStyle == GetResourceString(98276))
             {
-                Mode = OperatingMode.browse;
+                Mode = OperatingMode.View;
                 SetControlsEnabled(false);
                 MenuFind.Enabled = true;
                 MenuRefresh.Enabled = true;

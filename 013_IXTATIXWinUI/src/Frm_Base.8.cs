@@ -100,13 +100,13 @@ namespace IXTATIX.WinUI
         {
             // Outside Browse mode the menu does not open, but item states below are still
             // recomputed.
-            if (this.Mode != OperatingMode.Browse)
+            if (this.Mode != OperatingMode.View)
             {
                 e.Cancel = true;
             }
-            // Add needs at least one grid row; Delete is hidden every time the menu opens.
-            this.MenuAdd.Enabled = this.DGV.RowCount != 0;
-            this.MenuDelete.Visible = false;
+            // Subtotal needs at least one grid row; the flag item is hidden every time the menu opens.
+            this.MenuSubtotal.Enabled = this.DGV.RowCount != 0;
+            this.MenuDzbqFlag.Visible = false;
             // Item availability is driven by which columns the current data table holds, so a
             // table change alters the menu without other code.
             DataColumnCollection columns = ((DataSet) GetDataSetInfo(this.MainForm)).Tables[0].Columns;
@@ -123,7 +123,7 @@ namespace IXTATIX.WinUI
                 && this.MenuBar.Controls[buttonKey].Visible
                 && ((string) ReadTabName(this.MainForm) != (string) DecryptString(56704))
                 && ((string) ReadTabName(this.MainForm) != (string) DecryptString(56756));
-            this.c1owhn2DTuk.Enabled = columns.Contains((string) DecryptString(3690))
+            this.MenuItem4.Enabled = columns.Contains((string) DecryptString(3690))
                 && columns.Contains((string) DecryptString(98960))
                 && (this.DGV.RowCount != 0)
                 && this.MenuBar.Controls.ContainsKey(buttonKey)

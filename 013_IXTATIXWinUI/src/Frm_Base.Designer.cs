@@ -44,11 +44,11 @@ namespace IXTATIX.WinUI
             this.menuSeparator1 = new ToolStripSeparator();
             this.MenuItem3 = new ToolStripMenuItem();
             this.menuSeparator2 = new ToolStripSeparator();
-            this.MenuAdd = new ToolStripMenuItem();
+            this.MenuSubtotal = new ToolStripMenuItem();
             this.menuSeparator3 = new ToolStripSeparator();
             this.MenuMore = new ToolStripMenuItem();
             this.MenuItem4 = new ToolStripMenuItem();
-            this.MenuDelete = new ToolStripMenuItem();
+            this.MenuDzbqFlag = new ToolStripMenuItem();
             this.MenuEdit = new ToolStripMenuItem();
             this.MenuView = new ToolStripMenuItem();
             this.MenuExport = new ToolStripMenuItem();
@@ -332,7 +332,7 @@ namespace IXTATIX.WinUI
             this.menuSeparator1,
             this.MenuItem3,
             this.menuSeparator2,
-            this.MenuAdd,
+            this.MenuSubtotal,
             this.menuSeparator3,
             this.MenuMore});
             this.editContextMenu.Name = this.ResolveString(97084);
@@ -373,13 +373,13 @@ namespace IXTATIX.WinUI
             this.menuSeparator2.Name = this.ResolveString(97170);
             this.menuSeparator2.Size = new Size(175, 6);
             // 
-            // MenuAdd
+            // MenuSubtotal
             // 
-            this.MenuAdd.Image = ((Image)(resources.GetObject(this.ResolveString(97210))));
-            this.MenuAdd.Name = this.ResolveString(97248);
-            this.MenuAdd.Size = new Size(178, 22);
-            this.MenuAdd.Text = this.ResolveString(6260);
-            this.MenuAdd.Click += new EventHandler(this.OnMenuItemClick);
+            this.MenuSubtotal.Image = ((Image)(resources.GetObject(this.ResolveString(97210))));
+            this.MenuSubtotal.Name = this.ResolveString(97248);
+            this.MenuSubtotal.Size = new Size(178, 22);
+            this.MenuSubtotal.Text = this.ResolveString(6260);
+            this.MenuSubtotal.Click += new EventHandler(this.OnMenuItemClick);
             // 
             // menuSeparator3
             // 
@@ -390,7 +390,7 @@ namespace IXTATIX.WinUI
             // 
             this.MenuMore.DropDownItems.AddRange(new ToolStripItem[] {
             this.MenuItem4,
-            this.MenuDelete,
+            this.MenuDzbqFlag,
             this.MenuEdit,
             this.MenuView,
             this.MenuExport});
@@ -405,12 +405,12 @@ namespace IXTATIX.WinUI
             this.MenuItem4.Text = this.ResolveString(97382);
             this.MenuItem4.Click += new EventHandler(this.OnMenuItemClick);
             // 
-            // MenuDelete
+            // MenuDzbqFlag
             // 
-            this.MenuDelete.Name = this.ResolveString(97404);
-            this.MenuDelete.Size = new Size(196, 22);
-            this.MenuDelete.Text = this.ResolveString(97428);
-            this.MenuDelete.Click += new EventHandler(this.OnMenuItemClick);
+            this.MenuDzbqFlag.Name = this.ResolveString(97404);
+            this.MenuDzbqFlag.Size = new Size(196, 22);
+            this.MenuDzbqFlag.Text = this.ResolveString(97428);
+            this.MenuDzbqFlag.Click += new EventHandler(this.OnMenuItemClick);
             // 
             // MenuEdit
             // 

@@ -17,7 +17,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEntryValidating(object sender, EventArgs e)
+        internal void text_Enter(object sender, EventArgs e)
         {
             // In view mode the field is neither highlighted nor reformatted.
             if (Mode == OperatingMode.View)
@@ -55,7 +55,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEntryLeave(object sender, EventArgs e)
+        internal void text_Leave(object sender, EventArgs e)
         {
             if (Mode == OperatingMode.View)
             {
@@ -113,7 +113,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEntryKeyDown(Object sender, System.Windows.Forms.KeyEventArgs e)
+        internal void text_KeyDown(Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (Mode == OperatingMode.View)
             {
@@ -165,7 +165,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnBindingValidated(object sender, EventArgs e)
+        internal void text_TextChanged(object sender, EventArgs e)
         {
             DataRowView _row = (DataRowView)this.bind.Current;
             TextBox _Control = (TextBox)sender;
@@ -209,7 +209,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEntryEnter(object sender, EventArgs e)
+        internal void text_Click(object sender, EventArgs e)
         {
             BaseCheckTextBox _Control = (BaseCheckTextBox)sender;
             // Controls with no matching column in the first table are left untouched.
@@ -226,7 +226,7 @@ namespace IXTATIX.WinUI
             }
         }
 
-        private void OnComboEnter(object sender, EventArgs e)
+        internal void cmb_Leave(object sender, EventArgs e)
         {
             BaseCheckComboBox cb = (BaseCheckComboBox) sender;
             if (cb.DropDownStyle != ComboBoxStyle.DropDownList)
@@ -245,7 +245,7 @@ namespace IXTATIX.WinUI
             BaseLeaveEvent(sender, e);
         }
 
-        private void OnComboLeave(object sender, EventArgs e)
+        internal void cmb_Enter(object sender, EventArgs e)
         {
             BaseCheckComboBox cb = (BaseCheckComboBox) sender;
             cb.Font = new Font(Norbenor.DbConfig.FontName, cb.Font.Size, FontStyle.Bold);
