@@ -1,8 +1,6 @@
 #pragma warning disable
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using PdfSharp.Pdf;
-using PdfSharp.Drawing;
 
 namespace IXTATIX.WinUI
 {
