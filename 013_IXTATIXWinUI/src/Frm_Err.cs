@@ -18,6 +18,12 @@ namespace IXTATIX.WinUI
     private DataTable errdt;
     private string parameters;
 
+    public Frm_Err(DataTable errdt)
+    {
+      InitializeComponent();
+      this.errdt = errdt;
+    }
+
     private void Frm_Err_Load(object sender, EventArgs e)
     {
       try

@@ -20,6 +20,11 @@ namespace IXTATIX.WinUI
         private BaseButton buttonNo;
         private PictureBox pictureBox1;
 
+        public Frm_ServiceApplicationRemind()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))

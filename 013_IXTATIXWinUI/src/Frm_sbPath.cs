@@ -7,6 +7,10 @@ using IXTATIX.WinUI;
 namespace IXTATIX.WinUI {
     public partial class Frm_sbPath : Frm_PopBase {
 
+        public Frm_sbPath() {
+            InitializeComponent();
+        }
+
         private void btOpenPath_Click(object sender, EventArgs e) {
             try {
                 // Cancelling the folder picker keeps the previous path.
