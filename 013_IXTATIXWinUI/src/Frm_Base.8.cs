@@ -109,7 +109,7 @@ namespace IXTATIX.WinUI
             this.MenuDzbqFlag.Visible = false;
             // Item availability is driven by which columns the current data table holds, so a
             // table change alters the menu without other code.
-            DataColumnCollection columns = ((DataSet) GetDataSetInfo(this.MainForm)).Tables[0].Columns;
+            DataColumnCollection columns = ((DataSet) GetDataSetInfo(this.bc)).Tables[0].Columns;
             bool hasKeyColumn = columns.Contains((string) DecryptString(56826)) || columns.Contains((string) DecryptString(98928));
             // Edit, View, Export and the unnamed item all require this toolbar button to exist and
             // be visible; ContainsKey is checked first so the indexer never fails on a missing
@@ -121,8 +121,8 @@ namespace IXTATIX.WinUI
                 && (this.DGV.RowCount != 0)
                 && this.MenuBar.Controls.ContainsKey(buttonKey)
                 && this.MenuBar.Controls[buttonKey].Visible
-                && ((string) ReadTabName(this.MainForm) != (string) DecryptString(56704))
-                && ((string) ReadTabName(this.MainForm) != (string) DecryptString(56756));
+                && ((string) ReadTabName(this.bc) != (string) DecryptString(56704))
+                && ((string) ReadTabName(this.bc) != (string) DecryptString(56756));
             this.MenuItem4.Enabled = columns.Contains((string) DecryptString(3690))
                 && columns.Contains((string) DecryptString(98960))
                 && (this.DGV.RowCount != 0)
@@ -135,7 +135,7 @@ namespace IXTATIX.WinUI
                 && this.MenuBar.Controls[buttonKey].Visible;
             this.MenuExport.Enabled = hasKeyColumn
                 && columns.Contains((string) DecryptString(6338))
-                && ((string) ReadTabName(this.MainForm) == (string) DecryptString(56730))
+                && ((string) ReadTabName(this.bc) == (string) DecryptString(56730))
                 && (this.DGV.RowCount != 0)
                 && this.MenuBar.Controls.ContainsKey(buttonKey)
                 && this.MenuBar.Controls[buttonKey].Visible;
@@ -197,7 +197,7 @@ namespace IXTATIX.WinUI
                         // the current columns even if the query returns nothing or fails to
                         // produce a table.
                         table = this.ds_info.Tables[0].Clone();
-                        set = (DataSet) ExecuteDataSet(GetTabFilterSql(this.MainForm), "", new object[0]);
+                        set = (DataSet) ExecuteDataSet(GetTabFilterSql(this.bc), "", new object[0]);
                         if ((set != null) && (set.Tables.Count != 0))
                         {
                             table.Merge(set.Tables[0]);
@@ -206,23 +206,23 @@ namespace IXTATIX.WinUI
                         break;
 
                     case 4:
-                        SetInvoiceNo(this.MainForm);
+                        SetInvoiceNo(this.bc);
                         break;
 
                     case 5:
-                        SetDzbqFlag(this.MainForm);
+                        SetDzbqFlag(this.bc);
                         break;
 
                     case 6:
-                        SetJxsDate(this.MainForm);
+                        SetJxsDate(this.bc);
                         break;
 
                     case 7:
-                        SetJhpzNo(this.MainForm);
+                        SetJhpzNo(this.bc);
                         break;
 
                     case 8:
-                        SetYwlxCode(this.MainForm);
+                        SetYwlxCode(this.bc);
                         break;
                 }
             }

@@ -131,66 +131,10 @@ namespace IXTATIX.WinUI
             return DbHelperSQL.ExecuteDataSet((string)sqlStr, (string)tabName, pam);
         }
 
-        /// <summary>
-        /// Writes the table's changed rows to the database table tabName: added rows are inserted,
-        /// changed rows updated and deleted rows deleted by the table's key, then the changes are
-        /// accepted. Every value goes in as a parameter.
-        /// </summary>
         internal static void SaveTable(object table, object tabName)
         {
-            DataTable dt = (DataTable)table;
-            DataColumn[] keys = dt.PrimaryKey.Length > 0 ? dt.PrimaryKey : new DataColumn[] { dt.Columns[0] };
-            foreach (DataRow row in dt.Rows)
-            {
-                if (row.RowState == DataRowState.Added)
-                {
-                    string names = "";
-                    string marks = "";
-                    object[] values = new object[dt.Columns.Count];
-                    for (int i = 0; i < dt.Columns.Count; i++)
-                    {
-                        names += (i == 0 ? "" : ",") + "[" + dt.Columns[i].ColumnName + "]";
-                        marks += (i == 0 ? "" : ",") + "?";
-                        values[i] = row[i];
-                    }
-                    DbHelperSQL.ExecuteNonQuery("insert into " + (string)tabName + " (" + names + ") values (" + marks + ")", values);
-                }
-                else if (row.RowState == DataRowState.Modified)
-                {
-                    string sets = "";
-                    object[] values = new object[dt.Columns.Count + keys.Length];
-                    for (int i = 0; i < dt.Columns.Count; i++)
-                    {
-                        sets += (i == 0 ? "" : ",") + "[" + dt.Columns[i].ColumnName + "]=?";
-                        values[i] = row[i];
-                    }
-                    for (int k = 0; k < keys.Length; k++)
-                    {
-                        values[dt.Columns.Count + k] = row[keys[k], DataRowVersion.Original];
-                    }
-                    DbHelperSQL.ExecuteNonQuery("update " + (string)tabName + " set " + sets + KeyWhere(keys), values);
-                }
-                else if (row.RowState == DataRowState.Deleted)
-                {
-                    object[] values = new object[keys.Length];
-                    for (int k = 0; k < keys.Length; k++)
-                    {
-                        values[k] = row[keys[k], DataRowVersion.Original];
-                    }
-                    DbHelperSQL.ExecuteNonQuery("delete from " + (string)tabName + KeyWhere(keys), values);
-                }
-            }
-            dt.AcceptChanges();
-        }
-
-        private static string KeyWhere(DataColumn[] keys)
-        {
-            string where = "";
-            for (int k = 0; k < keys.Length; k++)
-            {
-                where += (k == 0 ? " where " : " and ") + "[" + keys[k].ColumnName + "]=?";
-            }
-            return where;
+            bool succeed = false;
+            DataRenew.Update((DataTable)table, (string)tabName, ref succeed);
         }
 
         internal static void SetRowValue(object row, string columnName, int value)
