@@ -67,13 +67,13 @@ namespace IXTATIX.WinUI
                 int count = 0;
                 // Single quotes are doubled because the entered text is placed directly into the
                 // filter string passed to the query.
-                ds = (DataSet)BusinessDataBiz.Sel_DataSet(GetResourceString(60940), GetResourceString(107086) + this.txtSmGd.Text.Replace("'", "''") + GetResourceString(107108));
+                ds = (DataSet)BusinessDataBiz.Sel_DataSet(GetResourceString(60940), new string[] { GetResourceString(107086) + this.txtSmGd.Text.Replace("'", "''") + GetResourceString(107108) });
                 if (ds != null && ds.Tables.Count > 0)
                 {
                     // The second lookup runs only when the first returns a table, and the dialog
                     // blocks if either lookup finds any rows.
                     count += ds.Tables[0].Rows.Count;
-                    dst = (DataSet)BusinessDataBiz.Sel_DataSet(GetResourceString(107152), GetResourceString(107086) + this.txtSmGd.Text.Replace("'", "''") + GetResourceString(107108));
+                    dst = (DataSet)BusinessDataBiz.Sel_DataSet(GetResourceString(107152), new string[] { GetResourceString(107086) + this.txtSmGd.Text.Replace("'", "''") + GetResourceString(107108) });
                     if (dst != null && dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0)
                     {
                         count += dst.Tables[0].Rows.Count;
@@ -105,7 +105,7 @@ namespace IXTATIX.WinUI
             }
 
             System.Data.DataSet dsWhichWilling;
-            dsWhichWilling = (DataSet)BusinessDataBiz.Sel_DataSet(sql, GetResourceString(107294) + this.txtSmGd.Text.Replace("'", "''") + GetResourceString(107316) + this.txtPc.Text.Replace("'", "''") + GetResourceString(107108));
+            dsWhichWilling = (DataSet)BusinessDataBiz.Sel_DataSet(sql, new string[] { GetResourceString(107294) + this.txtSmGd.Text.Replace("'", "''") + GetResourceString(107316) + this.txtPc.Text.Replace("'", "''") + GetResourceString(107108) });
             if (dsWhichWilling != null && dsWhichWilling.Tables.Count > 0 && dsWhichWilling.Tables[0].Rows.Count > 0)
             {
                 MessageShow.Message(GetResourceString(107350));
