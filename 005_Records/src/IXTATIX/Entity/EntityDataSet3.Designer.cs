@@ -9,13 +9,13 @@ namespace IXTATIX.Entity {
 [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
 [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_yfjgcggcsbtssbb")]
 [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-public partial class EntityDataSet3 : global::System.Data.DataSet {
+public partial class daltatra_sb_yfjgcggcsbtssbb : global::System.Data.DataSet {
     /// <summary>
     ///Represents the strongly named DataTable class.
     ///</summary>
     [global::System.Serializable()]
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-    public partial class daltatra_sb_yfjgcggcsbtssbbDataTable : global::System.Data.TypedTableBase<EntityRow> {
+    public partial class daltatra_sb_yfjgcggcsbtssbbDataTable : global::System.Data.TypedTableBase<daltatra_sb_yfjgcggcsbtssbbRow> {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -131,22 +131,22 @@ public partial class EntityDataSet3 : global::System.Data.DataSet {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public EntityRow NewSubmissionRow() {
-            return ((EntityRow)(this.NewRow()));
+        public daltatra_sb_yfjgcggcsbtssbbRow NewSubmissionRow() {
+            return ((daltatra_sb_yfjgcggcsbtssbbRow)(this.NewRow()));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-            return new EntityRow(builder);
+            return new daltatra_sb_yfjgcggcsbtssbbRow(builder);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override global::System.Type GetRowType() {
-            return typeof(EntityRow);
+            return typeof(daltatra_sb_yfjgcggcsbtssbbRow);
         }
     }
 }
