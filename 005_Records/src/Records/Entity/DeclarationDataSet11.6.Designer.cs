@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Records.Entity {
+namespace IXTATIX.Entity {
     
     
     /// <summary>
@@ -12,13 +12,13 @@ namespace Records.Entity {
     [global::System.Xml.Serialization.XmlRootAttribute("daltatra_sb_wtjgzyycgjqkdcmxb")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.Serializable()]
-    public partial class DeclarationDataSet11 : global::System.Data.DataSet {
+    public partial class daltatra_sb_wtjgzyycgjqkdcmxb : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class DeclarationDataTable : global::System.Data.TypedTableBase<DeclarationRow> {
+        public partial class daltatra_sb_wtjgzyycgjqkdcmxbDataTable : global::System.Data.TypedTableBase<daltatra_sb_wtjgzyycgjqkdcmxbRow> {
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
