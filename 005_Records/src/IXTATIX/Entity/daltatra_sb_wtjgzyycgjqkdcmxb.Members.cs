@@ -166,6 +166,56 @@ namespace IXTATIX.Entity {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.column01 = base.Columns[global::StringResources.StringTable.GetString(7770)];
+                this.column02 = base.Columns[global::StringResources.StringTable.GetString(44596)];
+                this.column03 = base.Columns[global::StringResources.StringTable.GetString(164)];
+                this.column04 = base.Columns[global::StringResources.StringTable.GetString(35598)];
+                this.column05 = base.Columns[global::StringResources.StringTable.GetString(78770)];
+                this.column06 = base.Columns[global::StringResources.StringTable.GetString(78788)];
+                this.column07 = base.Columns[global::StringResources.StringTable.GetString(78810)];
+                this.column08 = base.Columns[global::StringResources.StringTable.GetString(78830)];
+                this.column09 = base.Columns[global::StringResources.StringTable.GetString(78852)];
+                this.column10 = base.Columns[global::StringResources.StringTable.GetString(78872)];
+                this.column11 = base.Columns[global::StringResources.StringTable.GetString(78892)];
+                this.column12 = base.Columns[global::StringResources.StringTable.GetString(78910)];
+                this.column13 = base.Columns[global::StringResources.StringTable.GetString(78926)];
+                this.column14 = base.Columns[global::StringResources.StringTable.GetString(78944)];
+                this.column15 = base.Columns[global::StringResources.StringTable.GetString(78968)];
+                this.column16 = base.Columns[global::StringResources.StringTable.GetString(78990)];
+                this.column17 = base.Columns[global::StringResources.StringTable.GetString(79002)];
+                this.column18 = base.Columns[global::StringResources.StringTable.GetString(79022)];
+                this.column19 = base.Columns[global::StringResources.StringTable.GetString(79042)];
+                this.column20 = base.Columns[global::StringResources.StringTable.GetString(79064)];
+                this.column21 = base.Columns[global::StringResources.StringTable.GetString(79086)];
+                this.column22 = base.Columns[global::StringResources.StringTable.GetString(79108)];
+                this.column23 = base.Columns[global::StringResources.StringTable.GetString(79130)];
+                this.column24 = base.Columns[global::StringResources.StringTable.GetString(79148)];
+                this.column25 = base.Columns[global::StringResources.StringTable.GetString(79160)];
+                this.column26 = base.Columns[global::StringResources.StringTable.GetString(79172)];
+                this.column27 = base.Columns[global::StringResources.StringTable.GetString(79186)];
+                this.column28 = base.Columns[global::StringResources.StringTable.GetString(79198)];
+                this.column29 = base.Columns[global::StringResources.StringTable.GetString(79214)];
+                this.column30 = base.Columns[global::StringResources.StringTable.GetString(79226)];
+                this.column31 = base.Columns[global::StringResources.StringTable.GetString(79244)];
+                this.column32 = base.Columns[global::StringResources.StringTable.GetString(79262)];
+                this.column33 = base.Columns[global::StringResources.StringTable.GetString(79284)];
+                this.column34 = base.Columns[global::StringResources.StringTable.GetString(79306)];
+                this.column35 = base.Columns[global::StringResources.StringTable.GetString(79326)];
+                this.column36 = base.Columns[global::StringResources.StringTable.GetString(79348)];
+                this.column37 = base.Columns[global::StringResources.StringTable.GetString(79362)];
+                this.column38 = base.Columns[global::StringResources.StringTable.GetString(79382)];
+                this.column39 = base.Columns[global::StringResources.StringTable.GetString(79400)];
+                this.column40 = base.Columns[global::StringResources.StringTable.GetString(772)];
+                this.column41 = base.Columns[global::StringResources.StringTable.GetString(724)];
+                this.column42 = base.Columns[global::StringResources.StringTable.GetString(742)];
+                this.column43 = base.Columns[global::StringResources.StringTable.GetString(14376)];
+                this.column44 = base.Columns[global::StringResources.StringTable.GetString(63246)];
+                this.column45 = base.Columns[global::StringResources.StringTable.GetString(784)];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
                 this.InitializeColumns();
             }
@@ -186,11 +236,6 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(daltatra_sb_wtjgzyycgjqkdcmxbRow);
-            }
-
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            private static string GetString(int id) {
-                return global::HiddenStrings.ObfuscatorRuntime.Text(id);
             }
         }
 
