@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using IXTATIX.Common;
 using IXTATIX.DBDAL;
 using IXTATIX.Entity;
-using IXTATIX.WebLib;
 using Microsoft.Reporting.WinForms;
 
 using System.Data.Common;
 using Newtonsoft.Json;
-using Aliyun.OSS;
 using System.Drawing.Printing;
 using System.Web;
 

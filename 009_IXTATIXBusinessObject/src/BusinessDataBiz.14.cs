@@ -1,39 +1,28 @@
 using System;
 using System.Data;
 using System.Linq;
-using IXTATIX.Entity.xs1_fd_for_dj;
 using IXTATIX.DBDAL;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 using IXTATIX.Common;
 using IXTATIX.Entity;
 using System.Xml.XPath;
 using System.Data.SqlClient;
 using System.Web.SessionState;
 using System.Windows.Forms;
-using Aliyun.OSS;
-using IXTATIX.BusinessObject.Other;
-using IXTATIX.ZntEdi.UI;
-using IXTATIX.SpiderFramework.Plugin;
 using System.Web;
 using System.Drawing.Imaging;
-using IXTATIX.SpiderFramework;
 using System.Web.UI.WebControls;
-using IXTATIX.IO;
 using System.Runtime.Remoting.Messaging;
-using IXTATIX.Entity.cwgl;
-using IXTATIX.Entity.hxd;
 using System.Data.Common;
 using System.Xml.Serialization;
-using IXTATIX.BusinessObject.Base;
-using IXTATIX.WebLib;
-using IXTATIX.Entity.ckbgd_dr;
-using IXTATIX.Entity.cmcode_info;
+using static IXTATIX.Entity.ckbgd_dr;
 
 namespace IXTATIX.BusinessObject
 {
     /// <summary>
     /// Static helper that imports declaration lines into the caller's detail table.
     /// </summary>
-    public class BusinessDataBiz
+    public partial class BusinessDataBiz
     {
         /// <summary>
         /// 填写报关备案
@@ -51,7 +40,7 @@ namespace IXTATIX.BusinessObject
                     // missing, a null reference is thrown and caught below.
                     DataSet ds = (DataSet)obj[0];
                     t_ckbgd_drDataTable dt = (t_ckbgd_drDataTable)obj[1];
-                    DataTable main2 = LOCBiz.wbsj_table_read("select code, name from t_bz_info", new string[0]).Tables[0];
+                    DataTable main2 = dbDAL.ExecuteDataSet("select code, name from t_bz_info", new string[0]).Tables[0];
                     // The column is added when the source lacks it so that the traf_name field
                     // read below does not throw. The default value only applies to rows added
                     // after this point.
@@ -227,7 +216,7 @@ namespace IXTATIX.BusinessObject
             catch (Exception e)
             {
                 UIBackStatus.errflag = false;
-                ErrorHandle.DebugMess(e);
+                BizFunction.WriteExceptionLog(e);
             }
         }
     }

@@ -7,7 +7,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
-using Core.Security;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
 using IXTATIX.Entity;
@@ -60,6 +59,11 @@ namespace IXTATIX.WinUI
         private string loginValue;
         private int retryCount;
         private string[] fixedNumbers;
+        public DownloadCheckForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>

@@ -1,4 +1,3 @@
-using CC;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,13 +6,9 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using IXTATIX.BLL;
-using IXTATIX.BLL.Common;
 using IXTATIX.Common;
-using IXTATIX.DAL;
 using IXTATIX.Entity;
 using WeifenLuo.WinFormsUI.Docking;
-using xyzy;
 namespace IXTATIX.WinUI
 {
     public partial class Frm_Bgd_fpcode_pp : Frm_PopBase
@@ -236,12 +231,12 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FillBgdFpcodeList(object sender, EventArgs e)
         {
-            EnumerableRowCollection<DataRow> source = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(ACxBbLqb1X));
+            EnumerableRowCollection<DataRow> source = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(MatchesCodeFilter));
             // The selector delegate is created on first use and cached in a field, so later calls
             // reuse the same instance.
             if (wcavPCj4VX == null)
             {
-                wcavPCj4VX = new Func<DataRow, string>(KlfB9qYW5u);
+                wcavPCj4VX = new Func<DataRow, string>(CodeOf);
             }
             // Distinct removes repeated codes so each one appears once in the list.
             IEnumerable<string> codes = source.Select(wcavPCj4VX).Distinct<string>();
@@ -251,7 +246,7 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FillFpcodeList(object sender, EventArgs e)
         {
-            EnumerableRowCollection<DataRow> source = oHMTrOayk9.AsEnumerable().Where(new Func<DataRow, bool>(VgaBS7kgvQ));
+            EnumerableRowCollection<DataRow> source = oHMTrOayk9.AsEnumerable().Where(new Func<DataRow, bool>(MatchesNumberFilter));
             // The selector is cached the same way as in FillBgdFpcodeList.
             if (U3hvKXdgk2 == null)
             {

@@ -28,15 +28,15 @@ namespace IXTATIX.WinUI
         /// </summary>
         private void InitializeComponent()
         {
-            this.panel1 = new IXTATIX.Common.BasePanel();
-            this.baseRadioButton2 = new IXTATIX.Common.BaseRadioButton();
-            this.baseRadioButton1 = new IXTATIX.Common.BaseRadioButton();
-            this.btn_Cancel = new IXTATIX.Common.BaseButton();
-            this.btnSave = new IXTATIX.Common.BaseButton();
-            this.txt_ym = new IXTATIX.Common.BaseCheckTextBox();
-            this.txt_pc = new IXTATIX.Common.BaseCheckTextBox();
-            this.lblPC = new IXTATIX.Common.BaseLabel();
-            this.lblSbym = new IXTATIX.Common.BaseLabel();
+            this.panel1 = new IXTATIX.WinUI.BasePanel();
+            this.baseRadioButton2 = new IXTATIX.WinUI.BaseRadioButton();
+            this.baseRadioButton1 = new IXTATIX.WinUI.BaseRadioButton();
+            this.btn_Cancel = new IXTATIX.WinUI.BaseButton();
+            this.btnSave = new IXTATIX.WinUI.BaseButton();
+            this.txt_ym = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txt_pc = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.lblPC = new IXTATIX.WinUI.BaseLabel();
+            this.lblSbym = new IXTATIX.WinUI.BaseLabel();
             this.panelFill.SuspendLayout();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -82,7 +82,7 @@ namespace IXTATIX.WinUI
             // 
             this.baseRadioButton2.BackColor = System.Drawing.Color.Transparent;
             this.baseRadioButton2.Checked = true;
-            this.baseRadioButton2.ConState = IXTATIX.ControlState.Normal;
+            this.baseRadioButton2.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.baseRadioButton2.Location = new System.Drawing.Point(40, 15);
             this.baseRadioButton2.Name = "baseRadioButton2";
             this.baseRadioButton2.Size = new System.Drawing.Size(154, 25);
@@ -94,7 +94,7 @@ namespace IXTATIX.WinUI
             // baseRadioButton1
             // 
             this.baseRadioButton1.BackColor = System.Drawing.Color.Transparent;
-            this.baseRadioButton1.ConState = IXTATIX.ControlState.Normal;
+            this.baseRadioButton1.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.baseRadioButton1.Location = new System.Drawing.Point(40, 46);
             this.baseRadioButton1.Name = "baseRadioButton1";
             this.baseRadioButton1.Size = new System.Drawing.Size(142, 16);
@@ -130,8 +130,8 @@ namespace IXTATIX.WinUI
             // txt_ym
             // 
             this.txt_ym.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_ym.ConState = IXTATIX.ControlState.Normal;
-            this.txt_ym.InputStyle = IXTATIX.ControlInputStyle.Int;
+            this.txt_ym.ConState = IXTATIX.Plugin.ControlState.Normal;
+            this.txt_ym.InputStyle = IXTATIX.Plugin.ControlInputStyle.Int;
             this.txt_ym.Location = new System.Drawing.Point(86, 53);
             this.txt_ym.MaxByteLength = 6;
             this.txt_ym.MaxLength = 6;
@@ -143,7 +143,7 @@ namespace IXTATIX.WinUI
             // txt_pc
             // 
             this.txt_pc.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_pc.ConState = IXTATIX.ControlState.Normal;
+            this.txt_pc.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txt_pc.Location = new System.Drawing.Point(209, 53);
             this.txt_pc.MaxByteLength = 2;
             this.txt_pc.MaxLength = 2;
@@ -191,14 +191,14 @@ namespace IXTATIX.WinUI
 
         #endregion
 
-        private IXTATIX.Common.BasePanel panel1;
-        private IXTATIX.Common.BaseRadioButton baseRadioButton1;
-        private IXTATIX.Common.BaseRadioButton baseRadioButton2;
-        private IXTATIX.Common.BaseButton btnSave;
-        private IXTATIX.Common.BaseButton btn_Cancel;
-        private IXTATIX.Common.BaseCheckTextBox txt_ym;
-        private IXTATIX.Common.BaseCheckTextBox txt_pc;
-        private IXTATIX.Common.BaseLabel lblPC;
-        private IXTATIX.Common.BaseLabel lblSbym;
+        private IXTATIX.WinUI.BasePanel panel1;
+        private IXTATIX.WinUI.BaseRadioButton baseRadioButton1;
+        private IXTATIX.WinUI.BaseRadioButton baseRadioButton2;
+        private IXTATIX.WinUI.BaseButton btnSave;
+        private IXTATIX.WinUI.BaseButton btn_Cancel;
+        private IXTATIX.WinUI.BaseCheckTextBox txt_ym;
+        private IXTATIX.WinUI.BaseCheckTextBox txt_pc;
+        private IXTATIX.WinUI.BaseLabel lblPC;
+        private IXTATIX.WinUI.BaseLabel lblSbym;
     }
 }

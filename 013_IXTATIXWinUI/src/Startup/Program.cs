@@ -14,6 +14,7 @@ using System.Security.Cryptography;
 using IXTATIX.WinUI;
 using System.Threading;
 using Microsoft.Win32;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 
 namespace Startup {
     static class StartupProgram {
@@ -26,7 +27,7 @@ namespace Startup {
             try {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                Bootstrap.Bootstrapper.Warmup();
+                global::Bootstrap.Bootstrapper.Warmup();
                 Application.ThreadException += OnThreadException;
                 try {
                     LoadConfiguration();
