@@ -155,5 +155,8 @@ namespace IXTATIX.BusinessObject
         {
             JS_Visible((DataTable)table, (string)text);
         }
-	}
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object ShowGetXlxpYwlx(object factory) => ((IUIFactory)factory).Frm_GetXlxpYwlx();
+    }
 }

@@ -212,8 +212,6 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object ViewToTable(object view) => ((DataView)view).ToTable();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ShowGetXlxpYwlx(object factory) => ((IUIFactory)factory).Frm_GetXlxpYwlx();
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static decimal ToDecimalValue(object text)
         {
             return BizFunction.ToDecimal((string)text);

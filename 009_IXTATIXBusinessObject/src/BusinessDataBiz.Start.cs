@@ -99,20 +99,24 @@ namespace IXTATIX.BusinessObject
         /// <summary>
         /// 复制数据库文件: a company started for the first time through single sign-on gets its own data folder
         /// (FrameworkInfomation.DBPath, the folder named after DDCPath) holding a copy of the program's database
-        /// file (FrameworkInfomation.LocalBaseName in the program's folder); the connection then opens the copy.
-        /// False when the program's database file is missing or cannot be copied.
+        /// file (FrameworkInfomation.LocalBaseName in the program's folder); without that file (the first start of
+        /// the program) the database is made from the schema the program ships (Schema/JSdotnet.sql in the
+        /// program's folder). The connection then opens it. False when neither can be had.
         /// </summary>
         public static bool CopyDLDBFileList(string DDCPath)
         {
             string source = Path.Combine(FrameworkInfomation.AppBase, FrameworkInfomation.LocalBaseName);
-            if (!File.Exists(source))
-            {
-                return false;
-            }
             try
             {
                 Directory.CreateDirectory(FrameworkInfomation.DBPath);
-                File.Copy(source, Path.Combine(FrameworkInfomation.DBPath, FrameworkInfomation.LocalBaseName), true);
+                if (File.Exists(source))
+                {
+                    File.Copy(source, Path.Combine(FrameworkInfomation.DBPath, FrameworkInfomation.LocalBaseName), true);
+                }
+                else
+                {
+                    dbDAL.ExecuteNonQuery_L(FrameworkInfomation.DBPath, FrameworkInfomation.LocalBaseName, File.ReadAllText(Path.Combine(FrameworkInfomation.AppBase, "Schema", "JSdotnet.sql")));
+                }
                 dbDAL.RefreshConnection();
                 return true;
             }

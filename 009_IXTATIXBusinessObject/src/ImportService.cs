@@ -69,5 +69,36 @@ namespace IXTATIX.BusinessObject
                 act(sourceds);
             }
         }
+
+        /// <summary>
+        /// Runs every plug-in's import (AddImport) with the program's title and whether to import.
+        /// </summary>
+        public void Import(string title, bool import)
+        {
+            foreach (Action<string, bool> act in _Imports)
+            {
+                act(title, import);
+            }
+        }
+
+        /// <summary>
+        /// The folders the plug-ins name for restoring (AddImportDataBaseList), each with its flag; a folder two
+        /// plug-ins name keeps the first one's flag.
+        /// </summary>
+        public Dictionary<string, bool> GetRestoreList()
+        {
+            Dictionary<string, bool> list = new Dictionary<string, bool>();
+            foreach (Func<Dictionary<string, bool>> func in _ImportDataBaseLists)
+            {
+                foreach (KeyValuePair<string, bool> folder in func())
+                {
+                    if (!list.ContainsKey(folder.Key))
+                    {
+                        list.Add(folder.Key, folder.Value);
+                    }
+                }
+            }
+            return list;
+        }
     }
 }

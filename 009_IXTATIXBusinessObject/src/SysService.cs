@@ -12,7 +12,7 @@ namespace IXTATIX.BusinessObject
     /// form and the menu library the WinUI hands in at start, the plug-in host, and the cached code
     /// tables.
     /// </summary>
-    public static class SysService
+    public static partial class SysService
     {
         public static IUIFactory uiFactory;
 

@@ -31,7 +31,7 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 首页窗体
         /// </summary>
-        private const string HomePageName = "Frm_Sysini";
+        internal const string HomePageName = "Frm_Sysini";
 
         private const int WM_SYSCOMMAND = 0x0112;
 

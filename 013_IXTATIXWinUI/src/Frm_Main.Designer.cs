@@ -387,11 +387,6 @@ namespace IXTATIX.WinUI
             return FrameworkInfomation.GetXmlInfoFileName;
         }
 
-        internal static object GetLocalVersionInfo(object first, object second)
-        {
-            return SysBusinessLogic.GetLocalSysVerInfo((string)first, (string)second);
-        }
-
         internal static bool MatchesText(object text, object other)
         {
             return ((string)text).Equals((string)other);
@@ -432,11 +427,6 @@ namespace IXTATIX.WinUI
             BusinessDataBiz.WriteExceptionLog((Exception)exception);
         }
 
-        internal static void SynchronizeDataDdc()
-        {
-            BusinessDataBiz.SynchronousDataDDC();
-        }
-
         internal static bool PerformLogin()
         {
             return SysService.Login();
@@ -450,11 +440,6 @@ namespace IXTATIX.WinUI
         internal static bool IsRemoteMode()
         {
             return FrameworkInfomation.Remote;
-        }
-
-        internal static bool ApplyDataUpdate()
-        {
-            return BusinessDataBiz.dlb_update();
         }
 
         internal static object GetStartupPath()
@@ -487,11 +472,6 @@ namespace IXTATIX.WinUI
             FrameworkInfomation.CloudUrl_ServerName = (string)serverName;
         }
 
-        internal static void LoadDesKey()
-        {
-            BusinessDataBiz.Get_DesKey();
-        }
-
         internal static void ProcessSetting(object value)
         {
             SysService.Zcsq((string)value);
@@ -522,19 +502,9 @@ namespace IXTATIX.WinUI
             return BusinessDataBiz.isKFZY((string)value);
         }
 
-        internal static bool ValidateLogin(object value)
-        {
-            return BusinessDataBiz.CheckLogin((string)value);
-        }
-
         internal static bool AreStringsEqual(object first, object second)
         {
             return (string)first == (string)second;
-        }
-
-        internal static void RestoreData(object args)
-        {
-            BusinessDataBiz.Restore_Data((object[])args);
         }
 
         internal static void LogErrorText(object text)
@@ -552,10 +522,6 @@ namespace IXTATIX.WinUI
             MessageShow.ErrMsg((string)title, (string)message, (Exception)exception);
         }
 
-        internal static void SetDfVersion()
-        {
-            SysBusinessLogic.Sys_SetDFVer();
-        }
             private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -10,7 +10,7 @@ namespace IXTATIX.WinUI
     /// <summary>
     /// 界面工厂：业务层经 SysService.uiFactory 打开的窗体和消息框。选择类窗体“是”表示确定，结果在 UIBackStatus 中。
     /// </summary>
-    public class UIFactory : IUIFactory
+    public partial class UIFactory : IUIFactory
     {
         #region 等待窗体
 
@@ -279,17 +279,6 @@ namespace IXTATIX.WinUI
             Frm_sbCheck((DataTable)obj[0]);
         }
 
-        /// <summary>
-        /// 打开着的数据窗体中的错误检查（DataCheckForm），有错误时返回 false
-        /// </summary>
-        public bool Frm_sbCheck_more()
-        {
-            using (DataCheckForm frm = new DataCheckForm())
-            {
-                return frm.ShowDialog() != DialogResult.Cancel;
-            }
-        }
-
         public void Frm_sbZYHW(object[] obj)
         {
             ShowFkData((DataSet)obj[0]);
@@ -312,81 +301,11 @@ namespace IXTATIX.WinUI
         }
 
         /// <summary>
-        /// 申报介质的种类和所属期（窗体自己读取单位的计算方式，不用参数）
-        /// </summary>
-        public bool Frm_zssb_disk(string[] args)
-        {
-            using (Frm_get_zssbdisk_type frm = new Frm_get_zssbdisk_type())
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
-        public bool Frm_get_sb_ym_pc_grp(string title)
-        {
-            using (Frm_get_sb_ym_pc_grp frm = new Frm_get_sb_ym_pc_grp(title))
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
-        /// <summary>
-        /// 申报前核对所属期和批次
-        /// </summary>
-        public bool CheckByCard(string title)
-        {
-            return Frm_get_sb_ym_pc_grp(title);
-        }
-
-        public bool Frm_ldlp_no(string[] args)
-        {
-            using (Frm_ldlp_no frm = new Frm_ldlp_no(args))
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
-        public bool Frm_SCYSB()
-        {
-            using (Frm_SCYSB frm = new Frm_SCYSB())
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
-        /// <summary>
         /// 资格认定申报的确认
         /// </summary>
         public bool Frm_SbZGRD(string value)
         {
             return Frm_AffirmMsg("资格认定", value, "");
-        }
-
-        public bool Frm_RevertHwlwSb(string sb_ym, string flag, string value)
-        {
-            using (Frm_RevertHwlwSb frm = new Frm_RevertHwlwSb(sb_ym, flag, value))
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
-        /// <summary>
-        /// 撤销审核：所属期和批次由用户在窗体中输入
-        /// </summary>
-        public bool Frm_cksh_cancel(string sb_ym, string sb_pc)
-        {
-            using (Frm_cksh_cancel frm = new Frm_cksh_cancel())
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
-        /// <summary>
-        /// 撤销：当前所属期的撤销
-        /// </summary>
-        public bool Frm_canel()
-        {
-            return Frm_cksh_cancel(SysInformation.sb_ym, "");
         }
 
         /// <summary>
@@ -454,43 +373,11 @@ namespace IXTATIX.WinUI
 
         #region 查询与打印
 
-        public bool Frm_CXSB_Data()
-        {
-            using (Frm_CXSB_Data frm = new Frm_CXSB_Data())
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
-        public bool Frm_CXMX()
-        {
-            using (Frm_CXMX frm = new Frm_CXMX())
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
         public void Frm_SJTSSJ(object[] obj)
         {
             DataSet ds = new DataSet();
             ds.Tables.Add(((DataTable)obj[0]).Copy());
             ShowFkData(ds);
-        }
-
-        public void Frm_Bgd_fpcode_pp(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4, DataTable dt5)
-        {
-            using (Frm_Bgd_fpcode_pp frm = new Frm_Bgd_fpcode_pp(dt1, dt2, dt3, dt4, dt5))
-            {
-                frm.ShowDialog();
-            }
-        }
-
-        public void Frm_Bgd_Fpcode_PP_New(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4)
-        {
-            using (WinFrm.Frm_Bgd_Fpcode_PP_New frm = new WinFrm.Frm_Bgd_Fpcode_PP_New(dt1, dt2, dt3, dt4))
-            {
-                frm.ShowDialog();
-            }
         }
 
         /// <summary>
@@ -516,14 +403,6 @@ namespace IXTATIX.WinUI
             return selected;
         }
 
-        public object Frm_GetXlxpYwlx()
-        {
-            using (Frm_get_xlxp frm = new Frm_get_xlxp())
-            {
-                return frm.ShowDialog() == DialogResult.Yes ? (object)UIBackStatus.xlxpLx : null;
-            }
-        }
-
         /// <summary>
         /// 项目报表的确认：说明是 HTML 片段，显示其中的文字
         /// </summary>
@@ -541,16 +420,6 @@ namespace IXTATIX.WinUI
             SysService.SysMenuLib.OpenFrm(printName);
         }
 
-        public bool FrmPrintCKBA()
-        {
-            return ShowPrintForm(new Frm_PrintCKBA());
-        }
-
-        public bool FrmPrintDYQT()
-        {
-            return ShowPrintForm(new Frm_PrintDYQT());
-        }
-
         public bool FrmPrintDZSB()
         {
             return OpenPrintForm("Frm_PrintDZSB");
@@ -561,24 +430,9 @@ namespace IXTATIX.WinUI
             return OpenPrintForm("Frm_PrintSHB");
         }
 
-        public bool FrmPrintYSYSBMS()
-        {
-            return ShowPrintForm(new Frm_PrintYSYSBMS());
-        }
-
         public bool FrmPrintZGRD()
         {
             return OpenPrintForm("Frm_PrintZGRD");
-        }
-
-        public bool FrmPrintZSSB()
-        {
-            return ShowPrintForm(new Frm_PrintZSSB());
-        }
-
-        public void FrmPrintJWLKJSSB(string value)
-        {
-            ShowPrintForm(new Frm_PrtJHFP(value));
         }
 
         /// <summary>
@@ -589,32 +443,23 @@ namespace IXTATIX.WinUI
             return SysService.SysMenuLib.OpenFrm(frmName) != null;
         }
 
-        private static bool ShowPrintForm(Form frm)
-        {
-            using (frm)
-            {
-                return frm.ShowDialog() == DialogResult.Yes;
-            }
-        }
-
         #endregion
 
         #region 系统
 
         /// <summary>
-        /// 首页：“blank”只建立不显示，其他命令在首页中打开
+        /// 首页：其他命令在首页中打开；没有首页时经菜单库按窗体名打开首页（“blank”不打开）
         /// </summary>
         public void Frm_Sysini_Uri(string strCmd)
         {
             Form home = MenuLib.frm_sysini;
             if (home == null || home.IsDisposed)
             {
-                home = new Frm_Sysini();
                 if (strCmd == "blank")
                 {
                     return;
                 }
-                SysService.SysMenuLib.AddForm(home);
+                home = SysService.SysMenuLib.OpenFrm(Frm_Main.HomePageName);
             }
             ICmdTools tools = home as ICmdTools;
             if (tools != null && strCmd != "blank")

@@ -62,10 +62,10 @@ namespace Startup {
                         DDCPath = Convert.ToBase64String(hashBytes);
 
                         FrameworkInfomation.DBPath = AppDomain.CurrentDomain.BaseDirectory + GetResourceString(118826) + DDCPath + GetResourceString(21728);
-                        dbDAL.RefreshConnection();
 
                         #region 如果数据库文件不存在 则复制数据库文件
                         if (Directory.Exists(AppDomain.CurrentDomain.BaseDirectory + GetResourceString(118826) + DDCPath)) {
+                            dbDAL.RefreshConnection();
                             BusinessDataBiz.FirstUpdateIntegrationSysinfo(SysInformation.SysStartPam[GetResourceString(118876)], SysInformation.SysStartPam[GetResourceString(118892)], SysInformation.SysStartPam[GetResourceString(118908)], SysInformation.SysStartPam[GetResourceString(118922)]);
                         } else {
                             FrameworkInfomation.FirstTimeOpenIxtatix = true;
@@ -145,6 +145,9 @@ namespace Startup {
             SysService.SysMsg = new Frm_WaitProcess("");
             try {
                 if (FrameworkInfomation.refCon == null) {
+                    if (!File.Exists(Path.Combine(FrameworkInfomation.DBPath, FrameworkInfomation.LocalBaseName))) {
+                        FrameworkInfomation.FirstTimeOpenIxtatix = BusinessDataBiz.CopyDLDBFileList("");
+                    }
                     dbDAL.RefreshConnection();
                 }
             } catch (Exception) { }
