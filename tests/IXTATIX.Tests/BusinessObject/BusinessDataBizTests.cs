@@ -128,7 +128,7 @@ namespace IXTATIX.Tests.BusinessObject
         }
 
         // 单点登录首次启动 (CopyDLDBFileList): the company's folder gets a copy of the program's database and the
-        // connection opens it; without the program's database the start is refused.
+        // connection opens it; without the program's database or the schema it ships the start is refused.
         [Fact]
         public void FirstSingleSignOn_CopiesTheProgramsDatabaseIntoTheCompanyFolder()
         {

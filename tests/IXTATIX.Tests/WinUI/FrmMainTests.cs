@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
@@ -20,6 +21,7 @@ namespace IXTATIX.Tests.WinUI
         private readonly string dir = Path.Combine(Path.GetTempPath(), "winui-" + Path.GetRandomFileName());
         private readonly ISysMsgShow savedMsgShow = MessageShow.MsgShow;
         private readonly string savedAppBase = FrameworkInfomation.AppBase;
+        private readonly IUIFactory savedUiFactory = SysService.uiFactory;
 
         // Messages are recorded instead of shown, so no dialog waits for a click.
         private class RecordedMessages : ISysMsgShow
@@ -70,6 +72,7 @@ namespace IXTATIX.Tests.WinUI
         {
             MessageShow.MsgShow = savedMsgShow;
             FrameworkInfomation.AppBase = savedAppBase;
+            SysService.uiFactory = savedUiFactory;
             Directory.Delete(dir, true);
         }
 
@@ -91,6 +94,58 @@ namespace IXTATIX.Tests.WinUI
                 Assert.IsType<MenuLib>(SysService.SysMenuLib);
                 main.Close();
             }
+        }
+
+        // The program's folder as the first start finds it: the shipped schema and no database yet.
+        private string NewProgramFolder()
+        {
+            string app = Path.Combine(dir, "app");
+            Directory.CreateDirectory(Path.Combine(app, "Schema"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema", "JSdotnet.sql"), Path.Combine(app, "Schema", "JSdotnet.sql"));
+            FrameworkInfomation.AppBase = app;
+            FrameworkInfomation.DBPath = app;
+            return app;
+        }
+
+        // The start behind its gate, as examples/OpenMainWindow.cs runs it: the first-open step makes the database from
+        // the shipped schema, the plug-ins load, the data path is set, and the main window's menu entry opens its screen
+        // through the menu library, noting the click in the operation log.
+        [Fact]
+        public void MainWindowFromTheShippedSchemaOpensAScreenFromItsMenuEntry()
+        {
+            NewProgramFolder();
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            SysService.uiFactory = new UIFactory();
+            SysBusinessLogic.LoadService();
+            Assert.True(SysService.SetDataPath());
+            using (Frm_Main main = new Frm_Main())
+            {
+                main.Show();
+                Application.DoEvents();
+
+                ToolStripMenuItem screens = (ToolStripMenuItem)main.MainMenuStrip.Items["mnuFrm"];
+                screens.DropDownItems["Frm_sbPath"].PerformClick();
+                Application.DoEvents();
+
+                Assert.IsType<Frm_sbPath>(SysService.SysMenuLib.FrmIsOpen("Frm_sbPath"));
+                Assert.Equal(1L, SysDataBiz.ExecuteScalar("select count(*) from t_oplog where op_type = 'MENU' and op_func = 'Frm_sbPath'"));
+                Assert.Empty(((RecordedMessages)MessageShow.MsgShow).Messages);
+                main.Close();
+            }
+        }
+
+        // The licence/registration gate stays in force: with the database in place and no registration value, the
+        // start stops there with its message.
+        [Fact]
+        public void StartStopsAtTheRegistrationGate()
+        {
+            NewProgramFolder();
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            MethodInfo gate = typeof(Frm_Main).Assembly.GetType("Startup.StartupProgram").GetMethod("YZPass", BindingFlags.NonPublic | BindingFlags.Static);
+
+            Assert.False((bool)gate.Invoke(null, null));
+            Assert.Equal(new[] { "119212" }, ((RecordedMessages)MessageShow.MsgShow).Messages);
+            Assert.False(SysInformation.GHXX);
         }
     }
 }
