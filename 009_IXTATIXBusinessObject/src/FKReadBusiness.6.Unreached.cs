@@ -5,8 +5,7 @@ using IXTATIX.Common;
 namespace IXTATIX.BusinessObject
 {
     /// <remarks>
-    /// Kept out of the build (README, "Left out of the build"): only FK_NewRead (FKReadBusiness.8, out) calls it, and it
-    /// writes through DataBiz.Ins_oplog, which no part holds (no table of the operation log is named anywhere).
+    /// Kept out of the build (README, "Left out of the build"): only FK_NewRead (FKReadBusiness.8, out) calls it.
     /// </remarks>
     public partial class FKReadBusiness
     {
