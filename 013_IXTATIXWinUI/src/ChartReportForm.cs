@@ -36,6 +36,15 @@ namespace IXTATIX.WinUI
 
     #endregion
 
+    #region 构造函数
+
+    public ChartReportForm()
+    {
+      InitializeComponent();
+    }
+
+    #endregion
+
     #region 释放资源
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

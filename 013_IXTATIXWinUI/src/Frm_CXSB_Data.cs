@@ -11,6 +11,11 @@ namespace IXTATIX.WinUI
     public class Frm_CXSB_Data : Frm_PopBase
     {
 
+        public Frm_CXSB_Data()
+        {
+            InitializeComponent();
+        }
+
         #region 自动生成代码
 
         /// <summary>

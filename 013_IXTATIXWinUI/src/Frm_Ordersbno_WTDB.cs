@@ -22,6 +22,11 @@ namespace IXTATIX.WinUI
         private BaseLabel baseLabel2;
         private IXTATIX.BusinessObject.businessContext context;
 
+        public Frm_Ordersbno_WTDB()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -136,6 +141,7 @@ namespace IXTATIX.WinUI
             this.txtnostart.TabIndex = 2;
             this.txtnostart.Text = "";
             this.txtnostart.TopTitle = "";
+            this.txtnostart.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtnostart_KeyDown);
             // 
             // baseLabel3
             // 

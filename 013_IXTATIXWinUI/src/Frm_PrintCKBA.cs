@@ -21,17 +21,22 @@ namespace IXTATIX.WinUI
 
 		private GroupBox grpOptions;
 
+		public Frm_PrintCKBA()
+		{
+			InitializeComponent();
+		}
+
 		private void btnOK_Click(object sender, EventArgs e)
 		{
 			// rbtnFirst starts checked and both buttons share grpOptions, so one of the two
 			// branches normally sets the flag.
 			if (rbtnFirst.Checked)
 			{
-				UIBackStatus.Print_CKBAflag = PrintCKBAChecked.zero;
+				UIBackStatus.Print_CKBAflag = PrintCKBAChecked.No;
 			}
 			else if (rbtnSecond.Checked)
 			{
-				UIBackStatus.Print_CKBAflag = PrintCKBAChecked.one;
+				UIBackStatus.Print_CKBAflag = PrintCKBAChecked.Yes;
 			}
 			// Runs whether or not a flag was set, and the dialog stays open afterwards.
 			BusinessDataBiz.DYCKBAprint();

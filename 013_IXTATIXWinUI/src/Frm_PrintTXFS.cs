@@ -29,6 +29,11 @@ namespace IXTATIX.WinUI
 
 		private BaseLabel label1;
 
+		public Frm_PrintTXFS()
+		{
+			InitializeComponent();
+		}
+
 		private void Btn_OK_Click(object sender, EventArgs e)
 		{
 			try

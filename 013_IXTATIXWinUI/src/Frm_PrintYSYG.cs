@@ -12,6 +12,11 @@ namespace IXTATIX.WinUI
 	{
 		private System.ComponentModel.IContainer components;
 
+		public Frm_PrintYSYG()
+		{
+			InitializeComponent();
+		}
+
 		#region Initialize
 
 		/// <summary>

@@ -16,6 +16,11 @@ namespace IXTATIX.WinUI
     private BaseLabel lblSB;
     private BaseCheckTextBox txtYM;
 
+    public Frm_PrintYSYSBMS()
+    {
+      this.InitializeComponent();
+    }
+
     protected override void Dispose(bool disposing)
     {
       if (disposing && this.components != null)

@@ -9,6 +9,11 @@ namespace IXTATIX.WinUI
 {
     public partial class Frm_PrintZSSB : Frm_PopBase
     {
+        public Frm_PrintZSSB()
+        {
+            InitializeComponent();
+        }
+
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();

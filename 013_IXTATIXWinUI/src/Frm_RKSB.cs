@@ -8,6 +8,11 @@ namespace IXTATIX.WinUI
 {
     public partial class Frm_RKSB : Frm_PopBase
     {
+        public Frm_RKSB()
+        {
+            InitializeComponent();
+        }
+
         private void BtnSure_Click(object sender, EventArgs e)
         {
             try

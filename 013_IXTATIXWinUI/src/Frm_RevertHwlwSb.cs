@@ -10,6 +10,11 @@ namespace IXTATIX.WinUI
     /// </summary>
     public partial class Frm_RevertHwlwSb : IXTATIX.Plugin.Frm_PopBase
     {
+        public Frm_RevertHwlwSb()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// 送检批次录入
         /// </summary>

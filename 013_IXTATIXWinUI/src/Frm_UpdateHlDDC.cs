@@ -29,6 +29,11 @@ namespace IXTATIX.WinUI
         private DataTable dtDDC;
         private string periods;
 
+        public Frm_UpdateHlDDC()
+        {
+            this.InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))

@@ -26,6 +26,11 @@ namespace IXTATIX.WinUI
         private BaseCheckTextBox txtYsnf;
         private string m_sParam;
 
+        public Frm_get_dzxx_ym()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -85,6 +90,7 @@ namespace IXTATIX.WinUI
             this.txtYsnf.Size = new System.Drawing.Size(97, 21);
             this.txtYsnf.TabIndex = 1;
             this.txtYsnf.TopTitle = "";
+            this.txtYsnf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtYsnf_KeyPress);
             // 
             // lblYsnf
             // 

@@ -99,6 +99,12 @@ namespace IXTATIX.WinUI
             txtpc.Text = BusinessDataBiz.check_pc(txtpc.Text);
         }
 
+        public Frm_get_sb_ym_pc_grp(string title)
+        {
+            InitializeComponent();
+            SetCaption(title);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

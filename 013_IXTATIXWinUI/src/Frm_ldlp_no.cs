@@ -25,6 +25,12 @@ namespace IXTATIX.WinUI
         #endregion
         #endregion
 
+        public Frm_ldlp_no(string[] args)
+        {
+            Ary_StockNo = args;
+            InitComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

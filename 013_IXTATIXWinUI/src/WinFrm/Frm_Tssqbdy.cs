@@ -10,6 +10,11 @@ namespace IXTATIX.WinUI.WinFrm
 {
     public partial class Frm_Tssqbdy : Frm_PopBase
     {
+        public Frm_Tssqbdy()
+        {
+            InitializeComponent();
+        }
+
         private void btnOut_Click(object sender, EventArgs e)
         {
             this.Close();
