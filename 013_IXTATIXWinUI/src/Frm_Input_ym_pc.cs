@@ -16,6 +16,11 @@ namespace IXTATIX.WinUI
         private BaseLabel lab_ztst;
 
 
+        public Frm_Input_ym_pc()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// 提交参数。
         /// </summary>
@@ -31,10 +36,10 @@ namespace IXTATIX.WinUI
                 // two-digit month from 01 to 12. "202413" fails the month test; "20240" fails the
                 // length test.
                 if (Txt_cl_gg.Text.Length != 6
-                    || Txt_cl_gg.Text.Substring(0, 4).ToInt() <= 0
-                    || Txt_cl_gg.Text.Substring(0, 4).ToInt() >= 9999
-                    || Txt_cl_gg.Text.Substring(4, 2).ToInt() < 1
-                    || Txt_cl_gg.Text.Substring(4, 2).ToInt() > 12)
+                    || BizFunction.ToInt(Txt_cl_gg.Text.Substring(0, 4)) <= 0
+                    || BizFunction.ToInt(Txt_cl_gg.Text.Substring(0, 4)) >= 9999
+                    || BizFunction.ToInt(Txt_cl_gg.Text.Substring(4, 2)) < 1
+                    || BizFunction.ToInt(Txt_cl_gg.Text.Substring(4, 2)) > 12)
                 {
                     this.Txt_cl_gg.Focus();
                     this.Txt_cl_gg.SelectAll();
@@ -106,9 +111,7 @@ namespace IXTATIX.WinUI
             this.panelFill.Controls.Add(this.Btn_OK);
             this.panelFill.Controls.Add(this.lab_hys);
             this.panelFill.Controls.Add(this.lab_ztst);
-            this.panelFill.RoundStyle = RoundStyle.All;
             this.panelFill.Size = new Size(400, 200);
-            this.panelFill.StyleMode = PanelStyleMode.New;
             this.panelFill.Controls.SetChildIndex(this.panelTitle, 0);
             this.panelFill.Controls.SetChildIndex(this.lab_ztst, 0);
             this.panelFill.Controls.SetChildIndex(this.lab_hys, 0);

@@ -31,59 +31,59 @@ namespace IXTATIX.WinUI
         {
             try
             {
-                bool isChecked = this.KtmupnjgCW.Checked;
+                bool isChecked = this.rb_ysb.Checked;
                 if (isChecked)
                 {
                     // Restoring fires each box's own CheckedChanged handler, which re-fills or
                     // clears its period fields.
-                    this.Afru7F9wGr.Checked = this.M5GeYiC9uj;
-                    this.oqVuxEw7Ec.Checked = this.VpretKibqi;
-                    this.p0guTou4Qd.Checked = this.QY2eZGiwhs;
-                    this.OFIuSPwKBq.Checked = this.t19ejD1YnM;
+                    this.m_jhck_chk.Checked = this.M5GeYiC9uj;
+                    this.m_ms_chk.Checked = this.VpretKibqi;
+                    this.m_tszc_chk.Checked = this.QY2eZGiwhs;
+                    this.m_jwlk_chk.Checked = this.t19ejD1YnM;
                 }
                 else
                 {
                     // The stored values must be taken before the boxes are cleared below,
                     // otherwise false would be saved and the choices lost.
-                    this.M5GeYiC9uj = this.Afru7F9wGr.Checked;
-                    this.VpretKibqi = this.oqVuxEw7Ec.Checked;
-                    this.QY2eZGiwhs = this.p0guTou4Qd.Checked;
-                    this.t19ejD1YnM = this.OFIuSPwKBq.Checked;
-                    this.Afru7F9wGr.Checked = false;
-                    this.oqVuxEw7Ec.Checked = false;
-                    this.p0guTou4Qd.Checked = false;
-                    this.OFIuSPwKBq.Checked = false;
+                    this.M5GeYiC9uj = this.m_jhck_chk.Checked;
+                    this.VpretKibqi = this.m_ms_chk.Checked;
+                    this.QY2eZGiwhs = this.m_tszc_chk.Checked;
+                    this.t19ejD1YnM = this.m_jwlk_chk.Checked;
+                    this.m_jhck_chk.Checked = false;
+                    this.m_ms_chk.Checked = false;
+                    this.m_tszc_chk.Checked = false;
+                    this.m_jwlk_chk.Checked = false;
                     // This box is cleared but not stored, so it is not restored when the master
                     // switch is turned back on.
-                    this.v4AuPN1X7A.Checked = false;
+                    this.m_cksh_chk.Checked = false;
                 }
 
-                this.Afru7F9wGr.Enabled = this.KtmupnjgCW.Checked;
-                this.oqVuxEw7Ec.Enabled = this.KtmupnjgCW.Checked;
-                this.qAeuQrwVFf.Enabled = this.KtmupnjgCW.Checked;
-                this.p0guTou4Qd.Enabled = this.KtmupnjgCW.Checked;
-                this.qDwuvuHnbe.Enabled = this.KtmupnjgCW.Checked;
-                this.jfyuDRcSyU.Enabled = this.KtmupnjgCW.Checked;
-                this.OFIuSPwKBq.Enabled = this.KtmupnjgCW.Checked;
-                this.TM1ubvNXwC.Enabled = this.KtmupnjgCW.Checked;
-                // These three follow v4AuPN1X7A rather than the master switch.
-                this.jlguCu8All.Enabled = this.v4AuPN1X7A.Checked;
-                this.WBcuKLbXL1.Enabled = this.v4AuPN1X7A.Checked;
-                this.wBnu1RHx5R.Enabled = this.v4AuPN1X7A.Checked;
+                this.m_jhck_chk.Enabled = this.rb_ysb.Checked;
+                this.m_ms_chk.Enabled = this.rb_ysb.Checked;
+                this.qAeuQrwVFf.Enabled = this.rb_ysb.Checked;
+                this.m_tszc_chk.Enabled = this.rb_ysb.Checked;
+                this.qDwuvuHnbe.Enabled = this.rb_ysb.Checked;
+                this.jfyuDRcSyU.Enabled = this.rb_ysb.Checked;
+                this.m_jwlk_chk.Enabled = this.rb_ysb.Checked;
+                this.TM1ubvNXwC.Enabled = this.rb_ysb.Checked;
+                // These three follow m_cksh_chk rather than the master switch.
+                this.jlguCu8All.Enabled = this.m_cksh_chk.Checked;
+                this.videoTextBox13.Enabled = this.m_cksh_chk.Checked;
+                this.textBox_cksh_pc.Enabled = this.m_cksh_chk.Checked;
 
                 // When a declaration period is set these three fields stay disabled whatever the
                 // master switch is; they are enabled only when the period is empty.
                 if (!string.IsNullOrEmpty(SysInformation.sb_ym))
                 {
                     this.S7ru9GVnqB.Enabled = false;
-                    this.YB3u2TWJPa.Enabled = false;
-                    this.g6VuLjrIYm.Enabled = false;
+                    this.textBox_cmdy_ym.Enabled = false;
+                    this.textBox_cmdy_pc.Enabled = false;
                 }
                 else
                 {
-                    this.S7ru9GVnqB.Enabled = this.KtmupnjgCW.Checked;
-                    this.YB3u2TWJPa.Enabled = this.KtmupnjgCW.Checked;
-                    this.g6VuLjrIYm.Enabled = this.KtmupnjgCW.Checked;
+                    this.S7ru9GVnqB.Enabled = this.rb_ysb.Checked;
+                    this.textBox_cmdy_ym.Enabled = this.rb_ysb.Checked;
+                    this.textBox_cmdy_pc.Enabled = this.rb_ysb.Checked;
                 }
             }
             catch (Exception ex)
@@ -95,146 +95,146 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkWithBOM_CheckedChanged(object a, EventArgs b)
         {
-            if (!this.oqVuxEw7Ec.Checked)
+            if (!this.m_ms_chk.Checked)
             {
-                this.MYDumUEMJT.Text = "";
+                this.textBox_ms_ym.Text = "";
             }
             else
             {
-                this.MYDumUEMJT.Text = SysInformation.sb_ym;
+                this.textBox_ms_ym.Text = SysInformation.sb_ym;
             }
-            this.MYDumUEMJT.Enabled = this.oqVuxEw7Ec.Checked;
+            this.textBox_ms_ym.Enabled = this.m_ms_chk.Checked;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkMatUpdate_CheckedChanged(object a, EventArgs b)
         {
-            if (this.Afru7F9wGr.Checked)
+            if (this.m_jhck_chk.Checked)
             {
-                this.fcsusJPx76.Text = ((CheckBox) a).Tag.ToString();
+                this.textBox_ldlp_no.Text = ((CheckBox) a).Tag.ToString();
             }
             else
             {
-                ((CheckBox) a).Tag = this.fcsusJPx76.Text;
-                this.fcsusJPx76.Text = "";
+                ((CheckBox) a).Tag = this.textBox_ldlp_no.Text;
+                this.textBox_ldlp_no.Text = "";
             }
-            this.fcsusJPx76.Enabled = this.Afru7F9wGr.Checked;
-            // Only without a declaration period does this choice also drive ar1ud5foxo.
+            this.textBox_ldlp_no.Enabled = this.m_jhck_chk.Checked;
+            // Only without a declaration period does this choice also drive m_cmdy_chk.
             if (string.IsNullOrEmpty(SysInformation.sb_ym))
             {
-                this.ar1ud5foxo.Checked = this.Afru7F9wGr.Checked;
+                this.m_cmdy_chk.Checked = this.m_jhck_chk.Checked;
             }
-            // Drives v4AuPN1X7A, whose handler fills or clears its own fields.
-            this.v4AuPN1X7A.Checked = this.Afru7F9wGr.Checked;
+            // Drives m_cksh_chk, whose handler fills or clears its own fields.
+            this.m_cksh_chk.Checked = this.m_jhck_chk.Checked;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void rbUse_CheckedChanged(object a, EventArgs b)
         {
-            this.O2cuJpFavy.Enabled = this.PRnu0RP9by.Checked;
-            this.se8uOEZ4Fh.Enabled = this.PRnu0RP9by.Checked;
-            if (this.PRnu0RP9by.Checked)
+            this.videoTextBox2.Enabled = this.rb_type12.Checked;
+            this.se8uOEZ4Fh.Enabled = this.rb_type12.Checked;
+            if (this.rb_type12.Checked)
             {
-                this.O2cuJpFavy.Text = SysInformation.sb_ym;
+                this.videoTextBox2.Text = SysInformation.sb_ym;
             }
             else
             {
-                this.O2cuJpFavy.Text = "";
+                this.videoTextBox2.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkAuxiliary_CheckedChanged(object a, EventArgs b)
         {
-            if (!this.p0guTou4Qd.Checked)
+            if (!this.m_tszc_chk.Checked)
             {
-                this.MjAuBDFCGq.Text = "";
-                this.Ka1ue9IfTA.Text = "";
+                this.textBox_tszc_ym.Text = "";
+                this.textBox_tszc_pc.Text = "";
             }
             else
             {
-                this.MjAuBDFCGq.Text = SysInformation.sb_ym;
-                this.Ka1ue9IfTA.Text = string.Empty;
+                this.textBox_tszc_ym.Text = SysInformation.sb_ym;
+                this.textBox_tszc_pc.Text = string.Empty;
             }
-            this.MjAuBDFCGq.Enabled = this.p0guTou4Qd.Checked;
-            this.Ka1ue9IfTA.Enabled = this.p0guTou4Qd.Checked;
+            this.textBox_tszc_ym.Enabled = this.m_tszc_chk.Checked;
+            this.textBox_tszc_pc.Enabled = this.m_tszc_chk.Checked;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkIsStart_CheckedChanged(object a, EventArgs b)
         {
-            if (!this.OFIuSPwKBq.Checked)
+            if (!this.m_jwlk_chk.Checked)
             {
-                this.i89uM6RoJe.Text = "";
+                this.textBox_tsdl_ym.Text = "";
             }
             else
             {
-                this.i89uM6RoJe.Text = SysInformation.sb_ym;
+                this.textBox_tsdl_ym.Text = SysInformation.sb_ym;
             }
-            this.i89uM6RoJe.Enabled = this.OFIuSPwKBq.Checked;
+            this.textBox_tsdl_ym.Enabled = this.m_jwlk_chk.Checked;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkEightPart_CheckedChanged(object a, EventArgs b)
         {
-            if (!this.ar1ud5foxo.Checked)
+            if (!this.m_cmdy_chk.Checked)
             {
-                this.YB3u2TWJPa.Text = "";
-                this.g6VuLjrIYm.Text = "";
+                this.textBox_cmdy_ym.Text = "";
+                this.textBox_cmdy_pc.Text = "";
             }
             else
             {
-                this.YB3u2TWJPa.Text = SysInformation.sb_ym;
-                this.g6VuLjrIYm.Text = string.Empty;
+                this.textBox_cmdy_ym.Text = SysInformation.sb_ym;
+                this.textBox_cmdy_pc.Text = string.Empty;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void rbTimber_CheckedChanged(object a, EventArgs b)
         {
-            this.oCBuanhf0n.Enabled = this.DXwu3XPy6I.Checked;
-            this.mJcuG9TTZ4.Enabled = this.DXwu3XPy6I.Checked;
-            if (this.DXwu3XPy6I.Checked)
+            this.videoTextBox5.Enabled = this.rb_type16.Checked;
+            this.mJcuG9TTZ4.Enabled = this.rb_type16.Checked;
+            if (this.rb_type16.Checked)
             {
-                this.oCBuanhf0n.Text = SysInformation.sb_ym;
+                this.videoTextBox5.Text = SysInformation.sb_ym;
             }
             else
             {
-                this.oCBuanhf0n.Text = "";
+                this.videoTextBox5.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void rbUserNo_CheckedChanged(object a, EventArgs b)
         {
-            this.a49uHyjdJD.Enabled = this.vKnu6rTDxw.Checked;
-            this.VC9uriFBxA.Enabled = this.vKnu6rTDxw.Checked;
-            if (this.vKnu6rTDxw.Checked)
+            this.videoTextBox9.Enabled = this.rb_type17.Checked;
+            this.VC9uriFBxA.Enabled = this.rb_type17.Checked;
+            if (this.rb_type17.Checked)
             {
-                this.a49uHyjdJD.Text = SysInformation.sb_ym;
+                this.videoTextBox9.Text = SysInformation.sb_ym;
             }
             else
             {
-                this.a49uHyjdJD.Text = "";
+                this.videoTextBox9.Text = "";
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkzdy_CheckedChanged(object a, EventArgs b)
         {
-            if (!this.v4AuPN1X7A.Checked)
+            if (!this.m_cksh_chk.Checked)
             {
-                this.WBcuKLbXL1.Text = string.Empty;
-                this.wBnu1RHx5R.Text = string.Empty;
+                this.videoTextBox13.Text = string.Empty;
+                this.textBox_cksh_pc.Text = string.Empty;
             }
             else
             {
-                this.WBcuKLbXL1.Text = SysInformation.sb_ym;
-                this.wBnu1RHx5R.Text = string.Empty;
+                this.videoTextBox13.Text = SysInformation.sb_ym;
+                this.textBox_cksh_pc.Text = string.Empty;
             }
-            this.jlguCu8All.Enabled = this.v4AuPN1X7A.Checked;
-            this.WBcuKLbXL1.Enabled = this.v4AuPN1X7A.Checked;
-            this.wBnu1RHx5R.Enabled = this.v4AuPN1X7A.Checked;
+            this.jlguCu8All.Enabled = this.m_cksh_chk.Checked;
+            this.videoTextBox13.Enabled = this.m_cksh_chk.Checked;
+            this.textBox_cksh_pc.Enabled = this.m_cksh_chk.Checked;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -264,19 +264,19 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtExchangeCount_Leave(object a, EventArgs b)
         {
-            this.Ka1ue9IfTA.Text = this.Ka1ue9IfTA.Text.Trim();
+            this.textBox_tszc_pc.Text = this.textBox_tszc_pc.Text.Trim();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtReplaceMaterial_Leave(object a, EventArgs b)
         {
-            this.wBnu1RHx5R.Text = this.wBnu1RHx5R.Text.Trim();
+            this.textBox_cksh_pc.Text = this.textBox_cksh_pc.Text.Trim();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtPlanPartName_Leave(object a, EventArgs b)
         {
-            this.g6VuLjrIYm.Text = this.g6VuLjrIYm.Text.Trim();
+            this.textBox_cmdy_pc.Text = this.textBox_cmdy_pc.Text.Trim();
         }
     }
 }

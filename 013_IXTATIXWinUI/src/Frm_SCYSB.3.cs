@@ -11,11 +11,11 @@ namespace IXTATIX.WinUI {
         /// when managed objects must not be touched.
         /// </summary>
         protected override void Dispose(bool disposing) {
-            if (disposing && (wdqeU6fiy7 != null))
+            if (disposing && (components != null))
             {
-                wdqeU6fiy7.Dispose();
+                components.Dispose();
             }
-            // Base cleanup always runs, even when wdqeU6fiy7 is null or disposing is false.
+            // Base cleanup always runs, even when components is null or disposing is false.
             base.Dispose(disposing);
         }
     }

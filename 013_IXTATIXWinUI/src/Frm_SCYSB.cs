@@ -9,6 +9,11 @@ namespace IXTATIX.WinUI
 {
 	public partial class Frm_SCYSB:Frm_PopBase
 	{
+		public Frm_SCYSB()
+		{
+			InitializeComponent();
+		}
+
 		/// <summary>
 		/// Validates the chosen document type and its entries, stores them in shared status and
 		/// closes with Yes; any failed check returns early with the dialog left open.
@@ -64,12 +69,12 @@ namespace IXTATIX.WinUI
 						}
 						// "sb" is asked before "ysb", so data counted in both places reports "已申报"
 						// rather than "已生成".
-						if (SysUtils.GetRecordCount("ms",this.textBox_ms_ym.Text.Trim(),"sb")>0)
+						if (BusinessDataBiz.Chk_YSB("ms",this.textBox_ms_ym.Text.Trim(),"sb")>0)
 						{
 							MessageBox.Show("码锚数据已申报，不能重复生成！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("ms",this.textBox_ms_ym.Text.Trim(),"ysb")>0)
+						if (BusinessDataBiz.Chk_YSB("ms",this.textBox_ms_ym.Text.Trim(),"ysb")>0)
 						{
 							MessageBox.Show("码锚数据已生成，不能重复生成！");
 							return;
@@ -95,12 +100,12 @@ namespace IXTATIX.WinUI
 							this.textBox_tsdl_ym.Focus();
 							return;
 						}
-						if (SysUtils.GetRecordCount("jwlk",this.textBox_tsdl_ym.Text.Trim(),"sb")>0)
+						if (BusinessDataBiz.Chk_YSB("jwlk",this.textBox_tsdl_ym.Text.Trim(),"sb")>0)
 						{
 							MessageBox.Show("该年月数据已申报，不能重复生成！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("jwlk",this.textBox_tsdl_ym.Text.Trim(),"ysb")>0)
+						if (BusinessDataBiz.Chk_YSB("jwlk",this.textBox_tsdl_ym.Text.Trim(),"ysb")>0)
 						{
 							MessageBox.Show("该年月数据已生成，不能重复生成！");
 							return;
@@ -143,12 +148,12 @@ namespace IXTATIX.WinUI
 						}
 						// The batch lookups use the untrimmed year-month text, while the stored
 						// value on line 151 is trimmed.
-						if (SysUtils.GetRecordCount("tszc",this.textBox_tszc_ym.Text,this.textBox_tszc_pc.Text,"sb")>0)
+						if (BusinessDataBiz.Chk_Tszc("tszc",this.textBox_tszc_ym.Text,this.textBox_tszc_pc.Text,"sb")>0)
 						{
 							MessageBox.Show("该年月批次已申报，不能重复生成！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("tszc",this.textBox_tszc_ym.Text,this.textBox_tszc_pc.Text,"ysb")>0)
+						if (BusinessDataBiz.Chk_Tszc("tszc",this.textBox_tszc_ym.Text,this.textBox_tszc_pc.Text,"ysb")>0)
 						{
 							MessageBox.Show("该年月批次已生成，不能重复生成！");
 							return;
@@ -156,12 +161,12 @@ namespace IXTATIX.WinUI
 						// The tszc2 queries check the detail rows for the same year-month and
 						// batch, so generation stops if either the header or the detail already
 						// exists.
-						if (SysUtils.GetRecordCount("tszc2",this.textBox_tszc_ym.Text,this.textBox_tszc_pc.Text,"sb")>0)
+						if (BusinessDataBiz.Chk_Tszc("tszc2",this.textBox_tszc_ym.Text,this.textBox_tszc_pc.Text,"sb")>0)
 						{
 							MessageBox.Show("该年月批次明细已申报，不能重复生成！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("tszc2",this.textBox_tszc_ym.Text,this.textBox_tszc_pc.Text,"ysb")>0)
+						if (BusinessDataBiz.Chk_Tszc("tszc2",this.textBox_tszc_ym.Text,this.textBox_tszc_pc.Text,"ysb")>0)
 						{
 							MessageBox.Show("该年月批次明细已生成，不能重复生成！");
 							return;
@@ -202,22 +207,22 @@ namespace IXTATIX.WinUI
 							this.textBox_cksh_pc.Focus();
 							return;
 						}
-						if (SysUtils.GetRecordCount("cksh",this.videoTextBox13.Text,this.textBox_cksh_pc.Text,"sb")>0)
+						if (BusinessDataBiz.Chk_Tszc("cksh",this.videoTextBox13.Text,this.textBox_cksh_pc.Text,"sb")>0)
 						{
 							MessageBox.Show("该出口年月批次已申报，不能重复生成！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("cksh",this.videoTextBox13.Text,this.textBox_cksh_pc.Text,"ysb")>0)
+						if (BusinessDataBiz.Chk_Tszc("cksh",this.videoTextBox13.Text,this.textBox_cksh_pc.Text,"ysb")>0)
 						{
 							MessageBox.Show("该出口年月批次已生成，不能重复生成！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("cksh2",this.videoTextBox13.Text,this.textBox_cksh_pc.Text,"sb")>0)
+						if (BusinessDataBiz.Chk_Tszc("cksh2",this.videoTextBox13.Text,this.textBox_cksh_pc.Text,"sb")>0)
 						{
 							MessageBox.Show("该出口年月批次明细已申报，不能重复生成！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("cksh2",this.videoTextBox13.Text,this.textBox_cksh_pc.Text,"ysb")>0)
+						if (BusinessDataBiz.Chk_Tszc("cksh2",this.videoTextBox13.Text,this.textBox_cksh_pc.Text,"ysb")>0)
 						{
 							MessageBox.Show("该出口年月批次明细已生成，不能重复生成！");
 							return;
@@ -231,8 +236,8 @@ namespace IXTATIX.WinUI
 					if (this.m_cmdy_chk.Checked)
 					{
 						// Unlike the fixed-length checks above, this category is checked with
-						// SysUtils.IsYearMonth.
-						if (!SysUtils.IsYearMonth(this.textBox_cmdy_ym.Text))
+						// BusinessDataBiz.Sbymcheck.
+						if (!BusinessDataBiz.Sbymcheck(this.textBox_cmdy_ym.Text))
 						{
 							this.textBox_cmdy_ym.SelectAll();
 							this.textBox_cmdy_ym.Focus();
@@ -257,12 +262,12 @@ namespace IXTATIX.WinUI
 							MessageBox.Show("单证批次格式不正确！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("cmdy",this.textBox_cmdy_ym.Text,this.textBox_cmdy_pc.Text,"sb")>0)
+						if (BusinessDataBiz.Chk_Tszc("cmdy",this.textBox_cmdy_ym.Text,this.textBox_cmdy_pc.Text,"sb")>0)
 						{
 							MessageBox.Show("该单证年月批次已申报，不能重复生成！");
 							return;
 						}
-						if (SysUtils.GetRecordCount("cmdy",this.textBox_cmdy_ym.Text,this.textBox_cmdy_pc.Text,"ysb")>0)
+						if (BusinessDataBiz.Chk_Tszc("cmdy",this.textBox_cmdy_ym.Text,this.textBox_cmdy_pc.Text,"ysb")>0)
 						{
 							MessageBox.Show("该单证年月批次已生成，不能重复生成！");
 							return;
@@ -278,7 +283,7 @@ namespace IXTATIX.WinUI
 				if (this.rb_type12.Checked)
 				{
 					IXTATIX.Common.UIBackStatus.sbType=IXTATIX.Common.SbType.码锚;
-					if (!SysUtils.IsYearMonth(this.videoTextBox2.Text))
+					if (!BusinessDataBiz.Sbymcheck(this.videoTextBox2.Text))
 					{
 						this.videoTextBox2.SelectAll();
 						this.videoTextBox2.Focus();
@@ -288,14 +293,14 @@ namespace IXTATIX.WinUI
 					// This branch checks its year-month in videoTextBox2, but the duplicate
 					// lookups below read textBox_ms_ym, so the two boxes are independent inputs
 					// here.
-					if (SysUtils.GetRecordCount("ms",this.textBox_ms_ym.Text.Trim(),"sb")>0)
+					if (BusinessDataBiz.Chk_YSB("ms",this.textBox_ms_ym.Text.Trim(),"sb")>0)
 					{
-						SysUtils.ShowMessage("该年月数据已申报，不能重复生成！","",null);
+						IXTATIX.Common.MessageShow.ErrMsg("该年月数据已申报，不能重复生成！","",null);
 						return;
 					}
-					if (SysUtils.GetRecordCount("ms",this.textBox_ms_ym.Text.Trim(),"ysb")>0)
+					if (BusinessDataBiz.Chk_YSB("ms",this.textBox_ms_ym.Text.Trim(),"ysb")>0)
 					{
-						SysUtils.ShowMessage("该年月数据已生成，不能重复生成！","",null);
+						IXTATIX.Common.MessageShow.ErrMsg("该年月数据已生成，不能重复生成！","",null);
 						return;
 					}
 					IXTATIX.Common.FrameworkInfomation.YSB_DZYSB="业收现场 ：  B12 ";
@@ -314,7 +319,7 @@ namespace IXTATIX.WinUI
 				// sb_ym and do not look for data already generated.
 				if (this.rb_type16.Checked)
 				{
-					if (!SysUtils.IsYearMonth(this.videoTextBox5.Text))
+					if (!BusinessDataBiz.Sbymcheck(this.videoTextBox5.Text))
 					{
 						this.videoTextBox5.SelectAll();
 						this.videoTextBox5.Focus();
@@ -328,7 +333,7 @@ namespace IXTATIX.WinUI
 
 				if (this.rb_type17.Checked)
 				{
-					if (!SysUtils.IsYearMonth(this.videoTextBox9.Text))
+					if (!BusinessDataBiz.Sbymcheck(this.videoTextBox9.Text))
 					{
 						this.videoTextBox9.SelectAll();
 						this.videoTextBox9.Focus();
@@ -348,7 +353,7 @@ namespace IXTATIX.WinUI
 			}
 			catch(Exception ex)
 			{
-				SysUtils.ShowError(ex);
+				IXTATIX.Common.MessageShow.ExceptionMsg(ex);
 			}
 		}
 	}

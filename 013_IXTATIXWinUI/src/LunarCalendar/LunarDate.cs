@@ -42,7 +42,7 @@ namespace LunarCalendar
             weekdayNames = new string[7] { LookupText( 82654 ), LookupText( 39106 ), LookupText( 39116 ), LookupText( 39126 ),
                 LookupText( 39136 ), LookupText( 39146 ), LookupText( 39156 ) };
 
-            monthNames = new string[30] { LookupText( 82664 ), LookupText( 82672 ), LookupText( 82680 ), LookupText( 82688 ),
+            dayNames = new string[30] { LookupText( 82664 ), LookupText( 82672 ), LookupText( 82680 ), LookupText( 82688 ),
                 LookupText( 82696 ), LookupText( 82704 ), LookupText( 82712 ), LookupText( 82720 ), LookupText( 82728 ),
                 LookupText( 82736 ), LookupText( 82744 ), LookupText( 82752 ), LookupText( 82760 ), LookupText( 82768 ),
                 LookupText( 82776 ), LookupText( 82784 ), LookupText( 82792 ), LookupText( 82800 ), LookupText( 82808 ),
@@ -50,7 +50,7 @@ namespace LunarCalendar
                 LookupText( 82856 ), LookupText( 82864 ), LookupText( 82872 ), LookupText( 82880 ), LookupText( 82888 ),
                 LookupText( 82896 ) };
 
-            dayNames = new string[12] { LookupText( 82904 ), LookupText( 82910 ), LookupText( 82916 ), LookupText( 82922 ),
+            monthNames = new string[12] { LookupText( 82904 ), LookupText( 82910 ), LookupText( 82916 ), LookupText( 82922 ),
                 LookupText( 82928 ), LookupText( 82934 ), LookupText( 82940 ), LookupText( 82946 ), LookupText( 82952 ),
                 LookupText( 82958 ), LookupText( 82744 ), LookupText( 82752 ) };
 
@@ -71,6 +71,28 @@ namespace LunarCalendar
         {
             solarDate = dt;
             Calculate();
+        }
+
+        /// <summary>
+        /// 由公历日期计算阴历的年、月、日与闰月，并清除按旧日期缓存的文字
+        /// </summary>
+        private void Calculate()
+        {
+            lunarYear = calendar.GetYear( solarDate );
+            // GetMonth counts the leap month as a month of its own (1 to 13); the leap month
+            // repeats the month before it, so every month from it on is one less.
+            int month = calendar.GetMonth( solarDate );
+            int leapMonth = calendar.GetLeapMonth( lunarYear );
+            isLeapMonth = ( leapMonth > 0 ) && ( month == leapMonth );
+            lunarMonth = ( ( leapMonth > 0 ) && ( month >= leapMonth ) ) ? month - 1 : month;
+            lunarDay = calendar.GetDayOfMonth( solarDate );
+
+            weekday = null;
+            lunarDateText = null;
+            monthText = null;
+            yearNumeralText = null;
+            dayText = null;
+            monthName = null;
         }
 
         public DateTime GetSolarDate()
