@@ -365,11 +365,5 @@ namespace IXTATIX.BusinessObject
         {
             return DataBiz.Get_ysb_lj_date_ds((string)m, (string[])yearmonth);
         }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool ShowScysb(object ui)
-        {
-            return ((IUIFactory)ui).Frm_SCYSB();
-        }
     }
 }

@@ -233,6 +233,12 @@ namespace IXTATIX.BusinessObject
             ((IUIFactory)ui).Frm_WaitProcess((string)message);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool ShowScysb(object ui)
+        {
+            return ((IUIFactory)ui).Frm_SCYSB();
+        }
+
 
         #endregion
 

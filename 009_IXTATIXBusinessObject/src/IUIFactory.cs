@@ -105,7 +105,23 @@ namespace IXTATIX.BusinessObject
 
         bool Frm_sbinfo();
 
+        bool Frm_zssb_disk(string[] args);
+
+        bool Frm_get_sb_ym_pc_grp(string title);
+
+        bool CheckByCard(string title);
+
+        bool Frm_ldlp_no(string[] args);
+
+        bool Frm_SCYSB();
+
         bool Frm_SbZGRD(string value);
+
+        bool Frm_RevertHwlwSb(string sb_ym, string flag, string value);
+
+        bool Frm_cksh_cancel(string sb_ym, string sb_pc);
+
+        bool Frm_canel();
 
         void Frm_Declare(string value);
 
@@ -121,7 +137,15 @@ namespace IXTATIX.BusinessObject
 
         #region 查询与打印
 
+        bool Frm_CXSB_Data();
+
+        bool Frm_CXMX();
+
         void Frm_SJTSSJ(object[] obj);
+
+        void Frm_Bgd_fpcode_pp(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4, DataTable dt5);
+
+        void Frm_Bgd_Fpcode_PP_New(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4);
 
         object Frm_UserBusiness(DataSet ds, string value1, string value2, string value3);
 
@@ -129,11 +153,19 @@ namespace IXTATIX.BusinessObject
 
         void Frm_Print(string printName);
 
+        bool FrmPrintCKBA();
+
         bool FrmPrintDZSB();
 
         bool FrmPrintSHB();
 
+        bool FrmPrintYSYSBMS();
+
         bool FrmPrintZGRD();
+
+        bool FrmPrintZSSB();
+
+        void FrmPrintJWLKJSSB(string value);
 
         #endregion
 

@@ -316,21 +316,6 @@ namespace IXTATIX.BusinessObject
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool ShowCkshCancel(object factory, object first, object second) => ((IUIFactory)factory).Frm_cksh_cancel((string)first, (string)second);
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool ShowCancel(object factory) => ((IUIFactory)factory).Frm_canel();
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool PrintCkba(object factory) => ((IUIFactory)factory).FrmPrintCKBA();
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool PrintDyqt(object factory) => ((IUIFactory)factory).FrmPrintDYQT();
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool PrintYsysbms(object factory) => ((IUIFactory)factory).FrmPrintYSYSBMS();
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool PrintZssb(object factory) => ((IUIFactory)factory).FrmPrintZSSB();
     }
 }

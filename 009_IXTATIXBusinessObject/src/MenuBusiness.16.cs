@@ -31,6 +31,15 @@ namespace IXTATIX.BusinessObject
         internal static bool PrintDzsb(object factory) => ((IUIFactory)factory).FrmPrintDZSB();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool PrintCkba(object factory) => ((IUIFactory)factory).FrmPrintCKBA();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool PrintYsysbms(object factory) => ((IUIFactory)factory).FrmPrintYSYSBMS();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool PrintZssb(object factory) => ((IUIFactory)factory).FrmPrintZSSB();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool PrintShb(object factory) => ((IUIFactory)factory).FrmPrintSHB();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -308,6 +317,9 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetColumnByName(object columns, object name) => ((DataColumnCollection)columns)[(string)name];
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool ShowCancel(object factory) => ((IUIFactory)factory).Frm_canel();
+
         /// <summary>
         /// Returns -1 when the part is absent. Passing that -1 straight to SubstringFrom would make
         /// start -1 and throw ArgumentOutOfRangeException. For "C:\a\b.txt" and "\", the result is
@@ -338,6 +350,9 @@ namespace IXTATIX.BusinessObject
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetJsMode(object row) => ((IXTATIX.Entity.sysinf_info.t_sysinf_infoRow)row).js_mode;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool ShowCkshCancel(object factory, object first, object second) => ((IUIFactory)factory).Frm_cksh_cancel((string)first, (string)second);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool ShowSbZgrd(object factory, object value) => ((IUIFactory)factory).Frm_SbZGRD((string)value);

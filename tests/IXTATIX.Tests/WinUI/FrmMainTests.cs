@@ -123,7 +123,7 @@ namespace IXTATIX.Tests.WinUI
                 main.Show();
                 Application.DoEvents();
 
-                ToolStripMenuItem screens = (ToolStripMenuItem)main.MainMenuStrip.Items["mnuFrm"];
+                ToolStripMenuItem screens = (ToolStripMenuItem)main.MainMenuStrip.Items["mnuSys"];
                 screens.DropDownItems["Frm_sbPath"].PerformClick();
                 Application.DoEvents();
 
