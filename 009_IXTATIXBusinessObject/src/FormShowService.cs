@@ -7,7 +7,7 @@ namespace IXTATIX.BusinessObject
     /// <summary>
     /// Plug-ins change a data form (its menu buttons, its look) when it is shown.
     /// </summary>
-    public class FormShowService : IFormShowService
+    public partial class FormShowService : IFormShowService
     {
         private readonly List<Action<IContextService>> _Services = new List<Action<IContextService>>();
 

@@ -10,7 +10,7 @@ namespace IXTATIX.BusinessObject
     /// menu and grids, the DataSet it edits, the table and key it works on, its state and actions, and
     /// the code tables its combo boxes list. The form fills it when it opens.
     /// </summary>
-    public class businessContext : IContextService
+    public partial class businessContext : IContextService
     {
         public businessContext()
         {

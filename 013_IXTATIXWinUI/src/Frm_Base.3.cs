@@ -296,13 +296,6 @@ namespace IXTATIX.WinUI
         #endregion
 
         #region 事件
-        private void AddNewButton()
-        {
-            // Creating the document is left to NewButton, which works on this form's business
-            // object.
-            NewButton sub_NewButton = new NewButton(this.bc);
-            sub_NewButton.NewBill();
-        }
         #endregion
 
         #region 工具

@@ -30,7 +30,7 @@ namespace IXTATIX.WinUI
 				return;
 			}
 			context.ExpectedValue=(string)GetCacheValueKey(bc.GetlistMB[(string)GetComboViewName(baseCheckComboBox)]);
-			context.ColumnName=(string)GetCacheDisplayKey(CacheByKey[(string)GetComboViewName(baseCheckComboBox)]);
+			context.ColumnName=(string)GetCacheDisplayKey(bc.GetlistMB[(string)GetComboViewName(baseCheckComboBox)]);
 			int index=0;
 			if(IsMultiSelect(baseCheckComboBox))
 			{
@@ -202,24 +202,6 @@ namespace IXTATIX.WinUI
 					SendKeystrokes(LoadString(64150));
 				}
 			}
-		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void OnFormActivated(object A_0, EventArgs A_1)
-		{
-			if(Mode==OperatingMode.Search)
-			{
-				return;
-			}
-			// A screen with no unsaved changes may simply be left; a dirty one may not.
-			if(!this.isDirty)
-			{
-				SetOnlyLeave(baseState,true);
-			}
-			else
-			{
-				SetOnlyLeave(baseState,false);
-			}
-			ActivateForm(A_0,A_1);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void dt_TextChanged(object A_0, EventArgs A_1)

@@ -17,7 +17,7 @@ namespace IXTATIX.WinUI
         {
             // Nothing can be matched without cached reference data, so an empty cache leaves the
             // combo and the record untouched.
-            if (CacheByKey.Count == 0)
+            if (bc.GetlistMB.Count == 0)
                 return;
             bool applied = false;
             ComboTextFilter filter = new ComboTextFilter();
@@ -37,8 +37,8 @@ namespace IXTATIX.WinUI
             // is skipped until the text is cleared.
             if (combo.Tag.ToString() != "")
                 return;
-            filter.ColumnName = (string)GetCacheDisplayKey(CacheByKey[viewName]);
-            string valueColumn = (string)GetCacheValueKey(CacheByKey[viewName]);
+            filter.ColumnName = (string)GetCacheDisplayKey(bc.GetlistMB[viewName]);
+            string valueColumn = (string)GetCacheValueKey(bc.GetlistMB[viewName]);
             if (IsMultiSelect(combo))
             {
                 string[] values = combo.Text.Split(new char[] { ',' });

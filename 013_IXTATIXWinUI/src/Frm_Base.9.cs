@@ -99,7 +99,7 @@ namespace IXTATIX.WinUI
                     // the old shortcut text is not left showing for the new arrow.
                     toolTip.SetToolTip(statusIcon, "");
                     PanelExplain.Height = explainOffset;
-                    statusIcon.Image = global::Resource.ArrowUp;
+                    statusIcon.Image = Properties.Resources.ArrowUp;
                     toolTip.SetToolTip(statusIcon, ShortCutHead_6);
 
                     // All four checks are needed before restoring the selection: the grid must be
@@ -117,7 +117,7 @@ namespace IXTATIX.WinUI
                 {
                     toolTip.SetToolTip(statusIcon, "");
                     PanelExplain.Height = contentPanel2.Height;
-                    statusIcon.Image = global::Resource.ArrowDown;
+                    statusIcon.Image = Properties.Resources.ArrowDown;
                     toolTip.SetToolTip(statusIcon, ShortCutHead_5);
                 }
             }
@@ -130,7 +130,7 @@ namespace IXTATIX.WinUI
         {
             // The navigation icons follow DGV.Enabled, so they are disabled together while DGV is
             // disabled during loading.
-            gridIcon.Enabled = topIcon.Enabled = rightIcon.Enabled = ApPwhr3UFLK.Enabled = DGV.Enabled;
+            gridIcon.Enabled = topIcon.Enabled = rightIcon.Enabled = resetIcon.Enabled = DGV.Enabled;
             bottomIcon.Enabled = DGV.Enabled;
         }
         #endregion
@@ -227,9 +227,9 @@ namespace IXTATIX.WinUI
             pb.BorderStyle = BorderStyle.FixedSingle;
 
             //表示枠削除
-            if (ApPwhr3UFLK.Name != pb.Name)
+            if (resetIcon.Name != pb.Name)
             {
-                ApPwhr3UFLK.BorderStyle = BorderStyle.None;
+                resetIcon.BorderStyle = BorderStyle.None;
             }
             if (rightIcon.Name != pb.Name)
             {
@@ -283,17 +283,6 @@ namespace IXTATIX.WinUI
         }
         #endregion
 
-        private void StartDataLoading()
-        {
-            // The event is passed only as the async state object; nothing here waits on it.
-            var a = new AutoResetEvent(false);
-            Action b = new Action(DataLoading);
-
-            // DataLoading runs on a thread-pool thread through the delegate's BeginInvoke;
-            // CallbackMethod also runs there, so UI updates from it must be marshalled to the
-            // form's thread.
-            b.BeginInvoke(new AsyncCallback(CallbackMethod), a);
-        }
 
         private void RefreshInfoCount()
         {

@@ -28,7 +28,7 @@ namespace IXTATIX.WinUI
             // as it was.
             RaiseEventCall(bc, sender, e, null, EventMode.Enter);
             BaseCheckTextBox _Control = (BaseCheckTextBox)sender;//声明对象
-            _Control.Font = new Font(Norbenor.DbConfig.FontName, _Control.Font.Size, FontStyle.Bold);
+            _Control.Font = new Font(_Control.Font.FontFamily, _Control.Font.Size, FontStyle.Bold);
             if (GetTextPrecision(_Control) != 0)
             {
                 // Fields with a precision are redisplayed with that many decimals while being
@@ -72,7 +72,7 @@ namespace IXTATIX.WinUI
                 SetOnlyLeave(baseState, true);
             }
             BaseCheckTextBox _Control = (BaseCheckTextBox)sender;
-            _Control.Font = new Font(Norbenor.DbConfig.FontName, _Control.Font.Size, FontStyle.Regular);
+            _Control.Font = new Font(_Control.Font.FontFamily, _Control.Font.Size, FontStyle.Regular);
             Type _type = GetDataSetInfo(bc).Tables[ReadTabName(bc)].Columns[_Control.Name].DataType;
             if (_type == typeof(decimal) || _type == typeof(int))
             {
@@ -240,7 +240,7 @@ namespace IXTATIX.WinUI
             else
             {
                 SetOnlyLeave(baseState, true);
-                cb.Font = new Font(Norbenor.DbConfig.FontName, cb.Font.Size, FontStyle.Regular);
+                cb.Font = new Font(cb.Font.FontFamily, cb.Font.Size, FontStyle.Regular);
             }
             BaseLeaveEvent(sender, e);
         }
@@ -248,7 +248,7 @@ namespace IXTATIX.WinUI
         internal void cmb_Enter(object sender, EventArgs e)
         {
             BaseCheckComboBox cb = (BaseCheckComboBox) sender;
-            cb.Font = new Font(Norbenor.DbConfig.FontName, cb.Font.Size, FontStyle.Bold);
+            cb.Font = new Font(cb.Font.FontFamily, cb.Font.Size, FontStyle.Bold);
             if (cb.DropDownStyle != ComboBoxStyle.DropDownList)
             {
                 ApplyComboFilter(GetComboViewName(cb), bc);
