@@ -508,5 +508,63 @@ namespace IXTATIX.WinUI
         }
 
         #endregion
+
+        #region 业务
+
+        /// <summary>
+        /// 地区代码（单位信息中的退税机关代码）
+        /// </summary>
+        internal static object FetchBusinessData(bool reload)
+        {
+            return BusinessDataBiz.Get_Dqdm(reload);
+        }
+
+        /// <summary>
+        /// 菜单项的开关
+        /// </summary>
+        internal static void UpdateMenu(object menuName, object enabled)
+        {
+            BusinessDataBiz.Upd_MenuEnabled((string)menuName, (string)enabled);
+        }
+
+        /// <summary>
+        /// 重启检查：除已改变的选项外，数据目录（AppBaseTextBox 绑定的列）改变后也须重新启动程序
+        /// </summary>
+        internal bool CheckFlag(bool changed)
+        {
+            if (changed)
+            {
+                return true;
+            }
+            DataRow row = (DataRow)GetSysCfgInfoRowAt(GetSysCfgInfoTable(this.CfgInfo), 0);
+            foreach (Binding binding in AppBaseTextBox.DataBindings)
+            {
+                string column = binding.BindingMemberInfo.BindingField;
+                if (row.Table.Columns.Contains(column) && row.HasVersion(DataRowVersion.Original)
+                    && !Equals(row[column, DataRowVersion.Original], row[column, DataRowVersion.Current]))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 注册码校验：结果放在 FrameworkInfomation.Serial_no_flag
+        /// </summary>
+        internal static void CheckSerialNumber()
+        {
+            FrameworkInfomation.Serial_no_flag = BusinessDataBiz.Serial_no_fv();
+        }
+
+        /// <summary>
+        /// 插有加密锁时才可设置 CA 自动签名
+        /// </summary>
+        internal static bool CheckCA()
+        {
+            return BusinessDataBiz.CheckCA();
+        }
+
+        #endregion
     }
 }
