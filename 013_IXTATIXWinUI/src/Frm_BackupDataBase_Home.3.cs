@@ -13,45 +13,6 @@ namespace IXTATIX.WinUI
     /// </summary>
     public partial class Frm_BackupDataBase_Home : Frm_PopBase
     {
-        #region --------- 窗体事件 ---------
-        private sealed partial class LoginContext
-        {
-            /// <summary>
-            /// 登录
-            /// </summary>
-            public void RunBackupLogin()
-            {
-                bool bIsResetPwd = false;
-                LoginForm = new Frm_BackupDataBase_Login(FrameworkInfomation.isYGH);
-                DialogOutcome = LoginForm.ShowDialog(HomeForm);
-
-                if (DialogOutcome == DialogResult.Abort)
-                {
-                    string DefaultFilePath = SysInformation.dsSysCfg.t_syscfg_info[0].sys_backup_path;
-
-                    // Ensures a trailing backslash so the flag and file name join as a path; an
-                    // empty configured path would throw here.
-                    if (DefaultFilePath.Substring(DefaultFilePath.Length - 1) != "\\")
-                        DefaultFilePath = DefaultFilePath + "\\";
-                    string MsgFilePath = DefaultFilePath + SysInformation.CpinfoFlag + Resources2.ResourceLookup.vUlweDttJ3o(5632);
-
-                    Frm_BackupDataBase_DefaultPwdMsg db = new Frm_BackupDataBase_DefaultPwdMsg(SysInformation.dsSysCfg.t_syscfg_info[0].CloudPwd, MsgFilePath, "");
-                    db.ShowDialog();
-                    // After the default-password notice is closed, the login counts as accepted,
-                    // so Abort becomes Yes for the caller.
-                    DialogOutcome = DialogResult.Yes;
-                    bIsResetPwd = db._IsResetPwd;
-                }
-                //如果被重置过密码,则将数据库账户替换
-                if (bIsResetPwd)
-                    HomeForm.IsResetPwd = true;
-                else
-                    HomeForm.IsResetPwd = LoginForm.IsResetPwd;
-                HomeForm.StrDefaultPwd = LoginForm.StrDefaultPwd;
-            }
-        }
-        #endregion
-
         private sealed class ProgressBarLayout
         {
             public Frm_BackupDataBase_Home ownerForm;
@@ -59,22 +20,22 @@ namespace IXTATIX.WinUI
 
             public void LayoutProgressBar(int num)
             {
-                ownerForm.pbWait.Visible = true;
-                ownerForm.lb_WaitMsg.Text = progressText;
+                ownerForm.progressPanel.Visible = true;
+                ownerForm.progressMessageLabel.Text = progressText;
                 ownerForm.progressBar.Value = num;
                 // The tip appears only for the exact completion text, placed 41 pixels right of
                 // the measured message width, e.g. a 120-pixel message puts it at x 161.
                 if ("操作已完成".Equals(progressText))
                 {
                     // The Graphics object from CreateGraphics is not disposed here.
-                    Graphics YY = ownerForm.lb_WaitMsg.CreateGraphics();
-                    SizeF gi = YY.MeasureString(ownerForm.lb_WaitMsg.Text, ownerForm.lb_WaitMsg.Font);
+                    Graphics YY = ownerForm.progressMessageLabel.CreateGraphics();
+                    SizeF gi = YY.MeasureString(ownerForm.progressMessageLabel.Text, ownerForm.progressMessageLabel.Font);
                     int Length = (int)gi.Width;
-                    ownerForm.lb_WaitTip.Location = new Point(Length + 41, 56);
-                    ownerForm.lb_WaitTip.Visible = true;
+                    ownerForm.progressLinkLabel.Location = new Point(Length + 41, 56);
+                    ownerForm.progressLinkLabel.Visible = true;
                 }
                 else
-                    ownerForm.lb_WaitTip.Visible = false;
+                    ownerForm.progressLinkLabel.Visible = false;
             }
         }
 
@@ -123,7 +84,7 @@ namespace IXTATIX.WinUI
                 objs[1] = basePath + "\\DBBackUP\\";
                 // Slot 0 is copied into slot 1; slot 2 is a flag passed to the copy.
                 objs[2] = true;
-                SysService.uiFactory.Frm_WaitProcess(BusinessDataBiz.FileCopy, "正在加载数据..", objs, true);
+                SysService.uiFactory.Frm_WaitProcess(BusinessDataBiz.CopyDirectory, "正在加载数据..", objs, true);
             }
         }
 

@@ -28,7 +28,7 @@ namespace IXTATIX.WinUI
                 // cloud backup state, then returns before any of the path handling below.
                 if (!HomeForm.isAborted)
                 {
-                    HomeForm.UZOwQgRvNsm.Text = LoadString(122580);
+                    HomeForm.progressMessageLabel.Text = LoadString(122580);
                     Frm_BackupDataBase_Home.frm_BackupDataBase_Home = null;
                     IXTATIX.Common.FrameworkInfomation.isCloudBack = false;
                     IXTATIX.Common.FrameworkInfomation.CloudDBPath = null;
@@ -36,7 +36,7 @@ namespace IXTATIX.WinUI
                     return;
                 }
 
-                HomeForm.UZOwQgRvNsm.Text = LoadString(122476);
+                HomeForm.progressMessageLabel.Text = LoadString(122476);
                 string backupPath = IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].sys_backup_path;
                 // The configured backup path must be non-empty, or indexing its last character
                 // throws.
@@ -49,24 +49,24 @@ namespace IXTATIX.WinUI
                 }
                 string filePath = backupPath + IXTATIX.Common.SysInformation.CpinfoFlag + LoadString(5632);
 
-                if (!IsCloudBackup && !HomeForm.LchwQfNOlj9)
+                if (!IsCloudBackup && !HomeForm.IsResetPwd)
                 {
                     // An existing password file is kept and never overwritten.
                     if (!File.Exists(filePath))
                     {
                         BusinessDataBiz.SaveCloudPwdToTxt(filePath, IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].CloudPwd);
                     }
-                    HomeForm.kMNwQx5vv6s.Visible = true;
-                    HomeForm.UZOwQgRvNsm.Location = new System.Drawing.Point(41, 40);
+                    HomeForm.bottomLinkLabel.Visible = true;
+                    HomeForm.progressMessageLabel.Location = new System.Drawing.Point(41, 40);
                     // Falls back to the configured cloud password only when no value is already
                     // held, so a value set earlier takes priority.
-                    if (string.IsNullOrEmpty(HomeForm.aE2wQRRnDmm))
+                    if (string.IsNullOrEmpty(HomeForm.StrDefaultPwd))
                     {
-                        HomeForm.aE2wQRRnDmm = IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].CloudPwd;
+                        HomeForm.StrDefaultPwd = IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].CloudPwd;
                     }
-                    HomeForm.UZOwQgRvNsm.Text = HomeForm.UZOwQgRvNsm.Text
+                    HomeForm.progressMessageLabel.Text = HomeForm.progressMessageLabel.Text
                         + LoadString(122494)
-                        + HomeForm.aE2wQRRnDmm
+                        + HomeForm.StrDefaultPwd
                         + LoadString(122528)
                         + filePath
                         + LoadString(122554);
@@ -74,12 +74,12 @@ namespace IXTATIX.WinUI
 
                 HomeForm.actionButton.Text = LoadString(3084);
                 HomeForm.actionButton.Location = new System.Drawing.Point(458, 423);
-                HomeForm.Ib5wQm3W0qP.Visible = false;
+                HomeForm.leftButton.Visible = false;
             }
 
             public void ShowStatusText()
             {
-                HomeForm.UZOwQgRvNsm.Text = string.IsNullOrEmpty(StatusMessage) ? LoadString(122604) : StatusMessage;
+                HomeForm.progressMessageLabel.Text = string.IsNullOrEmpty(StatusMessage) ? LoadString(122604) : StatusMessage;
             }
 
             public void UpdateControlStates()
@@ -101,17 +101,17 @@ namespace IXTATIX.WinUI
 
                 if (HomeForm.isAborted)
                 {
-                    HomeForm.Ib5wQm3W0qP.Text = failed ? LoadString(122624) : LoadString(106108);
+                    HomeForm.leftButton.Text = failed ? LoadString(122624) : LoadString(106108);
                 }
                 else
                 {
-                    HomeForm.Ib5wQm3W0qP.Text = failed ? LoadString(122636) : LoadString(106154);
+                    HomeForm.leftButton.Text = failed ? LoadString(122636) : LoadString(106154);
                 }
 
                 // Re-enabled last, after the result text is set.
-                HomeForm.T8jwQ3hOEZk.Enabled = true;
+                HomeForm.closeButton.Enabled = true;
                 HomeForm.actionButton.Enabled = true;
-                HomeForm.Ib5wQm3W0qP.Enabled = true;
+                HomeForm.leftButton.Enabled = true;
             }
 
             internal static string LoadString(int id)
