@@ -6,6 +6,7 @@ using IXTATIX.BusinessObject;
 using IXTATIX.Common;
 using IXTATIX.WinUI;
 using IXTATIX.Entity;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 
 namespace Launcher
 {
