@@ -10,6 +10,11 @@ namespace IXTATIX.WinUI
     /// </summary>
     public class Frm_get_xlxp : Frm_PopBase
     {
+        public Frm_get_xlxp()
+        {
+            InitializeComponent();
+        }
+
         private void InitializeComponent()
         {
             btnOk = new BaseButton();
@@ -85,18 +90,18 @@ namespace IXTATIX.WinUI
                 // Options are tested in order 0, 1, 2. If none is checked, the stored value is
                 // left as it was, but the result is still Yes.
                 if (rdoType0.Checked)
-                    UIBackStatus.xlxpLx = (XLXP)0;
+                    UIBackStatus.xlxpLx = (XLXPYwlx)0;
                 else if (rdoType1.Checked)
-                    UIBackStatus.xlxpLx = (XLXP)1;
+                    UIBackStatus.xlxpLx = (XLXPYwlx)1;
                 else if (rdoType2.Checked)
-                    UIBackStatus.xlxpLx = (XLXP)2;
+                    UIBackStatus.xlxpLx = (XLXPYwlx)2;
                 DialogResult = DialogResult.Yes;
             }
             catch
             {
                 // On any exception the choice falls back to option 0. DialogResult stays unset, so
                 // the caller doesn't get Yes.
-                UIBackStatus.xlxpLx = (XLXP)0;
+                UIBackStatus.xlxpLx = (XLXPYwlx)0;
                 Close();
             }
             Close();
