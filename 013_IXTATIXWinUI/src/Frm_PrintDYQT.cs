@@ -29,6 +29,11 @@ namespace IXTATIX.WinUI
         private LineShape lineShape1;
         private BaseRadioButton rbtnS;
 
+        public Frm_PrintDYQT()
+        {
+            InitializeComponent();
+        }
+
         private void Frm_PrintDYQT_Load(object sender, EventArgs e)
         {
             // The period starts from the system-wide sb_ym value and takes focus so it can be
