@@ -155,6 +155,8 @@ namespace IXTATIX.BusinessObject
 
         bool FrmPrintCKBA();
 
+        bool FrmPrintDYQT();
+
         bool FrmPrintDZSB();
 
         bool FrmPrintSHB();

@@ -315,7 +315,5 @@ namespace IXTATIX.BusinessObject
             IXTATIX.DBDAL.DataBiz.Upd_sysInf((string)first, (string)second, (string)third);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool PrintDyqt(object factory) => ((IUIFactory)factory).FrmPrintDYQT();
     }
 }

@@ -34,6 +34,9 @@ namespace IXTATIX.BusinessObject
         internal static bool PrintCkba(object factory) => ((IUIFactory)factory).FrmPrintCKBA();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool PrintDyqt(object factory) => ((IUIFactory)factory).FrmPrintDYQT();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool PrintYsysbms(object factory) => ((IUIFactory)factory).FrmPrintYSYSBMS();
 
         [MethodImpl(MethodImplOptions.NoInlining)]

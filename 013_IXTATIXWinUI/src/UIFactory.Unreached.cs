@@ -5,7 +5,7 @@ using IXTATIX.Common;
 namespace IXTATIX.WinUI
 {
     // Out of the build: the UIFactory members of IUIFactory.Unreached.cs; they open forms that are not in the build
-    // (DataCheckForm, Frm_get_xlxp, Frm_PrintDYQT), and only uncalled proxies reach them.
+    // (DataCheckForm, Frm_get_xlxp), and only uncalled proxies reach them.
     public partial class UIFactory
     {
         /// <summary>
@@ -25,11 +25,6 @@ namespace IXTATIX.WinUI
             {
                 return frm.ShowDialog() == DialogResult.Yes ? (object)UIBackStatus.xlxpLx : null;
             }
-        }
-
-        public bool FrmPrintDYQT()
-        {
-            return ShowPrintForm(new Frm_PrintDYQT());
         }
     }
 }

@@ -530,6 +530,11 @@ namespace IXTATIX.WinUI
             return ShowPrintForm(new Frm_PrintCKBA());
         }
 
+        public bool FrmPrintDYQT()
+        {
+            return ShowPrintForm(new Frm_PrintDYQT());
+        }
+
         public bool FrmPrintDZSB()
         {
             return OpenPrintForm("Frm_PrintDZSB");
