@@ -157,7 +157,7 @@ namespace IXTATIX.BusinessObject
                     MergeTable(dt, ((IEnumerable<DataRow>)SelectRows(GetTableAt(GetTables(GetDeclareDataSet(dec)), 0), "", LookupText(2876))).CopyToDataTable());
                 }
                 PrepareTable(dt);
-                IXTATIX.DBDAL.DataRenew.Update_vfp(dt, (string)GetTabName(dec), ref blBS, false);
+                IXTATIX.DBDAL.DataRenew.Update_vfp(dt, (string)GetTabName(dec), ref blBS);
             }
             finally
             {
@@ -240,24 +240,6 @@ namespace IXTATIX.BusinessObject
                 IXTATIX.Common.UIBackStatus.errflag = false;
                 WriteExceptionLog(Ex);
             }
-        }
-
-        /// <summary>
-        /// Returns the first listed file whose name contains the manifest marker, loaded from the
-        /// unpack folder. When no name matches, an empty document is returned instead of null.
-        /// </summary>
-        public XmlDocument loadFBQD(List<string> listWjm, string zipTargFilePath)
-        {
-            XmlDocument doc = new XmlDocument();
-            foreach (string s in listWjm)
-            {
-                if (s.IndexOf((string)LookupText(166300)) != -1)
-                {
-                    doc.Load(zipTargFilePath + (string)LookupText(32692) + s);
-                    break;
-                }
-            }
-            return doc;
         }
     }
 }

@@ -6,7 +6,7 @@ namespace IXTATIX.BusinessObject
     /// Settings for one filing run; text properties start empty rather than null so they can be
     /// read or concatenated without null checks.
     /// </summary>
-    public class FKSysinfoDto
+    public partial class FKSysinfoDto
     {
         /// <summary>
         /// Public field behind Single; writing either one changes the other, so both must be

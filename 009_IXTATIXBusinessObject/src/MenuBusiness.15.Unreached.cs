@@ -13,7 +13,7 @@ using System.Xml;
 namespace IXTATIX.BusinessObject
 {
     /// <summary>
-    /// Left out of the build: menu commands and helpers that reach another program's main-form object (frmMenu: Frm_SG, Frm_FBD, Frm_Yllr, ap1, App_type, ...) and a sysinf set, or hand on to BusinessDataBiz/DataBiz members written nowhere (fpje_chk, set_mx_xxbq, xxbq_tx, GetFromWSXML, SolveXml, Up_sysinfo_byKZ, kjks_state, Get_dbf_ds); no menu row or code of the program names them.
+    /// Left out of the build: menu commands and helpers that reach another program's main-form object (frmMenu: Frm_SG, Frm_FBD, Frm_Yllr, ap1, App_type, ...) and a sysinf set, or hand on to BusinessDataBiz/DataBiz members written nowhere (fpje_chk, GetFromWSXML, SolveXml, Up_sysinfo_byKZ, kjks_state, Get_dbf_ds); no menu row or code of the program names them.
     /// </summary>
     public partial class MenuBusiness
     {
@@ -360,17 +360,6 @@ namespace IXTATIX.BusinessObject
             frmMenu.Frm_GxSelect = null;
         }
         /// <summary>
-        /// 如果报表单明细有对应子表 重验一下各种关系检查
-        /// </summary>
-        public static void set_mx_xxbq()
-        {
-            BusinessDataBiz.set_mx_xxbq();
-        }
-        public static void xxbq_tx()
-        {
-            BusinessDataBiz.xxbq_tx();
-        }
-        /// <summary>
         /// Clears the last file name and sets multi-select. The dialog itself is not opened here.
         /// </summary>
         public static void Filedialog_open(bool my)
@@ -424,31 +413,6 @@ namespace IXTATIX.BusinessObject
         public static string GetFromWSXML(string xml, string op, string key, string nsrdz_no, string nsrmc)
         {
             return BusinessDataBiz.GetFromWSXML(xml, op, key, nsrdz_no, nsrmc);
-        }
-        public static bool Upd_fk_path()
-        {
-            string path;
-            frmMenu.Frm_FBD.Description = "";
-            frmMenu.Frm_FBD.ShowNewFolderButton = true;
-            frmMenu.Frm_FBD.SelectedPath = frmMenu.Frm_Sys.t_syscfg_info[0].fk_path;
-            if (frmMenu.Frm_FBD.ShowDialog() != DialogResult.OK)
-            {
-                return false;
-            }
-            // The chosen folder must already contain an "rdxx" subfolder. Otherwise the path is
-            // refused and nothing is saved.
-            path = (frmMenu.Frm_FBD.SelectedPath.EndsWith("\\") ? frmMenu.Frm_FBD.SelectedPath : (frmMenu.Frm_FBD.SelectedPath + "\\")) + "rdxx";
-            if (Directory.Exists(path) == false)
-            {
-                MessageShow.Message(("指定的路径不存在！"));
-                return false;
-            }
-            // The path is stored with a trailing backslash. It is set in memory, accepted, and
-            // then written to the database.
-            frmMenu.Frm_Sys.t_syscfg_info[0].fk_path = frmMenu.Frm_FBD.SelectedPath.EndsWith("\\") ? frmMenu.Frm_FBD.SelectedPath : (frmMenu.Frm_FBD.SelectedPath + "\\");
-            frmMenu.Frm_Sys.AcceptChanges();
-            DataBiz.Upd_fk_path(frmMenu.Frm_FBD.SelectedPath.EndsWith("\\") ? frmMenu.Frm_FBD.SelectedPath : (frmMenu.Frm_FBD.SelectedPath + "\\"));
-            return true;
         }
         public static void up_SetSGlient(string sgNo, string key, string pwd)
         {

@@ -66,9 +66,20 @@ namespace IXTATIX.BusinessObject
         #endregion
 
         #region set_mx_xxbq()
+        /// <summary>
+        /// 如果报表单明细有对应子表 重验一下各种关系检查
+        /// </summary>
+        public static void set_mx_xxbq()
+        {
+            BusinessDataBiz.set_mx_xxbq();
+        }
         #endregion
 
         #region xxbq_tx()
+        public static void xxbq_tx()
+        {
+            BusinessDataBiz.xxbq_tx();
+        }
         #endregion
 
         #region 更新认定标志
@@ -351,6 +362,33 @@ namespace IXTATIX.BusinessObject
         #region GetFromWSXML(string xml, string op, string key, string nsrdz_no, string nsrmc)
         #endregion
         #region Upd_fk_path()
+        public static bool Upd_fk_path()
+        {
+            string path;
+            // The main window's folder dialog and settings, as this program holds them.
+            var frmMenu = new { Frm_FBD = new FolderBrowserDialog(), Frm_Sys = SysInformation.dsSysCfg };
+            frmMenu.Frm_FBD.Description = "";
+            frmMenu.Frm_FBD.ShowNewFolderButton = true;
+            frmMenu.Frm_FBD.SelectedPath = frmMenu.Frm_Sys.t_syscfg_info[0].fk_path;
+            if (frmMenu.Frm_FBD.ShowDialog() != DialogResult.OK)
+            {
+                return false;
+            }
+            // The chosen folder must already contain an "rdxx" subfolder. Otherwise the path is
+            // refused and nothing is saved.
+            path = (frmMenu.Frm_FBD.SelectedPath.EndsWith("\\") ? frmMenu.Frm_FBD.SelectedPath : (frmMenu.Frm_FBD.SelectedPath + "\\")) + "rdxx";
+            if (Directory.Exists(path) == false)
+            {
+                MessageShow.Message(("指定的路径不存在！"));
+                return false;
+            }
+            // The path is stored with a trailing backslash. It is set in memory, accepted, and
+            // then written to the database.
+            frmMenu.Frm_Sys.t_syscfg_info[0].fk_path = frmMenu.Frm_FBD.SelectedPath.EndsWith("\\") ? frmMenu.Frm_FBD.SelectedPath : (frmMenu.Frm_FBD.SelectedPath + "\\");
+            frmMenu.Frm_Sys.AcceptChanges();
+            DataBiz.Upd_fk_path(frmMenu.Frm_FBD.SelectedPath.EndsWith("\\") ? frmMenu.Frm_FBD.SelectedPath : (frmMenu.Frm_FBD.SelectedPath + "\\"));
+            return true;
+        }
         #endregion
         #region Del_sql_tab()
         /// <summary>

@@ -274,7 +274,9 @@ namespace IXTATIX.BusinessObject
 
                     // This runs after the optional unit update, so CheckSysInfo sees the refreshed
                     // registration row.
-                    if (!CheckSysInfo(ds))
+                    FKReadBusiness fkRead = new FKReadBusiness();
+                    FKSysinfoDto fkSysinfo = new FKSysinfoDto { FileKind = ckshfk_type, BillingYearMonth = skssswjg_dm, Cpcode = ssdwmc, TaxpayerRegistrationNo = shxy_no, SocialCreditNo = xzqhdm };
+                    if (!fkRead.CheckSysInfo(fkSysinfo))
                         return;
 
                     // Each key is a feedback table to read. Declare holds the table name, the
@@ -344,10 +346,10 @@ namespace IXTATIX.BusinessObject
                     dict.Add("cxqrsk_qksm_fk", new Declare("cxqrsk_qksm_fk", "缺口说明", new qksm_fk(), new string[] { "cxqrsk_qksm_fk" }));
 
                     //线程开启人机交互界面
-                    object[] pp = { fbDialog.SelectedPath, dm, dict};
+                    object[] pp = { fbDialog.SelectedPath, dm, dict, fkSysinfo, false };
                     // Reading runs behind a wait dialog. It reports failure by setting
                     // UIBackStatus.errflag to false, and the finally block resets it to true.
-                    SysService.uiFactory.Frm_WaitProcess(new Action<object[]>(BusinessDataBiz.Read_NewXML),
+                    SysService.uiFactory.Frm_WaitProcess(new Action<object[]>(fkRead.Read_NewXML),
                         "读取反馈TSSB.XML……\r\n正在导入数据……", pp, true);
 
                     //读取出现错误结束方法
@@ -404,10 +406,10 @@ namespace IXTATIX.BusinessObject
                     }
 
                     StringBuilder bdytemp = new StringBuilder();
-                    object[] pparam = { dict, bdytemp, ckshfk_type };
-                    // The insert runs even when no rows were found. ckshfk_type is passed so the
-                    // insert can tell the feedback kinds apart.
-                    SysService.uiFactory.Frm_WaitProcess(new Action<object[]>(BusinessDataBiz.Ins_Xmlfk_new), "导入反馈数据……", pparam, true);
+                    pp[4] = true;
+                    // The insert runs even when no rows were found. ckshfk_type goes in with fkSysinfo so
+                    // the insert can tell the feedback kinds apart.
+                    SysService.uiFactory.Frm_WaitProcess(new Action<object[]>(fkRead.Read_NewXML), "导入反馈数据……", pp, true);
                     bool mesflag = false;
                     // A failure here counts as "no update needed" and must not abort the rest of
                     // the import.
@@ -507,7 +509,7 @@ namespace IXTATIX.BusinessObject
                             }
                             SysService.uiFactory.Frm_AffirmMsg("提示信息", str13, "");
 
-                            Object sssst = "t_ldlpdydwno";
+                            string sssst = "t_ldlpdydwno";
                             SysService.SysMenuLib.OpenFrm(sssst);
                         }
                     }
