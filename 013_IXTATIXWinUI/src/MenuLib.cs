@@ -190,12 +190,15 @@ namespace IXTATIX.WinUI
         private static void InvokeMenuBusiness(string cmdName)
         {
             Type menuBusiness = typeof(SysService).Assembly.GetType("IXTATIX.BusinessObject.MenuBusiness");
-            System.Reflection.MethodInfo method = menuBusiness == null ? null : menuBusiness.GetMethod(cmdName, Type.EmptyTypes);
+            // A command is a public method of that name whose parameters, if any, all have defaults.
+            System.Reflection.MethodInfo method = menuBusiness == null ? null : Array.Find(menuBusiness.GetMethods(),
+                m => m.Name == cmdName && Array.TrueForAll(m.GetParameters(), p => p.IsOptional));
             if (method == null)
             {
                 return;
             }
-            method.Invoke(method.IsStatic ? null : Activator.CreateInstance(menuBusiness), null);
+            object[] args = Array.ConvertAll(method.GetParameters(), p => Type.Missing);
+            method.Invoke(method.IsStatic ? null : Activator.CreateInstance(menuBusiness), args);
         }
     }
 }
