@@ -373,3 +373,37 @@ CREATE TABLE t_zyhw_fk (
     "AddTime" TEXT,
     "UpdateTime" TEXT
 );
+
+-- 首页 (Frm_Sysini): the indicator systems (ClassInfo), the check items (ItemInfo) and the checks' scores (t_ckscore_info),
+-- under the columns their DataSets name in plain text; the program ships no rows for them.
+CREATE TABLE t_zbtxfx_info (
+    tID TEXT PRIMARY KEY,
+    Caption TEXT,
+    AddWhere TEXT,
+    ShowType TEXT,
+    Query TEXT,
+    Note TEXT,
+    DisCol TEXT,
+    DisName TEXT
+);
+
+CREATE TABLE t_ckzbxf_info (
+    tID TEXT PRIMARY KEY,
+    Caption TEXT,
+    IsStart BOOLEAN,
+    SubGroup TEXT,
+    Score TEXT,
+    DisCol TEXT,
+    DisName TEXT,
+    ShowHelp BOOLEAN,
+    Yd_tzff TEXT,
+    Note TEXT
+);
+
+CREATE TABLE t_ckscore_info (
+    GUID TEXT PRIMARY KEY,
+    check_date TEXT,
+    total_items INTEGER,
+    qu_items INTEGER,
+    get_score TEXT
+);

@@ -12,6 +12,7 @@ using IXTATIX.BusinessObject;
 using IXTATIX.Common;
 using IXTATIX.Entity;
 using IXTATIX.WinUI.Properties;
+using Resources = IXTATIX.WinUI.Properties.Resources;
 using WeifenLuo.WinFormsUI.Docking;
 
 #pragma warning disable 1591

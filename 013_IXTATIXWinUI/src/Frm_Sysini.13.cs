@@ -16,6 +16,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using System.Net;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 namespace IXTATIX.WinUI
 {
     public partial class Frm_Sysini : DockContent, ICmdTools
@@ -458,14 +459,6 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SaveDataTable(object table)
-        {
-            // Saves the whole table in one call. The persistence rules, and which row states get
-            // written, are up to BusinessDataBiz.SaveTjfs.
-            BusinessDataBiz.SaveTjfs((DataTable)table);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetPaintColumnIndex(object args)
         {
             // The index is -1 when the row header is being painted. Callers that index column
@@ -760,12 +753,6 @@ namespace IXTATIX.WinUI
         internal static bool IsAutoBackUpEnabled(object row)
         {
             return ((syscfg_info.t_syscfg_infoRow)row).sbAutoBackUp;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetServiceRemind()
-        {
-            return BusinessDataBiz.GetServiceApplicationRemind();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -82,16 +82,6 @@ namespace IXTATIX.WinUI
             return ((syscfg_info.t_syscfg_infoRow)row).vpdnUser;
         }
 
-        internal static void SaveCookie(object url, object name, object value)
-        {
-            SetCookie((string)url, (string)name, (string)value);
-        }
-
-        internal static void OpenCkfpBrowser()
-        {
-            BusinessDataBiz.OpenCkfpBrowser();
-        }
-
         internal static void OpenOnlineQuestionnaire()
         {
             BusinessDataBiz.OnLineQuestionnaire();
@@ -115,11 +105,6 @@ namespace IXTATIX.WinUI
         internal static void InitSysCfgInfo()
         {
             SysService.SysCfgInfoInit();
-        }
-
-        internal static object GetSubCv(object value)
-        {
-            return BusinessDataBiz.ReturnSubCv((string)value);
         }
 
         internal static object GetUserErrorMessage(object exception)
@@ -154,16 +139,6 @@ namespace IXTATIX.WinUI
         internal static bool IsRadioChecked(object radio)
         {
             return ((RadioButton)radio).Checked;
-        }
-
-        internal static object QueryCkfl(int type, object start, object end)
-        {
-            return BusinessDataBiz.CKFL_TJ(type, (string)start, (string)end);
-        }
-
-        internal static object QueryJkfl(int type, object start, object end)
-        {
-            return BusinessDataBiz.JKFL_TJ(type, (string)start, (string)end);
         }
 
         internal static void ClickButton(object button)
@@ -208,16 +183,6 @@ namespace IXTATIX.WinUI
             ((ProgressBar)progressBar).Maximum = value;
         }
 
-        internal static void StartSystemTimer(object timer)
-        {
-            ((SystemTJ)timer).Start();
-        }
-
-        internal static void UpdateYdZb(object key, object data)
-        {
-            BusinessDataBiz.Update_YdZb((string)key, (DataSet)data);
-        }
-
         /// <summary>
         /// SelectedIndex is -1 when nothing is selected, and that value is not a valid row index
         /// for the table lookup.
@@ -238,11 +203,6 @@ namespace IXTATIX.WinUI
         internal static object GetZbtxfxId(object row)
         {
             return ((ClassInfo.t_zbtxfx_infoRow)row).tID;
-        }
-
-        internal static void UnloadYdZb(object key, object data)
-        {
-            BusinessDataBiz.UnLoad_YdZb((string)key, (DataSet)data);
         }
 
         internal static object GetSelectedItem(object comboBox)
@@ -352,11 +312,6 @@ namespace IXTATIX.WinUI
         internal static object GetDataRowValue(object row, int index)
         {
             return ((DataRow)row)[index];
-        }
-
-        internal static void SaveZkbzfx(object data, object key)
-        {
-            BusinessDataBiz.CKZBFX_Save((System.Data.DataSet)data, (string)key);
         }
 
         internal static bool IsDropDownVisible(object dropDown)
@@ -565,11 +520,6 @@ namespace IXTATIX.WinUI
         internal static void SetColumnCaption(object column, object caption)
         {
             ((DataColumn)column).Caption = (string)caption;
-        }
-
-        internal static object GetYjpgYqsjData()
-        {
-            return BusinessDataBiz.YJPG_YQSJ_data();
         }
 
         internal static void TextKeyPress(object sender, object e)

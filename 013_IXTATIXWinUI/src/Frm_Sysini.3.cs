@@ -41,7 +41,7 @@ SetControlVisible ( ExportButton ,  true ) ;
 System.Windows.Forms.DataGridViewImageColumn  imageColumn  = ( System.Windows.Forms.DataGridViewImageColumn  ) GetGridColumnByName ( GetGridColumns ( RecordGrid ) ,  DecodeString ( 33694 ) ) ;
 // A null default value keeps the image column from drawing its placeholder image on rows without
 // an icon.
-SetStyleNullValue ( GetColumnDefaultCellStyle ( imageColumn ) ,  null ) ;
+SetCellStyleNullValue ( GetBandDefaultCellStyle ( imageColumn ) ,  null ) ;
 ConfigInfo  =  new   IXTATIX. Entity. ItemInfo () ;
 // The item data set is disposed once its rows are merged into ConfigInfo and counted.
 using ( System.Data.DataSet  itemData  = ( System.Data.DataSet  ) GetDataFromSet ( ConfigInfo ,  "" ) )
@@ -95,7 +95,7 @@ SetControlText ( LabelFooter ,  ConcatObjects ( new  object [] { GetControlText 
  }
 else {
 SetControlText ( LabelFooter ,  ConcatTwoStrings ( GetControlText ( LabelFooter ) ,  DecodeString ( 41278 ) ) ) ;
-SetPictureImage ( StatusPicture ,  GetResourceObject ( ) ) ;
+SetPictureBoxImage ( StatusPicture ,  GetResourceObject ( ) ) ;
 }
 SetControlVisible ( LabelHeader ,  true ) ;
 SetControlText ( LabelHeader ,  DecodeString ( 41294 ) ) ;

@@ -8,6 +8,7 @@ using System.Drawing.Printing;
 using IXTATIX.BusinessObject;
 using WeifenLuo.WinFormsUI.Docking;
 using IXTATIX.Common;
+using IXTATIX.Entity;
 namespace IXTATIX.WinUI
 {
     public partial class Frm_Sysini : DockContent, ICmdTools
@@ -262,31 +263,6 @@ namespace IXTATIX.WinUI
         #endregion
 
         #region 服务提醒
-        /// <summary>
-        /// 未开启自动备份时提示申请云备份服务
-        /// </summary>
-        private void ShowServiceReminderIfNeeded()
-        {
-            bool autoBackUp = string.Equals((string)GetAutoBackUpFlag(GetConfigRow(GetConfigTable(SysInformation.dsSysCfg), 0)), DecodeString(1900));
-            bool autoBackUpEnabled = IsAutoBackUpEnabled(GetConfigRow(GetConfigTable(SysInformation.dsSysCfg), 0));
-            // Either backup flag being set suppresses the reminder.
-            if (autoBackUp || autoBackUpEnabled)
-            {
-                return;
-            }
-            // The reminder is also skipped when the stored reminder setting matches this value.
-            if (string.Equals(DecodeString(1906), (string)GetServiceRemind()))
-            {
-                return;
-            }
-            Frm_ServiceApplicationRemind frmRemind = new Frm_ServiceApplicationRemind();
-            // Only a Yes answer opens the cloud backup service; any other result just closes the
-            // dialog.
-            if (frmRemind.ShowDialog(this) == DialogResult.Yes)
-            {
-                OpenCloudBackup();
-            }
-        }
         #endregion
 
         #region 事件
@@ -295,12 +271,6 @@ namespace IXTATIX.WinUI
             ShowDateInfo();
         }
 
-        private void InitializeFormContent(object sender, EventArgs e)
-        {
-            // System information is refreshed before the form settings are loaded.
-            RefreshSystemInfo2();
-            LoadFormSettings();
-        }
         #endregion
     }
 }

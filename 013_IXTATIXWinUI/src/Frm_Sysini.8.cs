@@ -108,10 +108,6 @@ namespace IXTATIX.WinUI {
 
         #region 主界面布局事件
 
-        private void RefreshView(object sender, EventArgs e) {
-            GUZ7wKrh1s();
-        }
-
         private void StartScrollTimer(object sender, EventArgs e) {
             scrollTimer.Enabled = true;
         }
@@ -189,79 +185,6 @@ namespace IXTATIX.WinUI {
             // past the panel's right edge.
             if (cmdToolbar.Right > toolbarPanel.Right - 30) {
                 cmdToolbar.Left = cmdToolbar.Left - 2;
-            }
-        }
-
-        private void ShowStatusDetail(object sender, EventArgs e) {
-            try {
-                // Only labels showing this exact text react; any other text leaves the tabs
-                // unchanged.
-                if (((Label)sender).Text == FN3ZuCfFBgsKJ93uURP(39452)) {
-                    mainTabs.SelectedTab = dataTab;
-                    detailTabs.SelectedTab = detailTab;
-                    // StatusLabel2 selects status view 0; every other sender selects view 1.
-                    if (((Label)sender).Name == StatusLabel2.Name) {
-                        RefreshStatusDisplay(0);
-                    } else {
-                        RefreshStatusDisplay(1);
-                    }
-                }
-            } catch (Exception ex) {
-                ShowExceptionMessage(ex);
-            }
-        }
-
-        private void LoadGridData(object sender, EventArgs e) {
-
-            try {
-                DataSet ds = null;
-                Label clickedLabel = (Label)sender;
-
-                // Clicks are ignored unless the label shows the expected text, matching
-                // ShowStatusDetail.
-                if (clickedLabel.Text != FN3ZuCfFBgsKJ93uURP(39452)) {
-                    return;
-                }
-
-                if (clickedLabel.Name == FN3ZuCfFBgsKJ93uURP(37760)) {
-                    // With no secondary data the grid keeps its current columns, because the
-                    // return comes before Columns.Clear.
-                    if (SecondaryData == null) {
-                        return;
-                    }
-                    statusMessageLabel.Text = FN3ZuCfFBgsKJ93uURP(42924);
-                    // Old columns are cleared before DgvColFill so columns from the previous
-                    // dataset do not remain.
-                    resultGrid.Columns.Clear();
-                    // The captions are set on the DataTable before DgvColFill, which receives the
-                    // table; indexing a missing column name throws and ends in the catch.
-                    SecondaryData.Tables[0].Columns[FN3ZuCfFBgsKJ93uURP(5780)].Caption = FN3ZuCfFBgsKJ93uURP(42952);
-                    SecondaryData.Tables[0].Columns[FN3ZuCfFBgsKJ93uURP(42964)].Caption = FN3ZuCfFBgsKJ93uURP(42980);
-                    SecondaryData.Tables[0].Columns[FN3ZuCfFBgsKJ93uURP(43010)].Caption = FN3ZuCfFBgsKJ93uURP(43034);
-                    BaseDGV.DgvColFill(resultGrid, SecondaryData.Tables[0], (string)GetControlKey(this), null);
-                    resultGrid.DataSource = SecondaryData.Tables[0].DefaultView;
-                } else {
-                    statusMessageLabel.Text = FN3ZuCfFBgsKJ93uURP(43070);
-                    resultGrid.Columns.Clear();
-                    ds = (DataSet)GetYjpgYqsjData();
-                    // Here the columns are already cleared, so a null dataset leaves an empty grid
-                    // and the tab does not switch.
-                    if (ds == null) {
-                        return;
-                    }
-                    BaseDGV.DgvColFill(resultGrid, ds.Tables[0], (string)GetControlKey(this), null);
-                    resultGrid.DataSource = ds.Tables[0].DefaultView;
-                }
-
-                // Columns are sized from displayed cells only, so this stays quick on large
-                // tables.
-                resultGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
-                RVcrolq5n92usL0k3U2(resultGrid, true);
-                SetRowNumberDisplay(resultGrid, true);
-                mainTabs.SelectedTab = gridTab;
-            } catch (Exception ex) {
-                ShowExceptionMessage(ex);
-
             }
         }
 

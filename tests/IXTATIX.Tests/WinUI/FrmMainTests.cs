@@ -58,6 +58,11 @@ namespace IXTATIX.Tests.WinUI
                 conn.Open();
                 AddTableOf(conn, new syscfg_info().t_syscfg_info);
                 AddTableOf(conn, new sysinf_info().t_sysinf_info);
+                // The home page's tables, empty (the main window opens the home page).
+                foreach (DataTable home in new DataTable[] { new ClassInfo().t_zbtxfx_info, new ItemInfo().t_ckzbxf_info, new t_ckscore_info()._t_ckscore_info })
+                {
+                    Execute(conn, "create table " + home.TableName + " (" + string.Join(", ", home.Columns.Cast<DataColumn>().Select(c => "\"" + c.ColumnName + "\"")) + ")");
+                }
                 Execute(conn, "create table t_sys_menu (Menu_Name text, Menu_Order text, Menu_Text text, Parent_Order text, Menu_Frm text, Menu_Enabled text)");
                 Execute(conn, "insert into t_sys_menu values ('mnuData', '01', 'Data', '', '', 'Y'), ('mnuImport', '0101', 'Import', '01', 'Frm_sjdr', 'Y'),"
                     + " ('mnuCheck', '0102', 'Check', '01', 'DataCheckForm', 'N'), ('mnuSys', '02', 'System', '', '', 'Y')");
@@ -66,7 +71,13 @@ namespace IXTATIX.Tests.WinUI
             FrameworkInfomation.DBPath = dir;
             DbHelperSQL.RefreshConnection();
             MessageShow.MsgShow = new RecordedMessages();
+            SysService.uiFactory = new UIFactory();
         }
+
+        // What the home page, which the main window opens, shows here: that the machine is offline, and that its date line
+        // failed (the line parses a date joined with a hidden separator, which the hidden-strings stand-in answers with its
+        // token).
+        private static readonly string[] HomePageNotices = { "31142", CommonCSGP.strMessageCaption };
 
         public void Dispose()
         {
@@ -85,7 +96,7 @@ namespace IXTATIX.Tests.WinUI
                 main.Show();
                 Application.DoEvents();
 
-                Assert.Empty(((RecordedMessages)MessageShow.MsgShow).Messages);
+                Assert.Equal(HomePageNotices, ((RecordedMessages)MessageShow.MsgShow).Messages);
                 ToolStripItemCollection top = main.MainMenuStrip.Items;
                 Assert.Equal(new[] { "Data", "System" }, top.Cast<ToolStripItem>().Select(i => i.Text));
                 ToolStripMenuItem data = (ToolStripMenuItem)top[0];
@@ -115,7 +126,6 @@ namespace IXTATIX.Tests.WinUI
         {
             NewProgramFolder();
             Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
-            SysService.uiFactory = new UIFactory();
             SysBusinessLogic.LoadService();
             Assert.True(SysService.SetDataPath());
             using (Frm_Main main = new Frm_Main())
@@ -129,7 +139,7 @@ namespace IXTATIX.Tests.WinUI
 
                 Assert.IsType<Frm_sbPath>(SysService.SysMenuLib.FrmIsOpen("Frm_sbPath"));
                 Assert.Equal(1L, SysDataBiz.ExecuteScalar("select count(*) from t_oplog where op_type = 'MENU' and op_func = 'Frm_sbPath'"));
-                Assert.Empty(((RecordedMessages)MessageShow.MsgShow).Messages);
+                Assert.Equal(HomePageNotices, ((RecordedMessages)MessageShow.MsgShow).Messages);
                 main.Close();
             }
         }
