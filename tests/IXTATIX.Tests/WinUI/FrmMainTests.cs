@@ -144,6 +144,40 @@ namespace IXTATIX.Tests.WinUI
             }
         }
 
+        // Base-data maintenance from the main window: each row of the base-data menu names its typed DataSet, and the
+        // generic data form it opens shows the rows of that DataSet's table in the database made from the shipped schema
+        // (the unit's row it ships; a correspondence row the code's SQL wrote under its plain columns, its numbers unset).
+        [Fact]
+        public void BaseDataScreensFromTheMenuShowTheRowsOfTheirTables()
+        {
+            NewProgramFolder();
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            SysDataBiz.ExecuteNonQuery("insert into t_cmdy_info (cmdy_ID, cmcode, cmname) values (?, ?, ?)", "c1", "8471", "computers");
+            using (Frm_Main main = new Frm_Main())
+            {
+                main.Show();
+                Application.DoEvents();
+
+                ToolStripMenuItem baseData = (ToolStripMenuItem)main.MainMenuStrip.Items["mnuBase"];
+                Assert.NotEmpty(baseData.DropDownItems);
+                foreach (ToolStripItem item in baseData.DropDownItems)
+                {
+                    item.PerformClick();
+                    Application.DoEvents();
+                    Frm_Base screen = Assert.IsType<Frm_Base>(SysService.SysMenuLib.FrmIsOpen(item.Name));
+                    DataTable table = screen.ds_info.Tables[0];
+                    Assert.Equal(((MenuLib)SysService.SysMenuLib).MenuItems[item.Name].Menu_DS, screen.ds_info.DataSetName);
+                    Assert.Equal(SysDataBiz.ExecuteScalar("select count(*) from " + table.TableName), (long)table.Rows.Count);
+                }
+                Assert.Equal(HomePageNotices, ((RecordedMessages)MessageShow.MsgShow).Messages);
+
+                Frm_Base cmdy = (Frm_Base)SysService.SysMenuLib.FrmIsOpen("cmdy_info");
+                Assert.Equal("computers", cmdy.Controls.Find("cmname", true)[0].Text);
+                Assert.Equal("1.0", SysService.SysMenuLib.FrmIsOpen("sysinf_info").Controls.Find("264164", true)[0].Text);
+                main.Close();
+            }
+        }
+
         // The licence/registration gate stays in force: with the database in place and no registration value, the
         // start stops there with its message.
         [Fact]
