@@ -17,9 +17,20 @@ namespace IXTATIX.DBDAL
         public static void Update(DataTable dt, string tabName, ref bool succeed)
         {
             succeed = false;
+            // Only the table's columns that dt has are selected: an adapter refuses a column the DataTable lacks.
+            DataTable schema = ExecuteDataSet("select * from " + tabName + " where 1=0", tabName).Tables[0];
+            System.Collections.Generic.List<string> columns = new System.Collections.Generic.List<string>();
+            foreach (DataColumn column in schema.Columns)
+            {
+                if (dt.Columns.Contains(column.ColumnName))
+                {
+                    columns.Add("[" + column.ColumnName + "]");
+                }
+            }
+            string select = "select " + (columns.Count > 0 ? string.Join(",", columns.ToArray()) : "*") + " from " + tabName;
             SQLiteConnection conn = Connection;
             using (SQLiteTransaction tran = conn.BeginTransaction())
-            using (SQLiteDataAdapter da = new SQLiteDataAdapter("select * from " + tabName, conn))
+            using (SQLiteDataAdapter da = new SQLiteDataAdapter(select, conn))
             using (SQLiteCommandBuilder builder = new SQLiteCommandBuilder(da))
             {
                 da.SelectCommand.Transaction = tran;

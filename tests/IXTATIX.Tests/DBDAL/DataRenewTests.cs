@@ -56,5 +56,24 @@ namespace IXTATIX.Tests.DBDAL
             Assert.Equal(new object[] { "1", "1", "kept" }, t.Rows[0].ItemArray);
             Assert.Equal(new object[] { "2", "1", DBNull.Value }, t.Rows[1].ItemArray);
         }
+
+        // A typed table holds fewer columns than the file's table (the plain columns the SQL names beside the tokens):
+        // Update writes the changed row and leaves the other columns as they are.
+        [Fact]
+        public void Update_SavesATableThatLacksSomeOfTheFilesColumns()
+        {
+            MakeDb("create table t_set (id text primary key, val text, plain text)",
+                   "insert into t_set values ('1', 'a', 'kept')");
+            DataTable dt = SysDataBiz.ExecuteDataSet("select id, val from t_set", "t_set").Tables["t_set"];
+            dt.PrimaryKey = new[] { dt.Columns["id"] };
+            dt.Rows[0]["val"] = "b";
+
+            bool saved = false;
+            DataRenew.Update(dt, "t_set", ref saved);
+
+            Assert.True(saved);
+            DataTable t = SysDataBiz.ExecuteDataSet("select id, val, plain from t_set", "t_set").Tables["t_set"];
+            Assert.Equal(new object[] { "1", "b", "kept" }, t.Rows[0].ItemArray);
+        }
     }
 }
