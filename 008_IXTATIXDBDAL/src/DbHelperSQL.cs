@@ -154,15 +154,24 @@ namespace IXTATIX.DBDAL
         /// </summary>
         public static bool ExecuteSqlTran(IList<string> sqlList)
         {
+            return ExecuteSqlTran(sqlList, null);
+        }
+
+        /// <summary>
+        /// As ExecuteSqlTran, each statement taking its values (pamList[i], bound as ExecuteNonQuery binds them).
+        /// </summary>
+        public static bool ExecuteSqlTran(IList<string> sqlList, IList<object[]> pamList)
+        {
             SQLiteConnection conn = Connection;
             using (SQLiteTransaction tran = conn.BeginTransaction())
             {
                 try
                 {
-                    foreach (string sqlStr in sqlList)
+                    for (int i = 0; i < sqlList.Count; i++)
                     {
-                        using (SQLiteCommand cmd = new SQLiteCommand(sqlStr, conn, tran))
+                        using (SQLiteCommand cmd = CreateCommand(conn, sqlList[i], pamList == null ? null : pamList[i]))
                         {
+                            cmd.Transaction = tran;
                             cmd.ExecuteNonQuery();
                         }
                     }

@@ -42,8 +42,8 @@ namespace IXTATIX.BusinessObject
                     dec.Num = 0;
                     foreach (DataTable table in dec.Ds.Tables)
                     {
-                        string where = ldlp_no != "" && table.Columns.Contains("ldlp_no") ? " where ldlp_no='" + ldlp_no.Replace("'", "''") + "'" : "";
-                        DataSet read = SysService.GetData(new DataSet { Tables = { table.Clone() } }, where);
+                        bool byNumber = ldlp_no != "" && table.Columns.Contains("ldlp_no");
+                        DataSet read = SysService.GetData(new DataSet { Tables = { table.Clone() } }, byNumber ? " where ldlp_no=?" : "", byNumber ? new object[] { ldlp_no } : new object[0]);
                         if (read.Tables.Contains(table.TableName))
                         {
                             table.Merge(read.Tables[table.TableName]);

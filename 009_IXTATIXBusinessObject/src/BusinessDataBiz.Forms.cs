@@ -238,12 +238,14 @@ namespace IXTATIX.BusinessObject
                 return 0;
             }
             List<string> sqls = new List<string>();
+            List<object[]> values = new List<object[]>();
             for (int i = 0; i < number; i++)
             {
                 string fp_no = (first + i).ToString().PadLeft(startNo.Length, '0');
-                sqls.Add("insert into t_fpcode_info (t_fpcode_infoID, fp_dm, fp_no, drrq) values ('" + Guid.NewGuid() + "', '" + (fp_dm ?? "").Replace("'", "''") + "', '" + fp_no + "', date('now'))");
+                sqls.Add("insert into t_fpcode_info (t_fpcode_infoID, fp_dm, fp_no, drrq) values (?, ?, ?, date('now'))");
+                values.Add(new object[] { Guid.NewGuid().ToString(), fp_dm ?? "", fp_no });
             }
-            return dbDAL.ExecuteSqlTran(sqls) ? number : 0;
+            return dbDAL.ExecuteSqlTran(sqls, values) ? number : 0;
         }
         #endregion
 
@@ -256,11 +258,13 @@ namespace IXTATIX.BusinessObject
         {
             Create_bgd_down_temp();
             List<string> sqls = new List<string>();
+            List<object[]> values = new List<object[]>();
             foreach (string item in items)
             {
-                sqls.Add("insert into bgd_down_temp (ID, DAH, FILENO, ORDERID, DOWN_FLAG, lj) values ('" + Guid.NewGuid() + "', '" + item.Replace("'", "''") + "', '" + (tag ?? "").Replace("'", "''") + "', '" + (begin ?? "").Replace("'", "''") + "', '0', '" + (end ?? "").Replace("'", "''") + "')");
+                sqls.Add("insert into bgd_down_temp (ID, DAH, FILENO, ORDERID, DOWN_FLAG, lj) values (?, ?, ?, ?, '0', ?)");
+                values.Add(new object[] { Guid.NewGuid().ToString(), item, tag ?? "", begin ?? "", end ?? "" });
             }
-            return dbDAL.ExecuteSqlTran(sqls) ? items.Count : 0;
+            return dbDAL.ExecuteSqlTran(sqls, values) ? items.Count : 0;
         }
 
         /// <summary>

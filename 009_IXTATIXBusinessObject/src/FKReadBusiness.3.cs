@@ -233,7 +233,7 @@ namespace IXTATIX.BusinessObject
 
                 // All statements go out as one batch, so the order in which they are added is the
                 // order in which they run.
-                ExecuteSqlList(ToSqlBatch(ArrUpdate));
+                ExecuteSqlList(ToSqlBatch(ArrUpdate), dqyfh);
             }
             catch (Exception Ex)
             {

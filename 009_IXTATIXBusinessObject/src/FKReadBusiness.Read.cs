@@ -260,9 +260,8 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void UpdateYdWType(string typeName)
         {
-            SysDataBiz.ExecuteNonQuery(new string[] {
-                "update C0102 set ywlx='" + typeName.Replace("'", "''") + "'",
-                "update C0300 set ywlx='" + typeName.Replace("'", "''") + "'" });
+            SysDataBiz.ExecuteSqlTran(new string[] { "update C0102 set ywlx=?", "update C0300 set ywlx=?" },
+                new object[][] { new object[] { typeName }, new object[] { typeName } });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -292,7 +291,7 @@ namespace IXTATIX.BusinessObject
         /// The rows of table not flagged yet take the feedback kind.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static string BuildFlagSql(string table, string fklx) => "update " + table + " set sb_flag='" + fklx.Replace("'", "''") + "' where ifnull(sb_flag,'')=''";
+        private static string BuildFlagSql(string table, string fklx) => "update " + table + " set sb_flag=@fklx where ifnull(sb_flag,'')=''";
 
         /// <summary>
         /// The field of table takes the rows' declared flag.
@@ -322,9 +321,11 @@ namespace IXTATIX.BusinessObject
         private static string[] ToSqlBatch(List<string> statements) => statements.ToArray();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void ExecuteSqlList(string[] statements)
+        private static void ExecuteSqlList(string[] statements, string fklx)
         {
-            if (!SysDataBiz.ExecuteNonQuery(statements))
+            // The kind goes in as the value of @fklx, in the statements that name it.
+            object[][] values = Array.ConvertAll(statements, s => s.Contains("@fklx") ? new object[] { new SQLiteParameter("@fklx", fklx) } : null);
+            if (!SysDataBiz.ExecuteSqlTran(statements, values))
             {
                 UIBackStatus.errflag = false;
             }

@@ -111,12 +111,12 @@ namespace IXTATIX.BusinessObject
         /// Reads, for each table of the typed DataSet ds, its rows matching strWhere, into tables of
         /// the same names, so the result merges into ds.
         /// </summary>
-        public static DataSet GetData(DataSet ds, string strWhere)
+        public static DataSet GetData(DataSet ds, string strWhere, params object[] pam)
         {
             DataSet result = new DataSet(ds.DataSetName);
             foreach (DataTable table in ds.Tables)
             {
-                DataSet read = SysDataBiz.ExecuteDataSet(GetSqlstr(table.TableName, strWhere));
+                DataSet read = SysDataBiz.ExecuteDataSet(GetSqlstr(table.TableName, strWhere), pam);
                 if (read == null || read.Tables.Count == 0)
                 {
                     continue;
