@@ -43,21 +43,6 @@ namespace IXTATIX.DBDAL
             return SysDataBiz.ExecuteDataSet(sql);
         }
 
-        /// <summary>
-        /// 执行查询语句，取得第一行第一列的数值
-        /// </summary>
-        public static int Get_sql(string sql)
-        {
-            return SqlHelper.GetCount(sql);
-        }
-
-        /// <summary>
-        /// 执行更新语句，返回受影响的记录数
-        /// </summary>
-        public static int Get_table_count_dbf(string sql)
-        {
-            return SqlHelper.ExecuteNonquery(sql);
-        }
         #endregion
 
         #region SQL脚本处理后 删除结果表
@@ -113,22 +98,6 @@ namespace IXTATIX.DBDAL
         #endregion
 
         #region 检查未分批次的数据
-        /// <summary>
-        /// 检查申报表中符合条件且未分批次（sb_pc为空）的记录数，记录数在结果第一行的num列
-        /// </summary>
-        /// <param name="tabName">表名</param>
-        /// <param name="args">条件，空为全部</param>
-        public static DataSet Chk_ym_no_pc(string tabName, string args)
-        {
-            StringBuilder L_sbSql = new StringBuilder();
-            L_sbSql.Append("select count(*) as num from " + tabName);
-            L_sbSql.Append(" where ifnull(sb_pc,'')=''");
-            if (!string.IsNullOrEmpty(args))
-            {
-                L_sbSql.Append(" and (" + args + ")");
-            }
-            return SysDataBiz.ExecuteDataSet(L_sbSql.ToString());
-        }
         #endregion
 
         #region 申报批次

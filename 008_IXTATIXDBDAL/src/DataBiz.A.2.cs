@@ -79,23 +79,7 @@ namespace IXTATIX.DBDAL
         #endregion
 
         #region 报告单
-        /// <summary>
-        /// 取得已存在的报告单
-        /// </summary>
-        /// <param name="keys">报告单号与序号相连的键，加单引号并以逗号分隔，如 'A012','B011'</param>
-        public static DataSet Getckbgd_srInfo(string keys)
-        {
-            return SysDataBiz.ExecuteDataSet("select * from t_ckbgd_dr where ifnull(bgd_no,'')||ifnull(spxh,'') in (" + keys + ")");
-        }
 
-        /// <summary>
-        /// 删除已存在的报告单
-        /// </summary>
-        /// <param name="keys">报告单号与序号相连的键，加单引号并以逗号分隔，如 'A012','B011'</param>
-        public static int Dele_ckbgd_sr(string keys)
-        {
-            return SysDataBiz.ExecuteNonQuery("delete from t_ckbgd_dr where ifnull(bgd_no,'')||ifnull(spxh,'') in (" + keys + ")");
-        }
         #endregion
     }
 }

@@ -19,14 +19,6 @@ namespace IXTATIX.DBDAL
         }
 
         /// <summary>
-        /// 在一个事务中执行商品对应的插入语句，一条失败则全部不插入
-        /// </summary>
-        public static bool insert_cmdy(List<string> sql_list)
-        {
-            return SysDataBiz.ExecuteSqlTran(sql_list);
-        }
-
-        /// <summary>
         /// 在一个事务中执行金额的更新语句
         /// </summary>
         public static bool Upd_zlkz_je(string[] sqls)

@@ -22,12 +22,5 @@ namespace IXTATIX.DBDAL
             return new SQLiteParameter(paramName, value);
         }
 
-        /// <summary>
-        /// Each statement's rows land in their own table: Table, Table1, ...
-        /// </summary>
-        public static DataSet SelectDS(string[] sqlStr)
-        {
-            return ExecuteDataSet(string.Join(";\r\n", sqlStr));
-        }
     }
 }

@@ -35,16 +35,6 @@ namespace IXTATIX.Tests.DBDAL
         }
 
         [Fact]
-        public void Chk_ym_no_pc_CountsRowsWithoutABatch_NarrowedByTheCondition()
-        {
-            MakeDb("create table tsjh_info (sb_ym text, sb_pc text)",
-                   "insert into tsjh_info values ('202401', '01'), ('202401', ''), ('202401', null), ('202402', '')");
-
-            Assert.Equal(2L, DataBiz.Chk_ym_no_pc("tsjh_info", "sb_ym='202401'").Tables[0].Rows[0]["num"]);
-            Assert.Equal(3L, DataBiz.Chk_ym_no_pc("tsjh_info", "").Tables[0].Rows[0]["num"]);
-        }
-
-        [Fact]
         public void GetMax_pc_TakesTheProjectsLargestBatchUnderTheConditions_EmptyWhenNone()
         {
             MakeDb("create table ixtatix_info (ldlp_no text, sb_pc text)",
@@ -65,19 +55,6 @@ namespace IXTATIX.Tests.DBDAL
 
             Assert.Equal(3, DataBiz.Check_sb_count("202401", "01", new[] { "a", "b" }));
             Assert.Equal(0, DataBiz.Check_sb_count("202403", "01", new[] { "a", "b" }));
-        }
-
-        [Fact]
-        public void Reports_AreFoundAndDeletedByNumberAndItem_AnEmptyPartCountingAsEmpty()
-        {
-            MakeDb("create table t_ckbgd_dr (bgd_no text, spxh text)",
-                   "insert into t_ckbgd_dr values ('A01', '2'), ('A01', '3'), ('B01', null)");
-
-            DataTable t = DataBiz.Getckbgd_srInfo("'A012','B01','C011'").Tables[0];
-            Assert.Equal(2, t.Rows.Count);
-
-            Assert.Equal(2, DataBiz.Dele_ckbgd_sr("'A012','B01'"));
-            Assert.Equal("A013", SysDataBiz.ExecuteScalar("select group_concat(bgd_no||spxh) from t_ckbgd_dr"));
         }
     }
 }
