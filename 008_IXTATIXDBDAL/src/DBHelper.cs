@@ -8,17 +8,6 @@ namespace IXTATIX.DBDAL
     /// </summary>
     public static class DBHelper
     {
-        public static int ExecuteSql(string sqlStr, params object[] values)
-        {
-            string[] names = new string[values.Length];
-            object[] pam = new object[values.Length];
-            for (int i = 0; i < values.Length; i++)
-            {
-                names[i] = "@p" + i;
-                pam[i] = new SQLiteParameter(names[i], values[i]);
-            }
-            return DbHelperSQL.ExecuteNonQuery(string.Format(sqlStr, names), pam);
-        }
 
         /// <summary>
         /// The query's result tables are named in order after tabNames.

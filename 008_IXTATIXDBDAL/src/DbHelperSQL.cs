@@ -133,11 +133,6 @@ namespace IXTATIX.DBDAL
             return ExecuteSqlTran(sqlStr);
         }
 
-        public static bool ExecuteNonQueryEX(string[] sqlStr)
-        {
-            return ExecuteSqlTran(sqlStr);
-        }
-
         /// <summary>
         /// Null when the query returns no row.
         /// </summary>

@@ -19,17 +19,5 @@ namespace IXTATIX.BusinessObject
             return SysService.uiFactory;
         }
 
-        /// <summary>
-        /// 文件名列表: the names (without folder) of the files in path.
-        /// </summary>
-        protected static List<string> Get_wjmList(string path)
-        {
-            List<string> list = new List<string>();
-            foreach (string file in Directory.GetFiles(path))
-            {
-                list.Add(Path.GetFileName(file));
-            }
-            return list;
-        }
     }
 }

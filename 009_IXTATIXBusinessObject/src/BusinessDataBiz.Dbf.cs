@@ -87,51 +87,6 @@ namespace IXTATIX.BusinessObject
             return ds;
         }
 
-        public static DataSet ReadDBF(string path, string tabName)
-        {
-            return GetDBF(path, tabName);
-        }
-
-        /// <summary>
-        /// 记录数 of the DBF file at path (deleted records included), as its header gives it; 0 when the file is
-        /// missing.
-        /// </summary>
-        public static int GetDBFLineCount(string tabName, string path)
-        {
-            string file = DbfFile(path);
-            if (file == null)
-            {
-                return 0;
-            }
-            using (BinaryReader reader = new BinaryReader(File.OpenRead(file)))
-            {
-                return reader.ReadInt32At(4);
-            }
-        }
-
-        public static int getDbTabCount(string tabName, string path)
-        {
-            return GetDBFLineCount(tabName, path);
-        }
-
-        /// <summary>
-        /// The names of the files in folder that match pattern ("*.DBF", "FKLIST.dbf"); empty when none or the
-        /// folder is missing.
-        /// </summary>
-        public static List<string> check_DBF(string folder, string pattern)
-        {
-            List<string> names = new List<string>();
-            if (!Directory.Exists(folder))
-            {
-                return names;
-            }
-            foreach (string file in Directory.GetFiles(folder, pattern))
-            {
-                names.Add(Path.GetFileName(file));
-            }
-            return names;
-        }
-
         /// <summary>
         /// path itself, or path with ".dbf" when it was given without the extension; null when neither exists.
         /// </summary>

@@ -24,38 +24,5 @@ namespace IXTATIX.BusinessObject
             SysDataBiz.ExecuteNonQuery("create table if not exists bgd_down_temp (ID varchar(50) primary key, DAH varchar(100), FILENO varchar(100), ORDERID varchar(20), DOWN_FLAG varchar(2), lj varchar(500))");
         }
 
-        /// <summary>
-        /// The download list of lj (a month or a project's list) under the names the download forms use: read it
-        /// (bgd_down_temp), drop it (Del_bgd_down_temp).
-        /// </summary>
-        public static DataSet bgd_down_temp_get(string lj)
-        {
-            return bgd_down_temp(lj);
-        }
-
-        public static DataSet get_bgd_down_temp(string lj)
-        {
-            return bgd_down_temp(lj);
-        }
-
-        public static DataSet bgd_down_tmp_get(string lj)
-        {
-            return bgd_down_temp(lj);
-        }
-
-        public static void bgd_down_temp_del(string lj)
-        {
-            Del_bgd_down_temp(lj);
-        }
-
-        public static void bgd_down_temp_delete(string lj)
-        {
-            Del_bgd_down_temp(lj);
-        }
-
-        public static void bgd_down_tmp_del(string lj)
-        {
-            Del_bgd_down_temp(lj);
-        }
     }
 }

@@ -120,15 +120,6 @@ namespace IXTATIX.BusinessObject
         }
 
         /// <summary>
-        /// 系统设置: the settings row, null when there is none.
-        /// </summary>
-        public static syscfg_info.t_syscfg_infoRow GetDefaultSysCfgInfo()
-        {
-            syscfg_info cfg = SysInformation.dsSysCfg;
-            return cfg != null && cfg.t_syscfg_info.Rows.Count > 0 ? cfg.t_syscfg_info[0] : null;
-        }
-
-        /// <summary>
         /// 服务申请提醒: whether the reminder is shown again, kept in the program's settings.
         /// </summary>
         public static void SetServiceApplicationRemind(bool remind)
@@ -299,15 +290,6 @@ namespace IXTATIX.BusinessObject
         }
 
         /// <summary>
-        /// 核销成本检查导出: the grid into a text file (BizFunction.Create_Txt: obj[0] the file, obj[1] the grid, obj[3]
-        /// the result).
-        /// </summary>
-        public static void Create_txt_hhcbjc(object[] obj)
-        {
-            BizFunction.Create_Txt(obj);
-        }
-
-        /// <summary>
         /// 图表导出: the chart's series (one column a series, one row a point, the point's label first) into fileName as
         /// tab-separated text that Excel opens; withHeader writes the series names first. False when it cannot be
         /// written.
@@ -369,31 +351,6 @@ namespace IXTATIX.BusinessObject
             return bc.GetBaseDGV != null && bc.GetBaseDGV.Rows.Count > 0;
         }
 
-        /// <summary>
-        /// 已审核记录数: the rows of tabName whose flag column is 1.
-        /// </summary>
-        public static int GetCheckedCount(string tabName, string flag)
-        {
-            return Convert.ToInt32(dbDAL.ExecuteScalar("select count(*) from " + tabName + " where " + flag + "='1'"));
-        }
-
-        /// <summary>
-        /// 清除开发单二维码: the barcode of the process KFDL (syslcinfo); the rows cleared.
-        /// </summary>
-        public static int ClearQRcode_KFDL()
-        {
-            return dbDAL.ExecuteNonQuery("update syslcinfo set sh_erweima='' where sh_liucheng=?", "KFDL");
-        }
-
-        /// <summary>
-        /// 最大年月: the largest value of cols[0] in tabName as "yyyy年MM月" (prefix names the report it is for); ""
-        /// when the table is empty.
-        /// </summary>
-        public static string Check_Max_ym_pc(string prefix, string tabName, string[] cols)
-        {
-            string ym = GetMaxValue(cols[0], tabName, null);
-            return ym.Length >= 6 ? ym.Substring(0, 4) + "年" + ym.Substring(4, 2) + "月" : "";
-        }
         #endregion
     }
 }

@@ -13,11 +13,6 @@ namespace IXTATIX.BusinessObject
     public partial class BusinessDataBiz
     {
         /// <summary>
-        /// 申报数据标识: the guid of the declaration data being read, "" between reads.
-        /// </summary>
-        public static string ScGuid = string.Empty;
-
-        /// <summary>
         /// 登录单位: the company record holds the product code cpcode and, where given, the registration number or
         /// credit code nsrdj_no (or shxy_no).
         /// </summary>
@@ -60,46 +55,5 @@ namespace IXTATIX.BusinessObject
             return dbDAL.ExecuteNonQuery("update t_sysinf_info set cpname=?, shxy_no=? where cpcode=? and nsrdj_no=?", cpname, shxy_no, cpcode, nsrdj_no) > 0;
         }
 
-        /// <summary>
-        /// 保存系统设置: the changed settings rows into t_syscfg_info.
-        /// </summary>
-        public static bool SaveSysCfg(syscfg_info cfg)
-        {
-            bool saved = false;
-            DataRenew.Update(cfg.t_syscfg_info, "t_syscfg_info", ref saved);
-            return saved;
-        }
-
-        public static bool Save_SysCfg(syscfg_info cfg)
-        {
-            return SaveSysCfg(cfg);
-        }
-
-        /// <summary>
-        /// 在线版本: the settings row says the online edition (zxbb) is on.
-        /// </summary>
-        public static bool isZxbb(DataRow cfgRow)
-        {
-            return cfgRow.Table.Columns.Contains("zxbb") && BizFunction.StrToBool(cfgRow["zxbb"].ToString());
-        }
-
-        /// <summary>
-        /// 预审信息路径 in the settings row (ysxx_path), saved with the settings.
-        /// </summary>
-        public static void SetYsxxPath(DataRow cfgRow, string path)
-        {
-            if (cfgRow.Table.Columns.Contains("ysxx_path"))
-            {
-                cfgRow["ysxx_path"] = path;
-            }
-        }
-
-        /// <summary>
-        /// The folder the last 预审信息 came from, kept in the program's settings for the next time.
-        /// </summary>
-        public static void SaveYsxxPath(string path)
-        {
-            BizFunction.UpdateConfig("YsxxPath", path);
-        }
     }
 }

@@ -45,23 +45,6 @@ namespace IXTATIX.BusinessObject
         }
 
         /// <summary>
-        /// 解密解压: the package zipFile into the folder target; ret is 0 when it was unpacked, -1 when not.
-        /// </summary>
-        public static void Decry_zip(string zipFile, string target, ref int ret)
-        {
-            try
-            {
-                unZipFile(zipFile, target, true);
-                ret = 0;
-            }
-            catch (Exception ex)
-            {
-                WriteExceptionLog(ex);
-                ret = -1;
-            }
-        }
-
-        /// <summary>
         /// 反馈文件解压: the feedback package zipFile into the folder target; the names of the files unpacked.
         /// errCode is 0 when it was unpacked, -1 when not (then the list is empty).
         /// </summary>
@@ -127,18 +110,5 @@ namespace IXTATIX.BusinessObject
             return files;
         }
 
-        /// <summary>
-        /// 建临时文件夹: the folder name under parent (emptied first when clear), created; its path.
-        /// </summary>
-        public static string CreateTempFolder(string parent, string name, bool clear)
-        {
-            string path = Path.Combine(parent, name);
-            if (clear && Directory.Exists(path))
-            {
-                Directory.Delete(path, true);
-            }
-            Directory.CreateDirectory(path);
-            return path;
-        }
     }
 }

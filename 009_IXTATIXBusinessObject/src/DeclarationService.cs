@@ -60,17 +60,6 @@ namespace IXTATIX.BusinessObject
         }
 
         /// <summary>
-        /// Hands the declaration's data to every plug-in check.
-        /// </summary>
-        public void ChkDataService(object[] obj)
-        {
-            foreach (Action<object[]> act in _ChkServices)
-            {
-                act(obj);
-            }
-        }
-
-        /// <summary>
         /// Each plug-in check takes the header status the one before it returned; with no plug-in
         /// the status comes back as it was.
         /// </summary>

@@ -284,16 +284,6 @@ namespace IXTATIX.WinUI
             ((syscfg_info.t_syscfg_infoRow)row).telenet_address = value;
         }
 
-        internal static string GetCloudPwd(object row)
-        {
-            return ((syscfg_info.t_syscfg_infoRow)row).CloudPwd;
-        }
-
-        internal static void SetCloudPwd(object row, string value)
-        {
-            ((syscfg_info.t_syscfg_infoRow)row).CloudPwd = value;
-        }
-
         #endregion
 
         #region 单位信息 t_sysinf_info、邮件 t_sysmail_info

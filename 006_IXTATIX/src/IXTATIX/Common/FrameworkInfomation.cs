@@ -24,16 +24,11 @@ namespace IXTATIX.Common
         public static string DBPath;
         public const string LocalBaseName = "JSdotnet.db";
         public static string ServerBaseName = string.Empty;
-        public static string RestoreBaseName = string.Empty;
         public static string CloudDBPath;
         /// <summary>
         /// 数据连接刷新者；为空时由 dbDAL.RefreshConnection() 重建连接
         /// </summary>
         public static IRefreshConnection refCon;
-        /// <summary>
-        /// 数据库是否需要压缩
-        /// </summary>
-        public static bool need_vacuum = false;
         public static string SBPath = string.Empty;             //申报文件路径
         public static string ycFKPath = string.Empty;           //异常反馈文件路径
         public static string exportLocalDBF = string.Empty;     //导出本地DBF路径
@@ -60,7 +55,6 @@ namespace IXTATIX.Common
         public static string CurrCmCodeVesion = string.Empty;   //当前公用码版本
         public static string NewCmCodeVesion = string.Empty;    //最新公用码版本
         public static bool OnlineUpgradeSwitch = false;         //在线升级开关
-        public static bool OnlineUpgradeForced = false;         //强制在线升级
         public static DataSet DsSysVar;                         //系统参数
         public static DataSet DsSysVarHead;                     //系统版本头
         public static DataSet DsHelp;                           //版本说明
@@ -108,11 +102,7 @@ namespace IXTATIX.Common
         /// 申报种类：DZB、YSB、DYB 或某一申报的标题
         /// </summary>
         public static string YSB_DZYSB = string.Empty;
-        public static string TITLE_CKSH = "CKSH";
-        public static string TITLE_RDXXLS = "RDXXLS";
         public static bool JSorXX = false;
-        public static bool JSYCFK = false;
-        public static string SYSCODE = string.Empty;
         public static string pluVerType = string.Empty;         //插件版本类型
         public static string pluCountry = string.Empty;
         public static string pluPrintToPq = string.Empty;
@@ -128,8 +118,6 @@ namespace IXTATIX.Common
         /// 可付费功能：功能名 → 是否开通。未列出的功能按未开通处理。
         /// </summary>
         public static Dictionary<string, bool> FunctionForPay = new Dictionary<string, bool>();
-        public static bool isYGH = false;
-        public static bool isGreen = false;
         public static string isKFZY = string.Empty;
         public static bool Remote = false;                      //是否远程
         public static bool drzt = false;                        //导入状态
@@ -150,26 +138,13 @@ namespace IXTATIX.Common
         public static string XtjPrefix = string.Empty;
         public static string xxbq_ydcode_b = "xxbq_ydcode_b";
         public static string xxbq_ydcode_d = "xxbq_ydcode_d";
-        public static string A_XMID = string.Empty;
-        public static string F_XMID = string.Empty;
-        public static string F_BGDM = string.Empty;
-        public static string F_LSTS = string.Empty;
-        public static string F_SYKYRQ = string.Empty;
-        public static string T_BG_YWLB = string.Empty;
-        public static string T_BBDM_4001 = string.Empty;
         public static string HZMC = "HZMC";
         public static string SL = "SL";
         public static string FormName = string.Empty;
-        public static string ID_Checker = string.Empty;
-        public static string ID_Financechief = string.Empty;
-        public static string Id_Depart = string.Empty;
-        public static string Id_StoreRoom = string.Empty;
         /// <summary>
         /// 表名 → 备注最大长度
         /// </summary>
         public static Dictionary<string, int> Note_MaxLength = new Dictionary<string, int>();
-        public static Dictionary<string, string> OpenAlways_WorkFollow_DefinitionBillType = new Dictionary<string, string>();
-        public static Dictionary<string, string> StockInModeUploadVerdictCAIGOUSPJG = new Dictionary<string, string>();
         #endregion
 
         #region 云备份
@@ -177,18 +152,12 @@ namespace IXTATIX.Common
         public static bool isCloudBack = false;
         public static bool RemoteCloudCopyFile = false;
         public static OSSAccessDto ossAccessInfo;
-        public static Thread SilentThread;
-        public static int YunResult;
-        public static string NewFolderRoot = string.Empty;
         public static string CloudFileNameHeader_Auto = string.Empty;
         public static string CloudFileNameHeader_Manual = string.Empty;
         public static string CloudUrl_ServerName = string.Empty;
-        public static string CloudUrl_BackAccess = string.Empty;
-        public static string CloudUrl_ModifyPW = string.Empty;
         public static string CloudUrl_Registed = string.Empty;
         public static string CloudUrl_ResetPW = string.Empty;
         public static string CloudUrl_UserAuth = string.Empty;
-        public static string CloudUrl_ValidateEmail = string.Empty;
         public static string CloudUrl_ValidateMail = string.Empty;
         /// <summary>
         /// 复制数据库文件：{源文件, 目标名, 错误信息}；由界面层挂接
