@@ -5,6 +5,8 @@
 -- token (the decimal id), so those columns stand here under their tokens, each with the name its DataSet gives it in
 -- a comment; beside them stand the columns the program's SQL names in plain text. Texts and names therefore show as
 -- numbers. A typed DataSet's key column is its table's primary key: the data layer saves a table by it.
+-- The settings tables declare their typed DataSets' 32-bit integers INT (the driver reads INT as Int32, INTEGER as
+-- Int64), so the rows the settings screen reads back merge into its typed DataSets.
 
 -- 单位信息 (one row; sb_version is the declaration version the start reads before the registration check).
 CREATE TABLE t_sysinf_info (
@@ -23,8 +25,8 @@ CREATE TABLE t_sysinf_info (
     "263704" TEXT /* email */,
     "263718" TEXT /* tsdjz_no */,
     "263738" DATETIME /* tsdjz_fzrq */,
-    "263762" INTEGER /* bgd_mth */,
-    "263780" INTEGER /* yqshts */,
+    "263762" INT /* bgd_mth */,
+    "263780" INT /* yqshts */,
     "263796" TEXT /* ts_mode */,
     "263814" TEXT /* nsrlb */,
     "263828" TEXT /* js_mode */,
@@ -87,24 +89,24 @@ CREATE TABLE t_syscfg_info (
     "132740" TEXT /* net_data_path */,
     "132770" TEXT /* sb_path */,
     "132788" TEXT /* sys_backup_path */,
-    "132822" INTEGER /* qs_mode */,
-    "132840" INTEGER /* jl_kj_mode */,
-    "132864" INTEGER /* mdt_js_mode */,
-    "132890" INTEGER /* mdt_js_mode_a */,
+    "132822" INT /* qs_mode */,
+    "132840" INT /* jl_kj_mode */,
+    "132864" INT /* mdt_js_mode */,
+    "132890" INT /* mdt_js_mode_a */,
     "132920" TEXT /* telenet_address */,
     "132954" NUMERIC /* cbjc_Max */,
     "132974" NUMERIC /* cbjc_Min */,
-    "132994" INTEGER /* sb_month */,
-    "133014" INTEGER /* hxd_month */,
-    "133036" INTEGER /* set_zsl */,
+    "132994" INT /* sb_month */,
+    "133014" INT /* hxd_month */,
+    "133036" INT /* set_zsl */,
     "133054" BOOLEAN /* ycsb_set */,
     "133074" NUMERIC /* baqnt_fdbl */,
     "133098" NUMERIC /* baamt_fdbl */,
     "133122" BOOLEAN /* chk_notice */,
     "133146" TEXT /* bgdtz_date */,
-    "133170" INTEGER /* carry_bgd_no */,
-    "133198" INTEGER /* cq_month */,
-    "133218" INTEGER /* ixtatix_date */,
+    "133170" INT /* carry_bgd_no */,
+    "133198" INT /* cq_month */,
+    "133218" INT /* ixtatix_date */,
     "133240" BOOLEAN /* background */,
     "133264" TEXT /* ycsb_pass */,
     "133286" BOOLEAN /* chk_news */,
@@ -117,9 +119,9 @@ CREATE TABLE t_syscfg_info (
     "133430" TEXT /* txt_zf_bl */,
     "133452" TEXT /* dzkak_card */,
     "133476" TEXT /* dzkak_pwd */,
-    "133498" INTEGER /* opt_yf_bl */,
-    "133520" INTEGER /* opt_bf_bl */,
-    "133542" INTEGER /* opt_zf_bl */,
+    "133498" INT /* opt_yf_bl */,
+    "133520" INT /* opt_bf_bl */,
+    "133542" INT /* opt_zf_bl */,
     "133564" BOOLEAN /* read_dialog */,
     "133590" TEXT /* login_port */,
     "133614" TEXT /* hxdtz_date */,
@@ -149,7 +151,7 @@ CREATE TABLE t_syscfg_info (
     "134148" BOOLEAN /* sbAutoBackUp */,
     "946" TEXT /* txt_bgd_pwd */,
     "1088" BOOLEAN /* opt_ldlp_no */,
-    "1364" INTEGER /* pp_mode */,
+    "1364" INT /* pp_mode */,
     "1382" TEXT /* port_url */,
     "1402" TEXT /* port_url_index */,
     cfg_name TEXT,
@@ -161,6 +163,11 @@ CREATE TABLE t_syscfg_info (
     port_url_index TEXT
 );
 INSERT INTO t_syscfg_info VALUES ('', 0, '', 0, 0, '', '', '', 0, 0, 0, 0, '', 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, 0, 0, 0, '', 0, 0, 0, '', 0, '', '', '', '', '', 0, 0, 0, 0, '', '', 0, 0, '', 0, '', '', '', 0, 0, 0, '', '', '', 0, '', 0, 0, 0, 0, 0, '', '', 0, 0, '', 0, 0, '', '', '', '', '', '', '', '', '');
+
+-- The settings screen (Frm_SysCfg) reads the settings and the unit's row back after saving by its DataSets' names
+-- (SysService.GetSqlstr of the DataSet name); these views answer to those names.
+CREATE VIEW syscfg_info AS SELECT * FROM t_syscfg_info;
+CREATE VIEW sysinf_info AS SELECT * FROM t_sysinf_info;
 
 -- 主菜单: one row a menu item, the columns of DF_MenuItem. A row without Parent_Order is a top-level menu; the others
 -- stand under the row whose Menu_Order is their Parent_Order. Menu_Name is the command MenuLib.OpenFrm runs: the form
@@ -2165,13 +2172,15 @@ CREATE TABLE t_sysinf_kz (
     "id" TEXT
 );
 
--- sysmail_info.
+-- sysmail_info (one row, no mail account set; the settings screen reads and saves row 0). The DataSet has no key
+-- column of its own; the account (smtp_id) is the key the data layer saves the row by.
 CREATE TABLE t_sysmail_info (
-    "smtp_id" TEXT,
+    "smtp_id" TEXT PRIMARY KEY,
     "smtp_pass" TEXT,
     "pop3_id" TEXT,
     "pop3_pass" TEXT
 );
+INSERT INTO t_sysmail_info VALUES ('', '', '', '');
 
 -- tgbs_fk.
 CREATE TABLE t_tgbs_fk (

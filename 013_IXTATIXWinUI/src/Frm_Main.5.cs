@@ -88,7 +88,7 @@ namespace IXTATIX.WinUI
         }
 
         /// <summary>
-        /// 读取系统参数和单位信息
+        /// 读取系统参数、单位信息和邮件设置
         /// </summary>
         private void InitSysCfgInfo()
         {
@@ -96,6 +96,9 @@ namespace IXTATIX.WinUI
             sysinf_info sysInf = new sysinf_info();
             sysInf.Merge(SysService.GetData(sysInf, ""));
             SysInformation.dsSysInf = sysInf;
+            sysmail_info sysMail = new sysmail_info();
+            sysMail.Merge(SysService.GetData(sysMail, ""));
+            SysInformation.dsSysMail = sysMail;
             if (sysInf.t_sysinf_info.Rows.Count > 0 && string.IsNullOrEmpty(SysInformation.sb_ym))
             {
                 SysInformation.sb_ym = sysInf.t_sysinf_info[0].sb_ym;

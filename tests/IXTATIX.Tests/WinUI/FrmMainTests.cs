@@ -36,7 +36,7 @@ namespace IXTATIX.Tests.WinUI
             public bool Frm_SysMsgShow(string strMsg, string strTitle, SysMsgButtons msgbtn, SysMsgIcon msgicon) { Messages.Add(strMsg); return false; }
         }
 
-        // The settings and company tables take the typed DataSets' columns, with one row of empty values.
+        // The settings, company and mail tables take the typed DataSets' columns, with one row of empty values.
         private static void AddTableOf(SQLiteConnection conn, DataTable typed)
         {
             string columns = string.Join(", ", typed.Columns.Cast<DataColumn>().Select(c => "\"" + c.ColumnName + "\""));
@@ -58,6 +58,7 @@ namespace IXTATIX.Tests.WinUI
                 conn.Open();
                 AddTableOf(conn, new syscfg_info().t_syscfg_info);
                 AddTableOf(conn, new sysinf_info().t_sysinf_info);
+                AddTableOf(conn, new sysmail_info().t_sysmail_info);
                 // The home page's tables, empty (the main window opens the home page).
                 foreach (DataTable home in new DataTable[] { new ClassInfo().t_zbtxfx_info, new ItemInfo().t_ckzbxf_info, new t_ckscore_info()._t_ckscore_info })
                 {
@@ -174,6 +175,44 @@ namespace IXTATIX.Tests.WinUI
                 Frm_Base cmdy = (Frm_Base)SysService.SysMenuLib.FrmIsOpen("cmdy_info");
                 Assert.Equal("computers", cmdy.Controls.Find("cmname", true)[0].Text);
                 Assert.Equal("1.0", SysService.SysMenuLib.FrmIsOpen("sysinf_info").Controls.Find("264164", true)[0].Text);
+                main.Close();
+            }
+        }
+
+        private static T Field<T>(Form frm, string name)
+        {
+            return (T)frm.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+        }
+
+        // The settings screen saves through its own Save button: the start reads the settings row the test puts into the
+        // database, a carried-number option picked on the screen goes into the shared settings row, and Save writes the
+        // tables and reads them back. Under the hidden-strings stand-in the screen's Load stops at BindControls (it binds
+        // control properties named by hidden strings, "49720"), so no field shows its stored value: the data folder is
+        // typed in, as it would show.
+        [Fact]
+        public void SettingsScreenSavesAChangedOptionToTheDatabase()
+        {
+            NewProgramFolder();
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            syscfg_info.t_syscfg_infoDataTable cfg = new syscfg_info().t_syscfg_info;
+            SysDataBiz.ExecuteNonQuery("update t_syscfg_info set \"" + cfg.ixtatix_dateColumn.ColumnName + "\" = ?, \"" + cfg.bgdtz_dateColumn.ColumnName
+                + "\" = ?, \"" + cfg.carry_bgd_noColumn.ColumnName + "\" = ?", 15, "2024-05-01", 1);
+            using (Frm_Main main = new Frm_Main())
+            {
+                main.Show();
+                Application.DoEvents();
+                Frm_SysCfg frm = new Frm_SysCfg();
+                frm.Show(main);
+                Field<RadioButton>(frm, "carryBgdNoRadioButton2").PerformClick();
+                Field<TextBox>(frm, "AppBaseTextBox").Text = Path.Combine(dir, "data");
+                syscfg_info before = SysInformation.dsSysCfg;
+                Field<Button>(frm, "btnSave").PerformClick();
+
+                Assert.Equal(2, Convert.ToInt32(SysDataBiz.ExecuteScalar("select \"" + cfg.carry_bgd_noColumn.ColumnName + "\" from t_syscfg_info")));
+                Assert.NotSame(before, SysInformation.dsSysCfg);
+                Assert.Equal(2, SysInformation.dsSysCfg.t_syscfg_info[0].carry_bgd_no);
+                Assert.Equal(HomePageNotices, ((RecordedMessages)MessageShow.MsgShow).Messages);
+                Assert.True(frm.IsDisposed);
                 main.Close();
             }
         }
