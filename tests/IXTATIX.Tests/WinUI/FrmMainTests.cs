@@ -179,11 +179,6 @@ namespace IXTATIX.Tests.WinUI
             }
         }
 
-        private static T Field<T>(Form frm, string name)
-        {
-            return (T)frm.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
-        }
-
         // The settings screen saves through its own Save button: the start reads the settings row the test puts into the
         // database, a carried-number option picked on the screen goes into the shared settings row, and Save writes the
         // tables and reads them back. Under the hidden-strings stand-in the screen's Load stops at BindControls (it binds
@@ -203,10 +198,10 @@ namespace IXTATIX.Tests.WinUI
                 Application.DoEvents();
                 Frm_SysCfg frm = new Frm_SysCfg();
                 frm.Show(main);
-                Field<RadioButton>(frm, "carryBgdNoRadioButton2").PerformClick();
-                Field<TextBox>(frm, "AppBaseTextBox").Text = Path.Combine(dir, "data");
+                BackupPrintPdfTests.Field<RadioButton>(frm, "carryBgdNoRadioButton2").PerformClick();
+                BackupPrintPdfTests.Field<TextBox>(frm, "AppBaseTextBox").Text = Path.Combine(dir, "data");
                 syscfg_info before = SysInformation.dsSysCfg;
-                Field<Button>(frm, "btnSave").PerformClick();
+                BackupPrintPdfTests.Field<Button>(frm, "btnSave").PerformClick();
 
                 Assert.Equal(2, Convert.ToInt32(SysDataBiz.ExecuteScalar("select \"" + cfg.carry_bgd_noColumn.ColumnName + "\" from t_syscfg_info")));
                 Assert.NotSame(before, SysInformation.dsSysCfg);

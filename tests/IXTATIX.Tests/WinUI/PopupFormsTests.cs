@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using IXTATIX.Common;
 using IXTATIX.WinUI;
@@ -8,20 +7,15 @@ namespace IXTATIX.Tests.WinUI
 {
     public class PopupFormsTests
     {
-        private static T Field<T>(Form frm, string name)
-        {
-            return (T)frm.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
-        }
-
         [Fact]
         public void BatchDialogHandsBackTheMonthAndATwoDigitBatch()
         {
             using (Frm_TZTS frm = new Frm_TZTS())
             {
                 frm.Show();
-                Field<TextBox>(frm, "txt_ym").Text = "202403";
-                Field<TextBox>(frm, "txt_pc").Text = "7";
-                Field<Button>(frm, "btn_YES").PerformClick();
+                BackupPrintPdfTests.Field<TextBox>(frm, "txt_ym").Text = "202403";
+                BackupPrintPdfTests.Field<TextBox>(frm, "txt_pc").Text = "7";
+                BackupPrintPdfTests.Field<Button>(frm, "btn_YES").PerformClick();
 
                 Assert.Equal(DialogResult.Yes, frm.DialogResult);
                 Assert.Equal("202403", UIBackStatus.txtsb_ym);
