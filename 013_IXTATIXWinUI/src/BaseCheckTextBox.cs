@@ -26,7 +26,7 @@ namespace IXTATIX.WinUI
         private Color _enableBackColor = SystemColors.Window;
         private Color _enableForeColor = SystemColors.WindowText;
         private bool _settingStateColor;
-        private int _precision = 2;
+        private int _precision;
         private int _maxByteLength;
         private string _splitString = "";
         private string _tipMessage = "";
@@ -219,7 +219,7 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 数值型输入的小数位数
         /// </summary>
-        [DefaultValue(2)]
+        [DefaultValue(0)]
         public int Precision
         {
             get { return _precision; }

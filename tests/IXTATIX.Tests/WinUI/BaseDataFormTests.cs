@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -32,22 +31,19 @@ namespace IXTATIX.Tests.WinUI
             typeof(Frm_Base).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
         }
 
+        // A text column's field keeps what is typed into it: entering the field reformats only a field that has a
+        // precision (a decimal column's), leaving it only a number column's, and Save writes the text as typed.
         [Fact]
-        public void CodeTableForm_AddsARowThroughAddAndSave()
+        public void CodeTableForm_AddsARowWithTheTextTypedIntoItsFields()
         {
-            Directory.CreateDirectory(dir);
-            using (var conn = new SQLiteConnection("Data Source=" + Path.Combine(dir, "JSdotnet.db")))
-            {
-                conn.Open();
-                foreach (string sql in new[] {
-                    "create table t_cmdy_info (cmdy_ID text primary key, sb_ym text, sb_no text, bgd_no text, dlzm_no text, sb_date datetime,"
-                    + " lj_date datetime, cmcode text, cmname text, tsl numeric, tz_cmcode text, tz_cmname text, tz_tsl numeric, note text,"
-                    + " tbrq datetime, sb_flag text, sh_flag text, flag text, bsy text, UpdateTime text)",
-                    "insert into t_cmdy_info (cmdy_ID, cmcode, cmname, tsl, tz_tsl) values ('a1', '0101', 'old', 13, 9)" })
-                    using (var cmd = new SQLiteCommand(sql, conn)) cmd.ExecuteNonQuery();
-            }
+            string savedAppBase = FrameworkInfomation.AppBase;
+            Directory.CreateDirectory(Path.Combine(dir, "Schema"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema", "JSdotnet.sql"), Path.Combine(dir, "Schema", "JSdotnet.sql"));
+            FrameworkInfomation.AppBase = dir;
             FrameworkInfomation.DBPath = dir;
-            DbHelperSQL.RefreshConnection();
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            FrameworkInfomation.AppBase = savedAppBase;
+            SysDataBiz.ExecuteNonQuery("insert into t_cmdy_info (cmdy_ID, cmcode, cmname) values (?, ?, ?)", "a1", "0101", "old");
 
             using (Form host = new Form())
             {
@@ -58,9 +54,9 @@ namespace IXTATIX.Tests.WinUI
                 host.Show();
                 MenuLib lib = new MenuLib(host, dock);
                 SysService.SysMenuLib = lib;
-                lib.MenuItems["mnuCmdy"] = new DF_MenuItem("mnuCmdy", "01", "Correspondence", "cmdy_info", "Frm_Base", "");
+                lib.MenuItems["cmdy_info"] = new DF_MenuItem("cmdy_info", "0603", "cmdy_info", "cmdy_info", "Frm_Base", "");
 
-                Frm_Base frm = Assert.IsType<Frm_Base>(lib.OpenFrm("mnuCmdy"));
+                Frm_Base frm = Assert.IsType<Frm_Base>(lib.OpenFrm("cmdy_info"));
                 Application.DoEvents();
                 Assert.Single(frm.ds_info.Tables[0].Rows);
                 Assert.Equal("old", frm.Controls.Find("cmname", true)[0].Text);
@@ -68,12 +64,21 @@ namespace IXTATIX.Tests.WinUI
                 Run(frm, "f_Add");
                 Assert.Equal(OperatingMode.Update, frm.Mode);
                 frm.Controls.Find("cmcode", true)[0].Text = "0202";
-                frm.Controls.Find("cmname", true)[0].Text = "new";
+                foreach (string[] typed in new[] { new[] { "sb_ym", "202611" }, new[] { "bgd_no", "1234567890123" }, new[] { "cmname", "laptop" } })
+                {
+                    Control field = frm.Controls.Find(typed[0], true)[0];
+                    Assert.True(field.Focus());
+                    field.Text = typed[1];
+                    Assert.True(frm.Controls.Find("cmcode", true)[0].Focus());
+                    Assert.Equal(typed[1], field.Text);
+                }
                 Run(frm, "f_Save");
 
                 Assert.Equal(OperatingMode.View, frm.Mode);
                 Assert.Equal(2L, SysDataBiz.ExecuteScalar("select count(*) from t_cmdy_info"));
-                Assert.Equal("new", SysDataBiz.ExecuteScalar("select cmname from t_cmdy_info where cmcode = '0202'"));
+                Assert.Equal("laptop", SysDataBiz.ExecuteScalar("select cmname from t_cmdy_info where cmcode = '0202'"));
+                Assert.Equal("202611", SysDataBiz.ExecuteScalar("select sb_ym from t_cmdy_info where cmcode = '0202'"));
+                Assert.Equal("1234567890123", SysDataBiz.ExecuteScalar("select bgd_no from t_cmdy_info where cmcode = '0202'"));
                 Assert.NotEqual("", SysDataBiz.ExecuteScalar("select cmdy_ID from t_cmdy_info where cmcode = '0202'").ToString());
                 frm.Close();
             }
