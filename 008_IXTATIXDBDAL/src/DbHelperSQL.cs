@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
 using System.IO;
+using System.Text.RegularExpressions;
 using IXTATIX.Common;
 
 namespace IXTATIX.DBDAL
@@ -117,13 +118,19 @@ namespace IXTATIX.DBDAL
             return ds;
         }
 
+        /// <summary>
+        /// A batch may end a statement at a line break, as a server's batch does ("delete ...\ndelete ..."): a line that
+        /// begins another statement then ends the one before it, as ';' does in SQLite, and the statements run one by one.
+        /// </summary>
         public static int ExecuteNonQuery(string sqlStr, params object[] pam)
         {
-            using (SQLiteCommand cmd = CreateCommand(Connection, sqlStr, pam))
+            using (SQLiteCommand cmd = CreateCommand(Connection, StatementBreak.Replace(sqlStr, ";\n"), pam))
             {
                 return cmd.ExecuteNonQuery();
             }
         }
+
+        private static readonly Regex StatementBreak = new Regex(@"(?<![;\s])\s*[\r\n]+\s*(?=(insert|update|delete|create|drop|alter)\s)", RegexOptions.IgnoreCase);
 
         /// <summary>
         /// Runs the statements as one transaction, like ExecuteSqlTran.

@@ -207,7 +207,6 @@ INSERT INTO t_sys_menu VALUES
     ('Frm_CkbgdToIxtatix', '0112', 'Frm_CkbgdToIxtatix', '', '01', 'Frm_CkbgdToIxtatix', '', 'N', 'Y', '', '', '', ''),
     ('Frm_plxg', '0113', 'Frm_plxg', '', '01', 'Frm_plxg', '', 'N', 'Y', '', '', '', ''),
     ('Frm_TZTS', '0114', 'Frm_TZTS', '', '01', 'Frm_TZTS', '', 'N', 'Y', '', '', '', ''),
-    ('Frm_UpdateHlDDC', '0115', 'Frm_UpdateHlDDC', '', '01', 'Frm_UpdateHlDDC', '', 'N', 'Y', '', '', '', ''),
     ('Frm_Qrdsbsj', '0116', 'Frm_Qrdsbsj', '', '01', 'Frm_Qrdsbsj', '', 'N', 'Y', '', '', '', ''),
     ('Frm_SJTZ', '0117', 'Frm_SJTZ', '', '01', 'Frm_SJTZ', '', 'N', 'Y', '', '', '', ''),
     ('Frm_SCYSB', '0201', 'Frm_SCYSB', '', '02', 'Frm_SCYSB', '', 'N', 'Y', '', '', '', ''),
@@ -2686,7 +2685,18 @@ CREATE TABLE t_zyjy_fk (
 );
 
 -- The tables only the code's SQL names (no typed DataSet holds them), under the columns it names. Left out:
--- t_fpk_info and t_jkbgd_info, of which the code names no column (a count; a table of downloaded columns).
+-- t_jkbgd_info, of which the code names no column (a table of downloaded columns).
+
+-- BusinessUtil.GetPxsUseCount counts its rows (the menu command Check_FPK); the code names none of its columns, so it
+-- holds its key alone.
+CREATE TABLE t_fpk_info (
+    "fpk_ID" TEXT PRIMARY KEY
+);
+
+-- MenuBusiness.Del_temp deletes its rows by page title.
+CREATE TABLE sb_script_relation_info (
+    "page_title" TEXT
+);
 
 -- BusinessDataBiz.20, .21: the recognition record as the XML import writes it (the columns of rdxx_info).
 CREATE TABLE t_rdxx (

@@ -48,6 +48,17 @@ namespace IXTATIX.Tests.DBDAL
             Assert.Equal(0, DataBiz.Check_toHistory(3, 0));
         }
 
+        // A line that begins a statement ends the one before it; a statement written over several lines stays one, and the
+        // values fill the ? of each statement in turn.
+        [Fact]
+        public void ExecuteNonQuery_RunsABatchJoinedByLineBreaks_StatementByStatement()
+        {
+            MakeDb("create table zy (id int, sb_ym text)", "insert into zy values (1, '202401'), (2, '202402'), (3, '202403')");
+
+            Assert.Equal(3, SysDataBiz.ExecuteNonQuery("update zy\r\n  set sb_ym = ?\r\n  where id = ?\r\ndelete from zy where id = ?\ndelete from zy where id = 3;\ndelete from zy where id = 9", "x", 1, 2));
+            Assert.Equal("1x", SysDataBiz.ExecuteScalar("select group_concat(id || sb_ym) from zy"));
+        }
+
         [Fact]
         public void Upd_cxsb_flag_MarksEmptyRows_NarrowedByTheExtraCondition()
         {

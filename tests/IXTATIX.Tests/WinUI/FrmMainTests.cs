@@ -179,6 +179,29 @@ namespace IXTATIX.Tests.WinUI
             }
         }
 
+        // The commands of 命令 over the tables the shipped schema holds for them: Check_FPK counts the sorting numbers, and
+        // Del_temp's two deletes, which its SQL joins by a line break as a server's batch does, each run.
+        [Fact]
+        public void CommandMenuCountsTheSortingNumbersAndDeletesTheTemporaryScriptRows()
+        {
+            NewProgramFolder();
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            SysDataBiz.ExecuteNonQuery("insert into sb_script_relation_info (page_title) values (?), (?), (?)", "{0}", "1获取期初发票数2", "kept");
+            using (Frm_Main main = new Frm_Main())
+            {
+                main.Show();
+                Application.DoEvents();
+
+                ToolStripMenuItem commands = (ToolStripMenuItem)main.MainMenuStrip.Items["mnuCmd"];
+                commands.DropDownItems["Check_FPK"].PerformClick();
+                commands.DropDownItems["Del_temp"].PerformClick();
+
+                Assert.Equal("kept", SysDataBiz.ExecuteScalar("select group_concat(page_title) from sb_script_relation_info"));
+                Assert.Equal(HomePageNotices, ((RecordedMessages)MessageShow.MsgShow).Messages);
+                main.Close();
+            }
+        }
+
         // The settings screen saves through its own Save button: the start reads the settings row the test puts into the
         // database, a carried-number option picked on the screen goes into the shared settings row, and Save writes the
         // tables and reads them back. Under the hidden-strings stand-in the screen's Load stops at BindControls (it binds
