@@ -2845,3 +2845,66 @@ CREATE TABLE t_contract_info (
     "contractid" TEXT,
     "projectname" TEXT
 );
+
+-- The named queries of the matching of declarations to invoices (menu command bgd_fpcode_pp): BusinessDataBiz
+-- .bgd_fpcode_pp reads them by name (select * from <name>). Their columns stand under the names the matching forms read:
+-- Frm_Bgd_fpcode_pp's and MenuBusiness's hidden names as tokens, Frm_tsjh_qnt_pp's PCH, Frm_Bgd_Fpcode_PP_New's code,
+-- name, spec and field1-field3. A token draws on a table column where the form's code names it in plain text (the
+-- properties of its grouped matches: bgd_no, cmcode, cmname, hgcmname, lj_date, usd_amt, usd_hl, cmunit, fpcode_ID,
+-- fp_dm, fp_no, sl, each read under the same token); the code names no source for the others, which are constants:
+-- text '', numbers 0, dates NULL, the tick (34044) 0 until the user ticks a row, and the two used marks (36188, 36720)
+-- '' until a match uses the row. SQLite types a view column only where it names a table column, and the forms read
+-- the tick as yes/no and the numbers as decimals, so the typed constants come from the one row of t_pp_const.
+CREATE TABLE t_pp_const (
+    "no" BOOLEAN,
+    "zero" NUMERIC,
+    "none" DATETIME
+);
+INSERT INTO t_pp_const VALUES (0, 0, NULL);
+
+-- The declaration lines. Frm_Bgd_Fpcode_PP_New's columns come first: it copies Get_check_sum's rows into this
+-- view's shape by position.
+CREATE VIEW Get_bgd_fpcode_pp AS SELECT
+    '' AS "code", '' AS "name", '' AS "spec", '' AS "field1", '' AS "field2", '' AS "field3",
+    k."no" AS "34044",
+    b."254" AS "9116" /* bgd_no */,
+    '' AS "35238" /* joined to the number with a separator */,
+    b."326" AS "25292" /* cmcode */,
+    b."342" AS "33086" /* cmname */,
+    b."358" AS "35772" /* hgcmname */,
+    k."zero" AS "35386" /* the quantity the match takes */,
+    b."216" AS "35276" /* lj_date */,
+    b."522" AS "33430" /* usd_amt */,
+    b."506" AS "33448" /* usd_hl */,
+    '' AS "36188", '' AS "36720", '' AS "PCH"
+FROM t_ckbgd_info b CROSS JOIN t_pp_const k;
+
+-- The invoices. The form refuses an invoice whose amount (34264) is not above the amount matched before (36234).
+CREATE VIEW Get_fpcode AS SELECT
+    k."no" AS "34044",
+    f."fpcode_ID" AS "35516",
+    f."fp_dm" AS "34124",
+    f."fp_no" AS "34194",
+    k."zero" AS "34264", k."zero" AS "36234",
+    '' AS "36690",
+    k."none" AS "36708",
+    f."sl" AS "34328",
+    '' AS "36188", '' AS "36720", '' AS "PCH"
+FROM t_fpcode_info f CROSS JOIN t_pp_const k;
+
+-- The commodity codes the match takes names, units and rates from, with their period of validity (36014-36032).
+CREATE VIEW Get_aimcode AS SELECT
+    '' AS "code", '' AS "name",
+    c."cmcode" AS "25292",
+    c."cmname" AS "33086",
+    c."cmunit" AS "35850",
+    k."none" AS "36014", k."none" AS "36032",
+    k."zero" AS "36052", '' AS "36066"
+FROM t_cmcode_info c CROSS JOIN t_pp_const k;
+
+-- The business types (ywlxcode_mb): the form looks rows up by the names typed into the business-type box and joins
+-- their codes (37180) into the matches' ywlx.
+CREATE VIEW Get_sys_type AS SELECT '' AS "37180" FROM t_ywlxcode_info;
+
+-- The list the form picks the matches' dpcode (35716) from: no table of this file holds one, so no rows.
+CREATE VIEW Get_check_sum AS SELECT '' AS "code", '' AS "35716" WHERE 0;

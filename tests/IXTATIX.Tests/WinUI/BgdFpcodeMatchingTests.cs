@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,38 +13,25 @@ using Xunit;
 
 namespace IXTATIX.Tests.WinUI
 {
-    // Matching declarations to invoices: the rows come from SQLite through the form's business call (BusinessDataBiz.bgd_fpcode_pp),
-    // the commit builds the matched rows and hands them to the quantity dialog (Frm_tsjh_qnt_pp), where the test reads them.
-    // The form reads its columns under their hidden names, which the stand-in answers as the id in decimal, so the test's tables
-    // name their columns that way.
+    // Matching declarations to invoices: the rows come from the database made from the shipped schema, through the form's
+    // business call (BusinessDataBiz.bgd_fpcode_pp) and the schema's views; the commit builds the matched rows and hands them
+    // to the quantity dialog (Frm_tsjh_qnt_pp), where the test reads them. The form reads its columns under their hidden
+    // names, which the stand-in answers as the id in decimal.
     [Collection("SQLite database")]
     public class BgdFpcodeMatchingTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "fpcode-pp-" + Path.GetRandomFileName());
+        private readonly string savedAppBase = FrameworkInfomation.AppBase;
 
         private static string C(int id)
         {
             return KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(id);
         }
 
-        private void MakeDb(params string[] sql)
-        {
-            Directory.CreateDirectory(dir);
-            using (var conn = new SQLiteConnection("Data Source=" + Path.Combine(dir, "JSdotnet.db")))
-            {
-                conn.Open();
-                foreach (string s in sql)
-                {
-                    using (var cmd = new SQLiteCommand(s, conn)) cmd.ExecuteNonQuery();
-                }
-            }
-            FrameworkInfomation.DBPath = dir;
-            DbHelperSQL.RefreshConnection();
-        }
-
         public void Dispose()
         {
             MessageShow.MsgShow = savedMsgShow;
+            FrameworkInfomation.AppBase = savedAppBase;
             Directory.Delete(dir, true);
         }
 
@@ -69,31 +55,48 @@ namespace IXTATIX.Tests.WinUI
             MessageShow.MsgShow = messages;
         }
 
-        // The declaration lines and invoices the business call reads: each value list is one row in the columns below.
-        private void MakeRows(string[] bgdRows, string[] fpRows)
-        {
-            List<string> sql = new List<string>();
-            sql.Add("create table Get_bgd_fpcode_pp (\"34044\" boolean, \"9116\" text, \"35238\" text, \"25292\" text, \"33086\" text, \"35772\" text, " +
-                "\"35386\" decimal, \"35276\" datetime, \"33430\" decimal, \"33448\" decimal, \"36188\" text, \"36720\" text, PCH text)");
-            sql.AddRange(bgdRows.Select(r => "insert into Get_bgd_fpcode_pp values (" + r + ", '', '', 'P1')"));
-            sql.Add("create table Get_fpcode (\"34044\" boolean, \"35516\" text, \"34124\" text, \"34194\" text, \"34264\" decimal, \"36234\" decimal, " +
-                "\"36690\" text, \"36708\" datetime, \"34328\" decimal, \"36188\" text, \"36720\" text, PCH text)");
-            sql.AddRange(fpRows.Select(r => "insert into Get_fpcode values (" + r + ", '', '', 'P1')"));
-            sql.Add("create table Get_sys_type (\"37180\" text)");
-            sql.Add("create table Get_check_sum (\"35716\" text)");
-            MakeDb(sql.ToArray());
-        }
-
-        // Loads the rows through the form's business call, commits the ticked ones for 2024-01 batch 01, and returns the matched
+        // Makes the database from the shipped schema, puts the declaration lines (ticked, bgd_no, the number joined to it, cmcode,
+        // cmname, hgcmname, quantity, lj_date, usd_amt, usd_hl) into t_ckbgd_info and the invoices (ticked, fpcode_ID, fp_dm,
+        // fp_no, amount, sl) into t_fpcode_info, and loads them through the form's business call. The views give the tick,
+        // the joined number, the quantity and the amount as constants (no code names their source), so the rows are ticked
+        // and those filled in the loaded tables. Then commits the ticked rows for 2024-01 batch 01 and returns the matched
         // rows the quantity dialog was shown (null when it was not shown); the dialog is cancelled.
-        private DataTable CommitMatch()
+        private DataTable CommitMatch(object[][] bgdRows, object[][] fpRows)
         {
+            Directory.CreateDirectory(Path.Combine(dir, "Schema"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema", "JSdotnet.sql"), Path.Combine(dir, "Schema", "JSdotnet.sql"));
+            FrameworkInfomation.AppBase = dir;
+            FrameworkInfomation.DBPath = dir;
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            for (int i = 0; i < bgdRows.Length; i++)
+            {
+                object[] r = bgdRows[i];
+                SysDataBiz.ExecuteNonQuery("insert into t_ckbgd_info (\"161900\", \"254\", \"326\", \"342\", \"358\", \"216\", \"522\", \"506\") values (?, ?, ?, ?, ?, ?, ?, ?)",
+                    "L" + i, r[1], r[3], r[4], r[5], r[7], r[8], r[9]);
+            }
+            foreach (object[] r in fpRows)
+            {
+                SysDataBiz.ExecuteNonQuery("insert into t_fpcode_info (fpcode_ID, fp_dm, fp_no, sl) values (?, ?, ?, ?)", r[1], r[2], r[3], r[5]);
+            }
+
             object[] paras = new object[6];
             paras[5] = new Dictionary<string, object>();
             BusinessDataBiz.bgd_fpcode_pp(paras);
+            DataTable lines = (DataTable)paras[3], invoices = (DataTable)paras[4];
+            for (int i = 0; i < bgdRows.Length; i++)
+            {
+                lines.Rows[i][C(34044)] = bgdRows[i][0];
+                lines.Rows[i][C(35238)] = bgdRows[i][2];
+                lines.Rows[i][C(35386)] = bgdRows[i][6];
+            }
+            for (int i = 0; i < fpRows.Length; i++)
+            {
+                invoices.Rows[i][C(34044)] = fpRows[i][0];
+                invoices.Rows[i][C(34264)] = fpRows[i][4];
+            }
 
             DataTable matched = null;
-            using (Frm_Bgd_fpcode_pp frm = new Frm_Bgd_fpcode_pp((DataTable)paras[3], (DataTable)paras[4], (DataTable)paras[1], (DataTable)paras[0], (DataTable)paras[2]))
+            using (Frm_Bgd_fpcode_pp frm = new Frm_Bgd_fpcode_pp(lines, invoices, (DataTable)paras[1], (DataTable)paras[0], (DataTable)paras[2]))
             using (Timer timer = new Timer())
             {
                 frm.Controls.Find("oOcB1Ef1UJ", true)[0].Text = "202401";
@@ -119,15 +122,13 @@ namespace IXTATIX.Tests.WinUI
         [Fact]
         public void Commit_MatchesEachTickedDeclarationLineToTheTickedInvoice()
         {
-            MakeRows(new[] {
-                    "1, 'B001', '1', 'C1', 'N1', 'H1', 10, '2024-01-05', 100, 7.1",
-                    "1, 'B001', '2', 'C2', 'N2', 'H2', 15, '2024-01-05', 150, 7.1",
-                    "0, 'B002', '1', 'C3', 'N3', 'H3', 20, '2024-01-06', 200, 7.1" },
+            DataTable matched = CommitMatch(new[] {
+                    new object[] { true, "B001", "1", "C1", "N1", "H1", 10m, "2024-01-05", 100m, 7.1m },
+                    new object[] { true, "B001", "2", "C2", "N2", "H2", 15m, "2024-01-05", 150m, 7.1m },
+                    new object[] { false, "B002", "1", "C3", "N3", "H3", 20m, "2024-01-06", 200m, 7.1m } },
                 new[] {
-                    "1, 'F1', '3100', '0001', 1000, 0, 'S1', '2024-01-02', 13",
-                    "0, 'F2', '3100', '0002', 500, 0, 'S2', '2024-01-03', 13" });
-
-            DataTable matched = CommitMatch();
+                    new object[] { true, "F1", "3100", "0001", 1000m, 13m },
+                    new object[] { false, "F2", "3100", "0002", 500m, 13m } });
 
             Assert.NotNull(matched);
             Assert.Equal(new[] { "B001" + C(1394) + "01", "B001" + C(1394) + "02" }, matched.AsEnumerable().Select(r => r.Field<string>(C(9116))));
@@ -145,12 +146,10 @@ namespace IXTATIX.Tests.WinUI
         [Fact]
         public void Commit_WithMoreInvoicesThanLines_MakesOneRowPerInvoice_AndPutsTheLineOnTheFirst()
         {
-            MakeRows(new[] { "1, 'B001', '3', 'C1', 'N1', 'H1', 12, '2024-01-05', 100, 7.1" },
+            DataTable matched = CommitMatch(new[] { new object[] { true, "B001", "3", "C1", "N1", "H1", 12m, "2024-01-05", 100m, 7.1m } },
                 new[] {
-                    "1, 'F1', '3100', '0001', 600, 0, 'S1', '2024-01-02', 13",
-                    "1, 'F2', '3100', '0002', 400, 0, 'S2', '2024-01-03', 13" });
-
-            DataTable matched = CommitMatch();
+                    new object[] { true, "F1", "3100", "0001", 600m, 13m },
+                    new object[] { true, "F2", "3100", "0002", 400m, 13m } });
 
             Assert.NotNull(matched);
             Assert.Equal(new[] { "31000001", "31000002" }, matched.AsEnumerable().Select(r => r.Field<string>(C(35662))));
