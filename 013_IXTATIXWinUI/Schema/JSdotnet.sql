@@ -2859,12 +2859,14 @@ CREATE TABLE t_contract_info (
 -- The named queries of the matching of declarations to invoices (menu command bgd_fpcode_pp): BusinessDataBiz
 -- .bgd_fpcode_pp reads them by name (select * from <name>). Their columns stand under the names the matching forms read:
 -- Frm_Bgd_fpcode_pp's and MenuBusiness's hidden names as tokens, Frm_tsjh_qnt_pp's PCH, Frm_Bgd_Fpcode_PP_New's code,
--- name, spec and field1-field3. A token draws on a table column where the form's code names it in plain text (the
--- properties of its grouped matches: bgd_no, cmcode, cmname, hgcmname, lj_date, usd_amt, usd_hl, cmunit, fpcode_ID,
--- fp_dm, fp_no, sl, each read under the same token); the code names no source for the others, which are constants:
--- text '', numbers 0, dates NULL, the tick (34044) 0 until the user ticks a row, and the two used marks (36188, 36720)
--- '' until a match uses the row. SQLite types a view column only where it names a table column, and the forms read
--- the tick as yes/no and the numbers as decimals, so the typed constants come from the one row of t_pp_const.
+-- name, spec and field1-field3. A token draws on a table column where the form's code names it in plain text: the
+-- properties of its grouped matches (bgd_no, cmcode, cmname, hgcmname, lj_date, usd_amt, usd_hl, cmunit, fpcode_ID,
+-- fp_dm, fp_no, sl, each read under the same token), the locals it reads a token into (fpAmt, ghfnsNo, kpDate, bgdQnt)
+-- and what it does with a value (the line's number joined to bgd_no; a code's validity window, refund rate and tax
+-- rate text). The code names no source for the others, which are constants: text '', numbers 0, dates NULL, the tick
+-- (34044) 0 until the user ticks a row, and the two used marks (36188, 36720) '' until a match uses the row. SQLite
+-- types a view column only where it names a table column, and the forms read the tick as yes/no and the numbers as
+-- decimals, so the typed constants come from the one row of t_pp_const.
 CREATE TABLE t_pp_const (
     "no" BOOLEAN,
     "zero" NUMERIC,
@@ -2878,11 +2880,11 @@ CREATE VIEW Get_bgd_fpcode_pp AS SELECT
     '' AS "code", '' AS "name", '' AS "spec", '' AS "field1", '' AS "field2", '' AS "field3",
     k."no" AS "34044",
     b."254" AS "9116" /* bgd_no */,
-    '' AS "35238" /* joined to the number with a separator */,
+    b."232174" AS "35238" /* spxh: the line's number, joined to bgd_no */,
     b."326" AS "25292" /* cmcode */,
     b."342" AS "33086" /* cmname */,
     b."358" AS "35772" /* hgcmname */,
-    k."zero" AS "35386" /* the quantity the match takes */,
+    b."161920" AS "35386" /* fd_qnt: the line's quantity (bgdQnt), in the code's unit */,
     b."216" AS "35276" /* lj_date */,
     b."522" AS "33430" /* usd_amt */,
     b."506" AS "33448" /* usd_hl */,
@@ -2895,9 +2897,9 @@ CREATE VIEW Get_fpcode AS SELECT
     f."fpcode_ID" AS "35516",
     f."fp_dm" AS "34124",
     f."fp_no" AS "34194",
-    k."zero" AS "34264", k."zero" AS "36234",
-    '' AS "36690",
-    k."none" AS "36708",
+    f."je" AS "34264" /* fpAmt */, k."zero" AS "36234" /* the amount matched before */,
+    f."xfswsbh" AS "36690" /* ghfnsNo: the supplier's tax number */,
+    f."kprq" AS "36708" /* kpDate */,
     f."sl" AS "34328",
     '' AS "36188", '' AS "36720", '' AS "PCH"
 FROM t_fpcode_info f CROSS JOIN t_pp_const k;
@@ -2908,9 +2910,9 @@ CREATE VIEW Get_aimcode AS SELECT
     c."cmcode" AS "25292",
     c."cmname" AS "33086",
     c."cmunit" AS "35850",
-    k."none" AS "36014", k."none" AS "36032",
-    k."zero" AS "36052", '' AS "36066"
-FROM t_cmcode_info c CROSS JOIN t_pp_const k;
+    c."ksrq" AS "36014", c."jsrq" AS "36032" /* the validity window */,
+    c."cmtsl" AS "36052" /* the refund rate */, c."zssl_set" AS "36066" /* the tax rate, as text */
+FROM t_cmcode_info c;
 
 -- The business types (ywlxcode_mb): the form looks rows up by the names typed into the business-type box and joins
 -- their codes (37180) into the matches' ywlx.

@@ -55,12 +55,11 @@ namespace IXTATIX.Tests.WinUI
             MessageShow.MsgShow = messages;
         }
 
-        // Makes the database from the shipped schema, puts the declaration lines (ticked, bgd_no, the number joined to it, cmcode,
-        // cmname, hgcmname, quantity, lj_date, usd_amt, usd_hl) into t_ckbgd_info and the invoices (ticked, fpcode_ID, fp_dm,
-        // fp_no, amount, sl) into t_fpcode_info, and loads them through the form's business call. The views give the tick,
-        // the joined number, the quantity and the amount as constants (no code names their source), so the rows are ticked
-        // and those filled in the loaded tables. Then commits the ticked rows for 2024-01 batch 01 and returns the matched
-        // rows the quantity dialog was shown (null when it was not shown); the dialog is cancelled.
+        // Makes the database from the shipped schema, puts the declaration lines (ticked, bgd_no, spxh, cmcode, cmname, hgcmname,
+        // fd_qnt, lj_date, usd_amt, usd_hl) into t_ckbgd_info and the invoices (ticked, fpcode_ID, fp_dm, fp_no, je, sl) into
+        // t_fpcode_info, loads them through the form's business call and ticks them as the user does. Then commits the ticked
+        // rows for 2024-01 batch 01 and returns the matched rows the quantity dialog was shown (null when it was not shown);
+        // the dialog is cancelled.
         private DataTable CommitMatch(object[][] bgdRows, object[][] fpRows)
         {
             Directory.CreateDirectory(Path.Combine(dir, "Schema"));
@@ -71,12 +70,12 @@ namespace IXTATIX.Tests.WinUI
             for (int i = 0; i < bgdRows.Length; i++)
             {
                 object[] r = bgdRows[i];
-                SysDataBiz.ExecuteNonQuery("insert into t_ckbgd_info (\"161900\", \"254\", \"326\", \"342\", \"358\", \"216\", \"522\", \"506\") values (?, ?, ?, ?, ?, ?, ?, ?)",
-                    "L" + i, r[1], r[3], r[4], r[5], r[7], r[8], r[9]);
+                SysDataBiz.ExecuteNonQuery("insert into t_ckbgd_info (\"161900\", \"254\", \"232174\", \"326\", \"342\", \"358\", \"161920\", \"216\", \"522\", \"506\")"
+                    + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", "L" + i, r[1], r[2], r[3], r[4], r[5], r[6], r[7], r[8], r[9]);
             }
             foreach (object[] r in fpRows)
             {
-                SysDataBiz.ExecuteNonQuery("insert into t_fpcode_info (fpcode_ID, fp_dm, fp_no, sl) values (?, ?, ?, ?)", r[1], r[2], r[3], r[5]);
+                SysDataBiz.ExecuteNonQuery("insert into t_fpcode_info (fpcode_ID, fp_dm, fp_no, je, sl) values (?, ?, ?, ?, ?)", r[1], r[2], r[3], r[4], r[5]);
             }
 
             object[] paras = new object[6];
@@ -86,13 +85,10 @@ namespace IXTATIX.Tests.WinUI
             for (int i = 0; i < bgdRows.Length; i++)
             {
                 lines.Rows[i][C(34044)] = bgdRows[i][0];
-                lines.Rows[i][C(35238)] = bgdRows[i][2];
-                lines.Rows[i][C(35386)] = bgdRows[i][6];
             }
             for (int i = 0; i < fpRows.Length; i++)
             {
                 invoices.Rows[i][C(34044)] = fpRows[i][0];
-                invoices.Rows[i][C(34264)] = fpRows[i][4];
             }
 
             DataTable matched = null;
