@@ -18,6 +18,8 @@ namespace IXTATIX.DBDAL
     public partial class DbHelperSQL : IRefreshConnection
     {
         private SQLiteConnection connection;
+        // A line that begins a statement, where no ';' ends the one before it (ExecuteNonQuery).
+        private static readonly Regex StatementBreak = new Regex(@"(?<![;\s])\s*[\r\n]+\s*(?=(insert|update|delete|create|drop|alter)\s)", RegexOptions.IgnoreCase);
 
         protected DbHelperSQL()
         {
@@ -129,8 +131,6 @@ namespace IXTATIX.DBDAL
                 return cmd.ExecuteNonQuery();
             }
         }
-
-        private static readonly Regex StatementBreak = new Regex(@"(?<![;\s])\s*[\r\n]+\s*(?=(insert|update|delete|create|drop|alter)\s)", RegexOptions.IgnoreCase);
 
         /// <summary>
         /// Runs the statements as one transaction, like ExecuteSqlTran.

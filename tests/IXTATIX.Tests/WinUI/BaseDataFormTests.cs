@@ -37,10 +37,7 @@ namespace IXTATIX.Tests.WinUI
         public void CodeTableForm_AddsARowWithTheTextTypedIntoItsFields()
         {
             string savedAppBase = FrameworkInfomation.AppBase;
-            Directory.CreateDirectory(Path.Combine(dir, "Schema"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema", "JSdotnet.sql"), Path.Combine(dir, "Schema", "JSdotnet.sql"));
-            FrameworkInfomation.AppBase = dir;
-            FrameworkInfomation.DBPath = dir;
+            FrmMainTests.NewProgramFolder(dir);
             Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
             FrameworkInfomation.AppBase = savedAppBase;
             SysDataBiz.ExecuteNonQuery("insert into t_cmdy_info (cmdy_ID, cmcode, cmname) values (?, ?, ?)", "a1", "0101", "old");

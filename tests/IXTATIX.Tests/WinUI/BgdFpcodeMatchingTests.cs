@@ -62,10 +62,7 @@ namespace IXTATIX.Tests.WinUI
         // the dialog is cancelled.
         private DataTable CommitMatch(object[][] bgdRows, object[][] fpRows)
         {
-            Directory.CreateDirectory(Path.Combine(dir, "Schema"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema", "JSdotnet.sql"), Path.Combine(dir, "Schema", "JSdotnet.sql"));
-            FrameworkInfomation.AppBase = dir;
-            FrameworkInfomation.DBPath = dir;
+            FrmMainTests.NewProgramFolder(dir);
             Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
             for (int i = 0; i < bgdRows.Length; i++)
             {

@@ -111,7 +111,11 @@ namespace IXTATIX.Tests.WinUI
         // The program's folder as the first start finds it: the shipped schema and no database yet.
         private string NewProgramFolder()
         {
-            string app = Path.Combine(dir, "app");
+            return NewProgramFolder(Path.Combine(dir, "app"));
+        }
+
+        internal static string NewProgramFolder(string app)
+        {
             Directory.CreateDirectory(Path.Combine(app, "Schema"));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema", "JSdotnet.sql"), Path.Combine(app, "Schema", "JSdotnet.sql"));
             FrameworkInfomation.AppBase = app;
