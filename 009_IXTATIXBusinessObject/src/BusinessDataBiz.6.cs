@@ -52,6 +52,39 @@ namespace IXTATIX.BusinessObject
             System.Data.DataSet ds1 = (System.Data.DataSet)obj[0];
             ds1.Merge(ds);
         }
+
+        /// <summary>
+        /// 导出核销成本检查: obj = {file name, grid, title, result, limits, separator}. The file holds the title, the limits,
+        /// the visible data columns' headers and one line a row, the fields joined by the separator; a failure puts
+        /// "Front" = true into the result.
+        /// </summary>
+        public static void Create_txt_hhcbjc(object[] obj)
+        {
+            Dictionary<string, object> dic = (Dictionary<string, object>)obj[3];
+            try
+            {
+                DataGridView dgv = (DataGridView)obj[1];
+                string separator = (string)obj[5];
+                List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
+                foreach (DataGridViewColumn column in dgv.Columns)
+                {
+                    if (column.Visible && !(column is DataGridViewLinkColumn))
+                        columns.Add(column);
+                }
+                using (System.IO.StreamWriter sw = new System.IO.StreamWriter((string)obj[0], false, System.Text.Encoding.GetEncoding("GB2312")))
+                {
+                    sw.WriteLine((string)obj[2]);
+                    sw.WriteLine((string)obj[4]);
+                    sw.WriteLine(string.Join(separator, columns.ConvertAll(c => c.HeaderText)));
+                    foreach (DataGridViewRow row in dgv.Rows)
+                        sw.WriteLine(string.Join(separator, columns.ConvertAll(c => Convert.ToString(row.Cells[c.Index].Value))));
+                }
+            }
+            catch (Exception)
+            {
+                dic["Front"] = true;
+            }
+        }
         #endregion
 
         #region QDParameter

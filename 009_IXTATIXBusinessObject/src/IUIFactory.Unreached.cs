@@ -8,7 +8,5 @@ namespace IXTATIX.BusinessObject
     public partial interface IUIFactory
     {
         bool Frm_sbCheck_more();
-
-        object Frm_GetXlxpYwlx();
     }
 }

@@ -182,5 +182,7 @@ namespace IXTATIX.BusinessObject
         bool ImportChoose();
 
         #endregion
+
+        object Frm_GetXlxpYwlx();
     }
 }

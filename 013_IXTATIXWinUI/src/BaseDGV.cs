@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
@@ -52,5 +53,42 @@ namespace IXTATIX.WinUI
         {
             DgvColFill(dgv, dt, FrmName, bc);
         }
+
+        /// <summary>
+        /// 跳转列: one link column a jump after the grid's columns, named after its mode and keeping the jump; the first
+        /// table of ds gets the keyword columns it lacks, so each row holds the values naming its target record.
+        /// </summary>
+        public void DGV_JumpColAdd(DataGridView dgv, List<JumpKeyword> jumps, DataSet ds, bool edit)
+        {
+            foreach (JumpKeyword jump in jumps)
+            {
+                foreach (KeyValuePair<string, Type> keyword in jump.Keyword)
+                {
+                    if (!ds.Tables[0].Columns.Contains(keyword.Key))
+                    {
+                        ds.Tables[0].Columns.Add(keyword.Key, keyword.Value);
+                    }
+                }
+                DataGridViewLinkColumn column = new DataGridViewLinkColumn();
+                column.Name = jump.Mode.ToString();
+                column.HeaderText = column.Name;
+                column.Text = column.Name;
+                column.UseColumnTextForLinkValue = true;
+                column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                column.ReadOnly = !edit;
+                column.Tag = jump;
+                dgv.Columns.Add(column);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A drill-down link: its mode and the columns (name and type) whose values identify the target record.
+    /// </summary>
+    public class JumpKeyword
+    {
+        public JumpMode Mode { get; set; }
+
+        public Dictionary<string, Type> Keyword { get; set; }
     }
 }

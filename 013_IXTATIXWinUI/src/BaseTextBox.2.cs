@@ -122,6 +122,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         SJCJ_CKMX=0, //采购出库单据
         SJCJ_JHMX=1, //进货明细单据
+        SJCJ_QKSM=2,
         
     }
 

@@ -13,7 +13,7 @@ namespace IXTATIX.WinUI
 		{
 			InitializeComponent();
 		}
-        private businessContext Bc = new businessContext(UIBackStatus.MainBc.GetTabName);
+        private businessContext Bc = new businessContext(((businessContext)UIBackStatus.MainBc).GetTabName);
         private System.ComponentModel.IContainer components = null;
 
         

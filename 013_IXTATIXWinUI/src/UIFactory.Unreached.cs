@@ -18,13 +18,5 @@ namespace IXTATIX.WinUI
                 return frm.ShowDialog() != DialogResult.Cancel;
             }
         }
-
-        public object Frm_GetXlxpYwlx()
-        {
-            using (Frm_get_xlxp frm = new Frm_get_xlxp())
-            {
-                return frm.ShowDialog() == DialogResult.Yes ? (object)UIBackStatus.xlxpLx : null;
-            }
-        }
     }
 }

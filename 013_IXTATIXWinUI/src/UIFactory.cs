@@ -642,5 +642,13 @@ namespace IXTATIX.WinUI
         }
 
         #endregion
+
+        public object Frm_GetXlxpYwlx()
+        {
+            using (Frm_get_xlxp frm = new Frm_get_xlxp())
+            {
+                return frm.ShowDialog() == DialogResult.Yes ? (object)UIBackStatus.xlxpLx : null;
+            }
+        }
     }
 }

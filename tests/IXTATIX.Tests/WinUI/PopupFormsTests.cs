@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using IXTATIX.Common;
 using IXTATIX.WinUI;
@@ -21,6 +22,28 @@ namespace IXTATIX.Tests.WinUI
                 Assert.Equal("202403", UIBackStatus.txtsb_ym);
                 Assert.Equal("07", UIBackStatus.txtsb_pc);
             }
+        }
+
+        [Fact]
+        public void XlxpChoiceComesBackThroughTheFactory()
+        {
+            EventHandler choose = null;
+            choose = delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open is Frm_get_xlxp)
+                    {
+                        Application.Idle -= choose;
+                        BackupPrintPdfTests.Field<RadioButton>(open, "rdoType2").Checked = true;
+                        BackupPrintPdfTests.Field<Button>(open, "btnOk").PerformClick();
+                        return;
+                    }
+            };
+            Application.Idle += choose;
+            object chosen = new UIFactory().Frm_GetXlxpYwlx();
+            Application.Idle -= choose;
+
+            Assert.Equal(XLXPYwlx.XLXP_02, chosen);
         }
     }
 }

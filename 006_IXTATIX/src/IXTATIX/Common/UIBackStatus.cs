@@ -205,5 +205,13 @@ namespace IXTATIX.Common
         public static string bgd_download_param = string.Empty;   //报关单下载参数
         public static string GetCodeFromCertReader = string.Empty;
         public static string GetCodeFromCertReader_ICKCheck = string.Empty;
+        /// <summary>
+        /// The XLXP type the user chose in Frm_get_xlxp.
+        /// </summary>
+        public static XLXPYwlx xlxpLx;
+        /// <summary>
+        /// The calling form's businessContext (009, which this part cannot name); its readers cast it back.
+        /// </summary>
+        public static object MainBc;
     }
 }
