@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
 using IXTATIX.Common;
+using dbDAL = IXTATIX.DBDAL.DbHelperSQL;
 using IXTATIX.Entity;
 
 namespace IXTATIX.WinUI
@@ -20,15 +21,23 @@ namespace IXTATIX.WinUI
         public DataCheckForm()
         {
             InitializeComponent();
+            // 嵌入的数据窗体：保存后刷新的那个窗体的数据集与编辑面板（Load 中改名，Shown 中收起表格）
+            baseForm = new Frm_Base();
+            baseForm.Name = LookupText(80322);
+            baseForm.TopLevel = false;
+            baseForm.FormBorderStyle = FormBorderStyle.None;
+            panelMain.Controls.Add(baseForm);
+            baseForm.Show();
         }
 
         private void Frm_PLXGRdbg_Load(object sender, EventArgs e)
         {
+            editPanel = baseForm.bc.GetBasePanel;
             baseForm.Logo.Visible = false;
             ((Control)baseForm.bc.GetBaseFrm).Name = LookupText(78764);
-            ((BaseState)baseForm.bc.GetBaseStat).Mode = OperatingMode.Edit;
+            ((BaseState)baseForm.bc.GetBaseStat).Mode = OperatingMode.Update;
             panelFill.BorderStyle = BorderStyle.FixedSingle;
-            ((BasePanel)panelFill).BorderColor = Color.DarkGray;
+            // ((BasePanel)panelFill).BorderColor = Color.DarkGray; -- Frm_PopBase's (010) panelFill is a plain Panel: no border colour
         }
 
         private void Frm_PLXGRdbg_Shown(object sender, EventArgs e)
@@ -43,7 +52,7 @@ namespace IXTATIX.WinUI
             Application.DoEvents();
         }
         public DataSet ds;
-        public DataSet tempds_info;
+        public DataSet tempds_info = new DataSet();
         public static DataSet reportDataSet = new DataSet();
         private void btnCancel_Click(object sender, EventArgs e)
         {

@@ -24,7 +24,7 @@ namespace IXTATIX.WinUI
         private ContextMenuStrip contextMenu;
         private ToolStripMenuItem contextMenuItem;
         private Timer refreshTimer;
-        private BaseSplitContainer splitContainer1;
+        internal BaseSplitContainer splitContainer1;
         private Panel gridPanel;
         private LoadingProgress loadingProgress;
         private Panel statusPanel;

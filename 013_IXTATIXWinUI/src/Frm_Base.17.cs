@@ -130,6 +130,11 @@ namespace IXTATIX.WinUI
         public Frm_Base()
         {
             InitializeComponent();
+            // 表头右侧的标志（PositionLogo 随表头放置；嵌入别的窗体时可隐藏）
+            LogoBox = new PictureBox();
+            LogoBox.Image = Properties.Resources.Logo;
+            LogoBox.SizeMode = PictureBoxSizeMode.AutoSize;
+            HeaderPanel.Controls.Add(LogoBox);
             ShortCutHead_5 = ResolveString(97722);
             ShortCutHead_6 = ResolveString(97722);
         }
