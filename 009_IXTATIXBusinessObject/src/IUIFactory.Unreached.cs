@@ -1,9 +1,8 @@
 namespace IXTATIX.BusinessObject
 {
     /// <summary>
-    /// Out of the build: the members of IUIFactory that nothing in the build calls (only uncalled proxies, moved to
-    /// BusinessDataBiz.55.Unreached.cs) and whose forms are not in the build (DataCheckForm,
-    /// Frm_get_xlxp); 013's UIFactory.Unreached.cs holds their bodies.
+    /// Out of the build: the member of IUIFactory that only NewButtonFunction.7 (out of the build) calls; which dialog it
+    /// opens no file tells. 013's UIFactory.Unreached.cs holds it.
     /// </summary>
     public partial interface IUIFactory
     {

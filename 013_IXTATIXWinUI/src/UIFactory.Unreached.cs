@@ -4,12 +4,13 @@ using IXTATIX.Common;
 
 namespace IXTATIX.WinUI
 {
-    // Out of the build: the UIFactory members of IUIFactory.Unreached.cs; they open forms that are not in the build
-    // (DataCheckForm, Frm_get_xlxp), and only uncalled proxies reach them.
+    // Out of the build: the UIFactory member of IUIFactory.Unreached.cs. Its only caller (NewButtonFunction.7, out of the
+    // build) reads the month, batch and unit back from UIBackStatus, which DataCheckForm, the dialog the body below assumed,
+    // never sets: which dialog it opens no file tells.
     public partial class UIFactory
     {
         /// <summary>
-        /// 打开着的数据窗体中的错误检查（DataCheckForm），有错误时返回 false
+        /// 申报前的检查对话框，取消时返回 false
         /// </summary>
         public bool Frm_sbCheck_more()
         {
