@@ -48,6 +48,14 @@ namespace IXTATIX.WinUI
             }
         }
 
+        /// <summary>
+        /// The drop-down grid of a code field: the columns of the code table viewName, as the form's context holds it.
+        /// </summary>
+        public static void MBBinding(string FrmName, string viewName, DataGridView dgv, businessContext bc)
+        {
+            DgvColFill(dgv, bc.GetlistMB[viewName].GetdsSource.Tables[0], FrmName, bc);
+        }
+
         public void DgvFill(DataGridView dgv, DataTable dt, string FrmName, businessContext bc = null)
         {
             DgvColFill(dgv, dt, FrmName, bc);

@@ -298,6 +298,30 @@ namespace IXTATIX.WinUI
         #region 基类方法
 
         /// <summary>
+        /// 查询：条件窗口（Frm_Find）把条件留在 dsFind 中，条件依次以前一条的关系（或者：or，否则 and）连接成 where 条件，
+        /// 表格从第一页列出符合的记录。值照代码中的写法加引号（' 写作 ''）：条件也作为 TabFilSql 交给插件，插件不带参数执行它。
+        /// </summary>
+        protected override void f_Find()
+        {
+            using (Frm_Find find = new Frm_Find(bc, dsFind))
+            {
+                if (find.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
+            string where = "", logic = "";
+            foreach (dsFind.dtFindRow row in dsFind.dtFind.Select())
+            {
+                where += logic + row.Find_Property + " " + row.Find_Symbol + " '" + row.Find_Value.Replace("'", "''") + "'";
+                logic = row.Find_Logic == "或者" ? " or " : " and ";
+            }
+            strW = where;
+            isFiltered = true;
+            RunRefresh();
+        }
+
+        /// <summary>
         /// 刷新：读取当前页的记录
         /// </summary>
         protected override void f_Refresh()

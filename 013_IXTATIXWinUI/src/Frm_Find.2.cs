@@ -17,13 +17,13 @@ namespace IXTATIX.WinUI
 			{
 				// Only clicks in the type column are handled; any other column leaves the row's
 				// editor untouched.
-				if (DGV.Columns[b.ColumnIndex].Name != ResolveById(71952))
+				if (DGV.Columns[b.ColumnIndex].Name != (string)ResolveById(71952))
 				{
 					return;
 				}
 				DataGridViewRow row = DGV.Rows[b.RowIndex];
 				string text = ((DataGridViewComboBoxCell)row.Cells[b.ColumnIndex]).Value.ToString();
-				DataGridViewCell valueCell = row.Cells[ResolveById(71990)];
+				DataGridViewCell valueCell = row.Cells[(string)ResolveById(71990)];
 				// The value cell's Tag holds the editor currently placed over it, so the old
 				// editor is disposed and its value cleared before a new one is chosen for the new
 				// type.
@@ -48,7 +48,7 @@ namespace IXTATIX.WinUI
 				{
 					DateTimePicker dateTimePicker = new DateTimePicker();
 					dateTimePicker.Format = DateTimePickerFormat.Custom;
-					dateTimePicker.CustomFormat = ResolveById(3392);
+					dateTimePicker.CustomFormat = (string)ResolveById(3392);
 					// Positions the picker from the current cell's row, not b.RowIndex, so it
 					// relies on the clicked cell having already become current.
 					Rectangle cellDisplayRectangle = DGV.GetCellDisplayRectangle(valueCell.ColumnIndex, DGV.CurrentCell.RowIndex, false);
@@ -137,7 +137,7 @@ namespace IXTATIX.WinUI
 				Rectangle rectangle = DGV.GetCellDisplayRectangle(DGV.CurrentCell.ColumnIndex, DGV.CurrentCell.RowIndex, false);
 				// The lookup list opens one row height below the current cell, shifted by the grid
 				// offset.
-				editorBox.Top = rectangle.Top + DGV.Rows[DGV.CurrentCell.RowIndex].Height + GetGridOffset(DGV);
+				editorBox.Top = rectangle.Top + DGV.Rows[DGV.CurrentCell.RowIndex].Height + GetColumnHeadersHeight(DGV);
 				editorBox.Left = rectangle.Left;
 				editorBox.Visible = true;
 				editorBox.Focus();
@@ -167,20 +167,6 @@ namespace IXTATIX.WinUI
 				editorBox.Visible = false;
 				BaseDGV.MBBinding(JEvanI5etk, (string)GetViewName(baseCheckComboBox), editorBox, UE0aAWPmus);
 				editorBox.Tag = DGV.CurrentCell;
-			}
-			catch (Exception e)
-			{
-				ShowException(e);
-			}
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ComboSearchChanged(object a, EventArgs b)
-		{
-			try
-			{
-				BaseCheckComboBox baseCheckComboBox = (BaseCheckComboBox)a;
-				SetSearchText(baseCheckComboBox, searchText);
 			}
 			catch (Exception e)
 			{

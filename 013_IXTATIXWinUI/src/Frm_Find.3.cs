@@ -211,7 +211,7 @@ namespace IXTATIX.WinUI
 
         internal static object GetLabelText(object key)
         {
-            return IXTATIX.BusinessObject.BaseServer.GetLblTxt((string) key);
+            return IXTATIX.WinUI.BaseServer.GetLblTxt((string) key);
         }
 
         /// <summary>
@@ -456,11 +456,6 @@ namespace IXTATIX.WinUI
         {
             ((System.Windows.Forms.DataGridViewComboBoxColumn) column).ValueMember = (string) member;
             return;
-        }
-
-        internal static object CreateFixedBinding(object column, object name)
-        {
-            return IXTATIX.WinUI.BaseDGV.FixedBinding((System.Windows.Forms.DataGridViewComboBoxColumn) column, (string) name);
         }
 
         internal static void SetControlBox(object form, bool value)

@@ -109,43 +109,43 @@ namespace IXTATIX.WinUI {
             // 
             // FieldName
             // 
-            this.FieldName.DataPropertyName = "FieldName";
+            this.FieldName.DataPropertyName = "Find_Property";
             this.FieldName.DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox;
             this.FieldName.FlatStyle = FlatStyle.Flat;
             this.FieldName.HeaderText = "字段";
             this.FieldName.MaxDropDownItems = 15;
-            this.FieldName.Name = "FieldName";
+            this.FieldName.Name = (string)ResolveById(71952);
             this.FieldName.Resizable = DataGridViewTriState.False;
             this.FieldName.Width = 121;
             // 
             // FieldValue
             // 
-            this.FieldValue.DataPropertyName = "FieldValue";
+            this.FieldValue.DataPropertyName = "Find_Value";
             this.FieldValue.HeaderText = "值";
-            this.FieldValue.Name = "FieldValue";
+            this.FieldValue.Name = (string)ResolveById(71990);
             this.FieldValue.Resizable = DataGridViewTriState.False;
             this.FieldValue.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.FieldValue.Width = 155;
             // 
             // Operator
             // 
-            this.Operator.DataPropertyName = "Operator";
+            this.Operator.DataPropertyName = "Find_Symbol";
             this.Operator.DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox;
             this.Operator.FlatStyle = FlatStyle.Flat;
             this.Operator.HeaderText = "运算符";
-            this.Operator.Name = "Operator";
+            this.Operator.Name = (string)ResolveById(72068);
             this.Operator.Resizable = DataGridViewTriState.False;
             this.Operator.Width = 75;
             // 
             // Relation
             // 
-            this.Relation.DataPropertyName = "Relation";
+            this.Relation.DataPropertyName = "Find_Logic";
             this.Relation.FlatStyle = FlatStyle.Flat;
             this.Relation.HeaderText = "关系";
             this.Relation.Items.AddRange(new object[] {
                 "并且",
                 "或者"});
-            this.Relation.Name = "Relation";
+            this.Relation.Name = (string)ResolveById(72186);
             this.Relation.Resizable = DataGridViewTriState.False;
             this.Relation.Width = 75;
             // 
@@ -174,7 +174,7 @@ namespace IXTATIX.WinUI {
             this.BtnNew.TabIndex = 2;
             this.BtnNew.Text = "增加(&N)";
             this.BtnNew.UseVisualStyleBackColor = true;
-            this.BtnNew.Click += new System.EventHandler(this.LayoutEditors);
+            this.BtnNew.Click += new System.EventHandler(this.OnNavigateLast);
             // 
             // BtnFind
             // 
@@ -189,7 +189,7 @@ namespace IXTATIX.WinUI {
             this.BtnFind.TabIndex = 1;
             this.BtnFind.Text = "查找(&F)";
             this.BtnFind.UseVisualStyleBackColor = true;
-            this.BtnFind.Click += new System.EventHandler(this.OnNavigateLast);
+            this.BtnFind.Click += new System.EventHandler(this.LayoutEditors);
             // 
             // BtnOk
             // 

@@ -111,8 +111,8 @@ namespace IXTATIX.WinUI
             }
 
             // Placed just below the combo box, aligned to its left edge.
-            SetTop(editorBox, GetTop(comboBox) + GetHeight(comboBox));
-            SetLeft(editorBox, GetLeft(comboBox));
+            SetTop(editorBox, GetControlTop(comboBox) + GetControlHeight(comboBox));
+            SetLeft(editorBox, GetControlLeft(comboBox));
             BringControlToFront(editorBox);
             SetVisible(editorBox, true);
             SetEnabled(editorBox, true);
@@ -128,7 +128,7 @@ namespace IXTATIX.WinUI
         {
             try
             {
-                AddRow(GetTableRows(GetFindTable(findDataSet)), CreateRow(GetFindTable(findDataSet)));
+                AddDataRow(GetTableRows(GetFindTable(findDataSet)), NewTableRow(GetFindTable(findDataSet)));
                 SetCurrentCell(DGV, GetCellByName(GetCells(GetRowAt(GetRows(DGV), GetRowCount(GetRows(DGV)) - 1)), ResolveById(71952)));
                 SetCellValue(GetCellByName(GetCells(GetRowAt(GetRows(DGV), GetRowCount(GetRows(DGV)) - 1)), ResolveById(72068)), ResolveById(72180));
                 SetCellValue(GetCellByName(GetCells(GetRowAt(GetRows(DGV), GetRowCount(GetRows(DGV)) - 1)), ResolveById(72186)), ResolveById(72210));
@@ -152,13 +152,13 @@ namespace IXTATIX.WinUI
                     return;
                 }
 
-                if (GetSelectedCount(GetSelectedRows(DGV)) == 0)
+                if (GetBaseCollectionCount(GetSelectedRows(DGV)) == 0)
                 {
                     return;
                 }
 
                 var selectedRow = GetSelectedRowAt(GetSelectedRows(DGV), 0);
-                var selectedCell = GetCellByName(GetCells(GetRowAt(GetRows(DGV), GetRowIndex(selectedRow))), ResolveById(71990));
+                var selectedCell = GetCellByName(GetCells(GetRowAt(GetRows(DGV), GetBandIndex(selectedRow))), ResolveById(71990));
                 if (GetCellTag(selectedCell) != null)
                 {
                     // The tag's type name decides the cast; tags of other types are ignored.
@@ -174,7 +174,7 @@ namespace IXTATIX.WinUI
                     }
                 }
 
-                var rowView = GetDataBoundItem(selectedRow) as DataRowView;
+                var rowView = GetRowBoundItem(selectedRow) as DataRowView;
                 // Committing the edit here keeps a pending value from being lost when the editor
                 // is hidden.
                 EndRowEdit(rowView);
@@ -190,7 +190,7 @@ namespace IXTATIX.WinUI
                     if (AreStringsEqual(GetMemberName(GetCellTag(cell).GetType()), ResolveById(72236)))
                     {
                         var comboBox = (BaseCheckComboBox)GetCellTag(cell);
-                        Rectangle bounds = GetCellRectangle(DGV, GetColumnIndex(cell), GetRowIndex(GetRowAt(GetRows(DGV), i)), false);
+                        Rectangle bounds = GetCellRectangle(DGV, GetColumnIndex(cell), GetBandIndex(GetRowAt(GetRows(DGV), i)), false);
                         SetLeft(comboBox, bounds.Left);
                         SetTop(comboBox, bounds.Top);
                         SetWidth(comboBox, bounds.Width);
@@ -199,7 +199,7 @@ namespace IXTATIX.WinUI
                     else if (AreStringsEqual(GetMemberName(GetCellTag(cell).GetType()), ResolveById(72274)))
                     {
                         var picker = (DateTimePicker)GetCellTag(cell);
-                        Rectangle bounds = GetCellRectangle(DGV, GetColumnIndex(cell), GetRowIndex(GetRowAt(GetRows(DGV), i)), false);
+                        Rectangle bounds = GetCellRectangle(DGV, GetColumnIndex(cell), GetBandIndex(GetRowAt(GetRows(DGV), i)), false);
                         SetLeft(picker, bounds.Left);
                         SetTop(picker, bounds.Top);
                         SetWidth(picker, bounds.Width);
@@ -246,7 +246,7 @@ namespace IXTATIX.WinUI
         {
             try
             {
-                AcceptDataChanges(findDataSet);
+                AcceptDataSetChanges(findDataSet);
                 CloseForm(this);
             }
             catch (Exception)

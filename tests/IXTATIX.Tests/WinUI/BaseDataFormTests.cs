@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
@@ -31,30 +33,36 @@ namespace IXTATIX.Tests.WinUI
             typeof(Frm_Base).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
         }
 
-        // A text column's field keeps what is typed into it: entering the field reformats only a field that has a
-        // precision (a decimal column's), leaving it only a number column's, and Save writes the text as typed.
-        [Fact]
-        public void CodeTableForm_AddsARowWithTheTextTypedIntoItsFields()
+        // The database made from the shipped schema with these rows of t_cmdy_info, and the data form the menu library
+        // opens over it in the host window.
+        private Frm_Base OpenCodeTableForm(Form host, string rows)
         {
             string savedAppBase = FrameworkInfomation.AppBase;
             FrmMainTests.NewProgramFolder(dir);
             Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
             FrameworkInfomation.AppBase = savedAppBase;
-            SysDataBiz.ExecuteNonQuery("insert into t_cmdy_info (cmdy_ID, cmcode, cmname) values (?, ?, ?)", "a1", "0101", "old");
+            SysDataBiz.ExecuteNonQuery("insert into t_cmdy_info (cmdy_ID, cmcode, cmname) values " + rows);
+            DockPanel dock = new DockPanel();
+            dock.Dock = DockStyle.Fill;
+            host.Controls.Add(dock);
+            dock.Theme = new DockPanelTheme(dock.Theme, null);
+            host.Show();
+            MenuLib lib = new MenuLib(host, dock);
+            SysService.SysMenuLib = lib;
+            lib.MenuItems["cmdy_info"] = new DF_MenuItem("cmdy_info", "0603", "cmdy_info", "cmdy_info", "Frm_Base", "");
+            Frm_Base frm = Assert.IsType<Frm_Base>(lib.OpenFrm("cmdy_info"));
+            Application.DoEvents();
+            return frm;
+        }
 
+        // A text column's field keeps what is typed into it: entering the field reformats only a field that has a
+        // precision (a decimal column's), leaving it only a number column's, and Save writes the text as typed.
+        [Fact]
+        public void CodeTableForm_AddsARowWithTheTextTypedIntoItsFields()
+        {
             using (Form host = new Form())
             {
-                DockPanel dock = new DockPanel();
-                dock.Dock = DockStyle.Fill;
-                host.Controls.Add(dock);
-                dock.Theme = new DockPanelTheme(dock.Theme, null);
-                host.Show();
-                MenuLib lib = new MenuLib(host, dock);
-                SysService.SysMenuLib = lib;
-                lib.MenuItems["cmdy_info"] = new DF_MenuItem("cmdy_info", "0603", "cmdy_info", "cmdy_info", "Frm_Base", "");
-
-                Frm_Base frm = Assert.IsType<Frm_Base>(lib.OpenFrm("cmdy_info"));
-                Application.DoEvents();
+                Frm_Base frm = OpenCodeTableForm(host, "('a1', '0101', 'old')");
                 Assert.Single(frm.ds_info.Tables[0].Rows);
                 Assert.Equal("old", frm.Controls.Find("cmname", true)[0].Text);
 
@@ -77,6 +85,42 @@ namespace IXTATIX.Tests.WinUI
                 Assert.Equal("202611", SysDataBiz.ExecuteScalar("select sb_ym from t_cmdy_info where cmcode = '0202'"));
                 Assert.Equal("1234567890123", SysDataBiz.ExecuteScalar("select bgd_no from t_cmdy_info where cmcode = '0202'"));
                 Assert.NotEqual("", SysDataBiz.ExecuteScalar("select cmdy_ID from t_cmdy_info where cmcode = '0202'").ToString());
+                frm.Close();
+            }
+        }
+
+        // Find: the query dialog's new row takes a field from the table's columns, an operator and a value; OK (a click
+        // moves the focus to it, which ends the cell's edit) closes it, and the form then lists only the rows meeting it.
+        [Fact]
+        public void CodeTableForm_FindListsOnlyTheRowsMeetingTheCondition()
+        {
+            using (Form host = new Form())
+            {
+                Frm_Base frm = OpenCodeTableForm(host, "('a1', '0101', 'nuts'), ('a2', '0202', 'bolts')");
+                Assert.Equal(2, frm.ds_info.Tables[0].Rows.Count);
+
+                EventHandler fill = null;
+                fill = delegate
+                {
+                    Form find = Application.OpenForms.OfType<Frm_Find>().FirstOrDefault();
+                    if (find == null) return;
+                    Application.Idle -= fill;
+                    ((Button)find.Controls.Find("BtnNew", true)[0]).PerformClick();
+                    DataGridView grid = (DataGridView)find.Controls.Find("DGV", true)[0];
+                    ((ComboBox)grid.EditingControl).SelectedValue = "cmcode";
+                    grid.CurrentCell = grid.Rows[0].Cells["72068"];
+                    ((ComboBox)grid.EditingControl).SelectedItem = "=";
+                    grid.CurrentCell = grid.Rows[0].Cells["71990"];
+                    grid.EditingControl.Text = "0202";
+                    Button ok = (Button)find.Controls.Find("BtnOk", true)[0];
+                    ok.Focus();
+                    ok.PerformClick();
+                };
+                Application.Idle += fill;
+                ((Button)frm.Controls.Find("MenuFind", true)[0]).PerformClick();
+                Application.Idle -= fill;
+
+                Assert.Equal(new[] { "bolts" }, frm.ds_info.Tables[0].AsEnumerable().Select(r => r.Field<string>("cmname")));
                 frm.Close();
             }
         }
