@@ -89,12 +89,12 @@ namespace WelroNia
             if (version == VersionType.公司内部版)
             {
                 signName = "sly";
-                itemValue = DataBiz.Get_colValue("pub_app", "colValue", "colName='colstopauth'");
+                itemValue = DataBiz.Get_colValue("colValue", "pub_app", "colName='colstopauth'");
             }
             else if (version == VersionType.大理版)
             {
                 signName = "sybsy";
-                itemValue = DataBiz.Get_colValue("pub_app", "colValue", "colName='colauthmeters'");
+                itemValue = DataBiz.Get_colValue("colValue", "pub_app", "colName='colauthmeters'");
             }
             else if (version == VersionType.通用版)
                 signName = "sfsy";

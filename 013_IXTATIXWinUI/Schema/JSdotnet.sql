@@ -2856,6 +2856,54 @@ CREATE TABLE t_contract_info (
     "projectname" TEXT
 );
 
+-- The plug-ins' own tables.
+-- WelroNia (editions 大理版, 公司内部版, 通用版): Install writes its template fields, UnLoad deletes them.
+CREATE TABLE pub_version (
+    "colAppName" TEXT,
+    "colTableName" TEXT,
+    "colName" TEXT,
+    "colCaption" TEXT,
+    "colversion" TEXT,
+    "colcols" TEXT
+);
+
+-- WelroNia: the electricity authorisations Install reads (公司内部版 colstopauth, 大理版 colauthmeters) and UnLoad
+-- takes its mark out of; empty until set.
+CREATE TABLE pub_app (
+    "colName" TEXT,
+    "colValue" TEXT
+);
+INSERT INTO pub_app VALUES ('colstopauth', ''), ('colauthmeters', '');
+
+-- WelroNia, 大理版: the production data its scsj service saves (SaveScsjData), one row a colXlsbh and colXlshh.
+CREATE TABLE tabXlsdl (
+    "colid" TEXT,
+    "colXlsbh" TEXT,
+    "colXlshh" TEXT,
+    "colXlsDl_aid" TEXT,
+    "colXlsDl_sybsy" TEXT,
+    "colXlsDl_rid" TEXT,
+    "colXlsDl_did" TEXT,
+    "colXlsDl_dl" TEXT,
+    "colXlsDl_sly" TEXT,
+    "colXlsDl_lx" TEXT,
+    "colXlsDl_rq" TEXT,
+    "colXlsDl_ys" TEXT,
+    "colXlsDl_bz" TEXT,
+    "colXlsDl_czy" TEXT
+);
+
+-- The declaration-version patches: DalteNix's (UpVersion_SELLABEX, UpdateDB_HB) read the version and the patches done.
+CREATE TABLE JSON_SBBB_SBVERSION (
+    "f_sbversion" TEXT,
+    "f_state" TEXT
+);
+
+-- VelraBex's (UpVersion_HB): the version its patches start from.
+CREATE TABLE sb_version (
+    "version" TEXT
+);
+
 -- The named queries of the matching of declarations to invoices (menu command bgd_fpcode_pp): BusinessDataBiz
 -- .bgd_fpcode_pp reads them by name (select * from <name>). Their columns stand under the names the matching forms read:
 -- Frm_Bgd_fpcode_pp's and MenuBusiness's hidden names as tokens, Frm_tsjh_qnt_pp's PCH, Frm_Bgd_Fpcode_PP_New's code,

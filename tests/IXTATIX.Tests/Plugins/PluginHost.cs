@@ -3,65 +3,40 @@ using System.Collections.Generic;
 using System.Data;
 using System.ComponentModel.Design;
 using System.Data.SQLite;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using IXTATIX.BusinessObject;
+using IXTATIX.Common;
 using IXTATIX.Plugin;
+using IXTATIX.Tests.WinUI;
+using Xunit;
 
 namespace IXTATIX.Tests.Plugins
 {
     /// <summary>
-    /// The host services a plug-in reaches through PluginCommon, for tests. No host implementation of
-    /// IDataService exists yet, so SqliteDataService runs the plug-in's SQL on an SQLite file.
+    /// A program folder as the first start leaves it: the database made from the shipped schema (Schema/JSdotnet.sql),
+    /// which the plug-ins reach through the host's data service. Dispose puts the program's folder back.
     /// </summary>
-    internal sealed class SqliteDataService : IDataService
+    internal sealed class ShippedDatabase : IDisposable
     {
-        private readonly string connectionString;
+        private readonly string savedAppBase = FrameworkInfomation.AppBase, savedDbPath = FrameworkInfomation.DBPath;
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "plugin-" + Path.GetRandomFileName());
 
-        public SqliteDataService(string dbFile)
+        public ShippedDatabase()
         {
-            connectionString = "Data Source=" + dbFile;
+            FrmMainTests.NewProgramFolder(Dir);
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            PluginCommon.DataService = new DataService();
         }
 
-        private T Run<T>(string sql, object[] pam, Func<SQLiteCommand, T> run)
+        public void Dispose()
         {
-            using (var con = new SQLiteConnection(connectionString))
-            using (var cmd = new SQLiteCommand(sql, con))
-            {
-                con.Open();
-                for (int i = 0; pam != null && i < pam.Length; i++) cmd.Parameters.AddWithValue("@p" + i, pam[i]);
-                return run(cmd);
-            }
+            FrameworkInfomation.AppBase = savedAppBase;
+            FrameworkInfomation.DBPath = savedDbPath;
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(Dir, true);
         }
-
-        public DataSet ExecuteDataSet(string sqlStr, string tabName = "", params object[] pam)
-        {
-            return Run(sqlStr, pam, cmd =>
-            {
-                var ds = new DataSet();
-                var dt = new DataTable(string.IsNullOrEmpty(tabName) ? "Table" : tabName);
-                using (var reader = cmd.ExecuteReader()) dt.Load(reader);
-                ds.Tables.Add(dt);
-                return ds;
-            });
-        }
-
-        public int ExecuteNonQuery(string sqlStr, params object[] pam) => Run(sqlStr, pam, cmd => cmd.ExecuteNonQuery());
-
-        public bool ExecuteNonQuery(string[] sqlStr)
-        {
-            foreach (string sql in sqlStr) ExecuteNonQuery(sql);
-            return true;
-        }
-
-        public object ExecuteScalar(string sqlStr, params object[] pam) => Run(sqlStr, pam, cmd => cmd.ExecuteScalar());
-
-        public DataSet GetData(DataSet ds) => throw new NotSupportedException();
-        public void Update_vfp(DataTable dt, string TabName, ref bool bTran) => throw new NotSupportedException();
-        public DataSet ExecuteDataSet_L(string dbPath, string dbName, string sqlStr, string tabName = "", params object[] pam) => throw new NotSupportedException();
-        public int ExecuteNonQuery_L(string dbPath, string dbName, string sqlStr, params object[] pam) => throw new NotSupportedException();
-        public bool ExecuteNonQuery_L(string dbPath, string dbName, string[] sqlStr) => throw new NotSupportedException();
-        public object ExecuteScalar_L(string dbPath, string dbName, string sqlStr, params object[] pam) => throw new NotSupportedException();
-        public DataSet GetData_L(string dbPath, string dbName, DataSet ds) => throw new NotSupportedException();
     }
 
     /// <summary>Runs the work it is handed at once, as the host's wait dialog does, and reports one edition.</summary>
