@@ -105,6 +105,13 @@ namespace VelraBex
             }
             _Application.AddService(typeof(IZcsqService), new ZcsqService());
 
+            // Same rule for the declaration-version upgrade the user menu's upgrade item asks for.
+            if (_Application.GetService(typeof(IUpVersionService)) != null)
+            {
+                _Application.RemoveService(typeof(IUpVersionService));
+            }
+            _Application.AddService(typeof(IUpVersionService), new UpVersionService());
+
             // Imports, the flag service and both path and registration services are registered for
             // every version; only the menu button is limited to TDH1.
             if (versionType != VersionType.TDH1) return;
@@ -125,6 +132,8 @@ namespace VelraBex
             if (!errorFlag) _Application.RemoveService(typeof(IDataPathService));
             errorFlag = _Application.GetService(typeof(IZcsqService)) == null;
             if (!errorFlag) _Application.RemoveService(typeof(IZcsqService));
+            errorFlag = _Application.GetService(typeof(IUpVersionService)) == null;
+            if (!errorFlag) _Application.RemoveService(typeof(IUpVersionService));
         }
         /// <summary>
         /// 用于添加插件主菜单项

@@ -2899,10 +2899,12 @@ CREATE TABLE JSON_SBBB_SBVERSION (
     "f_state" TEXT
 );
 
--- VelraBex's (UpVersion_HB): the version its patches start from.
+-- VelraBex's (UpVersion_HB, the user menu's upgrade item): the version its patches start from; empty (0), so every
+-- patch in sbpatch applies.
 CREATE TABLE sb_version (
     "version" TEXT
 );
+INSERT INTO sb_version VALUES ('');
 
 -- The named queries of the matching of declarations to invoices (menu command bgd_fpcode_pp): BusinessDataBiz
 -- .bgd_fpcode_pp reads them by name (select * from <name>). Their columns stand under the names the matching forms read:
