@@ -79,25 +79,29 @@ namespace Common.ProcessMessageManagement
         /// <returns></returns>
         public string GetData()
         {
+            bool isEmpty;
+            string[] temparr;
             lock (_sync)
             {
 
-                if (temp == null ||temp.Count == 0)
-                {
-                    // An empty queue shows a box but still continues and returns an empty string.
-                    MessageBox.Show("TODO:没有类型...");
-                }
-                var temparr = temp.ToArray();
+                isEmpty = temp == null || temp.Count == 0;
+                temparr = temp.ToArray();
                 // Draining under the lock ensures each queued message is returned by exactly one
                 // GetData call.
                 temp.Clear();
-
-                // Messages are joined with "+", e.g. two entries give {...}+{...}; a '+' inside
-                // Msg is not escaped.
-                string reString = string.Join("+", temparr);
-                
-                return reString;
             }
+
+            if (isEmpty)
+            {
+                // An empty queue shows a box but still continues and returns an empty string.
+                MessageBox.Show("TODO:没有类型...");
+            }
+
+            // Messages are joined with "+", e.g. two entries give {...}+{...}; a '+' inside
+            // Msg is not escaped.
+            string reString = string.Join("+", temparr);
+            
+            return reString;
         }
 
         private Queue<string> temp = null;
