@@ -30,9 +30,8 @@ namespace Common.ProcessMessageManagement
         /// </summary>
         public Int64 Count
         {
-            // Count parses Text as JSON and returns 0 when the type is not Json or the text cannot
-            // be parsed.
-            get { return GetObject<int>(); }
+            // Count returns the byte length of Text in the default (ANSI) encoding, or 0 when Text is null.
+            get { return Text == null ? 0 : System.Text.Encoding.Default.GetBytes(Text).Length; }
         }
 
         /// <summary>
@@ -117,8 +116,8 @@ namespace Common.ProcessMessageManagement
         /// <returns></returns>
         public object GetObject()
         {
-            // The non-generic overload returns the Text parsed as a boxed int.
-            return GetObject<int>();
+            // The non-generic overload returns the Text parsed as an object.
+            return GetObject<object>();
         }
 
         #endregion
