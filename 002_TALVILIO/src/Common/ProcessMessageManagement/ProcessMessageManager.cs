@@ -82,7 +82,7 @@ namespace Common.ProcessMessageManagement
                     cdata = (COPYDATASTRUCT)Marshal.PtrToStructure(lParam, mytype);
                     MessageUnit unit = new MessageUnit()
                     {
-                        Message = Marshal.PtrToStringAnsi(cdata.lpData),
+                        Message = Marshal.PtrToStringAnsi(cdata.lpData, cdata.cbData),
                         Count = (IntPtr)(cdata.cbData),
                         MessageType = (MessageType)(int)cdata.dwData
                     };
@@ -108,16 +108,22 @@ namespace Common.ProcessMessageManagement
         private void DealReceiveMessage()
         {
             isDealReceive = true;
-            lock (receiveSync)
+            try
             {
-                if (ReceiveCollection.Count != 0)
+                lock (receiveSync)
                 {
-                    MessageUnit messageUnit = ReceiveCollection.Dequeue();
-                    EventHandler<ReceiveEventArgs> msgAction = ReceiveMessage;
-                    msgAction?.Invoke(this, new ReceiveEventArgs(messageUnit));
+                    if (ReceiveCollection.Count != 0)
+                    {
+                        MessageUnit messageUnit = ReceiveCollection.Dequeue();
+                        EventHandler<ReceiveEventArgs> msgAction = ReceiveMessage;
+                        msgAction?.Invoke(this, new ReceiveEventArgs(messageUnit));
+                    }
                 }
             }
-            isDealReceive = false;
+            finally
+            {
+                isDealReceive = false;
+            }
         }
 
         /// <summary>
@@ -183,7 +189,10 @@ namespace Common.ProcessMessageManagement
         {
             object[] p = new object[]{window,unit};
 
-            GetSendQueue(window).Enqueue(unit);
+            lock (sendSync)
+            {
+                GetSendQueue(window).Enqueue(unit);
+            }
             if (!isSending)
             {
                 Task task = new Task((state) =>
@@ -208,6 +217,10 @@ namespace Common.ProcessMessageManagement
                             }
                             catch (Exception)
                             {
+                            }
+                            finally
+                            {
+                                Marshal.FreeHGlobal(smsg.lpData);
                             }
                             this.DealSendMessage(window);
                         }
@@ -251,7 +264,12 @@ namespace Common.ProcessMessageManagement
             SendCollection = SendCollection ?? new Dictionary<IntPtr, Queue<MessageUnit>>();
             if (SendCollection[window].Count > 0)
             {
-                this.SendMessage(window, this.SendCollection[window].Dequeue());
+                Queue<MessageUnit> queue = this.SendCollection[window];
+                this.SendMessage(window, queue.Dequeue());
+                for (int i = queue.Count - 1; i > 0; i--)
+                {
+                    queue.Enqueue(queue.Dequeue());
+                }
             }
         }
     }
