@@ -82,7 +82,8 @@ namespace TALVILIO.Utils
 
                     DirectoryInfo[] subDirs = directoryInfo.GetDirectories();
                     if (subDirs != null && subDirs.Length > 0)
-                        GetFolderFiles(directoryInfo.FullName, files);
+                        foreach (DirectoryInfo subDir in subDirs)
+                            GetFolderFiles(subDir.FullName, files);
                 }
             } catch (Exception e) {
                 WriteExceptionLog(e, "获得目录下的文件列表");
