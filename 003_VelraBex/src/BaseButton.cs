@@ -217,9 +217,9 @@ namespace VelraBex
                 {
                     imageRec = new Rectangle((base.Width - this.ImageWidth) / 2, (base.Height - this.ImageWidth) - 2, this.ImageWidth, this.ImageWidth);
                     // The height is taken from imageRec.Y, so the text area reaches down to the
-                    // image's top edge and overlaps it by 2 px. For example, with Height 60 and
+                    // image's top edge. For example, with Height 60 and
                     // ImageWidth 18, Y is 40 and the text band runs from 2 to 40.
-                    textRec = new Rectangle(0, 2, base.Width, base.Height - imageRec.Y - 2);
+                    textRec = new Rectangle(0, 2, base.Width, imageRec.Y - 2);
                     break;
                 }
                 case TextImageRelation.ImageBeforeText:
