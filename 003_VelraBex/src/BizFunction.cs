@@ -151,10 +151,13 @@ namespace VelraBex
                 des.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
                 CryptoStream Decryptor = new CryptoStream(Memory, des.CreateDecryptor(key, iv), CryptoStreamMode.Read);
                 // The buffer is sized to the ciphertext, which is at least as long as the
-                // plaintext. A single Read fills it, so the array keeps the ciphertext length and
-                // any bytes past the plaintext stay zero.
+                // plaintext. Reads continue until the stream ends, and the array is then cut to
+                // the number of bytes actually read.
                 byte[] result = new byte[data.Length];
-                Decryptor.Read(result, 0, result.Length);
+                int total = 0, read;
+                while ((read = Decryptor.Read(result, total, result.Length - total)) > 0)
+                    total += read;
+                Array.Resize(ref result, total);
                 return result;
             }
             catch (Exception)
@@ -201,7 +204,7 @@ namespace VelraBex
                         else
                         {
                             // When no match is found, a new "database" element carrying Config_
-                            // and V1 attributes is appended under the root.
+                            // and V1 attributes is appended inside a key-named element under the root.
                             xmlNoteNameElem = xmlDoc.CreateElement("database");
                             xmlAttr = xmlDoc.CreateAttribute("Config_");
                             xmlAttr.InnerText = Key;
@@ -209,7 +212,9 @@ namespace VelraBex
                             xmlSubUserNameAttr = xmlDoc.CreateAttribute("V1");
                             xmlSubUserNameAttr.InnerText = Xvalue;
                             xmlNoteNameElem.Attributes.Append(xmlSubUserNameAttr);
-                            noteSubUserNameNode.AppendChild(xmlNoteNameElem);
+                            XmlElement keyElem = xmlDoc.CreateElement("database" + Key);
+                            keyElem.AppendChild(xmlNoteNameElem);
+                            noteSubUserNameNode.AppendChild(keyElem);
                         }
                         xmlDoc.Save(filePath);
                         Flag = true;
@@ -299,7 +304,7 @@ namespace VelraBex
                 xmlDoc = new XmlDocument();
                 xmlDoc.Load(filePath);
                 noteSubUserNameNode = xmlDoc.SelectSingleNode("Olddischarge");
-                xmlNode = xmlDoc.SelectSingleNode("database/database" + Key + "/database");
+                xmlNode = xmlDoc.SelectSingleNode("Olddischarge/database" + Key + "/database");
                 if (noteSubUserNameNode != null)
                 {
                     if (xmlNode != null)
@@ -317,7 +322,9 @@ namespace VelraBex
                         xmlSubUserNameAttr = xmlDoc.CreateAttribute("V1");
                         xmlSubUserNameAttr.InnerText = Xvalue;
                         xmlNoteNameElem.Attributes.Append(xmlSubUserNameAttr);
-                        noteSubUserNameNode.AppendChild(xmlNoteNameElem);
+                        XmlElement keyElem = xmlDoc.CreateElement("database" + Key);
+                        keyElem.AppendChild(xmlNoteNameElem);
+                        noteSubUserNameNode.AppendChild(keyElem);
                     }
                     xmlDoc.Save(filePath);
                     Flag = true;
@@ -352,7 +359,7 @@ namespace VelraBex
                 {
                     xmlDoc = new XmlDocument();
                     xmlDoc.Load(filePath);
-                    xmlNode = xmlDoc.SelectSingleNode("database/database" + Key + "/database");
+                    xmlNode = xmlDoc.SelectSingleNode("Olddischarge/database" + Key + "/database");
                     if (xmlNode != null && xmlNode.Attributes["V1"] != null)
                     {
                         strDefault = xmlNode.Attributes["V1"].Value;
