@@ -22,7 +22,7 @@ namespace Data.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitializeColumns() {
-                this.columnspbzl = new global::System.Data.DataColumn("pbzl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnspbzl = new global::System.Data.DataColumn("spbzl", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnspbzl);
                 this.columncpid = new global::System.Data.DataColumn("cpid", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncpid);
