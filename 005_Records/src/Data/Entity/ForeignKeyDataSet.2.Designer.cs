@@ -104,6 +104,7 @@ namespace Data.Entity {
 					base.Columns.Add(this.columnGFZLX);
 					this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
 										this.columnId}, true));
+					this.columnId.AutoIncrement = true;
 					this.columnId.AutoIncrementSeed = -1;
 					this.columnId.AutoIncrementStep = -1;
 					this.columnId.AllowDBNull = false;
