@@ -22,7 +22,7 @@ namespace Data.Entity {
             private void InitializeColumns2() {
                 this.columndrlsdm = new global::System.Data.DataColumn("drlsdm", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndrlsdm);
-                this.columnkjdlbh = new global::System.Data.DataColumn("kjdlbh", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnkjdlbh = new global::System.Data.DataColumn("kjdlbh", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkjdlbh);
                 this.columndrch = new global::System.Data.DataColumn("drch", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndrch);
@@ -40,7 +40,7 @@ namespace Data.Entity {
                 base.Columns.Add(this.columnmclb);
                 this.columnjldw = new global::System.Data.DataColumn("jldw", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnjldw);
-                this.columnsl = new global::System.Data.DataColumn("sl", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnsl = new global::System.Data.DataColumn("sl", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsl);
                 this.columnsjsl = new global::System.Data.DataColumn("sjsl", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsjsl);
