@@ -20,6 +20,10 @@ namespace Data.Entity {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public class t_scdj_fkRow : global::System.Data.DataRow {
             
+            internal t_scdj_fkRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
             /// <summary>
             /// NoInlining keeps every helper as its own method in the call stack. Each one is a
             /// distinct call site that the JIT never folds into its caller. This attribute is
