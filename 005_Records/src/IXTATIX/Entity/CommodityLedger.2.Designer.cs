@@ -23,8 +23,8 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitializeColumns() {
-                this.columnItem_no = new global::System.Data.DataColumn("item_no", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnItem_no);
+                this.columnitem_no = new global::System.Data.DataColumn("item_no", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnitem_no);
                 this.columnitem_name = new global::System.Data.DataColumn("item_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnitem_name);
                 this.columnbak_item = new global::System.Data.DataColumn("bak_item", typeof(string), null, global::System.Data.MappingType.Element);
