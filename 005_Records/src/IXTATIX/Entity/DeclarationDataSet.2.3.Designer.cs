@@ -106,7 +106,7 @@ namespace IXTATIX.Entity {
                 this.columnremark.MaxLength = 20;
                 this.columnstate.MaxLength = 1;
                 this.columnmaker.MaxLength = 1;
-                this.columnmakedate.MaxLength = 1;
+                this.columnmakedate.MaxLength = -1;
                 this.columnmodifyer.MaxLength = 1;
                 this.columnmodifydate.MaxLength = 10;
                 this.columnconfirmer.MaxLength = 20;
