@@ -72,7 +72,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnKLX);
                 this.column_rowguid = new global::System.Data.DataColumn("_rowguid", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column_rowguid);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnSBX}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.column_rowguid}, true));
                 this.columnYWDM.AllowDBNull = false;
                 this.columnYWDM.MaxLength = 30;
                 this.columnSJC.AllowDBNull = false;
