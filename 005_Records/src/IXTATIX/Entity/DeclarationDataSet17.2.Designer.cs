@@ -290,6 +290,7 @@ public partial class DeclarationDataSet17 : global::System.Data.DataSet {
             base.Columns.Add(this.columnssbm);
             this.Constraints.Add(new global::System.Data.UniqueConstraint(new global::System.Data.DataColumn[] {
                                 this.columnid}, true));
+            this.columnid.AutoIncrement = true;
             this.columnid.AutoIncrementSeed = -1;
             this.columnid.AutoIncrementStep = -1;
             this.columnid.AllowDBNull = false;
