@@ -10,7 +10,7 @@ namespace IXTATIX.Entity {
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("sqms_rep")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public class MonitoringReportDataSet : global::System.Data.DataSet {
+    public partial class MonitoringReportDataSet : global::System.Data.DataSet {
         public class t_sqms_infoRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
