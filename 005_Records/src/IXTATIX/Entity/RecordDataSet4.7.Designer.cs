@@ -129,11 +129,11 @@ namespace IXTATIX.Entity {
                 this.columnUpdateTime = ((global::System.Data.DataColumn)(base.Columns["UpdateTime"]));
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event t_dbts_sbRowChangeEventHandler t_dbts_sbRowDeleted;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event t_dbts_sbRowChangeEventHandler t_dbts_sbRowDeleting;
         }
