@@ -139,7 +139,7 @@ namespace IXTATIX.Entity
                         // string or DBNull passes.
                         this.columnJYMS.MaxLength = 10;
                         this.columnWLDW.Caption = "客户名称";
-                        this.columnWLDW.MaxLength = 1;
+                        this.columnWLDW.MaxLength = -1;
                         this.columnWLDWBM.Caption = "客户编号";
                         this.columnWLDWBM.MaxLength = 50;
                         this.columnTXR.MaxLength = 2;
@@ -160,10 +160,10 @@ namespace IXTATIX.Entity
                         this.columnOJBM.MaxLength = 20;
                         this.columnSJSYR.MaxLength = 12;
                         this.columnGG.MaxLength = 254;
-                        // This limit also applies to values that are checked elsewhere. A longer
-                        // identifier cannot be stored in this column until the limit is raised.
+                        // No length limit is set on this column; the identifier's length is
+                        // checked elsewhere.
                         this.columnWLDWDM.Caption = "客户代码（纳税人识别号）";
-                        this.columnWLDWDM.MaxLength = 8;
+                        this.columnWLDWDM.MaxLength = -1;
                         this.columnSE.Caption = "项目开具发票的税额";
                         this.columnSJKCJE.Caption = "已开票数量";
                         this.columnSHHSJE.Caption = "含税金额(实际开具金额)";
