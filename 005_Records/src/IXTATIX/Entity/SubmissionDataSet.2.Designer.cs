@@ -21,7 +21,7 @@ namespace IXTATIX.Entity
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitializeColumns() {
-                this.columnsylrq = new global::System.Data.DataColumn("ysrq", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnsylrq = new global::System.Data.DataColumn("sylrq", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsylrq);
                 this.columnsyzd = new global::System.Data.DataColumn("syzd", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsyzd);
