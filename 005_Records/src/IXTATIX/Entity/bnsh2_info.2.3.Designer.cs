@@ -66,7 +66,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnLOGIN_TIMES);
                 this.columnNOW_USEPER = new global::System.Data.DataColumn("NOW_USEPER", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNOW_USEPER);
-                this.columnBANKACCNM = new global::System.Data.DataColumn("BANKACCNM", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnBANKACCNM = new global::System.Data.DataColumn("BANKACCNM", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBANKACCNM);
                 this.columnBANKACCNO = new global::System.Data.DataColumn("BANKACCNO", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBANKACCNO);
