@@ -85,15 +85,15 @@ namespace IXTATIX.Entity {
                 this.columnbmmc.MaxLength = 200;
                 this.columnlr_bm.MaxLength = 4;
                 this.columnbeiz.MaxLength = 100;
-                // Only one character fits in shr. Any longer value put in this column is rejected.
-                this.columnshr.MaxLength = 1;
+                // Up to 30 characters fit in shr, as in the other person columns. Any longer value put in this column is rejected.
+                this.columnshr.MaxLength = 30;
                 this.columnzt.MaxLength = 3;
                 this.columnxgr.MaxLength = 30;
                 this.columnshbmly.MaxLength = 50;
                 this.columnjdr.MaxLength = 30;
-                // jdsj has a limit of only 3 characters, while the other time columns shsj and
-                // xgsj have no MaxLength. A longer value put in jdsj is rejected.
-                this.columnjdsj.MaxLength = 3;
+                // jdsj has no length limit, like the other time columns shsj and xgsj, which
+                // have no MaxLength.
+                this.columnjdsj.MaxLength = -1;
                 // qden, wssh, shr's neighbours shsj and xgsj, attachment and yjly get no
                 // MaxLength, so they keep the default of -1. The decimal columns cannot take a
                 // length, and the string columns left out accept text of any length.
