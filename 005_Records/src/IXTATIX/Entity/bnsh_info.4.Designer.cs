@@ -145,7 +145,7 @@ namespace IXTATIX.Entity {
                 this.htsh_date = ((global::System.Data.DataColumn)(base.Columns["htsh_date"]));
                 this.ht_no = ((global::System.Data.DataColumn)(base.Columns["ht_no"]));
                 this.note = ((global::System.Data.DataColumn)(base.Columns["note"]));
-                this._sbflag = ((global::System.Data.DataColumn)(base.Columns["_sbflag"]));
+                this._sbflag = ((global::System.Data.DataColumn)(base.Columns["sb_flag"]));
                 this.sh_flag = ((global::System.Data.DataColumn)(base.Columns["sh_flag"]));
                 this.bsy = ((global::System.Data.DataColumn)(base.Columns["bsy"]));
                 this.rsv_str = ((global::System.Data.DataColumn)(base.Columns["rsv_str"]));
