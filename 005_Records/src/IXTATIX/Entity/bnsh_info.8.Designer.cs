@@ -102,6 +102,7 @@ namespace IXTATIX.Entity {
                 this.columndwdm = new global::System.Data.DataColumn("dwdm", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndwdm);
                 this.columnpxph = new global::System.Data.DataColumn("pxph", typeof(long), null, global::System.Data.MappingType.Element);
+                this.columnpxph.AutoIncrement = true;
                 this.columnpxph.AutoIncrementSeed = 1;
                 this.columnpxph.AutoIncrementStep = 1;
                 base.Columns.Add(this.columnpxph);
