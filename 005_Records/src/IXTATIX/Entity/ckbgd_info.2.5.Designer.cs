@@ -15,7 +15,7 @@ namespace IXTATIX.Entity {
 
 		[Serializable()]
 		[System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-		public class t_ckbgd_infoDataTable : global::System.Data.TypedTableBase<ckbgd_info.t_ckbgd_infoRow> {
+		public partial class t_ckbgd_infoDataTable : global::System.Data.TypedTableBase<ckbgd_info.t_ckbgd_infoRow> {
 		}
 	}
 }
