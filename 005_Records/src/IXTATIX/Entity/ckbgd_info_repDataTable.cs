@@ -145,7 +145,7 @@ namespace IXTATIX.Entity {
                 this.columngdh.Unique = true;
                 this.columngdh.MaxLength = 2147483647;
                 this.columncode.MaxLength = 18;
-                this.columnname.MaxLength = 2;
+                this.columnname.MaxLength = -1;
                 this.columnunit.MaxLength = 5;
                 this.columntel.MaxLength = 20;
                 this.columnsortno.MaxLength = 20;
