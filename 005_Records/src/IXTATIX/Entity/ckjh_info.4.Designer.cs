@@ -146,7 +146,7 @@ namespace IXTATIX.Entity {
                 this.columnField9.Caption = "Field9";
                 this.columnField9.MaxLength = 1;
                 this.columnField10.Caption = "Field10";
-                this.columnField10.DefaultValue = ((object)("default"));
+                this.columnField10.DefaultValue = ((object)(global::System.DBNull.Value));
                 this.columnField10.MaxLength = 1;
                 this.columnField11.Caption = "Field11";
                 this.columnField11.MaxLength = 20;
