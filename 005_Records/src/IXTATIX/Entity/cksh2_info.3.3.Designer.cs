@@ -6,7 +6,7 @@ namespace IXTATIX.Entity {
     [global::System.Xml.Serialization.XmlRootAttribute("cksh2_info")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class cksh2_info : global::System.Data.DataSet {
-        public class t_cksh2_infoRow : global::System.Data.DataRow {
+        public partial class t_cksh2_infoRow : global::System.Data.DataRow {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetSbFlagColumn(object e) {
                 return ((cksh2_info.t_cksh2_infoDataTable)e).sb_flagColumn;
