@@ -13,18 +13,10 @@ using System.Xml.Serialization;
 namespace IXTATIX.Entity {
     
     
-    [Serializable()]
-    [XmlSchemaProvider("GetTypedDataSetSchema")]
-    [XmlRoot("ckshdsb_info")]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [HelpKeyword("vs.data.DataSet")]
     public partial class ckshdsb_info : DataSet {
         /// <summary>
         ///DataTable生成类。
         ///</summary>
-        [Serializable()]
-        [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class t_ckshdsb_infoDataTable : TypedTableBase<t_ckshdsb_infoRow> {
             
             [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
