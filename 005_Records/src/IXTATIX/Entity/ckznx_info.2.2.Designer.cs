@@ -70,7 +70,6 @@ namespace IXTATIX.Entity {
                 this.columnIOSlwK0Lxu = new global::System.Data.DataColumn("IOSlwK0Lxu", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIOSlwK0Lxu);
                 this.columnmxbw8nd.AllowDBNull = false;
-                this.columnmxbw8nd.Unique = true;
                 this.columnFP4YzvpM4W.AllowDBNull = false;
                 this.columnMC4LQ1eTmu.AllowDBNull = false;
                 this.columnfV3J2MgszL.AllowDBNull = false;
@@ -100,16 +99,16 @@ namespace IXTATIX.Entity {
                 this.columnMC4LQ1eTmu.MaxLength = 50;
                 this.columnfV3J2MgszL.MaxLength = 20;
                 this.columnE6VwaM7eB2.MaxLength = 12;
-                this.columnqUwAldQWNX.Digits = ((byte)(18));
-                this.columnjanMssDLwf.Digits = ((byte)(18));
-                this.columnDccjsQblyi.Digits = ((byte)(18));
-                this.columnDqcglCHsl0.Digits = ((byte)(18));
-                this.columnc9cRfhklFP.Digits = ((byte)(18));
-                this.columntbVmQbndnZ.Digits = ((byte)(18));
+                this.columnqUwAldQWNX.ExtendedProperties["Digits"] = ((byte)(18));
+                this.columnjanMssDLwf.ExtendedProperties["Digits"] = ((byte)(18));
+                this.columnDccjsQblyi.ExtendedProperties["Digits"] = ((byte)(18));
+                this.columnDqcglCHsl0.ExtendedProperties["Digits"] = ((byte)(18));
+                this.columnc9cRfhklFP.ExtendedProperties["Digits"] = ((byte)(18));
+                this.columntbVmQbndnZ.ExtendedProperties["Digits"] = ((byte)(18));
                 this.columnm4xRHilnij.MaxLength = 1500;
                 this.columnMkSBlUZ50l.MaxLength = 100;
                 this.columnszhXD2ycpy.MaxLength = 30;
-                this.columnxGhmBUNw5K.Digits = ((byte)(18));
+                this.columnxGhmBUNw5K.ExtendedProperties["Digits"] = ((byte)(18));
                 this.columnxhtRJ5fS24.MaxLength = 30;
                 this.columnhK2cCoEKGg.MaxLength = 30;
                 this.columnP4jcuLz4vH.MaxLength = 30;
@@ -121,6 +120,7 @@ namespace IXTATIX.Entity {
                 this.columnP4jcuLz4vH.DefaultValue = "";
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnmxbw8nd}, true));
+                this.columnmxbw8nd.Unique = true;
             }
         }
     }
