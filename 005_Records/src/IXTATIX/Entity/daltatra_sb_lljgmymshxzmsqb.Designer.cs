@@ -25,7 +25,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.SB_BXL_NBR);
                 this.SH_BXL_NM = new global::System.Data.DataColumn("SH_BXL_NM", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.SH_BXL_NM);
-                this.BXL_SM = new global::System.Data.DataColumn("BXL_SM", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.BXL_SM = new global::System.Data.DataColumn("BXL_SM", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.BXL_SM);
                 this.JW_JGS_ID = new global::System.Data.DataColumn("JW_JGS_ID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.JW_JGS_ID);
