@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
                 this.tableDzywpgjgmjdw.MaxLength = 5;
                 this.tableDzywpgjgbzjg.MaxLength = 20;
                 this.tableDzywpgjgfwjg.MaxLength = 10;
-                this.tableDzywpgjgfwjg.AllowDBNull = false;
+                this.tableDzywpgjgfwjg.AllowDBNull = true;
                 this.tableDzywpgjg.AllowDBNull = false;
                 this.tableDzywpgjg.MaxLength = 20;
                 this.tableDzywjyjgdw.MaxLength = 50;
