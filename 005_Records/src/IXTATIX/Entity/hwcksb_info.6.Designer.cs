@@ -28,7 +28,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnExamineClass);
                 this.columnSpecimenNo = new global::System.Data.DataColumn("SpecimenNo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSpecimenNo);
-                this.columnPatientName = new global::System.Data.DataColumn("PatientName", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnPatientName = new global::System.Data.DataColumn("PatientName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPatientName);
                 this.columnAge = new global::System.Data.DataColumn("Age", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAge);
