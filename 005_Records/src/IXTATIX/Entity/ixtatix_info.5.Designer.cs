@@ -41,7 +41,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnfld_nof_candidates);
                 this.columnfld_nof_districts = new global::System.Data.DataColumn("fld_nof_districts", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfld_nof_districts);
-                this.columnfld_nof_voters = new global::System.Data.DataColumn("fld_nof_voters", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnfld_nof_voters = new global::System.Data.DataColumn("fld_nof_voters", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfld_nof_voters);
                 this.columnfld_nof_encoding_districts = new global::System.Data.DataColumn("fld_nof_encoding_districts", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfld_nof_encoding_districts);
