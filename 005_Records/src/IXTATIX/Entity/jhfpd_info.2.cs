@@ -152,10 +152,10 @@ namespace IXTATIX.Entity {
                 // This repeats what the primary key already requires: id may never be null.
                 this.Columnid.AllowDBNull = false;
                 this.Columncreatetime.MaxLength = 30;
-                // DateTime.Now is read once, when the columns are set up, not per row. Every row
-                // added later without its own createtime gets that same moment, stored as text
+                // DateTime.Now is read for each new row when the row is created, and stored as text
                 // because the column is a string column.
                 this.Columncreatetime.DefaultValue = global::System.DateTime.Now;
+                this.TableNewRow += (sender, e) => e.Row[this.Columncreatetime] = global::System.DateTime.Now;
             }
         }
     }
