@@ -15,7 +15,7 @@ namespace IXTATIX.Entity {
             private void InitClass() {
                 this.columnt_jkbgd_infoId = new global::System.Data.DataColumn("t_jkbgd_infoId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnt_jkbgd_infoId);
-                this.columnportname = new global::System.Data.DataColumn("portname", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnportname = new global::System.Data.DataColumn("portname", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnportname);
                 this.columnsendnum = new global::System.Data.DataColumn("sendnum", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsendnum);
