@@ -101,7 +101,7 @@ namespace IXTATIX.Entity {
                 this.columndept_code.MaxLength = 4;
                 this.columndept_name.MaxLength = 20;
                 this.columnemp_code.MaxLength = 4;
-                this.columnemp_name.MaxLength = 1;
+                this.columnemp_name.MaxLength = -1;
                 this.columnduty_rule_code.MaxLength = 21;
                 this.columnempclass_code.MaxLength = 20;
                 this.columnemp_state.MaxLength = 4;
