@@ -117,10 +117,10 @@ namespace IXTATIX.Entity {
                 // on this column available.
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnFillterColumn}, true));
-                // The key column is string-typed, so the negative seed and step yield text keys
-                // such as "-1", "-2", "-3" for new rows; negative values keep locally created keys
-                // apart from positive keys loaded from a data source.
-                this.columnFillterColumn.AutoIncrement = true;
+                // The key column is string-typed, and auto-increment would turn it into an integer
+                // column, so it stays off; the seed and step below are kept but take no effect, and
+                // keys must be supplied by the caller.
+                this.columnFillterColumn.AutoIncrement = false;
                 this.columnFillterColumn.AutoIncrementSeed = -1;
                 this.columnFillterColumn.AutoIncrementStep = -1;
                 // A row whose FillterColumn is null is rejected on add, so rows built without the
