@@ -20,7 +20,7 @@ namespace IXTATIX.Entity {
         ///</summary>
         [Serializable()]
         [XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class t_jyck_lsDataTable : global::System.Data.TypedTableBase<t_jyck_lsRow> {
+        public partial class t_jyck_lsDataTable : global::System.Data.TypedTableBase<t_jyck_lsRow> {
         }
     }
 }
