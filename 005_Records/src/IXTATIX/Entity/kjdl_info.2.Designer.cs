@@ -15,7 +15,7 @@ namespace IXTATIX.Entity {
         /// <summary>
         ///表示 t_kjdl_info DataTable 中的强类型行。
         ///</summary>
-        public class t_kjdl_infoRow : global::System.Data.DataRow {
+        public partial class t_kjdl_infoRow : global::System.Data.DataRow {
             
             internal t_kjdl_infoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
