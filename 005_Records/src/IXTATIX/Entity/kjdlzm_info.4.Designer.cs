@@ -23,7 +23,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this._fzxqObjId = new global::System.Data.DataColumn("fzxqObj//Id", typeof(string), null, global::System.Data.MappingType.Element);
+                this._fzxqObjId = new global::System.Data.DataColumn("fzxqObjId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this._fzxqObjId);
                 this._setClassName = new global::System.Data.DataColumn("set_class_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this._setClassName);
