@@ -81,7 +81,7 @@ namespace IXTATIX.Entity {
                 this.columnH_COLUMN_NAME.AllowDBNull = false;
                 this.columnH_COLUMN_NAME.MaxLength = 30;
                 this.columnH_OLD_VALUE.MaxLength = 4;
-                this.columnH_NEW_VALUE.MaxLength = 1;
+                this.columnH_NEW_VALUE.MaxLength = 4;
                 this.columnH_OLD_COLOR.MaxLength = 6;
                 this.columnH_NEW_COLOR.MaxLength = 6;
                 this.columnH_EDIT_USER_ID.AllowDBNull = false;
