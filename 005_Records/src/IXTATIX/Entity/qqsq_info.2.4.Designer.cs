@@ -13,7 +13,7 @@ namespace IXTATIX.Entity {
         ///<summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class t_qqsq_infoRow : global::System.Data.DataRow {
+        public partial class t_qqsq_infoRow : global::System.Data.DataRow {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static Object GetInvNoColumn(Object e) {
                 return ((t_qqsq_infoDataTable)(e)).inv_noColumn;
