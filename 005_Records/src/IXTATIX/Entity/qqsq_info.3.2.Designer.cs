@@ -156,7 +156,7 @@ namespace IXTATIX.Entity {
                 this.columnqqsq_jpdCode.MaxLength = 12;
                 this.columnqqsq_lrsj2.MaxLength = 50;
                 this.columnqqsq_lrsj2_EMC.AllowDBNull = false;
-                this.columnqqsq_lrsj2_EMC.DefaultValue = ((System.DateTime)(global::System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.DateTime)).ConvertFromInvariantString("9999-12-31")));
+                this.columnqqsq_lrsj2_EMC.DefaultValue = ((string)("9999-12-31"));
                 this.columnqqsq_lrsj2_EMC.MaxLength = 18;
                 this.columnqqsq_shr_id.MaxLength = 50;
                 this.columnqqsq_shsj.MaxLength = 18;
