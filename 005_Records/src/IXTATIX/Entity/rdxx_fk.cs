@@ -2,12 +2,6 @@ namespace IXTATIX.Entity {
     /// <summary>
     ///表示强类型数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("rdxx_fk")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class rdxx_fk : global::System.Data.DataSet {
         /// <summary>
         ///表示“t_rdxx_fk”表的强类型表示形式。
