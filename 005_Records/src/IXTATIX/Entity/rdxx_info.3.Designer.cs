@@ -135,7 +135,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnHqHOST_REGION);
                 this.columnHqHOST_ADDR = new global::System.Data.DataColumn("HqHOST_ADDR", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHqHOST_ADDR);
-                this.columnHqHOST_SOCIAL_CODE = new global::System.Data.DataColumn("HqHOST_SOCIAL_CODE", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                this.columnHqHOST_SOCIAL_CODE = new global::System.Data.DataColumn("HqHOST_SOCIAL_CODE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHqHOST_SOCIAL_CODE);
                 this.columnHqLINKMAN_NAME = new global::System.Data.DataColumn("HqLINKMAN_NAME", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHqLINKMAN_NAME);
