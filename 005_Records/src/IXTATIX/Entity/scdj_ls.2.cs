@@ -137,8 +137,8 @@ namespace IXTATIX.Entity {
                 // form of a GUID: 32 hex digits plus 4 hyphens. The braced form, at 38 characters,
                 // would be rejected.
                 this.columnSCBCYYGUID.MaxLength = 36;
-                this.columnTJR.MaxLength = 0;
-                this.columnTJSJ.MaxLength = 0;
+                this.columnTJR.MaxLength = -1;
+                this.columnTJSJ.MaxLength = -1;
                 this.columnSCRY.MaxLength = 20;
                 this.columnSCRQ.MaxLength = 20;
                 // A limit of 1 means the field holds a single-character code. This applies to
