@@ -71,6 +71,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columncreatetime);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnnid}, true));
+                this.columnnid.AutoIncrement = true;
                 this.columnnid.AutoIncrementSeed = -1;
                 this.columnnid.AutoIncrementStep = -1;
                 this.columnnid.AllowDBNull = false;
