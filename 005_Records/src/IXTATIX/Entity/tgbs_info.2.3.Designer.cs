@@ -43,7 +43,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this._contactColumn);
                 this._mail_idColumn = new global::System.Data.DataColumn("mail_id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this._mail_idColumn);
-                this._case_idColumn = new global::System.Data.DataColumn("case_id", typeof(int), "0c4c5d3c_62b9_4e76_bb4e_5c74049dce66", global::System.Data.MappingType.Element);
+                this._case_idColumn = new global::System.Data.DataColumn("case_id", typeof(int), "[0c4c5d3c_62b9_4e76_bb4e_5c74049dce66]", global::System.Data.MappingType.Element);
                 base.Columns.Add(this._case_idColumn);
                 this._t_file_infojydw_idColumn = new global::System.Data.DataColumn("t_file_infojydw_id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this._t_file_infojydw_idColumn);
