@@ -102,7 +102,7 @@ namespace IXTATIX.Entity {
                 this.columnzhzd.MaxLength = 254;
                 this.columnzwz.MaxLength = 254;
                 this.columnztsf.MaxLength = 254;
-                this.columnzhzz.AllowDBNull = false;
+                this.columnqzhrs.AllowDBNull = false;
                 this.columnztsjb.MaxLength = 6;
                 this.columnqxjs.MaxLength = 254;
                 this.columnyhbs.MaxLength = 200;
