@@ -101,6 +101,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this._columnv_attrib23);
                 this._columnv_attrib24 = new global::System.Data.DataColumn("v_attrib24", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this._columnv_attrib24);
+                this._columnt_tssbdsb_info_sys_id.AutoIncrement = true;
                 this._columnt_tssbdsb_info_sys_id.AutoIncrementSeed = -1;
                 this._columnt_tssbdsb_info_sys_id.AutoIncrementStep = -1;
                 this._columnt_tssbdsb_info_sys_id.AllowDBNull = false;
