@@ -61,14 +61,13 @@ namespace Records.Entity {
                 this.columnUUIDZB = base.Columns["UUIDZB"];
                 this.columnFXLY = base.Columns["FXLY"];
                 this.columnCZZT = base.Columns["CZZT"];
-                // For these four fields, the lookup key is the whole field name including the
-                // "_column" part. A table column must carry exactly that name for the field to
-                // bind.
-                this._columnslxlfs = base.Columns["_columnslxlfs"];
-                this._columnzatd = base.Columns["_columnzatd"];
-                this._columnglsssjd = base.Columns["_columnglsssjd"];
-                this._columnglssdgc = base.Columns["_columnglssdgc"];
-                // From here on, the lookup key drops the "column" prefix again, as in the fields
+                // For these four fields, the lookup key is the field name without the "_column"
+                // part.
+                this._columnslxlfs = base.Columns["slxlfs"];
+                this._columnzatd = base.Columns["zatd"];
+                this._columnglsssjd = base.Columns["glsssjd"];
+                this._columnglssdgc = base.Columns["glssdgc"];
+                // From here on, the lookup key drops the "column" prefix, as in the fields
                 // above.
                 this.columnbzone = base.Columns["bzone"];
                 this.columnglssdld = base.Columns["glssdld"];
