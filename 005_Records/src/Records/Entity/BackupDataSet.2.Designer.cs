@@ -156,7 +156,7 @@ namespace Records.Entity {
                 this.columnSCCS.MaxLength = 50;
                 this.columnZYFS.MaxLength = 100;
                 this.columnBB.MaxLength = 1;
-                this.columnGXSJ.MaxLength = 0;
+                this.columnGXSJ.MaxLength = -1;
                 this.columnSBC.MaxLength = 22;
                 this.columnSBBH.MaxLength = 6;
                 this.columnREMK.MaxLength = 20;
