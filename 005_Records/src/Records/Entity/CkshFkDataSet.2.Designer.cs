@@ -73,7 +73,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnckr);
                 this.columnsfcgthwz = new global::System.Data.DataColumn("sfcgthwz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsfcgthwz);
-                this.columnkhgys = new global::System.Data.DataColumn("khgys", typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnkhgys = new global::System.Data.DataColumn("khgys", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkhgys);
                 this.columnddtgbh = new global::System.Data.DataColumn("ddtgbh", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnddtgbh);
