@@ -18,7 +18,7 @@ namespace Records.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitializeColumns() {
-                this.columnsjbh = ((global::System.Data.DataColumn)(this.Columns["jsjbh"]));
+                this.columnsjbh = ((global::System.Data.DataColumn)(this.Columns["sjbh"]));
                 this.columnjszt = ((global::System.Data.DataColumn)(this.Columns["jszt"]));
                 this.columnkssj = ((global::System.Data.DataColumn)(this.Columns["kssj"]));
                 this.columnjssj = ((global::System.Data.DataColumn)(this.Columns["jssj"]));
