@@ -11,7 +11,7 @@ namespace Records.Entity {
 	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
 	[global::System.Xml.Serialization.XmlRootAttribute("qqsq_fk")]
 	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-	public class DeclarationDataSet23 : global::System.Data.DataSet {
+	public partial class DeclarationDataSet23 : global::System.Data.DataSet {
 		/// <summary>
 		///Represents strongly named DataRow class.
 		///</summary>
