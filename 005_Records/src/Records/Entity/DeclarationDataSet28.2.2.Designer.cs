@@ -27,7 +27,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnspbm);
                 this.columncplx = new global::System.Data.DataColumn("cplx", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncplx);
-                this.columncpmc = new global::System.Data.DataColumn("cpmc", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columncpmc = new global::System.Data.DataColumn("cpmc", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncpmc);
                 this.columncpzl = new global::System.Data.DataColumn("cpzl", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncpzl);
