@@ -223,7 +223,7 @@ namespace Records.Entity {
                 this.columnvalue31.Caption = "Value 31";
                 this.columnvalue32.Caption = "Value 32";
                 this.columnvalue33.Caption = "Value 33";
-                this.columnvalue34.Caption = "Value 10";
+                this.columnvalue34.Caption = "Value 34";
                 this.columnvalue35.Caption = "Value 35";
                 this.columnvalue36.Caption = "Value 36";
                 this.columnvalue37.Caption = "Value 37";
