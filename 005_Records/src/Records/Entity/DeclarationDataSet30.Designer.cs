@@ -106,8 +106,8 @@ namespace Records.Entity {
                 this.columnsjly.MaxLength = 1;
                 this.columnbz.MaxLength = 200;
                 this.columnupdateinfo.MaxLength = 75;
-                this.columncollect_flag.MaxLength = 20;
-                this.columncollect_time.MaxLength = 1;
+                this.columncollect_flag.MaxLength = 1;
+                this.columncollect_time.MaxLength = 20;
                 this.columncollect_wjm.MaxLength = 20;
             }
             
