@@ -91,6 +91,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnjddm);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnid_ys}, true));
+                this.columnid_ys.AutoIncrement = true;
                 this.columnid_ys.AutoIncrementSeed = -1;
                 this.columnid_ys.AutoIncrementStep = -1;
                 this.columnid_ys.AllowDBNull = false;
