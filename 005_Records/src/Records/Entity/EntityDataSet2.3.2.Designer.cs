@@ -171,7 +171,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnAUDIT_DATE);
                 this.columnAUDIT_OPINION = new global::System.Data.DataColumn("AUDIT_OPINION", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAUDIT_OPINION);
-                this.columnCRATE_USER_ID = new global::System.Data.DataColumn("CRATE_USER_ID", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnCRATE_USER_ID = new global::System.Data.DataColumn("CRATE_USER_ID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCRATE_USER_ID);
                 this.columnCREATE_DATE = new global::System.Data.DataColumn("CREATE_DATE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCREATE_DATE);
