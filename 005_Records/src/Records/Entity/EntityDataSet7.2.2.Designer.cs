@@ -52,7 +52,7 @@ namespace Records.Entity {
                 this.Columns.Add(this.columncjlx);
                 this.columncjsj = new global::System.Data.DataColumn("cjsj", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.columncjsj);
-                this.columnhth = new global::System.Data.DataColumn("hth", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnhth = new global::System.Data.DataColumn("hth", typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.columnhth);
                 this.columnqyrq = new global::System.Data.DataColumn("qyrq", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.columnqyrq);
