@@ -51,6 +51,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnTssbdwmc);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnFkXh}, true));
+                this.columnFkXh.AutoIncrement = true;
                 this.columnFkXh.AutoIncrementSeed = -1;
                 this.columnFkXh.AutoIncrementStep = -1;
                 this.columnFkXh.AllowDBNull = false;
