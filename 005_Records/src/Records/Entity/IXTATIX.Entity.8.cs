@@ -63,11 +63,11 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnc_ywlx_name);
                 this.columnc_xjzl = new global::System.Data.DataColumn("c_xjzl", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnc_xjzl);
-                this.columnc_xjzl_name = new global::System.Data.DataColumn("c_xjzl_name", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnc_xjzl_name = new global::System.Data.DataColumn("c_xjzl_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnc_xjzl_name);
                 this.columnc_jhlqr = new global::System.Data.DataColumn("c_jhlqr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnc_jhlqr);
-                this.columnc_jhlqr_name = new global::System.Data.DataColumn("c_jhlqr_name", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnc_jhlqr_name = new global::System.Data.DataColumn("c_jhlqr_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnc_jhlqr_name);
                 this.columnc_jhuid = new global::System.Data.DataColumn("c_jhuid", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnc_jhuid);
