@@ -123,6 +123,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columns);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnidentifier}, true));
+                this.columnidentifier.AutoIncrement = true;
                 this.columnidentifier.AutoIncrementSeed = -1;
                 this.columnidentifier.AutoIncrementStep = -1;
                 this.columnidentifier.AllowDBNull = false;
