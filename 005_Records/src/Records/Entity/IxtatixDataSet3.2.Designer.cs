@@ -15,7 +15,7 @@ namespace Records.Entity {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class t_ixtatix_ytsRow : global::System.Data.DataRow
+        public partial class t_ixtatix_ytsRow : global::System.Data.DataRow
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetFlagColumn(object e)
