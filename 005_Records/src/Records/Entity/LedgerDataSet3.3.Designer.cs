@@ -16,6 +16,10 @@ namespace Records.Entity {
         ///Represents strongly named DataRow class.
         ///</summary>
         public class t_jyck_lsRow : global::System.Data.DataRow {
+            internal t_jyck_lsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetTslColumn(object e) {
                 return ((t_jyck_lsDataTable)e).tslColumn;
