@@ -53,7 +53,7 @@ namespace Records.Entity {
                 this.columnUpdateTime = ((global::System.Data.DataColumn)(this.Columns["UpdateTime"]));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event t_syyk_lsRowChangeEventHandler t_syyk_lsRowDeleted;
             
