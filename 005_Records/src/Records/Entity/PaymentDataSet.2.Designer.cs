@@ -109,6 +109,7 @@ namespace Records.Entity
 				base.Columns.Add(this.columnybfje);
 				this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
 									this.columnplantId}, true));
+				this.columnplantId.AutoIncrement = true;
 				this.columnplantId.AutoIncrementSeed = -1;
 				this.columnplantId.AutoIncrementStep = -1;
 				this.columnplantId.AllowDBNull = false;
