@@ -50,7 +50,7 @@ namespace Records.Entity {
                 this.columnZsye = ((global::System.Data.DataColumn)(base.Columns["Zsye"]));
                 this.columnEsye = ((global::System.Data.DataColumn)(base.Columns["Esye"]));
                 this.columnYyqqy = ((global::System.Data.DataColumn)(base.Columns["Yyqqy"]));
-                this.columnYywjqy = ((global::System.Data.DataColumn)(base.Columns["Ywjqy"]));
+                this.columnYywjqy = ((global::System.Data.DataColumn)(base.Columns["Yywjqy"]));
                 this.columnNsrzt = ((global::System.Data.DataColumn)(base.Columns["Nsrzt"]));
                 this.columnAppId = ((global::System.Data.DataColumn)(base.Columns["AppId"]));
                 this.columnUserName = ((global::System.Data.DataColumn)(base.Columns["UserName"]));
