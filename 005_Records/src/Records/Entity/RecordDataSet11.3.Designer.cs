@@ -132,7 +132,7 @@ namespace Records.Entity {
             internal static object GetFhrTelColumn(object p0) { return ((global::Records.Entity.RecordDataSet11.daltatra_sb_wtjgqkdcmxb_fkDataTable)(p0)).fhr_telColumn; }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetYddzColumn(object p0) { return ((global::Records.Entity.RecordDataSet11.daltatra_sb_wtjgqkdcmxb_fkDataTable)(p0)).CodeColumn; }
+            internal static object GetYddzColumn(object p0) { return ((global::Records.Entity.RecordDataSet11.daltatra_sb_wtjgqkdcmxb_fkDataTable)(p0)).yddzColumn; }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetSpjsrNameColumn(object p0) { return ((global::Records.Entity.RecordDataSet11.daltatra_sb_wtjgqkdcmxb_fkDataTable)(p0)).spjsr_nameColumn; }
