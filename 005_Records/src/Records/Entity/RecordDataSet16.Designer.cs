@@ -124,7 +124,7 @@ namespace Records.Entity {
                 this.columnMXBH.MaxLength = 30;
                 this.columnCKBH.MaxLength = 20;
                 this.columnHWBH.MaxLength = 6;
-                this.columnCKMC.MaxLength = 1;
+                this.columnCKMC.MaxLength = -1;
                 this.columnCD.MaxLength = 8000;
                 this.columnGG.MaxLength = 4000;
                 this.columnSL.AllowDBNull = false;
