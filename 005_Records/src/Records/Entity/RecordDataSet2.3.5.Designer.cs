@@ -284,7 +284,7 @@ namespace Records.Entity {
                 this.YCFC_QTWDCJZXMZLFLS.Caption = "其    它";
                 this.YCFC_QTWDCJZXMZLFLS.ColumnName = "YCFC_QTWDCJZXMZLFLS";
                 this.YCFC_QTWDCJZXMZLFLS.MaxLength = 20;
-                this.YCFC_QTWDCJZXMZLFLS.SetOrdinal(69);
+                this.YCFC_QTWDCJZXMZLFLS.SetOrdinal(this.YCFC_QTWDCJZXMZLFLS.Ordinal);
                 this.YCLD_TYPE.AllowDBNull = false;
                 this.YCLD_TYPE.Caption = "类型";
                 this.YCLD_TYPE.ColumnName = "YCLD_TYPE";
@@ -292,19 +292,19 @@ namespace Records.Entity {
                 this.YCZQ_JTXZMJS.Caption = "基础设";
                 this.YCZQ_JTXZMJS.ColumnName = "YCZQ_JTXZMJS";
                 this.YCZQ_JTXZMJS.MaxLength = 20;
-                this.YCZQ_JTXZMJS.SetOrdinal(74);
+                this.YCZQ_JTXZMJS.SetOrdinal(this.YCZQ_JTXZMJS.Ordinal);
                 this.YCZQ_JTXZXXZMJS.Caption = "其中用地";
                 this.YCZQ_JTXZXXZMJS.ColumnName = "YCZQ_JTXZXXZMJS";
                 this.YCZQ_JTXZXXZMJS.MaxLength = 20;
-                this.YCZQ_JTXZXXZMJS.SetOrdinal(75);
+                this.YCZQ_JTXZXXZMJS.SetOrdinal(this.YCZQ_JTXZXXZMJS.Ordinal);
                 this.YCZQ_DXGGSSSBZDLDMJS05.Caption = "替代的法律法规文件等（填代码）";
                 this.YCZQ_DXGGSSSBZDLDMJS05.ColumnName = "YCZQ_DXGGSSSBZDLDMJS05";
                 this.YCZQ_DXGGSSSBZDLDMJS05.MaxLength = 20;
-                this.YCZQ_DXGGSSSBZDLDMJS05.SetOrdinal(76);
+                this.YCZQ_DXGGSSSBZDLDMJS05.SetOrdinal(this.YCZQ_DXGGSSSBZDLDMJS05.Ordinal);
                 this.YCZQ_QTLDZBMJS.Caption = "H_材";
                 this.YCZQ_QTLDZBMJS.ColumnName = "YCZQ_QTLDZBMJS";
                 this.YCZQ_QTLDZBMJS.MaxLength = 20;
-                this.YCZQ_QTLDZBMJS.SetOrdinal(77);
+                this.YCZQ_QTLDZBMJS.SetOrdinal(this.YCZQ_QTLDZBMJS.Ordinal);
                 this.CJRQ.AllowDBNull = false;
                 this.CJRQ.Caption = "采集日期";
                 this.CJRQ.ColumnName = "CJRQ";
@@ -312,7 +312,7 @@ namespace Records.Entity {
                 this.YCZQ_DJKYDLDZY10.Caption = "填报文件税时间";
                 this.YCZQ_DJKYDLDZY10.ColumnName = "YCZQ_DJKYDLDZY10";
                 this.YCZQ_DJKYDLDZY10.MaxLength = 20;
-                this.YCZQ_DJKYDLDZY10.SetOrdinal(79);
+                this.YCZQ_DJKYDLDZY10.SetOrdinal(this.YCZQ_DJKYDLDZY10.Ordinal);
                 this.BZ.Caption = "备注";
                 this.BZ.ColumnName = "BZ";
                 this.BZ.MaxLength = 200;
@@ -328,27 +328,27 @@ namespace Records.Entity {
                 this.YCZQ_WZMCS.Caption = "坐位名称";
                 this.YCZQ_WZMCS.ColumnName = "YCZQ_WZMCS";
                 this.YCZQ_WZMCS.MaxLength = 50;
-                this.YCZQ_WZMCS.SetOrdinal(71);
+                this.YCZQ_WZMCS.SetOrdinal(this.YCZQ_WZMCS.Ordinal);
                 this.YCZQ_ZDLD_MJS.Caption = "总占地面积";
                 this.YCZQ_ZDLD_MJS.ColumnName = "YCZQ_ZDLD_MJS";
                 this.YCZQ_ZDLD_MJS.MaxLength = 20;
-                this.YCZQ_ZDLD_MJS.SetOrdinal(72);
+                this.YCZQ_ZDLD_MJS.SetOrdinal(this.YCZQ_ZDLD_MJS.Ordinal);
                 this.YCZQ_ZDLDO_SHS.Caption = "城市用地";
                 this.YCZQ_ZDLDO_SHS.ColumnName = "YCZQ_ZDLDO_SHS";
                 this.YCZQ_ZDLDO_SHS.MaxLength = 20;
-                this.YCZQ_ZDLDO_SHS.SetOrdinal(73);
+                this.YCZQ_ZDLDO_SHS.SetOrdinal(this.YCZQ_ZDLDO_SHS.Ordinal);
                 this.YCZQ_PSZBMJS.Caption = "其中";
                 this.YCZQ_PSZBMJS.ColumnName = "YCZQ_PSZBMJS";
                 this.YCZQ_PSZBMJS.MaxLength = 20;
-                this.YCZQ_PSZBMJS.SetOrdinal(78);
+                this.YCZQ_PSZBMJS.SetOrdinal(this.YCZQ_PSZBMJS.Ordinal);
                 this.YCZQ_YCSHCZCDMJS.Caption = "公用设施用地";
                 this.YCZQ_YCSHCZCDMJS.ColumnName = "YCZQ_YCSHCZCDMJS";
                 this.YCZQ_YCSHCZCDMJS.MaxLength = 20;
-                this.YCZQ_YCSHCZCDMJS.SetOrdinal(70);
+                this.YCZQ_YCSHCZCDMJS.SetOrdinal(this.YCZQ_YCSHCZCDMJS.Ordinal);
                 this.YCZQ_GYQYHMMJS.Caption = "H_宅";
                 this.YCZQ_GYQYHMMJS.ColumnName = "YCZQ_GYQYHMMJS";
                 this.YCZQ_GYQYHMMJS.MaxLength = 20;
-                this.YCZQ_GYQYHMMJS.SetOrdinal(73);
+                this.YCZQ_GYQYHMMJS.SetOrdinal(this.YCZQ_GYQYHMMJS.Ordinal);
             }
         }
     }
