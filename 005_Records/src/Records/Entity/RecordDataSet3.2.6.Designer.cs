@@ -96,7 +96,7 @@ namespace Records.Entity {
                 this.ColumnshrqField = new global::System.Data.DataColumn("shrqField", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.ColumnshrqField);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.Columnbgr}, true));
+                                this.columnbh}, true));
             }
         }
     }
