@@ -150,15 +150,15 @@ namespace Records.Entity {
                 this.EighteenthAmountColumn = base.Columns["jzcp_amt"];
                 this.SecondAmountColumn = base.Columns["qtbtsmyckcp"];
                 this.ThirdAmountColumn = base.Columns["qxcktscp"];
-                this.TcpAmountColumn = base.Columns["qtcp_amt"];
+                this.TenthAmountColumn = base.Columns["qtcp_amt"];
                 this.TwelfthAmountColumn = base.Columns["fmdtshwxsehj"];
-                this.ServiceChargeColumn = base.Columns["sjfpl"];
+                this.FifteenthAmountColumn = base.Columns["sjfpl"];
                 this.NoteTextColumn = base.Columns["sb_flag"];
                 this.SubjectColumn = base.Columns["sh_flag"];
                 this.TitleColumn = base.Columns["hx_flag"];
                 this.CodeColumn = base.Columns["note"];
                 this.LabelColumn = base.Columns["bsy"];
-                this.AddTimeColumn = base.Columns["AddTime"];
+                this.CategoryColumn = base.Columns["AddTime"];
                 this.NoteColumn = base.Columns["flag"];
                 this.ClassCodeColumn = base.Columns["UpdateTime"];
             }
