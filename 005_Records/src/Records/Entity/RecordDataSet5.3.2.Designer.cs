@@ -14,7 +14,7 @@ namespace Records.Entity {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class RecordDataSet5 : global::System.Data.DataSet {
         
-        public class RecordRow : global::System.Data.DataRow {
+        public partial class RecordRow : global::System.Data.DataRow {
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetNoColumn(object table) {
