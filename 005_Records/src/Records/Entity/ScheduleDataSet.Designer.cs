@@ -26,7 +26,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnOVER);
                 this.columnGXSJ = new global::System.Data.DataColumn("GXSJ", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGXSJ);
-                this.columnAIR_PRESSURE = new global::System.Data.DataColumn("AIR_PRESSURE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnAIR_PRESSURE = new global::System.Data.DataColumn("AIR_PRESSURE", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAIR_PRESSURE);
                 this.columnCOOLING_TEM = new global::System.Data.DataColumn("COOLING_TEM", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCOOLING_TEM);
