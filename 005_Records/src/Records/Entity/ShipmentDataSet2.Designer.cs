@@ -74,7 +74,7 @@ namespace Records.Entity {
                 base.Constraints.Add(new global::System.Data.UniqueConstraint("lsck_ytsKey1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
-                this.columnId.AutoIncrement = true;
+                this.columnId.AutoIncrement = false;
                 this.columnId.AutoIncrementSeed = 1;
                 this.columnId.AutoIncrementStep = 1;
                 this.columnId.MaxLength = 38;
