@@ -31,7 +31,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columntljb_id);
                 this.columnzdr = new global::System.Data.DataColumn("zdr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnzdr);
-                this.columnzdsj = new global::System.Data.DataColumn("zdsj", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnzdsj = new global::System.Data.DataColumn("zdsj", typeof(System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnzdsj);
                 this.columnshr = new global::System.Data.DataColumn("shr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnshr);
