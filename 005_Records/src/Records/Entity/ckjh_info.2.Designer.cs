@@ -94,7 +94,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columndiscount);
                 this.columntestquantity = new global::System.Data.DataColumn("testquantity", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntestquantity);
-                this.columnweight = new global::System.Data.DataColumn("weight", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnweight = new global::System.Data.DataColumn("weight", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnweight);
                 this.columnconvert = new global::System.Data.DataColumn("convert", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnconvert);
