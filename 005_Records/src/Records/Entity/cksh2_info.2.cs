@@ -17,7 +17,7 @@ namespace Records.Entity
         /// </summary>
         [Serializable]
         [System.Xml.Serialization.XmlSchemaProvider("GetTypedTableSchema")]
-        public class t_cksh2_infoDataTable : TypedTableBase<cksh2_info.t_cksh2_infoRow>
+        public partial class t_cksh2_infoDataTable : TypedTableBase<cksh2_info.t_cksh2_infoRow>
         {
         }
     }
