@@ -40,7 +40,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnjndj);
                 this.columnzjzcet = new global::System.Data.DataColumn("zjzcet", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnzjzcet);
-                this.columngysssjg = new global::System.Data.DataColumn("gyssjg", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columngysssjg = new global::System.Data.DataColumn("gysssjg", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngysssjg);
                 this.columnzyyhyry = new global::System.Data.DataColumn("zyyhyry", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnzyyhyry);
