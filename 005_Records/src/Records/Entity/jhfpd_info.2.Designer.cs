@@ -96,6 +96,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.columnjhm_id);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint(new global::System.Data.DataColumn[] {
                                 this.columnjhfpd_id}, true));
+                this.columnjhfpd_id.AutoIncrement = true;
                 this.columnjhfpd_id.AutoIncrementSeed = -1;
                 this.columnjhfpd_id.AutoIncrementStep = -1;
                 this.columnjhfpd_id.AllowDBNull = false;
