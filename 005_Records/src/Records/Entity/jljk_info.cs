@@ -98,6 +98,7 @@ namespace Records.Entity {
                 // with explicit pk values, a later value set by hand can still collide with one
                 // already used and fail the unique constraint.
                 this.columnpk.AutoIncrementSeed = -1;
+                this.columnpk.AutoIncrementStep = -1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
