@@ -77,7 +77,8 @@ namespace Records.Entity {
                 this.columnXYZhang_token = new global::System.Data.DataColumn("segmenter_token", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnXYZhang_token);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnsentence_index}, true));
+                                this.columnsentence_index,
+                                this.columntoken_id}, true));
                 this.columnrecord_id.AllowDBNull = false;
                 this.columnrecord_id.MaxLength = 50;
                 this.columnsentence_index.AllowDBNull = false;
