@@ -23,7 +23,7 @@ namespace Records.Entity {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitColumns() {
                 this.columnSerial = ((global::System.Data.DataColumn)(base.Columns["serial"]));
-                this.columnKslx = ((global::System.Data.DataColumn)(base.Columns["ksid"]));
+                this.columnKslx = ((global::System.Data.DataColumn)(base.Columns["kslx"]));
                 this.columnPcid = ((global::System.Data.DataColumn)(base.Columns["pcid"]));
                 this.columnSjks = ((global::System.Data.DataColumn)(base.Columns["sjks"]));
                 this.columnKsmc = ((global::System.Data.DataColumn)(base.Columns["ksmc"]));
