@@ -12,7 +12,7 @@ namespace Records.Entity {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class t_scdj_infoRow : global::System.Data.DataRow {
+        public partial class t_scdj_infoRow : global::System.Data.DataRow {
             internal t_scdj_infoRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
             
