@@ -138,6 +138,7 @@ namespace Records.Entity {
                 base.Columns.Add(this.column_sjchuliyijian);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint(new global::System.Data.DataColumn[] {
                                 this.columnpkid}, true));
+                this.columnpkid.AutoIncrement = true;
                 this.columnpkid.AutoIncrementSeed = -1;
                 this.columnpkid.AutoIncrementStep = -1;
                 this.columnpkid.AllowDBNull = false;
