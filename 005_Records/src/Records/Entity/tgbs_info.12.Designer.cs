@@ -14,7 +14,7 @@ namespace Records.Entity {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class tgbs_info : global::System.Data.DataSet {
         [global::System.SerializableAttribute(), global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public class t_tgbs_infoDataTable : global::System.Data.TypedTableBase<t_tgbs_infoRow> {
+        public partial class t_tgbs_infoDataTable : global::System.Data.TypedTableBase<t_tgbs_infoRow> {
             
             private global::System.Data.DataColumn columnID;
             
