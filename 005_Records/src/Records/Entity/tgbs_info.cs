@@ -76,10 +76,10 @@ namespace Records.Entity {
                 this.columnYearTeRratePlOff = base.Columns["YearTeRratePlOff"];
                 this.columnYearTeRratePlMax = base.Columns["YearTeRratePlMax"];
                 this.columnYearMtgbsTeRrateP = base.Columns["YearMtgbsTeRrateP"];
-                this.columnCntYearTeRatePhOff = base.Columns["CntYearTeRatePhOff"];
-                this.columnCntYearTeRatePhMax = base.Columns["CntYearTeRatePhMax"];
-                this.columnCntYearTeRatePlOff = base.Columns["CntYearTeRatePlOff"];
-                this.columnCntYearTeRatePlMax = base.Columns["CntYearTeRatePlMax"];
+                this.columnCntYearTeRatePhOff = base.Columns["CntYearTeRratePhOff"];
+                this.columnCntYearTeRatePhMax = base.Columns["CntYearTeRratePhMax"];
+                this.columnCntYearTeRatePlOff = base.Columns["CntYearTeRratePlOff"];
+                this.columnCntYearTeRatePlMax = base.Columns["CntYearTeRratePlMax"];
                 this.columnCntYearMtgbsTeRrateP = base.Columns["CntYearMtgbsTeRrateP"];
                 // These columns are not tied to a period. They hold the benchmark value and the
                 // daily counts that sit beside the periodic tracking-error limits.
