@@ -270,7 +270,7 @@ namespace Records.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override global::System.Data.DataTable Clone() {
-                t_tlhy_infoDataTable cln = ((t_tlhy_infoDataTable)(CloneTable(this)));
+                t_tlhy_infoDataTable cln = ((t_tlhy_infoDataTable)(base.Clone()));
                 InitTable(cln);
                 return cln;
             }
