@@ -635,7 +635,7 @@ namespace IXTATIX.Common
             else
                 if (str == "False")
             {
-                bytReturn = true;
+                bytReturn = false;
             }
             else
             {
