@@ -49,8 +49,8 @@ namespace IXTATIX.Common.ProcessMessageManagement
         /// <param name="e"></param>
         public static void WndProc(ref System.Windows.Forms.Message e)
         {
-            Native.ChangeWindowMessageFilter(0x004A, 1);
             Native.ChangeWindowMessageFilter(0x004A, 2);
+            Native.ChangeWindowMessageFilter(0x004A, 1);
             switch ((int)e.Msg)
             {
 
@@ -73,9 +73,9 @@ namespace IXTATIX.Common.ProcessMessageManagement
                     //激活应用窗口
                      case 0x53:
                      {
-                         // Only a form of this process that currently has focus is restored; with
-                         // no active form the message is ignored.
-                         Form mainForm = Form.ActiveForm;
+                         // The active form is restored, or else the first open form of this
+                         // process; with no open form the message is ignored.
+                         Form mainForm = Form.ActiveForm ?? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null);
 
                          if (mainForm != null)
                          {
