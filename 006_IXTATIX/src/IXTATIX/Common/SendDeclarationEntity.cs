@@ -12,6 +12,7 @@ namespace IXTATIX.Common
         /// </summary>
         public string qydm
         {
+            get { return this._qydm; }
             set { this._qydm = value; }
         }
         /// <summary>
@@ -20,6 +21,7 @@ namespace IXTATIX.Common
         public string nsrsbh
         {
             // No length check is made here. The 18 in the comment above is not enforced.
+            get { return this._nsrsbh; }
             set { this._nsrsbh = value; }
         }
         /// <summary>
@@ -29,6 +31,7 @@ namespace IXTATIX.Common
         {
             // This property's name differs from its backing field _shxy, so a search for shxy_no
             // will not find the field.
+            get { return this._shxy; }
             set { this._shxy = value; }
         }
         /// <summary>
@@ -37,6 +40,7 @@ namespace IXTATIX.Common
         public IList<SendDeclaration> list
         {
             // The list reference is stored as given, so null or an empty list is accepted.
+            get { return this._list; }
             set { this._list = value; }
         }
         private string _qydm;
@@ -56,6 +60,7 @@ namespace IXTATIX.Common
         public string bgd_no
         {
             // No length check is made here. The 20 in the comment above is not enforced.
+            get { return this._bgd_no; }
             set { this._bgd_no = value; }
         }
         private string _bgd_no;
