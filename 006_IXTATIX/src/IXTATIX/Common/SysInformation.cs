@@ -75,8 +75,8 @@ namespace IXTATIX.Common
             get {
                 // A null or empty cpcode falls back to shxy_no, so the shown identifier is never
                 // taken from a missing company code.
-                if (string.IsNullOrEmpty(SysInformation.dsSysInf.t_sysinf_info[0].cpcode) || SysInformation.dsSysInf.t_sysinf_info[0].cpcode.Substring(0, 1) == "507" ||
-                    SysInformation.dsSysInf.t_sysinf_info[0].cpcode.Substring(0, 1) == "508")
+                if (string.IsNullOrEmpty(SysInformation.dsSysInf.t_sysinf_info[0].cpcode) || SysInformation.dsSysInf.t_sysinf_info[0].cpcode.StartsWith("507", System.StringComparison.Ordinal) ||
+                    SysInformation.dsSysInf.t_sysinf_info[0].cpcode.StartsWith("508", System.StringComparison.Ordinal))
                 {
                     return SysInformation.dsSysInf.t_sysinf_info[0].shxy_no;
                 }
