@@ -341,11 +341,11 @@ namespace WelroNia
                 // set_dbfcode_info.
                 if (tablename == "jhfs_wlcode_info")
                 {
-                    re_str += PluginCommon.DataService.ExecuteScalar("select name_org from set_dbfcode_info where dbfwlgg_code = '" + code + "'", new object[0]).ToString() + ",";
+                    re_str += Convert.ToString(PluginCommon.DataService.ExecuteScalar("select name_org from set_dbfcode_info where dbfwlgg_code = '" + code + "'", new object[0])) + ",";
                 }
                 else
                 {
-                    re_str += PluginCommon.DataService.ExecuteScalar("select jhsp_name from jhsp_info where jhsp_code = '" + code + "'", new object[0]).ToString() + ",";
+                    re_str += Convert.ToString(PluginCommon.DataService.ExecuteScalar("select jhsp_name from jhsp_info where jhsp_code = '" + code + "'", new object[0])) + ",";
                 }
             }
             // The trailing comma added after the last name is removed. An empty input still runs
