@@ -147,8 +147,8 @@ namespace WelroNia
                 BC.SetValue("dj_zbctms", zs_hj1.ToString());
                 BC.SetValue("dj_gxczhms", zs_hj2.ToString());
                 BC.SetValue("dj_flzhms", zs_hj3.ToString());
-                BC.SetValue("dj_zdh", ds_zb == null ? "暂无" : (ds_zb.Tables[0].Rows[0]["frm_jctj"]).ToString());
-                BC.SetValue("dj_zmzsmcgtms", ds_zb == null ? "暂无" : (ds_zb.Tables[0].Rows[0]["cqs_zpdf_zs"]).ToString());
+                BC.SetValue("dj_zdh", ds_zb == null || ds_zb.Tables.Count == 0 || ds_zb.Tables[0].Rows.Count == 0 ? "暂无" : (ds_zb.Tables[0].Rows[0]["frm_jctj"]).ToString());
+                BC.SetValue("dj_zmzsmcgtms", ds_zb == null || ds_zb.Tables.Count == 0 || ds_zb.Tables[0].Rows.Count == 0 ? "暂无" : (ds_zb.Tables[0].Rows[0]["cqs_zpdf_zs"]).ToString());
                 BC.SetValue("dj_zmzgxzBzhms", ys_xmmc.ToString());
                 BC.SetValue("dj_zmzgxczhms", ds_tab == null ? "暂无" : (ds_tab.Tables[0].Rows[0]["XMMC"]).ToString());
                 BC.SetValue("dj_zmztms", ys_shqy.ToString());
