@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using IXTATIX.Plugin;
 
@@ -33,6 +34,7 @@ namespace WelroNia
                     string[] xmlFiles = GetFiles(path);
                     if (xmlFiles != null)
                     {
+                        HashSet<Declare> mergedNodes = new HashSet<Declare>();
                         foreach (var item in xmlFiles)
                         {
                             foreach (Declare node in S2crC36eBW)
@@ -40,7 +42,7 @@ namespace WelroNia
                                 // A file is matched to a declaration only when its name contains
                                 // that declaration's name; one file may match several
                                 // declarations.
-                                if (!TextContains(item, GetDeclareName(node)))
+                                if (!TextContains(item, GetDeclareName(node)) || !mergedNodes.Add(node))
                                 {
                                     continue;
                                 }
@@ -49,9 +51,8 @@ namespace WelroNia
                                 SetRowCount(node, CountRows(JwGwUD2c0D, GetDeclareName(node), path));
                                 if (GetRowCount(node) > 0)
                                 {
-                                    // Merging adds to the declaration's existing data, so a
-                                    // declaration matched by more than one file gets merged more
-                                    // than once.
+                                    // Merging adds to the declaration's existing data, so each
+                                    // declaration is merged only for the first file that matches it.
                                     MergeData(GetDataSet(node), ReadData(JwGwUD2c0D, GetDeclareName(node), path, GetDeclareType(node)));
                                     // Only the first table of the data set is checked, and the
                                     // rename applies only to one declaration type.
@@ -66,8 +67,7 @@ namespace WelroNia
                                         RemoveColumn(GetColumns(GetTableAt(GetTables(GetDataSet(node)), 0)), StringDecoder.Decode(30530));
                                     }
                                 }
-                                // Counts are added even when zero, and a declaration matched by
-                                // several files adds its count each time.
+                                // Counts are added even when zero, once per declaration.
                                 nodeCount = nodeCount + GetRowCount(node);
                             }
                         }
