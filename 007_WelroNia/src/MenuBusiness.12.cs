@@ -73,7 +73,7 @@ namespace WelroNia
 					}
 					if (item.tname == "HXRETURN_CASE_INFO" || item.tname == "HXRETURN_CASE_INFO_2015")
 					{
-						if (item.ds.Tables[0].AsEnumerable().Select((DataRow a) => a).Count((DataRow a) => !Equals(a[ckSb_no], "")) > 0)
+						if (item.ds.Tables[0].AsEnumerable().Select((DataRow a) => a).Count((DataRow a) => Equals(a[ckSb_no], "")) > 0)
 						{
 							flag = false;
 							text = text + "," + item.cname;
@@ -102,14 +102,16 @@ namespace WelroNia
 						// Sets with no DataSet, no tables, or ja_case "mzcs_hx_info" or
 						// "mzcs_case_info_2014" skip the checks in this branch. Only the ywlsh
 						// check below can still apply to them.
-						if (!(item.ds != null && item.ds.Tables.Count != 0 && item.ja_case != "mzcs_hx_info" && item.ja_case != "mzcs_case_info_2014"))
+						if (!(item.ds != null && item.ds.Tables.Count != 0))
 						{
 							continue;
 						}
-						// A row counts as a quality problem whenever its ckSb_no value is anything
-						// other than the empty string. One such row is enough to flag the whole
+						if (item.ja_case != "mzcs_hx_info" && item.ja_case != "mzcs_case_info_2014")
+						{
+						// A row counts as a quality problem whenever its ckSb_no value is the
+						// empty string. One such row is enough to flag the whole
 						// set.
-						if (item.ds.Tables[0].AsEnumerable().Select((DataRow a) => a).Count((DataRow a) => !Equals(a[ckSb_no], "")) > 0)
+						if (item.ds.Tables[0].AsEnumerable().Select((DataRow a) => a).Count((DataRow a) => Equals(a[ckSb_no], "")) > 0)
 						{
 							flag = false;
 							text = text + "," + item.cname;
@@ -146,6 +148,7 @@ namespace WelroNia
 									}
 								}
 							}
+						}
 						}
 					}
 					// This check does not depend on flag. It requires ywlsh to be unique for every
@@ -327,11 +330,11 @@ namespace WelroNia
 									}
 									text5 = "平台案件数据和与案件不一致";
 									text5 = text5 + "：";
-									// ckSb_no here still holds the value the first loop last
-									// assigned. The Any scan runs once per row, so the cost grows
+									// Rows are compared on dj_xh, the key column of mzcs_hx_info
+									// sets. The Any scan runs once per row, so the cost grows
 									// with the product of both row counts.
 									var joins5 = item10.ds.Tables[0].Copy().AsEnumerable()
-										.Where((DataRow a) => !schx.Tables[0].AsEnumerable().Any((DataRow b) => Equals(b[ckSb_no], a[ckSb_no])))
+										.Where((DataRow a) => !schx.Tables[0].AsEnumerable().Any((DataRow b) => Equals(b["dj_xh"], a["dj_xh"])))
 										.Select((DataRow a) => new
 										{
 											hgdjc = Convert.ToString(a["ajbh"])
