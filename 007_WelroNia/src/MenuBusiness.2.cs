@@ -144,11 +144,25 @@ namespace WelroNia
                 }
                 else if (type == typeof(bool))
                 {
-                    values = values + Convert.ToInt32(row[index]).ToString();
+                    if (value != "")
+                    {
+                        values = values + Convert.ToInt32(row[index]).ToString();
+                    }
+                    else
+                    {
+                        values = values + tWtPRtCgc4qTliDmBw.Mj6nbXIB8LhR4A90WV.w66OtmRnef(72);
+                    }
                 }
                 else
                 {
-                    values = values + value;
+                    if (value != "")
+                    {
+                        values = values + value;
+                    }
+                    else
+                    {
+                        values = values + tWtPRtCgc4qTliDmBw.Mj6nbXIB8LhR4A90WV.w66OtmRnef(72);
+                    }
                 }
             }
 
