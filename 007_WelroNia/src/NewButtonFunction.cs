@@ -112,14 +112,11 @@ namespace WelroNia
                         continue;
                     }
                     count++;
-                    // The first 13 fields add rows, and later fields overwrite rows from the
-                    // start. For example, the 14th field replaces row 0 and the 15th replaces row
-                    // 1.
+                    // Every listed field adds its own row, so fields past the 13th are appended
+                    // after the earlier rows.
                     if (count > 13)
                     {
-                        djhz_info_reps.Tables[0].Rows[count - 14]["chi"] = count;
-                        djhz_info_reps.Tables[0].Rows[count - 14]["jg"] = BizFunction.GetLblTxt(dc.Caption);
-                        djhz_info_reps.Tables[0].Rows[count - 14]["jgxx"] = dr[0][dc.ColumnName];
+                        djhz_info_reps.Tables[0].Rows.Add(count, BizFunction.GetLblTxt(dc.Caption), dr[0][dc.ColumnName]);
                     }
                     else
                     {
