@@ -132,6 +132,7 @@ namespace WelroNia
                     webURL = "http://service.example:9100/jsResponseService.asmx";
                 }
                 this.jsResponseService.Url = ((string)m_telenet_address.Trim() + "http://service.example:9100/jsResponseService.asmx");
+                this.jsResponseService.uploadFileCompleted -= new uploadFileCompletedEventHandler(this.OnUploadFileCompleted);
                 this.jsResponseService.uploadFileCompleted += new uploadFileCompletedEventHandler(this.OnUploadFileCompleted);
                 this.jsResponseService.uploadFileAsync(cpcode, m_ycsb_pass, webURL, txtsb_ym, txtsb_pc, fileName, 0, len, bety);
             }
@@ -205,6 +206,7 @@ namespace WelroNia
                     webURL = "http://service.example:9100/mxRequestService.asmx";
                 }
                 this.mxRequestService.Url = ((string)m_telenet_address.Trim() + "http://service.example:9100/mxRequestService.asmx");
+                this.mxRequestService.downloadFileCompleted -= new downloadFileCompletedEventHandler(this.OnDownloadFileCompleted);
                 this.mxRequestService.downloadFileCompleted += new downloadFileCompletedEventHandler(this.OnDownloadFileCompleted);
                 this.mxRequestService.downloadFileAsync(cpcode, m_ycsb_pass, webURL, txtsb_ym, txtsb_pc);
             }
