@@ -112,12 +112,12 @@ namespace WelroNia
                 }
             }
 
-            // This pass joins on the "cmcode" column whatever cmName says, and groups the
+            // This pass joins on the cmName column, and groups the
             // dimension rows by code so a duplicated code yields one match using its first row
             // rather than one write per duplicate.
             var q = from m in dt.Select(sql).AsEnumerable()
                     join g in cm.Tables[0].AsEnumerable().GroupBy(n => n.Field<String>("cmcode"), n => n)
-                    on m.Field<String>("cmcode") equals g.Key
+                    on m.Field<String>(cmName) equals g.Key
                     select new
                     {
                         dt1 = m,
