@@ -391,7 +391,7 @@ namespace IXTATIX.DBDAL
 
             sz[10] = "'' AS he_msg,";
             sz[11] = "0 AS id ";
-            sz[12] = "FROM yearinformation m1 ";
+            sz[12] = "FROM yearinformation m1 LEFT JOIN sso_organization so ON (concat(m1.nsrsbh,m1.rkqrxh,m1.zt)=concat(so.nsrsbh,so.rkqrxh,so.xxlrzt)) ";
             //排除没签收的
             sz[13] = " Where concat(m1.nsrsbh, m1.rkqrxh,m1.zt) not in (";
             //不存在已经做框计申报
@@ -400,7 +400,7 @@ namespace IXTATIX.DBDAL
             //申报年月份
             sz[16] = sb_ym.Substring(0, 4);
             //属期
-            sz[17] = "'and substring(skssqrq, 1, 6)=' '";
+            sz[17] = "'and substring(skssqrq, 1, 6)=' ')";
             strSql = string.Concat(sz);
 
 
