@@ -118,7 +118,7 @@ namespace IXTATIX.DBDAL
 
             if (isBWC == true)
             {
-                string[] __sFileds_bwc = new string[9];
+                string[] __sFileds_bwc = new string[11];
                 __sFileds_bwc[0] = "select '";
                 __sFileds_bwc[1] = EscapeSqlText(tabMean);
                 __sFileds_bwc[2] = "' AS 表名,'";
@@ -126,8 +126,10 @@ namespace IXTATIX.DBDAL
                 __sFileds_bwc[4] = "' AS 文件名,'";
                 __sFileds_bwc[5] = EscapeSqlText(tabName);
                 __sFileds_bwc[6] = "' AS 英文表名,COUNT(1) AS 记录数,'  ' AS 备注,sb_ym,' ' AS wasc_ FROM ";
-                __sFileds_bwc[7] = QuoteSqlIdentifier(sb_ym);
+                __sFileds_bwc[7] = QuoteSqlIdentifier(tabName);
                 __sFileds_bwc[8] = " WHERE sb_ym = '";
+                __sFileds_bwc[9] = EscapeSqlText(sb_ym);
+                __sFileds_bwc[10] = "'";
                 __sSql = string.Concat(__sFileds_bwc);
             }
             else
@@ -140,7 +142,7 @@ namespace IXTATIX.DBDAL
                 __sFileds_ahbsxt[4] = "' AS 文件名,'";
                 __sFileds_ahbsxt[5] = EscapeSqlText(tabName);
                 __sFileds_ahbsxt[6] = "' AS 英文表名,COUNT(1) AS 记录数,'  ' AS 备注,sb_ym,' ' AS wasc_ FROM ";
-                __sFileds_ahbsxt[7] = QuoteSqlIdentifier(sb_ym);
+                __sFileds_ahbsxt[7] = QuoteSqlIdentifier(tabName);
                 // Only rows whose xgsj differs from the right-trimmed scsj and whose wasc_ is
                 // empty are counted.
                 __sFileds_ahbsxt[8] = " where xgsj<>rtrim(scsj) AND wasc_=''";
