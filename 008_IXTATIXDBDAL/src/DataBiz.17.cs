@@ -124,7 +124,7 @@ namespace IXTATIX.DBDAL
             L_sbSql.Append(" where hgdjc_no = @hgdjc_no");
 
             int L_in;
-            L_in = Convert.ToInt32(SysDataBiz.ExecuteScalar(L_sbSql.ToString(), L_strParm).ToString());
+            L_in = SysDataBiz.ExecuteNonQuery(L_sbSql.ToString(), L_strParm);
             return Convert.ToInt32(L_in);
         }
 
