@@ -122,7 +122,7 @@ namespace IXTATIX.DBDAL
             object[] parms = new object[1];
             parms[0] = MySqlHelper.GetParameter("?w2aab001", sb_ym);
 
-            rint = Convert.ToInt32(SysDataBiz.ExecuteScalar(xsql.ToString(), parms).ToString());
+            rint = Convert.ToInt32(SysDataBiz.ExecuteScalar(xsql.ToString(), parms));
             return rint;
         }
 
