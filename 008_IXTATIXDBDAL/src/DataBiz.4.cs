@@ -25,7 +25,7 @@ namespace IXTATIX.DBDAL
             sb_sql[1] = tabname;
             sb_sql[2] = "  where tabname='";
             sb_sql[3] = sb_ym;
-            sb_sql[4] = " and a.entlinetype!='5'";
+            sb_sql[4] = "' and entlinetype!='5'";
 
             str_SQL = String.Concat(sb_sql);
             if (FrameworkInfomation.pluVerType == "1" && tabname == "xx_tabinfo")
