@@ -32,7 +32,7 @@ namespace IXTATIX.DBDAL
             // The month and column name are placed inside N'...' literals, not brackets, so they
             // use literal escaping. The object looked up is the per-month table named
             // <sb_ym>__jqdj.
-            string SqlStr = "IF NOT EXISTS(select count(*) from sys.columns where Name = N'" + EscapeSqlLiteral(tabname) + "' and Object_ID = Object_ID(N'" + EscapeSqlLiteral(sb_ym) + "__jqdj'))" +
+            string SqlStr = "IF NOT EXISTS(select * from sys.columns where Name = N'" + EscapeSqlLiteral(tabname) + "' and Object_ID = Object_ID(N'" + EscapeSqlLiteral(sb_ym) + "__jqdj'))" +
                 "  select cast(0 as int) else select cast(1 as int)";
             int rtn = CommonFun.StrToNum(SysDataBiz.ExecuteScalar(SqlStr).ToString());
             return rtn;
