@@ -235,13 +235,12 @@ namespace IXTATIX.DBDAL
         /// </summary>
         public static int RCheck_cxsb_tabmdtnum(string mdts_ym, string tabname)
         {
-            // The inner filter and the grouping refer to the jljgsc_jljgrc and jljgsc_sdjbzkd
-            // table names, so the query only resolves when tabname names a table those qualifiers
-            // can bind to.
+            // The inner filter and the grouping qualify lx_mc and dqsj with tabname, so the query
+            // only resolves when tabname names a table that has those columns.
             string sqlString = @"select count(*) from (select count(*) from " + tabname + " where jljg_id in "
-                    + " (select id from jljgsc_jljg where bg_bh like '%" + SqlEscape(mdts_ym) + "%' and shbz = '存速通过板' and jljgsc_jljgrc.lx_mc <> '非测量样') "
+                    + " (select id from jljgsc_jljg where bg_bh like '%" + SqlEscape(mdts_ym) + "%' and shbz = '存速通过板' and " + tabname + ".lx_mc <> '非测量样') "
                                 + " group by jljg_id, dzyf_no, mfj_gymc, "
-                                + " substr(jljgsc_sdjbzkd.dqsj,1,2)||'-'||substr(jljgsc_sdjbzkd.dqsj,4,2)||'-'||substr(jljgsc_sdjbzkd.dqsj,7,2), bhd)";
+                                + " substr(" + tabname + ".dqsj,1,2)||'-'||substr(" + tabname + ".dqsj,4,2)||'-'||substr(" + tabname + ".dqsj,7,2), bhd)";
             int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
             return val;
         }
