@@ -169,12 +169,12 @@ namespace IXTATIX.DBDAL
             sql = new StringBuilder();
             sql.Append(@"update grjfb set gr_jclx=round((case when T.a is null then 0 else T.a end),2)
             ,gr_htbl=round((case when V.b is null then 0 else V.b end),2) from (
-            select grjfb.zc_sfzh,sb_ym,sum(bj_gjj+bu_gjj+jc_jcj+ad_jcj+tq_dsj+tq_qyj+bc_bc) as a from grjfmxb 
-            group by zc_sfzh,sb_ym because grjfmxb.zc_sfzh=grjfb.zc_sfzh and grjfmxb.sb_ym=grjfb.sb_ym) as T   
+            select zc_sfzh,sb_ym,sum(bj_gjj+bu_gjj+jc_jcj+ad_jcj+tq_dsj+tq_qyj+bc_bc) as a from grjfmxb 
+            group by zc_sfzh,sb_ym) as T   
             left outer join (select zc_sfzh,sb_ym,sum(tq_ye+tq_lx) as b from jf_grtqzhb group
             by zc_sfzh,sb_ym)
-            as V on   grjfb.zc_sfzh=V.zc_sfzh and grjfb.sb_ym=V.sb_ym 
-            where grjfb.sb_ym=@sb_ym");
+            as V on   T.zc_sfzh=V.zc_sfzh and T.sb_ym=V.sb_ym 
+            where grjfb.sb_ym=@sb_ym and T.zc_sfzh=grjfb.zc_sfzh and T.sb_ym=grjfb.sb_ym");
             SysDataBiz.ExecuteNonQuery(sql.ToString(), param);
         }
 
