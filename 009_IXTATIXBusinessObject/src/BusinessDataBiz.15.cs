@@ -45,9 +45,13 @@ public partial class BusinessDataBiz
                     }
                 }
 
-                // Unlike the other fields, this one is always overwritten and has no empty-result
-                // check, so the table must hold a settlement row for every month present.
-                r["hl_result"] = Convert.ToDecimal(hlcode.dt.Select("type1='结算' and ny='" + year + month + "'")[0]["jsje"].ToString());
+                // Unlike the other fields, this one is always overwritten when the month has a
+                // settlement row.
+                dr = hlcode.dt.Select("type1='结算' and ny='" + year + month + "'");
+                if (dr.Length > 0)
+                {
+                    r["hl_result"] = Convert.ToDecimal(dr[0]["jsje"].ToString());
+                }
 
                 if (r["fj_zg"].ToString() == "" || r["fj_zg"].ToString() == "0")
                 {
