@@ -28,7 +28,7 @@ namespace IXTATIX.BusinessObject
         {
             string RetStr = string.Empty;
             // 修改审计报告后缀的提取 202004
-            if (columnName.Contains('_'))
+            if (columnName.Contains('_') && columnName.Contains(editTxt("SHBG")))
             {
                 // 编辑大表审计后缀  xx_shbg_fw、xx_shbg_jg、xx_shbg_rw
                 columnName = (columnName.Replace(editTxt("SHBG"), editTxt("SHBG" + (columnName.Substring(columnName.LastIndexOf('_') + 1))))).Substring(0, columnName.LastIndexOf('_'));
