@@ -199,14 +199,11 @@ namespace IXTATIX.BusinessObject
                 dictionary.Add("检测设备代码", new string[] { "仪器设备名称", "yqsb" });
             }
 
-            // With no rows or no ddm column the method ends here, so the entries added above are
-            // never used.
-            if (((DataTable)c).Rows.Count == 0 || !((DataTable)c).Columns.Contains("ddm"))
+            // The address entry is added only when the table has rows and a ddm column.
+            if (((DataTable)c).Rows.Count > 0 && ((DataTable)c).Columns.Contains("ddm"))
             {
-                return;
+                dictionary.Add("地点代码", new string[] { "地点名称", "pub_addressCode" });
             }
-
-            dictionary.Add("地点代码", new string[] { "地点名称", "pub_addressCode" });
             foreach (DataColumn item in ((DataTable)c).Columns)
             {
                 // A column is handled only when its name is a dictionary key and differs from its
