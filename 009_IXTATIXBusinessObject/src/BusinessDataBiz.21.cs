@@ -88,9 +88,12 @@ namespace IXTATIX.BusinessObject
 
             using (DataSet real_dsLogin = new DataSet())
             {
-                // Merging a missing table (null) leaves real_dsLogin with no tables, which the
+                // A missing table is not merged, which leaves real_dsLogin with no tables, which the
                 // next check treats as no server data.
-                real_dsLogin.Merge(dsLogin.Tables["real_dsLogin"]);
+                if (dsLogin.Tables["real_dsLogin"] != null)
+                {
+                    real_dsLogin.Merge(dsLogin.Tables["real_dsLogin"]);
+                }
                 if (real_dsLogin != null && real_dsLogin.Tables.Count != 0 && real_dsLogin.Tables[0].Rows.Count != 0)
                 {
                     foreach (DataColumn item in real_dsLogin.Tables[0].Columns)
