@@ -109,18 +109,18 @@ namespace IXTATIX.BusinessObject
             try {
                 if (obj.Length > 0 && obj[0] != null) {
                     DataSet ds = (DataSet)obj[0];
-                    // dt_sb is never read, because the fill below copies only from each row's own
-                    // sb_code.
+                    // Rows are matched on sb_code against the cached table dt_sb.
                     DataTable dt_sb = UIBackStatus.ds.Tables[0];
 
                     var q = from data in ds.Tables[0].AsEnumerable()
+                            join sb in dt_sb.AsEnumerable()
+                            on data.Field<string>("sb_code") equals sb.Field<string>("sb_code")
                             where data.Field<string>("sb_code") != ""
-                            select new { t1 = data };
+                            select new { t1 = data, sb_name = sb.Field<string>("sb_name"), wz = sb.Field<string>("wz") };
                     foreach (var a in q) {
-                        // sb_name and wz both receive the raw sb_code value, with no lookup. For
-                        // example, code "A1" gives sb_name "A1" and wz "A1".
-                        a.t1.SetField<string>("sb_name", a.t1.Field<string>("sb_code"));
-                        a.t1.SetField<string>("wz", a.t1.Field<string>("sb_code"));
+                        // sb_name and wz are taken from the matching cached row.
+                        a.t1.SetField<string>("sb_name", a.sb_name);
+                        a.t1.SetField<string>("wz", a.wz);
 
                     }
                     UIBackStatus.errflag = true;
