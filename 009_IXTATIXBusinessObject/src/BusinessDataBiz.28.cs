@@ -151,7 +151,7 @@ namespace IXTATIX.BusinessObject
                     dr["cc15"] = item[57];
                     dr["cc16"] = item[58];
                     dr["cc09"] = ba63;  //证书编号
-                    dr["cc05"] = item[66];  //约定交地时间
+                    dr["cc05"] = item.Length > 66 ? item[66] : "";  //约定交地时间
                     #endregion
 
                     #endregion
@@ -174,7 +174,7 @@ namespace IXTATIX.BusinessObject
             var q = from b in dt.AsEnumerable()
                     from t2 in t_cmcode_info.AsEnumerable().Where(q2 => q2.Field<string>("code") == b.Field<string>("ba21") && q2.Field<string>("codetype") == "105")
                     .DefaultIfEmpty()
-                    where (b.Field<string>("ba26") + "")[0] == '4'
+                    where (b.Field<string>("ba26") + "").StartsWith("4")
                     select new
                     {
                         b,
