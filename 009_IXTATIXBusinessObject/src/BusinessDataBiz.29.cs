@@ -58,7 +58,7 @@ namespace IXTATIX.BusinessObject
             }
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                ex_bgd_no = ex_bgd_no + ds.Tables[0].Rows[i]["MAX"] + "";
+                ex_bgd_no = ex_bgd_no + ds.Tables[0].Rows[i][0] + "";
             }
             return ex_bgd_no;
         }
