@@ -131,9 +131,9 @@ namespace IXTATIX.BusinessObject
             }
 
             // This pass runs regardless of which columns were found above and reads the "content"
-            // column of each row. Being last, it overwrites values that the product or mrssq
-            // passes wrote for the same row.
-            IEnumerable<DataRow> drc = dt.Select(strWhere).AsEnumerable();
+            // column of each row when the table has one. Being last, it overwrites values that the
+            // product or mrssq passes wrote for the same row.
+            IEnumerable<DataRow> drc = dt.Columns.Contains("content") ? dt.Select(strWhere).AsEnumerable() : Enumerable.Empty<DataRow>();
             // Grouping by gdsql means each content value yields at most one match, taken from the
             // first reference entry in list order. A row is therefore updated once, even when
             // several entries share a gdsql.
