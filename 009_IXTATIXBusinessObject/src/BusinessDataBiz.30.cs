@@ -172,6 +172,7 @@ namespace IXTATIX.BusinessObject
                 ns.dt1["ysje1"] = ns.yf_bz;
                 ns.dt1["skkhzh1"] = ns.bf_bz;
                 ns.dt1["yjye1"] = ns.zf_bz;
+                ns.dt1["scan_stauts"] = ns.sgn_name;
                 // Each value is inserted in the table's column order, with embedded single quotes
                 // doubled.
                 string str = "insert into t_ckbgd_info values('" + EscapeSqlValue(ns.dt1["guid"]) + "','" + EscapeSqlValue(ns.dt1["skr"])
