@@ -394,11 +394,11 @@ namespace IXTATIX.BusinessObject
                                     else if (field == "")
                                     {
                                         dt.Columns.Add("" + field, typeof(decimal));
-                                        // This reads only the first row. It throws when the table
-                                        // is empty or the value does not parse. The chosen
+                                        // This reads only the first row. An empty table takes the
+                                        // second expression; it throws when the value does not parse. The chosen
                                         // expression then applies to all rows and is fixed when
                                         // the column is created.
-                                        if (dt.Columns.Contains("") && dt.Columns.Contains("") && Convert.ToDecimal(dt.Rows[0][""].ToString()) == 0)
+                                        if (dt.Rows.Count > 0 && dt.Columns.Contains("") && dt.Columns.Contains("") && Convert.ToDecimal(dt.Rows[0][""].ToString()) == 0)
                                             dt.Columns["" + field].Expression = "";
                                         else
                                             dt.Columns["" + field].Expression = "";
