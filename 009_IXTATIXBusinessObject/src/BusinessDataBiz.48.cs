@@ -172,7 +172,7 @@ namespace IXTATIX.BusinessObject
                 }
                 else
                 {
-                    browserPath = imgSource.Substring(0, imgSource.LastIndexOf("\""));
+                    browserPath = imgSource.StartsWith("\"") ? imgSource.Substring(1, imgSource.IndexOf('"', 1) - 1) : imgSource.Substring(0, imgSource.LastIndexOf("\""));
                 }
 
                 System.Diagnostics.Process.Start(browserPath, url);
