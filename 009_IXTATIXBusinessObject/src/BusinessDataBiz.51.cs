@@ -58,8 +58,8 @@ namespace IXTATIX.BusinessObject
                 // and bicode in this order. Any further columns are left at their defaults.
                 data.ItemArray = new object[] { x.FieldCode, x.FieldName, x.BIcode };
                 return data;
-            }).CopyToDataTable();
-            return result;
+            }).ToList();
+            return result.Any() ? result.CopyToDataTable() : dt.Clone();
         }
         /// <summary>
         /// 获取核算单元工程量数据
@@ -119,8 +119,8 @@ namespace IXTATIX.BusinessObject
                               fcjdt_unit = fcjdt_unit == null ? "" : fcjdt_unit.Field<string>(fd2_miscfeeTable.COL_DATA_UNIT),
                               qua_name = dl.Field<string>(fd2_qd_standardTable.COL_QUA_NAME)
                           }).Select(x =>
-                { DataRow dataRow = dt.NewRow(); dataRow.ItemArray = new object[] { x.costprotext, x.costrate, x.feename, x.feechname, x.feelevel, x.feenprmlevel, x.prem_code, x.repordrem, x.totalname, x.usedata, x.feekind, x.feebase, x.feeexpr, x.calcflag, x.feeorder, x.feeremark, x.feetype, x.prem_sxh, x.cm_code, x.cm_name, x.cm_unit, x.fddt, x.fddt_unit, x.fd2dt, x.fd2dt_unit, x.fcjdt, x.fcjdt_unit, x.qua_name }; return dataRow; }).CopyToDataTable();
-            return result;
+                { DataRow dataRow = dt.NewRow(); dataRow.ItemArray = new object[] { x.costprotext, x.costrate, x.feename, x.feechname, x.feelevel, x.feenprmlevel, x.prem_code, x.repordrem, x.totalname, x.usedata, x.feekind, x.feebase, x.feeexpr, x.calcflag, x.feeorder, x.feeremark, x.feetype, x.prem_sxh, x.cm_code, x.cm_name, x.cm_unit, x.fddt, x.fddt_unit, x.fd2dt, x.fd2dt_unit, x.fcjdt, x.fcjdt_unit, x.qua_name }; return dataRow; }).ToList();
+            return result.Any() ? result.CopyToDataTable() : dt.Clone();
         }
         /// <summary>
         /// 获取核算单元造价数据
@@ -134,7 +134,8 @@ namespace IXTATIX.BusinessObject
             // Rows whose bill code ends in "-000" are inner-joined on the untrimmed cost code. A
             // catalogue with duplicate cmno values yields one output row per duplicate, and
             // unmatched codes are dropped.
-            var InsertRowsListOne = dt
+            var InsertRowsListOne = dt.Clone();
+            dt
                 .AsEnumerable()
                 .Where(x => x.Field<string>(j_qd_standard_externalTable.QdCode).EndsWith("-000"))
                 .Join(cmCodeListDT,
@@ -155,12 +156,13 @@ namespace IXTATIX.BusinessObject
                     var data = dt.NewRow();
                     data.ItemArray = new object[] { x.dt1.Field<string>(j_qd_standard_externalTable.CmCode), x.cmname, x.cmunit };
                     return data;
-                }).CopyToDataTable();
+                }).CopyToDataTable(InsertRowsListOne, LoadOption.OverwriteChanges);
             // Rows whose bill code does not end in "-000" are joined on trimmed codes against
             // catalogue entries grouped by cmno. Each code therefore yields one row, taking the
             // name and unit of the group's first entry, even when cmno repeats. Codes with no
             // catalogue entry are dropped.
-            var InsertRowsListTwo = dt
+            var InsertRowsListTwo = dt.Clone();
+            dt
                 .AsEnumerable()
                 .Where(x => !x.Field<string>(j_qd_standard_externalTable.QdCode).EndsWith("-000"))
                 .Join(cmCodeListDT.GroupBy(x => x.cmno, x => x),
@@ -177,9 +179,9 @@ namespace IXTATIX.BusinessObject
                     var data = dt.NewRow();
                     data.ItemArray = new object[] { x.dt1.Field<string>(j_qd_standard_externalTable.CmCode), x.cmname, x.cmunit };
                     return data;
-                }).CopyToDataTable();
-            // Neither part can be null here, because CopyToDataTable either returns a table or
-            // throws. The null checks only guard the count test. When rows ending in "-000"
+                }).CopyToDataTable(InsertRowsListTwo, LoadOption.OverwriteChanges);
+            // Neither part can be null here, because each is a clone of dt that CopyToDataTable
+            // fills. The null checks only guard the count test. When rows ending in "-000"
             // produce no match, the other set is returned on its own.
             var mergedDt = InsertRowsListOne == null || InsertRowsListOne.Rows.Count <= 0
                                 ? InsertRowsListTwo
