@@ -72,9 +72,9 @@ namespace IXTATIX.BusinessObject
         private static bool IsSameSpecWithoutDeviceNo(Tuple<DataRow, DataRow> c) => ((c.Item1.Field<string>("gg").Trim() == c.Item2.Field<string>("gg").Trim()) && (c.Item1.Field<string>("sbbh").Trim() == ""));
 
         /// <summary>
-        /// Item2 and Item3 come from the inner row's "cpbm" and "ckdh", both trimmed.
+        /// Item2 and Item3 come from the inner row's "cmname" and "cmunit", both trimmed.
         /// </summary>
-        private static Tuple<DataRow, string, string> ToRowWithCmnameAndUnit(Tuple<DataRow, DataRow> c) => Tuple.Create(c.Item1, c.Item2.Field<string>("cpbm").Trim(), c.Item2.Field<string>("ckdh").Trim());
+        private static Tuple<DataRow, string, string> ToRowWithCmnameAndUnit(Tuple<DataRow, DataRow> c) => Tuple.Create(c.Item1, c.Item2.Field<string>("cmname").Trim(), c.Item2.Field<string>("cmunit").Trim());
 
         private static decimal? GetHtzje(object c) => ((DataRow) c).Field<decimal?>("htzje");
 
@@ -134,9 +134,9 @@ namespace IXTATIX.BusinessObject
         private static string SelectYgdm(object c) => ((DataRow) c).Field<string>("ygdm");
 
         /// <summary>
-        /// The first value comes from the "yggd" column, not "ygdm".
+        /// The first value comes from the "ygdm" column.
         /// </summary>
-        private static Tuple<DataRow, string, string> PairRowWithEmployee(object c, object e) => Tuple.Create((DataRow) c, ((DataRow) e).Field<string>("yggd"), ((DataRow) e).Field<string>("xm"));
+        private static Tuple<DataRow, string, string> PairRowWithEmployee(object c, object e) => Tuple.Create((DataRow) c, ((DataRow) e).Field<string>("ygdm"), ((DataRow) e).Field<string>("xm"));
 
         private static string CastToString(object c) => (string) c;
 
