@@ -141,9 +141,9 @@ namespace IXTATIX.BusinessObject
                 fileNames.Add(BuildTraceSql(sbflag, row["KEY_COLUMN"].ToString()));
             }
             // Unlike the single-record path, the context flag is set before the statements run, so
-            // it stays changed even if loading fails.
+            // it stays changed even if the statements fail.
             SetContextValue(bc, "FLAG_COLUMN", sbflag);
-            if (!Ft_LoadSbData(fileNames.ToArray()))
+            if (!ExecuteSqlList(fileNames.ToArray()))
                 return;
 
             DataTable context = bc.Context.Tables[0];
