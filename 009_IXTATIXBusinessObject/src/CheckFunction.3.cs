@@ -147,9 +147,8 @@ namespace IXTATIX.BusinessObject
                             BC.PutFieldValue("price_fv", Math.Round(Convert.ToDecimal(BC.GetFieldValue("totalamt_fv")) * Convert.ToDecimal(BC.GetFieldValue("B44_num")), 2, MidpointRounding.AwayFromZero).ToString());
                         }
 
-                        // If B44_num equals both counts, the second assignment wins and uses
-                        // oldamt_fv instead of totalamt_fv. If B44_num equals neither, price_fv
-                        // keeps its previous value.
+                        // If B44_num equals both counts, the second assignment wins. If B44_num
+                        // equals neither, price_fv keeps its previous value.
                         if (decNum1 != 0 && decNum2 != 0)
                         {
                             if (Convert.ToDecimal(BC.GetFieldValue("B44_num")) == decNum2)
@@ -159,7 +158,7 @@ namespace IXTATIX.BusinessObject
 
                             if (Convert.ToDecimal(BC.GetFieldValue("B44_num")) == decNum1)
                             {
-                                BC.PutFieldValue("price_fv", Math.Round(Convert.ToDecimal(BC.GetFieldValue("oldamt_fv")) * Convert.ToDecimal(BC.GetFieldValue("B44_num")), 2, MidpointRounding.AwayFromZero).ToString());
+                                BC.PutFieldValue("price_fv", Math.Round(Convert.ToDecimal(BC.GetFieldValue("totalamt_fv")) * Convert.ToDecimal(BC.GetFieldValue("B44_num")), 2, MidpointRounding.AwayFromZero).ToString());
                             }
                         }
 
