@@ -44,8 +44,8 @@ namespace WelroNia
                 Open();
                 oleCmd.CommandText = sqlStr;
                 
-                // Parameters are added to the shared command and never cleared, so a later call
-                // still carries the earlier ones. Every element must be an OleDbParameter.
+                // Parameters are added to the shared command, which Open clears first. Every
+                // element must be an OleDbParameter.
                 if (pam != null && pam.Length > 0)
                     oleCmd.Parameters.AddRange((OleDbParameter[])pam);
 
@@ -159,6 +159,7 @@ namespace WelroNia
         /// 打开数据库
         /// </summary>
         private void Open() {
+            oleCmd.Parameters.Clear();
             try
             {
                 if (oleCon.State == System.Data.ConnectionState.Closed)
