@@ -43,7 +43,7 @@ namespace Common.ProcessMessageManagement
                 COPYDATASTRUCT cdata = (COPYDATASTRUCT)Marshal.PtrToStructure(lParam, typeof(COPYDATASTRUCT));
                 MessageUnit unit = new MessageUnit()
                 {
-                    Text = Marshal.PtrToStringAnsi(cdata.lpData),
+                    Text = Marshal.PtrToStringAnsi(cdata.lpData, cdata.cbData),
                     InitLenth = cdata.cbData,
                     MessageType = (MessageType)(int)cdata.dwData,
                     Target = hwnd,
