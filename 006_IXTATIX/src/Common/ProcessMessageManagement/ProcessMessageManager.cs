@@ -77,23 +77,29 @@ namespace Common.ProcessMessageManagement
         {
             this.isDealReceive = true;
             MessageUnit unit;
-            lock (this.receiveSync)
+            try
             {
-                if (this.ReceiveCollection.Count != 0)
+                lock (this.receiveSync)
                 {
-                    //dequeue the unit
-                    unit = this.ReceiveCollection.Dequeue();
-                    //fire the event
-                    var hander = this.OnReceive;
-                    if (hander != null)
+                    if (this.ReceiveCollection.Count != 0)
                     {
-                        // Subscribers run inside receiveSync, so received messages are handed out
-                        // one at a time.
-                        hander(this, new ReceiveEventArgs(unit));
+                        //dequeue the unit
+                        unit = this.ReceiveCollection.Dequeue();
+                        //fire the event
+                        var hander = this.OnReceive;
+                        if (hander != null)
+                        {
+                            // Subscribers run inside receiveSync, so received messages are handed out
+                            // one at a time.
+                            hander(this, new ReceiveEventArgs(unit));
+                        }
                     }
                 }
             }
-            this.isDealReceive = false;
+            finally
+            {
+                this.isDealReceive = false;
+            }
         }
     }
 }
