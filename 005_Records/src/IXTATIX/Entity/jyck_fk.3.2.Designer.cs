@@ -11,7 +11,7 @@ namespace IXTATIX.Entity {
     [global::System.Xml.Serialization.XmlRootAttribute("jyck_fk")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class jyck_fk : global::System.Data.DataSet {
-        public class t_jyck_fkRow : global::System.Data.DataRow {
+        public partial class t_jyck_fkRow : global::System.Data.DataRow {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object HgdjcNoColumnOf(object table) {
