@@ -19,7 +19,7 @@ namespace IXTATIX.BusinessObject
             Entity.cmcode_mb.t_cmcode_infoRow drCmInfo;
             decimal dec_sl, dec_dj;
 
-            if (decimal.Parse(getValue("tsl")) == 0)
+            if (!string.IsNullOrEmpty(getValue("tsl")) && decimal.Parse(getValue("tsl")) == 0)
             {
                 string strItemcode;
                 // Codes shorter than 2 characters are compared whole, because Substring(0, 2)
@@ -123,7 +123,7 @@ namespace IXTATIX.BusinessObject
             {
                 return;
             }
-            if (getValue("cd").Trim().Equals(dsCx.Tables[0].Rows[0]["cd"].ToString().Trim()))
+            if (!getValue("cd").Trim().Equals(dsCx.Tables[0].Rows[0]["cd"].ToString().Trim()))
             {
                 MsgBox(Col, "材料名称有误，请输入符合要求的值！");
             }
@@ -183,7 +183,7 @@ namespace IXTATIX.BusinessObject
             {
                 return;
             }
-            if (getValue("dw").Trim().Equals(dsCxs.Tables[0].Rows[0]["dw"].ToString().Trim()))
+            if (!getValue("dw").Trim().Equals(dsCxs.Tables[0].Rows[0]["dw"].ToString().Trim()))
             {
                 MsgBox(Col, "该材料的信息不存在，请重新输入！");
             }
