@@ -100,7 +100,7 @@ namespace IXTATIX.BusinessObject
                             string TDMC = "";
                             // The configured rule text chooses which state weight column is used.
                             // If the text matches no branch, TDMC stays empty, and the summary
-                            // query built below then has an empty column name.
+                            // query below is skipped.
                             if (DweightS.Trim() == "返修重量")
                             {
                                 CKQDijDouble = Convert.ToDecimal(ds_tmpSMInfo.Tables[0].Rows[0]["tr_PIState_backReturnWeight"]);
@@ -116,7 +116,7 @@ namespace IXTATIX.BusinessObject
                                 CKQDijDouble = Convert.ToDecimal(ds_tmpSMInfo.Tables[0].Rows[0]["pi_TR_PIState_reBarOutBarWeight"]);
                                 TDMC = "pi_TR_PIState_reBarOutBarWeight";//重批重量
                             }
-                            if (ds_tmpSMInfo.Tables[0].Rows[0]["m_odrdtbarcode"] != null)
+                            if (ds_tmpSMInfo.Tables[0].Rows[0]["m_odrdtbarcode"] != null && TDMC != "")
                             {
                                 // The first two characters of the order detail barcode act as a
                                 // prefix. The weight is then summed over every roll whose order
@@ -127,9 +127,8 @@ namespace IXTATIX.BusinessObject
                                 string sqlsh = "select sum(" + TDMC + ") as " + TDMC + " from tr_pistate where pibarcode in (select pibarcode from pi where m_odrdtbarcode in (select m_odrdtbarcode from m_odrdt where m_odrdtbarcode like '" + CKBH.Replace("'", "''") + "%'))";
                                 DataSet dS = myCheckFunction.GetSourceData(sqlsh);
                                 // The summed value overwrites the per-roll value just read. A SUM
-                                // over no rows returns DBNull, so ToString gives an empty string
-                                // and Convert.ToDecimal throws.
-                                CKQDijDouble = Convert.ToDecimal(dS.Tables[0].Rows[0][TDMC].ToString());
+                                // over no rows returns DBNull, which is taken as zero.
+                                CKQDijDouble = dS.Tables[0].Rows.Count == 0 || dS.Tables[0].Rows[0][TDMC] == DBNull.Value ? 0 : Convert.ToDecimal(dS.Tables[0].Rows[0][TDMC].ToString());
                             }
                             // Falls back to the roll's real weight when the configured weight sums
                             // to zero.
@@ -205,9 +204,9 @@ namespace IXTATIX.BusinessObject
                             if (tmpView.Table.Columns.Count > 0)
                             {
 
-                                // Note that RowFilter narrows only the view. Table.Compute and
-                                // Table.Rows below still cover the whole table, so the sums are
-                                // not restricted to this material code.
+                                // Note that RowFilter narrows only the view. The three sums below
+                                // pass the same filter to Table.Compute, so they cover only this
+                                // material code.
                                 tmpView.RowFilter = "CMBarCode= '" + ds_tmpSMInfo.Tables[0].Rows[0]["cmcode"] + "'";
 
                                 "顺序模块化正确吗?".ToLog();
@@ -220,17 +219,17 @@ namespace IXTATIX.BusinessObject
                                         tmpView.Table.Compute("Sum(qtywj)", "") ,
                                         tmpView.Table.Compute("Sum(qtycj)", ""));
                                     //把单卷对应订单的的重量级XXXX(库存切重量)或者预计切片重量值给到praticalcweight
-                                    frmOdrSMTrace.PraticalCweight = tmpView.Table.Rows.Count == 0 ? 0 : Convert.ToDecimal(tmpView.Table.Compute("Sum(Qtydj)", ""));
+                                    frmOdrSMTrace.PraticalCweight = tmpView.Count == 0 ? 0 : Convert.ToDecimal(tmpView.Table.Compute("Sum(Qtydj)", tmpView.RowFilter));
 
                                 }
 
 
                                 if (tmpView.Table.Compute("Sum(Qtywj)", "") != null)
                                     ///最小内径外径值然后为物理卷一个属性赋值
-                                    frmOdrSMTrace.PraticalCwwj = tmpView.Table.Rows.Count == 0 ? 0 : Convert.ToDecimal(tmpView.Table.Compute("Sum(Qtywj)", ""));
+                                    frmOdrSMTrace.PraticalCwwj = tmpView.Count == 0 ? 0 : Convert.ToDecimal(tmpView.Table.Compute("Sum(Qtywj)", tmpView.RowFilter));
 
                                 if (tmpView.Table.Compute("Sum(qtycj)", "") != null)
-                                    frmOdrSMTrace.PraticalCwcj = tmpView.Table.Rows.Count == 0 ? 0 : Convert.ToDecimal(tmpView.Table.Compute("Sum(qtycj)", ""));
+                                    frmOdrSMTrace.PraticalCwcj = tmpView.Count == 0 ? 0 : Convert.ToDecimal(tmpView.Table.Compute("Sum(qtycj)", tmpView.RowFilter));
 
                                 // A first estimate of the sheet and outer quantities. It applies
                                 // only when all three weights are non-zero and the guarding Max is
@@ -239,10 +238,10 @@ namespace IXTATIX.BusinessObject
                                 {
                             
                                     
-                                    if (Convert.ToDecimal(tmpView.Table.Compute("Max(Qtydj)", "")) != 0)
+                                    if (!(tmpView.Table.Compute("Max(Qtydgdj)", "") is DBNull) && Convert.ToDecimal(tmpView.Table.Compute("Max(Qtydgdj)", "")) != 0)
                                     yxqDxql = CKQDijDouble / Convert.ToDecimal(tmpView.Table.Compute("Max(Qtydgdj)", ""));
                                     //期外长度和
-                                    if (Convert.ToDecimal(tmpView.Table.Compute("Max(qtywj)", "")) != 0)
+                                    if (!(tmpView.Table.Compute("Max(Qtyfsig)", "") is DBNull) && Convert.ToDecimal(tmpView.Table.Compute("Max(Qtyfsig)", "")) != 0)
                                     yxqZxql = CKQWijDouble / Convert.ToDecimal(tmpView.Table.Compute("Max(Qtyfsig)", ""));
                                 }
 
@@ -281,7 +280,7 @@ namespace IXTATIX.BusinessObject
                                 // when the material defines a split rule in cmjscfsz.
                                 if (frmOdrSMTrace.ModOrderDetail.DttryQty == 0 || (cmInfo.Tables[0].Rows.Count> 0 && cmInfo.Tables[0].Rows[0]["cmjscfsz"]!=null && cmInfo.Tables[0].Rows[0]["cmjscfsz"].ToString()!="" ))
                                 {
-                                    if (cmInfo.Tables[0].Rows[0]["cmjscfsz"].ToString() != "")
+                                    if (cmInfo.Tables[0].Rows.Count > 0 && cmInfo.Tables[0].Rows[0]["cmjscfsz"].ToString() != "")
                                     {
                                         // The rule format is "name,lowerLevel[,upperLevel]". A
                                         // value with a single element throws on qlczjsszsz[1].
