@@ -122,6 +122,10 @@ namespace IXTATIX.BusinessObject
 					return;
 				}
 				GetUIFactory().Frm_WaitProcess(new Action(scope.CountData), GetString(31522), true, null);
+				if (scope.ex_flag)
+				{
+					return;
+				}
 				// When only attached-note rows exist, setting the summary row count to -1 flags it
 				// and the unaudited-data check is skipped. With no main, note or special rows at
 				// all, the run stops here.
