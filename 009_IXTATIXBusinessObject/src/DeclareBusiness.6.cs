@@ -301,13 +301,13 @@ namespace IXTATIX.BusinessObject
                     m_flag = true;
                 }
 
-                // When a report field name starts with a digit, only ScFlag is cleared and a
-                // message is shown. Execution then reaches the error check below with _pError[0]
-                // still false, so the method returns 1.
+                // When a report field name starts with a digit, ScFlag is cleared, a message is
+                // shown and the method returns -1.
                 if (DataBiz.Chk_field_name() > 0)
                 {
                     psDeclare.ScFlag = false;
                     MessageShow.ErrMsg("报表字段不能以数字打头!");
+                    return -1;
                    
                 }
                 else
@@ -319,7 +319,7 @@ namespace IXTATIX.BusinessObject
                             caller = new delegateExecute(bl.Actions);
                             IAsyncResult result = caller.BeginInvoke(psDeclare, ref _pError[0], ref _pErrCount[0], null, null);
 
-                            Console.CursorVisible = true;
+                            try { Console.CursorVisible = true; } catch (IOException) { }
                             // EndInvoke blocks until bl.Actions has finished, so this call runs in
                             // step with the caller. If bl.Actions throws, EndInvoke rethrows the
                             // exception here, and the catch below runs the checked generation
@@ -453,6 +453,7 @@ namespace IXTATIX.BusinessObject
                 {
                     psDeclare.ScFlag = false;
                     MessageShow.ErrMsg("报表字段不能以数字打头!");
+                    return -1;
                 }
                 else
                 {
@@ -463,7 +464,7 @@ namespace IXTATIX.BusinessObject
                             caller = new delegateExecute(bl.Actions);
                             IAsyncResult result = caller.BeginInvoke(psDeclare, ref _pError[0], ref _pErrCount[0], null, null);
 
-                            Console.CursorVisible = true;
+                            try { Console.CursorVisible = true; } catch (IOException) { }
                             caller.EndInvoke(ref _pError[0], ref _pErrCount[0], result);
                             result.AsyncWaitHandle.Close();
 
@@ -630,7 +631,7 @@ namespace IXTATIX.BusinessObject
             // Afterexceldata has finished, and it copies the error flag back into _pError1[0].
             IAsyncResult result = caller.BeginInvoke(psDeclare, patch, ref _pError1[0], null, null);
 
-            Console.CursorVisible = true;
+            try { Console.CursorVisible = true; } catch (IOException) { }
             caller.EndInvoke(ref _pError1[0], result); //结束执行的异步调用
 
             result.AsyncWaitHandle.Close();
