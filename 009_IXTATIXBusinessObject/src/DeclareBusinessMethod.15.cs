@@ -153,11 +153,12 @@ namespace IXTATIX.BusinessObject
                     }
 
                     if (ret.Count != 0) SysDataBiz.ExecuteNonQuery(ret.ToArray());
+                    Succeeded = true;
                 }
                 catch (Exception ex)
                 {
                     MessageShow.ExceptionMsg(ex);
-                    Succeeded = true;
+                    Succeeded = false;
                 }
             }
         }
