@@ -461,8 +461,8 @@ namespace IXTATIX.BusinessObject
         public object[] RefDeclareCheckYwBdSelf_DBTS(List<Declare> listDec)
         {
             #region 数据和参数
-            // SUCCESS keeps the result of the last comparison that returned a usable array, so the
-            // second comparison overrides the first.
+            // SUCCESS stays true only while no comparison that returned a usable array reported
+            // failure.
             bool SUCCESS = true;         //是否执行正常的检查
             string ss = string.Empty;    //正常检查执行的提示信息
             bool bIsType = true;         //正常检查下产生的员工
@@ -489,10 +489,10 @@ namespace IXTATIX.BusinessObject
                 if (obj1 != null && obj1.Length > 0)
                 {
                     if (obj1.Length == 1)
-                        SUCCESS = (bool)obj1[0];
+                        SUCCESS = SUCCESS && (bool)obj1[0];
                     if (obj1.Length == 2)
                     {
-                        SUCCESS = (bool)obj1[0];
+                        SUCCESS = SUCCESS && (bool)obj1[0];
                         areUMJ = (string)obj1[1];
                     }
                 }
