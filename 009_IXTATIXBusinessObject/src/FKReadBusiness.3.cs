@@ -122,6 +122,7 @@ namespace IXTATIX.BusinessObject
             catch (Exception ex)
             {
                 WriteExceptionLog(ex);
+                blresult = false;
             }
             return blresult;
         }
