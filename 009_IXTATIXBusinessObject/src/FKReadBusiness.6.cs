@@ -66,7 +66,8 @@ namespace IXTATIX.BusinessObject
                 {
                     continue;
                 }
-                if (node.InnerText == (string)LookupText(94004))
+                if (node.InnerText == (string)LookupText(94004)
+                    && nodename != (string)LookupText(167762) && nodename != (string)LookupText(167746) && nodename != (string)LookupText(167778))
                 {
                     continue;
                 }
