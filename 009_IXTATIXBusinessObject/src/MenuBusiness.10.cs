@@ -173,10 +173,11 @@ namespace IXTATIX.BusinessObject
                     check.Append("delete from ");
                     check.Append(d.tablename);
                     check.Append(" where 1=1");
-                    // Rows with sbrdjyzt = '1' are kept, which matches the count taken in
-                    // Process_GetWxysb. The dbxx table has no such filter, so all of its rows are
-                    // deleted.
-                    if (d.tablename != dbxxDeclare.tablename)
+                    // Rows already marked '1' in the status column used by the count taken in
+                    // Process_GetWxysb are kept, so the delete matches that count.
+                    if (d.sblx_dm != "zg_rd_cjrdsbb" && d.sblx_dm != "zg_gl_sbxx" && d.sblx_dm != "zg_cx_yhce" && d.sblx_dm != "zg_cx_mpzjy" && d.sblx_dm != "zg_cx_gsrx_sbxx")
+                        check.Append(" and jyzt_dm <> '1'");
+                    else if (d.tablename != dbxxDeclare.tablename)
                         check.Append(" and sbrdjyzt <> '1'");
                     // These kinds also have a detail table named with an "_mx" suffix. It is
                     // cleared in the same statement batch so it cannot outlive its header rows.
