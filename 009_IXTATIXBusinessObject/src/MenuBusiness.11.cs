@@ -177,8 +177,8 @@ namespace IXTATIX.BusinessObject
                     if (IXTATIX.Common.UIBackStatus.RKSB == "")
                     {
                         h5_id = IXTATIX.Common.SysInformation.ysb_ldlp_no;
-                        lpmc = string.Format("&lp={0}&type=1", h5_id);
-                        filename = string.Format("Lwyw/getldlp_grsb_cx.jspx?lp={0}", h5_id);
+                        lpmc = string.Format("Lwyw/getldlp_grsb_cx.jspx?lp={0}&type=1", h5_id);
+                        filename = string.Format("TSSB作废申报-{0}", h5_id);
 
                         // A result of 0 from ConvertIDToTelephoneNo rejects the ticket number
                         // before any query runs.
