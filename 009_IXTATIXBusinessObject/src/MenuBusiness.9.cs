@@ -91,7 +91,7 @@ namespace IXTATIX.BusinessObject
                         MessageShow.ErrMsg("反馈异常，文件为空！", "");
                         return;
                     }
-                    using (FileStream fs = new FileStream(fbDialog.SelectedPath + "\\IXTATIX.XML", FileMode.Open))
+                    using (FileStream fs = new FileStream(fbDialog.SelectedPath + "\\IXTATIX.XML", FileMode.Open, FileAccess.Read))
                     {
                         ds.ReadXml(fs);
                     }
@@ -221,7 +221,7 @@ namespace IXTATIX.BusinessObject
                                 sssszbmc = ssdwmc;
 
                             // This follows the same pattern as the cpcode check, but for nsrdj_no.
-                            // Note that the row's cpcode column is the value compared with the
+                            // Note that the row's nsrdj_no column is the value compared with the
                             // local nsrdj_no.
                             if (shxy_no.ToUpper() != SysInformation.dsSysInf.t_sysinf_info[0].nsrdj_no.Trim().ToUpper())
                             {
@@ -231,7 +231,7 @@ namespace IXTATIX.BusinessObject
                                 if (qdata != null && qdata.Count() > 0)
                                 {
                                     DataRow firstdr = qdata.First();
-                                    string curnsrdjno = firstdr["cpcode"].ToString().Trim();
+                                    string curnsrdjno = firstdr["nsrdj_no"].ToString().Trim();
                                     string curxxbq_ssdwmc = firstdr["sssszbmc"].ToString().Trim();
                                     if (curnsrdjno.ToUpper() == SysInformation.dsSysInf.t_sysinf_info[0].nsrdj_no.Trim().ToUpper() && curxxbq_ssdwmc.ToUpper() == shxy_no.ToUpper())
                                     {
