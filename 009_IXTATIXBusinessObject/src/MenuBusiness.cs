@@ -194,6 +194,7 @@ namespace IXTATIX.BusinessObject
                         }
                         catch (XmlException)
                         {
+                            dataSet.Reset();
                             string xmlText = File.ReadAllText(folder.SelectedPath + Path.DirectorySeparatorChar + fileName);
                             byte[] buffer = Encoding.Default.GetBytes(xmlText);
                             using (MemoryStream stream = new MemoryStream(buffer))
