@@ -91,9 +91,9 @@ namespace IXTATIX.BusinessObject
                     {
                         string sqlHuilv = "select * from Huilv where CurrencyName='" + QuoteSqlValue(currency) + "' order by bizdate desc ";
                         t_hlcode = WebPubCls.GetMoreData(sqlHuilv);
-                        // A rate is cached only when the query returns exactly one row. With zero
-                        // or several dated rows the currency stays uncached.
-                        if (t_hlcode.Rows.Count == 1)
+                        // The newest dated rate is cached. With no rows the currency stays
+                        // uncached.
+                        if (t_hlcode.Rows.Count > 0)
                         {
                             SysService.SysCache[currency] = t_hlcode.Rows[0]["Exchangerate"];
                         }
@@ -116,18 +116,18 @@ namespace IXTATIX.BusinessObject
 
                 if (SysService.SysCache.ContainsKey((string)currency))
                 {
-                    // t_hlcode holds only the result of the last query run in the first loop.
-                    // Every cached currency in this loop writes that same rate, and nothing is
-                    // written if all currencies were already cached before this call.
+                    // t_hlcode is set only when the first loop ran a query. Each cached currency
+                    // in this loop writes its own cached rate, and nothing is written if all
+                    // currencies were already cached before this call.
                     if (t_hlcode != null)
                     {
-                        if (t_hlcode.Rows.Count == 1)
+                        if (SysService.SysCache[currency] != null)
                         {
                             // Update failures are swallowed, so one bad row does not stop the rest
                             // of the batch.
                             try
                             {
-                                WebPubCls.ExecSql("update jsydefb set exchange ='" + QuoteSqlValue(t_hlcode.Rows[0]["Exchangerate"]) + "' where preh = '" + QuoteSqlValue(drSelected[i]["t_nb"]) + "' and syh='" + QuoteSqlValue(drSelected[i]["t_nh"]) + "'");
+                                WebPubCls.ExecSql("update jsydefb set exchange ='" + QuoteSqlValue(SysService.SysCache[currency]) + "' where preh = '" + QuoteSqlValue(drSelected[i]["t_nb"]) + "' and syh='" + QuoteSqlValue(drSelected[i]["t_nh"]) + "'");
                             }
                             catch
                             {
