@@ -147,7 +147,7 @@ namespace IXTATIX.BusinessObject
                     // The sheet number is derived from how many parameters are already in the
                     // list, so it depends on everything added so far, including print_date and the
                     // five entries per row; a shorter source string here would throw on Substring.
-                    ParameterList.Add(new ReportParameter("OldCode", "第" + ((this.ParameterList.Count / 3) + 1) + "张 共" + this.dsPrint.Tables[0].Rows.Count + "张"));
+                    ParameterList.Add(new ReportParameter("OldCode", "第" + (((this.ParameterList.Count - 1) / 5) + 1) + "张 共" + this.dsPrint.Tables[0].Rows.Count + "张"));
                 }
                 IPrintViewBase printViewBase = this.CreatePrintViewBase();
 
