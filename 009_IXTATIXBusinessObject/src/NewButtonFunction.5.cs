@@ -33,7 +33,7 @@ namespace IXTATIX.BusinessObject
                 // branch below copies the whole RKSB table.
                 if (UIBackStatus.RKSB != UIAction.PBM_NOTVALID)
                 {
-                    if (oDataSet.Tables["RKSB"].Select(GetKeyField(this.BC) + " = '" + GetKeyValue(this.BC) + "'").Length != 0)
+                    if (oDataSet.Tables["RKSB"].Select(GetKeyField(this.BC) + " = '" + GetKeyValue(this.BC) + "'").Length == 0)
                     {
                         UI.ShowMSG("没有选择条码记录", "");
                         return;
@@ -199,12 +199,12 @@ namespace IXTATIX.BusinessObject
                 }
 
                 //判断计划投入中合同行号是否存在
-                DataRow[] dr = oDataSet.Tables[GetTableName(this.BC)].Select(string.Concat(new string[] { "行号 = '", sInput, "' and 订单行号 = '", sCheck, "'" }));
+                DataRow[] dr = oDataSet.Tables[GetTableName(this.BC)].Select(string.Concat(new string[] { "行号 = '", sRowNum, "' and 订单行号 = '", sCheck, "'" }));
                 // Exactly the rows matching both the row number and the order row number are
                 // passed on. If there are none, nothing is written.
                 if (dr.Length == 0)
                 {
-                    UI.ShowMSG("选择数据中没有行号为：【" + sInput + "】的数据行", "");
+                    UI.ShowMSG("选择数据中没有行号为：【" + sRowNum + "】的数据行", "");
                     return;
                 }
 
