@@ -9,7 +9,7 @@ using IXTATIX.DBDAL;
 
 namespace IXTATIX.BusinessObject
 {
-    public class NewButtonFunction : BaseNewButtonFunction
+    public partial class NewButtonFunction : BaseNewButtonFunction
     {     
         public void Zdcj_cmdy()//生成工序与物料清单关联冲突
         {
