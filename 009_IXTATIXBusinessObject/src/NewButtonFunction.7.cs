@@ -200,6 +200,11 @@ namespace IXTATIX.BusinessObject
             // actually sent.
             uploadCount = infodt.Rows.Count;
             DataRenew.Update_vfp(infodt, "sash_hwxx", ref renewOk);
+            if (!renewOk)
+            {
+                MessageBox.Show("出库数据上传失败!");
+                return;
+            }
             UIFactory.SysMessageBox("出库数据上传完毕!");
 
             json = JsonHelper.DataRowsToJson(drs);
