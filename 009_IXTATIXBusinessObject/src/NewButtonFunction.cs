@@ -69,7 +69,7 @@ namespace IXTATIX.BusinessObject {
                         if (f2.Replace(filePath, "").ToLower().Contains(".src")) tt2++;
                     }
                     if (tt2 == 0)
-                    { RISException.ShowErrMsg("未找到报告单!"); }
+                    { RISException.ShowErrMsg("未找到报告单!"); return; }
                     else {
                         bool tt = MessageBoxEx.Show("共 " + tt2 + " 个报告单，确定开始读取"
                             , SysMsgButtons.OKCancel);
