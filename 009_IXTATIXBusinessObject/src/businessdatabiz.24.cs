@@ -55,9 +55,8 @@ namespace IXTATIX.BusinessObject
                 {
                     // sheDing holds the total digit count then the decimal digit count; the
                     // integer part may use total minus decimals minus one for the point, e.g. 8
-                    // and 2 allow 5 integer digits. A one-element sheDing throws here and the
-                    // catch returns an empty result.
-                    int i = Convert.ToInt32(sheDing[0]) - Convert.ToInt32(sheDing[1]) - 1; //有效长度
+                    // and 2 allow 5 integer digits. A one-element sheDing allows the whole total.
+                    int i = sheDing.Length == 1 ? Convert.ToInt32(sheDing[0]) : Convert.ToInt32(sheDing[0]) - Convert.ToInt32(sheDing[1]) - 1; //有效长度
                     if (!(bj[0].Length <= i))
                     {
                         result = "木材非曲直长度不达标!";
@@ -84,9 +83,10 @@ namespace IXTATIX.BusinessObject
             }
             catch (Exception)
             {
+                result = "非曲直伐倒木尺寸判断方式参数设置有误!";
             }
 
-            // An empty string means the value passed; any exception also yields an empty string.
+            // An empty string means the value passed; any exception yields the parameter setting message.
             return result;
         }
 
