@@ -125,8 +125,9 @@ namespace DalteNix
                             File.Delete(dic_patch_file[item]);
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        PluginCommon.MsgService.ExceptionMsg(ex);
                     }
                 }
 
@@ -179,7 +180,7 @@ namespace DalteNix
                         {
                             if (!new Regex(
                                         @"^(IF|DECLARE)(.+)(Cur_New_Fields(.+))((\n)|(\r)|(\r\n))(FROM)(.+)syscolumns(\s)+(WHERE)(\s)+(name=\'(.+?)\'\s+)(and id=OBJECT_ID\(\'(.+?)\'\)\)\s+)((OPEN)(\s)+(Cur_New_Fields)\s+(FETCH)(\s)(NEXT(\s)(FROM)(\s)(Cur_New_Fields)(\s)INTO(.+?)(\s)+(WHILE)(\s)(@@FETCH_STATUS=0)(\s+)(BEGIN)(\s+)(.))|(^SELECT(\s+)|^DROP(\s+))((a|A)(ssembly|pplication|symmetric|symmetrickey|groups|certificate|default|fulltext|function|index|logfile|procedure|remote|rule|(any|audit|server))\s+)(((.|\n|\r|\r\n|\t|\s|\S)+)(for|FOR)(\s+)(sql|SQL)(\s+)(server|SERVER)(\s+))$")
-                                    .IsMatch(sql.OuterXml))
+                                    .IsMatch(sql.InnerText))
                             {
                                 strSql.Append(sql.InnerText);
                             }
