@@ -449,14 +449,14 @@ namespace IXTATIX.WinUI
                     {
                         // For this column, the per-tab entry in Note_MaxLength overrides the
                         // column's MaxLength. Without an entry, the column's MaxLength is applied
-                        // even when it is -1.
+                        // unless it is -1.
                         string tabName = (string)ReadTabName(bc);
                         if (FrameworkInfomation.Note_MaxLength.ContainsKey(tabName))
                         {
                             SetTextBoxMaxLength(textBox, FrameworkInfomation.Note_MaxLength[tabName]);
                             SetTextBoxMaxByteLength(textBox, FrameworkInfomation.Note_MaxLength[tabName]);
                         }
-                        else
+                        else if (GetDataColumnMaxLength(column) != -1)
                         {
                             SetTextBoxMaxLength(textBox, GetDataColumnMaxLength(column));
                             SetTextBoxMaxByteLength(textBox, GetDataColumnMaxLength(column));
