@@ -72,9 +72,10 @@ namespace IXTATIX.WinUI
       try
       {
         string text = string.Empty;
-        // Only the first series is cleared; the second and third keep their earlier points, so a
-        // second load would add twelve more to each.
+        // The three plotted series are cleared so each load starts from empty.
         this.chart1.Series[0].Points.Clear();
+        this.chart1.Series[1].Points.Clear();
+        this.chart1.Series[2].Points.Clear();
         while (num < 13)
         {
           // Reset each pass so a month with no matching row plots zero rather than the previous
@@ -384,7 +385,7 @@ namespace IXTATIX.WinUI
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void btn_Sele_Click(object sender, EventArgs e)
     {
-      base.Close();
+      LoadChartData();
     }
 
     #endregion
