@@ -230,7 +230,6 @@ namespace ChineseLunarCalendar {
 			// CalculateLunarNewYear starts from 1 January of the year, so 1901 would throw there.
 			if (year<1902 || year>2100) throw new Exception(StringTable.a1ucN2LwjCL(72680));
 			if (month<1 || month>12) throw new Exception(StringTable.a1ucN2LwjCL(72720));
-			if (day<1 || day>GetDaysInMonth2(LunarCalendar, year, month)) throw new Exception(StringTable.a1ucN2LwjCL(72756));
 			int	days=0;
 			int	leapMonth=GetLeapMonth2(LunarCalendar, year);
 			int	months;
@@ -243,6 +242,7 @@ namespace ChineseLunarCalendar {
 				months=month;
 			else
 				months=month-1;
+			if (day<1 || day>GetDaysInMonth2(LunarCalendar, year, months+1)) throw new Exception(StringTable.a1ucN2LwjCL(72756));
 			while (months>0) {
 				days+=GetDaysInMonth2(LunarCalendar, year, months--);
 			}
@@ -272,8 +272,7 @@ namespace ChineseLunarCalendar {
 			if (!IsSuccess(match)) throw new Exception(StringTable.a1ucN2LwjCL(72802));
 			// Takes characters 0-3 as year, 4-5 as month and 6-7 as day. Text shorter than 8
 			// characters throws here.
-			DateTime	date=ParseDate(FormatString(StringTable.a1ucN2LwjCL(72826), Substring2(text, 0, 4), Substring2(text, 4, 2), Substring2(text, 6, 2)));
-			return (ChineseLunarDate)FromDateBoxed(date, isLeapMonth);
+			return Create(ToInt(Substring2(text, 0, 4)), ToInt(Substring2(text, 4, 2)), ToInt(Substring2(text, 6, 2)), isLeapMonth);
 		}
 
 
