@@ -247,6 +247,9 @@ namespace IXTATIX.WinUI
                 return;
             }
 
+            try
+            {
+
             if (UIBackStatus.tmp == @"中景园明细打单")
             {
                 File.Copy(UIBackStatus.tmp1, Path.Combine(FrameworkInfomation.AppBase, @"大包小包打单_拆分.xls"), true);
@@ -258,6 +261,11 @@ namespace IXTATIX.WinUI
             }
 
             MessageShow.Message("备份完成。");
+            }
+            catch (Exception ex)
+            {
+                MessageShow.ExceptionMsg(ex);
+            }
         }
 
         /// <summary>
