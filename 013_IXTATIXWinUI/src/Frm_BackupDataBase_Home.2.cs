@@ -38,7 +38,7 @@ namespace IXTATIX.WinUI
                 // Key is read back from the text box, trimmed, so that it matches what the export
                 // and import checks test.
                 Key = textBox_YunMiYao.Text.Trim();
-                this.textBox_inputPath.Text = rowSysCfg.sys_backup_path;
+                this.textBox_inputPath.Text = rowSysCfg != null ? rowSysCfg.sys_backup_path : null;
                 // SelectPath keeps the path as it was at this refresh. Export uses this value, not
                 // whatever is in the text box later.
                 SelectPath = textBox_inputPath.Text;
@@ -239,7 +239,7 @@ namespace IXTATIX.WinUI
                 }
                 textBox_YunMiYao.Text = cloudpwd;  
                 Key = textBox_YunMiYao.Text.Trim();
-                this.textBox_inputPath.Text = rowSysCfg.sys_backup_path;
+                this.textBox_inputPath.Text = rowSysCfg != null ? rowSysCfg.sys_backup_path : null;
                 SelectPath = textBox_inputPath.Text;
             }
         }
@@ -287,7 +287,7 @@ namespace IXTATIX.WinUI
                 }
                 textBox_YunMiYao.Text = cloudpwd;
                 Key = textBox_YunMiYao.Text.Trim();
-                this.textBox_inputPath.Text = rowSysCfg.sys_backup_path;
+                this.textBox_inputPath.Text = rowSysCfg != null ? rowSysCfg.sys_backup_path : null;
                 SelectPath = textBox_inputPath.Text;
             }
         }
@@ -329,7 +329,7 @@ namespace IXTATIX.WinUI
                 }
                 textBox_YunMiYao.Text = cloudpwd;
                 Key = textBox_YunMiYao.Text.Trim();
-                this.textBox_inputPath.Text = rowSysCfg.sys_backup_path;
+                this.textBox_inputPath.Text = rowSysCfg != null ? rowSysCfg.sys_backup_path : null;
                 SelectPath = textBox_inputPath.Text;
             }
         }
@@ -376,7 +376,7 @@ namespace IXTATIX.WinUI
                 }
                 textBox_YunMiYao.Text = cloudpwd;
                 Key = textBox_YunMiYao.Text.Trim();
-                this.textBox_inputPath.Text = rowSysCfg.sys_backup_path;
+                this.textBox_inputPath.Text = rowSysCfg != null ? rowSysCfg.sys_backup_path : null;
                 SelectPath = textBox_inputPath.Text;
             }
         }
