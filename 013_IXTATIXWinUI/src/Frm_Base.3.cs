@@ -256,7 +256,7 @@ namespace IXTATIX.WinUI
                         // Numeric columns (decimal or int) show zero as an empty field.
                         if (drv.Row.Table.Columns[BaseFun.GetKeystr_Control_DataPropertyName(crlI)].DataType == typeof(decimal) || drv.Row.Table.Columns[BaseFun.GetKeystr_Control_DataPropertyName(crlI)].DataType == typeof(int))
                         {
-                            if (Convert.ToDecimal(drv[BaseFun.GetKeystr_Control_DataPropertyName(crlI)].ToString()) == 0)
+                            if (drv[BaseFun.GetKeystr_Control_DataPropertyName(crlI)].ToString() == "" || Convert.ToDecimal(drv[BaseFun.GetKeystr_Control_DataPropertyName(crlI)].ToString()) == 0)
                             {
                                 Label_Object(crlI, "");
                             }
