@@ -135,6 +135,7 @@ namespace IXTATIX.WinUI
                 string url_cfg = "";
                 string post_header = "";
                 byte[] dataBytes = null;
+                int iUserRetry = 0;
                 while (true)
                 {
                     // Navigated is attached before each login attempt and detached after login. On
@@ -205,10 +206,20 @@ namespace IXTATIX.WinUI
                         }
                         else
                         {
-                            // If the user field is missing, the loop navigates to the login page
-                            // again with no retry counter. A page that never shows the field loops
-                            // without end.
-                            continue;
+                            // If the user field is missing, the handler is detached and the loop
+                            // navigates to the login page again, up to four times, then ends the run.
+                            theWeb.Navigated -= new WebBrowserNavigatedEventHandler(theWeb_Navigated);
+                            if (iUserRetry <= 3)
+                            {
+                                iUserRetry++;
+                                continue;
+                            }
+                            if (isMessage)
+                            {
+                                tbLogInfo.Text = tbLogInfo.Text + DateTime.Now.ToLongTimeString() + "注意!网站可能的连接异常\r\n";
+                            }
+                            LogHelper.LogInfoWrite("连接异常", "", null);
+                            return;
                         }
                         foreach (HtmlElement element in theWeb.Document.Links)
                         {
@@ -453,10 +464,6 @@ namespace IXTATIX.WinUI
                                     chkAutoRepeat.Checked = false;
                                     return;
                                 }
-                                else
-                                {
-                                    iHowmanyT = 0;
-                                }
                                 Application.DoEvents();
                             }
                             if (isRetry)
@@ -495,10 +502,9 @@ namespace IXTATIX.WinUI
                                 if (isDay && chkAutoRepeat.Checked && iHowmanyT < 10)
                                 {
                                     // Stepping page_count back and restarting the outer loop
-                                    // queries the same day again after a busy reply. The retry
-                                    // counter is reset to zero on every poll that finishes before
-                                    // the timeout. A portal that keeps answering busy quickly can
-                                    // therefore repeat the same day without limit.
+                                    // queries the same day again after a busy reply. Each busy
+                                    // reply counts toward the cap of 10.
+                                    iHowmanyT++;
                                     page_count--;
                                     isRestart = true;
                                     break;
@@ -531,6 +537,7 @@ namespace IXTATIX.WinUI
                             next_flag = getMidStr(url_src, "<input type=\"hidden\" name=\"verify_no\" value=", " ");
                             if (next_flag != "")
                             {
+                                iHowmanyT = 0;
                                 break;
                             }
                             if (!chkAutoRepeat.Checked || iHowmanyT >= 10)
