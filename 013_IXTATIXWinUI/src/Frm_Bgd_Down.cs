@@ -15,11 +15,13 @@ namespace IXTATIX.WinUI
             if (this.G4NObDZs5k9.Trim() == string.Empty)
             {
                 bString.Show("附加文件选择或浏览错误，请检查后重试!");
+                this.j5oOb6ekvbK.Enabled = true;
                 return;
             }
             if (this.qQ6Obb6xrIS.Count <= 0)
             {
                 bString.Show((string)bYT1jSKyQbe6LyFQ5Zto(100674));
+                this.j5oOb6ekvbK.Enabled = true;
                 return;
             }
             bool matched = false;
@@ -131,7 +133,8 @@ namespace IXTATIX.WinUI
                 else
                 {
                     num += strArray[0].Length;
-                    result = text.Substring(num, text.IndexOf(strArray[1], num) - num);
+                    int end = text.IndexOf(strArray[1], num);
+                    result = end < 0 ? "" : text.Substring(num, end - num);
                 }
             }
             else
