@@ -514,7 +514,7 @@ namespace IXTATIX.WinUI
             //
             this.AutoScaleDimensions = new SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.CancelButton = this.btnSave;
+            this.CancelButton = this.btnCancel;
             this.ClientSize = new Size(928, 629);
             this.Name = "Frm_Bgd_Fp_PP";
             this.StartPosition = FormStartPosition.CenterScreen;
