@@ -39,25 +39,25 @@ namespace IXTATIX.WinUI
                          {
                              dt3 = row,
                          };
-            var query4 = from row in FcPOMAuvZS7.AsEnumerable()
+            var query4 = (from row in FcPOMAuvZS7.AsEnumerable()
                          where row.Field<decimal>("sum_je") != 0
                          select new
                          {
                              dt4 = row,
-                         };
+                         }).ToList();
 
             // Any detail row whose type2 is not "0" stops the load, so no new rows are added and
             // no filter is set.
             if (query3.Count() > 0) return;
 
-            var query5 = from row in FcPOMAuvZS7.AsEnumerable()
+            var query5 = (from row in FcPOMAuvZS7.AsEnumerable()
                          where row.Field<decimal>("sum_je") != 0
                          group row by row.Field<string>("tekiyo") into g1
                          select new
                          {
                              sum_rate = g1.Sum(x => x.Field<decimal>("rate")),
                              sum_je = g1.Sum(x => x.Field<decimal>("sum_je")),
-                         };
+                         }).ToList();
 
             foreach (var tmp in query)
             {
@@ -119,7 +119,7 @@ namespace IXTATIX.WinUI
         private void dgvShiire_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only a click in column index 5 deletes the selected row.
-            if (e.ColumnIndex != 5)
+            if (e.ColumnIndex != 5 || e.RowIndex < 0 || IbjOMJhDCHj.SelectedRows.Count == 0)
             {
                 return;
             }
@@ -144,7 +144,8 @@ namespace IXTATIX.WinUI
         private void dgvInfo_SelectionChanged(object sender, EventArgs e)
         {
             eDNOMQSTndy.Text = "";
-            eDNOMQSTndy.Text = ((DateTime)si1O2zFX2TJ.SelectedRows[0].Cells["terms_dt"].Value).ToString("yyyy/MM/dd");
+            if (si1O2zFX2TJ.SelectedRows.Count > 0)
+                eDNOMQSTndy.Text = ((DateTime)si1O2zFX2TJ.SelectedRows[0].Cells["terms_dt"].Value).ToString("yyyy/MM/dd");
             giOO25FiPWB.Focus();
         }
     }
