@@ -69,7 +69,7 @@ namespace IXTATIX.WinUI
             }
 
             // 按输入内容过滤
-            fFPOMRdG8XH.DefaultView.RowFilter = string.Concat( NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 102790 ), giOO25FiPWB.Text.Trim(), NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 45974 ) );
+            fFPOMRdG8XH.DefaultView.RowFilter = string.Concat( NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 102790 ), giOO25FiPWB.Text.Trim().Replace( "'", "''" ), NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 45974 ) );
 
             // The filtered view is copied to a table so that the loop sees only the matching rows.
             // The filter stays set on the view after the handler returns.
@@ -116,8 +116,16 @@ namespace IXTATIX.WinUI
                 return;
             }
 
+            // 数量或比例为空时不处理
+            object qty_value = IbjOMJhDCHj.Rows[e.RowIndex].Cells[NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 34264 )].Value;
+            object ratio_value = IbjOMJhDCHj.Rows[e.RowIndex].Cells[NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 34328 )].Value;
+            if( qty_value == null || ratio_value == null || string.IsNullOrEmpty( qty_value.ToString().Trim() ) || string.IsNullOrEmpty( ratio_value.ToString().Trim() ) )
+            {
+                return;
+            }
+
             // 数量 × 比例 / 100，保留两位小数
-            IbjOMJhDCHj.Rows[e.RowIndex].Cells[NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 34402 )].Value = Math.Round( Convert.ToDecimal( IbjOMJhDCHj.Rows[e.RowIndex].Cells[NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 34264 )].Value.ToString() ) * Convert.ToDecimal( IbjOMJhDCHj.Rows[e.RowIndex].Cells[NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 34328 )].Value.ToString() ) / 100, 2, MidpointRounding.AwayFromZero );
+            IbjOMJhDCHj.Rows[e.RowIndex].Cells[NQJMCtucRNq9DUUfTR.hgCOIWtfnhb( 34402 )].Value = Math.Round( Convert.ToDecimal( qty_value.ToString() ) * Convert.ToDecimal( ratio_value.ToString() ) / 100, 2, MidpointRounding.AwayFromZero );
         }
         
         /// <summary>
