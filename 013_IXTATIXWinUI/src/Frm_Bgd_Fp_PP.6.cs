@@ -88,6 +88,7 @@ namespace IXTATIX.WinUI
             f_str_l_rec_name = str_l_rec_name;
             _kcckdh_Code = _str_l_storageOut_code;
             _sl_lydh_code = sl_lydh;
+            _sl_lydh = sl_lydh;
             _sl_operator_name = _sl_l_operator_name;
             _sl_operator_code = _sl_l_operator_code;
             _sl_beizhu = _sl_remark;
@@ -289,7 +290,7 @@ namespace IXTATIX.WinUI
             //商品名称
             if (dataGridView1.Columns[e.ColumnIndex].Name.Equals("l_rec_code"))
             {
-                DataGridViewCell cell = this.dataGridView1.CurrentRow.Cells["商品名称"];
+                DataGridViewCell cell = this.dataGridView1.CurrentRow.Cells["l_rec_code"];
 
                 if (cell.Value == null)
                 {
@@ -381,10 +382,11 @@ namespace IXTATIX.WinUI
                 {
                     sl_namecm = dataGridView1.CurrentRow.Cells["商品名称"].Value.ToString();
                     // The duplicate check compares against every row of _dt. Because the grid is
-                    // bound to that table, the row being edited can be among them.
+                    // bound to that table, the row being edited can be among them and is skipped.
+                    DataRowView editedRow = dataGridView1.CurrentRow.DataBoundItem as DataRowView;
                     foreach (DataRow dr in _dt.Rows)
                     {
-                        if (dr["商品名称"].ToString() == sl_namecm)
+                        if ((editedRow == null || dr != editedRow.Row) && dr["商品名称"].ToString() == sl_namecm)
                         {
                             MessageBox.Show("商品名称不能重复!");
                             dataGridView1.CurrentRow.Cells["商品名称"].Value = "";
@@ -590,7 +592,9 @@ namespace IXTATIX.WinUI
                                     // appends a fresh sequence from the number rule. For example,
                                     // with a 12-character 补充料单 the first 5 characters are kept.
                                     // Substring throws if _sl_lydh is null or empty, or shorter
-                                    // than that length.
+                                    // than that length. An empty 补充料单 uses the length of _sl_lydh.
+                                    if (str.Length == 0)
+                                        str = _sl_lydh;
                                     if (_sl_lydh.Substring(0, 1) == "D")
                                         _sl_lydh = _sl_lydh.Substring(0, str.Length - 7) + Number.RuleNumber(_NUM_RULE);
                                     else if (_sl_lydh.Substring(0, 1) == "K")
@@ -739,7 +743,7 @@ namespace IXTATIX.WinUI
                                         if ((newcedr["料单号"]?.ToString() ?? "") == (rowc["料单号"]?.ToString() ?? ""))
                                         {
                                             //如果option为“add”则不删除，此清单原本就不存在
-                                            if (newcedr["option"].ToString() != "add")
+                                            if (newcedr["option"].ToString() != "add" && !_BackDt.Rows.Contains(newcedr["料单号"]))
                                             {
                                                 _BackDt.Rows.Add(newcedr.ItemArray);
                                             }
@@ -793,9 +797,8 @@ namespace IXTATIX.WinUI
         private void FormatBox(int n)
         {
             DataGridViewCell cell = this.dataGridView1.CurrentRow.Cells[n];
-            // An empty cell is left as it is. A null value would throw here, so callers reach this
-            // only after checking the cell for null.
-            if (cell.Value.Equals(""))
+            // An empty or null cell is left as it is.
+            if (cell.Value == null || cell.Value.Equals(""))
             {
                 return;
             }
