@@ -84,7 +84,7 @@ namespace IXTATIX.WinUI
 
             // The same setting is read again further down; when it is true the depreciation method
             // is both required here and passed on to the follow-up dialog.
-            if (BizFunction.StrToBool(BusinessDataBiz.Get_rdxx_col("1003")) && cmbMethod.ValueMember.Trim().Length == 0)
+            if (BizFunction.StrToBool(BusinessDataBiz.Get_rdxx_col("1003")) && cmbMethod.SelectedValue == null)
             {
                 MessageShow.ErrMsg("请选择折旧方法", "", null);
                 return;
