@@ -99,7 +99,7 @@ namespace IXTATIX.WinUI
 					invoiceNo = (string)YguRWXTTqi45R2cZ13e(fpRow.Field<string>((string)IVm26bIjQSYpsEW1rVa(34124)), fpRow.Field<string>((string)IVm26bIjQSYpsEW1rVa(34194)));
 					fpAmt = fpRow.Field<decimal>((string)IVm26bIjQSYpsEW1rVa(34264));
 					ghfnsNo = fpRow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36690));
-					kpDate = fpRow.Field<DateTime>((string)IVm26bIjQSYpsEW1rVa(36708));
+					kpDate = fpRow.Field<DateTime?>((string)IVm26bIjQSYpsEW1rVa(36708));
 				}
 				// The quantity sum over all selected declaration rows goes only onto the first
 				// built row; every other row keeps 0. For example, lines of 10 and 15 give 25 on
