@@ -50,13 +50,14 @@ namespace IXTATIX.WinUI
             {
                 return;
             }
-            // The tick column is read from the table row at the clicked index. This relies on the
-            // grid rows and the table rows staying in the same order.
-            bool notSelected = !G8J9ILToXsHKFCa0nDM(e9AKWFTPDe5qFDjSiR6(JndfH8TB2CFLI7OgVk3(pKMYDlTawYgRRg6gM3y(JfRT0gJn5u), zsXEHKzbtssp1Ig23dj(e)), IVm26bIjQSYpsEW1rVa(34044)));
+            // The tick column is read from the table row bound to the clicked grid row, so the
+            // grid's filter and sort order do not matter.
+            DataRow clickedRow = ((DataRowView)Grid_bgd.Rows[zsXEHKzbtssp1Ig23dj(e)].DataBoundItem).Row;
+            bool notSelected = !G8J9ILToXsHKFCa0nDM(e9AKWFTPDe5qFDjSiR6(clickedRow, IVm26bIjQSYpsEW1rVa(34044)));
             if (!notSelected)
             {
                 Frm_Bgd_fpcode_pp.ag filter = new Frm_Bgd_fpcode_pp.ag();
-                filter.str_bgd = e9AKWFTPDe5qFDjSiR6(JndfH8TB2CFLI7OgVk3(pKMYDlTawYgRRg6gM3y(JfRT0gJn5u), zsXEHKzbtssp1Ig23dj(e)), IVm26bIjQSYpsEW1rVa(9116)).ToString();
+                filter.str_bgd = e9AKWFTPDe5qFDjSiR6(clickedRow, IVm26bIjQSYpsEW1rVa(9116)).ToString();
                 EnumerableRowCollection<DataRow> matchedRows = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(filter.ez));
                 EnumerableRowCollection<DataRow> relatedRows = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(filter.fa));
                 // Related rows are marked only when exactly one row matches the clicked row's
