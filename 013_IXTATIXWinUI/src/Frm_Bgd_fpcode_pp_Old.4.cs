@@ -47,9 +47,9 @@ namespace IXTATIX.WinUI
 		{
 			if(b.ColumnIndex != 0 || b.RowIndex < 0) return;
 
-			if(Convert.ToBoolean(xOc4AdCfFL.Rows[b.RowIndex]["选择"]))
+			if(Convert.ToBoolean(xOc4AdCfFL.DefaultView[b.RowIndex].Row["选择"]))
 			{
-				string str_bgd = xOc4AdCfFL.Rows[b.RowIndex]["编码"].ToString();
+				string str_bgd = xOc4AdCfFL.DefaultView[b.RowIndex].Row["编码"].ToString();
 
 				// The row is only ticked again when its code is unique in the table.
 				var rs = xOc4AdCfFL.AsEnumerable().Where(x => x["编码"].ToString() == str_bgd);
