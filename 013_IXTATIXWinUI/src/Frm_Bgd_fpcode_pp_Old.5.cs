@@ -27,10 +27,8 @@ namespace IXTATIX.WinUI
                 }
                 else
                 {
-                    // The typed text is joined into the filter expression exactly as entered. A
-                    // quote or bracket in it changes the expression, and an invalid expression
-                    // throws from RowFilter.
-                    xOc4AdCfFL.DefaultView.RowFilter = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(13488) + tfW4kpe4tE.Text + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(13604);
+                    // Quotes and brackets in the typed text are escaped, so it is matched literally.
+                    xOc4AdCfFL.DefaultView.RowFilter = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(13488) + System.Text.RegularExpressions.Regex.Replace(tfW4kpe4tE.Text.Replace("'", "''"), @"[\[\]]", "[$0]") + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(13604);
                 }
                 Grid_bgd.Focus();
             }
@@ -50,7 +48,7 @@ namespace IXTATIX.WinUI
                 }
                 else
                 {
-                    seT42AO6KI.DefaultView.RowFilter = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(13636) + w4g4XyKQXu.Text + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(13604);
+                    seT42AO6KI.DefaultView.RowFilter = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(13636) + System.Text.RegularExpressions.Regex.Replace(w4g4XyKQXu.Text.Replace("'", "''"), @"[\[\]]", "[$0]") + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(13604);
                 }
                 Grid_bgd.Focus();
             }
