@@ -282,7 +282,7 @@ namespace IXTATIX.WinUI
         private BaseButton qd;
         /// <summary>
         /// Holds the last radio button the operator clicked. It stays null until a click, so
-        /// confirming without one leaves sbType unchanged even though yuld starts checked.
+        /// confirming without one uses yuld, which starts checked.
         /// </summary>
         private BaseRadioButton xz;
 
@@ -326,9 +326,8 @@ namespace IXTATIX.WinUI
                 // cleared it.
                 UIBackStatus.txtsb_pc = txtsb_pc.Text.Trim();    //盘口
 
-                // Throws if no radio button was clicked yet; the catch below shows the error and
-                // the dialog stays open.
-                string menuName = xz.Name;
+                // Falls back to the pre-checked yuld if no radio button was clicked yet.
+                string menuName = (xz ?? yuld).Name;
 
                 #region 根据选中的菜单设置类型
                 if (menuIndex == null)
