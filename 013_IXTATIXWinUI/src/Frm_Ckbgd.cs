@@ -66,6 +66,8 @@ namespace IXTATIX.WinUI
         string AuthWebUrlTGC;
         //重试次数
         int retryCount = 0;
+        //下载进行中
+        bool downloading = false;
 
         /// <summary>
         /// 清理资源
@@ -487,6 +489,11 @@ namespace IXTATIX.WinUI
         {
             // Every failure inside this handler, including a null address field or a missing page
             // element, falls through to the single error message in the outer catch.
+            if (this.downloading)
+            {
+                return;
+            }
+            this.downloading = true;
             try
             {
                 // The sign-in form is posted to this address, so nothing can be queried without
@@ -541,6 +548,7 @@ namespace IXTATIX.WinUI
                     // loads and is attached again only before the query requests.
                     this.webBrowser1.Navigated -= new WebBrowserNavigatedEventHandler(webBrowser1_Navigated);
                     this.webBrowser1.Navigate(new Uri(this.strIndexUrl));
+                    a1 = DateTime.Now;
 
                     // This busy-wait pumps the message loop with DoEvents so the browser can load
                     // and the window stays responsive. It gives up when the whole-minute part of
@@ -1027,6 +1035,10 @@ namespace IXTATIX.WinUI
             catch (Exception)
             {
                 MessageShow.ErrMsg(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6898), "", null);
+            }
+            finally
+            {
+                this.downloading = false;
             }
         }
         #endregion
