@@ -114,6 +114,7 @@ namespace IXTATIX.WinUI
                         bool reload = false;
                         this.webBrowser.Navigated += new WebBrowserNavigatedEventHandler(this.WebBrowser_Navigated);
                         this.webBrowser.Navigate(new Uri(this.resultUrl));
+                        timer = DateTime.Now;
 
                         while (this.webBrowser.ReadyState < WebBrowserReadyState.Complete || this.webBrowser.IsBusy)
                         {
@@ -145,7 +146,7 @@ namespace IXTATIX.WinUI
                         {
                             this.txtLog.Text = this.txtLog.Text + DateTime.Now.ToLongTimeString() + " 页面已经加载完成，继续执行后续:";
                             pageText = this.webBrowser.DocumentText;
-                            HtmlElement listDiv = this.webBrowser.Document.All["div#listInfo"];
+                            HtmlElement listDiv = this.webBrowser.Document.GetElementById("listInfo");
                             HtmlElement submit = null;
                             if (listDiv != null)
                             {
@@ -345,8 +346,6 @@ namespace IXTATIX.WinUI
                                         this.txtLog.Text = this.txtLog.Text + DateTime.Now.ToLongTimeString() + " 页面加载超时!";
                                         return;
                                     }
-                                    // 每次timer有一次刷新时, 清除times计数器, 以保证最大次数.
-                                    this.retryCount = 0;
                                     Application.DoEvents();
                                 }
                                 if (resend)
@@ -381,6 +380,7 @@ namespace IXTATIX.WinUI
                                     {
                                         // day goes back by one and the outer loop adds it again,
                                         // so the same day is queried again.
+                                        this.retryCount = this.retryCount + 1;
                                         day--;
                                         nextDay = true;
                                         break;
@@ -394,6 +394,7 @@ namespace IXTATIX.WinUI
                                 {
                                     if (byDay && this.retryCount < 10)
                                     {
+                                        this.retryCount = this.retryCount + 1;
                                         day--;
                                         nextDay = true;
                                         break;
@@ -408,6 +409,8 @@ namespace IXTATIX.WinUI
                                 if (serialNo != "")
                                 {
                                     found = true;
+                                    // 查询成功后清除times计数器, 以保证最大次数.
+                                    this.retryCount = 0;
                                     break;
                                 }
                                 // 取不到序列号
