@@ -433,9 +433,9 @@ namespace IXTATIX.WinUI
 
                     textBox1.Text = textBox1.Text + System.DateTime.Now.ToLongTimeString() + " 下载结束，共下载公告" + total_count.ToString() + "条。";
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    textBox1.Text = textBox1.Text + System.DateTime.Now.ToLongTimeString() + " 操作完成。";
+                    textBox1.Text = textBox1.Text + System.DateTime.Now.ToLongTimeString() + " 下载过程出错：" + ex.Message + "。请重试。";
                 }
             }
             finally
