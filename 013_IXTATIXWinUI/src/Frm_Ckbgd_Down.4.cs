@@ -99,7 +99,7 @@ namespace IXTATIX.WinUI
                                     ds = BusinessDataBiz.ckbgd_sel(sSql);
                                     if (ds != null && ds.Tables[0].Rows.Count > 0)
                                     {
-                                        DataRow[] rows = ds.Tables[0].Select(" DOWNDATE <> '' ");
+                                        DataRow[] rows = ds.Tables[0].Select(" DOWNDATE IS NULL OR DOWNDATE = '' ");
                                         if (rows.Count() > 0)
                                         {
                                             foreach (var drDown in rows)
@@ -472,8 +472,13 @@ namespace IXTATIX.WinUI
                                             }
                                             if (strHtml.Contains("检索无结果"))
                                             {
-                                                iResult = 1;
-                                                break;
+                                                if (isBatch)
+                                                {
+                                                    iResult = 1;
+                                                    break;
+                                                }
+                                                tbx_sql.Text = tbx_sql.Text + System.DateTime.Now.ToLongTimeString() + " 没有数据-退出...";
+                                                return;
                                             }
                                             if (strHtml.Contains("您的IP地址不合法"))
                                             {
@@ -587,8 +592,8 @@ namespace IXTATIX.WinUI
                                     // must have commas around every code, including the first and
                                     // last.
                                     string strSkipGys = BusinessDataBiz.getENGCFGValue("CKBGD_DOWN_SKIPGYS");
-                                    // A resumed pass also lists suppliers that are already done,
-                                    // because the list was filled from the DOWNDATE rows.
+                                    // A resumed pass lists only suppliers not yet done, because
+                                    // the list was filled from the rows without a DOWNDATE.
                                     foreach (string sGysDm in list_GysDm)
                                     {
                                         if (strSkipGys.Contains("," + sGysDm + ","))
@@ -731,6 +736,7 @@ namespace IXTATIX.WinUI
                                 tbx_sql.Text = tbx_sql.Text + System.DateTime.Now.ToLongTimeString() + " 下载出错--重试...";
                                 tbx_sql.Text = tbx_sql.Text + System.DateTime.Now.ToLongTimeString() + " 开始...";
                                 iProidx++;
+                                Application.DoEvents();
                                 continue;
                             }
                             break;
