@@ -48,6 +48,10 @@ namespace IXTATIX.WinUI
                 // The end marker is searched only after the start marker. An earlier occurrence of
                 // the end marker is ignored.
                 int end = source.IndexOf(parts[1], start);
+                if (end < 0)
+                {
+                    return "";
+                }
                 result = source.Substring(start, end - start);
             }
             else
