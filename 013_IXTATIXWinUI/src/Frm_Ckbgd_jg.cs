@@ -148,6 +148,7 @@ namespace IXTATIX.WinUI
                     // service pages.
                     webBrowser1.Navigated -= new WebBrowserNavigatedEventHandler(webBrowser1_Navigated);
                     webBrowser1.Navigate(new Uri(ckbgdsuomm));
+                    begintime = DateTime.Now;
                     while (webBrowser1.ReadyState < WebBrowserReadyState.Complete || webBrowser1.IsBusy)
                     {
                         TimeSpan tt2 = DateTime.Now - begintime;
@@ -370,6 +371,7 @@ namespace IXTATIX.WinUI
                                 // A temp row is written only for numbers the temp table does not
                                 // already hold. It is tagged with the day i - 1 so an interrupted
                                 // run can resume there.
+                                CBSBHDowns.Clear();
                                 if (!(ds.Tables[0].Select("分配内容 = '" + no.Replace("'", "''") + "'").Count() > 0))
                                 {
                                     CBSBHDowns.Add("insert into TEMP_bgd_down(ID,BGD_NO,BGD_NSRSBH,BGD_DAY) values('" + Guid.NewGuid() + "','" + no.Replace("'", "''") + "','" + xml_bgd.Replace("'", "''") + "','" + (i - 1).ToString() + "')");
@@ -443,6 +445,7 @@ namespace IXTATIX.WinUI
                         // of reusing the restored list.
                         isdown = false;
                     }
+                    isdown = false;
                     if (!isDown1)
                         break;
                     label2.Text = "客户端状态：写入数据库";
