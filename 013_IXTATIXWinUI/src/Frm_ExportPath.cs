@@ -59,7 +59,7 @@ namespace IXTATIX.WinUI
                 // Cancelling the folder dialog keeps whatever path is already shown.
                 if (folder.ShowDialog() == DialogResult.OK)
                 {
-                    txtAddress.Text = folder.SelectedPath + (char)Keys.ControlKey;
+                    txtAddress.Text = folder.SelectedPath;
                 }
             }
             catch (Exception ex)
