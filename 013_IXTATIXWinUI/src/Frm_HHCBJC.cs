@@ -166,11 +166,10 @@ namespace IXTATIX.WinUI
                 {
                     DataRow[] array2 = dataSet.Tables[0].Select(string.Concat(new object[]
                     {
-                        "syscfg_name=",
+                        "CBJC>=",
                         IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Min,
-                        "'cbjc_Min' and syscfg_value=",
-                        IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Max,
-                        "'"
+                        " and CBJC<=",
+                        IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Max
                     }), "");
                     // Clone copies only the schema, so an empty table with the right columns is
                     // merged when no row matches the filter. CopyToDataTable throws on an empty
@@ -185,8 +184,10 @@ namespace IXTATIX.WinUI
                     dsHHCBJC.Tables[0].Clear();
                     dsHHCBJC.Tables[0].Merge(dataTable);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    dsHHCBJC.Clear();
+                    MessageShow.ExceptionMsg(ex);
                 }
             }
             // The grid is rebound after every refresh, so CBJC's width is set again each time.
