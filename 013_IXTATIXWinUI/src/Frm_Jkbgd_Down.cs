@@ -212,6 +212,7 @@ namespace IXTATIX.WinUI
                             while (true)
                             {
                                 this.url_odata = CryptoHelper.DecryptString(54712) + txtjkxtcode.Text.Trim() + CryptoHelper.DecryptString(18170) + beginDate + CryptoHelper.DecryptString(18196) + endDate + CryptoHelper.DecryptString(18242) + page + CryptoHelper.DecryptString(18264) + pageSize + CryptoHelper.DecryptString(18288);
+                                startTime = DateTime.Now;
                                 webBrowserBBB.Navigate(url_odata);
                                 bool retryList = false;
                                 while (webBrowserBBB.ReadyState < WebBrowserReadyState.Complete || webBrowserBBB.IsBusy != false)
@@ -219,7 +220,7 @@ namespace IXTATIX.WinUI
                                     // On timeout the same list URL is requested again with a new
                                     // start time. There is no retry limit, so this loop only exits
                                     // once a load finishes within the window.
-                                    if (DateTime.Now.Subtract(startTime).Minutes == t)
+                                    if (DateTime.Now.Subtract(startTime).TotalMinutes >= t)
                                     {
                                         this.textBox1.Text += DateTime.Now.ToLongTimeString() + CryptoHelper.DecryptString(18324);
                                         startTime = DateTime.Now;
@@ -282,6 +283,7 @@ namespace IXTATIX.WinUI
                                     while (true)
                                     {
                                         this.url_odata = CryptoHelper.DecryptString(54924) + row[CryptoHelper.DecryptString(18848)].ToString() + CryptoHelper.DecryptString(55078);
+                                        startTime = DateTime.Now;
                                         webBrowserBBB.Navigate(url_odata);
                                         bool retryDetail = false;
                                         while (webBrowserBBB.ReadyState < WebBrowserReadyState.Complete || webBrowserBBB.IsBusy != false)
@@ -289,7 +291,7 @@ namespace IXTATIX.WinUI
                                             // Same retry rule as the list request: the same detail
                                             // URL is requested again until it completes, with no
                                             // limit.
-                                            if (DateTime.Now.Subtract(startTime).Minutes == t)
+                                            if (DateTime.Now.Subtract(startTime).TotalMinutes >= t)
                                             {
                                                 this.textBox1.Text += DateTime.Now.ToLongTimeString() + CryptoHelper.DecryptString(19190) + row[CryptoHelper.DecryptString(18848)].ToString() + CryptoHelper.DecryptString(19198);
                                                 startTime = DateTime.Now;
