@@ -266,7 +266,7 @@ namespace IXTATIX.WinUI
 
         private void OnDockPositionChanged(object sender, EventArgs e)
         {
-            if (this.onlineServiceForm == null || !this.onlineServiceForm.Visible)
+            if (this.onlineServiceForm == null || (!this.onlineServiceForm.Visible && !this.dragging))
             {
                 return;
             }
