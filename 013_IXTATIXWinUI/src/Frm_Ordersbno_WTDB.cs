@@ -280,13 +280,12 @@ namespace IXTATIX.WinUI
             // it is safe. Text that starts with a letter is never padded.
             if (N > 0 && char.IsNumber(txtnostart.Text[0]))
             {
-                // Each pass prepends the four digits of the prefix, so only input of a length that
-                // is a multiple of four ends at exactly eight. For example, "1234" becomes
-                // "19371234", but "12" becomes "193712" and then "1937193712", which the length
-                // check rejects.
-                while (txtnostart.Text.Length < 8)
+                // The four digits of the prefix are prepended once, and the input is first padded
+                // with zeros to four digits. For example, "1234" becomes "19371234" and "12"
+                // becomes "19370012".
+                if (txtnostart.Text.Length < 8)
                 {
-                    txtnostart.Text = string.Format("{0}{1}", 1937, txtnostart.Text);
+                    txtnostart.Text = string.Format("{0}{1}", 1937, txtnostart.Text.PadLeft(4, '0'));
                 }
             }
             if (txtnostart.Text.Length != 8)
