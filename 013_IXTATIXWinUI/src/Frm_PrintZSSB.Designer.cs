@@ -89,7 +89,7 @@ namespace IXTATIX.WinUI
             this.txtYear.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtYear.ConState = IXTATIX.Plugin.ControlState.Normal;
             this.txtYear.InputStyle = ControlInputStyle.Int;
-            this.txtYear.Location = new System.Drawing.Point(108, 45);
+            this.txtYear.Location = new System.Drawing.Point(227, 45);
             this.txtYear.MaxLength = 6;
             this.txtYear.Name = "txtYear";
             this.txtYear.Size = new System.Drawing.Size(64, 21);
@@ -135,7 +135,7 @@ namespace IXTATIX.WinUI
             // 
             this.txtIn_id.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtIn_id.ConState = IXTATIX.Plugin.ControlState.Normal;
-            this.txtIn_id.Location = new System.Drawing.Point(227, 45);
+            this.txtIn_id.Location = new System.Drawing.Point(108, 45);
             this.txtIn_id.MaxLength = 2;
             this.txtIn_id.Name = "txtIn_id";
             this.txtIn_id.Size = new System.Drawing.Size(54, 21);
