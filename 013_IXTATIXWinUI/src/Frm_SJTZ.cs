@@ -80,20 +80,26 @@ namespace IXTATIX.WinUI
 				return;
 			}
 
+			bool optionChecked = false;
 			for (int i = 0; i < groupOption.Controls.Count; i++)
 			{
 				Control control = groupOption.Controls[i];
 				if (control.GetType().Name == LookupString(8636) && ((BaseRadioButton)control).Checked)
 				{
 					// A new dictionary is built only when some radio button is checked; if none
-					// is, the previous UIBackStatus.SJTZ stays and the dialog still returns Yes.
+					// is, the dialog stays open and does not return Yes.
 					UIBackStatus.SJTZ = new Dictionary<string, string>();
 					UIBackStatus.SJTZ.Add(LookupString(8670), control.Tag.ToString());
 					UIBackStatus.SJTZ.Add(LookupString(8688), txtField2.Text.Trim());
 					UIBackStatus.SJTZ.Add(LookupString(5944), txtField1.Text.Trim());
 					UIBackStatus.SJTZ.Add(LookupString(8702), txtField3.Text.Trim());
+					optionChecked = true;
 					break;
 				}
+			}
+			if (!optionChecked)
+			{
+				return;
 			}
 			// Setting DialogResult closes a modal form; Cancel calls Close instead and returns
 			// without Yes.
