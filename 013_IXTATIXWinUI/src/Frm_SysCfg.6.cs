@@ -29,7 +29,7 @@ namespace IXTATIX.WinUI
 			/// Another thread must set this to false, or WaitWhileBusy never returns and the dialog
 			/// never closes.
 			/// </summary>
-			public bool isWaiting;
+			public volatile bool isWaiting;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public WaitDialogHelper()
