@@ -111,9 +111,9 @@ namespace IXTATIX.WinUI
             {
                 try
                 {
-                    // CompareTo is a culture-aware string comparison, not a numeric one: "1.10"
-                    // sorts before "1.9", so a newer version of that form is not flagged.
-                    if( FrameworkInfomation.CurrCmCodeVesion.CompareTo( FrameworkInfomation.NewCmCodeVesion ) < 0 )
+                    // Versions are compared part by part, numerically where both parts are numbers,
+                    // so "1.10" sorts after "1.9".
+                    if( CompareVersionText( FrameworkInfomation.CurrCmCodeVesion, FrameworkInfomation.NewCmCodeVesion ) < 0 )
                     {
                         this.LblHasNewCmCode.Text = "新版";
                         this.LblHasNewCmCode.Enabled = true;
@@ -125,6 +125,27 @@ namespace IXTATIX.WinUI
                 {
                 }
             }
+        }
+
+        /// <summary>
+        /// 按段比较版本号
+        /// </summary>
+        private static int CompareVersionText( string a, string b )
+        {
+            string[] pa = a.Split( '.' );
+            string[] pb = b.Split( '.' );
+            for( int i = 0; i < Math.Max( pa.Length, pb.Length ); i++ )
+            {
+                string x = i < pa.Length ? pa[i] : "0";
+                string y = i < pb.Length ? pb[i] : "0";
+                int nx, ny;
+                int c = ( int.TryParse( x, out nx ) && int.TryParse( y, out ny ) ) ? nx.CompareTo( ny ) : x.CompareTo( y );
+                if( c != 0 )
+                {
+                    return c;
+                }
+            }
+            return 0;
         }
         #endregion
     }
