@@ -169,9 +169,13 @@ namespace IXTATIX.WinUI
                 if (this.ResultChart.Series != null || this.ResultChart.Legends != null)
                 {
                     // Series and legends are rebuilt on every draw. Chart areas added for pies are
-                    // not cleared here.
+                    // removed, keeping the first area.
                     this.ResultChart.Series.Clear();
                     this.ResultChart.Legends.Clear();
+                    while (this.ResultChart.ChartAreas.Count > 1)
+                    {
+                        this.ResultChart.ChartAreas.RemoveAt(1);
+                    }
                 }
 
                 this.ResultChart.Titles[0].Text = Convert.ToString(GetZbtxfxCaption(row));
@@ -236,16 +240,18 @@ namespace IXTATIX.WinUI
                                 chartArea.Position.Auto = true;
                                 // Each pie gets its own chart area whose width is 100 / count
                                 // percent of the chart, so with 4 indicators each pie takes 25%
-                                // and the positions run 5, 30, 55, 80. Because positionX is never
-                                // reset between data rows, a second row places its pies past the
-                                // right edge.
+                                // and the positions run 5, 30, 55, 80. Only the first data row adds
+                                // its areas, so the pies stay inside the chart.
                                 chartArea.Position.Width = (float)ResultChart.Size.Width / count / ResultChart.Size.Width * 100;
                                 chartArea.Position.Height = 60;
                                 chartArea.Position.Y = 15;
                                 chartArea.Position.X = positionX;
                                 positionX += chartArea.Position.Width;
                                 chartArea.BackColor = Color.Transparent;
-                                ResultChart.ChartAreas.Add(chartArea);
+                                if (ds.Tables[0].Rows.IndexOf(dr) == 0)
+                                {
+                                    ResultChart.ChartAreas.Add(chartArea);
+                                }
 
                                 currentSeries.ChartType = SeriesChartType.Pie;
                                 currentSeries.ChartArea = chartArea.Name;
@@ -255,17 +261,18 @@ namespace IXTATIX.WinUI
                                 currentSeries.Color = GetStatusColor(seriesIndex);
                             }
 
-                            this.ResultChart.Series.Add(currentSeries);
+                            if (ds.Tables[0].Rows.IndexOf(dr) == 0)
+                            {
+                                this.ResultChart.Series.Add(currentSeries);
+                            }
                             currentSeries.Points.Clear();
 
                             //添加数据列
-                            if (dr[key] != null)
+                            if (dr[key] != null && dr[key] != DBNull.Value && dr[key].ToString() != "")
                             {
-                                // The series is looked up by seriesIndex, not by currentSeries.
-                                // Once a second data row has been processed, index 0 is the first
-                                // row's series, so the point goes to the earlier series and the
-                                // new one stays empty. decimal.Parse throws on an empty cell or a
-                                // DBNull cell, and the catch below then stops the whole drawing.
+                                // Only the first data row adds its series, so each indicator has
+                                // one series with a point for every row. Empty and DBNull cells
+                                // are skipped.
                                 this.ResultChart.Series[seriesIndex].Points.AddXY(dr[0].ToString(), decimal.Parse(dr[key].ToString()));
                             }
 
