@@ -72,10 +72,16 @@ namespace IXTATIX.WinUI
             if (ShowConfirm(("是否确定要删除当前选中列？"), SysMsgButtons.SMB_OKCancel))
             {
                 Operation = DGV.SelectedRows[0].DataBoundItem as DataRowView;
-                Operation.Delete();
+                try
+                {
+                    Operation.Delete();
+                }
+                catch (Exception)
+                {
+                    ShowMessage(("当前数据不能删除"));
+                    return;
+                }
             }
-
-            ShowMessage(("当前数据不能删除"));
 
             // Edits are ended before GetChanges so the deletion and any open edit are both saved.
             for (i = 0; i < ds_info.Tables[0].Rows.Count; i++)
@@ -188,7 +194,7 @@ namespace IXTATIX.WinUI
                     {
                         // A child row with no value in this column takes it, as text, from the
                         // current master row. This needs a current row in DGV.
-                        if (Child_info.Tables[0].Rows[k][mLTwBXmyAM1] == System.DBNull.Value)
+                        if (Child_info.Tables[0].Rows[k].RowState != DataRowState.Deleted && Child_info.Tables[0].Rows[k][mLTwBXmyAM1] == System.DBNull.Value)
                         {
                             Child_info.Tables[0].Rows[k][mLTwBXmyAM1] = DGV.Rows[DGV.CurrentRow.Index].Cells[ojkwBsfmqly].Value.ToString();
                         }
@@ -214,6 +220,10 @@ namespace IXTATIX.WinUI
 
                 ShowMessage(("请修改数据"));
 
+                if (DGV.CurrentRow == null)
+                {
+                    return;
+                }
                 dr = ((DataRowView)DGV.CurrentRow.DataBoundItem).Row;
                 dr.BeginEdit();
 
