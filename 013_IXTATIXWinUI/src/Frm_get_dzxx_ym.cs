@@ -299,9 +299,8 @@ namespace IXTATIX.WinUI
                         break;
                     }
 
-                    // Years before 2000 are rejected. Months above 12 fail only from 2004 on, so
-                    // "200213" passes while "202413" is refused.
-                    if (iYear < 2000 || (iYear >= 2004 && iMonth > 12))
+                    // Years before 2000 are rejected, and so are months above 12 in any year.
+                    if (iYear < 2000 || iMonth > 12)
                     {
                         IXTATIX.Common.MessageShow.ErrMsg("月份输入错误!！!", "", null);
                         txtYsnf.Focus();
