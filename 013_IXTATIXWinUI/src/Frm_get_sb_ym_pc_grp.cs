@@ -20,6 +20,11 @@ namespace IXTATIX.WinUI
         {
             try
             {
+                if (txtpc.Focused)
+                {
+                    txtpc.Text = BusinessDataBiz.check_pc(txtpc.Text);
+                }
+
                 // Accepts only six characters: year 1..9998 from the first four, month 1..12 from
                 // the last two, e.g. "202403" passes and "202413" fails on the month.
                 if (txtYearMonth.Text.Length != 6
