@@ -492,9 +492,9 @@ namespace IXTATIX.WinUI
 				txtcheck_ym.Enabled = false;
 			}
 
-			// This runs after the mode branch, so the radio button sets chk_msdl back to checked
-			// even in the restricted mode.
-			radpc.Checked = true;
+			// This runs after the mode branch, so the radio button follows whether chk_msdl is
+			// still available in the configured mode.
+			radpc.Checked = chk_msdl.Enabled;
 			chk_msdl.Checked = radpc.Checked;
 			btnOK.Focus();
 			txtsb_ym.Focus();
