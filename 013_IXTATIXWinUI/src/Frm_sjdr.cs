@@ -33,7 +33,7 @@ namespace IXTATIX.WinUI
                 // message and leaves the shared table list untouched.
                 if (!(checkBox2.Checked || checkBox1.Checked || checkBox4.Checked || checkBox5.Checked
                     || checkBox7.Checked || checkBox8.Checked || checkBox9.Checked || checkBox10.Checked
-                    || checkBox11.Checked || checkBox6.Checked || checkBox12.Checked))
+                    || checkBox11.Checked || checkBox6.Checked || checkBox12.Checked || checkBox3.Checked))
                 {
                     Common.MessageShow.ErrMsg("Please select at least one item to import.", "", null);
                     return;
