@@ -168,6 +168,10 @@ namespace IXTATIX.WinUI
                 // collection.
                 if (intColumnIndex == -1)
                     return;
+                // Only a cell that holds one of the selection labels is a selection cell.
+                string strClicked = GridAccessor.GetValue(GridAccessor.GetCell(GridAccessor.GetCells(dvr), intColumnIndex)) as string;
+                if (strClicked != "选取" && strClicked != "取消" && strClicked != "看谱" && strClicked != "选择")
+                    return;
                 // The same RowCount - 1 bound applies here. Only the first row holding 看谱 or 选择 in
                 // the clicked column is reset to 选取, because the loop breaks after one match.
                 for (int intIndex = 0; intIndex < dataGridView1.RowCount - 1; intIndex += 1)
