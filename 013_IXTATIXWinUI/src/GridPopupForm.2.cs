@@ -195,11 +195,13 @@ namespace IXTATIX.WinUI
                     //2、赋值
                     int i = 1;
                     XmlNode xn0 = xmlDoc.SelectSingleNode("/NewDataSet");
-                    // Every child of the root becomes a row, including the count element. Only
+                    // Every child of the root except the count element becomes a row. Only
                     // children whose names match a column defined from the first record are
                     // copied, and anything else is dropped.
                     foreach (XmlNode x0 in xn0.ChildNodes)
                     {
+                        if (x0.Name == "count")
+                            continue;
                         DataRow row = resultTable.NewRow();
                         foreach (XmlNode xn2 in x0)
                         {
