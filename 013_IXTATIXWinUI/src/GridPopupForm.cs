@@ -20,21 +20,24 @@ namespace IXTATIX.WinUI
                 GridPopupForm.AsyncArrayInvoker m_ChDetail = new GridPopupForm.AsyncArrayInvoker();
                 m_ChDetail.Owner = this;
 
-                // The three input checks only show a message and never return, so the query still
-                // starts when a field is empty.
+                // The three input checks show a message and return, so the query does not
+                // start when a field is empty.
                 if (GetStringLength(GetControlText(searchTextBox2)) == 0)
                 {
                     ShowMessage(GetResourceString(74770));
+                    return;
                 }
 
                 if (GetStringLength(GetControlText(mainComboBox)) == 0)
                 {
                     ShowMessage(GetResourceString(74792));
+                    return;
                 }
 
                 if (StringEquals(GetSelectedValue(mainComboBox).ToString(), IXTATIX.Common.ycsbYwlx._应付款.ToString()) && GetStringLength(GetControlText(secondComboBox)) == 0)
                 {
                     ShowMessage(GetResourceString(74814));
+                    return;
                 }
 
                 srt = (string)TrimString(GetControlText(mainComboBox));
