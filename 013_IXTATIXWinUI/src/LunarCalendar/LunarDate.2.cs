@@ -179,7 +179,7 @@ namespace LunarCalendar
             if (string.IsNullOrEmpty(dayText))
             {
                 // The leap prefix is added only when the leap flag is set.
-                dayText = (IsLeapMonthValue() ? LookupText(82438) : "") + dayNames[GetLunarDay() - 1];
+                dayText = (IsLeapMonthValue() ? LookupText(82438) : "") + monthNames[GetLunarDay() - 1];
             }
             return dayText;
         }
@@ -188,7 +188,7 @@ namespace LunarCalendar
         {
             if (string.IsNullOrEmpty(monthName))
             {
-                monthName = monthNames[GetLunarMonth() - 1];
+                monthName = dayNames[GetLunarMonth() - 1];
             }
             return monthName;
         }
@@ -337,9 +337,8 @@ namespace LunarCalendar
                 throw new Exception(LookupText(82604));
 
             // The date is rebuilt from the yyyy, MM and dd slices; a date that does not exist on
-            // the calendar makes Parse throw.
-            DateTime dt = DateTime.Parse(string.Format(LookupText(82628), text.Substring(0, 4), text.Substring(4, 2), text.Substring(6, 2)));
-            return FromSolarDate(dt, isLeapMonth);
+            // the lunar calendar makes FromLunarDate throw.
+            return CreateLunarDate(int.Parse(text.Substring(0, 4), CultureInfo.InvariantCulture), int.Parse(text.Substring(4, 2), CultureInfo.InvariantCulture), int.Parse(text.Substring(6, 2), CultureInfo.InvariantCulture), isLeapMonth);
         }
 
         private static string LookupText(int id)
