@@ -281,7 +281,7 @@ namespace LunarCalendar
             if (month < 1 || month > 12) {
                 throw new Exception("");
             }
-            if (day < 1 || day > calendar.GetDaysInMonth(year, month)) {
+            if (day < 1 || day > calendar.GetDaysInMonth(year, (calendar.GetLeapMonth(year) > 0 && (calendar.GetLeapMonth(year) <= month || (calendar.GetLeapMonth(year) == month + 1 && isLeapMonth))) ? month + 1 : month)) {
                 throw new Exception("");
             }
 
@@ -326,8 +326,7 @@ namespace LunarCalendar
                 string text = (string)dateString;
                 // The parts are read from fixed positions 0-4, 4-6 and 6-8, so the text must start
                 // with an eight-digit yyyyMMdd. For example, "20240105".
-                DateTime lunarDate = new DateTime(int.Parse(text.Substring(0, 4)), int.Parse(text.Substring(4, 2)), int.Parse(text.Substring(6, 2)));
-                return FromLunarDate(lunarDate, isLeapMonth);
+                return CreateFromLunar(int.Parse(text.Substring(0, 4)), int.Parse(text.Substring(4, 2)), int.Parse(text.Substring(6, 2)), isLeapMonth);
             }
             else
                 throw new Exception("Invalid Input");
