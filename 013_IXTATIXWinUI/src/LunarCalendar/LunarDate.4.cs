@@ -79,9 +79,17 @@ namespace LunarCalendar
         public void SetSolarDate(DateTime date)
         {
             // Recomputation runs only when the date actually changes. The cached text fields are
-            // not cleared here.
+            // cleared before recomputation.
             if (!this.solarDate.Equals(date))
             {
+                this.lunarDateText = null;
+                this.monthText = null;
+                this.yearText = null;
+                this.dayText = null;
+                this.monthName = null;
+                this.weekdayName = null;
+                this.zodiacName = null;
+                this.auxiliaryName = null;
                 this.solarDate = date;
 
                 this.XtCZQNFqwFQ();
@@ -335,14 +343,6 @@ namespace LunarCalendar
                 throw new Exception((string)GetText(117484));
             }
 
-            // This check uses GetDaysInMonth with the month number rather than the leap-adjusted
-            // index. In a leap year, a month after the leap month is therefore checked against the
-            // length of the month before it.
-            if (lunarDay < 1 || lunarDay > GetDaysInMonth2(calendar, lunarYear, lunarMonth))
-            {
-                throw new Exception((string)GetText(117520));
-            }
-
             int leapMonth = GetLeapMonth2(calendar, lunarYear);
 
             int monthCount;
@@ -362,6 +362,12 @@ namespace LunarCalendar
             else
             {
                 monthCount = lunarMonth;
+            }
+
+            // The day is checked against the leap-adjusted month index, which is monthCount + 1.
+            if (lunarDay < 1 || lunarDay > GetDaysInMonth2(calendar, lunarYear, monthCount + 1))
+            {
+                throw new Exception((string)GetText(117520));
             }
 
             while (monthCount > 0)
@@ -435,7 +441,7 @@ namespace LunarCalendar
                 (string)GetText(73412)
             };
 
-            MonthNames = new string[30]
+            DayNames = new string[30]
             {
                 (string)GetText(117626),
                 (string)GetText(117634),
@@ -469,7 +475,7 @@ namespace LunarCalendar
                 (string)GetText(117858)
             };
 
-            DayNames = new string[12]
+            MonthNames = new string[12]
             {
                 (string)GetText(117866),
                 (string)GetText(117872),
