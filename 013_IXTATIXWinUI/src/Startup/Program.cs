@@ -96,7 +96,7 @@ namespace Startup {
                 }
                 Application.Run(new Frm_Main());
             } catch (Exception e) {
-
+                MessageShow.ExceptionMsg(e);
             } finally {
                 if (SysInformation.IsDDC == true) {
                     DDCMediation.OnWinLoaded(null, null);
