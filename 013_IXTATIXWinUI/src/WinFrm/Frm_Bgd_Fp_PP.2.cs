@@ -275,6 +275,10 @@ namespace IXTATIX.WinUI.WinFrm
             foreach (var cy in ds)
             {
                 // This pass is outside the try, so an exception here is not caught by this method.
+                if (cy.dt4 == null)
+                {
+                    continue;
+                }
                 if (!UG4rLK233NmWRL44bfK(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12582)))
                     || !MJflUg2v6Up5XRtTjTD(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12600))))
                 {
@@ -384,6 +388,11 @@ namespace IXTATIX.WinUI.WinFrm
 
             bool pp_blnSqlRet = false;
             IXTATIX.DBDAL.DataRenew.New_Update(xd5rkIEhQb, str(7738), ref pp_blnSqlRet);
+            if (!pp_blnSqlRet)
+            {
+                VnKuoo2XVEJquUkc91Q(str(13064), "", null);
+                return;
+            }
 
             // For each code the amount is combined with the code's total from all its rows. A code
             // with n rows is therefore added into each of those rows.
@@ -427,9 +436,14 @@ namespace IXTATIX.WinUI.WinFrm
             // twice on the same table.
             hjKr6Ln8og.Columns.Remove(str(22252));
             hjKr6Ln8og.Columns.Remove(str(10426));
-            // The result of this update and of New_Update is not checked before the success
+            // The result of this update and of New_Update is checked before the success
             // message is shown.
             IXTATIX.BusinessObject.SysBusinessLogic.Update(hjKr6Ln8og, str(12824), ref pp_blnSqlRet);
+            if (!pp_blnSqlRet)
+            {
+                VnKuoo2XVEJquUkc91Q(str(13064), "", null);
+                return;
+            }
 
             // These calls run only after all saves and refresh the named views on the parent form.
             J7jtAt2lucykoJ7p1J5(QoV8hp2YtsaZ7kZ5lHe(), str(22608));
