@@ -28,7 +28,7 @@ namespace IXTATIX.WinUI.WinFrm
 //----------------------------------------
             // 检索记录
             this.qycrenLtRq.DefaultView.RowFilter = string.Format(
-                "c_name='{0}' and c_fukuan is not null",
+                "c_rec_bank='{0}' and c_fukuan is not null",
                 this.QW0rVYouYi.SelectedRows[0].Cells["f_xiaofei"].Value
                 );
 
@@ -67,7 +67,7 @@ namespace IXTATIX.WinUI.WinFrm
             else
             {
                 // 按输入内容检索
-                this.Y4SrUkqEE1.DefaultView.RowFilter = "c_name='" + this.WMQr1RYI8g.Text.Trim() + "'";
+                this.Y4SrUkqEE1.DefaultView.RowFilter = "c_name='" + this.WMQr1RYI8g.Text.Trim().Replace("'", "''") + "'";
 
                 // The filter is an exact match on the trimmed text, so partial input lists nothing
                 // until the full name is typed.
@@ -111,10 +111,16 @@ namespace IXTATIX.WinUI.WinFrm
             }
 
 //------------------------------
+            decimal chongzhi, rate;
+            if (!decimal.TryParse(Convert.ToString(this.lAlrGmsNK3.Rows[e.RowIndex].Cells["f_chongzhi"].Value), out chongzhi)
+                || !decimal.TryParse(Convert.ToString(this.lAlrGmsNK3.Rows[e.RowIndex].Cells["cmdy_hangfei_money"].Value), out rate))
+            {
+                return;
+            }
             this.lAlrGmsNK3.Rows[e.RowIndex].Cells["f_fukuan"].Value = Math.Round
                 (
-                    Convert.ToDecimal(this.lAlrGmsNK3.Rows[e.RowIndex].Cells["f_chongzhi"].Value.ToString())
-                    * Convert.ToDecimal(this.lAlrGmsNK3.Rows[e.RowIndex].Cells["cmdy_hangfei_money"].Value.ToString())
+                    chongzhi
+                    * rate
                     / 100,
                     2, MidpointRounding.AwayFromZero
                 );
