@@ -35,14 +35,14 @@ namespace IXTATIX.WinUI.WinFrm
                           dt1 = s
                       };
 
-            // These queries are deferred and run again on each Count or Sum, so rows added later
-            // in the loop below count as matched for the next invoice line.
-            var matched = from s in qycrenLtRq.AsEnumerable()
+            // These queries are read once before the loop below, so rows added in it do not
+            // count as matched for the next invoice line.
+            var matched = (from s in qycrenLtRq.AsEnumerable()
                           where s["KPHZD_ID"].ToString() == ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"].ToString()
                           select new
                           {
                               dt1 = s
-                          };
+                          }).ToList();
 
             var exist = from s in qycrenLtRq.AsEnumerable()
                         where s["KPHZD_ID"].ToString() == ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"].ToString()
@@ -52,12 +52,12 @@ namespace IXTATIX.WinUI.WinFrm
                             dt1 = s
                         };
 
-            var used = from s in qycrenLtRq.AsEnumerable()
+            var used = (from s in qycrenLtRq.AsEnumerable()
                        where s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
                        select new
                        {
                            dt1 = s
-                       };
+                       }).ToList();
 
             // Stop if this invoice is already matched to the selected declaration, so the same
             // pair is never added twice.
@@ -65,14 +65,14 @@ namespace IXTATIX.WinUI.WinFrm
 
             // Filtered to one invoice code and grouped by that code, this gives at most one group,
             // or none when the invoice has no matches yet.
-            var tax_rate = from s in qycrenLtRq.AsEnumerable()
+            var tax_rate = (from s in qycrenLtRq.AsEnumerable()
                            where s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
                            group s by s.Field<string>("KFP_FPDM") into g
                            select new
                            {
                                sum_je = g.Sum(p => p.Field<decimal>("KCE_HS1_JE")),
                                sum_se = g.Sum(p => p.Field<decimal>("KCE_HS1_SE"))
-                           };
+                           }).ToList();
 
             foreach (var s in sal)
             {
@@ -137,9 +137,9 @@ namespace IXTATIX.WinUI.WinFrm
         private void EH_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only a click in column 5 removes the match row.
-            if (e.ColumnIndex != 5) return;
+            if (e.ColumnIndex != 5 || e.RowIndex < 0) return;
 
-            lAlrGmsNK3.Rows.Remove(lAlrGmsNK3.SelectedRows[0]);
+            lAlrGmsNK3.Rows.Remove(lAlrGmsNK3.Rows[e.RowIndex]);
         }
 
         private void EH_F8(object sender, EventArgs e)
