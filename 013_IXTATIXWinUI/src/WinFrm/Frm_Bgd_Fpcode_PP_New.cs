@@ -609,7 +609,7 @@ namespace IXTATIX.WinUI.WinFrm
 
             // When the fbhs system flag is set, a type must be chosen. The same flag later decides
             // whether the type is passed on or left as an empty string.
-            if (SysInformation.dsSysInf.t_sysinf_info[0].fbhs && this.cmb_type.ValueMember.Trim().Length == 0)
+            if (SysInformation.dsSysInf.t_sysinf_info[0].fbhs && this.cmb_type.SelectedValue == null)
             {
                 MessageShow.ErrMsg("", "", null);
                 return;
