@@ -204,7 +204,7 @@ namespace IXTATIX.WinUI.WinFrm {
                     ywlx_dgv += ("'" + o.dt1.Field<string>("dt1"));
                 }
             }
-            FrameworkInfomation.ywlx = ywlx_dgv.Trim(',');
+            FrameworkInfomation.ywlx = ywlx_dgv.Trim(',').TrimStart('\'');
             Close();
         }
         void Frm_DGV_FormClosed(object sender, FormClosedEventArgs e) {
