@@ -67,6 +67,7 @@ namespace IXTATIX.WinUI.WinFrm
             catch (JSException ex)
             {
                 JSException newex = new JSException("保存工作失败。" + ex);
+                MessageShow.ExceptionMsg(newex);
             }
             catch (Exception ex)
             {
