@@ -155,12 +155,12 @@ namespace IXTATIX.BusinessObject
                                 CKQCijDouble = Convert.ToDecimal(ds_tmpSMInfo.Tables[0].Rows[0]["pi_TR_PIState_reBarOutBarWeight"]);
                                 TDMC = "pi_TR_PIState_reBarOutBarWeight";//重批重量
                             }
-                            if (ds_tmpSMInfo.Tables[0].Rows[0]["m_odrdtbarcode"] != null)
+                            if (ds_tmpSMInfo.Tables[0].Rows[0]["m_odrdtbarcode"] != null && TDMC != "")
                             {
                                 CKBH = ds_tmpSMInfo.Tables[0].Rows[0]["m_odrdtbarcode"].ToString().Substring(0,2);
                                     string sqlsh = "select sum(" + TDMC + ") as " + TDMC + " from tr_pistate where pibarcode in (select pibarcode from pi where m_odrdtbarcode in (select m_odrdtbarcode from m_odrdt where m_odrdtbarcode like '" + CKBH.Replace("'", "''") + "%'))";
                                     DataSet dS = myCheckFunction.GetSourceData(sqlsh);
-                                    CKQCijDouble = Convert.ToDecimal(dS.Tables[0].Rows[0][TDMC].ToString());
+                                    CKQCijDouble = dS.Tables[0].Rows.Count == 0 || dS.Tables[0].Rows[0][TDMC] == DBNull.Value ? 0 : Convert.ToDecimal(dS.Tables[0].Rows[0][TDMC].ToString());
                             }
                             if (CKQCijDouble == 0)
                             {
@@ -187,12 +187,12 @@ namespace IXTATIX.BusinessObject
                                 CKQWijDouble = Convert.ToDecimal(ds_tmpSMInfo.Tables[0].Rows[0]["pi_TR_PIState_reBarOutBarWeight"]);
                                 TDMC = "pi_TR_PIState_reBarOutBarWeight";//重批重量
                             }
-                            if (ds_tmpSMInfo.Tables[0].Rows[0]["m_odrdtbarcode"] != null)
+                            if (ds_tmpSMInfo.Tables[0].Rows[0]["m_odrdtbarcode"] != null && TDMC != "")
                             {
                                 CKBH = ds_tmpSMInfo.Tables[0].Rows[0]["m_odrdtbarcode"].ToString().Substring(0, 2);
                                     string sqlsh = "select sum(" + TDMC + ") as " + TDMC + " from tr_pistate where pibarcode in (select pibarcode from pi where m_odrdtbarcode in (select m_odrdtbarcode from m_odrdt where m_odrdtbarcode like '" + CKBH.Replace("'", "''") + "%'))";
                                     DataSet dS = myCheckFunction.GetSourceData(sqlsh);
-                                    CKQWijDouble = Convert.ToDecimal(dS.Tables[0].Rows[0][TDMC].ToString());
+                                    CKQWijDouble = dS.Tables[0].Rows.Count == 0 || dS.Tables[0].Rows[0][TDMC] == DBNull.Value ? 0 : Convert.ToDecimal(dS.Tables[0].Rows[0][TDMC].ToString());
                             }
                             if (CKQWijDouble == 0)
                             {
