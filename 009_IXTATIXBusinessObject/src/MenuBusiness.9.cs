@@ -183,7 +183,7 @@ namespace IXTATIX.BusinessObject
                     if (UIBackStatus.fkType == FkType.档案通知书 && File.Exists(fbDialog.SelectedPath + "\\" + "fk_dzydfk_info.XML"))  // 判断是否导入相关单位
                     {
                         DataSet dsdzydfk = new DataSet();
-                        using (FileStream fs = new FileStream(fbDialog.SelectedPath + "\\" + "fk_dzydfk_info.XML", FileMode.Open))
+                        using (FileStream fs = new FileStream(fbDialog.SelectedPath + "\\" + "fk_dzydfk_info.XML", FileMode.Open, FileAccess.Read))
                         {
                             dsdzydfk.ReadXml(fs);
                         }
