@@ -199,6 +199,7 @@ namespace IXTATIX.BusinessObject
                             }
                             catch (XmlException)
                             {
+                                resultDs.Reset();
                                 string xmlData = File.ReadAllText(filedlg.SelectedPath + "\\" + item);
 
                                 byte[] byteArray = Encoding.Default.GetBytes(xmlData);//把字符串转换成二级制
