@@ -3,6 +3,8 @@ using System.Data;
 using System.IO;
 using System.Xml;
 using IXTATIX.BusinessObject;
+using IXTATIX.Common;
+using IXTATIX.Entity;
 using Xunit;
 
 namespace IXTATIX.Tests.BusinessObject
@@ -45,6 +47,26 @@ namespace IXTATIX.Tests.BusinessObject
             Assert.True(Guid.TryParse((string)table.Rows[0]["guid"], out first));
             Assert.True(Guid.TryParse((string)table.Rows[1]["guid"], out second));
             Assert.NotEqual(first, second);
+        }
+
+        [Fact]
+        public void UnitCheck_RefusesTheFeedback_WhenTheLocalUnitCannotBeRead()
+        {
+            // No local unit row: the feedback's unit cannot be compared, so it is not taken as checked.
+            Directory.CreateDirectory(dir);
+            string savedDbPath = FrameworkInfomation.DBPath;
+            sysinf_info savedSysInf = SysInformation.dsSysInf;
+            FrameworkInfomation.DBPath = dir + Path.DirectorySeparatorChar;
+            SysInformation.dsSysInf = new sysinf_info();
+            try
+            {
+                Assert.False(new FKReadBusiness().CheckSysInfo(new FKSysinfoDto { Cpcode = "B", TaxpayerRegistrationNo = "9" }));
+            }
+            finally
+            {
+                FrameworkInfomation.DBPath = savedDbPath;
+                SysInformation.dsSysInf = savedSysInf;
+            }
         }
     }
 }
