@@ -89,6 +89,20 @@ namespace IXTATIX.Tests.WinUI
             }
         }
 
+        // A number column with no value in the record shows an empty field, and the record's other fields are still filled.
+        [Fact]
+        public void CodeTableForm_ShowsARecordWhoseNumberColumnIsEmpty()
+        {
+            using (Form host = new Form())
+            {
+                Frm_Base frm = OpenCodeTableForm(host, "('a1', '0101', 'old'); update t_cmdy_info set tsl = null");
+
+                Assert.Equal("", frm.Controls.Find("tsl", true)[0].Text);
+                Assert.Equal("old", frm.Controls.Find("cmname", true)[0].Text);
+                frm.Close();
+            }
+        }
+
         // Find: the query dialog's new row takes a field from the table's columns, an operator and a value; OK (a click
         // moves the focus to it, which ends the cell's edit) closes it, and the form then lists only the rows meeting it.
         [Fact]
