@@ -154,5 +154,34 @@ namespace IXTATIX.Tests.WinUI
             Assert.True(matched.Rows[1].IsNull(C(35696)));
             Assert.True(matched.Rows[1].IsNull(C(33430)));
         }
+
+        // The matching window (WinFrm.Frm_Bgd_Fp_PP): adding an invoice of two lines, none matched before, to the selected
+        // summary gives each line its own amount less what was already invoiced, and its tax at the line's rate.
+        [Fact]
+        public void AddingATwoLineInvoice_GivesEachLineItsOwnOpenAmountAndTax()
+        {
+            FrmMainTests.NewProgramFolder(dir);
+            DataTable summaries = new DataTable();
+            summaries.Columns.Add("kpd_id", typeof(string));
+            summaries.Columns.Add("KPHZD_HJJE", typeof(decimal));
+            summaries.Rows.Add("K1", 1000m);
+            DataTable lines = new DataTable();
+            foreach (string c in new[] { "KFP_FPDM", "KFP_XF_NSRSBH", "KFP_GF_NSRSBH", "KFP_GF_DWMC" }) lines.Columns.Add(c, typeof(string));
+            foreach (string c in new[] { "KCE_HS1_JE", "KCE_HS1_YPPJE", "KCE_HS1_SE", "KCE_HS1_SL" }) lines.Columns.Add(c, typeof(decimal));
+            lines.Columns.Add("KFP_KPRQ", typeof(DateTime));
+            lines.Rows.Add("3100", "S1", "B1", "N1", 500m, 100m, 65m, 13m, new DateTime(2024, 1, 5));
+            lines.Rows.Add("3100", "S1", "B1", "N1", 300m, 0m, 39m, 13m, new DateTime(2024, 1, 5));
+
+            using (IXTATIX.WinUI.WinFrm.Frm_Bgd_Fp_PP frm = new IXTATIX.WinUI.WinFrm.Frm_Bgd_Fp_PP(summaries, new DataTable(), lines, "", "", "", "", "", "", ""))
+            {
+                frm.Show();
+                frm.Controls.Find("WMQr1RYI8g", true)[0].Text = "3100";
+                ((Button)frm.Controls.Find("btnAdd", true)[0]).PerformClick();
+
+                DataTable matched = (DataTable)typeof(IXTATIX.WinUI.WinFrm.Frm_Bgd_Fp_PP).GetField("qycrenLtRq", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                Assert.Equal(new decimal[] { 400, 300 }, matched.AsEnumerable().Select(r => r.Field<decimal>("KCE_HS1_JE")));
+                Assert.Equal(new decimal[] { 52, 39 }, matched.AsEnumerable().Select(r => r.Field<decimal>("KCE_HS1_SE")));
+            }
+        }
     }
 }
