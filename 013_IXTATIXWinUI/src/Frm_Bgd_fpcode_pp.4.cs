@@ -23,7 +23,7 @@ namespace IXTATIX.WinUI
             {
                 return;
             }
-            mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(JfRT0gJn5u), QwGvQ5zt2RTovh0C4f3(IVm26bIjQSYpsEW1rVa(36854), VE2sIxTIW7plr1i8Mnv(Fi8BF1A41Z), IVm26bIjQSYpsEW1rVa(36972)));
+            mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(JfRT0gJn5u), QwGvQ5zt2RTovh0C4f3(IVm26bIjQSYpsEW1rVa(36854), ((string)VE2sIxTIW7plr1i8Mnv(Fi8BF1A41Z)).Replace("'", "''"), IVm26bIjQSYpsEW1rVa(36972)));
             oOGd27zfhHIQoPdWGhS(ySyTCYTbFs3NvT48joN(JfRT0gJn5u), IVm26bIjQSYpsEW1rVa(36982));
             xXKwVuTmIxwbwdOxfrR(Grid_bgd);
         }
@@ -36,7 +36,7 @@ namespace IXTATIX.WinUI
             {
                 return;
             }
-            mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(oHMTrOayk9), QwGvQ5zt2RTovh0C4f3(IVm26bIjQSYpsEW1rVa(37006), VE2sIxTIW7plr1i8Mnv(jHBBRy53RP), IVm26bIjQSYpsEW1rVa(36972)));
+            mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(oHMTrOayk9), QwGvQ5zt2RTovh0C4f3(IVm26bIjQSYpsEW1rVa(37006), ((string)VE2sIxTIW7plr1i8Mnv(jHBBRy53RP)).Replace("'", "''"), IVm26bIjQSYpsEW1rVa(36972)));
             oOGd27zfhHIQoPdWGhS(ySyTCYTbFs3NvT48joN(oHMTrOayk9), IVm26bIjQSYpsEW1rVa(36982));
             xXKwVuTmIxwbwdOxfrR(Grid_fpcode);
         }
