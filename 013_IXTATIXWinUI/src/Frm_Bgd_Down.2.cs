@@ -642,10 +642,6 @@ namespace IXTATIX.WinUI
                                         chkAutoRepeat.Checked = false;
                                         return;
                                     }
-                                    else
-                                    {
-                                        iHowmanyT = 0;
-                                    }
                                     Application.DoEvents();
                                 }
                                 if (isRetry)
@@ -656,6 +652,7 @@ namespace IXTATIX.WinUI
                                 next_flag = getMidStr(url_src, "<input type=\"hidden\" name=\"verify_no\" value=", " ");
                                 if (next_flag != "")
                                 {
+                                    iHowmanyT = 0;
                                     break;
                                 }
                                 if (!chkAutoRepeat.Checked || iHowmanyT >= 10)
@@ -734,16 +731,13 @@ namespace IXTATIX.WinUI
                                     isRetry = true;
                                     break;
                                 }
-                                else
-                                {
-                                    iHowmanyT = 0;
-                                }
                                 Application.DoEvents();
                             }
                             // Here a timeout under the cap leads to another navigation. Any loaded
                             // page, with or without results, ends the retry loop.
                             if (!isRetry)
                             {
+                                iHowmanyT = 0;
                                 break;
                             }
                         }
