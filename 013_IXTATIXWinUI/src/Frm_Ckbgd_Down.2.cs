@@ -498,8 +498,6 @@ namespace IXTATIX.WinUI
                                             this.txtLog.Text = this.txtLog.Text + DateTime.Now.ToLongTimeString() + " 页面加载超时!";
                                             return;
                                         }
-                                        // 每次timer有一次刷新时, 清除times计数器, 以保证最大次数.
-                                        this.retryCount = 0;
                                         Application.DoEvents();
                                     }
                                     if (resend)
@@ -512,6 +510,8 @@ namespace IXTATIX.WinUI
                                     if (serialNo != "")
                                     {
                                         nextFound = true;
+                                        // 查询成功后清除times计数器, 以保证最大次数.
+                                        this.retryCount = 0;
                                         break;
                                     }
                                     // 取不到序列号
