@@ -301,11 +301,6 @@ namespace LunarCalendar
             if( ( t_month < 1 ) || ( t_month > 12 ) )
                 throw new Exception( LookupText( 82522 ) );
 
-            // The day limit uses the month's position in a 13-month numbering, so after a leap
-            // month it may measure a different month than the one meant.
-            if( ( t_day < 1 ) || ( t_day > calendar.GetDaysInMonth( t_year, t_month ) ) )
-                throw new Exception( LookupText( 82558 ) );
-
             int iSum = 0;
             int m;
             // GetLeapMonth returns the 1-based position in the 13-month year, so a leap after
@@ -321,6 +316,10 @@ namespace LunarCalendar
                 m = t_month;
             else
                 m = t_month - 1;
+
+            // The day limit uses the target's position in the 13-month numbering, which is m + 1.
+            if( ( t_day < 1 ) || ( t_day > calendar.GetDaysInMonth( t_year, m + 1 ) ) )
+                throw new Exception( LookupText( 82558 ) );
 
             while( m > 0 )
             {
