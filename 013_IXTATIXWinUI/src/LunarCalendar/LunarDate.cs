@@ -365,10 +365,9 @@ namespace LunarCalendar
             if( !m.Success )
                 throw new Exception( LookupText( 82604 ) );
 
-            // The date is rebuilt from the fixed yyyy, MM and dd slices and parsed, so a date that
-            // does not exist, such as day 30 of month 2, throws here.
-            DateTime dt = DateTime.Parse( string.Format( LookupText( 82628 ), text.Substring( 0, 4 ), text.Substring( 4, 2 ), text.Substring( 6, 2 ) ) );
-            return FromSolarDate( dt, isLeapMonth );
+            // The date is rebuilt from the fixed yyyy, MM and dd slices as lunar values, so a date
+            // that does not exist on the lunar calendar makes FromLunarDate throw.
+            return CreateLunarDate( int.Parse( text.Substring( 0, 4 ), CultureInfo.InvariantCulture ), int.Parse( text.Substring( 4, 2 ), CultureInfo.InvariantCulture ), int.Parse( text.Substring( 6, 2 ), CultureInfo.InvariantCulture ), isLeapMonth );
         }
 
         private static string LookupText( int id )
