@@ -274,9 +274,6 @@ namespace LunarCalendar
             if ((t_month < 1) || (t_month > 12))
                 throw new Exception(LookupText(82522));
 
-            if ((t_day < 1) || (t_day > calendar.GetDaysInMonth(t_year, t_month)))
-                throw new Exception(LookupText(82558));
-
             int iSum = 0;
             int m;
             // The leap month is given as its position in 13-month numbering, e.g. 5 for a leap
@@ -291,6 +288,10 @@ namespace LunarCalendar
                 m = t_month;
             else
                 m = t_month - 1;
+
+            // The day limit uses the target's position in the 13-month numbering, which is m + 1.
+            if ((t_day < 1) || (t_day > calendar.GetDaysInMonth(t_year, m + 1)))
+                throw new Exception(LookupText(82558));
 
             while (m > 0)
             {
