@@ -417,11 +417,9 @@ namespace LunarCalendar
             // The text is cut at fixed positions 0-4, 4-2 and 6-2, so the input must be at least
             // eight characters with year, month and day packed in that order. A shorter input
             // makes Substring throw.
-            DateTime dt = ParseDateTime(FormatText(GetText(117590), SubstringOf(text, 0, 4), SubstringOf(text, 4, 2), SubstringOf(text, 6, 2)));
-
-            // The parsed fields are treated as lunar values and converted, so the result's solar
-            // date differs from the parsed text.
-            return (LunarDate)FromSolarObject(dt, isLeapMonth);
+            // The fields are taken as lunar values and converted, so the result's solar date
+            // differs from the parsed text.
+            return (LunarDate)CreateLunar(ParseInt(SubstringOf(text, 0, 4)), ParseInt(SubstringOf(text, 4, 2)), ParseInt(SubstringOf(text, 6, 2)), isLeapMonth);
         }
 
         static LunarDate()
