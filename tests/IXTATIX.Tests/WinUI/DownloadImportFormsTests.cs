@@ -107,5 +107,21 @@ namespace IXTATIX.Tests.WinUI
                 Assert.Equal(new[] { "TABLE_1_A", "TABLE_4" }, UIBackStatus.dr_tablename);
             }
         }
+
+        [Fact]
+        public void PlatingQuery_ConfirmedWithThePreCheckedType_HandsOnThatType()
+        {
+            using (Frm_CXSB_Data frm = new Frm_CXSB_Data())
+            {
+                frm.Show();
+                UIBackStatus.sbType = SbType.EntryIP65;
+                Find<TextBox>(frm, "txtsb_ym").Text = "202403";
+                Find<TextBox>(frm, "txtsb_pc").Text = "01";
+                Click(frm, "btn_Click");
+                Assert.Empty(messages.Messages);
+                Assert.Equal(SbType.EntryErlsosi, UIBackStatus.sbType);
+                Assert.Equal(DialogResult.Yes, frm.DialogResult);
+            }
+        }
     }
 }
