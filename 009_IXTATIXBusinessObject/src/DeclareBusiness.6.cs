@@ -319,7 +319,13 @@ namespace IXTATIX.BusinessObject
                             caller = new delegateExecute(bl.Actions);
                             IAsyncResult result = caller.BeginInvoke(psDeclare, ref _pError[0], ref _pErrCount[0], null, null);
 
-                            try { Console.CursorVisible = true; } catch (IOException) { }
+                            try
+                            {
+                                Console.CursorVisible = true;
+                            }
+                            catch (IOException)
+                            {
+                            }
                             // EndInvoke blocks until bl.Actions has finished, so this call runs in
                             // step with the caller. If bl.Actions throws, EndInvoke rethrows the
                             // exception here, and the catch below runs the checked generation
@@ -464,7 +470,13 @@ namespace IXTATIX.BusinessObject
                             caller = new delegateExecute(bl.Actions);
                             IAsyncResult result = caller.BeginInvoke(psDeclare, ref _pError[0], ref _pErrCount[0], null, null);
 
-                            try { Console.CursorVisible = true; } catch (IOException) { }
+                            try
+                            {
+                                Console.CursorVisible = true;
+                            }
+                            catch (IOException)
+                            {
+                            }
                             caller.EndInvoke(ref _pError[0], ref _pErrCount[0], result);
                             result.AsyncWaitHandle.Close();
 
@@ -631,7 +643,13 @@ namespace IXTATIX.BusinessObject
             // Afterexceldata has finished, and it copies the error flag back into _pError1[0].
             IAsyncResult result = caller.BeginInvoke(psDeclare, patch, ref _pError1[0], null, null);
 
-            try { Console.CursorVisible = true; } catch (IOException) { }
+            try
+            {
+                Console.CursorVisible = true;
+            }
+            catch (IOException)
+            {
+            }
             caller.EndInvoke(ref _pError1[0], result); //结束执行的异步调用
 
             result.AsyncWaitHandle.Close();

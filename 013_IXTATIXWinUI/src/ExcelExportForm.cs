@@ -249,18 +249,17 @@ namespace IXTATIX.WinUI
 
             try
             {
+                if (UIBackStatus.tmp == @"中景园明细打单")
+                {
+                    File.Copy(UIBackStatus.tmp1, Path.Combine(FrameworkInfomation.AppBase, @"大包小包打单_拆分.xls"), true);
+                }
+                else
+                {
+                    File.Copy(UIBackStatus.tmp1, Path.Combine(FrameworkInfomation.AppBase, @"import_excel1\plt_export_temp.xls"), true);
+                    File.Copy(UIBackStatus.tmp2, Path.Combine(FrameworkInfomation.AppBase, @"大包小包打单_vfp拆分.xls"), true);
+                }
 
-            if (UIBackStatus.tmp == @"中景园明细打单")
-            {
-                File.Copy(UIBackStatus.tmp1, Path.Combine(FrameworkInfomation.AppBase, @"大包小包打单_拆分.xls"), true);
-            }
-            else
-            {
-                File.Copy(UIBackStatus.tmp1, Path.Combine(FrameworkInfomation.AppBase, @"import_excel1\plt_export_temp.xls"), true);
-                File.Copy(UIBackStatus.tmp2, Path.Combine(FrameworkInfomation.AppBase, @"大包小包打单_vfp拆分.xls"), true);
-            }
-
-            MessageShow.Message("备份完成。");
+                MessageShow.Message("备份完成。");
             }
             catch (Exception ex)
             {

@@ -111,9 +111,8 @@ namespace IXTATIX.WinUI
             {
                 try
                 {
-                    // Versions are compared part by part, numerically where both parts are numbers,
-                    // so "1.10" sorts after "1.9".
-                    if( CompareVersionText( FrameworkInfomation.CurrCmCodeVesion, FrameworkInfomation.NewCmCodeVesion ) < 0 )
+                    // Versions are compared as Version values, part by part, so "1.10" sorts after "1.9".
+                    if( new Version( FrameworkInfomation.CurrCmCodeVesion ) < new Version( FrameworkInfomation.NewCmCodeVesion ) )
                     {
                         this.LblHasNewCmCode.Text = "新版";
                         this.LblHasNewCmCode.Enabled = true;
@@ -125,27 +124,6 @@ namespace IXTATIX.WinUI
                 {
                 }
             }
-        }
-
-        /// <summary>
-        /// 按段比较版本号
-        /// </summary>
-        private static int CompareVersionText( string a, string b )
-        {
-            string[] pa = a.Split( '.' );
-            string[] pb = b.Split( '.' );
-            for( int i = 0; i < Math.Max( pa.Length, pb.Length ); i++ )
-            {
-                string x = i < pa.Length ? pa[i] : "0";
-                string y = i < pb.Length ? pb[i] : "0";
-                int nx, ny;
-                int c = ( int.TryParse( x, out nx ) && int.TryParse( y, out ny ) ) ? nx.CompareTo( ny ) : x.CompareTo( y );
-                if( c != 0 )
-                {
-                    return c;
-                }
-            }
-            return 0;
         }
         #endregion
     }
