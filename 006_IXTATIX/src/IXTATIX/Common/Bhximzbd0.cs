@@ -315,14 +315,14 @@ namespace Protection
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public ProtectionInitializer() => KUlJcxMICIrpOTp2YTN(this);
+        public ProtectionInitializer() => InitializeInstance(this);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static ProtectionInitializer()
         {
         }
 
-        static void KUlJcxMICIrpOTp2YTN(object instance) => HiddenStrings.ObfuscatorRuntime.Hook(instance);
+        static void InitializeInstance(object instance) => HiddenStrings.ObfuscatorRuntime.Hook(instance);
     }
 }
 
