@@ -8,7 +8,7 @@ namespace IXTATIX.Plugin
         public PluginCommon()
         {
             PluginCommon.EnsureRuntimeInitialized();
-            OCgRWUtZD0nq9nRgE4d(this);
+            InitializeInstance(this);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -60,7 +60,7 @@ namespace IXTATIX.Plugin
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void OCgRWUtZD0nq9nRgE4d(object instance)
+        internal static void InitializeInstance(object instance)
         {
             HiddenStrings.ObfuscatorRuntime.Hook(instance);
         }

@@ -21,7 +21,7 @@ namespace PluginSupport
 		public InstitutionData()
 		{
 			InstitutionData.EnsureRuntimeInitialized();
-			VJipIptkavsX0DriGMe(this);
+			InitializeInstance(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -58,7 +58,7 @@ namespace PluginSupport
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void VJipIptkavsX0DriGMe(object instance)
+		internal static void InitializeInstance(object instance)
 		{
 			HiddenStrings.ObfuscatorRuntime.Hook(instance);
 		}
