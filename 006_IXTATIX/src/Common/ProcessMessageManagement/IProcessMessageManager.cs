@@ -18,7 +18,7 @@ namespace Common.ProcessMessageManagement
 
         int Channel { get; }
 
-        event EventHandler<ReceiveEventArgs> rp;
+        event EventHandler<ReceiveEventArgs> ReceiveMessage;
         /// <summary>
         /// The overloads differ in how the target is addressed (handle or window caption) and in
         /// the payload form (string, object or bytes).

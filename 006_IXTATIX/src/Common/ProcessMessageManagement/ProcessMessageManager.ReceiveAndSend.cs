@@ -26,7 +26,7 @@ namespace Common.ProcessMessageManagement
         /// <summary>
         /// 接收到消息
         /// </summary>
-        event EventHandler<ReceiveEventArgs> IProcessMessageManager.rp
+        event EventHandler<ReceiveEventArgs> IProcessMessageManager.ReceiveMessage
         {
             add { this.OnReceive += value; }
             remove { this.OnReceive -= value; }
