@@ -61,9 +61,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                // The cast to object forces a reference comparison on the interop type. This
-                // pattern repeats in every member.
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     // Getters report PropertyGet and setters report PropertySet, so the exception
                     // shows which access failed.
@@ -73,7 +71,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("SealSize", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -87,7 +85,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PageCount", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -95,7 +93,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PageCount", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -108,7 +106,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintTimeStamp", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -116,7 +114,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintTimeStamp", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -130,7 +128,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintESeal", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -138,7 +136,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintESeal", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -152,7 +150,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CurPage", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -160,7 +158,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CurPage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -178,7 +176,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CurrentFilePath", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -186,7 +184,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("CurrentFilePath", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -200,7 +198,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -208,7 +206,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -222,7 +220,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DispToolBar", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -230,7 +228,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("DispToolBar", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -244,7 +242,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintEnable", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -252,7 +250,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintEnable", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -266,7 +264,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BookMarkEnable", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -274,7 +272,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("BookMarkEnable", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -288,7 +286,7 @@ namespace AxTZPDFViewerLib
         {
             get
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Status", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -296,7 +294,7 @@ namespace AxTZPDFViewerLib
             }
             set
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     throw new AxHost.InvalidActiveXStateException("Status", AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -310,7 +308,7 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual void AboutBox()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -323,32 +321,29 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPOpenPdf()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPOpenPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPOpenPdf();
-            return result;
+            return ocx.FMSTPOpenPdf();
         }
 
         public virtual short FMSTPClosePdf()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPClosePdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPClosePdf();
-            return result;
+            return ocx.FMSTPClosePdf();
         }
 
         public virtual short FMSTPPrintPdf()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPrintPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPrintPdf();
-            return result;
+            return ocx.FMSTPPrintPdf();
         }
 
         /// <summary>
@@ -356,62 +351,56 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPFWPrintPdf(string userName)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPFWPrintPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPFWPrintPdf(userName);
-            return result;
+            return ocx.FMSTPFWPrintPdf(userName);
         }
 
         public virtual short FMSTPInsertESeal()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPInsertESeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPInsertESeal();
-            return result;
+            return ocx.FMSTPInsertESeal();
         }
 
         public virtual short FMSTPInsertHW()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPInsertHW", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPInsertHW();
-            return result;
+            return ocx.FMSTPInsertHW();
         }
 
         public virtual short FMSTPInsertQFESeal()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPInsertQFESeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPInsertQFESeal();
-            return result;
+            return ocx.FMSTPInsertQFESeal();
         }
 
         public virtual short FMSTPSysSet()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSysSet", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPSysSet();
-            return result;
+            return ocx.FMSTPSysSet();
         }
 
         public virtual short FMSTPBatchVerify()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPBatchVerify", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPBatchVerify();
-            return result;
+            return ocx.FMSTPBatchVerify();
         }
 
         /// <summary>
@@ -420,27 +409,25 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPOpenPdfByPath(string szFilePath, short iType)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPOpenPdfByPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPOpenPdfByPath(szFilePath, iType);
-            return result;
+            return ocx.FMSTPOpenPdfByPath(szFilePath, iType);
         }
 
         public virtual short FMSTPPdfSaveAs()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPdfSaveAs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPdfSaveAs();
-            return result;
+            return ocx.FMSTPPdfSaveAs();
         }
 
         public virtual void FMSTPPdfTest()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPdfTest", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -449,12 +436,11 @@ namespace AxTZPDFViewerLib
 
         public virtual short FMSTPPrintRealPdf()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPrintRealPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPrintRealPdf();
-            return result;
+            return ocx.FMSTPPrintRealPdf();
         }
 
         /// <summary>
@@ -463,12 +449,11 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual bool HttpInit()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("HttpInit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.HttpInit();
-            return result;
+            return ocx.HttpInit();
         }
 
         /// <summary>
@@ -477,32 +462,29 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual bool HttpAddPostString(string filedName, string fieldValue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.HttpAddPostString(filedName, fieldValue);
-            return result;
+            return ocx.HttpAddPostString(filedName, fieldValue);
         }
 
         public virtual bool HttpAddPostFile(string fieldName, string fileName)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.HttpAddPostFile(fieldName, fileName);
-            return result;
+            return ocx.HttpAddPostFile(fieldName, fileName);
         }
 
         public virtual bool HttpPost(string url)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("HttpPost", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.HttpPost(url);
-            return result;
+            return ocx.HttpPost(url);
         }
 
         /// <summary>
@@ -510,62 +492,56 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual bool HttpAddPostCurrFile(string filedName, string reserved)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostCurrFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = ocx.HttpAddPostCurrFile(filedName, reserved);
-            return result;
+            return ocx.HttpAddPostCurrFile(filedName, reserved);
         }
 
         public virtual short FMSTPPdfZoomLarge()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPdfZoomLarge", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPdfZoomLarge();
-            return result;
+            return ocx.FMSTPPdfZoomLarge();
         }
 
         public virtual short FMSTPPdfZoomSmall()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPdfZoomSmall", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPdfZoomSmall();
-            return result;
+            return ocx.FMSTPPdfZoomSmall();
         }
 
         public virtual short FMSTPPdfRotateRight()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPdfRotateRight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPdfRotateRight();
-            return result;
+            return ocx.FMSTPPdfRotateRight();
         }
 
         public virtual short FMSTPPdfRotateLeft()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPdfRotateLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPdfRotateLeft();
-            return result;
+            return ocx.FMSTPPdfRotateLeft();
         }
 
         public virtual short FMSTPPdfSetWaterMarkText(string waterMarkText)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPdfSetWaterMarkText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPdfSetWaterMarkText(waterMarkText);
-            return result;
+            return ocx.FMSTPPdfSetWaterMarkText(waterMarkText);
         }
 
         /// <summary>
@@ -574,32 +550,29 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPPrintWithESeal(short pageNo, short x0, short y0, short x1, short y1)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPrintWithESeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPrintWithESeal(pageNo, x0, y0, x1, y1);
-            return result;
+            return ocx.FMSTPPrintWithESeal(pageNo, x0, y0, x1, y1);
         }
 
         public virtual short Test()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Test", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.Test();
-            return result;
+            return ocx.Test();
         }
 
         public virtual short FMSTPInsertESealByKeyWord(string szKeyWord)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPInsertESealByKeyWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPInsertESealByKeyWord(szKeyWord);
-            return result;
+            return ocx.FMSTPInsertESealByKeyWord(szKeyWord);
         }
 
         /// <summary>
@@ -609,102 +582,92 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual ushort FMSTPPrintRealPdfWithRight(string userName)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPrintRealPdfWithRight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort result = ocx.FMSTPPrintRealPdfWithRight(userName);
-            return result;
+            return ocx.FMSTPPrintRealPdfWithRight(userName);
         }
 
         public virtual string FMSTPGetKeyID()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPGetKeyID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.FMSTPGetKeyID();
-            return result;
+            return ocx.FMSTPGetKeyID();
         }
 
         public virtual short FMSTPGoToPage(short pageNo)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPGoToPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPGoToPage(pageNo);
-            return result;
+            return ocx.FMSTPGoToPage(pageNo);
         }
 
         public virtual short FMSTPIsPdfSigned()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPIsPdfSigned", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPIsPdfSigned();
-            return result;
+            return ocx.FMSTPIsPdfSigned();
         }
 
         public virtual short FMSTPGetCurrentPageNum()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPGetCurrentPageNum", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPGetCurrentPageNum();
-            return result;
+            return ocx.FMSTPGetCurrentPageNum();
         }
 
         public virtual string FMSTPGetSignInfo()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPGetSignInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.FMSTPGetSignInfo();
-            return result;
+            return ocx.FMSTPGetSignInfo();
         }
 
         public virtual string FMSTPGenQR(string tMString)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPGenQR", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.FMSTPGenQR(tMString);
-            return result;
+            return ocx.FMSTPGenQR(tMString);
         }
 
         public virtual short FMSTPKeyWordSign(string keyWord)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPKeyWordSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPKeyWordSign(keyWord);
-            return result;
+            return ocx.FMSTPKeyWordSign(keyWord);
         }
 
         public virtual short FMSTPGetASealsToB(string aFile, string bFile)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPGetASealsToB", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPGetASealsToB(aFile, bFile);
-            return result;
+            return ocx.FMSTPGetASealsToB(aFile, bFile);
         }
 
         public virtual short FMSTPBatchVerify2()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPBatchVerify2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPBatchVerify2();
-            return result;
+            return ocx.FMSTPBatchVerify2();
         }
 
         /// <summary>
@@ -713,12 +676,11 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPOpenPdfByStream(string action)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPOpenPdfByStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPOpenPdfByStream(action);
-            return result;
+            return ocx.FMSTPOpenPdfByStream(action);
         }
 
         /// <summary>
@@ -727,12 +689,11 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPOpenPdfByFileBase64(string base64Data)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPOpenPdfByFileBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPOpenPdfByFileBase64(base64Data);
-            return result;
+            return ocx.FMSTPOpenPdfByFileBase64(base64Data);
         }
 
         /// <summary>
@@ -741,12 +702,11 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short CallWebJs(object scriptCallback)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CallWebJs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.CallWebJs(scriptCallback);
-            return result;
+            return ocx.CallWebJs(scriptCallback);
         }
 
         /// <summary>
@@ -755,7 +715,7 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual void setOnFMSTPPDFOpened(object openedCallback)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("setOnFMSTPPDFOpened", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -768,7 +728,7 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual void setOnFMSTPPdfSignComplete(object signCompleteCallback)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("setOnFMSTPPdfSignComplete", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -777,12 +737,11 @@ namespace AxTZPDFViewerLib
 
         public virtual string FMSTPGetTmpPdfPath()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPGetTmpPdfPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.FMSTPGetTmpPdfPath();
-            return result;
+            return ocx.FMSTPGetTmpPdfPath();
         }
 
         /// <summary>
@@ -791,12 +750,11 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPSign(string sPdf, string dPDF, int page, int x0, int y0, int x1, int y1)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPSign(sPdf, dPDF, page, x0, y0, x1, y1);
-            return result;
+            return ocx.FMSTPSign(sPdf, dPDF, page, x0, y0, x1, y1);
         }
 
         /// <summary>
@@ -805,12 +763,11 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual string FMSTPSign2(string sPdf, int page, int x0, int y0, int x1, int y1)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSign2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.FMSTPSign2(sPdf, page, x0, y0, x1, y1);
-            return result;
+            return ocx.FMSTPSign2(sPdf, page, x0, y0, x1, y1);
         }
 
         /// <summary>
@@ -818,27 +775,25 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPSign3(string sPdfAction, string upLoadAction, int page, int x0, int y0, int x1, int y1)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSign3", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPSign3(sPdfAction, upLoadAction, page, x0, y0, x1, y1);
-            return result;
+            return ocx.FMSTPSign3(sPdfAction, upLoadAction, page, x0, y0, x1, y1);
         }
 
         public virtual string FMSTPGetCurFileBase64()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPGetCurFileBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.FMSTPGetCurFileBase64();
-            return result;
+            return ocx.FMSTPGetCurFileBase64();
         }
 
         public virtual void FMSTPSetVenderID(short venderID)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSetVenderID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -847,7 +802,7 @@ namespace AxTZPDFViewerLib
 
         public virtual void FMSTPSetWorkOn()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSetWorkOn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -856,7 +811,7 @@ namespace AxTZPDFViewerLib
 
         public virtual void FMSTPSetWorkOff()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSetWorkOff", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -865,12 +820,11 @@ namespace AxTZPDFViewerLib
 
         public virtual short FMSTPWorkExist(string fileBase64, string workID)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPWorkExist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPWorkExist(fileBase64, workID);
-            return result;
+            return ocx.FMSTPWorkExist(fileBase64, workID);
         }
 
         /// <summary>
@@ -879,42 +833,38 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual string FMSTPSign4(string sPdf, string sWordID, string sReason, int page, int x0, int y0, int x1, int y1)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSign4", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = ocx.FMSTPSign4(sPdf, sWordID, sReason, page, x0, y0, x1, y1);
-            return result;
+            return ocx.FMSTPSign4(sPdf, sWordID, sReason, page, x0, y0, x1, y1);
         }
 
         public virtual short FMSTPPrintPdfNoZoom()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPrintPdfNoZoom", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPrintPdfNoZoom();
-            return result;
+            return ocx.FMSTPPrintPdfNoZoom();
         }
 
         public virtual short FMSTPPrintPdfNoZoomExt(string printName)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPrintPdfNoZoomExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPrintPdfNoZoomExt(printName);
-            return result;
+            return ocx.FMSTPPrintPdfNoZoomExt(printName);
         }
 
         public virtual short FMSTPPrintPdfExt()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPPrintPdfExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPPrintPdfExt();
-            return result;
+            return ocx.FMSTPPrintPdfExt();
         }
 
         /// <summary>
@@ -923,7 +873,7 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual void FMSTPShowToolBarButton(short nIndex, bool bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPShowToolBarButton", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -932,12 +882,11 @@ namespace AxTZPDFViewerLib
 
         public virtual short FMSTPKeyWordSign2(string sPdf, string keyWord)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPKeyWordSign2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPKeyWordSign2(sPdf, keyWord);
-            return result;
+            return ocx.FMSTPKeyWordSign2(sPdf, keyWord);
         }
 
         /// <summary>
@@ -945,42 +894,38 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPSignAllPages(string sPdf, int x0, int y0, int x1, int y1)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSignAllPages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPSignAllPages(sPdf, x0, y0, x1, y1);
-            return result;
+            return ocx.FMSTPSignAllPages(sPdf, x0, y0, x1, y1);
         }
 
         public virtual short FMSTPCheckKey()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPCheckKey", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPCheckKey();
-            return result;
+            return ocx.FMSTPCheckKey();
         }
 
         public virtual short FMSTPCheckKey2()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPCheckKey2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPCheckKey2();
-            return result;
+            return ocx.FMSTPCheckKey2();
         }
 
         public virtual short FMSTPSetupESeal(string eSealFilePath)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPSetupESeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPSetupESeal(eSealFilePath);
-            return result;
+            return ocx.FMSTPSetupESeal(eSealFilePath);
         }
 
         /// <summary>
@@ -989,12 +934,11 @@ namespace AxTZPDFViewerLib
         /// </summary>
         public virtual short FMSTPCheckKey3(string szPin)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FMSTPCheckKey3", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = ocx.FMSTPCheckKey3(szPin);
-            return result;
+            return ocx.FMSTPCheckKey3(szPin);
         }
 
         /// <summary>
@@ -1061,7 +1005,7 @@ namespace AxTZPDFViewerLib
         {
             if (Environment.OSVersion.Platform != PlatformID.Win32NT)
             {
-                if ((object)ocx == null)
+                if (ocx == null)
                 {
                     ocx = new TZPDFViewerLib.TZPDFViewerStandIn();
                 }
