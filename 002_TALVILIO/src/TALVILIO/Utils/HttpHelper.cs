@@ -75,8 +75,7 @@ namespace TALVILIO.Utils
             }
             // Throws WebException on error status codes; the caller must dispose the returned
             // response.
-            HttpWebResponse response = request.GetResponse() as HttpWebResponse;
-            return response;
+            return request.GetResponse() as HttpWebResponse;
         }
         /// <summary>
         /// Reads the full body in the given encoding and closes the stream but not the response.
@@ -169,8 +168,7 @@ namespace TALVILIO.Utils
             {
                 stream.Write(postdatabytes, 0, postdatabytes.Length);
             }
-            HttpWebResponse response = request.GetResponse() as HttpWebResponse;
-            return response;
+            return request.GetResponse() as HttpWebResponse;
         }
     }
 }

@@ -79,8 +79,7 @@ namespace TALVILIO.Utils.Bgd
             }
             // Throws WebException on non-success status codes; the caller owns the returned
             // response and must dispose it.
-            HttpWebResponse response = request.GetResponse() as HttpWebResponse;
-            return response;
+            return request.GetResponse() as HttpWebResponse;
         }
 
         /// <summary>
@@ -174,8 +173,7 @@ namespace TALVILIO.Utils.Bgd
             {
                 stream.Write(postdatabytes, 0, postdatabytes.Length);
             }
-            HttpWebResponse response = request.GetResponse() as HttpWebResponse;
-            return response;
+            return request.GetResponse() as HttpWebResponse;
         }
     }
 }
