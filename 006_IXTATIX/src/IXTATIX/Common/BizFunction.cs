@@ -360,8 +360,7 @@ namespace IXTATIX.Common
             // The cast keeps only the low 8 bits, so 321 gives the same "A" as 65. ASCIIEncoding
             // turns bytes above 127 into '?'.
             byteArray[0] = (byte)num;
-            string strCharacter = asciiEncoding.GetString(byteArray);
-            return strCharacter;
+            return asciiEncoding.GetString(byteArray);
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ public class RSAUitls
 	{
 		byte[] array = (byte[])DecodeBase64(key);
 		Asn1Object asn1Object = (Asn1Object)ParseAsn1Object(array);
-		AsymmetricKeyParameter result = (AsymmetricKeyParameter)CreatePublicKey(array);
-		return result;
+		return (AsymmetricKeyParameter)CreatePublicKey(array);
 	}
 
 	/// <summary>
@@ -76,8 +75,7 @@ public class RSAUitls
 	private static AsymmetricKeyParameter GetPrivateKeyParameter(object key)
 	{
 		byte[] array = (byte[])DecodeBase64(key);
-		AsymmetricKeyParameter result = (AsymmetricKeyParameter)CreatePrivateKey(array);
-		return result;
+		return (AsymmetricKeyParameter)CreatePrivateKey(array);
 	}
 
 	/// <summary>
