@@ -350,8 +350,7 @@ namespace WelroNia
             }
             // The trailing comma added after the last name is removed. An empty input still runs
             // one query for an empty code.
-            var result_str = re_str.Substring(0, re_str.Length - 1);
-            return result_str;
+            return re_str.Substring(0, re_str.Length - 1);
         }
         /// <summary> 
         /// 导入生产报表

@@ -265,8 +265,7 @@ namespace WelroNia
         {
             // {0} is filled by string.Format with the escaped period. The subquery must return at
             // most one NAME_ for the comparison to work.
-            string tj_zb = "SELECT * FROM VIEW_DJ_ZB_FV WHERE CX_ZB = (SELECT NAME_ FROM TAB_ZB_CX_XXB WHERE TASK_ = '{0}')";
-            return tj_zb;
+            return "SELECT * FROM VIEW_DJ_ZB_FV WHERE CX_ZB = (SELECT NAME_ FROM TAB_ZB_CX_XXB WHERE TASK_ = '{0}')";
         }
 
         private static int GetInt(DataRow row, string column)

@@ -49,8 +49,7 @@ namespace WelroNia
                 if (pam != null && pam.Length > 0)
                     oleCmd.Parameters.AddRange((OleDbParameter[])pam);
 
-                int count = oleCmd.ExecuteNonQuery();
-                return count;
+                return oleCmd.ExecuteNonQuery();
             }
             catch (Exception ex){
                 // Any failure returns 0, the same value as a statement that touched no rows.
@@ -107,8 +106,7 @@ namespace WelroNia
                 if (pam != null && pam.Length > 0)
                     oleCmd.Parameters.AddRange((OleDbParameter[])pam);
 
-                object result = oleCmd.ExecuteScalar();
-                return result;
+                return oleCmd.ExecuteScalar();
             }
             catch (Exception ex){
                 // A failure returns 0, which cannot be told apart from a real scalar 0.
