@@ -13,8 +13,7 @@ namespace IXTATIX.Plugin
         public static DataSet Get_max_lj_date_sc()
         {
             string SQL = "SELECT MAX(lj_date) max_lj_date FROM t_hwcksb_info";
-            DataSet dataSet = DataService.ExecuteDataSet(SQL, "");
-            return dataSet;
+            return DataService.ExecuteDataSet(SQL, "");
         }
 
         public static DataSet Get_max_lj_date_wm()
@@ -22,8 +21,7 @@ namespace IXTATIX.Plugin
             // UNION ALL merges the four per-table maxima; the outer MAX ignores tables whose MAX
             // is null.
             string SQL = "SELECT MAX(lj_date) max_lj_date FROM (SELECT MAX(lj_date) lj_date FROM t_ixtatix_info UNION ALL SELECT MAX(lj_date) lj_date FROM t_ixtatix_sb UNION ALL SELECT MAX(lj_date) lj_date FROM t_ixtatix_ysb UNION ALL SELECT MAX(lj_date) lj_date FROM t_ixtatix_yts )";
-            DataSet dataSet = DataService.ExecuteDataSet(SQL, "");
-            return dataSet;
+            return DataService.ExecuteDataSet(SQL, "");
         }
 
         public static DataSet Get_data(string tabName)
@@ -36,8 +34,7 @@ namespace IXTATIX.Plugin
                 return new DataSet();
             }
             string SQL = "SELECT * FROM " + tabName;
-            DataSet dataSet = DataService.ExecuteDataSet(SQL, tabName);
-            return dataSet;
+            return DataService.ExecuteDataSet(SQL, tabName);
         }
     }
 }
