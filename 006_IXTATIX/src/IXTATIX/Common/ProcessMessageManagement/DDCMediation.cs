@@ -49,12 +49,12 @@ namespace IXTATIX.Common.ProcessMessageManagement
         /// <param name="e"></param>
         public static void WndProc(ref System.Windows.Forms.Message e)
         {
-            Native.ChangeWindowMessageFilter(0x004A, 2);
-            Native.ChangeWindowMessageFilter(0x004A, 1);
-            switch ((int)e.Msg)
+            Native.ChangeWindowMessageFilter(MessageConstant.WM_COPYDATA, 2);
+            Native.ChangeWindowMessageFilter(MessageConstant.WM_COPYDATA, 1);
+            switch (e.Msg)
             {
 
-                case 0x004A:    //WM_COPYDATA，用来传输少量数据
+                case MessageConstant.WM_COPYDATA:    //WM_COPYDATA，用来传输少量数据
                 {
                     // LParam of WM_COPYDATA points to a COPYDATASTRUCT owned by the sender, valid
                     // only while this message is being handled, so the data is copied out here.
@@ -125,7 +125,7 @@ namespace IXTATIX.Common.ProcessMessageManagement
                 // The operation must match a CommandOperation member name exactly, since
                 // Enum.Parse here is case-sensitive; an unknown name throws and is only logged.
                 msgAssembler.AddOperation((CommandOperation)Enum.Parse(typeof(CommandOperation), operation), IntPtr.Zero, msg);
-                ProcessMessageManager.Default.SendMessageByAssembler("慧退税 ");
+                ProcessMessageManager.Default.SendMessageByAssembler(MessageConstant.DDC);
             }
             catch (Exception exp)
             {
