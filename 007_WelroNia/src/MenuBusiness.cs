@@ -9,7 +9,7 @@ namespace WelroNia
 {
     public partial class MenuBusiness
     {
-        private DataBiz b = new DataBiz();
+        private DataBiz dataBiz = new DataBiz();
         private loadingProgress loading;
         private Frm_AffirmMsg affirmMsg;
         private Frm_ShowData showData;
@@ -213,11 +213,11 @@ namespace WelroNia
             {
                 if (newds != null)
                 {
-                    newds.Merge(b.Get_sqliteDSto_dbf(Tabledic[item][2], "", "", "", ""));
+                    newds.Merge(dataBiz.Get_sqliteDSto_dbf(Tabledic[item][2], "", "", "", ""));
                 }
                 else
                 {
-                    newds = b.Get_sqliteDSto_dbf(Tabledic[item][2], "", "", "", "");
+                    newds = dataBiz.Get_sqliteDSto_dbf(Tabledic[item][2], "", "", "", "");
                 }
             }
             // The lookup data is loaded before this check, so an empty table still costs the
