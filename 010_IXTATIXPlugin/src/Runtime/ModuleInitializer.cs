@@ -17,8 +17,6 @@ namespace Runtime
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ModuleInitializer()
 		{
-			// InitializeInstance is not declared in this file, so another part of this partial
-			// class must supply it or the constructor will not compile.
 			this.InitializeInstance(this);
 		}
 
