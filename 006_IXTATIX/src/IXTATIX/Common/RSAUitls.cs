@@ -87,7 +87,7 @@ public class RSAUitls
 	{
 		byte[] keyBytes = (byte[])DecodeBase64(publicKey);
 		AsymmetricKeyParameter keyParameter = (AsymmetricKeyParameter)CreatePublicKey(keyBytes);
-		RsaKeyParameters rsaKeyParameters = (RsaKeyParameters)(object)keyParameter;
+		RsaKeyParameters rsaKeyParameters = (RsaKeyParameters)keyParameter;
 		RSAParameters parameters = default(RSAParameters);
 		// ToByteArrayUnsigned drops the leading sign byte that BigInteger adds when the top bit is
 		// set; RSAParameters expects plain big-endian magnitudes.
