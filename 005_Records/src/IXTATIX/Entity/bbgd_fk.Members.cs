@@ -1,5 +1,5 @@
 // Members of the typed DataSet bbgd_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from BbgdFkDataSet.2.Designer.cs, their names from bbgd_fk.Designer.cs; the rest from the callers).
+// the pieces (columns from bbgd_fk.t_bbgd_fkDataTable.Designer.cs, their names from bbgd_fk.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

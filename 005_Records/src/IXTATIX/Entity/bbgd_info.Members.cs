@@ -1,5 +1,5 @@
 // Members of the typed DataSet bbgd_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from bbgd_info.2.3.Designer.cs, the rest from the callers).
+// the pieces (column names from bbgd_info.t_bbgd_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using StringDecoder = global::Records.Entity.StringDecoder;
     

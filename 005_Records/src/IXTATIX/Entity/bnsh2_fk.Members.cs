@@ -1,5 +1,5 @@
 // Members of the typed DataSet bnsh2_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from bnsh2_fk.2.Designer.cs, their names from bnsh2_fk.Designer.cs; the rest from the callers).
+// the pieces (columns from bnsh2_fk.t_bnsh2_fkDataTable.Designer.cs, their names from bnsh2_fk.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

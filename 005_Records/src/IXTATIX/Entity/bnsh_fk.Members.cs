@@ -1,5 +1,5 @@
 // Members of the typed DataSet bnsh_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from ForeignKeyDataSet.13.Designer.cs, their names from BnshFkDataSet.3.Designer.cs; the rest from the callers).
+// the pieces (columns from bnsh_fk.t_bnsh_fkDataTable.Designer.cs, their names from BnshFkDataSet.3.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

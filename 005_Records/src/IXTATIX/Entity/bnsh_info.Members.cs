@@ -1,5 +1,5 @@
 // Members of the typed DataSet bnsh_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from bnsh_info.3.cs, the rest from the callers).
+// the pieces (column names from bnsh_info.t_bnsh_infoDataTable.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet ckbgd_dr that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from ReportDataSet.3.3.Designer.cs, the rest from the callers).
+// the pieces (column names from ckbgd_dr.t_ckbgd_drDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using StringResources = global::Records.Entity.StringResources;
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet ckbgd_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from ckbgd_info.7.Designer.cs, the rest from the callers).
+// the pieces (column names from ckbgd_info.t_ckbgd_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using ResourceStrings = global::Records.Entity.ResourceStrings;
     

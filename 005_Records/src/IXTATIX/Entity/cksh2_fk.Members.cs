@@ -1,5 +1,5 @@
 // Members of the typed DataSet cksh2_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from FkDataSet.2.5.Designer.cs, their names from cksh2_fk.Designer.cs; the rest from the callers).
+// the pieces (columns from cksh2_fk.t_cksh2_fkDataTable.Designer.cs, their names from cksh2_fk.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

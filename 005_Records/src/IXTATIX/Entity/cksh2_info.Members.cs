@@ -1,5 +1,5 @@
 // Members of the typed DataSet cksh2_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from Records.Entity.3.Designer.cs, the rest from the callers).
+// the pieces (column names from cksh2_info.t_cksh2_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using ResourceStrings = global::Records.Entity.ResourceStrings;
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet cksh_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from IXTATIX.Entity.2.10.cs, their names from CustomsCheckDataSet.cs; the rest from the callers).
+// the pieces (columns from cksh_fk.t_cksh_fkDataTable.cs, their names from CustomsCheckDataSet.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet cksh_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from cksh_info.2.7.Designer.cs, the rest from the callers).
+// the pieces (column names from cksh_info.t_cksh_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet ckznx_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from ckznx_fk.2.Designer.cs, where the names stand only as lookups; the rest from the callers).
+// the pieces (columns from ckznx_fk.t_ckznx_fkDataTable.Designer.cs, where the names stand only as lookups; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet daltatra_sb_wgspdcmxbzcbcj that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from ContractDeclarationSet.2.Designer.cs, the rest from the callers).
+// the pieces (column names from daltatra_sb_wgspdcmxbzcbcj.daltatra_sb_wgspdcmxbzcbcjDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

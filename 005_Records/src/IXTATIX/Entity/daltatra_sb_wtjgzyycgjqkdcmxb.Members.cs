@@ -1,5 +1,5 @@
 // Members of the typed DataSet daltatra_sb_wtjgzyycgjqkdcmxb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (the columns are DeclarationDataSet11.6.Designer.cs's: no piece gives their real names, so they have no named properties).
+// the pieces (the columns are daltatra_sb_wtjgzyycgjqkdcmxb.daltatra_sb_wtjgzyycgjqkdcmxbDataTable.Designer.cs's: no piece gives their real names, so they have no named properties).
 namespace IXTATIX.Entity {
     
     

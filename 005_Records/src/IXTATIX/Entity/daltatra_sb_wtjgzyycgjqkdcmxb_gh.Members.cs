@@ -1,5 +1,5 @@
 // Members of the typed DataSet daltatra_sb_wtjgzyycgjqkdcmxb_gh that none of its pieces in the build holds, written in the designer's style from
-// the pieces (the columns are EntityDataSet.2.Designer.cs's: no piece gives their real names, so they have no named properties).
+// the pieces (the columns are daltatra_sb_wtjgzyycgjqkdcmxb_gh.daltatra_sb_wtjgzyycgjqkdcmxb_ghDataTable.Designer.cs's: no piece gives their real names, so they have no named properties).
 namespace IXTATIX.Entity {
     
     

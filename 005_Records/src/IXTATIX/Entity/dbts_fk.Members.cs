@@ -1,5 +1,5 @@
 // Members of the typed DataSet dbts_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (no piece holds the columns: they are dbts_sb's (SbTypedDataSet.Designer.cs), whose last six RecordDataSet5.10.Designer.cs names in the same order; the rest from the callers).
+// the pieces (no piece holds the columns: they are dbts_sb's (SbTypedDataSet.Designer.cs), whose last six dbts_fk.t_dbts_fkRow.Designer.cs names in the same order; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet dbts_sb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from DeclarationDataSet7.4.cs, the rest from the callers).
+// the pieces (column names from dbts_sb.t_dbts_sbDataTable.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

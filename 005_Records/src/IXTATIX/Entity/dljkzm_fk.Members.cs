@@ -1,5 +1,5 @@
 // Members of the typed DataSet dljkzm_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from DeclarationDataSet9.13.Designer.cs, their names from DeclarationDataSet13.Designer.cs; the rest from the callers).
+// the pieces (columns from dljkzm_fk.t_dljkzm_fkDataTable.Designer.cs, their names from DeclarationDataSet13.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet dljkzm_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from dljkzm_info.2.3.Designer.cs, the rest from the callers).
+// the pieces (column names from dljkzm_info.t_dljkzm_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

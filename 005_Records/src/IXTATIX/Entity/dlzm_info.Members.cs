@@ -1,5 +1,5 @@
 // Members of the typed DataSet dlzm_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from dlzm_info.10.Designer.cs, the rest from the callers).
+// the pieces (column names from dlzm_info.t_dlzm_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using ColumnNameResources = global::Records.Entity.ColumnNameResources;
     

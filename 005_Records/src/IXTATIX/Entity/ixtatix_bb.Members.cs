@@ -1,5 +1,5 @@
 // Members of the typed DataSet ixtatix_bb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from DeclarationDataSet17.2.Designer.cs, the rest from the callers).
+// the pieces (column names from ixtatix_bb.t_ixtatix_bbDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

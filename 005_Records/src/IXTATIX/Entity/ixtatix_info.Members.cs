@@ -1,5 +1,5 @@
 // Members of the typed DataSet ixtatix_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from ixtatix_info.2.designer.cs, the rest from the callers).
+// the pieces (column names from ixtatix_info.t_ixtatix_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

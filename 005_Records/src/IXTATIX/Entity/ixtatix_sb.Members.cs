@@ -1,5 +1,5 @@
 // Members of the typed DataSet ixtatix_sb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (the columns are IxtatixDataSet2.2.4.Designer.cs's: no piece gives their real names, so they have no named properties).
+// the pieces (the columns are ixtatix_sb.t_ixtatix_sbDataTable.Designer.cs's: no piece gives their real names, so they have no named properties).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet ixtatix_yfk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from DeclarationDataSet19.2.Designer.cs, where the names stand only as lookups; the rest from the callers).
+// the pieces (columns from ixtatix_yfk.t_ixtatix_yfkDataTable.Designer.cs, where the names stand only as lookups; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet ixtatix_ysb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (the columns are IxtatixDataSet3.3.designer.cs's: no piece gives their real names, so they have no named properties).
+// the pieces (the columns are ixtatix_ysb.t_ixtatix_ysbDataTable.Designer.cs's: no piece gives their real names, so they have no named properties).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet jhfpd_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from jhfpd_info.2.cs, the rest from the callers).
+// the pieces (column names from jhfpd_info.t_jhfpd_infoDataTable.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet jljg_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from jljg_info.2.cs, the rest from the callers).
+// the pieces (column names from jljg_info.t_jljg_infoDataTable.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet jyhx_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from the InitVars of LedgerDataSet.4.Designer.cs, their types from LedgerDataSet.4.Designer.cs; the rest from the callers).
+// the pieces (column names from the InitVars of jyhx_fk.t_jyhx_fkDataTable.Designer.cs, their types from jyhx_fk.t_jyhx_fkDataTable.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

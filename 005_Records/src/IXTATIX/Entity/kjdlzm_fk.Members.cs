@@ -1,5 +1,5 @@
 // Members of the typed DataSet kjdlzm_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from DeclarationDataSet12.5.cs, where the names stand only as lookups; the rest from the callers).
+// the pieces (columns from kjdlzm_fk.t_kjdlzm_fkDataTable.cs, where the names stand only as lookups; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

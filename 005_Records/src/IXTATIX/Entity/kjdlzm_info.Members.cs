@@ -1,5 +1,5 @@
 // Members of the typed DataSet kjdlzm_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from DeclarationDataSet6.12.Designer.cs, the rest from the callers).
+// the pieces (column names from kjdlzm_info.t_kjdlzm_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

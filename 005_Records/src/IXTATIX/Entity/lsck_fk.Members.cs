@@ -1,5 +1,5 @@
 // Members of the typed DataSet lsck_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from DeclarationDataSet12.2.4.Designer.cs, their names from DeclarationDataSet12.7.Designer.cs; the rest from the callers).
+// the pieces (columns from lsck_fk.t_lsck_fkDataTable.Designer.cs, their names from DeclarationDataSet12.7.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet lsck_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from lsck_info.5.Designer.cs, the rest from the callers).
+// the pieces (column names from lsck_info.t_lsck_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using LookupStrings = global::Records.Entity.LookupStrings;
     

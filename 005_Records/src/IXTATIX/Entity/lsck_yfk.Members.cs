@@ -1,5 +1,5 @@
 // Members of the typed DataSet lsck_yfk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from DeclarationDataSet12.2.5.Designer.cs, their names from DeclarationDataSet12.8.Designer.cs; the rest from the callers).
+// the pieces (columns from lsck_yfk.t_lsck_yfkDataTable.Designer.cs, their names from DeclarationDataSet12.8.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     using LookupStrings = global::Records.Entity.LookupStrings;
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet lsjh_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from RecordDataSet7.4.cs, their names from FkDataSet.Designer.cs; the rest from the callers).
+// the pieces (columns from lsjh_fk.t_lsjh_fkDataTable.cs, their names from FkDataSet.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     using LookupStrings = global::Records.Entity.LookupStrings;
     

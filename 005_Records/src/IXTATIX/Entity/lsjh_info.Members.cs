@@ -1,5 +1,5 @@
 // Members of the typed DataSet lsjh_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from lsjh_info.2.Designer.cs, the rest from the callers).
+// the pieces (column names from lsjh_info.t_lsjh_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet lsjh_sb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from DeclarationDataSet15.3.Designer.cs, the rest from the callers).
+// the pieces (column names from lsjh_sb.t_lsjh_sbDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

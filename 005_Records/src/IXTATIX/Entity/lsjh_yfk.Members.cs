@@ -1,5 +1,5 @@
 // Members of the typed DataSet lsjh_yfk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from EntityDataSet5.2.Designer.cs, their names from EntityDataSet5.Designer.cs; the rest from the callers).
+// the pieces (columns from lsjh_yfk.t_lsjh_yfkDataTable.Designer.cs, their names from EntityDataSet5.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,6 +1,6 @@
 // Members of the typed DataSet rdxx_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from rdxx_info.14.Designer.cs, the rest from the callers).
-// Columns the callers use that rdxx_info.14.Designer.cs lacks are added with the names the other versions give them.
+// the pieces (column names from rdxx_info.t_rdxx_infoDataTable.Designer.cs, the rest from the callers).
+// Columns the callers use that rdxx_info.t_rdxx_infoDataTable.Designer.cs lacks are added with the names the other versions give them.
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet tgbs_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from ForeignKeyDataSet2.2.2.Designer.cs, where the names stand only as lookups; the rest from the callers).
+// the pieces (columns from tgbs_fk.t_tgbs_fkDataTable.Designer.cs, where the names stand only as lookups; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

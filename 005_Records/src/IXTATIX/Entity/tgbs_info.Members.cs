@@ -1,5 +1,5 @@
 // Members of the typed DataSet tgbs_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from tgbs_info.8.designer.cs, the rest from the callers).
+// the pieces (column names from tgbs_info.t_tgbs_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using StringResources = global::Records.Entity.StringResources;
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet tshzb_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from tshzb_info.2.7.Designer.cs, the rest from the callers).
+// the pieces (column names from tshzb_info.t_tshzb_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using ColumnNameResources = global::Records.Entity.ColumnNameResources;
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet tsjh_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from InvoiceDataSet2.2.2.Designer.cs, their names from RecordDataSet7.5.cs; the rest from the callers).
+// the pieces (columns from tsjh_fk.t_tsjh_fkDataTable.Designer.cs, their names from RecordDataSet7.5.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet tsjh_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from tsjh_info.2.2.Designer.cs, the rest from the callers).
+// the pieces (column names from tsjh_info.t_tsjh_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

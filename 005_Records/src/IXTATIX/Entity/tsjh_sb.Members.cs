@@ -1,5 +1,5 @@
 // Members of the typed DataSet tsjh_sb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (the columns are SbDataSet.2.4.Designer.cs's: no piece gives their real names, so they have no named properties).
+// the pieces (the columns are tsjh_sb.t_tsjh_sbDataTable.Designer.cs's: no piece gives their real names, so they have no named properties).
 namespace IXTATIX.Entity {
     
     

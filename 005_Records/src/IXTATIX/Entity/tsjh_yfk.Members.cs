@@ -1,5 +1,5 @@
 // Members of the typed DataSet tsjh_yfk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from RecordDataSet6.15.Designer.cs, their names from ApprovalDataSet.cs; the rest from the callers).
+// the pieces (columns from tsjh_yfk.t_tsjh_yfkDataTable.Designer.cs, their names from ApprovalDataSet.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet wtck_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from wtck_info.4.cs, the rest from the callers).
+// the pieces (column names from wtck_info.t_wtck_infoDataTable.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet ygsb_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from EntityDataSet3.14.Designer.cs, their names from FilingDataSet2.2.Designer.cs; the rest from the callers).
+// the pieces (columns from ygsb_fk.t_ygsb_fkDataTable.Designer.cs, their names from FilingDataSet2.2.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

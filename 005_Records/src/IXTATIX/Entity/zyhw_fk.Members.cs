@@ -1,5 +1,5 @@
 // Members of the typed DataSet zyhw_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from the InitVars of FkDataSet2.4.Designer.cs, their types from FkDataSet2.4.Designer.cs; the rest from the callers).
+// the pieces (column names from the InitVars of zyhw_fk.t_zyhw_fkDataTable.Designer.cs, their types from zyhw_fk.t_zyhw_fkDataTable.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

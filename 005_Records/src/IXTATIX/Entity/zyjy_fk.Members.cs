@@ -1,5 +1,5 @@
 // Members of the typed DataSet zyjy_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from the InitVars of EntityDataSet7.6.Designer.cs, their types from EntityDataSet7.6.Designer.cs; the rest from the callers).
+// the pieces (column names from the InitVars of zyjy_fk.t_zyjy_fkDataTable.Designer.cs, their types from zyjy_fk.t_zyjy_fkDataTable.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     
