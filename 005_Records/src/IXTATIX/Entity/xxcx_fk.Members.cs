@@ -1,5 +1,5 @@
 // Members of the typed DataSet xxcx_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from ReportDataSet8.Designer.cs, their names from ReportDataSet8.Designer.cs; the rest from the callers).
+// the pieces (columns from xxcx_fk.Designer.cs, their names from xxcx_fk.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

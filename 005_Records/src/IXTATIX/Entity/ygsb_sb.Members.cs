@@ -1,5 +1,5 @@
 // Members of the typed DataSet ygsb_sb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from ygsb_sb.Designer.cs, the rest from the callers).
+// the pieces (column names from ygsb_sb.t_ygsb_sbDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet zbzm_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from zbzm_info.cs, the rest from the callers).
+// the pieces (column names from zbzm_info.t_zbzm_infoDataTable.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using ResourceStrings = global::Records.Entity.ResourceStrings;
     
