@@ -58,7 +58,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn xxcx_fk_IDColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.O7j6uWeJeJ;
+                    return this.columnxxcx_fk_ID;
                 }
             }
             
@@ -67,7 +67,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn sb_ymColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.mYq6BKVDt8;
+                    return this.columnsb_ym;
                 }
             }
             
@@ -76,7 +76,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn sb_pcColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.qiu6S1uW77;
+                    return this.columnsb_pc;
                 }
             }
             
@@ -85,7 +85,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn sb_noColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.IfC6jNbqNC;
+                    return this.columnsb_no;
                 }
             }
             
@@ -94,7 +94,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn dzxx_typeColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.GRi6PGWuEd;
+                    return this.columndzxx_type;
                 }
             }
             
@@ -103,7 +103,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn dzxx_nameColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.XeY6bYijIY;
+                    return this.columndzxx_name;
                 }
             }
             
@@ -112,7 +112,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn dzxx_noColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.OVU6120SCX;
+                    return this.columndzxx_no;
                 }
             }
             
@@ -121,7 +121,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn dzxx_dateColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.jTq6OPLWql;
+                    return this.columndzxx_date;
                 }
             }
             
@@ -130,7 +130,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn qr_flagColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.fCP6i7KiUw;
+                    return this.columnqr_flag;
                 }
             }
             
@@ -139,7 +139,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn xx_flagColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.d2C6gl7Fpx;
+                    return this.columnxx_flag;
                 }
             }
             
@@ -148,7 +148,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn noteColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.Gch6d4JdK9;
+                    return this.columnnote;
                 }
             }
             
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn sb_flagColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.rV46KaJ1NI;
+                    return this.columnsb_flag;
                 }
             }
             
@@ -166,7 +166,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn sh_flagColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.UIG6AhT6wm;
+                    return this.columnsh_flag;
                 }
             }
             
@@ -175,7 +175,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn flagColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.pXJ6VoUPsH;
+                    return this.columnflag;
                 }
             }
             
@@ -184,7 +184,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn rsv_flagColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.S0j6vElcTG;
+                    return this.columnrsv_flag;
                 }
             }
             
@@ -193,7 +193,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn bsyColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.nft6NVMBeA;
+                    return this.columnbsy;
                 }
             }
             
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             public global::System.Data.DataColumn UpdateTimeColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.W1P6tobLuN;
+                    return this.columnUpdateTime;
                 }
             }
             
@@ -300,101 +300,101 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
-                this.O7j6uWeJeJ = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186442))));
-                this.mYq6BKVDt8 = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(150))));
-                this.qiu6S1uW77 = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(41630))));
-                this.IfC6jNbqNC = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(164))));
-                this.GRi6PGWuEd = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186466))));
-                this.XeY6bYijIY = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186488))));
-                this.OVU6120SCX = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186510))));
-                this.jTq6OPLWql = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186528))));
-                this.fCP6i7KiUw = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186550))));
-                this.d2C6gl7Fpx = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186568))));
-                this.Gch6d4JdK9 = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(760))));
-                this.rV46KaJ1NI = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(724))));
-                this.UIG6AhT6wm = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(742))));
-                this.pXJ6VoUPsH = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(772))));
-                this.S0j6vElcTG = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186586))));
-                this.nft6NVMBeA = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(14376))));
-                this.W1P6tobLuN = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(784))));
+                this.columnxxcx_fk_ID = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186442))));
+                this.columnsb_ym = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(150))));
+                this.columnsb_pc = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(41630))));
+                this.columnsb_no = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(164))));
+                this.columndzxx_type = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186466))));
+                this.columndzxx_name = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186488))));
+                this.columndzxx_no = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186510))));
+                this.columndzxx_date = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186528))));
+                this.columnqr_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186550))));
+                this.columnxx_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186568))));
+                this.columnnote = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(760))));
+                this.columnsb_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(724))));
+                this.columnsh_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(742))));
+                this.columnflag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(772))));
+                this.columnrsv_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186586))));
+                this.columnbsy = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(14376))));
+                this.columnUpdateTime = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(784))));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.O7j6uWeJeJ = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186442), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.O7j6uWeJeJ);
-                this.mYq6BKVDt8 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(150), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.mYq6BKVDt8);
-                this.qiu6S1uW77 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(41630), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.qiu6S1uW77);
-                this.IfC6jNbqNC = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.IfC6jNbqNC);
-                this.GRi6PGWuEd = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186466), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.GRi6PGWuEd);
-                this.XeY6bYijIY = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186488), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.XeY6bYijIY);
-                this.OVU6120SCX = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186510), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.OVU6120SCX);
-                this.jTq6OPLWql = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186528), GetTypeFromHandle(typeof(global::System.DateTime).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.jTq6OPLWql);
-                this.fCP6i7KiUw = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186550), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.fCP6i7KiUw);
-                this.d2C6gl7Fpx = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186568), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.d2C6gl7Fpx);
-                this.Gch6d4JdK9 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(760), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.Gch6d4JdK9);
-                this.rV46KaJ1NI = new global::System.Data.DataColumn(StringResources.StringTable.GetString(724), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.rV46KaJ1NI);
-                this.UIG6AhT6wm = new global::System.Data.DataColumn(StringResources.StringTable.GetString(742), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.UIG6AhT6wm);
-                this.pXJ6VoUPsH = new global::System.Data.DataColumn(StringResources.StringTable.GetString(772), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.pXJ6VoUPsH);
-                this.S0j6vElcTG = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186586), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.S0j6vElcTG);
-                this.nft6NVMBeA = new global::System.Data.DataColumn(StringResources.StringTable.GetString(14376), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.nft6NVMBeA);
-                this.W1P6tobLuN = new global::System.Data.DataColumn(StringResources.StringTable.GetString(784), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.W1P6tobLuN);
+                this.columnxxcx_fk_ID = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186442), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnxxcx_fk_ID);
+                this.columnsb_ym = new global::System.Data.DataColumn(StringResources.StringTable.GetString(150), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnsb_ym);
+                this.columnsb_pc = new global::System.Data.DataColumn(StringResources.StringTable.GetString(41630), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnsb_pc);
+                this.columnsb_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnsb_no);
+                this.columndzxx_type = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186466), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columndzxx_type);
+                this.columndzxx_name = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186488), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columndzxx_name);
+                this.columndzxx_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186510), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columndzxx_no);
+                this.columndzxx_date = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186528), GetTypeFromHandle(typeof(global::System.DateTime).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columndzxx_date);
+                this.columnqr_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186550), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnqr_flag);
+                this.columnxx_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186568), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnxx_flag);
+                this.columnnote = new global::System.Data.DataColumn(StringResources.StringTable.GetString(760), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnnote);
+                this.columnsb_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(724), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnsb_flag);
+                this.columnsh_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(742), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnsh_flag);
+                this.columnflag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(772), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnflag);
+                this.columnrsv_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186586), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnrsv_flag);
+                this.columnbsy = new global::System.Data.DataColumn(StringResources.StringTable.GetString(14376), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnbsy);
+                this.columnUpdateTime = new global::System.Data.DataColumn(StringResources.StringTable.GetString(784), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
+                AddColumn((object)GetColumns((object)this),(object) this.columnUpdateTime);
                 global::System.Data.DataColumn[] keyColumns = new global::System.Data.DataColumn[] {
-                        this.O7j6uWeJeJ};
+                        this.columnxxcx_fk_ID};
                 AddConstraint((object)GetConstraints((object)this),(object) new global::System.Data.UniqueConstraint(StringResources.StringTable.GetString(808), (global::System.Data.DataColumn[])(keyColumns), true));
-                O7j6uWeJeJ.AllowDBNull = false;
-                O7j6uWeJeJ.Unique = true;
-                SetCaption((object)O7j6uWeJeJ, StringResources.StringTable.GetString(186606));
-                SetMaxLength((object)O7j6uWeJeJ, int.MaxValue);
-                SetMaxLength((object)mYq6BKVDt8, 6);
-                SetCaption((object)mYq6BKVDt8, StringResources.StringTable.GetString(854));
-                SetCaption((object)qiu6S1uW77, StringResources.StringTable.GetString(186624));
-                SetMaxLength((object)qiu6S1uW77, 2);
-                SetMaxLength((object)IfC6jNbqNC, 4);
-                SetCaption((object)IfC6jNbqNC, StringResources.StringTable.GetString(186642));
-                SetMaxLength((object)GRi6PGWuEd, 10);
-                SetCaption((object)GRi6PGWuEd, StringResources.StringTable.GetString(186654));
-                SetMaxLength((object)XeY6bYijIY, 20);
-                SetCaption((object)XeY6bYijIY, StringResources.StringTable.GetString(186670));
-                SetCaption((object)OVU6120SCX, StringResources.StringTable.GetString(186690));
-                SetMaxLength((object)OVU6120SCX, 50);
-                SetCaption((object)jTq6OPLWql, StringResources.StringTable.GetString(186702));
-                SetCaption((object)fCP6i7KiUw, StringResources.StringTable.GetString(186724));
-                SetMaxLength((object)fCP6i7KiUw, 1);
-                SetCaption((object)d2C6gl7Fpx, StringResources.StringTable.GetString(186744));
-                SetMaxLength((object)d2C6gl7Fpx, 1);
-                SetCaption((object)Gch6d4JdK9, StringResources.StringTable.GetString(16902));
-                SetMaxLength((object)Gch6d4JdK9, 200);
-                SetCaption((object)rV46KaJ1NI, StringResources.StringTable.GetString(1550));
-                SetMaxLength((object)rV46KaJ1NI, 1);
-                SetCaption((object)UIG6AhT6wm, StringResources.StringTable.GetString(14726));
-                SetMaxLength((object)UIG6AhT6wm, 1);
-                SetMaxLength((object)pXJ6VoUPsH, 1);
-                SetCaption((object)pXJ6VoUPsH, StringResources.StringTable.GetString(14740));
-                SetCaption((object)S0j6vElcTG, StringResources.StringTable.GetString(186762));
-                SetMaxLength((object)S0j6vElcTG, 1);
-                SetCaption((object)nft6NVMBeA, StringResources.StringTable.GetString(32658));
-                SetMaxLength((object)nft6NVMBeA, 75);
-                SetCaption((object)W1P6tobLuN, StringResources.StringTable.GetString(1602));
-                SetMaxLength((object)W1P6tobLuN, 20);
+                columnxxcx_fk_ID.AllowDBNull = false;
+                columnxxcx_fk_ID.Unique = true;
+                SetCaption((object)columnxxcx_fk_ID, StringResources.StringTable.GetString(186606));
+                SetMaxLength((object)columnxxcx_fk_ID, int.MaxValue);
+                SetMaxLength((object)columnsb_ym, 6);
+                SetCaption((object)columnsb_ym, StringResources.StringTable.GetString(854));
+                SetCaption((object)columnsb_pc, StringResources.StringTable.GetString(186624));
+                SetMaxLength((object)columnsb_pc, 2);
+                SetMaxLength((object)columnsb_no, 4);
+                SetCaption((object)columnsb_no, StringResources.StringTable.GetString(186642));
+                SetMaxLength((object)columndzxx_type, 10);
+                SetCaption((object)columndzxx_type, StringResources.StringTable.GetString(186654));
+                SetMaxLength((object)columndzxx_name, 20);
+                SetCaption((object)columndzxx_name, StringResources.StringTable.GetString(186670));
+                SetCaption((object)columndzxx_no, StringResources.StringTable.GetString(186690));
+                SetMaxLength((object)columndzxx_no, 50);
+                SetCaption((object)columndzxx_date, StringResources.StringTable.GetString(186702));
+                SetCaption((object)columnqr_flag, StringResources.StringTable.GetString(186724));
+                SetMaxLength((object)columnqr_flag, 1);
+                SetCaption((object)columnxx_flag, StringResources.StringTable.GetString(186744));
+                SetMaxLength((object)columnxx_flag, 1);
+                SetCaption((object)columnnote, StringResources.StringTable.GetString(16902));
+                SetMaxLength((object)columnnote, 200);
+                SetCaption((object)columnsb_flag, StringResources.StringTable.GetString(1550));
+                SetMaxLength((object)columnsb_flag, 1);
+                SetCaption((object)columnsh_flag, StringResources.StringTable.GetString(14726));
+                SetMaxLength((object)columnsh_flag, 1);
+                SetMaxLength((object)columnflag, 1);
+                SetCaption((object)columnflag, StringResources.StringTable.GetString(14740));
+                SetCaption((object)columnrsv_flag, StringResources.StringTable.GetString(186762));
+                SetMaxLength((object)columnrsv_flag, 1);
+                SetCaption((object)columnbsy, StringResources.StringTable.GetString(32658));
+                SetMaxLength((object)columnbsy, 75);
+                SetCaption((object)columnUpdateTime, StringResources.StringTable.GetString(1602));
+                SetMaxLength((object)columnUpdateTime, 20);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -694,11 +694,11 @@ namespace IXTATIX.Entity {
             public string Id {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((string)(GetRowValue(this, GetIdColumn(Fck6aQ4KHy))));
+                    return ((string)(GetRowValue(this, GetIdColumn(tablet_xxcx_fk))));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetIdColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetIdColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -708,7 +708,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetYmColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetYmColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(186816), ((global::System.Exception)(e)));
@@ -716,7 +716,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetYmColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetYmColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -726,7 +726,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetPcColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetPcColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(186884), ((global::System.Exception)(e)));
@@ -734,7 +734,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetPcColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetPcColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -744,7 +744,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetNoColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetNoColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(186952), ((global::System.Exception)(e)));
@@ -752,7 +752,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetNoColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetNoColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -762,7 +762,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetTypeColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetTypeColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187020), ((global::System.Exception)(e)));
@@ -770,7 +770,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetTypeColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetTypeColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -780,7 +780,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetNameColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetNameColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187096), ((global::System.Exception)(e)));
@@ -788,7 +788,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetNameColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetNameColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -798,7 +798,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetCodeColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetCodeColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187172), ((global::System.Exception)(e)));
@@ -806,7 +806,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetCodeColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetCodeColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -816,7 +816,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((global::System.DateTime)(GetRowValue(this, GetDateColumn(Fck6aQ4KHy))));
+                        return ((global::System.DateTime)(GetRowValue(this, GetDateColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187244), ((global::System.Exception)(e)));
@@ -824,7 +824,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetDateColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetDateColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -834,7 +834,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetQrFlagColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetQrFlagColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187320), ((global::System.Exception)(e)));
@@ -842,7 +842,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetQrFlagColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetQrFlagColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -852,7 +852,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetXxFlagColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetXxFlagColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187392), ((global::System.Exception)(e)));
@@ -860,7 +860,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetXxFlagColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetXxFlagColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -870,7 +870,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetNoteColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetNoteColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187464), ((global::System.Exception)(e)));
@@ -878,7 +878,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetNoteColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetNoteColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -888,7 +888,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetSbFlagColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetSbFlagColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187530), ((global::System.Exception)(e)));
@@ -896,7 +896,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetSbFlagColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetSbFlagColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -906,7 +906,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetShFlagColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetShFlagColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187602), ((global::System.Exception)(e)));
@@ -914,7 +914,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetShFlagColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetShFlagColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -924,7 +924,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetFlagColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetFlagColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187674), ((global::System.Exception)(e)));
@@ -932,7 +932,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetFlagColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetFlagColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -942,7 +942,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetRsvFlagColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetRsvFlagColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187740), ((global::System.Exception)(e)));
@@ -950,7 +950,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetRsvFlagColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetRsvFlagColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -960,7 +960,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetBsyColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetBsyColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187814), ((global::System.Exception)(e)));
@@ -968,7 +968,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetBsyColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetBsyColumn(tablet_xxcx_fk), value);
                 }
             }
             
@@ -978,7 +978,7 @@ namespace IXTATIX.Entity {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(GetRowValue(this, GetUpdateTimeColumn(Fck6aQ4KHy))));
+                        return ((string)(GetRowValue(this, GetUpdateTimeColumn(tablet_xxcx_fk))));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(StringResources.StringTable.GetString(187878), ((global::System.Exception)(e)));
@@ -986,7 +986,7 @@ namespace IXTATIX.Entity {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    SetRowValue(this, GetUpdateTimeColumn(Fck6aQ4KHy), value);
+                    SetRowValue(this, GetUpdateTimeColumn(tablet_xxcx_fk), value);
                 }
             }
 
@@ -994,224 +994,224 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Issb_ymNull() {
-                return IsColumnNull(this, GetYmColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetYmColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setsb_ymNull() {
-                SetRowValue(this, GetYmColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetYmColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Issb_pcNull() {
-                return IsColumnNull(this, GetPcColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetPcColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setsb_pcNull() {
-                SetRowValue(this, GetPcColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetPcColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Issb_noNull() {
-                return IsColumnNull(this, GetNoColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetNoColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setsb_noNull() {
-                SetRowValue(this, GetNoColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetNoColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isdzxx_typeNull() {
-                return IsColumnNull(this, GetTypeColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetTypeColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setdzxx_typeNull() {
-                SetRowValue(this, GetTypeColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetTypeColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isdzxx_nameNull() {
-                return IsColumnNull(this, GetNameColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetNameColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setdzxx_nameNull() {
-                SetRowValue(this, GetNameColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetNameColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isdzxx_noNull() {
-                return IsColumnNull(this, GetCodeColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetCodeColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setdzxx_noNull() {
-                SetRowValue(this, GetCodeColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetCodeColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isdzxx_dateNull() {
-                return IsColumnNull(this, GetDateColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetDateColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setdzxx_dateNull() {
-                SetRowValue(this, GetDateColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetDateColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isqr_flagNull() {
-                return IsColumnNull(this, GetQrFlagColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetQrFlagColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setqr_flagNull() {
-                SetRowValue(this, GetQrFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetQrFlagColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isxx_flagNull() {
-                return IsColumnNull(this, GetXxFlagColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetXxFlagColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setxx_flagNull() {
-                SetRowValue(this, GetXxFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetXxFlagColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsnoteNull() {
-                return IsColumnNull(this, GetNoteColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetNoteColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetnoteNull() {
-                SetRowValue(this, GetNoteColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetNoteColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Issb_flagNull() {
-                return IsColumnNull(this, GetSbFlagColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetSbFlagColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setsb_flagNull() {
-                SetRowValue(this, GetSbFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetSbFlagColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Issh_flagNull() {
-                return IsColumnNull(this, GetShFlagColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetShFlagColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setsh_flagNull() {
-                SetRowValue(this, GetShFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetShFlagColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsflagNull() {
-                return IsColumnNull(this, GetFlagColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetFlagColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetflagNull() {
-                SetRowValue(this, GetFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetFlagColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isrsv_flagNull() {
-                return IsColumnNull(this, GetRsvFlagColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetRsvFlagColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setrsv_flagNull() {
-                SetRowValue(this, GetRsvFlagColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetRsvFlagColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsbsyNull() {
-                return IsColumnNull(this, GetBsyColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetBsyColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetbsyNull() {
-                SetRowValue(this, GetBsyColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetBsyColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsUpdateTimeNull() {
-                return IsColumnNull(this, GetUpdateTimeColumn(Fck6aQ4KHy));
+                return IsColumnNull(this, GetUpdateTimeColumn(tablet_xxcx_fk));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetUpdateTimeNull() {
-                SetRowValue(this, GetUpdateTimeColumn(Fck6aQ4KHy), global::System.Convert.DBNull);
+                SetRowValue(this, GetUpdateTimeColumn(tablet_xxcx_fk), global::System.Convert.DBNull);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -75,33 +75,33 @@ namespace IXTATIX.Entity {
         public delegate void t_xxcx_fkRowChangeEventHandler(object sender, t_xxcx_fkRowChangeEvent e);
 
         public partial class t_xxcx_fkDataTable : global::System.Data.TypedTableBase<t_xxcx_fkRow> {
-            private global::System.Data.DataColumn O7j6uWeJeJ;
-            private global::System.Data.DataColumn mYq6BKVDt8;
-            private global::System.Data.DataColumn qiu6S1uW77;
-            private global::System.Data.DataColumn IfC6jNbqNC;
-            private global::System.Data.DataColumn GRi6PGWuEd;
-            private global::System.Data.DataColumn XeY6bYijIY;
-            private global::System.Data.DataColumn OVU6120SCX;
-            private global::System.Data.DataColumn jTq6OPLWql;
-            private global::System.Data.DataColumn fCP6i7KiUw;
-            private global::System.Data.DataColumn d2C6gl7Fpx;
-            private global::System.Data.DataColumn Gch6d4JdK9;
-            private global::System.Data.DataColumn rV46KaJ1NI;
-            private global::System.Data.DataColumn UIG6AhT6wm;
-            private global::System.Data.DataColumn pXJ6VoUPsH;
-            private global::System.Data.DataColumn S0j6vElcTG;
-            private global::System.Data.DataColumn nft6NVMBeA;
-            private global::System.Data.DataColumn W1P6tobLuN;
+            private global::System.Data.DataColumn columnxxcx_fk_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columndzxx_type;
+            private global::System.Data.DataColumn columndzxx_name;
+            private global::System.Data.DataColumn columndzxx_no;
+            private global::System.Data.DataColumn columndzxx_date;
+            private global::System.Data.DataColumn columnqr_flag;
+            private global::System.Data.DataColumn columnxx_flag;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnrsv_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnUpdateTime;
         }
 
         public partial class t_xxcx_fkRow : global::System.Data.DataRow {
-            private t_xxcx_fkDataTable Fck6aQ4KHy;
+            private t_xxcx_fkDataTable tablet_xxcx_fk;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal t_xxcx_fkRow(global::System.Data.DataRowBuilder rb) : 
                         base(rb) {
-                this.Fck6aQ4KHy = ((t_xxcx_fkDataTable)(this.Table));
+                this.tablet_xxcx_fk = ((t_xxcx_fkDataTable)(this.Table));
             }
         }
 
