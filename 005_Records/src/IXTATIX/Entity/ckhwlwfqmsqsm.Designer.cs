@@ -75,7 +75,7 @@ namespace IXTATIX.Entity {
         public t_ckhwlwfqmsqsm_infoDataTable t_ckhwlwfqmsqsm_info {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.fm9s9m42byL;
+                return this.tablet_ckhwlwfqmsqsm_info;
             }
         }
 		
@@ -194,10 +194,10 @@ namespace IXTATIX.Entity {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void InitVars(bool initTable) {
-            this.fm9s9m42byL = ((t_ckhwlwfqmsqsm_infoDataTable)(GetTableByName(GetTables(this), GetString(348708))));
+            this.tablet_ckhwlwfqmsqsm_info = ((t_ckhwlwfqmsqsm_infoDataTable)(GetTableByName(GetTables(this), GetString(348708))));
             if ((initTable == true)) {
-                if ((this.fm9s9m42byL != null)) {
-                    InitTableVars(this.fm9s9m42byL);
+                if ((this.tablet_ckhwlwfqmsqsm_info != null)) {
+                    InitTableVars(this.tablet_ckhwlwfqmsqsm_info);
                 }
             }
         }
@@ -211,8 +211,8 @@ namespace IXTATIX.Entity {
             SetNamespace(this, GetString(348782));
             SetEnforceConstraints(this, true);
             SetSchemaSerializationMode(this, global::System.Data.SchemaSerializationMode.IncludeSchema);
-            this.fm9s9m42byL = new t_ckhwlwfqmsqsm_infoDataTable();
-            AddTable(GetTables(this), this.fm9s9m42byL);
+            this.tablet_ckhwlwfqmsqsm_info = new t_ckhwlwfqmsqsm_infoDataTable();
+            AddTable(GetTables(this), this.tablet_ckhwlwfqmsqsm_info);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -300,7 +300,7 @@ namespace IXTATIX.Entity {
                         global::System.Data.DataRowAction action) {
                 InitializeRuntime();
                 YB4V9CaWKCIKAiwZiTe6(this);
-                this.ip5s9rpwnkU = row;
+                this.eventRow = row;
                 this.eventAction = action;
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
 			public t_ckhwlwfqmsqsm_infoRow Row {
 			    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			    get {
-			        return this.ip5s9rpwnkU;
+			        return this.eventRow;
 				}
 			}
 			

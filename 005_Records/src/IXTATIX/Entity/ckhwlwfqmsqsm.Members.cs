@@ -4,7 +4,7 @@ namespace IXTATIX.Entity {
     
     
     public partial class ckhwlwfqmsqsm {
-        private t_ckhwlwfqmsqsm_infoDataTable fm9s9m42byL;
+        private t_ckhwlwfqmsqsm_infoDataTable tablet_ckhwlwfqmsqsm_info;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void n8iwYgasnqPJsDwxGhhV(object instance) {
@@ -23,7 +23,7 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_ckhwlwfqmsqsm_infoRowChangeEvent {
-            private t_ckhwlwfqmsqsm_infoRow ip5s9rpwnkU;
+            private t_ckhwlwfqmsqsm_infoRow eventRow;
         }
 
         [global::System.Serializable()]

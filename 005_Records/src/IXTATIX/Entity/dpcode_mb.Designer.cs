@@ -75,7 +75,7 @@ namespace IXTATIX.Entity {
         public t_dpcode_infoDataTable t_dpcode_info {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.f66M2VRcLF;
+                return this.tablet_dpcode_info;
             }
         }
 
@@ -197,12 +197,12 @@ namespace IXTATIX.Entity {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void InitVars(bool initTable) {
-            this.f66M2VRcLF = ((t_dpcode_infoDataTable)(GetTableByName(GetTables(this), GetString(105110))));
+            this.tablet_dpcode_info = ((t_dpcode_infoDataTable)(GetTableByName(GetTables(this), GetString(105110))));
             if ((initTable == true))
             {
-                if ((this.f66M2VRcLF != null))
+                if ((this.tablet_dpcode_info != null))
                 {
-                    InitTableVars(this.f66M2VRcLF);
+                    InitTableVars(this.tablet_dpcode_info);
                 }
             }
         }
@@ -216,8 +216,8 @@ namespace IXTATIX.Entity {
             SetNamespace(this, GetString(211408));
             SetEnforceConstraints(this, true);
             SetSchemaMode(this, global::System.Data.SchemaSerializationMode.IncludeSchema);
-            this.f66M2VRcLF = new t_dpcode_infoDataTable();
-            AddTable(GetTables(this), this.f66M2VRcLF);
+            this.tablet_dpcode_info = new t_dpcode_infoDataTable();
+            AddTable(GetTables(this), this.tablet_dpcode_info);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -605,7 +605,7 @@ namespace IXTATIX.Entity {
             public t_dpcode_infoRowChangeEvent(t_dpcode_infoRow row, global::System.Data.DataRowAction action) {
                 InitializeRuntime();
                 A8vnPpCio2EFq2Qg2ttR(this);
-                G8uMlMRK7W = row;
+                eventRow = row;
                 eventAction = action;
             }
 
@@ -614,7 +614,7 @@ namespace IXTATIX.Entity {
             public t_dpcode_infoRow Row {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return G8uMlMRK7W;
+                    return eventRow;
                 }
             }
 

@@ -4,7 +4,7 @@ namespace IXTATIX.Entity {
     
     
     public partial class dpcode_mb {
-        private t_dpcode_infoDataTable f66M2VRcLF;
+        private t_dpcode_infoDataTable tablet_dpcode_info;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void rRsfwNCZnjUsOX7wZq5a(object instance) {
@@ -23,7 +23,7 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_dpcode_infoRowChangeEvent {
-            private t_dpcode_infoRow G8uMlMRK7W;
+            private t_dpcode_infoRow eventRow;
         }
 
         [global::System.Serializable()]

@@ -449,7 +449,7 @@ namespace IXTATIX.Entity {
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            private static string FamjIXYSD4BudQHPefN8(int id) {
+            private static string GetResourceString(int id) {
                 return global::HiddenStrings.ObfuscatorRuntime.Text(id);
             }
         }
