@@ -374,34 +374,34 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[(string)GetResourceString(25878)];
-                this.column2 = base.Columns[(string)GetResourceString(16074)];
-                this.column3 = base.Columns[(string)GetResourceString(4044)];
-                this.column4 = base.Columns[(string)GetResourceString(423646)];
-                this.column5 = base.Columns[(string)GetResourceString(188)];
-                this.column6 = base.Columns[(string)GetResourceString(222)];
-                this.column7 = base.Columns[(string)GetResourceString(238)];
-                this.column8 = base.Columns[(string)GetResourceString(4254)];
-                this.column9 = base.Columns[(string)GetResourceString(47616)];
-                this.column10 = base.Columns[(string)GetResourceString(17906)];
-                this.column11 = base.Columns[(string)GetResourceString(47638)];
-                this.column12 = base.Columns[(string)GetResourceString(13400)];
-                this.column13 = base.Columns[(string)GetResourceString(423668)];
-                this.column14 = base.Columns[(string)GetResourceString(423680)];
-                this.column15 = base.Columns[(string)GetResourceString(423702)];
-                this.column16 = base.Columns[(string)GetResourceString(4550)];
-                this.column17 = base.Columns[(string)GetResourceString(466)];
-                this.column18 = base.Columns[(string)GetResourceString(4578)];
-                this.column19 = base.Columns[(string)GetResourceString(4596)];
-                this.column20 = base.Columns[(string)GetResourceString(18030)];
-                this.column21 = base.Columns[(string)GetResourceString(26892)];
-                this.column22 = base.Columns[(string)GetResourceString(26910)];
-                this.column23 = base.Columns[(string)GetResourceString(230544)];
-                this.column24 = base.Columns[(string)GetResourceString(230560)];
-                this.column25 = base.Columns[(string)GetResourceString(26960)];
-                this.column26 = base.Columns[(string)GetResourceString(4640)];
-                this.column27 = base.Columns[(string)GetResourceString(26982)];
-                this.column28 = base.Columns[(string)GetResourceString(478)];
+                this.column1 = base.Columns[GetResourceString(25878)];
+                this.column2 = base.Columns[GetResourceString(16074)];
+                this.column3 = base.Columns[GetResourceString(4044)];
+                this.column4 = base.Columns[GetResourceString(423646)];
+                this.column5 = base.Columns[GetResourceString(188)];
+                this.column6 = base.Columns[GetResourceString(222)];
+                this.column7 = base.Columns[GetResourceString(238)];
+                this.column8 = base.Columns[GetResourceString(4254)];
+                this.column9 = base.Columns[GetResourceString(47616)];
+                this.column10 = base.Columns[GetResourceString(17906)];
+                this.column11 = base.Columns[GetResourceString(47638)];
+                this.column12 = base.Columns[GetResourceString(13400)];
+                this.column13 = base.Columns[GetResourceString(423668)];
+                this.column14 = base.Columns[GetResourceString(423680)];
+                this.column15 = base.Columns[GetResourceString(423702)];
+                this.column16 = base.Columns[GetResourceString(4550)];
+                this.column17 = base.Columns[GetResourceString(466)];
+                this.column18 = base.Columns[GetResourceString(4578)];
+                this.column19 = base.Columns[GetResourceString(4596)];
+                this.column20 = base.Columns[GetResourceString(18030)];
+                this.column21 = base.Columns[GetResourceString(26892)];
+                this.column22 = base.Columns[GetResourceString(26910)];
+                this.column23 = base.Columns[GetResourceString(230544)];
+                this.column24 = base.Columns[GetResourceString(230560)];
+                this.column25 = base.Columns[GetResourceString(26960)];
+                this.column26 = base.Columns[GetResourceString(4640)];
+                this.column27 = base.Columns[GetResourceString(26982)];
+                this.column28 = base.Columns[GetResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

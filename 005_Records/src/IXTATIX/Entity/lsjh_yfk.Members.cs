@@ -392,36 +392,36 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[((string)(GetResourceString(21088)))];
-                this.column02 = base.Columns[((string)(GetResourceString(17772)))];
-                this.column03 = base.Columns[((string)(GetResourceString(16074)))];
-                this.column04 = base.Columns[((string)(GetResourceString(16088)))];
-                this.column05 = base.Columns[((string)(GetResourceString(4044)))];
-                this.column06 = base.Columns[((string)(GetResourceString(13316)))];
-                this.column07 = base.Columns[((string)(GetResourceString(13356)))];
-                this.column08 = base.Columns[((string)(GetResourceString(13370)))];
-                this.column09 = base.Columns[((string)(GetResourceString(4216)))];
-                this.column10 = base.Columns[((string)(GetResourceString(17870)))];
-                this.column11 = base.Columns[((string)(GetResourceString(17890)))];
-                this.column12 = base.Columns[((string)(GetResourceString(188)))];
-                this.column13 = base.Columns[((string)(GetResourceString(222)))];
-                this.column14 = base.Columns[((string)(GetResourceString(17906)))];
-                this.column15 = base.Columns[((string)(GetResourceString(13392)))];
-                this.column16 = base.Columns[((string)(GetResourceString(13400)))];
-                this.column17 = base.Columns[((string)(GetResourceString(4280)))];
-                this.column18 = base.Columns[((string)(GetResourceString(4264)))];
-                this.column19 = base.Columns[((string)(GetResourceString(4550)))];
-                this.column20 = base.Columns[((string)(GetResourceString(17976)))];
-                this.column21 = base.Columns[((string)(GetResourceString(17994)))];
-                this.column22 = base.Columns[((string)(GetResourceString(4614)))];
-                this.column23 = base.Columns[((string)(GetResourceString(466)))];
-                this.column24 = base.Columns[((string)(GetResourceString(4578)))];
-                this.column25 = base.Columns[((string)(GetResourceString(18012)))];
-                this.column26 = base.Columns[((string)(GetResourceString(4596)))];
-                this.column27 = base.Columns[((string)(GetResourceString(18030)))];
-                this.column28 = base.Columns[((string)(GetResourceString(4630)))];
-                this.column29 = base.Columns[((string)(GetResourceString(4640)))];
-                this.column30 = base.Columns[((string)(GetResourceString(478)))];
+                this.columnId = base.Columns[GetResourceString(21088)];
+                this.column02 = base.Columns[GetResourceString(17772)];
+                this.column03 = base.Columns[GetResourceString(16074)];
+                this.column04 = base.Columns[GetResourceString(16088)];
+                this.column05 = base.Columns[GetResourceString(4044)];
+                this.column06 = base.Columns[GetResourceString(13316)];
+                this.column07 = base.Columns[GetResourceString(13356)];
+                this.column08 = base.Columns[GetResourceString(13370)];
+                this.column09 = base.Columns[GetResourceString(4216)];
+                this.column10 = base.Columns[GetResourceString(17870)];
+                this.column11 = base.Columns[GetResourceString(17890)];
+                this.column12 = base.Columns[GetResourceString(188)];
+                this.column13 = base.Columns[GetResourceString(222)];
+                this.column14 = base.Columns[GetResourceString(17906)];
+                this.column15 = base.Columns[GetResourceString(13392)];
+                this.column16 = base.Columns[GetResourceString(13400)];
+                this.column17 = base.Columns[GetResourceString(4280)];
+                this.column18 = base.Columns[GetResourceString(4264)];
+                this.column19 = base.Columns[GetResourceString(4550)];
+                this.column20 = base.Columns[GetResourceString(17976)];
+                this.column21 = base.Columns[GetResourceString(17994)];
+                this.column22 = base.Columns[GetResourceString(4614)];
+                this.column23 = base.Columns[GetResourceString(466)];
+                this.column24 = base.Columns[GetResourceString(4578)];
+                this.column25 = base.Columns[GetResourceString(18012)];
+                this.column26 = base.Columns[GetResourceString(4596)];
+                this.column27 = base.Columns[GetResourceString(18030)];
+                this.column28 = base.Columns[GetResourceString(4630)];
+                this.column29 = base.Columns[GetResourceString(4640)];
+                this.column30 = base.Columns[GetResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -107,7 +107,7 @@ namespace IXTATIX.Entity {
                 this.column2.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17956);
                 this.column2.MaxLength = 10;
                 this.column3.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17972);
-                this.column3.DefaultValue = ((string)(global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17984)));
+                this.column3.DefaultValue = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17984);
                 this.column3.MaxLength = 1;
                 this.column4.Caption = global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17990);
                 this.column4.MaxLength = 50;

@@ -407,36 +407,36 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column01 = base.Columns[((string)(LookupString(381966)))];
-                this.column02 = base.Columns[((string)(LookupString(156)))];
-                this.column03 = base.Columns[((string)(LookupString(170)))];
-                this.column04 = base.Columns[((string)(LookupString(381988)))];
-                this.column05 = base.Columns[((string)(LookupString(382010)))];
-                this.column06 = base.Columns[((string)(LookupString(100168)))];
-                this.column07 = base.Columns[((string)(LookupString(382028)))];
-                this.column08 = base.Columns[((string)(LookupString(97752)))];
-                this.column09 = base.Columns[((string)(LookupString(31900)))];
-                this.column10 = base.Columns[((string)(LookupString(400)))];
-                this.column11 = base.Columns[((string)(LookupString(24824)))];
-                this.column12 = base.Columns[((string)(LookupString(24834)))];
-                this.column13 = base.Columns[((string)(LookupString(546)))];
-                this.column14 = base.Columns[((string)(LookupString(97770)))];
-                this.column15 = base.Columns[((string)(LookupString(582)))];
-                this.column16 = base.Columns[((string)(LookupString(382048)))];
-                this.column17 = base.Columns[((string)(LookupString(6638)))];
-                this.column18 = base.Columns[((string)(LookupString(6658)))];
-                this.column19 = base.Columns[((string)(LookupString(382066)))];
-                this.column20 = base.Columns[((string)(LookupString(382082)))];
-                this.column21 = base.Columns[((string)(LookupString(382094)))];
-                this.column22 = base.Columns[((string)(LookupString(766)))];
-                this.column23 = base.Columns[((string)(LookupString(97794)))];
-                this.column24 = base.Columns[((string)(LookupString(97812)))];
-                this.column25 = base.Columns[((string)(LookupString(730)))];
-                this.column26 = base.Columns[((string)(LookupString(748)))];
-                this.column27 = base.Columns[((string)(LookupString(778)))];
-                this.column28 = base.Columns[((string)(LookupString(6670)))];
-                this.column29 = base.Columns[((string)(LookupString(13468)))];
-                this.column30 = base.Columns[((string)(LookupString(790)))];
+                this.column01 = base.Columns[LookupString(381966)];
+                this.column02 = base.Columns[LookupString(156)];
+                this.column03 = base.Columns[LookupString(170)];
+                this.column04 = base.Columns[LookupString(381988)];
+                this.column05 = base.Columns[LookupString(382010)];
+                this.column06 = base.Columns[LookupString(100168)];
+                this.column07 = base.Columns[LookupString(382028)];
+                this.column08 = base.Columns[LookupString(97752)];
+                this.column09 = base.Columns[LookupString(31900)];
+                this.column10 = base.Columns[LookupString(400)];
+                this.column11 = base.Columns[LookupString(24824)];
+                this.column12 = base.Columns[LookupString(24834)];
+                this.column13 = base.Columns[LookupString(546)];
+                this.column14 = base.Columns[LookupString(97770)];
+                this.column15 = base.Columns[LookupString(582)];
+                this.column16 = base.Columns[LookupString(382048)];
+                this.column17 = base.Columns[LookupString(6638)];
+                this.column18 = base.Columns[LookupString(6658)];
+                this.column19 = base.Columns[LookupString(382066)];
+                this.column20 = base.Columns[LookupString(382082)];
+                this.column21 = base.Columns[LookupString(382094)];
+                this.column22 = base.Columns[LookupString(766)];
+                this.column23 = base.Columns[LookupString(97794)];
+                this.column24 = base.Columns[LookupString(97812)];
+                this.column25 = base.Columns[LookupString(730)];
+                this.column26 = base.Columns[LookupString(748)];
+                this.column27 = base.Columns[LookupString(778)];
+                this.column28 = base.Columns[LookupString(6670)];
+                this.column29 = base.Columns[LookupString(13468)];
+                this.column30 = base.Columns[LookupString(790)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
