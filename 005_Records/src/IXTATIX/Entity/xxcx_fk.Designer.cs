@@ -22,27 +22,27 @@ namespace IXTATIX.Entity {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public t_xxcx_fkDataTable() {
                 this.TableName = StringResources.StringTable.GetString(186338);
-                BeginTableInit((object)this);
+                BeginTableInit(this);
                 this.InitClass();
-                EndTableInit((object)this);
+                EndTableInit(this);
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal t_xxcx_fkDataTable(global::System.Data.DataTable table) {
-                this.TableName = ((string)(GetTableName((object)table)));
-                if ((GetCaseSensitive((object)table) != GetDataSetCaseSensitive(GetDataSet((object)table)))) {
-                    SetCaseSensitive((object)this,(bool) GetCaseSensitive((object)table));
+                this.TableName = ((string)(GetTableName(table)));
+                if ((GetCaseSensitive(table) != GetDataSetCaseSensitive(GetDataSet(table)))) {
+                    SetCaseSensitive(this, GetCaseSensitive(table));
                 }
-                if ((IsNotEqual((object)(GetLocale((object)table).ToString()),(object) (GetDataSetLocale((object)GetDataSet((object)table)).ToString())))) {
-                    SetLocale((object)this,(object) GetLocale((object)table));
+                if ((IsNotEqual(GetLocale(table).ToString(), GetDataSetLocale(GetDataSet(table)).ToString()))) {
+                    SetLocale(this, GetLocale(table));
                 }
-                if ((IsNotEqual(GetNamespace((object)table),(object) GetDataSetNamespace((object)GetDataSet((object)table))))) {
-                    SetNamespace((object)this,(object) GetNamespace((object)table));
+                if ((IsNotEqual(GetNamespace(table), GetDataSetNamespace(GetDataSet(table))))) {
+                    SetNamespace(this, GetNamespace(table));
                 }
-                SetPrefix((object)this,(object) GetPrefix((object)table));
-                SetMinimumCapacity((object)this,(int) GetMinimumCapacity((object)table));
+                SetPrefix(this, GetPrefix(table));
+                SetMinimumCapacity(this, GetMinimumCapacity(table));
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -212,7 +212,7 @@ namespace IXTATIX.Entity {
             public int Count {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return GetRowCount((object)GetRows((object)this));
+                    return GetRowCount(GetRows(this));
                 }
             }
             
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             public t_xxcx_fkRow this[int index] {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((t_xxcx_fkRow)(GetRowAt((object)GetRows((object)this),(int) index)));
+                    return ((t_xxcx_fkRow)(GetRowAt(GetRows(this), index)));
                 }
             }
             
@@ -241,14 +241,14 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Addt_xxcx_fkRow(t_xxcx_fkRow row) {
-                AddRowToCollection((object)GetRows((object)this),(object) row);
+                AddRowToCollection(GetRows(this), row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public t_xxcx_fkRow Addt_xxcx_fkRow(string xxcx_fk_ID, string sb_ym, string sb_pc, string sb_no, string dzxx_type, string dzxx_name, string dzxx_no, System.DateTime dzxx_date, string qr_flag, string xx_flag, string note, string sb_flag, string sh_flag, string flag, string rsv_flag, string bsy, string UpdateTime) {
-                t_xxcx_fkRow rowt_xxcx_fkRow = ((t_xxcx_fkRow)(NewRowFromTable((object)this)));
+                t_xxcx_fkRow rowt_xxcx_fkRow = ((t_xxcx_fkRow)(NewRowFromTable(this)));
                 object[] columnValuesArray = new object[] {
                         xxcx_fk_ID,
                         sb_ym,
@@ -267,8 +267,8 @@ namespace IXTATIX.Entity {
                         rsv_flag,
                         bsy,
                         UpdateTime};
-                SetItemArray((object)rowt_xxcx_fkRow,(object) columnValuesArray);
-                AddRowToCollection((object)GetRows((object)this),(object) rowt_xxcx_fkRow);
+                SetItemArray(rowt_xxcx_fkRow, columnValuesArray);
+                AddRowToCollection(GetRows(this), rowt_xxcx_fkRow);
                 return rowt_xxcx_fkRow;
             }
             
@@ -276,7 +276,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public t_xxcx_fkRow FindByxxcx_fk_ID(string xxcx_fk_ID) {
-                return ((t_xxcx_fkRow)(FindRow((object)GetRows((object)this),(object[])(new object[] {
+                return ((t_xxcx_fkRow)(FindRow(GetRows(this),(object[])(new object[] {
                             xxcx_fk_ID}))));
             }
             
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override global::System.Data.DataTable Clone() {
                 t_xxcx_fkDataTable cln = ((t_xxcx_fkDataTable)(base.Clone()));
-                InitAfterClone((object)cln);
+                InitAfterClone(cln);
                 return cln;
             }
             
@@ -300,23 +300,23 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
-                this.columnxxcx_fk_ID = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186442))));
-                this.columnsb_ym = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(150))));
-                this.columnsb_pc = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(41630))));
-                this.columnsb_no = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(164))));
-                this.columndzxx_type = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186466))));
-                this.columndzxx_name = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186488))));
-                this.columndzxx_no = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186510))));
-                this.columndzxx_date = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186528))));
-                this.columnqr_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186550))));
-                this.columnxx_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186568))));
-                this.columnnote = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(760))));
-                this.columnsb_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(724))));
-                this.columnsh_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(742))));
-                this.columnflag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(772))));
-                this.columnrsv_flag = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(186586))));
-                this.columnbsy = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(14376))));
-                this.columnUpdateTime = ((global::System.Data.DataColumn)(GetColumnByName((object)GetColumns((object)this),(object) StringResources.StringTable.GetString(784))));
+                this.columnxxcx_fk_ID = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(186442))));
+                this.columnsb_ym = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(150))));
+                this.columnsb_pc = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(41630))));
+                this.columnsb_no = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(164))));
+                this.columndzxx_type = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(186466))));
+                this.columndzxx_name = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(186488))));
+                this.columndzxx_no = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(186510))));
+                this.columndzxx_date = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(186528))));
+                this.columnqr_flag = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(186550))));
+                this.columnxx_flag = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(186568))));
+                this.columnnote = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(760))));
+                this.columnsb_flag = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(724))));
+                this.columnsh_flag = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(742))));
+                this.columnflag = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(772))));
+                this.columnrsv_flag = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(186586))));
+                this.columnbsy = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(14376))));
+                this.columnUpdateTime = ((global::System.Data.DataColumn)(GetColumnByName(GetColumns(this), StringResources.StringTable.GetString(784))));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -324,84 +324,84 @@ namespace IXTATIX.Entity {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
                 this.columnxxcx_fk_ID = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186442), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnxxcx_fk_ID);
+                AddColumn(GetColumns(this), this.columnxxcx_fk_ID);
                 this.columnsb_ym = new global::System.Data.DataColumn(StringResources.StringTable.GetString(150), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnsb_ym);
+                AddColumn(GetColumns(this), this.columnsb_ym);
                 this.columnsb_pc = new global::System.Data.DataColumn(StringResources.StringTable.GetString(41630), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnsb_pc);
+                AddColumn(GetColumns(this), this.columnsb_pc);
                 this.columnsb_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnsb_no);
+                AddColumn(GetColumns(this), this.columnsb_no);
                 this.columndzxx_type = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186466), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columndzxx_type);
+                AddColumn(GetColumns(this), this.columndzxx_type);
                 this.columndzxx_name = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186488), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columndzxx_name);
+                AddColumn(GetColumns(this), this.columndzxx_name);
                 this.columndzxx_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186510), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columndzxx_no);
+                AddColumn(GetColumns(this), this.columndzxx_no);
                 this.columndzxx_date = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186528), GetTypeFromHandle(typeof(global::System.DateTime).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columndzxx_date);
+                AddColumn(GetColumns(this), this.columndzxx_date);
                 this.columnqr_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186550), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnqr_flag);
+                AddColumn(GetColumns(this), this.columnqr_flag);
                 this.columnxx_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186568), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnxx_flag);
+                AddColumn(GetColumns(this), this.columnxx_flag);
                 this.columnnote = new global::System.Data.DataColumn(StringResources.StringTable.GetString(760), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnnote);
+                AddColumn(GetColumns(this), this.columnnote);
                 this.columnsb_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(724), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnsb_flag);
+                AddColumn(GetColumns(this), this.columnsb_flag);
                 this.columnsh_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(742), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnsh_flag);
+                AddColumn(GetColumns(this), this.columnsh_flag);
                 this.columnflag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(772), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnflag);
+                AddColumn(GetColumns(this), this.columnflag);
                 this.columnrsv_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(186586), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnrsv_flag);
+                AddColumn(GetColumns(this), this.columnrsv_flag);
                 this.columnbsy = new global::System.Data.DataColumn(StringResources.StringTable.GetString(14376), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnbsy);
+                AddColumn(GetColumns(this), this.columnbsy);
                 this.columnUpdateTime = new global::System.Data.DataColumn(StringResources.StringTable.GetString(784), GetTypeFromHandle(typeof(string).TypeHandle), null, global::System.Data.MappingType.Element);
-                AddColumn((object)GetColumns((object)this),(object) this.columnUpdateTime);
+                AddColumn(GetColumns(this), this.columnUpdateTime);
                 global::System.Data.DataColumn[] keyColumns = new global::System.Data.DataColumn[] {
                         this.columnxxcx_fk_ID};
-                AddConstraint((object)GetConstraints((object)this),(object) new global::System.Data.UniqueConstraint(StringResources.StringTable.GetString(808), (global::System.Data.DataColumn[])(keyColumns), true));
+                AddConstraint(GetConstraints(this), new global::System.Data.UniqueConstraint(StringResources.StringTable.GetString(808), (global::System.Data.DataColumn[])(keyColumns), true));
                 columnxxcx_fk_ID.AllowDBNull = false;
                 columnxxcx_fk_ID.Unique = true;
-                SetCaption((object)columnxxcx_fk_ID, StringResources.StringTable.GetString(186606));
-                SetMaxLength((object)columnxxcx_fk_ID, int.MaxValue);
-                SetMaxLength((object)columnsb_ym, 6);
-                SetCaption((object)columnsb_ym, StringResources.StringTable.GetString(854));
-                SetCaption((object)columnsb_pc, StringResources.StringTable.GetString(186624));
-                SetMaxLength((object)columnsb_pc, 2);
-                SetMaxLength((object)columnsb_no, 4);
-                SetCaption((object)columnsb_no, StringResources.StringTable.GetString(186642));
-                SetMaxLength((object)columndzxx_type, 10);
-                SetCaption((object)columndzxx_type, StringResources.StringTable.GetString(186654));
-                SetMaxLength((object)columndzxx_name, 20);
-                SetCaption((object)columndzxx_name, StringResources.StringTable.GetString(186670));
-                SetCaption((object)columndzxx_no, StringResources.StringTable.GetString(186690));
-                SetMaxLength((object)columndzxx_no, 50);
-                SetCaption((object)columndzxx_date, StringResources.StringTable.GetString(186702));
-                SetCaption((object)columnqr_flag, StringResources.StringTable.GetString(186724));
-                SetMaxLength((object)columnqr_flag, 1);
-                SetCaption((object)columnxx_flag, StringResources.StringTable.GetString(186744));
-                SetMaxLength((object)columnxx_flag, 1);
-                SetCaption((object)columnnote, StringResources.StringTable.GetString(16902));
-                SetMaxLength((object)columnnote, 200);
-                SetCaption((object)columnsb_flag, StringResources.StringTable.GetString(1550));
-                SetMaxLength((object)columnsb_flag, 1);
-                SetCaption((object)columnsh_flag, StringResources.StringTable.GetString(14726));
-                SetMaxLength((object)columnsh_flag, 1);
-                SetMaxLength((object)columnflag, 1);
-                SetCaption((object)columnflag, StringResources.StringTable.GetString(14740));
-                SetCaption((object)columnrsv_flag, StringResources.StringTable.GetString(186762));
-                SetMaxLength((object)columnrsv_flag, 1);
-                SetCaption((object)columnbsy, StringResources.StringTable.GetString(32658));
-                SetMaxLength((object)columnbsy, 75);
-                SetCaption((object)columnUpdateTime, StringResources.StringTable.GetString(1602));
-                SetMaxLength((object)columnUpdateTime, 20);
+                SetCaption(columnxxcx_fk_ID, StringResources.StringTable.GetString(186606));
+                SetMaxLength(columnxxcx_fk_ID, int.MaxValue);
+                SetMaxLength(columnsb_ym, 6);
+                SetCaption(columnsb_ym, StringResources.StringTable.GetString(854));
+                SetCaption(columnsb_pc, StringResources.StringTable.GetString(186624));
+                SetMaxLength(columnsb_pc, 2);
+                SetMaxLength(columnsb_no, 4);
+                SetCaption(columnsb_no, StringResources.StringTable.GetString(186642));
+                SetMaxLength(columndzxx_type, 10);
+                SetCaption(columndzxx_type, StringResources.StringTable.GetString(186654));
+                SetMaxLength(columndzxx_name, 20);
+                SetCaption(columndzxx_name, StringResources.StringTable.GetString(186670));
+                SetCaption(columndzxx_no, StringResources.StringTable.GetString(186690));
+                SetMaxLength(columndzxx_no, 50);
+                SetCaption(columndzxx_date, StringResources.StringTable.GetString(186702));
+                SetCaption(columnqr_flag, StringResources.StringTable.GetString(186724));
+                SetMaxLength(columnqr_flag, 1);
+                SetCaption(columnxx_flag, StringResources.StringTable.GetString(186744));
+                SetMaxLength(columnxx_flag, 1);
+                SetCaption(columnnote, StringResources.StringTable.GetString(16902));
+                SetMaxLength(columnnote, 200);
+                SetCaption(columnsb_flag, StringResources.StringTable.GetString(1550));
+                SetMaxLength(columnsb_flag, 1);
+                SetCaption(columnsh_flag, StringResources.StringTable.GetString(14726));
+                SetMaxLength(columnsh_flag, 1);
+                SetMaxLength(columnflag, 1);
+                SetCaption(columnflag, StringResources.StringTable.GetString(14740));
+                SetCaption(columnrsv_flag, StringResources.StringTable.GetString(186762));
+                SetMaxLength(columnrsv_flag, 1);
+                SetCaption(columnbsy, StringResources.StringTable.GetString(32658));
+                SetMaxLength(columnbsy, 75);
+                SetCaption(columnUpdateTime, StringResources.StringTable.GetString(1602));
+                SetMaxLength(columnUpdateTime, 20);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public t_xxcx_fkRow Newt_xxcx_fkRow() {
-                return ((t_xxcx_fkRow)(NewRowFromTable((object)this)));
+                return ((t_xxcx_fkRow)(NewRowFromTable(this)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -424,7 +424,7 @@ namespace IXTATIX.Entity {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.t_xxcx_fkRowChanged != null)) {
-                    InvokeRowChangeHandler((object)this.t_xxcx_fkRowChanged,(object) this,(object) new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow((object)e))), GetEventAction((object)e)));
+                    InvokeRowChangeHandler(this.t_xxcx_fkRowChanged, this, new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow(e))), GetEventAction(e)));
                 }
             }
             
@@ -434,7 +434,7 @@ namespace IXTATIX.Entity {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.t_xxcx_fkRowChanging != null)) {
-                    InvokeRowChangeHandler((object)this.t_xxcx_fkRowChanging,(object) this,(object) new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow((object)e))), GetEventAction((object)e)));
+                    InvokeRowChangeHandler(this.t_xxcx_fkRowChanging, this, new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow(e))), GetEventAction(e)));
                 }
             }
             
@@ -444,7 +444,7 @@ namespace IXTATIX.Entity {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.t_xxcx_fkRowDeleted != null)) {
-                    InvokeRowChangeHandler((object)this.t_xxcx_fkRowDeleted,(object) this,(object) new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow((object)e))), GetEventAction((object)e)));
+                    InvokeRowChangeHandler(this.t_xxcx_fkRowDeleted, this, new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow(e))), GetEventAction(e)));
                 }
             }
             
@@ -454,7 +454,7 @@ namespace IXTATIX.Entity {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.t_xxcx_fkRowDeleting != null)) {
-                    InvokeRowChangeHandler((object)this.t_xxcx_fkRowDeleting,(object) this,(object) new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow((object)e))), GetEventAction((object)e)));
+                    InvokeRowChangeHandler(this.t_xxcx_fkRowDeleting, this, new t_xxcx_fkRowChangeEvent(((t_xxcx_fkRow)(GetEventRow(e))), GetEventAction(e)));
                 }
             }
             
@@ -462,7 +462,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Removet_xxcx_fkRow(t_xxcx_fkRow row) {
-                RemoveRowFromCollection((object)GetRows((object)this),(object) row);
+                RemoveRowFromCollection(GetRows(this), row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -677,7 +677,7 @@ namespace IXTATIX.Entity {
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static void InvokeRowChangeHandler(object e, object o, object t) {
-                ((t_xxcx_fkRowChangeEventHandler)(e)).Invoke(((object)(o)), ((t_xxcx_fkRowChangeEvent)(t)));
+                ((t_xxcx_fkRowChangeEventHandler)(e)).Invoke(o, ((t_xxcx_fkRowChangeEvent)(t)));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static void RemoveRowFromCollection(object e, object o) {
