@@ -72,39 +72,39 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_bbgd_fkDataTable : global::System.Data.TypedTableBase<t_bbgd_fkRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnDate;
-            private global::System.Data.DataColumn columnText4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnText7;
-            private global::System.Data.DataColumn columnText8;
-            private global::System.Data.DataColumn columnText9;
-            private global::System.Data.DataColumn columnText10;
-            private global::System.Data.DataColumn columnText11;
-            private global::System.Data.DataColumn columnText12;
-            private global::System.Data.DataColumn columnText13;
-            private global::System.Data.DataColumn columnText14;
-            private global::System.Data.DataColumn columnText15;
-            private global::System.Data.DataColumn columnText16;
-            private global::System.Data.DataColumn columnText17;
-            private global::System.Data.DataColumn columnText18;
-            private global::System.Data.DataColumn columnText19;
-            private global::System.Data.DataColumn columnText20;
-            private global::System.Data.DataColumn columnAmount1;
-            private global::System.Data.DataColumn columnAmount2;
-            private global::System.Data.DataColumn columnText21;
-            private global::System.Data.DataColumn columnText22;
-            private global::System.Data.DataColumn columnText23;
-            private global::System.Data.DataColumn columnText24;
-            private global::System.Data.DataColumn columnText25;
-            private global::System.Data.DataColumn columnText26;
-            private global::System.Data.DataColumn columnText27;
-            private global::System.Data.DataColumn columnText28;
-            private global::System.Data.DataColumn columnText29;
+            private global::System.Data.DataColumn columnbbgd_fk_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnhgcode_ID;
+            private global::System.Data.DataColumn columnhgDm;
+            private global::System.Data.DataColumn columnhgcode;
+            private global::System.Data.DataColumn columnhgname;
+            private global::System.Data.DataColumn columnreason;
+            private global::System.Data.DataColumn columnbgd_bh;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columnyd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columntdcode_ID;
+            private global::System.Data.DataColumn columntdcode;
+            private global::System.Data.DataColumn columntdname;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnhgcmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnycj_no;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columndzsbh;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -119,7 +119,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bbgd_fk_IDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columnbbgd_fk_ID;
                 }
             }
 
@@ -127,7 +127,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnText1;
+                    return this.columnss_ym;
                 }
             }
 
@@ -135,7 +135,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnsb_no;
                 }
             }
 
@@ -143,7 +143,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnno;
                 }
             }
 
@@ -151,7 +151,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columnDate;
+                    return this.columnlj_date;
                 }
             }
 
@@ -159,7 +159,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcode_IDColumn {
                 get {
-                    return this.columnText4;
+                    return this.columnhgcode_ID;
                 }
             }
 
@@ -167,7 +167,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgDmColumn {
                 get {
-                    return this.columnText5;
+                    return this.columnhgDm;
                 }
             }
 
@@ -175,7 +175,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcodeColumn {
                 get {
-                    return this.columnText6;
+                    return this.columnhgcode;
                 }
             }
 
@@ -183,7 +183,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgnameColumn {
                 get {
-                    return this.columnText7;
+                    return this.columnhgname;
                 }
             }
 
@@ -191,7 +191,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn reasonColumn {
                 get {
-                    return this.columnText8;
+                    return this.columnreason;
                 }
             }
 
@@ -199,7 +199,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_bhColumn {
                 get {
-                    return this.columnText9;
+                    return this.columnbgd_bh;
                 }
             }
 
@@ -207,7 +207,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.columnText10;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yd_noColumn {
                 get {
-                    return this.columnText11;
+                    return this.columnyd_no;
                 }
             }
 
@@ -223,7 +223,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnText12;
+                    return this.columninv_no;
                 }
             }
 
@@ -231,7 +231,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdcode_IDColumn {
                 get {
-                    return this.columnText13;
+                    return this.columntdcode_ID;
                 }
             }
 
@@ -239,7 +239,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdcodeColumn {
                 get {
-                    return this.columnText14;
+                    return this.columntdcode;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdnameColumn {
                 get {
-                    return this.columnText15;
+                    return this.columntdname;
                 }
             }
 
@@ -255,7 +255,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.columnText16;
+                    return this.columnitem_no;
                 }
             }
 
@@ -263,7 +263,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnText17;
+                    return this.columncmcode;
                 }
             }
 
@@ -271,7 +271,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnText18;
+                    return this.columncmname;
                 }
             }
 
@@ -279,7 +279,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcmnameColumn {
                 get {
-                    return this.columnText19;
+                    return this.columnhgcmname;
                 }
             }
 
@@ -287,7 +287,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnText20;
+                    return this.columncmunit;
                 }
             }
 
@@ -295,7 +295,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnAmount1;
+                    return this.columnqnt;
                 }
             }
 
@@ -303,7 +303,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.columnAmount2;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -311,7 +311,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText21;
+                    return this.columnnote;
                 }
             }
 
@@ -319,7 +319,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycj_noColumn {
                 get {
-                    return this.columnText22;
+                    return this.columnycj_no;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnText23;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -335,7 +335,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnText24;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -343,7 +343,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnText25;
+                    return this.columnflag;
                 }
             }
 
@@ -351,7 +351,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzsbhColumn {
                 get {
-                    return this.columnText26;
+                    return this.columndzsbh;
                 }
             }
 
@@ -359,7 +359,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnText27;
+                    return this.columnAddTime;
                 }
             }
 
@@ -367,7 +367,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText28;
+                    return this.columnbsy;
                 }
             }
 
@@ -375,7 +375,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText29;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -419,39 +419,39 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[global::ResourceStrings.StringTable.GetString(663442)];
-                this.columnText1 = base.Columns[global::ResourceStrings.StringTable.GetString(20660)];
-                this.columnText2 = base.Columns[global::ResourceStrings.StringTable.GetString(164)];
-                this.columnText3 = base.Columns[global::ResourceStrings.StringTable.GetString(2450)];
-                this.columnDate = base.Columns[global::ResourceStrings.StringTable.GetString(196)];
-                this.columnText4 = base.Columns[global::ResourceStrings.StringTable.GetString(89284)];
-                this.columnText5 = base.Columns[global::ResourceStrings.StringTable.GetString(89306)];
-                this.columnText6 = base.Columns[global::ResourceStrings.StringTable.GetString(89318)];
-                this.columnText7 = base.Columns[global::ResourceStrings.StringTable.GetString(89334)];
-                this.columnText8 = base.Columns[global::ResourceStrings.StringTable.GetString(124654)];
-                this.columnText9 = base.Columns[global::ResourceStrings.StringTable.GetString(187878)];
-                this.columnText10 = base.Columns[global::ResourceStrings.StringTable.GetString(10658)];
-                this.columnText11 = base.Columns[global::ResourceStrings.StringTable.GetString(187894)];
-                this.columnText12 = base.Columns[global::ResourceStrings.StringTable.GetString(10824)];
-                this.columnText13 = base.Columns[global::ResourceStrings.StringTable.GetString(61628)];
-                this.columnText14 = base.Columns[global::ResourceStrings.StringTable.GetString(61650)];
-                this.columnText15 = base.Columns[global::ResourceStrings.StringTable.GetString(61666)];
-                this.columnText16 = base.Columns[global::ResourceStrings.StringTable.GetString(38852)];
-                this.columnText17 = base.Columns[global::ResourceStrings.StringTable.GetString(214)];
-                this.columnText18 = base.Columns[global::ResourceStrings.StringTable.GetString(230)];
-                this.columnText19 = base.Columns[global::ResourceStrings.StringTable.GetString(10696)];
-                this.columnText20 = base.Columns[global::ResourceStrings.StringTable.GetString(8048)];
-                this.columnAmount1 = base.Columns[global::ResourceStrings.StringTable.GetString(8064)];
-                this.columnAmount2 = base.Columns[global::ResourceStrings.StringTable.GetString(10776)];
-                this.columnText21 = base.Columns[global::ResourceStrings.StringTable.GetString(324)];
-                this.columnText22 = base.Columns[global::ResourceStrings.StringTable.GetString(40948)];
-                this.columnText23 = base.Columns[global::ResourceStrings.StringTable.GetString(336)];
-                this.columnText24 = base.Columns[global::ResourceStrings.StringTable.GetString(354)];
-                this.columnText25 = base.Columns[global::ResourceStrings.StringTable.GetString(400)];
-                this.columnText26 = base.Columns[global::ResourceStrings.StringTable.GetString(47966)];
-                this.columnText27 = base.Columns[global::ResourceStrings.StringTable.GetString(382)];
-                this.columnText28 = base.Columns[global::ResourceStrings.StringTable.GetString(372)];
-                this.columnText29 = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
+                this.columnbbgd_fk_ID = base.Columns[global::ResourceStrings.StringTable.GetString(663442)];
+                this.columnss_ym = base.Columns[global::ResourceStrings.StringTable.GetString(20660)];
+                this.columnsb_no = base.Columns[global::ResourceStrings.StringTable.GetString(164)];
+                this.columnno = base.Columns[global::ResourceStrings.StringTable.GetString(2450)];
+                this.columnlj_date = base.Columns[global::ResourceStrings.StringTable.GetString(196)];
+                this.columnhgcode_ID = base.Columns[global::ResourceStrings.StringTable.GetString(89284)];
+                this.columnhgDm = base.Columns[global::ResourceStrings.StringTable.GetString(89306)];
+                this.columnhgcode = base.Columns[global::ResourceStrings.StringTable.GetString(89318)];
+                this.columnhgname = base.Columns[global::ResourceStrings.StringTable.GetString(89334)];
+                this.columnreason = base.Columns[global::ResourceStrings.StringTable.GetString(124654)];
+                this.columnbgd_bh = base.Columns[global::ResourceStrings.StringTable.GetString(187878)];
+                this.columnhxd_no = base.Columns[global::ResourceStrings.StringTable.GetString(10658)];
+                this.columnyd_no = base.Columns[global::ResourceStrings.StringTable.GetString(187894)];
+                this.columninv_no = base.Columns[global::ResourceStrings.StringTable.GetString(10824)];
+                this.columntdcode_ID = base.Columns[global::ResourceStrings.StringTable.GetString(61628)];
+                this.columntdcode = base.Columns[global::ResourceStrings.StringTable.GetString(61650)];
+                this.columntdname = base.Columns[global::ResourceStrings.StringTable.GetString(61666)];
+                this.columnitem_no = base.Columns[global::ResourceStrings.StringTable.GetString(38852)];
+                this.columncmcode = base.Columns[global::ResourceStrings.StringTable.GetString(214)];
+                this.columncmname = base.Columns[global::ResourceStrings.StringTable.GetString(230)];
+                this.columnhgcmname = base.Columns[global::ResourceStrings.StringTable.GetString(10696)];
+                this.columncmunit = base.Columns[global::ResourceStrings.StringTable.GetString(8048)];
+                this.columnqnt = base.Columns[global::ResourceStrings.StringTable.GetString(8064)];
+                this.columnusd_amt = base.Columns[global::ResourceStrings.StringTable.GetString(10776)];
+                this.columnnote = base.Columns[global::ResourceStrings.StringTable.GetString(324)];
+                this.columnycj_no = base.Columns[global::ResourceStrings.StringTable.GetString(40948)];
+                this.columnsb_flag = base.Columns[global::ResourceStrings.StringTable.GetString(336)];
+                this.columnsh_flag = base.Columns[global::ResourceStrings.StringTable.GetString(354)];
+                this.columnflag = base.Columns[global::ResourceStrings.StringTable.GetString(400)];
+                this.columndzsbh = base.Columns[global::ResourceStrings.StringTable.GetString(47966)];
+                this.columnAddTime = base.Columns[global::ResourceStrings.StringTable.GetString(382)];
+                this.columnbsy = base.Columns[global::ResourceStrings.StringTable.GetString(372)];
+                this.columnUpdateTime = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -73,40 +73,40 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_bbgd_infoDataTable : global::System.Data.TypedTableBase<t_bbgd_infoRow> {
-            private global::System.Data.DataColumn columnId;
-            private global::System.Data.DataColumn columnField02;
-            private global::System.Data.DataColumn columnField03;
-            private global::System.Data.DataColumn columnField04;
-            private global::System.Data.DataColumn columnField05;
-            private global::System.Data.DataColumn columnField06;
-            private global::System.Data.DataColumn columnField07;
-            private global::System.Data.DataColumn columnField08;
-            private global::System.Data.DataColumn columnField09;
-            private global::System.Data.DataColumn columnField10;
-            private global::System.Data.DataColumn columnField11;
-            private global::System.Data.DataColumn columnField12;
-            private global::System.Data.DataColumn columnField13;
-            private global::System.Data.DataColumn columnField14;
-            private global::System.Data.DataColumn columnField15;
-            private global::System.Data.DataColumn columnField16;
-            private global::System.Data.DataColumn columnField17;
-            private global::System.Data.DataColumn columnField18;
-            private global::System.Data.DataColumn columnField19;
-            private global::System.Data.DataColumn columnField20;
-            private global::System.Data.DataColumn columnField21;
-            private global::System.Data.DataColumn columnField22;
-            private global::System.Data.DataColumn columnField23;
-            private global::System.Data.DataColumn columnField24;
-            private global::System.Data.DataColumn columnField25;
-            private global::System.Data.DataColumn columnField26;
-            private global::System.Data.DataColumn columnField27;
-            private global::System.Data.DataColumn columnField28;
-            private global::System.Data.DataColumn columnField29;
-            private global::System.Data.DataColumn columnField30;
-            private global::System.Data.DataColumn columnField31;
-            private global::System.Data.DataColumn columnField32;
-            private global::System.Data.DataColumn columnField33;
-            private global::System.Data.DataColumn columnField34;
+            private global::System.Data.DataColumn columnbbgd_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnhgcode_ID;
+            private global::System.Data.DataColumn columnhgDm;
+            private global::System.Data.DataColumn columnhgcode;
+            private global::System.Data.DataColumn columnhgname;
+            private global::System.Data.DataColumn columnreason;
+            private global::System.Data.DataColumn columnbgd_bh;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columnyd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columntdcode_ID;
+            private global::System.Data.DataColumn columntdcode;
+            private global::System.Data.DataColumn columntdname;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnhgcmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnycj_no;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columndzsbh;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -121,7 +121,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bbgd_IDColumn {
                 get {
-                    return this.columnId;
+                    return this.columnbbgd_ID;
                 }
             }
 
@@ -129,7 +129,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnField02;
+                    return this.columnss_ym;
                 }
             }
 
@@ -137,7 +137,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnField03;
+                    return this.columnsb_no;
                 }
             }
 
@@ -145,7 +145,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnField04;
+                    return this.columnno;
                 }
             }
 
@@ -153,7 +153,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columnField05;
+                    return this.columnlj_date;
                 }
             }
 
@@ -161,7 +161,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcode_IDColumn {
                 get {
-                    return this.columnField06;
+                    return this.columnhgcode_ID;
                 }
             }
 
@@ -169,7 +169,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgDmColumn {
                 get {
-                    return this.columnField07;
+                    return this.columnhgDm;
                 }
             }
 
@@ -177,7 +177,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcodeColumn {
                 get {
-                    return this.columnField08;
+                    return this.columnhgcode;
                 }
             }
 
@@ -185,7 +185,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgnameColumn {
                 get {
-                    return this.columnField09;
+                    return this.columnhgname;
                 }
             }
 
@@ -193,7 +193,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn reasonColumn {
                 get {
-                    return this.columnField10;
+                    return this.columnreason;
                 }
             }
 
@@ -201,7 +201,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_bhColumn {
                 get {
-                    return this.columnField11;
+                    return this.columnbgd_bh;
                 }
             }
 
@@ -209,7 +209,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.columnField12;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -217,7 +217,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yd_noColumn {
                 get {
-                    return this.columnField13;
+                    return this.columnyd_no;
                 }
             }
 
@@ -225,7 +225,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnField14;
+                    return this.columninv_no;
                 }
             }
 
@@ -233,7 +233,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdcode_IDColumn {
                 get {
-                    return this.columnField15;
+                    return this.columntdcode_ID;
                 }
             }
 
@@ -241,7 +241,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdcodeColumn {
                 get {
-                    return this.columnField16;
+                    return this.columntdcode;
                 }
             }
 
@@ -249,7 +249,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdnameColumn {
                 get {
-                    return this.columnField17;
+                    return this.columntdname;
                 }
             }
 
@@ -257,7 +257,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.columnField18;
+                    return this.columnitem_no;
                 }
             }
 
@@ -265,7 +265,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnField19;
+                    return this.columncmcode;
                 }
             }
 
@@ -273,7 +273,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnField20;
+                    return this.columncmname;
                 }
             }
 
@@ -281,7 +281,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcmnameColumn {
                 get {
-                    return this.columnField21;
+                    return this.columnhgcmname;
                 }
             }
 
@@ -289,7 +289,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnField22;
+                    return this.columncmunit;
                 }
             }
 
@@ -297,7 +297,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnField23;
+                    return this.columnqnt;
                 }
             }
 
@@ -305,7 +305,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.columnField24;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -313,7 +313,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnField25;
+                    return this.columnnote;
                 }
             }
 
@@ -321,7 +321,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycj_noColumn {
                 get {
-                    return this.columnField26;
+                    return this.columnycj_no;
                 }
             }
 
@@ -329,7 +329,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnField27;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -337,7 +337,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnField28;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -345,7 +345,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnField29;
+                    return this.columnflag;
                 }
             }
 
@@ -353,7 +353,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columnField30;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -361,7 +361,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzsbhColumn {
                 get {
-                    return this.columnField31;
+                    return this.columndzsbh;
                 }
             }
 
@@ -369,7 +369,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnField32;
+                    return this.columnbsy;
                 }
             }
 
@@ -377,7 +377,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnField33;
+                    return this.columnAddTime;
                 }
             }
 
@@ -385,7 +385,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnField34;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -429,40 +429,40 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[StringDecoder.Strings.GetString(210208)];
-                this.columnField02 = base.Columns[StringDecoder.Strings.GetString(4030)];
-                this.columnField03 = base.Columns[StringDecoder.Strings.GetString(4044)];
-                this.columnField04 = base.Columns[StringDecoder.Strings.GetString(4058)];
-                this.columnField05 = base.Columns[StringDecoder.Strings.GetString(4132)];
-                this.columnField06 = base.Columns[StringDecoder.Strings.GetString(4066)];
-                this.columnField07 = base.Columns[StringDecoder.Strings.GetString(4088)];
-                this.columnField08 = base.Columns[StringDecoder.Strings.GetString(4100)];
-                this.columnField09 = base.Columns[StringDecoder.Strings.GetString(4116)];
-                this.columnField10 = base.Columns[StringDecoder.Strings.GetString(47286)];
-                this.columnField11 = base.Columns[StringDecoder.Strings.GetString(210226)];
-                this.columnField12 = base.Columns[StringDecoder.Strings.GetString(4184)];
-                this.columnField13 = base.Columns[StringDecoder.Strings.GetString(159260)];
-                this.columnField14 = base.Columns[StringDecoder.Strings.GetString(4200)];
-                this.columnField15 = base.Columns[StringDecoder.Strings.GetString(9344)];
-                this.columnField16 = base.Columns[StringDecoder.Strings.GetString(9366)];
-                this.columnField17 = base.Columns[StringDecoder.Strings.GetString(9382)];
-                this.columnField18 = base.Columns[StringDecoder.Strings.GetString(9304)];
-                this.columnField19 = base.Columns[StringDecoder.Strings.GetString(188)];
-                this.columnField20 = base.Columns[StringDecoder.Strings.GetString(222)];
-                this.columnField21 = base.Columns[StringDecoder.Strings.GetString(4234)];
-                this.columnField22 = base.Columns[StringDecoder.Strings.GetString(238)];
-                this.columnField23 = base.Columns[StringDecoder.Strings.GetString(4254)];
-                this.columnField24 = base.Columns[StringDecoder.Strings.GetString(4404)];
-                this.columnField25 = base.Columns[StringDecoder.Strings.GetString(4550)];
-                this.columnField26 = base.Columns[StringDecoder.Strings.GetString(4562)];
-                this.columnField27 = base.Columns[StringDecoder.Strings.GetString(4578)];
-                this.columnField28 = base.Columns[StringDecoder.Strings.GetString(4596)];
-                this.columnField29 = base.Columns[StringDecoder.Strings.GetString(466)];
-                this.columnField30 = base.Columns[StringDecoder.Strings.GetString(4614)];
-                this.columnField31 = base.Columns[StringDecoder.Strings.GetString(4506)];
-                this.columnField32 = base.Columns[StringDecoder.Strings.GetString(4630)];
-                this.columnField33 = base.Columns[StringDecoder.Strings.GetString(4640)];
-                this.columnField34 = base.Columns[StringDecoder.Strings.GetString(478)];
+                this.columnbbgd_ID = base.Columns[StringDecoder.Strings.GetString(210208)];
+                this.columnss_ym = base.Columns[StringDecoder.Strings.GetString(4030)];
+                this.columnsb_no = base.Columns[StringDecoder.Strings.GetString(4044)];
+                this.columnno = base.Columns[StringDecoder.Strings.GetString(4058)];
+                this.columnlj_date = base.Columns[StringDecoder.Strings.GetString(4132)];
+                this.columnhgcode_ID = base.Columns[StringDecoder.Strings.GetString(4066)];
+                this.columnhgDm = base.Columns[StringDecoder.Strings.GetString(4088)];
+                this.columnhgcode = base.Columns[StringDecoder.Strings.GetString(4100)];
+                this.columnhgname = base.Columns[StringDecoder.Strings.GetString(4116)];
+                this.columnreason = base.Columns[StringDecoder.Strings.GetString(47286)];
+                this.columnbgd_bh = base.Columns[StringDecoder.Strings.GetString(210226)];
+                this.columnhxd_no = base.Columns[StringDecoder.Strings.GetString(4184)];
+                this.columnyd_no = base.Columns[StringDecoder.Strings.GetString(159260)];
+                this.columninv_no = base.Columns[StringDecoder.Strings.GetString(4200)];
+                this.columntdcode_ID = base.Columns[StringDecoder.Strings.GetString(9344)];
+                this.columntdcode = base.Columns[StringDecoder.Strings.GetString(9366)];
+                this.columntdname = base.Columns[StringDecoder.Strings.GetString(9382)];
+                this.columnitem_no = base.Columns[StringDecoder.Strings.GetString(9304)];
+                this.columncmcode = base.Columns[StringDecoder.Strings.GetString(188)];
+                this.columncmname = base.Columns[StringDecoder.Strings.GetString(222)];
+                this.columnhgcmname = base.Columns[StringDecoder.Strings.GetString(4234)];
+                this.columncmunit = base.Columns[StringDecoder.Strings.GetString(238)];
+                this.columnqnt = base.Columns[StringDecoder.Strings.GetString(4254)];
+                this.columnusd_amt = base.Columns[StringDecoder.Strings.GetString(4404)];
+                this.columnnote = base.Columns[StringDecoder.Strings.GetString(4550)];
+                this.columnycj_no = base.Columns[StringDecoder.Strings.GetString(4562)];
+                this.columnsb_flag = base.Columns[StringDecoder.Strings.GetString(4578)];
+                this.columnsh_flag = base.Columns[StringDecoder.Strings.GetString(4596)];
+                this.columnflag = base.Columns[StringDecoder.Strings.GetString(466)];
+                this.columnsb_rsv = base.Columns[StringDecoder.Strings.GetString(4614)];
+                this.columndzsbh = base.Columns[StringDecoder.Strings.GetString(4506)];
+                this.columnbsy = base.Columns[StringDecoder.Strings.GetString(4630)];
+                this.columnAddTime = base.Columns[StringDecoder.Strings.GetString(4640)];
+                this.columnUpdateTime = base.Columns[StringDecoder.Strings.GetString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

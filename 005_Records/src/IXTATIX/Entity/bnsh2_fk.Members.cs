@@ -72,37 +72,37 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_bnsh2_fkDataTable : global::System.Data.TypedTableBase<t_bnsh2_fkRow> {
-            private global::System.Data.DataColumn columnid;
-            private global::System.Data.DataColumn columnfield02;
-            private global::System.Data.DataColumn columnfield03;
-            private global::System.Data.DataColumn columnfield04;
-            private global::System.Data.DataColumn columnfield05;
-            private global::System.Data.DataColumn columnfield06;
-            private global::System.Data.DataColumn columnfield07;
-            private global::System.Data.DataColumn columnfield08;
-            private global::System.Data.DataColumn columnfield09;
-            private global::System.Data.DataColumn columnfield10;
-            private global::System.Data.DataColumn columnfield11;
-            private global::System.Data.DataColumn columnfield12;
-            private global::System.Data.DataColumn columnfield13;
-            private global::System.Data.DataColumn columnfield14;
-            private global::System.Data.DataColumn columnfield15;
-            private global::System.Data.DataColumn columnfield16;
-            private global::System.Data.DataColumn columnfield17;
-            private global::System.Data.DataColumn columnfield18;
-            private global::System.Data.DataColumn columnfield19;
-            private global::System.Data.DataColumn columnfield20;
-            private global::System.Data.DataColumn columnfield21;
-            private global::System.Data.DataColumn columnfield22;
-            private global::System.Data.DataColumn columnfield23;
-            private global::System.Data.DataColumn columnfield24;
-            private global::System.Data.DataColumn columnfield25;
-            private global::System.Data.DataColumn columnfield26;
-            private global::System.Data.DataColumn columnfield27;
-            private global::System.Data.DataColumn columnfield28;
-            private global::System.Data.DataColumn columnfield29;
-            private global::System.Data.DataColumn columnfield30;
-            private global::System.Data.DataColumn columnfield31;
+            private global::System.Data.DataColumn columnbnsh_fk_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columnjxs_date;
+            private global::System.Data.DataColumn columnbicode_ID;
+            private global::System.Data.DataColumn columnbicode;
+            private global::System.Data.DataColumn columnbiname;
+            private global::System.Data.DataColumn columnyb_amt;
+            private global::System.Data.DataColumn columnyb_hl;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnsh_bicode_ID;
+            private global::System.Data.DataColumn columnsh_bicode;
+            private global::System.Data.DataColumn columnsh_biname;
+            private global::System.Data.DataColumn columnysh_yb_amt;
+            private global::System.Data.DataColumn columnwsh_yb_amt;
+            private global::System.Data.DataColumn columnwsh_bl;
+            private global::System.Data.DataColumn columnbnsh_yycd;
+            private global::System.Data.DataColumn columnbnsh_yy;
+            private global::System.Data.DataColumn columnzm_type;
+            private global::System.Data.DataColumn columnhtsh_date;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnrsv_str;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -117,7 +117,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_fk_IDColumn {
                 get {
-                    return this.columnid;
+                    return this.columnbnsh_fk_ID;
                 }
             }
 
@@ -125,7 +125,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnfield02;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -133,7 +133,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnfield03;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -141,7 +141,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnfield04;
+                    return this.columnsb_no;
                 }
             }
 
@@ -149,7 +149,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnfield05;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnfield06;
+                    return this.columninv_no;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxs_dateColumn {
                 get {
-                    return this.columnfield07;
+                    return this.columnjxs_date;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicode_IDColumn {
                 get {
-                    return this.columnfield08;
+                    return this.columnbicode_ID;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicodeColumn {
                 get {
-                    return this.columnfield09;
+                    return this.columnbicode;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn binameColumn {
                 get {
-                    return this.columnfield10;
+                    return this.columnbiname;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_amtColumn {
                 get {
-                    return this.columnfield11;
+                    return this.columnyb_amt;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_hlColumn {
                 get {
-                    return this.columnfield12;
+                    return this.columnyb_hl;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.columnfield13;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicode_IDColumn {
                 get {
-                    return this.columnfield14;
+                    return this.columnsh_bicode_ID;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicodeColumn {
                 get {
-                    return this.columnfield15;
+                    return this.columnsh_bicode;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_binameColumn {
                 get {
-                    return this.columnfield16;
+                    return this.columnsh_biname;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysh_yb_amtColumn {
                 get {
-                    return this.columnfield17;
+                    return this.columnysh_yb_amt;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wsh_yb_amtColumn {
                 get {
-                    return this.columnfield18;
+                    return this.columnwsh_yb_amt;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wsh_blColumn {
                 get {
-                    return this.columnfield19;
+                    return this.columnwsh_bl;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_yycdColumn {
                 get {
-                    return this.columnfield20;
+                    return this.columnbnsh_yycd;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_yyColumn {
                 get {
-                    return this.columnfield21;
+                    return this.columnbnsh_yy;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zm_typeColumn {
                 get {
-                    return this.columnfield22;
+                    return this.columnzm_type;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsh_dateColumn {
                 get {
-                    return this.columnfield23;
+                    return this.columnhtsh_date;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.columnfield24;
+                    return this.columnht_no;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnfield25;
+                    return this.columnnote;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnfield26;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnfield27;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnfield28;
+                    return this.columnbsy;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rsv_strColumn {
                 get {
-                    return this.columnfield29;
+                    return this.columnrsv_str;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnfield30;
+                    return this.columnflag;
                 }
             }
 
@@ -357,7 +357,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnfield31;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -401,37 +401,37 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnid = base.Columns[global::ResourceStrings.StringLookup.GetString(1035108)];
-                this.columnfield02 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035132)];
-                this.columnfield03 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035146)];
-                this.columnfield04 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035160)];
-                this.columnfield05 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035174)];
-                this.columnfield06 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035190)];
-                this.columnfield07 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035206)];
-                this.columnfield08 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035226)];
-                this.columnfield09 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035248)];
-                this.columnfield10 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035264)];
-                this.columnfield11 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035280)];
-                this.columnfield12 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035296)];
-                this.columnfield13 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035310)];
-                this.columnfield14 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035328)];
-                this.columnfield15 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035356)];
-                this.columnfield16 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035378)];
-                this.columnfield17 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035400)];
-                this.columnfield18 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035424)];
-                this.columnfield19 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035448)];
-                this.columnfield20 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035464)];
-                this.columnfield21 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035486)];
-                this.columnfield22 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035504)];
-                this.columnfield23 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035522)];
-                this.columnfield24 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035544)];
-                this.columnfield25 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035558)];
-                this.columnfield26 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035570)];
-                this.columnfield27 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035588)];
-                this.columnfield28 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035606)];
-                this.columnfield29 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035616)];
-                this.columnfield30 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035634)];
-                this.columnfield31 = base.Columns[global::ResourceStrings.StringLookup.GetString(1035646)];
+                this.columnbnsh_fk_ID = base.Columns[global::ResourceStrings.StringLookup.GetString(1035108)];
+                this.columnsb_ym = base.Columns[global::ResourceStrings.StringLookup.GetString(1035132)];
+                this.columnsb_pc = base.Columns[global::ResourceStrings.StringLookup.GetString(1035146)];
+                this.columnsb_no = base.Columns[global::ResourceStrings.StringLookup.GetString(1035160)];
+                this.columnbgd_no = base.Columns[global::ResourceStrings.StringLookup.GetString(1035174)];
+                this.columninv_no = base.Columns[global::ResourceStrings.StringLookup.GetString(1035190)];
+                this.columnjxs_date = base.Columns[global::ResourceStrings.StringLookup.GetString(1035206)];
+                this.columnbicode_ID = base.Columns[global::ResourceStrings.StringLookup.GetString(1035226)];
+                this.columnbicode = base.Columns[global::ResourceStrings.StringLookup.GetString(1035248)];
+                this.columnbiname = base.Columns[global::ResourceStrings.StringLookup.GetString(1035264)];
+                this.columnyb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(1035280)];
+                this.columnyb_hl = base.Columns[global::ResourceStrings.StringLookup.GetString(1035296)];
+                this.columnrmb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(1035310)];
+                this.columnsh_bicode_ID = base.Columns[global::ResourceStrings.StringLookup.GetString(1035328)];
+                this.columnsh_bicode = base.Columns[global::ResourceStrings.StringLookup.GetString(1035356)];
+                this.columnsh_biname = base.Columns[global::ResourceStrings.StringLookup.GetString(1035378)];
+                this.columnysh_yb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(1035400)];
+                this.columnwsh_yb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(1035424)];
+                this.columnwsh_bl = base.Columns[global::ResourceStrings.StringLookup.GetString(1035448)];
+                this.columnbnsh_yycd = base.Columns[global::ResourceStrings.StringLookup.GetString(1035464)];
+                this.columnbnsh_yy = base.Columns[global::ResourceStrings.StringLookup.GetString(1035486)];
+                this.columnzm_type = base.Columns[global::ResourceStrings.StringLookup.GetString(1035504)];
+                this.columnhtsh_date = base.Columns[global::ResourceStrings.StringLookup.GetString(1035522)];
+                this.columnht_no = base.Columns[global::ResourceStrings.StringLookup.GetString(1035544)];
+                this.columnnote = base.Columns[global::ResourceStrings.StringLookup.GetString(1035558)];
+                this.columnsb_flag = base.Columns[global::ResourceStrings.StringLookup.GetString(1035570)];
+                this.columnsh_flag = base.Columns[global::ResourceStrings.StringLookup.GetString(1035588)];
+                this.columnbsy = base.Columns[global::ResourceStrings.StringLookup.GetString(1035606)];
+                this.columnrsv_str = base.Columns[global::ResourceStrings.StringLookup.GetString(1035616)];
+                this.columnflag = base.Columns[global::ResourceStrings.StringLookup.GetString(1035634)];
+                this.columnUpdateTime = base.Columns[global::ResourceStrings.StringLookup.GetString(1035646)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -73,37 +73,37 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_bnsh2_infoDataTable : global::System.Data.TypedTableBase<t_bnsh2_infoRow> {
-            private global::System.Data.DataColumn columnField01;
-            private global::System.Data.DataColumn columnField02;
-            private global::System.Data.DataColumn columnField03;
-            private global::System.Data.DataColumn columnField04;
-            private global::System.Data.DataColumn columnField05;
-            private global::System.Data.DataColumn columnField06;
-            private global::System.Data.DataColumn columnField07;
-            private global::System.Data.DataColumn columnField08;
-            private global::System.Data.DataColumn columnField09;
-            private global::System.Data.DataColumn columnField10;
-            private global::System.Data.DataColumn columnField11;
-            private global::System.Data.DataColumn columnField12;
-            private global::System.Data.DataColumn columnField13;
-            private global::System.Data.DataColumn columnField14;
-            private global::System.Data.DataColumn columnField15;
-            private global::System.Data.DataColumn columnField16;
-            private global::System.Data.DataColumn columnField17;
-            private global::System.Data.DataColumn columnField18;
-            private global::System.Data.DataColumn columnField19;
-            private global::System.Data.DataColumn columnField20;
-            private global::System.Data.DataColumn columnField21;
-            private global::System.Data.DataColumn columnField22;
-            private global::System.Data.DataColumn columnField23;
-            private global::System.Data.DataColumn columnField24;
-            private global::System.Data.DataColumn columnField25;
-            private global::System.Data.DataColumn columnField26;
-            private global::System.Data.DataColumn columnField27;
-            private global::System.Data.DataColumn columnField28;
-            private global::System.Data.DataColumn columnField29;
-            private global::System.Data.DataColumn columnField30;
-            private global::System.Data.DataColumn columnField31;
+            private global::System.Data.DataColumn columnbnsh_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columnjxs_date;
+            private global::System.Data.DataColumn columnbicode_ID;
+            private global::System.Data.DataColumn columnbicode;
+            private global::System.Data.DataColumn columnbiname;
+            private global::System.Data.DataColumn columnyb_amt;
+            private global::System.Data.DataColumn columnyb_hl;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnsh_bicode_ID;
+            private global::System.Data.DataColumn columnsh_bicode;
+            private global::System.Data.DataColumn columnsh_biname;
+            private global::System.Data.DataColumn columnysh_yb_amt;
+            private global::System.Data.DataColumn columnwsh_yb_amt;
+            private global::System.Data.DataColumn columnwsh_bl;
+            private global::System.Data.DataColumn columnbnsh_yycd;
+            private global::System.Data.DataColumn columnbnsh_yy;
+            private global::System.Data.DataColumn columnzm_type;
+            private global::System.Data.DataColumn columnhtsh_date;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnrsv_str;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -118,7 +118,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_IDColumn {
                 get {
-                    return this.columnField01;
+                    return this.columnbnsh_ID;
                 }
             }
 
@@ -126,7 +126,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnField02;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -134,7 +134,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnField03;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -142,7 +142,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnField04;
+                    return this.columnsb_no;
                 }
             }
 
@@ -150,7 +150,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnField05;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -158,7 +158,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnField06;
+                    return this.columninv_no;
                 }
             }
 
@@ -166,7 +166,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxs_dateColumn {
                 get {
-                    return this.columnField07;
+                    return this.columnjxs_date;
                 }
             }
 
@@ -174,7 +174,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicode_IDColumn {
                 get {
-                    return this.columnField08;
+                    return this.columnbicode_ID;
                 }
             }
 
@@ -182,7 +182,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicodeColumn {
                 get {
-                    return this.columnField09;
+                    return this.columnbicode;
                 }
             }
 
@@ -190,7 +190,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn binameColumn {
                 get {
-                    return this.columnField10;
+                    return this.columnbiname;
                 }
             }
 
@@ -198,7 +198,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_amtColumn {
                 get {
-                    return this.columnField11;
+                    return this.columnyb_amt;
                 }
             }
 
@@ -206,7 +206,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_hlColumn {
                 get {
-                    return this.columnField12;
+                    return this.columnyb_hl;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.columnField13;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicode_IDColumn {
                 get {
-                    return this.columnField14;
+                    return this.columnsh_bicode_ID;
                 }
             }
 
@@ -230,7 +230,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicodeColumn {
                 get {
-                    return this.columnField15;
+                    return this.columnsh_bicode;
                 }
             }
 
@@ -238,7 +238,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_binameColumn {
                 get {
-                    return this.columnField16;
+                    return this.columnsh_biname;
                 }
             }
 
@@ -246,7 +246,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysh_yb_amtColumn {
                 get {
-                    return this.columnField17;
+                    return this.columnysh_yb_amt;
                 }
             }
 
@@ -254,7 +254,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wsh_yb_amtColumn {
                 get {
-                    return this.columnField18;
+                    return this.columnwsh_yb_amt;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wsh_blColumn {
                 get {
-                    return this.columnField19;
+                    return this.columnwsh_bl;
                 }
             }
 
@@ -270,7 +270,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_yycdColumn {
                 get {
-                    return this.columnField20;
+                    return this.columnbnsh_yycd;
                 }
             }
 
@@ -278,7 +278,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_yyColumn {
                 get {
-                    return this.columnField21;
+                    return this.columnbnsh_yy;
                 }
             }
 
@@ -286,7 +286,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zm_typeColumn {
                 get {
-                    return this.columnField22;
+                    return this.columnzm_type;
                 }
             }
 
@@ -294,7 +294,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsh_dateColumn {
                 get {
-                    return this.columnField23;
+                    return this.columnhtsh_date;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.columnField24;
+                    return this.columnht_no;
                 }
             }
 
@@ -310,7 +310,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnField25;
+                    return this.columnnote;
                 }
             }
 
@@ -318,7 +318,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnField26;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -326,7 +326,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnField27;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -334,7 +334,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnField28;
+                    return this.columnbsy;
                 }
             }
 
@@ -342,7 +342,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rsv_strColumn {
                 get {
-                    return this.columnField29;
+                    return this.columnrsv_str;
                 }
             }
 
@@ -350,7 +350,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnField30;
+                    return this.columnflag;
                 }
             }
 
@@ -358,7 +358,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnField31;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -402,37 +402,37 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnField01 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48530)];
-                this.columnField02 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48548)];
-                this.columnField03 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48562)];
-                this.columnField04 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48576)];
-                this.columnField05 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48590)];
-                this.columnField06 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48606)];
-                this.columnField07 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48622)];
-                this.columnField08 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48642)];
-                this.columnField09 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48664)];
-                this.columnField10 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48680)];
-                this.columnField11 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48696)];
-                this.columnField12 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48712)];
-                this.columnField13 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48726)];
-                this.columnField14 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48744)];
-                this.columnField15 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48772)];
-                this.columnField16 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48794)];
-                this.columnField17 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48816)];
-                this.columnField18 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48840)];
-                this.columnField19 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48864)];
-                this.columnField20 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48880)];
-                this.columnField21 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48902)];
-                this.columnField22 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48920)];
-                this.columnField23 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48938)];
-                this.columnField24 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48960)];
-                this.columnField25 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48974)];
-                this.columnField26 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48986)];
-                this.columnField27 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49004)];
-                this.columnField28 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49022)];
-                this.columnField29 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49032)];
-                this.columnField30 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49050)];
-                this.columnField31 = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49062)];
+                this.columnbnsh_ID = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48530)];
+                this.columnsb_ym = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48548)];
+                this.columnsb_pc = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48562)];
+                this.columnsb_no = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48576)];
+                this.columnbgd_no = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48590)];
+                this.columninv_no = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48606)];
+                this.columnjxs_date = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48622)];
+                this.columnbicode_ID = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48642)];
+                this.columnbicode = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48664)];
+                this.columnbiname = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48680)];
+                this.columnyb_amt = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48696)];
+                this.columnyb_hl = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48712)];
+                this.columnrmb_amt = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48726)];
+                this.columnsh_bicode_ID = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48744)];
+                this.columnsh_bicode = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48772)];
+                this.columnsh_biname = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48794)];
+                this.columnysh_yb_amt = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48816)];
+                this.columnwsh_yb_amt = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48840)];
+                this.columnwsh_bl = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48864)];
+                this.columnbnsh_yycd = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48880)];
+                this.columnbnsh_yy = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48902)];
+                this.columnzm_type = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48920)];
+                this.columnhtsh_date = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48938)];
+                this.columnht_no = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48960)];
+                this.columnnote = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48974)];
+                this.columnsb_flag = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(48986)];
+                this.columnsh_flag = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49004)];
+                this.columnbsy = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49022)];
+                this.columnrsv_str = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49032)];
+                this.columnflag = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49050)];
+                this.columnUpdateTime = base.Columns[ResourceStrings.StringLookup.GKS77WqubHA(49062)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

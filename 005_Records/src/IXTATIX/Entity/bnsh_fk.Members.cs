@@ -72,37 +72,37 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_bnsh_fkDataTable : global::System.Data.TypedTableBase<t_bnsh_fkRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
+            private global::System.Data.DataColumn columnbnsh_fk_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columnjxs_date;
+            private global::System.Data.DataColumn columnbicode_ID;
+            private global::System.Data.DataColumn columnbicode;
+            private global::System.Data.DataColumn columnbiname;
+            private global::System.Data.DataColumn columnyb_amt;
+            private global::System.Data.DataColumn columnyb_hl;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnsh_bicode_ID;
+            private global::System.Data.DataColumn columnsh_bicode;
+            private global::System.Data.DataColumn columnsh_biname;
+            private global::System.Data.DataColumn columnysh_yb_amt;
+            private global::System.Data.DataColumn columnwsh_yb_amt;
+            private global::System.Data.DataColumn columnwsh_bl;
+            private global::System.Data.DataColumn columnbnsh_yycd;
+            private global::System.Data.DataColumn columnbnsh_yy;
+            private global::System.Data.DataColumn columnzm_type;
+            private global::System.Data.DataColumn columnhtsh_date;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnrsv_str;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -117,7 +117,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_fk_IDColumn {
                 get {
-                    return this.column1;
+                    return this.columnbnsh_fk_ID;
                 }
             }
 
@@ -125,7 +125,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -133,7 +133,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -141,7 +141,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column4;
+                    return this.columnsb_no;
                 }
             }
 
@@ -149,7 +149,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column5;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.column6;
+                    return this.columninv_no;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxs_dateColumn {
                 get {
-                    return this.column7;
+                    return this.columnjxs_date;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicode_IDColumn {
                 get {
-                    return this.column8;
+                    return this.columnbicode_ID;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicodeColumn {
                 get {
-                    return this.column9;
+                    return this.columnbicode;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn binameColumn {
                 get {
-                    return this.column10;
+                    return this.columnbiname;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_amtColumn {
                 get {
-                    return this.column11;
+                    return this.columnyb_amt;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_hlColumn {
                 get {
-                    return this.column12;
+                    return this.columnyb_hl;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.column13;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicode_IDColumn {
                 get {
-                    return this.column14;
+                    return this.columnsh_bicode_ID;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicodeColumn {
                 get {
-                    return this.column15;
+                    return this.columnsh_bicode;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_binameColumn {
                 get {
-                    return this.column16;
+                    return this.columnsh_biname;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysh_yb_amtColumn {
                 get {
-                    return this.column17;
+                    return this.columnysh_yb_amt;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wsh_yb_amtColumn {
                 get {
-                    return this.column18;
+                    return this.columnwsh_yb_amt;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wsh_blColumn {
                 get {
-                    return this.column19;
+                    return this.columnwsh_bl;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_yycdColumn {
                 get {
-                    return this.column20;
+                    return this.columnbnsh_yycd;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_yyColumn {
                 get {
-                    return this.column21;
+                    return this.columnbnsh_yy;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zm_typeColumn {
                 get {
-                    return this.column22;
+                    return this.columnzm_type;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsh_dateColumn {
                 get {
-                    return this.column23;
+                    return this.columnhtsh_date;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.column24;
+                    return this.columnht_no;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column25;
+                    return this.columnnote;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column26;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column27;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column28;
+                    return this.columnbsy;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rsv_strColumn {
                 get {
-                    return this.column29;
+                    return this.columnrsv_str;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column30;
+                    return this.columnflag;
                 }
             }
 
@@ -357,7 +357,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column31;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -401,37 +401,37 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(317372)];
-                this.column2 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(15966)];
-                this.column3 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(15980)];
-                this.column4 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4044)];
-                this.column5 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4150)];
-                this.column6 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4200)];
-                this.column7 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69314)];
-                this.column8 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9414)];
-                this.column9 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9436)];
-                this.column10 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9452)];
-                this.column11 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69334)];
-                this.column12 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69350)];
-                this.column13 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9496)];
-                this.column14 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69364)];
-                this.column15 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69392)];
-                this.column16 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69414)];
-                this.column17 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69436)];
-                this.column18 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69460)];
-                this.column19 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69484)];
-                this.column20 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69500)];
-                this.column21 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69522)];
-                this.column22 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69540)];
-                this.column23 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69558)];
-                this.column24 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9514)];
-                this.column25 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4550)];
-                this.column26 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4578)];
-                this.column27 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4596)];
-                this.column28 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4630)];
-                this.column29 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69580)];
-                this.column30 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(466)];
-                this.column31 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(478)];
+                this.columnbnsh_fk_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(317372)];
+                this.columnsb_ym = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(15966)];
+                this.columnsb_pc = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(15980)];
+                this.columnsb_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4044)];
+                this.columnbgd_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4150)];
+                this.columninv_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4200)];
+                this.columnjxs_date = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69314)];
+                this.columnbicode_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9414)];
+                this.columnbicode = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9436)];
+                this.columnbiname = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9452)];
+                this.columnyb_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69334)];
+                this.columnyb_hl = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69350)];
+                this.columnrmb_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9496)];
+                this.columnsh_bicode_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69364)];
+                this.columnsh_bicode = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69392)];
+                this.columnsh_biname = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69414)];
+                this.columnysh_yb_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69436)];
+                this.columnwsh_yb_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69460)];
+                this.columnwsh_bl = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69484)];
+                this.columnbnsh_yycd = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69500)];
+                this.columnbnsh_yy = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69522)];
+                this.columnzm_type = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69540)];
+                this.columnhtsh_date = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69558)];
+                this.columnht_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(9514)];
+                this.columnnote = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4550)];
+                this.columnsb_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4578)];
+                this.columnsh_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4596)];
+                this.columnbsy = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4630)];
+                this.columnrsv_str = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(69580)];
+                this.columnflag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(466)];
+                this.columnUpdateTime = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

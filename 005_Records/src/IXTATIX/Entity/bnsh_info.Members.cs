@@ -72,36 +72,36 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_bnsh_infoDataTable : global::System.Data.TypedTableBase<t_bnsh_infoRow> {
-            private global::System.Data.DataColumn columnid;
-            private global::System.Data.DataColumn columnField02;
-            private global::System.Data.DataColumn columnField03;
-            private global::System.Data.DataColumn columnField04;
-            private global::System.Data.DataColumn columnField05;
-            private global::System.Data.DataColumn columnField06;
-            private global::System.Data.DataColumn columnField07;
-            private global::System.Data.DataColumn columnField08;
-            private global::System.Data.DataColumn columnField09;
-            private global::System.Data.DataColumn columnField10;
-            private global::System.Data.DataColumn columnField11;
-            private global::System.Data.DataColumn columnField12;
-            private global::System.Data.DataColumn columnField13;
-            private global::System.Data.DataColumn columnField14;
-            private global::System.Data.DataColumn columnField15;
-            private global::System.Data.DataColumn columnField16;
-            private global::System.Data.DataColumn columnField17;
-            private global::System.Data.DataColumn columnField18;
-            private global::System.Data.DataColumn columnField19;
-            private global::System.Data.DataColumn columnField20;
-            private global::System.Data.DataColumn columnField21;
-            private global::System.Data.DataColumn columnField22;
-            private global::System.Data.DataColumn columnField23;
-            private global::System.Data.DataColumn columnField24;
-            private global::System.Data.DataColumn columnField25;
-            private global::System.Data.DataColumn columnField26;
-            private global::System.Data.DataColumn columnField27;
-            private global::System.Data.DataColumn columnField28;
-            private global::System.Data.DataColumn columnField29;
-            private global::System.Data.DataColumn columnField30;
+            private global::System.Data.DataColumn columnbnsh_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columnjxs_date;
+            private global::System.Data.DataColumn columnbicode_ID;
+            private global::System.Data.DataColumn columnbicode;
+            private global::System.Data.DataColumn columnbiname;
+            private global::System.Data.DataColumn columnyb_amt;
+            private global::System.Data.DataColumn columnyb_hl;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnsh_bicode_ID;
+            private global::System.Data.DataColumn columnsh_bicode;
+            private global::System.Data.DataColumn columnsh_biname;
+            private global::System.Data.DataColumn columnysh_yb_amt;
+            private global::System.Data.DataColumn columnwsh_yb_amt;
+            private global::System.Data.DataColumn columnwsh_bl;
+            private global::System.Data.DataColumn columnbnsh_yycd;
+            private global::System.Data.DataColumn columnbnsh_yy;
+            private global::System.Data.DataColumn columnzm_type;
+            private global::System.Data.DataColumn columnhtsh_date;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnrsv_str;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -116,7 +116,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_IDColumn {
                 get {
-                    return this.columnid;
+                    return this.columnbnsh_ID;
                 }
             }
 
@@ -124,7 +124,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnField02;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -132,7 +132,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnField03;
+                    return this.columnsb_no;
                 }
             }
 
@@ -140,7 +140,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnField04;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -148,7 +148,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnField05;
+                    return this.columninv_no;
                 }
             }
 
@@ -156,7 +156,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxs_dateColumn {
                 get {
-                    return this.columnField06;
+                    return this.columnjxs_date;
                 }
             }
 
@@ -164,7 +164,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicode_IDColumn {
                 get {
-                    return this.columnField07;
+                    return this.columnbicode_ID;
                 }
             }
 
@@ -172,7 +172,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicodeColumn {
                 get {
-                    return this.columnField08;
+                    return this.columnbicode;
                 }
             }
 
@@ -180,7 +180,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn binameColumn {
                 get {
-                    return this.columnField09;
+                    return this.columnbiname;
                 }
             }
 
@@ -188,7 +188,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_amtColumn {
                 get {
-                    return this.columnField10;
+                    return this.columnyb_amt;
                 }
             }
 
@@ -196,7 +196,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_hlColumn {
                 get {
-                    return this.columnField11;
+                    return this.columnyb_hl;
                 }
             }
 
@@ -204,7 +204,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.columnField12;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -212,7 +212,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicode_IDColumn {
                 get {
-                    return this.columnField13;
+                    return this.columnsh_bicode_ID;
                 }
             }
 
@@ -220,7 +220,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicodeColumn {
                 get {
-                    return this.columnField14;
+                    return this.columnsh_bicode;
                 }
             }
 
@@ -228,7 +228,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_binameColumn {
                 get {
-                    return this.columnField15;
+                    return this.columnsh_biname;
                 }
             }
 
@@ -236,7 +236,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysh_yb_amtColumn {
                 get {
-                    return this.columnField16;
+                    return this.columnysh_yb_amt;
                 }
             }
 
@@ -244,7 +244,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wsh_yb_amtColumn {
                 get {
-                    return this.columnField17;
+                    return this.columnwsh_yb_amt;
                 }
             }
 
@@ -252,7 +252,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wsh_blColumn {
                 get {
-                    return this.columnField18;
+                    return this.columnwsh_bl;
                 }
             }
 
@@ -260,7 +260,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_yycdColumn {
                 get {
-                    return this.columnField19;
+                    return this.columnbnsh_yycd;
                 }
             }
 
@@ -268,7 +268,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnsh_yyColumn {
                 get {
-                    return this.columnField20;
+                    return this.columnbnsh_yy;
                 }
             }
 
@@ -276,7 +276,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zm_typeColumn {
                 get {
-                    return this.columnField21;
+                    return this.columnzm_type;
                 }
             }
 
@@ -284,7 +284,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsh_dateColumn {
                 get {
-                    return this.columnField22;
+                    return this.columnhtsh_date;
                 }
             }
 
@@ -292,7 +292,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.columnField23;
+                    return this.columnht_no;
                 }
             }
 
@@ -300,7 +300,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnField24;
+                    return this.columnnote;
                 }
             }
 
@@ -308,7 +308,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnField25;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -316,7 +316,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnField26;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -324,7 +324,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnField27;
+                    return this.columnbsy;
                 }
             }
 
@@ -332,7 +332,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rsv_strColumn {
                 get {
-                    return this.columnField28;
+                    return this.columnrsv_str;
                 }
             }
 
@@ -340,7 +340,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnField29;
+                    return this.columnflag;
                 }
             }
 
@@ -348,7 +348,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnField30;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -392,36 +392,36 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnid = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39120)];
-                this.columnField02 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(20624)];
-                this.columnField03 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(16732)];
-                this.columnField04 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9376)];
-                this.columnField05 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(20852)];
-                this.columnField06 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(20638)];
-                this.columnField07 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(6692)];
-                this.columnField08 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(1164)];
-                this.columnField09 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(6714)];
-                this.columnField10 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9976)];
-                this.columnField11 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9962)];
-                this.columnField12 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(20766)];
-                this.columnField13 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39152)];
-                this.columnField14 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39180)];
-                this.columnField15 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39202)];
-                this.columnField16 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39224)];
-                this.columnField17 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39248)];
-                this.columnField18 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39272)];
-                this.columnField19 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39288)];
-                this.columnField20 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39310)];
-                this.columnField21 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9690)];
-                this.columnField22 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39328)];
-                this.columnField23 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9478)];
-                this.columnField24 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(228)];
-                this.columnField25 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(16952)];
-                this.columnField26 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(16970)];
-                this.columnField27 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(17058)];
-                this.columnField28 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39350)];
-                this.columnField29 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(1968)];
-                this.columnField30 = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(240)];
+                this.columnbnsh_ID = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39120)];
+                this.columnsb_ym = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(20624)];
+                this.columnsb_no = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(16732)];
+                this.columnbgd_no = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9376)];
+                this.columninv_no = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(20852)];
+                this.columnjxs_date = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(20638)];
+                this.columnbicode_ID = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(6692)];
+                this.columnbicode = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(1164)];
+                this.columnbiname = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(6714)];
+                this.columnyb_amt = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9976)];
+                this.columnyb_hl = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9962)];
+                this.columnrmb_amt = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(20766)];
+                this.columnsh_bicode_ID = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39152)];
+                this.columnsh_bicode = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39180)];
+                this.columnsh_biname = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39202)];
+                this.columnysh_yb_amt = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39224)];
+                this.columnwsh_yb_amt = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39248)];
+                this.columnwsh_bl = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39272)];
+                this.columnbnsh_yycd = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39288)];
+                this.columnbnsh_yy = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39310)];
+                this.columnzm_type = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9690)];
+                this.columnhtsh_date = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39328)];
+                this.columnht_no = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(9478)];
+                this.columnnote = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(228)];
+                this.columnsb_flag = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(16952)];
+                this.columnsh_flag = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(16970)];
+                this.columnbsy = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(17058)];
+                this.columnrsv_str = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(39350)];
+                this.columnflag = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(1968)];
+                this.columnUpdateTime = base.Columns[EODtRHDP4tpb0ZUsEu.l7rwM0WudOIix7xOqw.XF8RP7827Z(240)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -73,104 +73,104 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_ckbgd_drDataTable : global::System.Data.TypedTableBase<t_ckbgd_drRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
-            private global::System.Data.DataColumn column67;
-            private global::System.Data.DataColumn column68;
-            private global::System.Data.DataColumn column69;
-            private global::System.Data.DataColumn column70;
-            private global::System.Data.DataColumn column71;
-            private global::System.Data.DataColumn column72;
-            private global::System.Data.DataColumn column73;
-            private global::System.Data.DataColumn column74;
-            private global::System.Data.DataColumn column75;
-            private global::System.Data.DataColumn column76;
-            private global::System.Data.DataColumn column77;
-            private global::System.Data.DataColumn column78;
-            private global::System.Data.DataColumn column79;
-            private global::System.Data.DataColumn column80;
-            private global::System.Data.DataColumn column81;
-            private global::System.Data.DataColumn column82;
-            private global::System.Data.DataColumn column83;
-            private global::System.Data.DataColumn column84;
-            private global::System.Data.DataColumn column85;
-            private global::System.Data.DataColumn column86;
-            private global::System.Data.DataColumn column87;
-            private global::System.Data.DataColumn column88;
-            private global::System.Data.DataColumn column89;
-            private global::System.Data.DataColumn column90;
-            private global::System.Data.DataColumn column91;
-            private global::System.Data.DataColumn column92;
-            private global::System.Data.DataColumn column93;
-            private global::System.Data.DataColumn column94;
-            private global::System.Data.DataColumn column95;
-            private global::System.Data.DataColumn column96;
-            private global::System.Data.DataColumn column97;
-            private global::System.Data.DataColumn column98;
+            private global::System.Data.DataColumn columnckbgd_ID;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnhgdjc_no;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnspxh;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnhgcmname;
+            private global::System.Data.DataColumn columnfd_unit;
+            private global::System.Data.DataColumn columnfd_qnt;
+            private global::System.Data.DataColumn columnfd2_unit;
+            private global::System.Data.DataColumn columnfd2_qnt;
+            private global::System.Data.DataColumn columncj_unit;
+            private global::System.Data.DataColumn columncj_qnt;
+            private global::System.Data.DataColumn columncj_type;
+            private global::System.Data.DataColumn columnyb_bz;
+            private global::System.Data.DataColumn columnyb_hl;
+            private global::System.Data.DataColumn columnyb_amt;
+            private global::System.Data.DataColumn columnyf_bz;
+            private global::System.Data.DataColumn columnyf_hl;
+            private global::System.Data.DataColumn columnyf;
+            private global::System.Data.DataColumn columnyf_type;
+            private global::System.Data.DataColumn columnyf_qnt;
+            private global::System.Data.DataColumn columnbf_bz;
+            private global::System.Data.DataColumn columnbf_hl;
+            private global::System.Data.DataColumn columnbf;
+            private global::System.Data.DataColumn columnbf_type;
+            private global::System.Data.DataColumn columnzf_bz;
+            private global::System.Data.DataColumn columnzf_hl;
+            private global::System.Data.DataColumn columnzf;
+            private global::System.Data.DataColumn columnzf_type;
+            private global::System.Data.DataColumn columntdcode_ID;
+            private global::System.Data.DataColumn columntdcode;
+            private global::System.Data.DataColumn columntdname;
+            private global::System.Data.DataColumn columndbfcode_ID;
+            private global::System.Data.DataColumn columndbfcode;
+            private global::System.Data.DataColumn columndbfname;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columntraf_name;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnty_no;
+            private global::System.Data.DataColumn columnjnhyd;
+            private global::System.Data.DataColumn columnjnhydname;
+            private global::System.Data.DataColumn columnjh_type;
+            private global::System.Data.DataColumn columnjh_name;
+            private global::System.Data.DataColumn columnxkz_no;
+            private global::System.Data.DataColumn columnzmxz;
+            private global::System.Data.DataColumn columnzmxzname;
+            private global::System.Data.DataColumn columnydg;
+            private global::System.Data.DataColumn columnydgname;
+            private global::System.Data.DataColumn columnmdd;
+            private global::System.Data.DataColumn columnmddname;
+            private global::System.Data.DataColumn columnzm_type;
+            private global::System.Data.DataColumn columnzm_name;
+            private global::System.Data.DataColumn columnyb_price;
+            private global::System.Data.DataColumn columnbgdkacode;
+            private global::System.Data.DataColumn columnbgdkaname;
+            private global::System.Data.DataColumn columnsbdhg;
+            private global::System.Data.DataColumn columnsb_date;
+            private global::System.Data.DataColumn columnfjbh;
+            private global::System.Data.DataColumn columnggxh;
+            private global::System.Data.DataColumn columnfd_unitname;
+            private global::System.Data.DataColumn columnfd2_unitname;
+            private global::System.Data.DataColumn columncj_unitname;
+            private global::System.Data.DataColumn columnyb_bzname;
+            private global::System.Data.DataColumn columnyd_no;
+            private global::System.Data.DataColumn columnysfs;
+            private global::System.Data.DataColumn columnysfsname;
+            private global::System.Data.DataColumn columnhc;
+            private global::System.Data.DataColumn columnjzxsl;
+            private global::System.Data.DataColumn columnqyxz;
+            private global::System.Data.DataColumn columnjydwbm;
+            private global::System.Data.DataColumn columnjydwmc;
+            private global::System.Data.DataColumn columnfhdwbm;
+            private global::System.Data.DataColumn columnfhdwmc;
+            private global::System.Data.DataColumn columnsbdwbm;
+            private global::System.Data.DataColumn columnsbdwmc;
+            private global::System.Data.DataColumn columnnsdw;
+            private global::System.Data.DataColumn columnzyg;
+            private global::System.Data.DataColumn columnzygname;
+            private global::System.Data.DataColumn columnbzzl;
+            private global::System.Data.DataColumn columnbzzlname;
+            private global::System.Data.DataColumn columnjs;
+            private global::System.Data.DataColumn columnmz;
+            private global::System.Data.DataColumn columnjz;
+            private global::System.Data.DataColumn columnsfdj;
+            private global::System.Data.DataColumn columnsfqygts;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnlxbz;
+            private global::System.Data.DataColumn columnjzxh;
+            private global::System.Data.DataColumn columnbaxh;
+            private global::System.Data.DataColumn columnsccj;
+            private global::System.Data.DataColumn columnhh;
+            private global::System.Data.DataColumn columnbbh;
+            private global::System.Data.DataColumn columnusd_hl;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -185,7 +185,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckbgd_IDColumn {
                 get {
-                    return this.column1;
+                    return this.columnckbgd_ID;
                 }
             }
 
@@ -193,7 +193,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column2;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -201,7 +201,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgdjc_noColumn {
                 get {
-                    return this.column3;
+                    return this.columnhgdjc_no;
                 }
             }
 
@@ -209,7 +209,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.column4;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -217,7 +217,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.column5;
+                    return this.columnlj_date;
                 }
             }
 
@@ -225,7 +225,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spxhColumn {
                 get {
-                    return this.column6;
+                    return this.columnspxh;
                 }
             }
 
@@ -233,7 +233,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column7;
+                    return this.columncmcode;
                 }
             }
 
@@ -241,7 +241,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column8;
+                    return this.columncmname;
                 }
             }
 
@@ -249,7 +249,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcmnameColumn {
                 get {
-                    return this.column9;
+                    return this.columnhgcmname;
                 }
             }
 
@@ -257,7 +257,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd_unitColumn {
                 get {
-                    return this.column10;
+                    return this.columnfd_unit;
                 }
             }
 
@@ -265,7 +265,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd_qntColumn {
                 get {
-                    return this.column11;
+                    return this.columnfd_qnt;
                 }
             }
 
@@ -273,7 +273,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd2_unitColumn {
                 get {
-                    return this.column12;
+                    return this.columnfd2_unit;
                 }
             }
 
@@ -281,7 +281,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd2_qntColumn {
                 get {
-                    return this.column13;
+                    return this.columnfd2_qnt;
                 }
             }
 
@@ -289,7 +289,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_unitColumn {
                 get {
-                    return this.column14;
+                    return this.columncj_unit;
                 }
             }
 
@@ -297,7 +297,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_qntColumn {
                 get {
-                    return this.column15;
+                    return this.columncj_qnt;
                 }
             }
 
@@ -305,7 +305,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_typeColumn {
                 get {
-                    return this.column16;
+                    return this.columncj_type;
                 }
             }
 
@@ -313,7 +313,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_bzColumn {
                 get {
-                    return this.column17;
+                    return this.columnyb_bz;
                 }
             }
 
@@ -321,7 +321,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_hlColumn {
                 get {
-                    return this.column18;
+                    return this.columnyb_hl;
                 }
             }
 
@@ -329,7 +329,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_amtColumn {
                 get {
-                    return this.column19;
+                    return this.columnyb_amt;
                 }
             }
 
@@ -337,7 +337,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_bzColumn {
                 get {
-                    return this.column20;
+                    return this.columnyf_bz;
                 }
             }
 
@@ -345,7 +345,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_hlColumn {
                 get {
-                    return this.column21;
+                    return this.columnyf_hl;
                 }
             }
 
@@ -353,7 +353,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfColumn {
                 get {
-                    return this.column22;
+                    return this.columnyf;
                 }
             }
 
@@ -361,7 +361,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_typeColumn {
                 get {
-                    return this.column23;
+                    return this.columnyf_type;
                 }
             }
 
@@ -369,7 +369,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_qntColumn {
                 get {
-                    return this.column24;
+                    return this.columnyf_qnt;
                 }
             }
 
@@ -377,7 +377,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bf_bzColumn {
                 get {
-                    return this.column25;
+                    return this.columnbf_bz;
                 }
             }
 
@@ -385,7 +385,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bf_hlColumn {
                 get {
-                    return this.column26;
+                    return this.columnbf_hl;
                 }
             }
 
@@ -393,7 +393,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bfColumn {
                 get {
-                    return this.column27;
+                    return this.columnbf;
                 }
             }
 
@@ -401,7 +401,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bf_typeColumn {
                 get {
-                    return this.column28;
+                    return this.columnbf_type;
                 }
             }
 
@@ -409,7 +409,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zf_bzColumn {
                 get {
-                    return this.column29;
+                    return this.columnzf_bz;
                 }
             }
 
@@ -417,7 +417,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zf_hlColumn {
                 get {
-                    return this.column30;
+                    return this.columnzf_hl;
                 }
             }
 
@@ -425,7 +425,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zfColumn {
                 get {
-                    return this.column31;
+                    return this.columnzf;
                 }
             }
 
@@ -433,7 +433,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zf_typeColumn {
                 get {
-                    return this.column32;
+                    return this.columnzf_type;
                 }
             }
 
@@ -441,7 +441,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdcode_IDColumn {
                 get {
-                    return this.column33;
+                    return this.columntdcode_ID;
                 }
             }
 
@@ -449,7 +449,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdcodeColumn {
                 get {
-                    return this.column34;
+                    return this.columntdcode;
                 }
             }
 
@@ -457,7 +457,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdnameColumn {
                 get {
-                    return this.column35;
+                    return this.columntdname;
                 }
             }
 
@@ -465,7 +465,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dbfcode_IDColumn {
                 get {
-                    return this.column36;
+                    return this.columndbfcode_ID;
                 }
             }
 
@@ -473,7 +473,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dbfcodeColumn {
                 get {
-                    return this.column37;
+                    return this.columndbfcode;
                 }
             }
 
@@ -481,7 +481,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dbfnameColumn {
                 get {
-                    return this.column38;
+                    return this.columndbfname;
                 }
             }
 
@@ -489,7 +489,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.column39;
+                    return this.columnht_no;
                 }
             }
 
@@ -497,7 +497,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn traf_nameColumn {
                 get {
-                    return this.column40;
+                    return this.columntraf_name;
                 }
             }
 
@@ -505,7 +505,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column41;
+                    return this.columnflag;
                 }
             }
 
@@ -513,7 +513,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ty_noColumn {
                 get {
-                    return this.column42;
+                    return this.columnty_no;
                 }
             }
 
@@ -521,7 +521,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jnhydColumn {
                 get {
-                    return this.column43;
+                    return this.columnjnhyd;
                 }
             }
 
@@ -529,7 +529,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jnhydnameColumn {
                 get {
-                    return this.column44;
+                    return this.columnjnhydname;
                 }
             }
 
@@ -537,7 +537,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jh_typeColumn {
                 get {
-                    return this.column45;
+                    return this.columnjh_type;
                 }
             }
 
@@ -545,7 +545,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jh_nameColumn {
                 get {
-                    return this.column46;
+                    return this.columnjh_name;
                 }
             }
 
@@ -553,7 +553,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xkz_noColumn {
                 get {
-                    return this.column47;
+                    return this.columnxkz_no;
                 }
             }
 
@@ -561,7 +561,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zmxzColumn {
                 get {
-                    return this.column48;
+                    return this.columnzmxz;
                 }
             }
 
@@ -569,7 +569,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zmxznameColumn {
                 get {
-                    return this.column49;
+                    return this.columnzmxzname;
                 }
             }
 
@@ -577,7 +577,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydgColumn {
                 get {
-                    return this.column50;
+                    return this.columnydg;
                 }
             }
 
@@ -585,7 +585,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydgnameColumn {
                 get {
-                    return this.column51;
+                    return this.columnydgname;
                 }
             }
 
@@ -593,7 +593,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mddColumn {
                 get {
-                    return this.column52;
+                    return this.columnmdd;
                 }
             }
 
@@ -601,7 +601,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mddnameColumn {
                 get {
-                    return this.column53;
+                    return this.columnmddname;
                 }
             }
 
@@ -609,7 +609,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zm_typeColumn {
                 get {
-                    return this.column54;
+                    return this.columnzm_type;
                 }
             }
 
@@ -617,7 +617,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zm_nameColumn {
                 get {
-                    return this.column55;
+                    return this.columnzm_name;
                 }
             }
 
@@ -625,7 +625,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_priceColumn {
                 get {
-                    return this.column56;
+                    return this.columnyb_price;
                 }
             }
 
@@ -633,7 +633,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdkacodeColumn {
                 get {
-                    return this.column57;
+                    return this.columnbgdkacode;
                 }
             }
 
@@ -641,7 +641,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdkanameColumn {
                 get {
-                    return this.column58;
+                    return this.columnbgdkaname;
                 }
             }
 
@@ -649,7 +649,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbdhgColumn {
                 get {
-                    return this.column59;
+                    return this.columnsbdhg;
                 }
             }
 
@@ -657,7 +657,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_dateColumn {
                 get {
-                    return this.column60;
+                    return this.columnsb_date;
                 }
             }
 
@@ -665,7 +665,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fjbhColumn {
                 get {
-                    return this.column61;
+                    return this.columnfjbh;
                 }
             }
 
@@ -673,7 +673,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ggxhColumn {
                 get {
-                    return this.column62;
+                    return this.columnggxh;
                 }
             }
 
@@ -681,7 +681,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd_unitnameColumn {
                 get {
-                    return this.column63;
+                    return this.columnfd_unitname;
                 }
             }
 
@@ -689,7 +689,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd2_unitnameColumn {
                 get {
-                    return this.column64;
+                    return this.columnfd2_unitname;
                 }
             }
 
@@ -697,7 +697,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_unitnameColumn {
                 get {
-                    return this.column65;
+                    return this.columncj_unitname;
                 }
             }
 
@@ -705,7 +705,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_bznameColumn {
                 get {
-                    return this.column66;
+                    return this.columnyb_bzname;
                 }
             }
 
@@ -713,7 +713,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yd_noColumn {
                 get {
-                    return this.column67;
+                    return this.columnyd_no;
                 }
             }
 
@@ -721,7 +721,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfsColumn {
                 get {
-                    return this.column68;
+                    return this.columnysfs;
                 }
             }
 
@@ -729,7 +729,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfsnameColumn {
                 get {
-                    return this.column69;
+                    return this.columnysfsname;
                 }
             }
 
@@ -737,7 +737,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hcColumn {
                 get {
-                    return this.column70;
+                    return this.columnhc;
                 }
             }
 
@@ -745,7 +745,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jzxslColumn {
                 get {
-                    return this.column71;
+                    return this.columnjzxsl;
                 }
             }
 
@@ -753,7 +753,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyxzColumn {
                 get {
-                    return this.column72;
+                    return this.columnqyxz;
                 }
             }
 
@@ -761,7 +761,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jydwbmColumn {
                 get {
-                    return this.column73;
+                    return this.columnjydwbm;
                 }
             }
 
@@ -769,7 +769,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jydwmcColumn {
                 get {
-                    return this.column74;
+                    return this.columnjydwmc;
                 }
             }
 
@@ -777,7 +777,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwbmColumn {
                 get {
-                    return this.column75;
+                    return this.columnfhdwbm;
                 }
             }
 
@@ -785,7 +785,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwmcColumn {
                 get {
-                    return this.column76;
+                    return this.columnfhdwmc;
                 }
             }
 
@@ -793,7 +793,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbdwbmColumn {
                 get {
-                    return this.column77;
+                    return this.columnsbdwbm;
                 }
             }
 
@@ -801,7 +801,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbdwmcColumn {
                 get {
-                    return this.column78;
+                    return this.columnsbdwmc;
                 }
             }
 
@@ -809,7 +809,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsdwColumn {
                 get {
-                    return this.column79;
+                    return this.columnnsdw;
                 }
             }
 
@@ -817,7 +817,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zygColumn {
                 get {
-                    return this.column80;
+                    return this.columnzyg;
                 }
             }
 
@@ -825,7 +825,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zygnameColumn {
                 get {
-                    return this.column81;
+                    return this.columnzygname;
                 }
             }
 
@@ -833,7 +833,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bzzlColumn {
                 get {
-                    return this.column82;
+                    return this.columnbzzl;
                 }
             }
 
@@ -841,7 +841,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bzzlnameColumn {
                 get {
-                    return this.column83;
+                    return this.columnbzzlname;
                 }
             }
 
@@ -849,7 +849,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsColumn {
                 get {
-                    return this.column84;
+                    return this.columnjs;
                 }
             }
 
@@ -857,7 +857,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mzColumn {
                 get {
-                    return this.column85;
+                    return this.columnmz;
                 }
             }
 
@@ -865,7 +865,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jzColumn {
                 get {
-                    return this.column86;
+                    return this.columnjz;
                 }
             }
 
@@ -873,7 +873,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sfdjColumn {
                 get {
-                    return this.column87;
+                    return this.columnsfdj;
                 }
             }
 
@@ -881,7 +881,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sfqygtsColumn {
                 get {
-                    return this.column88;
+                    return this.columnsfqygts;
                 }
             }
 
@@ -889,7 +889,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column89;
+                    return this.columnnote;
                 }
             }
 
@@ -897,7 +897,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lxbzColumn {
                 get {
-                    return this.column90;
+                    return this.columnlxbz;
                 }
             }
 
@@ -905,7 +905,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jzxhColumn {
                 get {
-                    return this.column91;
+                    return this.columnjzxh;
                 }
             }
 
@@ -913,7 +913,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn baxhColumn {
                 get {
-                    return this.column92;
+                    return this.columnbaxh;
                 }
             }
 
@@ -921,7 +921,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sccjColumn {
                 get {
-                    return this.column93;
+                    return this.columnsccj;
                 }
             }
 
@@ -929,7 +929,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hhColumn {
                 get {
-                    return this.column94;
+                    return this.columnhh;
                 }
             }
 
@@ -937,7 +937,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bbhColumn {
                 get {
-                    return this.column95;
+                    return this.columnbbh;
                 }
             }
 
@@ -945,7 +945,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_hlColumn {
                 get {
-                    return this.column96;
+                    return this.columnusd_hl;
                 }
             }
 
@@ -953,7 +953,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.column97;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -961,7 +961,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column98;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -1005,104 +1005,104 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[global::StringResources.StringTable.GetString(161900)];
-                this.column2 = base.Columns[global::StringResources.StringTable.GetString(254)];
-                this.column3 = base.Columns[global::StringResources.StringTable.GetString(234)];
-                this.column4 = base.Columns[global::StringResources.StringTable.GetString(270)];
-                this.column5 = base.Columns[global::StringResources.StringTable.GetString(216)];
-                this.column6 = base.Columns[global::StringResources.StringTable.GetString(232174)];
-                this.column7 = base.Columns[global::StringResources.StringTable.GetString(326)];
-                this.column8 = base.Columns[global::StringResources.StringTable.GetString(342)];
-                this.column9 = base.Columns[global::StringResources.StringTable.GetString(358)];
-                this.column10 = base.Columns[global::StringResources.StringTable.GetString(232186)];
-                this.column11 = base.Columns[global::StringResources.StringTable.GetString(161920)];
-                this.column12 = base.Columns[global::StringResources.StringTable.GetString(232204)];
-                this.column13 = base.Columns[global::StringResources.StringTable.GetString(232224)];
-                this.column14 = base.Columns[global::StringResources.StringTable.GetString(232242)];
-                this.column15 = base.Columns[global::StringResources.StringTable.GetString(232260)];
-                this.column16 = base.Columns[global::StringResources.StringTable.GetString(232276)];
-                this.column17 = base.Columns[global::StringResources.StringTable.GetString(232294)];
-                this.column18 = base.Columns[global::StringResources.StringTable.GetString(474)];
-                this.column19 = base.Columns[global::StringResources.StringTable.GetString(458)];
-                this.column20 = base.Columns[global::StringResources.StringTable.GetString(232308)];
-                this.column21 = base.Columns[global::StringResources.StringTable.GetString(232322)];
-                this.column22 = base.Columns[global::StringResources.StringTable.GetString(232336)];
-                this.column23 = base.Columns[global::StringResources.StringTable.GetString(232344)];
-                this.column24 = base.Columns[global::StringResources.StringTable.GetString(232362)];
-                this.column25 = base.Columns[global::StringResources.StringTable.GetString(232378)];
-                this.column26 = base.Columns[global::StringResources.StringTable.GetString(232392)];
-                this.column27 = base.Columns[global::StringResources.StringTable.GetString(232406)];
-                this.column28 = base.Columns[global::StringResources.StringTable.GetString(232414)];
-                this.column29 = base.Columns[global::StringResources.StringTable.GetString(232432)];
-                this.column30 = base.Columns[global::StringResources.StringTable.GetString(232446)];
-                this.column31 = base.Columns[global::StringResources.StringTable.GetString(232460)];
-                this.column32 = base.Columns[global::StringResources.StringTable.GetString(232468)];
-                this.column33 = base.Columns[global::StringResources.StringTable.GetString(8526)];
-                this.column34 = base.Columns[global::StringResources.StringTable.GetString(8548)];
-                this.column35 = base.Columns[global::StringResources.StringTable.GetString(8564)];
-                this.column36 = base.Columns[global::StringResources.StringTable.GetString(8580)];
-                this.column37 = base.Columns[global::StringResources.StringTable.GetString(8604)];
-                this.column38 = base.Columns[global::StringResources.StringTable.GetString(8622)];
-                this.column39 = base.Columns[global::StringResources.StringTable.GetString(18316)];
-                this.column40 = base.Columns[global::StringResources.StringTable.GetString(232486)];
-                this.column41 = base.Columns[global::StringResources.StringTable.GetString(772)];
-                this.column42 = base.Columns[global::StringResources.StringTable.GetString(232508)];
-                this.column43 = base.Columns[global::StringResources.StringTable.GetString(232522)];
-                this.column44 = base.Columns[global::StringResources.StringTable.GetString(232536)];
-                this.column45 = base.Columns[global::StringResources.StringTable.GetString(232558)];
-                this.column46 = base.Columns[global::StringResources.StringTable.GetString(232576)];
-                this.column47 = base.Columns[global::StringResources.StringTable.GetString(232594)];
-                this.column48 = base.Columns[global::StringResources.StringTable.GetString(232610)];
-                this.column49 = base.Columns[global::StringResources.StringTable.GetString(232622)];
-                this.column50 = base.Columns[global::StringResources.StringTable.GetString(232642)];
-                this.column51 = base.Columns[global::StringResources.StringTable.GetString(232652)];
-                this.column52 = base.Columns[global::StringResources.StringTable.GetString(232670)];
-                this.column53 = base.Columns[global::StringResources.StringTable.GetString(232680)];
-                this.column54 = base.Columns[global::StringResources.StringTable.GetString(41748)];
-                this.column55 = base.Columns[global::StringResources.StringTable.GetString(232698)];
-                this.column56 = base.Columns[global::StringResources.StringTable.GetString(232716)];
-                this.column57 = base.Columns[global::StringResources.StringTable.GetString(232736)];
-                this.column58 = base.Columns[global::StringResources.StringTable.GetString(232758)];
-                this.column59 = base.Columns[global::StringResources.StringTable.GetString(232780)];
-                this.column60 = base.Columns[global::StringResources.StringTable.GetString(93434)];
-                this.column61 = base.Columns[global::StringResources.StringTable.GetString(232794)];
-                this.column62 = base.Columns[global::StringResources.StringTable.GetString(232806)];
-                this.column63 = base.Columns[global::StringResources.StringTable.GetString(232818)];
-                this.column64 = base.Columns[global::StringResources.StringTable.GetString(232844)];
-                this.column65 = base.Columns[global::StringResources.StringTable.GetString(232872)];
-                this.column66 = base.Columns[global::StringResources.StringTable.GetString(232898)];
-                this.column67 = base.Columns[global::StringResources.StringTable.GetString(18156)];
-                this.column68 = base.Columns[global::StringResources.StringTable.GetString(232920)];
-                this.column69 = base.Columns[global::StringResources.StringTable.GetString(232932)];
-                this.column70 = base.Columns[global::StringResources.StringTable.GetString(232952)];
-                this.column71 = base.Columns[global::StringResources.StringTable.GetString(232960)];
-                this.column72 = base.Columns[global::StringResources.StringTable.GetString(232974)];
-                this.column73 = base.Columns[global::StringResources.StringTable.GetString(232986)];
-                this.column74 = base.Columns[global::StringResources.StringTable.GetString(233002)];
-                this.column75 = base.Columns[global::StringResources.StringTable.GetString(233018)];
-                this.column76 = base.Columns[global::StringResources.StringTable.GetString(233034)];
-                this.column77 = base.Columns[global::StringResources.StringTable.GetString(233050)];
-                this.column78 = base.Columns[global::StringResources.StringTable.GetString(233066)];
-                this.column79 = base.Columns[global::StringResources.StringTable.GetString(233082)];
-                this.column80 = base.Columns[global::StringResources.StringTable.GetString(18136)];
-                this.column81 = base.Columns[global::StringResources.StringTable.GetString(233094)];
-                this.column82 = base.Columns[global::StringResources.StringTable.GetString(233112)];
-                this.column83 = base.Columns[global::StringResources.StringTable.GetString(233124)];
-                this.column84 = base.Columns[global::StringResources.StringTable.GetString(233144)];
-                this.column85 = base.Columns[global::StringResources.StringTable.GetString(233152)];
-                this.column86 = base.Columns[global::StringResources.StringTable.GetString(233160)];
-                this.column87 = base.Columns[global::StringResources.StringTable.GetString(233168)];
-                this.column88 = base.Columns[global::StringResources.StringTable.GetString(233180)];
-                this.column89 = base.Columns[global::StringResources.StringTable.GetString(760)];
-                this.column90 = base.Columns[global::StringResources.StringTable.GetString(233198)];
-                this.column91 = base.Columns[global::StringResources.StringTable.GetString(233210)];
-                this.column92 = base.Columns[global::StringResources.StringTable.GetString(233222)];
-                this.column93 = base.Columns[global::StringResources.StringTable.GetString(233234)];
-                this.column94 = base.Columns[global::StringResources.StringTable.GetString(233246)];
-                this.column95 = base.Columns[global::StringResources.StringTable.GetString(233254)];
-                this.column96 = base.Columns[global::StringResources.StringTable.GetString(506)];
-                this.column97 = base.Columns[global::StringResources.StringTable.GetString(522)];
-                this.column98 = base.Columns[global::StringResources.StringTable.GetString(784)];
+                this.columnckbgd_ID = base.Columns[global::StringResources.StringTable.GetString(161900)];
+                this.columnbgd_no = base.Columns[global::StringResources.StringTable.GetString(254)];
+                this.columnhgdjc_no = base.Columns[global::StringResources.StringTable.GetString(234)];
+                this.columnhxd_no = base.Columns[global::StringResources.StringTable.GetString(270)];
+                this.columnlj_date = base.Columns[global::StringResources.StringTable.GetString(216)];
+                this.columnspxh = base.Columns[global::StringResources.StringTable.GetString(232174)];
+                this.columncmcode = base.Columns[global::StringResources.StringTable.GetString(326)];
+                this.columncmname = base.Columns[global::StringResources.StringTable.GetString(342)];
+                this.columnhgcmname = base.Columns[global::StringResources.StringTable.GetString(358)];
+                this.columnfd_unit = base.Columns[global::StringResources.StringTable.GetString(232186)];
+                this.columnfd_qnt = base.Columns[global::StringResources.StringTable.GetString(161920)];
+                this.columnfd2_unit = base.Columns[global::StringResources.StringTable.GetString(232204)];
+                this.columnfd2_qnt = base.Columns[global::StringResources.StringTable.GetString(232224)];
+                this.columncj_unit = base.Columns[global::StringResources.StringTable.GetString(232242)];
+                this.columncj_qnt = base.Columns[global::StringResources.StringTable.GetString(232260)];
+                this.columncj_type = base.Columns[global::StringResources.StringTable.GetString(232276)];
+                this.columnyb_bz = base.Columns[global::StringResources.StringTable.GetString(232294)];
+                this.columnyb_hl = base.Columns[global::StringResources.StringTable.GetString(474)];
+                this.columnyb_amt = base.Columns[global::StringResources.StringTable.GetString(458)];
+                this.columnyf_bz = base.Columns[global::StringResources.StringTable.GetString(232308)];
+                this.columnyf_hl = base.Columns[global::StringResources.StringTable.GetString(232322)];
+                this.columnyf = base.Columns[global::StringResources.StringTable.GetString(232336)];
+                this.columnyf_type = base.Columns[global::StringResources.StringTable.GetString(232344)];
+                this.columnyf_qnt = base.Columns[global::StringResources.StringTable.GetString(232362)];
+                this.columnbf_bz = base.Columns[global::StringResources.StringTable.GetString(232378)];
+                this.columnbf_hl = base.Columns[global::StringResources.StringTable.GetString(232392)];
+                this.columnbf = base.Columns[global::StringResources.StringTable.GetString(232406)];
+                this.columnbf_type = base.Columns[global::StringResources.StringTable.GetString(232414)];
+                this.columnzf_bz = base.Columns[global::StringResources.StringTable.GetString(232432)];
+                this.columnzf_hl = base.Columns[global::StringResources.StringTable.GetString(232446)];
+                this.columnzf = base.Columns[global::StringResources.StringTable.GetString(232460)];
+                this.columnzf_type = base.Columns[global::StringResources.StringTable.GetString(232468)];
+                this.columntdcode_ID = base.Columns[global::StringResources.StringTable.GetString(8526)];
+                this.columntdcode = base.Columns[global::StringResources.StringTable.GetString(8548)];
+                this.columntdname = base.Columns[global::StringResources.StringTable.GetString(8564)];
+                this.columndbfcode_ID = base.Columns[global::StringResources.StringTable.GetString(8580)];
+                this.columndbfcode = base.Columns[global::StringResources.StringTable.GetString(8604)];
+                this.columndbfname = base.Columns[global::StringResources.StringTable.GetString(8622)];
+                this.columnht_no = base.Columns[global::StringResources.StringTable.GetString(18316)];
+                this.columntraf_name = base.Columns[global::StringResources.StringTable.GetString(232486)];
+                this.columnflag = base.Columns[global::StringResources.StringTable.GetString(772)];
+                this.columnty_no = base.Columns[global::StringResources.StringTable.GetString(232508)];
+                this.columnjnhyd = base.Columns[global::StringResources.StringTable.GetString(232522)];
+                this.columnjnhydname = base.Columns[global::StringResources.StringTable.GetString(232536)];
+                this.columnjh_type = base.Columns[global::StringResources.StringTable.GetString(232558)];
+                this.columnjh_name = base.Columns[global::StringResources.StringTable.GetString(232576)];
+                this.columnxkz_no = base.Columns[global::StringResources.StringTable.GetString(232594)];
+                this.columnzmxz = base.Columns[global::StringResources.StringTable.GetString(232610)];
+                this.columnzmxzname = base.Columns[global::StringResources.StringTable.GetString(232622)];
+                this.columnydg = base.Columns[global::StringResources.StringTable.GetString(232642)];
+                this.columnydgname = base.Columns[global::StringResources.StringTable.GetString(232652)];
+                this.columnmdd = base.Columns[global::StringResources.StringTable.GetString(232670)];
+                this.columnmddname = base.Columns[global::StringResources.StringTable.GetString(232680)];
+                this.columnzm_type = base.Columns[global::StringResources.StringTable.GetString(41748)];
+                this.columnzm_name = base.Columns[global::StringResources.StringTable.GetString(232698)];
+                this.columnyb_price = base.Columns[global::StringResources.StringTable.GetString(232716)];
+                this.columnbgdkacode = base.Columns[global::StringResources.StringTable.GetString(232736)];
+                this.columnbgdkaname = base.Columns[global::StringResources.StringTable.GetString(232758)];
+                this.columnsbdhg = base.Columns[global::StringResources.StringTable.GetString(232780)];
+                this.columnsb_date = base.Columns[global::StringResources.StringTable.GetString(93434)];
+                this.columnfjbh = base.Columns[global::StringResources.StringTable.GetString(232794)];
+                this.columnggxh = base.Columns[global::StringResources.StringTable.GetString(232806)];
+                this.columnfd_unitname = base.Columns[global::StringResources.StringTable.GetString(232818)];
+                this.columnfd2_unitname = base.Columns[global::StringResources.StringTable.GetString(232844)];
+                this.columncj_unitname = base.Columns[global::StringResources.StringTable.GetString(232872)];
+                this.columnyb_bzname = base.Columns[global::StringResources.StringTable.GetString(232898)];
+                this.columnyd_no = base.Columns[global::StringResources.StringTable.GetString(18156)];
+                this.columnysfs = base.Columns[global::StringResources.StringTable.GetString(232920)];
+                this.columnysfsname = base.Columns[global::StringResources.StringTable.GetString(232932)];
+                this.columnhc = base.Columns[global::StringResources.StringTable.GetString(232952)];
+                this.columnjzxsl = base.Columns[global::StringResources.StringTable.GetString(232960)];
+                this.columnqyxz = base.Columns[global::StringResources.StringTable.GetString(232974)];
+                this.columnjydwbm = base.Columns[global::StringResources.StringTable.GetString(232986)];
+                this.columnjydwmc = base.Columns[global::StringResources.StringTable.GetString(233002)];
+                this.columnfhdwbm = base.Columns[global::StringResources.StringTable.GetString(233018)];
+                this.columnfhdwmc = base.Columns[global::StringResources.StringTable.GetString(233034)];
+                this.columnsbdwbm = base.Columns[global::StringResources.StringTable.GetString(233050)];
+                this.columnsbdwmc = base.Columns[global::StringResources.StringTable.GetString(233066)];
+                this.columnnsdw = base.Columns[global::StringResources.StringTable.GetString(233082)];
+                this.columnzyg = base.Columns[global::StringResources.StringTable.GetString(18136)];
+                this.columnzygname = base.Columns[global::StringResources.StringTable.GetString(233094)];
+                this.columnbzzl = base.Columns[global::StringResources.StringTable.GetString(233112)];
+                this.columnbzzlname = base.Columns[global::StringResources.StringTable.GetString(233124)];
+                this.columnjs = base.Columns[global::StringResources.StringTable.GetString(233144)];
+                this.columnmz = base.Columns[global::StringResources.StringTable.GetString(233152)];
+                this.columnjz = base.Columns[global::StringResources.StringTable.GetString(233160)];
+                this.columnsfdj = base.Columns[global::StringResources.StringTable.GetString(233168)];
+                this.columnsfqygts = base.Columns[global::StringResources.StringTable.GetString(233180)];
+                this.columnnote = base.Columns[global::StringResources.StringTable.GetString(760)];
+                this.columnlxbz = base.Columns[global::StringResources.StringTable.GetString(233198)];
+                this.columnjzxh = base.Columns[global::StringResources.StringTable.GetString(233210)];
+                this.columnbaxh = base.Columns[global::StringResources.StringTable.GetString(233222)];
+                this.columnsccj = base.Columns[global::StringResources.StringTable.GetString(233234)];
+                this.columnhh = base.Columns[global::StringResources.StringTable.GetString(233246)];
+                this.columnbbh = base.Columns[global::StringResources.StringTable.GetString(233254)];
+                this.columnusd_hl = base.Columns[global::StringResources.StringTable.GetString(506)];
+                this.columnusd_amt = base.Columns[global::StringResources.StringTable.GetString(522)];
+                this.columnUpdateTime = base.Columns[global::StringResources.StringTable.GetString(784)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -73,105 +73,105 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_ckbgd_infoDataTable : global::System.Data.TypedTableBase<t_ckbgd_infoRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
-            private global::System.Data.DataColumn column67;
-            private global::System.Data.DataColumn column68;
-            private global::System.Data.DataColumn column69;
-            private global::System.Data.DataColumn column70;
-            private global::System.Data.DataColumn column71;
-            private global::System.Data.DataColumn column72;
-            private global::System.Data.DataColumn column73;
-            private global::System.Data.DataColumn column74;
-            private global::System.Data.DataColumn column75;
-            private global::System.Data.DataColumn column76;
-            private global::System.Data.DataColumn column77;
-            private global::System.Data.DataColumn column78;
-            private global::System.Data.DataColumn column79;
-            private global::System.Data.DataColumn column80;
-            private global::System.Data.DataColumn column81;
-            private global::System.Data.DataColumn column82;
-            private global::System.Data.DataColumn column83;
-            private global::System.Data.DataColumn column84;
-            private global::System.Data.DataColumn column85;
-            private global::System.Data.DataColumn column86;
-            private global::System.Data.DataColumn column87;
-            private global::System.Data.DataColumn column88;
-            private global::System.Data.DataColumn column89;
-            private global::System.Data.DataColumn column90;
-            private global::System.Data.DataColumn column91;
-            private global::System.Data.DataColumn column92;
-            private global::System.Data.DataColumn column93;
-            private global::System.Data.DataColumn column94;
-            private global::System.Data.DataColumn column95;
-            private global::System.Data.DataColumn column96;
-            private global::System.Data.DataColumn column97;
-            private global::System.Data.DataColumn column98;
-            private global::System.Data.DataColumn column99;
+            private global::System.Data.DataColumn columnckbgd_ID;
+            private global::System.Data.DataColumn columnsx_flag;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnhgdjc_no;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnspxh;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnhgcmname;
+            private global::System.Data.DataColumn columnfd_unit;
+            private global::System.Data.DataColumn columnfd_qnt;
+            private global::System.Data.DataColumn columnfd2_unit;
+            private global::System.Data.DataColumn columnfd2_qnt;
+            private global::System.Data.DataColumn columncj_unit;
+            private global::System.Data.DataColumn columncj_qnt;
+            private global::System.Data.DataColumn columncj_type;
+            private global::System.Data.DataColumn columnyb_bz;
+            private global::System.Data.DataColumn columnyb_hl;
+            private global::System.Data.DataColumn columnyb_amt;
+            private global::System.Data.DataColumn columnyf_bz;
+            private global::System.Data.DataColumn columnyf_hl;
+            private global::System.Data.DataColumn columnyf;
+            private global::System.Data.DataColumn columnyf_type;
+            private global::System.Data.DataColumn columnyf_qnt;
+            private global::System.Data.DataColumn columnbf_bz;
+            private global::System.Data.DataColumn columnbf_hl;
+            private global::System.Data.DataColumn columnbf;
+            private global::System.Data.DataColumn columnbf_type;
+            private global::System.Data.DataColumn columnzf_bz;
+            private global::System.Data.DataColumn columnzf_hl;
+            private global::System.Data.DataColumn columnzf;
+            private global::System.Data.DataColumn columnzf_type;
+            private global::System.Data.DataColumn columntdcode_ID;
+            private global::System.Data.DataColumn columntdcode;
+            private global::System.Data.DataColumn columntdname;
+            private global::System.Data.DataColumn columndbfcode_ID;
+            private global::System.Data.DataColumn columndbfcode;
+            private global::System.Data.DataColumn columndbfname;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columntraf_name;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnty_no;
+            private global::System.Data.DataColumn columnjnhyd;
+            private global::System.Data.DataColumn columnjnhydname;
+            private global::System.Data.DataColumn columnjh_type;
+            private global::System.Data.DataColumn columnjh_name;
+            private global::System.Data.DataColumn columnxkz_no;
+            private global::System.Data.DataColumn columnzmxz;
+            private global::System.Data.DataColumn columnzmxzname;
+            private global::System.Data.DataColumn columnydg;
+            private global::System.Data.DataColumn columnydgname;
+            private global::System.Data.DataColumn columnmdd;
+            private global::System.Data.DataColumn columnmddname;
+            private global::System.Data.DataColumn columnzm_type;
+            private global::System.Data.DataColumn columnzm_name;
+            private global::System.Data.DataColumn columnyb_price;
+            private global::System.Data.DataColumn columnbgdkacode;
+            private global::System.Data.DataColumn columnbgdkaname;
+            private global::System.Data.DataColumn columnsbdhg;
+            private global::System.Data.DataColumn columnsb_date;
+            private global::System.Data.DataColumn columnfjbh;
+            private global::System.Data.DataColumn columnggxh;
+            private global::System.Data.DataColumn columnfd_unitname;
+            private global::System.Data.DataColumn columnfd2_unitname;
+            private global::System.Data.DataColumn columncj_unitname;
+            private global::System.Data.DataColumn columnyb_bzname;
+            private global::System.Data.DataColumn columnyd_no;
+            private global::System.Data.DataColumn columnysfs;
+            private global::System.Data.DataColumn columnysfsname;
+            private global::System.Data.DataColumn columnhc;
+            private global::System.Data.DataColumn columnjzxsl;
+            private global::System.Data.DataColumn columnqyxz;
+            private global::System.Data.DataColumn columnjydwbm;
+            private global::System.Data.DataColumn columnjydwmc;
+            private global::System.Data.DataColumn columnfhdwbm;
+            private global::System.Data.DataColumn columnfhdwmc;
+            private global::System.Data.DataColumn columnsbdwbm;
+            private global::System.Data.DataColumn columnsbdwmc;
+            private global::System.Data.DataColumn columnnsdw;
+            private global::System.Data.DataColumn columnzyg;
+            private global::System.Data.DataColumn columnzygname;
+            private global::System.Data.DataColumn columnbzzl;
+            private global::System.Data.DataColumn columnbzzlname;
+            private global::System.Data.DataColumn columnjs;
+            private global::System.Data.DataColumn columnmz;
+            private global::System.Data.DataColumn columnjz;
+            private global::System.Data.DataColumn columnsfdj;
+            private global::System.Data.DataColumn columnsfqygts;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnlxbz;
+            private global::System.Data.DataColumn columnjzxh;
+            private global::System.Data.DataColumn columnbaxh;
+            private global::System.Data.DataColumn columnsccj;
+            private global::System.Data.DataColumn columnhh;
+            private global::System.Data.DataColumn columnbbh;
+            private global::System.Data.DataColumn columnusd_hl;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckbgd_IDColumn {
                 get {
-                    return this.column1;
+                    return this.columnckbgd_ID;
                 }
             }
 
@@ -194,7 +194,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sx_flagColumn {
                 get {
-                    return this.column2;
+                    return this.columnsx_flag;
                 }
             }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column3;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgdjc_noColumn {
                 get {
-                    return this.column4;
+                    return this.columnhgdjc_no;
                 }
             }
 
@@ -218,7 +218,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.column5;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -226,7 +226,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.column6;
+                    return this.columnlj_date;
                 }
             }
 
@@ -234,7 +234,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spxhColumn {
                 get {
-                    return this.column7;
+                    return this.columnspxh;
                 }
             }
 
@@ -242,7 +242,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column8;
+                    return this.columncmcode;
                 }
             }
 
@@ -250,7 +250,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column9;
+                    return this.columncmname;
                 }
             }
 
@@ -258,7 +258,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcmnameColumn {
                 get {
-                    return this.column10;
+                    return this.columnhgcmname;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd_unitColumn {
                 get {
-                    return this.column11;
+                    return this.columnfd_unit;
                 }
             }
 
@@ -274,7 +274,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd_qntColumn {
                 get {
-                    return this.column12;
+                    return this.columnfd_qnt;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd2_unitColumn {
                 get {
-                    return this.column13;
+                    return this.columnfd2_unit;
                 }
             }
 
@@ -290,7 +290,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd2_qntColumn {
                 get {
-                    return this.column14;
+                    return this.columnfd2_qnt;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_unitColumn {
                 get {
-                    return this.column15;
+                    return this.columncj_unit;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_qntColumn {
                 get {
-                    return this.column16;
+                    return this.columncj_qnt;
                 }
             }
 
@@ -314,7 +314,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_typeColumn {
                 get {
-                    return this.column17;
+                    return this.columncj_type;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_bzColumn {
                 get {
-                    return this.column18;
+                    return this.columnyb_bz;
                 }
             }
 
@@ -330,7 +330,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_hlColumn {
                 get {
-                    return this.column19;
+                    return this.columnyb_hl;
                 }
             }
 
@@ -338,7 +338,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_amtColumn {
                 get {
-                    return this.column20;
+                    return this.columnyb_amt;
                 }
             }
 
@@ -346,7 +346,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_bzColumn {
                 get {
-                    return this.column21;
+                    return this.columnyf_bz;
                 }
             }
 
@@ -354,7 +354,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_hlColumn {
                 get {
-                    return this.column22;
+                    return this.columnyf_hl;
                 }
             }
 
@@ -362,7 +362,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfColumn {
                 get {
-                    return this.column23;
+                    return this.columnyf;
                 }
             }
 
@@ -370,7 +370,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_typeColumn {
                 get {
-                    return this.column24;
+                    return this.columnyf_type;
                 }
             }
 
@@ -378,7 +378,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_qntColumn {
                 get {
-                    return this.column25;
+                    return this.columnyf_qnt;
                 }
             }
 
@@ -386,7 +386,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bf_bzColumn {
                 get {
-                    return this.column26;
+                    return this.columnbf_bz;
                 }
             }
 
@@ -394,7 +394,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bf_hlColumn {
                 get {
-                    return this.column27;
+                    return this.columnbf_hl;
                 }
             }
 
@@ -402,7 +402,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bfColumn {
                 get {
-                    return this.column28;
+                    return this.columnbf;
                 }
             }
 
@@ -410,7 +410,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bf_typeColumn {
                 get {
-                    return this.column29;
+                    return this.columnbf_type;
                 }
             }
 
@@ -418,7 +418,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zf_bzColumn {
                 get {
-                    return this.column30;
+                    return this.columnzf_bz;
                 }
             }
 
@@ -426,7 +426,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zf_hlColumn {
                 get {
-                    return this.column31;
+                    return this.columnzf_hl;
                 }
             }
 
@@ -434,7 +434,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zfColumn {
                 get {
-                    return this.column32;
+                    return this.columnzf;
                 }
             }
 
@@ -442,7 +442,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zf_typeColumn {
                 get {
-                    return this.column33;
+                    return this.columnzf_type;
                 }
             }
 
@@ -450,7 +450,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdcode_IDColumn {
                 get {
-                    return this.column34;
+                    return this.columntdcode_ID;
                 }
             }
 
@@ -458,7 +458,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdcodeColumn {
                 get {
-                    return this.column35;
+                    return this.columntdcode;
                 }
             }
 
@@ -466,7 +466,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tdnameColumn {
                 get {
-                    return this.column36;
+                    return this.columntdname;
                 }
             }
 
@@ -474,7 +474,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dbfcode_IDColumn {
                 get {
-                    return this.column37;
+                    return this.columndbfcode_ID;
                 }
             }
 
@@ -482,7 +482,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dbfcodeColumn {
                 get {
-                    return this.column38;
+                    return this.columndbfcode;
                 }
             }
 
@@ -490,7 +490,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dbfnameColumn {
                 get {
-                    return this.column39;
+                    return this.columndbfname;
                 }
             }
 
@@ -498,7 +498,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.column40;
+                    return this.columnht_no;
                 }
             }
 
@@ -506,7 +506,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn traf_nameColumn {
                 get {
-                    return this.column41;
+                    return this.columntraf_name;
                 }
             }
 
@@ -514,7 +514,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column42;
+                    return this.columnflag;
                 }
             }
 
@@ -522,7 +522,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ty_noColumn {
                 get {
-                    return this.column43;
+                    return this.columnty_no;
                 }
             }
 
@@ -530,7 +530,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jnhydColumn {
                 get {
-                    return this.column44;
+                    return this.columnjnhyd;
                 }
             }
 
@@ -538,7 +538,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jnhydnameColumn {
                 get {
-                    return this.column45;
+                    return this.columnjnhydname;
                 }
             }
 
@@ -546,7 +546,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jh_typeColumn {
                 get {
-                    return this.column46;
+                    return this.columnjh_type;
                 }
             }
 
@@ -554,7 +554,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jh_nameColumn {
                 get {
-                    return this.column47;
+                    return this.columnjh_name;
                 }
             }
 
@@ -562,7 +562,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xkz_noColumn {
                 get {
-                    return this.column48;
+                    return this.columnxkz_no;
                 }
             }
 
@@ -570,7 +570,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zmxzColumn {
                 get {
-                    return this.column49;
+                    return this.columnzmxz;
                 }
             }
 
@@ -578,7 +578,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zmxznameColumn {
                 get {
-                    return this.column50;
+                    return this.columnzmxzname;
                 }
             }
 
@@ -586,7 +586,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydgColumn {
                 get {
-                    return this.column51;
+                    return this.columnydg;
                 }
             }
 
@@ -594,7 +594,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydgnameColumn {
                 get {
-                    return this.column52;
+                    return this.columnydgname;
                 }
             }
 
@@ -602,7 +602,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mddColumn {
                 get {
-                    return this.column53;
+                    return this.columnmdd;
                 }
             }
 
@@ -610,7 +610,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mddnameColumn {
                 get {
-                    return this.column54;
+                    return this.columnmddname;
                 }
             }
 
@@ -618,7 +618,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zm_typeColumn {
                 get {
-                    return this.column55;
+                    return this.columnzm_type;
                 }
             }
 
@@ -626,7 +626,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zm_nameColumn {
                 get {
-                    return this.column56;
+                    return this.columnzm_name;
                 }
             }
 
@@ -634,7 +634,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_priceColumn {
                 get {
-                    return this.column57;
+                    return this.columnyb_price;
                 }
             }
 
@@ -642,7 +642,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdkacodeColumn {
                 get {
-                    return this.column58;
+                    return this.columnbgdkacode;
                 }
             }
 
@@ -650,7 +650,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdkanameColumn {
                 get {
-                    return this.column59;
+                    return this.columnbgdkaname;
                 }
             }
 
@@ -658,7 +658,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbdhgColumn {
                 get {
-                    return this.column60;
+                    return this.columnsbdhg;
                 }
             }
 
@@ -666,7 +666,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_dateColumn {
                 get {
-                    return this.column61;
+                    return this.columnsb_date;
                 }
             }
 
@@ -674,7 +674,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fjbhColumn {
                 get {
-                    return this.column62;
+                    return this.columnfjbh;
                 }
             }
 
@@ -682,7 +682,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ggxhColumn {
                 get {
-                    return this.column63;
+                    return this.columnggxh;
                 }
             }
 
@@ -690,7 +690,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd_unitnameColumn {
                 get {
-                    return this.column64;
+                    return this.columnfd_unitname;
                 }
             }
 
@@ -698,7 +698,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fd2_unitnameColumn {
                 get {
-                    return this.column65;
+                    return this.columnfd2_unitname;
                 }
             }
 
@@ -706,7 +706,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_unitnameColumn {
                 get {
-                    return this.column66;
+                    return this.columncj_unitname;
                 }
             }
 
@@ -714,7 +714,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_bznameColumn {
                 get {
-                    return this.column67;
+                    return this.columnyb_bzname;
                 }
             }
 
@@ -722,7 +722,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yd_noColumn {
                 get {
-                    return this.column68;
+                    return this.columnyd_no;
                 }
             }
 
@@ -730,7 +730,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfsColumn {
                 get {
-                    return this.column69;
+                    return this.columnysfs;
                 }
             }
 
@@ -738,7 +738,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfsnameColumn {
                 get {
-                    return this.column70;
+                    return this.columnysfsname;
                 }
             }
 
@@ -746,7 +746,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hcColumn {
                 get {
-                    return this.column71;
+                    return this.columnhc;
                 }
             }
 
@@ -754,7 +754,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jzxslColumn {
                 get {
-                    return this.column72;
+                    return this.columnjzxsl;
                 }
             }
 
@@ -762,7 +762,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyxzColumn {
                 get {
-                    return this.column73;
+                    return this.columnqyxz;
                 }
             }
 
@@ -770,7 +770,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jydwbmColumn {
                 get {
-                    return this.column74;
+                    return this.columnjydwbm;
                 }
             }
 
@@ -778,7 +778,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jydwmcColumn {
                 get {
-                    return this.column75;
+                    return this.columnjydwmc;
                 }
             }
 
@@ -786,7 +786,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwbmColumn {
                 get {
-                    return this.column76;
+                    return this.columnfhdwbm;
                 }
             }
 
@@ -794,7 +794,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwmcColumn {
                 get {
-                    return this.column77;
+                    return this.columnfhdwmc;
                 }
             }
 
@@ -802,7 +802,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbdwbmColumn {
                 get {
-                    return this.column78;
+                    return this.columnsbdwbm;
                 }
             }
 
@@ -810,7 +810,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbdwmcColumn {
                 get {
-                    return this.column79;
+                    return this.columnsbdwmc;
                 }
             }
 
@@ -818,7 +818,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsdwColumn {
                 get {
-                    return this.column80;
+                    return this.columnnsdw;
                 }
             }
 
@@ -826,7 +826,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zygColumn {
                 get {
-                    return this.column81;
+                    return this.columnzyg;
                 }
             }
 
@@ -834,7 +834,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zygnameColumn {
                 get {
-                    return this.column82;
+                    return this.columnzygname;
                 }
             }
 
@@ -842,7 +842,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bzzlColumn {
                 get {
-                    return this.column83;
+                    return this.columnbzzl;
                 }
             }
 
@@ -850,7 +850,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bzzlnameColumn {
                 get {
-                    return this.column84;
+                    return this.columnbzzlname;
                 }
             }
 
@@ -858,7 +858,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsColumn {
                 get {
-                    return this.column85;
+                    return this.columnjs;
                 }
             }
 
@@ -866,7 +866,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mzColumn {
                 get {
-                    return this.column86;
+                    return this.columnmz;
                 }
             }
 
@@ -874,7 +874,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jzColumn {
                 get {
-                    return this.column87;
+                    return this.columnjz;
                 }
             }
 
@@ -882,7 +882,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sfdjColumn {
                 get {
-                    return this.column88;
+                    return this.columnsfdj;
                 }
             }
 
@@ -890,7 +890,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sfqygtsColumn {
                 get {
-                    return this.column89;
+                    return this.columnsfqygts;
                 }
             }
 
@@ -898,7 +898,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column90;
+                    return this.columnnote;
                 }
             }
 
@@ -906,7 +906,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lxbzColumn {
                 get {
-                    return this.column91;
+                    return this.columnlxbz;
                 }
             }
 
@@ -914,7 +914,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jzxhColumn {
                 get {
-                    return this.column92;
+                    return this.columnjzxh;
                 }
             }
 
@@ -922,7 +922,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn baxhColumn {
                 get {
-                    return this.column93;
+                    return this.columnbaxh;
                 }
             }
 
@@ -930,7 +930,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sccjColumn {
                 get {
-                    return this.column94;
+                    return this.columnsccj;
                 }
             }
 
@@ -938,7 +938,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hhColumn {
                 get {
-                    return this.column95;
+                    return this.columnhh;
                 }
             }
 
@@ -946,7 +946,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bbhColumn {
                 get {
-                    return this.column96;
+                    return this.columnbbh;
                 }
             }
 
@@ -954,7 +954,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_hlColumn {
                 get {
-                    return this.column97;
+                    return this.columnusd_hl;
                 }
             }
 
@@ -962,7 +962,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.column98;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -970,7 +970,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column99;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -1014,105 +1014,105 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[ResourceStrings.StringTable.GetString(161900)];
-                this.column2 = base.Columns[ResourceStrings.StringTable.GetString(232156)];
-                this.column3 = base.Columns[ResourceStrings.StringTable.GetString(254)];
-                this.column4 = base.Columns[ResourceStrings.StringTable.GetString(234)];
-                this.column5 = base.Columns[ResourceStrings.StringTable.GetString(270)];
-                this.column6 = base.Columns[ResourceStrings.StringTable.GetString(216)];
-                this.column7 = base.Columns[ResourceStrings.StringTable.GetString(232174)];
-                this.column8 = base.Columns[ResourceStrings.StringTable.GetString(326)];
-                this.column9 = base.Columns[ResourceStrings.StringTable.GetString(342)];
-                this.column10 = base.Columns[ResourceStrings.StringTable.GetString(358)];
-                this.column11 = base.Columns[ResourceStrings.StringTable.GetString(232186)];
-                this.column12 = base.Columns[ResourceStrings.StringTable.GetString(161920)];
-                this.column13 = base.Columns[ResourceStrings.StringTable.GetString(232204)];
-                this.column14 = base.Columns[ResourceStrings.StringTable.GetString(232224)];
-                this.column15 = base.Columns[ResourceStrings.StringTable.GetString(232242)];
-                this.column16 = base.Columns[ResourceStrings.StringTable.GetString(232260)];
-                this.column17 = base.Columns[ResourceStrings.StringTable.GetString(232276)];
-                this.column18 = base.Columns[ResourceStrings.StringTable.GetString(232294)];
-                this.column19 = base.Columns[ResourceStrings.StringTable.GetString(474)];
-                this.column20 = base.Columns[ResourceStrings.StringTable.GetString(458)];
-                this.column21 = base.Columns[ResourceStrings.StringTable.GetString(232308)];
-                this.column22 = base.Columns[ResourceStrings.StringTable.GetString(232322)];
-                this.column23 = base.Columns[ResourceStrings.StringTable.GetString(232336)];
-                this.column24 = base.Columns[ResourceStrings.StringTable.GetString(232344)];
-                this.column25 = base.Columns[ResourceStrings.StringTable.GetString(232362)];
-                this.column26 = base.Columns[ResourceStrings.StringTable.GetString(232378)];
-                this.column27 = base.Columns[ResourceStrings.StringTable.GetString(232392)];
-                this.column28 = base.Columns[ResourceStrings.StringTable.GetString(232406)];
-                this.column29 = base.Columns[ResourceStrings.StringTable.GetString(232414)];
-                this.column30 = base.Columns[ResourceStrings.StringTable.GetString(232432)];
-                this.column31 = base.Columns[ResourceStrings.StringTable.GetString(232446)];
-                this.column32 = base.Columns[ResourceStrings.StringTable.GetString(232460)];
-                this.column33 = base.Columns[ResourceStrings.StringTable.GetString(232468)];
-                this.column34 = base.Columns[ResourceStrings.StringTable.GetString(8526)];
-                this.column35 = base.Columns[ResourceStrings.StringTable.GetString(8548)];
-                this.column36 = base.Columns[ResourceStrings.StringTable.GetString(8564)];
-                this.column37 = base.Columns[ResourceStrings.StringTable.GetString(8580)];
-                this.column38 = base.Columns[ResourceStrings.StringTable.GetString(8604)];
-                this.column39 = base.Columns[ResourceStrings.StringTable.GetString(8622)];
-                this.column40 = base.Columns[ResourceStrings.StringTable.GetString(18316)];
-                this.column41 = base.Columns[ResourceStrings.StringTable.GetString(232486)];
-                this.column42 = base.Columns[ResourceStrings.StringTable.GetString(772)];
-                this.column43 = base.Columns[ResourceStrings.StringTable.GetString(232508)];
-                this.column44 = base.Columns[ResourceStrings.StringTable.GetString(232522)];
-                this.column45 = base.Columns[ResourceStrings.StringTable.GetString(232536)];
-                this.column46 = base.Columns[ResourceStrings.StringTable.GetString(232558)];
-                this.column47 = base.Columns[ResourceStrings.StringTable.GetString(232576)];
-                this.column48 = base.Columns[ResourceStrings.StringTable.GetString(232594)];
-                this.column49 = base.Columns[ResourceStrings.StringTable.GetString(232610)];
-                this.column50 = base.Columns[ResourceStrings.StringTable.GetString(232622)];
-                this.column51 = base.Columns[ResourceStrings.StringTable.GetString(232642)];
-                this.column52 = base.Columns[ResourceStrings.StringTable.GetString(232652)];
-                this.column53 = base.Columns[ResourceStrings.StringTable.GetString(232670)];
-                this.column54 = base.Columns[ResourceStrings.StringTable.GetString(232680)];
-                this.column55 = base.Columns[ResourceStrings.StringTable.GetString(41748)];
-                this.column56 = base.Columns[ResourceStrings.StringTable.GetString(232698)];
-                this.column57 = base.Columns[ResourceStrings.StringTable.GetString(232716)];
-                this.column58 = base.Columns[ResourceStrings.StringTable.GetString(232736)];
-                this.column59 = base.Columns[ResourceStrings.StringTable.GetString(232758)];
-                this.column60 = base.Columns[ResourceStrings.StringTable.GetString(232780)];
-                this.column61 = base.Columns[ResourceStrings.StringTable.GetString(93434)];
-                this.column62 = base.Columns[ResourceStrings.StringTable.GetString(232794)];
-                this.column63 = base.Columns[ResourceStrings.StringTable.GetString(232806)];
-                this.column64 = base.Columns[ResourceStrings.StringTable.GetString(232818)];
-                this.column65 = base.Columns[ResourceStrings.StringTable.GetString(232844)];
-                this.column66 = base.Columns[ResourceStrings.StringTable.GetString(232872)];
-                this.column67 = base.Columns[ResourceStrings.StringTable.GetString(232898)];
-                this.column68 = base.Columns[ResourceStrings.StringTable.GetString(18156)];
-                this.column69 = base.Columns[ResourceStrings.StringTable.GetString(232920)];
-                this.column70 = base.Columns[ResourceStrings.StringTable.GetString(232932)];
-                this.column71 = base.Columns[ResourceStrings.StringTable.GetString(232952)];
-                this.column72 = base.Columns[ResourceStrings.StringTable.GetString(232960)];
-                this.column73 = base.Columns[ResourceStrings.StringTable.GetString(232974)];
-                this.column74 = base.Columns[ResourceStrings.StringTable.GetString(232986)];
-                this.column75 = base.Columns[ResourceStrings.StringTable.GetString(233002)];
-                this.column76 = base.Columns[ResourceStrings.StringTable.GetString(233018)];
-                this.column77 = base.Columns[ResourceStrings.StringTable.GetString(233034)];
-                this.column78 = base.Columns[ResourceStrings.StringTable.GetString(233050)];
-                this.column79 = base.Columns[ResourceStrings.StringTable.GetString(233066)];
-                this.column80 = base.Columns[ResourceStrings.StringTable.GetString(233082)];
-                this.column81 = base.Columns[ResourceStrings.StringTable.GetString(18136)];
-                this.column82 = base.Columns[ResourceStrings.StringTable.GetString(233094)];
-                this.column83 = base.Columns[ResourceStrings.StringTable.GetString(233112)];
-                this.column84 = base.Columns[ResourceStrings.StringTable.GetString(233124)];
-                this.column85 = base.Columns[ResourceStrings.StringTable.GetString(233144)];
-                this.column86 = base.Columns[ResourceStrings.StringTable.GetString(233152)];
-                this.column87 = base.Columns[ResourceStrings.StringTable.GetString(233160)];
-                this.column88 = base.Columns[ResourceStrings.StringTable.GetString(233168)];
-                this.column89 = base.Columns[ResourceStrings.StringTable.GetString(233180)];
-                this.column90 = base.Columns[ResourceStrings.StringTable.GetString(760)];
-                this.column91 = base.Columns[ResourceStrings.StringTable.GetString(233198)];
-                this.column92 = base.Columns[ResourceStrings.StringTable.GetString(233210)];
-                this.column93 = base.Columns[ResourceStrings.StringTable.GetString(233222)];
-                this.column94 = base.Columns[ResourceStrings.StringTable.GetString(233234)];
-                this.column95 = base.Columns[ResourceStrings.StringTable.GetString(233246)];
-                this.column96 = base.Columns[ResourceStrings.StringTable.GetString(233254)];
-                this.column97 = base.Columns[ResourceStrings.StringTable.GetString(506)];
-                this.column98 = base.Columns[ResourceStrings.StringTable.GetString(522)];
-                this.column99 = base.Columns[ResourceStrings.StringTable.GetString(784)];
+                this.columnckbgd_ID = base.Columns[ResourceStrings.StringTable.GetString(161900)];
+                this.columnsx_flag = base.Columns[ResourceStrings.StringTable.GetString(232156)];
+                this.columnbgd_no = base.Columns[ResourceStrings.StringTable.GetString(254)];
+                this.columnhgdjc_no = base.Columns[ResourceStrings.StringTable.GetString(234)];
+                this.columnhxd_no = base.Columns[ResourceStrings.StringTable.GetString(270)];
+                this.columnlj_date = base.Columns[ResourceStrings.StringTable.GetString(216)];
+                this.columnspxh = base.Columns[ResourceStrings.StringTable.GetString(232174)];
+                this.columncmcode = base.Columns[ResourceStrings.StringTable.GetString(326)];
+                this.columncmname = base.Columns[ResourceStrings.StringTable.GetString(342)];
+                this.columnhgcmname = base.Columns[ResourceStrings.StringTable.GetString(358)];
+                this.columnfd_unit = base.Columns[ResourceStrings.StringTable.GetString(232186)];
+                this.columnfd_qnt = base.Columns[ResourceStrings.StringTable.GetString(161920)];
+                this.columnfd2_unit = base.Columns[ResourceStrings.StringTable.GetString(232204)];
+                this.columnfd2_qnt = base.Columns[ResourceStrings.StringTable.GetString(232224)];
+                this.columncj_unit = base.Columns[ResourceStrings.StringTable.GetString(232242)];
+                this.columncj_qnt = base.Columns[ResourceStrings.StringTable.GetString(232260)];
+                this.columncj_type = base.Columns[ResourceStrings.StringTable.GetString(232276)];
+                this.columnyb_bz = base.Columns[ResourceStrings.StringTable.GetString(232294)];
+                this.columnyb_hl = base.Columns[ResourceStrings.StringTable.GetString(474)];
+                this.columnyb_amt = base.Columns[ResourceStrings.StringTable.GetString(458)];
+                this.columnyf_bz = base.Columns[ResourceStrings.StringTable.GetString(232308)];
+                this.columnyf_hl = base.Columns[ResourceStrings.StringTable.GetString(232322)];
+                this.columnyf = base.Columns[ResourceStrings.StringTable.GetString(232336)];
+                this.columnyf_type = base.Columns[ResourceStrings.StringTable.GetString(232344)];
+                this.columnyf_qnt = base.Columns[ResourceStrings.StringTable.GetString(232362)];
+                this.columnbf_bz = base.Columns[ResourceStrings.StringTable.GetString(232378)];
+                this.columnbf_hl = base.Columns[ResourceStrings.StringTable.GetString(232392)];
+                this.columnbf = base.Columns[ResourceStrings.StringTable.GetString(232406)];
+                this.columnbf_type = base.Columns[ResourceStrings.StringTable.GetString(232414)];
+                this.columnzf_bz = base.Columns[ResourceStrings.StringTable.GetString(232432)];
+                this.columnzf_hl = base.Columns[ResourceStrings.StringTable.GetString(232446)];
+                this.columnzf = base.Columns[ResourceStrings.StringTable.GetString(232460)];
+                this.columnzf_type = base.Columns[ResourceStrings.StringTable.GetString(232468)];
+                this.columntdcode_ID = base.Columns[ResourceStrings.StringTable.GetString(8526)];
+                this.columntdcode = base.Columns[ResourceStrings.StringTable.GetString(8548)];
+                this.columntdname = base.Columns[ResourceStrings.StringTable.GetString(8564)];
+                this.columndbfcode_ID = base.Columns[ResourceStrings.StringTable.GetString(8580)];
+                this.columndbfcode = base.Columns[ResourceStrings.StringTable.GetString(8604)];
+                this.columndbfname = base.Columns[ResourceStrings.StringTable.GetString(8622)];
+                this.columnht_no = base.Columns[ResourceStrings.StringTable.GetString(18316)];
+                this.columntraf_name = base.Columns[ResourceStrings.StringTable.GetString(232486)];
+                this.columnflag = base.Columns[ResourceStrings.StringTable.GetString(772)];
+                this.columnty_no = base.Columns[ResourceStrings.StringTable.GetString(232508)];
+                this.columnjnhyd = base.Columns[ResourceStrings.StringTable.GetString(232522)];
+                this.columnjnhydname = base.Columns[ResourceStrings.StringTable.GetString(232536)];
+                this.columnjh_type = base.Columns[ResourceStrings.StringTable.GetString(232558)];
+                this.columnjh_name = base.Columns[ResourceStrings.StringTable.GetString(232576)];
+                this.columnxkz_no = base.Columns[ResourceStrings.StringTable.GetString(232594)];
+                this.columnzmxz = base.Columns[ResourceStrings.StringTable.GetString(232610)];
+                this.columnzmxzname = base.Columns[ResourceStrings.StringTable.GetString(232622)];
+                this.columnydg = base.Columns[ResourceStrings.StringTable.GetString(232642)];
+                this.columnydgname = base.Columns[ResourceStrings.StringTable.GetString(232652)];
+                this.columnmdd = base.Columns[ResourceStrings.StringTable.GetString(232670)];
+                this.columnmddname = base.Columns[ResourceStrings.StringTable.GetString(232680)];
+                this.columnzm_type = base.Columns[ResourceStrings.StringTable.GetString(41748)];
+                this.columnzm_name = base.Columns[ResourceStrings.StringTable.GetString(232698)];
+                this.columnyb_price = base.Columns[ResourceStrings.StringTable.GetString(232716)];
+                this.columnbgdkacode = base.Columns[ResourceStrings.StringTable.GetString(232736)];
+                this.columnbgdkaname = base.Columns[ResourceStrings.StringTable.GetString(232758)];
+                this.columnsbdhg = base.Columns[ResourceStrings.StringTable.GetString(232780)];
+                this.columnsb_date = base.Columns[ResourceStrings.StringTable.GetString(93434)];
+                this.columnfjbh = base.Columns[ResourceStrings.StringTable.GetString(232794)];
+                this.columnggxh = base.Columns[ResourceStrings.StringTable.GetString(232806)];
+                this.columnfd_unitname = base.Columns[ResourceStrings.StringTable.GetString(232818)];
+                this.columnfd2_unitname = base.Columns[ResourceStrings.StringTable.GetString(232844)];
+                this.columncj_unitname = base.Columns[ResourceStrings.StringTable.GetString(232872)];
+                this.columnyb_bzname = base.Columns[ResourceStrings.StringTable.GetString(232898)];
+                this.columnyd_no = base.Columns[ResourceStrings.StringTable.GetString(18156)];
+                this.columnysfs = base.Columns[ResourceStrings.StringTable.GetString(232920)];
+                this.columnysfsname = base.Columns[ResourceStrings.StringTable.GetString(232932)];
+                this.columnhc = base.Columns[ResourceStrings.StringTable.GetString(232952)];
+                this.columnjzxsl = base.Columns[ResourceStrings.StringTable.GetString(232960)];
+                this.columnqyxz = base.Columns[ResourceStrings.StringTable.GetString(232974)];
+                this.columnjydwbm = base.Columns[ResourceStrings.StringTable.GetString(232986)];
+                this.columnjydwmc = base.Columns[ResourceStrings.StringTable.GetString(233002)];
+                this.columnfhdwbm = base.Columns[ResourceStrings.StringTable.GetString(233018)];
+                this.columnfhdwmc = base.Columns[ResourceStrings.StringTable.GetString(233034)];
+                this.columnsbdwbm = base.Columns[ResourceStrings.StringTable.GetString(233050)];
+                this.columnsbdwmc = base.Columns[ResourceStrings.StringTable.GetString(233066)];
+                this.columnnsdw = base.Columns[ResourceStrings.StringTable.GetString(233082)];
+                this.columnzyg = base.Columns[ResourceStrings.StringTable.GetString(18136)];
+                this.columnzygname = base.Columns[ResourceStrings.StringTable.GetString(233094)];
+                this.columnbzzl = base.Columns[ResourceStrings.StringTable.GetString(233112)];
+                this.columnbzzlname = base.Columns[ResourceStrings.StringTable.GetString(233124)];
+                this.columnjs = base.Columns[ResourceStrings.StringTable.GetString(233144)];
+                this.columnmz = base.Columns[ResourceStrings.StringTable.GetString(233152)];
+                this.columnjz = base.Columns[ResourceStrings.StringTable.GetString(233160)];
+                this.columnsfdj = base.Columns[ResourceStrings.StringTable.GetString(233168)];
+                this.columnsfqygts = base.Columns[ResourceStrings.StringTable.GetString(233180)];
+                this.columnnote = base.Columns[ResourceStrings.StringTable.GetString(760)];
+                this.columnlxbz = base.Columns[ResourceStrings.StringTable.GetString(233198)];
+                this.columnjzxh = base.Columns[ResourceStrings.StringTable.GetString(233210)];
+                this.columnbaxh = base.Columns[ResourceStrings.StringTable.GetString(233222)];
+                this.columnsccj = base.Columns[ResourceStrings.StringTable.GetString(233234)];
+                this.columnhh = base.Columns[ResourceStrings.StringTable.GetString(233246)];
+                this.columnbbh = base.Columns[ResourceStrings.StringTable.GetString(233254)];
+                this.columnusd_hl = base.Columns[ResourceStrings.StringTable.GetString(506)];
+                this.columnusd_amt = base.Columns[ResourceStrings.StringTable.GetString(522)];
+                this.columnUpdateTime = base.Columns[ResourceStrings.StringTable.GetString(784)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,43 +72,43 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_cksh2_fkDataTable : global::System.Data.TypedTableBase<t_cksh2_fkRow> {
-            private global::System.Data.DataColumn columnId;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnText4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnDate1;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnText7;
-            private global::System.Data.DataColumn columnText8;
-            private global::System.Data.DataColumn columnNumber1;
-            private global::System.Data.DataColumn columnNumber2;
-            private global::System.Data.DataColumn columnNumber3;
-            private global::System.Data.DataColumn columnText9;
-            private global::System.Data.DataColumn columnDate2;
-            private global::System.Data.DataColumn columnText10;
-            private global::System.Data.DataColumn columnText11;
-            private global::System.Data.DataColumn columnText12;
-            private global::System.Data.DataColumn columnText13;
-            private global::System.Data.DataColumn columnText14;
-            private global::System.Data.DataColumn columnText15;
-            private global::System.Data.DataColumn columnText16;
-            private global::System.Data.DataColumn columnText17;
-            private global::System.Data.DataColumn columnNumber4;
-            private global::System.Data.DataColumn columnNumber5;
-            private global::System.Data.DataColumn columnNumber6;
-            private global::System.Data.DataColumn columnText18;
-            private global::System.Data.DataColumn columnText19;
-            private global::System.Data.DataColumn columnText20;
-            private global::System.Data.DataColumn columnText21;
-            private global::System.Data.DataColumn columnText22;
-            private global::System.Data.DataColumn columnText23;
-            private global::System.Data.DataColumn columnText24;
-            private global::System.Data.DataColumn columnText25;
-            private global::System.Data.DataColumn columnText26;
-            private global::System.Data.DataColumn columnText27;
-            private global::System.Data.DataColumn columnText28;
+            private global::System.Data.DataColumn columncksh_fk_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columnjxs_date;
+            private global::System.Data.DataColumn columnbicode_ID;
+            private global::System.Data.DataColumn columnbicode;
+            private global::System.Data.DataColumn columnbiname;
+            private global::System.Data.DataColumn columnyb_amt;
+            private global::System.Data.DataColumn columnyb_hl;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnsrpz_no;
+            private global::System.Data.DataColumn columnsh_date;
+            private global::System.Data.DataColumn columnjhfscode_ID;
+            private global::System.Data.DataColumn columnjhfscode;
+            private global::System.Data.DataColumn columnjhfsname;
+            private global::System.Data.DataColumn columnbkcode;
+            private global::System.Data.DataColumn columnbusicode;
+            private global::System.Data.DataColumn columnsh_bicode_ID;
+            private global::System.Data.DataColumn columnsh_bicode;
+            private global::System.Data.DataColumn columnsh_biname;
+            private global::System.Data.DataColumn columnsh_yb_amt;
+            private global::System.Data.DataColumn columnsh_yb_hl;
+            private global::System.Data.DataColumn columnsh_rmb_amt;
+            private global::System.Data.DataColumn columnfh_user;
+            private global::System.Data.DataColumn columnfh_addr;
+            private global::System.Data.DataColumn columnfjksfh_yy;
+            private global::System.Data.DataColumn columnfjkdfh_yy;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnrsv_str;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -123,7 +123,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cksh_fk_IDColumn {
                 get {
-                    return this.columnId;
+                    return this.columncksh_fk_ID;
                 }
             }
 
@@ -131,7 +131,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnText1;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -139,7 +139,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -147,7 +147,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnsb_no;
                 }
             }
 
@@ -155,7 +155,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnText4;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -163,7 +163,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnText5;
+                    return this.columninv_no;
                 }
             }
 
@@ -171,7 +171,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxs_dateColumn {
                 get {
-                    return this.columnDate1;
+                    return this.columnjxs_date;
                 }
             }
 
@@ -179,7 +179,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicode_IDColumn {
                 get {
-                    return this.columnText6;
+                    return this.columnbicode_ID;
                 }
             }
 
@@ -187,7 +187,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicodeColumn {
                 get {
-                    return this.columnText7;
+                    return this.columnbicode;
                 }
             }
 
@@ -195,7 +195,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn binameColumn {
                 get {
-                    return this.columnText8;
+                    return this.columnbiname;
                 }
             }
 
@@ -203,7 +203,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_amtColumn {
                 get {
-                    return this.columnNumber1;
+                    return this.columnyb_amt;
                 }
             }
 
@@ -211,7 +211,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_hlColumn {
                 get {
-                    return this.columnNumber2;
+                    return this.columnyb_hl;
                 }
             }
 
@@ -219,7 +219,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.columnNumber3;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -227,7 +227,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn srpz_noColumn {
                 get {
-                    return this.columnText9;
+                    return this.columnsrpz_no;
                 }
             }
 
@@ -235,7 +235,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_dateColumn {
                 get {
-                    return this.columnDate2;
+                    return this.columnsh_date;
                 }
             }
 
@@ -243,7 +243,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jhfscode_IDColumn {
                 get {
-                    return this.columnText10;
+                    return this.columnjhfscode_ID;
                 }
             }
 
@@ -251,7 +251,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jhfscodeColumn {
                 get {
-                    return this.columnText11;
+                    return this.columnjhfscode;
                 }
             }
 
@@ -259,7 +259,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jhfsnameColumn {
                 get {
-                    return this.columnText12;
+                    return this.columnjhfsname;
                 }
             }
 
@@ -267,7 +267,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bkcodeColumn {
                 get {
-                    return this.columnText13;
+                    return this.columnbkcode;
                 }
             }
 
@@ -275,7 +275,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn busicodeColumn {
                 get {
-                    return this.columnText14;
+                    return this.columnbusicode;
                 }
             }
 
@@ -283,7 +283,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicode_IDColumn {
                 get {
-                    return this.columnText15;
+                    return this.columnsh_bicode_ID;
                 }
             }
 
@@ -291,7 +291,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicodeColumn {
                 get {
-                    return this.columnText16;
+                    return this.columnsh_bicode;
                 }
             }
 
@@ -299,7 +299,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_binameColumn {
                 get {
-                    return this.columnText17;
+                    return this.columnsh_biname;
                 }
             }
 
@@ -307,7 +307,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_yb_amtColumn {
                 get {
-                    return this.columnNumber4;
+                    return this.columnsh_yb_amt;
                 }
             }
 
@@ -315,7 +315,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_yb_hlColumn {
                 get {
-                    return this.columnNumber5;
+                    return this.columnsh_yb_hl;
                 }
             }
 
@@ -323,7 +323,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_rmb_amtColumn {
                 get {
-                    return this.columnNumber6;
+                    return this.columnsh_rmb_amt;
                 }
             }
 
@@ -331,7 +331,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_userColumn {
                 get {
-                    return this.columnText18;
+                    return this.columnfh_user;
                 }
             }
 
@@ -339,7 +339,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_addrColumn {
                 get {
-                    return this.columnText19;
+                    return this.columnfh_addr;
                 }
             }
 
@@ -347,7 +347,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fjksfh_yyColumn {
                 get {
-                    return this.columnText20;
+                    return this.columnfjksfh_yy;
                 }
             }
 
@@ -355,7 +355,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fjkdfh_yyColumn {
                 get {
-                    return this.columnText21;
+                    return this.columnfjkdfh_yy;
                 }
             }
 
@@ -363,7 +363,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText22;
+                    return this.columnnote;
                 }
             }
 
@@ -371,7 +371,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnText23;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -379,7 +379,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnText24;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -387,7 +387,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText25;
+                    return this.columnbsy;
                 }
             }
 
@@ -395,7 +395,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rsv_strColumn {
                 get {
-                    return this.columnText26;
+                    return this.columnrsv_str;
                 }
             }
 
@@ -403,7 +403,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnText27;
+                    return this.columnflag;
                 }
             }
 
@@ -411,7 +411,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText28;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -455,43 +455,43 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[global::ResourceStrings.StringLookup.GetString(813328)];
-                this.columnText1 = base.Columns[global::ResourceStrings.StringLookup.GetString(813352)];
-                this.columnText2 = base.Columns[global::ResourceStrings.StringLookup.GetString(813366)];
-                this.columnText3 = base.Columns[global::ResourceStrings.StringLookup.GetString(813380)];
-                this.columnText4 = base.Columns[global::ResourceStrings.StringLookup.GetString(813394)];
-                this.columnText5 = base.Columns[global::ResourceStrings.StringLookup.GetString(813410)];
-                this.columnDate1 = base.Columns[global::ResourceStrings.StringLookup.GetString(813426)];
-                this.columnText6 = base.Columns[global::ResourceStrings.StringLookup.GetString(813446)];
-                this.columnText7 = base.Columns[global::ResourceStrings.StringLookup.GetString(813468)];
-                this.columnText8 = base.Columns[global::ResourceStrings.StringLookup.GetString(813484)];
-                this.columnNumber1 = base.Columns[global::ResourceStrings.StringLookup.GetString(813500)];
-                this.columnNumber2 = base.Columns[global::ResourceStrings.StringLookup.GetString(813516)];
-                this.columnNumber3 = base.Columns[global::ResourceStrings.StringLookup.GetString(813530)];
-                this.columnText9 = base.Columns[global::ResourceStrings.StringLookup.GetString(813548)];
-                this.columnDate2 = base.Columns[global::ResourceStrings.StringLookup.GetString(813566)];
-                this.columnText10 = base.Columns[global::ResourceStrings.StringLookup.GetString(813584)];
-                this.columnText11 = base.Columns[global::ResourceStrings.StringLookup.GetString(813610)];
-                this.columnText12 = base.Columns[global::ResourceStrings.StringLookup.GetString(813630)];
-                this.columnText13 = base.Columns[global::ResourceStrings.StringLookup.GetString(813650)];
-                this.columnText14 = base.Columns[global::ResourceStrings.StringLookup.GetString(813666)];
-                this.columnText15 = base.Columns[global::ResourceStrings.StringLookup.GetString(813686)];
-                this.columnText16 = base.Columns[global::ResourceStrings.StringLookup.GetString(813714)];
-                this.columnText17 = base.Columns[global::ResourceStrings.StringLookup.GetString(813736)];
-                this.columnNumber4 = base.Columns[global::ResourceStrings.StringLookup.GetString(813758)];
-                this.columnNumber5 = base.Columns[global::ResourceStrings.StringLookup.GetString(813780)];
-                this.columnNumber6 = base.Columns[global::ResourceStrings.StringLookup.GetString(813800)];
-                this.columnText18 = base.Columns[global::ResourceStrings.StringLookup.GetString(813824)];
-                this.columnText19 = base.Columns[global::ResourceStrings.StringLookup.GetString(813842)];
-                this.columnText20 = base.Columns[global::ResourceStrings.StringLookup.GetString(813860)];
-                this.columnText21 = base.Columns[global::ResourceStrings.StringLookup.GetString(813882)];
-                this.columnText22 = base.Columns[global::ResourceStrings.StringLookup.GetString(813904)];
-                this.columnText23 = base.Columns[global::ResourceStrings.StringLookup.GetString(813916)];
-                this.columnText24 = base.Columns[global::ResourceStrings.StringLookup.GetString(813934)];
-                this.columnText25 = base.Columns[global::ResourceStrings.StringLookup.GetString(813952)];
-                this.columnText26 = base.Columns[global::ResourceStrings.StringLookup.GetString(813962)];
-                this.columnText27 = base.Columns[global::ResourceStrings.StringLookup.GetString(813980)];
-                this.columnText28 = base.Columns[global::ResourceStrings.StringLookup.GetString(813992)];
+                this.columncksh_fk_ID = base.Columns[global::ResourceStrings.StringLookup.GetString(813328)];
+                this.columnsb_ym = base.Columns[global::ResourceStrings.StringLookup.GetString(813352)];
+                this.columnsb_pc = base.Columns[global::ResourceStrings.StringLookup.GetString(813366)];
+                this.columnsb_no = base.Columns[global::ResourceStrings.StringLookup.GetString(813380)];
+                this.columnbgd_no = base.Columns[global::ResourceStrings.StringLookup.GetString(813394)];
+                this.columninv_no = base.Columns[global::ResourceStrings.StringLookup.GetString(813410)];
+                this.columnjxs_date = base.Columns[global::ResourceStrings.StringLookup.GetString(813426)];
+                this.columnbicode_ID = base.Columns[global::ResourceStrings.StringLookup.GetString(813446)];
+                this.columnbicode = base.Columns[global::ResourceStrings.StringLookup.GetString(813468)];
+                this.columnbiname = base.Columns[global::ResourceStrings.StringLookup.GetString(813484)];
+                this.columnyb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(813500)];
+                this.columnyb_hl = base.Columns[global::ResourceStrings.StringLookup.GetString(813516)];
+                this.columnrmb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(813530)];
+                this.columnsrpz_no = base.Columns[global::ResourceStrings.StringLookup.GetString(813548)];
+                this.columnsh_date = base.Columns[global::ResourceStrings.StringLookup.GetString(813566)];
+                this.columnjhfscode_ID = base.Columns[global::ResourceStrings.StringLookup.GetString(813584)];
+                this.columnjhfscode = base.Columns[global::ResourceStrings.StringLookup.GetString(813610)];
+                this.columnjhfsname = base.Columns[global::ResourceStrings.StringLookup.GetString(813630)];
+                this.columnbkcode = base.Columns[global::ResourceStrings.StringLookup.GetString(813650)];
+                this.columnbusicode = base.Columns[global::ResourceStrings.StringLookup.GetString(813666)];
+                this.columnsh_bicode_ID = base.Columns[global::ResourceStrings.StringLookup.GetString(813686)];
+                this.columnsh_bicode = base.Columns[global::ResourceStrings.StringLookup.GetString(813714)];
+                this.columnsh_biname = base.Columns[global::ResourceStrings.StringLookup.GetString(813736)];
+                this.columnsh_yb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(813758)];
+                this.columnsh_yb_hl = base.Columns[global::ResourceStrings.StringLookup.GetString(813780)];
+                this.columnsh_rmb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(813800)];
+                this.columnfh_user = base.Columns[global::ResourceStrings.StringLookup.GetString(813824)];
+                this.columnfh_addr = base.Columns[global::ResourceStrings.StringLookup.GetString(813842)];
+                this.columnfjksfh_yy = base.Columns[global::ResourceStrings.StringLookup.GetString(813860)];
+                this.columnfjkdfh_yy = base.Columns[global::ResourceStrings.StringLookup.GetString(813882)];
+                this.columnnote = base.Columns[global::ResourceStrings.StringLookup.GetString(813904)];
+                this.columnsb_flag = base.Columns[global::ResourceStrings.StringLookup.GetString(813916)];
+                this.columnsh_flag = base.Columns[global::ResourceStrings.StringLookup.GetString(813934)];
+                this.columnbsy = base.Columns[global::ResourceStrings.StringLookup.GetString(813952)];
+                this.columnrsv_str = base.Columns[global::ResourceStrings.StringLookup.GetString(813962)];
+                this.columnflag = base.Columns[global::ResourceStrings.StringLookup.GetString(813980)];
+                this.columnUpdateTime = base.Columns[global::ResourceStrings.StringLookup.GetString(813992)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -73,43 +73,43 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_cksh2_infoDataTable : global::System.Data.TypedTableBase<t_cksh2_infoRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
+            private global::System.Data.DataColumn columncksh_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columnjxs_date;
+            private global::System.Data.DataColumn columnbicode_ID;
+            private global::System.Data.DataColumn columnbicode;
+            private global::System.Data.DataColumn columnbiname;
+            private global::System.Data.DataColumn columnyb_amt;
+            private global::System.Data.DataColumn columnyb_hl;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnsrpz_no;
+            private global::System.Data.DataColumn columnsh_date;
+            private global::System.Data.DataColumn columnjhfscode_ID;
+            private global::System.Data.DataColumn columnjhfscode;
+            private global::System.Data.DataColumn columnjhfsname;
+            private global::System.Data.DataColumn columnbkcode;
+            private global::System.Data.DataColumn columnbusicode;
+            private global::System.Data.DataColumn columnsh_bicode_ID;
+            private global::System.Data.DataColumn columnsh_bicode;
+            private global::System.Data.DataColumn columnsh_biname;
+            private global::System.Data.DataColumn columnsh_yb_amt;
+            private global::System.Data.DataColumn columnsh_yb_hl;
+            private global::System.Data.DataColumn columnsh_rmb_amt;
+            private global::System.Data.DataColumn columnfh_user;
+            private global::System.Data.DataColumn columnfh_addr;
+            private global::System.Data.DataColumn columnfjksfh_yy;
+            private global::System.Data.DataColumn columnfjkdfh_yy;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnrsv_str;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -124,7 +124,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cksh_IDColumn {
                 get {
-                    return this.column1;
+                    return this.columncksh_ID;
                 }
             }
 
@@ -132,7 +132,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -140,7 +140,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -148,7 +148,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column4;
+                    return this.columnsb_no;
                 }
             }
 
@@ -156,7 +156,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column5;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -164,7 +164,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.column6;
+                    return this.columninv_no;
                 }
             }
 
@@ -172,7 +172,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxs_dateColumn {
                 get {
-                    return this.column7;
+                    return this.columnjxs_date;
                 }
             }
 
@@ -180,7 +180,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicode_IDColumn {
                 get {
-                    return this.column8;
+                    return this.columnbicode_ID;
                 }
             }
 
@@ -188,7 +188,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicodeColumn {
                 get {
-                    return this.column9;
+                    return this.columnbicode;
                 }
             }
 
@@ -196,7 +196,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn binameColumn {
                 get {
-                    return this.column10;
+                    return this.columnbiname;
                 }
             }
 
@@ -204,7 +204,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_amtColumn {
                 get {
-                    return this.column11;
+                    return this.columnyb_amt;
                 }
             }
 
@@ -212,7 +212,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yb_hlColumn {
                 get {
-                    return this.column12;
+                    return this.columnyb_hl;
                 }
             }
 
@@ -220,7 +220,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.column13;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -228,7 +228,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn srpz_noColumn {
                 get {
-                    return this.column14;
+                    return this.columnsrpz_no;
                 }
             }
 
@@ -236,7 +236,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_dateColumn {
                 get {
-                    return this.column15;
+                    return this.columnsh_date;
                 }
             }
 
@@ -244,7 +244,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jhfscode_IDColumn {
                 get {
-                    return this.column16;
+                    return this.columnjhfscode_ID;
                 }
             }
 
@@ -252,7 +252,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jhfscodeColumn {
                 get {
-                    return this.column17;
+                    return this.columnjhfscode;
                 }
             }
 
@@ -260,7 +260,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jhfsnameColumn {
                 get {
-                    return this.column18;
+                    return this.columnjhfsname;
                 }
             }
 
@@ -268,7 +268,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bkcodeColumn {
                 get {
-                    return this.column19;
+                    return this.columnbkcode;
                 }
             }
 
@@ -276,7 +276,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn busicodeColumn {
                 get {
-                    return this.column20;
+                    return this.columnbusicode;
                 }
             }
 
@@ -284,7 +284,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicode_IDColumn {
                 get {
-                    return this.column21;
+                    return this.columnsh_bicode_ID;
                 }
             }
 
@@ -292,7 +292,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bicodeColumn {
                 get {
-                    return this.column22;
+                    return this.columnsh_bicode;
                 }
             }
 
@@ -300,7 +300,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_binameColumn {
                 get {
-                    return this.column23;
+                    return this.columnsh_biname;
                 }
             }
 
@@ -308,7 +308,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_yb_amtColumn {
                 get {
-                    return this.column24;
+                    return this.columnsh_yb_amt;
                 }
             }
 
@@ -316,7 +316,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_yb_hlColumn {
                 get {
-                    return this.column25;
+                    return this.columnsh_yb_hl;
                 }
             }
 
@@ -324,7 +324,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_rmb_amtColumn {
                 get {
-                    return this.column26;
+                    return this.columnsh_rmb_amt;
                 }
             }
 
@@ -332,7 +332,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_userColumn {
                 get {
-                    return this.column27;
+                    return this.columnfh_user;
                 }
             }
 
@@ -340,7 +340,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_addrColumn {
                 get {
-                    return this.column28;
+                    return this.columnfh_addr;
                 }
             }
 
@@ -348,7 +348,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fjksfh_yyColumn {
                 get {
-                    return this.column29;
+                    return this.columnfjksfh_yy;
                 }
             }
 
@@ -356,7 +356,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fjkdfh_yyColumn {
                 get {
-                    return this.column30;
+                    return this.columnfjkdfh_yy;
                 }
             }
 
@@ -364,7 +364,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column31;
+                    return this.columnnote;
                 }
             }
 
@@ -372,7 +372,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column32;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -380,7 +380,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column33;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -388,7 +388,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column34;
+                    return this.columnbsy;
                 }
             }
 
@@ -396,7 +396,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rsv_strColumn {
                 get {
-                    return this.column35;
+                    return this.columnrsv_str;
                 }
             }
 
@@ -404,7 +404,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column36;
+                    return this.columnflag;
                 }
             }
 
@@ -412,7 +412,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column37;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -456,43 +456,43 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[global::ResourceStrings.StringTable.GetString(29996)];
-                this.column2 = base.Columns[global::ResourceStrings.StringTable.GetString(150)];
-                this.column3 = base.Columns[global::ResourceStrings.StringTable.GetString(43164)];
-                this.column4 = base.Columns[global::ResourceStrings.StringTable.GetString(164)];
-                this.column5 = base.Columns[global::ResourceStrings.StringTable.GetString(2510)];
-                this.column6 = base.Columns[global::ResourceStrings.StringTable.GetString(10824)];
-                this.column7 = base.Columns[global::ResourceStrings.StringTable.GetString(10606)];
-                this.column8 = base.Columns[global::ResourceStrings.StringTable.GetString(5694)];
-                this.column9 = base.Columns[global::ResourceStrings.StringTable.GetString(5716)];
-                this.column10 = base.Columns[global::ResourceStrings.StringTable.GetString(5732)];
-                this.column11 = base.Columns[global::ResourceStrings.StringTable.GetString(10730)];
-                this.column12 = base.Columns[global::ResourceStrings.StringTable.GetString(10746)];
-                this.column13 = base.Columns[global::ResourceStrings.StringTable.GetString(2550)];
-                this.column14 = base.Columns[global::ResourceStrings.StringTable.GetString(30014)];
-                this.column15 = base.Columns[global::ResourceStrings.StringTable.GetString(30032)];
-                this.column16 = base.Columns[global::ResourceStrings.StringTable.GetString(30050)];
-                this.column17 = base.Columns[global::ResourceStrings.StringTable.GetString(30076)];
-                this.column18 = base.Columns[global::ResourceStrings.StringTable.GetString(30096)];
-                this.column19 = base.Columns[global::ResourceStrings.StringTable.GetString(30116)];
-                this.column20 = base.Columns[global::ResourceStrings.StringTable.GetString(30132)];
-                this.column21 = base.Columns[global::ResourceStrings.StringTable.GetString(30152)];
-                this.column22 = base.Columns[global::ResourceStrings.StringTable.GetString(30180)];
-                this.column23 = base.Columns[global::ResourceStrings.StringTable.GetString(30202)];
-                this.column24 = base.Columns[global::ResourceStrings.StringTable.GetString(30224)];
-                this.column25 = base.Columns[global::ResourceStrings.StringTable.GetString(30246)];
-                this.column26 = base.Columns[global::ResourceStrings.StringTable.GetString(30266)];
-                this.column27 = base.Columns[global::ResourceStrings.StringTable.GetString(30290)];
-                this.column28 = base.Columns[global::ResourceStrings.StringTable.GetString(30308)];
-                this.column29 = base.Columns[global::ResourceStrings.StringTable.GetString(30326)];
-                this.column30 = base.Columns[global::ResourceStrings.StringTable.GetString(30348)];
-                this.column31 = base.Columns[global::ResourceStrings.StringTable.GetString(324)];
-                this.column32 = base.Columns[global::ResourceStrings.StringTable.GetString(336)];
-                this.column33 = base.Columns[global::ResourceStrings.StringTable.GetString(354)];
-                this.column34 = base.Columns[global::ResourceStrings.StringTable.GetString(372)];
-                this.column35 = base.Columns[global::ResourceStrings.StringTable.GetString(30370)];
-                this.column36 = base.Columns[global::ResourceStrings.StringTable.GetString(400)];
-                this.column37 = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
+                this.columncksh_ID = base.Columns[global::ResourceStrings.StringTable.GetString(29996)];
+                this.columnsb_ym = base.Columns[global::ResourceStrings.StringTable.GetString(150)];
+                this.columnsb_pc = base.Columns[global::ResourceStrings.StringTable.GetString(43164)];
+                this.columnsb_no = base.Columns[global::ResourceStrings.StringTable.GetString(164)];
+                this.columnbgd_no = base.Columns[global::ResourceStrings.StringTable.GetString(2510)];
+                this.columninv_no = base.Columns[global::ResourceStrings.StringTable.GetString(10824)];
+                this.columnjxs_date = base.Columns[global::ResourceStrings.StringTable.GetString(10606)];
+                this.columnbicode_ID = base.Columns[global::ResourceStrings.StringTable.GetString(5694)];
+                this.columnbicode = base.Columns[global::ResourceStrings.StringTable.GetString(5716)];
+                this.columnbiname = base.Columns[global::ResourceStrings.StringTable.GetString(5732)];
+                this.columnyb_amt = base.Columns[global::ResourceStrings.StringTable.GetString(10730)];
+                this.columnyb_hl = base.Columns[global::ResourceStrings.StringTable.GetString(10746)];
+                this.columnrmb_amt = base.Columns[global::ResourceStrings.StringTable.GetString(2550)];
+                this.columnsrpz_no = base.Columns[global::ResourceStrings.StringTable.GetString(30014)];
+                this.columnsh_date = base.Columns[global::ResourceStrings.StringTable.GetString(30032)];
+                this.columnjhfscode_ID = base.Columns[global::ResourceStrings.StringTable.GetString(30050)];
+                this.columnjhfscode = base.Columns[global::ResourceStrings.StringTable.GetString(30076)];
+                this.columnjhfsname = base.Columns[global::ResourceStrings.StringTable.GetString(30096)];
+                this.columnbkcode = base.Columns[global::ResourceStrings.StringTable.GetString(30116)];
+                this.columnbusicode = base.Columns[global::ResourceStrings.StringTable.GetString(30132)];
+                this.columnsh_bicode_ID = base.Columns[global::ResourceStrings.StringTable.GetString(30152)];
+                this.columnsh_bicode = base.Columns[global::ResourceStrings.StringTable.GetString(30180)];
+                this.columnsh_biname = base.Columns[global::ResourceStrings.StringTable.GetString(30202)];
+                this.columnsh_yb_amt = base.Columns[global::ResourceStrings.StringTable.GetString(30224)];
+                this.columnsh_yb_hl = base.Columns[global::ResourceStrings.StringTable.GetString(30246)];
+                this.columnsh_rmb_amt = base.Columns[global::ResourceStrings.StringTable.GetString(30266)];
+                this.columnfh_user = base.Columns[global::ResourceStrings.StringTable.GetString(30290)];
+                this.columnfh_addr = base.Columns[global::ResourceStrings.StringTable.GetString(30308)];
+                this.columnfjksfh_yy = base.Columns[global::ResourceStrings.StringTable.GetString(30326)];
+                this.columnfjkdfh_yy = base.Columns[global::ResourceStrings.StringTable.GetString(30348)];
+                this.columnnote = base.Columns[global::ResourceStrings.StringTable.GetString(324)];
+                this.columnsb_flag = base.Columns[global::ResourceStrings.StringTable.GetString(336)];
+                this.columnsh_flag = base.Columns[global::ResourceStrings.StringTable.GetString(354)];
+                this.columnbsy = base.Columns[global::ResourceStrings.StringTable.GetString(372)];
+                this.columnrsv_str = base.Columns[global::ResourceStrings.StringTable.GetString(30370)];
+                this.columnflag = base.Columns[global::ResourceStrings.StringTable.GetString(400)];
+                this.columnUpdateTime = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

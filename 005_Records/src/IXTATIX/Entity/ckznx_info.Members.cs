@@ -72,45 +72,45 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_ckznx_infoDataTable : global::System.Data.TypedTableBase<t_ckznx_infoRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnText4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnText7;
-            private global::System.Data.DataColumn columnText8;
-            private global::System.Data.DataColumn columnText9;
-            private global::System.Data.DataColumn columnText10;
-            private global::System.Data.DataColumn columnText11;
-            private global::System.Data.DataColumn columnDate1;
-            private global::System.Data.DataColumn columnText12;
-            private global::System.Data.DataColumn columnText13;
-            private global::System.Data.DataColumn columnText14;
-            private global::System.Data.DataColumn columnNumber1;
-            private global::System.Data.DataColumn columnNumber2;
-            private global::System.Data.DataColumn columnNumber3;
-            private global::System.Data.DataColumn columnNumber4;
-            private global::System.Data.DataColumn columnNumber5;
-            private global::System.Data.DataColumn columnNumber6;
-            private global::System.Data.DataColumn columnNumber7;
-            private global::System.Data.DataColumn columnText15;
-            private global::System.Data.DataColumn columnText16;
-            private global::System.Data.DataColumn columnDate2;
-            private global::System.Data.DataColumn columnText17;
-            private global::System.Data.DataColumn columnNumber8;
-            private global::System.Data.DataColumn columnNumber9;
-            private global::System.Data.DataColumn columnText18;
-            private global::System.Data.DataColumn columnText19;
-            private global::System.Data.DataColumn columnText20;
-            private global::System.Data.DataColumn columnText21;
-            private global::System.Data.DataColumn columnText22;
-            private global::System.Data.DataColumn columnText23;
-            private global::System.Data.DataColumn columnText24;
-            private global::System.Data.DataColumn columnText25;
-            private global::System.Data.DataColumn columnText26;
-            private global::System.Data.DataColumn columnText27;
+            private global::System.Data.DataColumn columnckznx_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columndpcode_ID;
+            private global::System.Data.DataColumn columndpcode;
+            private global::System.Data.DataColumn columndpname;
+            private global::System.Data.DataColumn columnfpcode_ID;
+            private global::System.Data.DataColumn columnfp_no;
+            private global::System.Data.DataColumn columnfp_dm;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnghfprq;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnpri;
+            private global::System.Data.DataColumn columnsl_1;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsl;
+            private global::System.Data.DataColumn columnje;
+            private global::System.Data.DataColumn columnzssl;
+            private global::System.Data.DataColumn columnse_1;
+            private global::System.Data.DataColumn columnreason;
+            private global::System.Data.DataColumn columnxhzyfp_no;
+            private global::System.Data.DataColumn columnkpdate;
+            private global::System.Data.DataColumn columnfp_flag;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnycj_no;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columndzsbh;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -125,7 +125,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckznx_IDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columnckznx_ID;
                 }
             }
 
@@ -133,7 +133,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnText1;
+                    return this.columnss_ym;
                 }
             }
 
@@ -141,7 +141,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnsb_no;
                 }
             }
 
@@ -149,7 +149,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnno;
                 }
             }
 
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.columnText4;
+                    return this.columnitem_no;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcode_IDColumn {
                 get {
-                    return this.columnText5;
+                    return this.columndpcode_ID;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcodeColumn {
                 get {
-                    return this.columnText6;
+                    return this.columndpcode;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpnameColumn {
                 get {
-                    return this.columnText7;
+                    return this.columndpname;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpcode_IDColumn {
                 get {
-                    return this.columnText8;
+                    return this.columnfpcode_ID;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_noColumn {
                 get {
-                    return this.columnText9;
+                    return this.columnfp_no;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_dmColumn {
                 get {
-                    return this.columnText10;
+                    return this.columnfp_dm;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.columnText11;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghfprqColumn {
                 get {
-                    return this.columnDate1;
+                    return this.columnghfprq;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnText12;
+                    return this.columncmcode;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnText13;
+                    return this.columncmname;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnText14;
+                    return this.columncmunit;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn priColumn {
                 get {
-                    return this.columnNumber1;
+                    return this.columnpri;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sl_1Column {
                 get {
-                    return this.columnNumber2;
+                    return this.columnsl_1;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.columnNumber3;
+                    return this.columnamt;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slColumn {
                 get {
-                    return this.columnNumber4;
+                    return this.columnsl;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jeColumn {
                 get {
-                    return this.columnNumber5;
+                    return this.columnje;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zsslColumn {
                 get {
-                    return this.columnNumber6;
+                    return this.columnzssl;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn se_1Column {
                 get {
-                    return this.columnNumber7;
+                    return this.columnse_1;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn reasonColumn {
                 get {
-                    return this.columnText15;
+                    return this.columnreason;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xhzyfp_noColumn {
                 get {
-                    return this.columnText16;
+                    return this.columnxhzyfp_no;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpdateColumn {
                 get {
-                    return this.columnDate2;
+                    return this.columnkpdate;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_flagColumn {
                 get {
-                    return this.columnText17;
+                    return this.columnfp_flag;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnNumber8;
+                    return this.columnqnt;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.columnNumber9;
+                    return this.columnse;
                 }
             }
 
@@ -357,7 +357,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText18;
+                    return this.columnnote;
                 }
             }
 
@@ -365,7 +365,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycj_noColumn {
                 get {
-                    return this.columnText19;
+                    return this.columnycj_no;
                 }
             }
 
@@ -373,7 +373,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnText20;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -381,7 +381,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnText21;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -389,7 +389,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnText22;
+                    return this.columnflag;
                 }
             }
 
@@ -397,7 +397,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columnText23;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -405,7 +405,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzsbhColumn {
                 get {
-                    return this.columnText24;
+                    return this.columndzsbh;
                 }
             }
 
@@ -413,7 +413,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText25;
+                    return this.columnbsy;
                 }
             }
 
@@ -421,7 +421,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnText26;
+                    return this.columnAddTime;
                 }
             }
 
@@ -429,7 +429,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText27;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -473,45 +473,45 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[Resources.StringTable.pvWfPt3kYfl(290854)];
-                this.columnText1 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2094)];
-                this.columnText2 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2108)];
-                this.columnText3 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2122)];
-                this.columnText4 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2130)];
-                this.columnText5 = base.Columns[Resources.StringTable.pvWfPt3kYfl(13744)];
-                this.columnText6 = base.Columns[Resources.StringTable.pvWfPt3kYfl(13766)];
-                this.columnText7 = base.Columns[Resources.StringTable.pvWfPt3kYfl(13782)];
-                this.columnText8 = base.Columns[Resources.StringTable.pvWfPt3kYfl(31514)];
-                this.columnText9 = base.Columns[Resources.StringTable.pvWfPt3kYfl(31536)];
-                this.columnText10 = base.Columns[Resources.StringTable.pvWfPt3kYfl(31550)];
-                this.columnText11 = base.Columns[Resources.StringTable.pvWfPt3kYfl(5450)];
-                this.columnDate1 = base.Columns[Resources.StringTable.pvWfPt3kYfl(290792)];
-                this.columnText12 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2330)];
-                this.columnText13 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2346)];
-                this.columnText14 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2362)];
-                this.columnNumber1 = base.Columns[Resources.StringTable.pvWfPt3kYfl(5480)];
-                this.columnNumber2 = base.Columns[Resources.StringTable.pvWfPt3kYfl(290808)];
-                this.columnNumber3 = base.Columns[Resources.StringTable.pvWfPt3kYfl(5490)];
-                this.columnNumber4 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2276)];
-                this.columnNumber5 = base.Columns[Resources.StringTable.pvWfPt3kYfl(63746)];
-                this.columnNumber6 = base.Columns[Resources.StringTable.pvWfPt3kYfl(5500)];
-                this.columnNumber7 = base.Columns[Resources.StringTable.pvWfPt3kYfl(290820)];
-                this.columnText15 = base.Columns[Resources.StringTable.pvWfPt3kYfl(125018)];
-                this.columnText16 = base.Columns[Resources.StringTable.pvWfPt3kYfl(290832)];
-                this.columnDate2 = base.Columns[Resources.StringTable.pvWfPt3kYfl(31564)];
-                this.columnText17 = base.Columns[Resources.StringTable.pvWfPt3kYfl(31580)];
-                this.columnNumber8 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2378)];
-                this.columnNumber9 = base.Columns[Resources.StringTable.pvWfPt3kYfl(5512)];
-                this.columnText18 = base.Columns[Resources.StringTable.pvWfPt3kYfl(228)];
-                this.columnText19 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2388)];
-                this.columnText20 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2404)];
-                this.columnText21 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2422)];
-                this.columnText22 = base.Columns[Resources.StringTable.pvWfPt3kYfl(256)];
-                this.columnText23 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2440)];
-                this.columnText24 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2456)];
-                this.columnText25 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2470)];
-                this.columnText26 = base.Columns[Resources.StringTable.pvWfPt3kYfl(2480)];
-                this.columnText27 = base.Columns[Resources.StringTable.pvWfPt3kYfl(268)];
+                this.columnckznx_ID = base.Columns[Resources.StringTable.pvWfPt3kYfl(290854)];
+                this.columnss_ym = base.Columns[Resources.StringTable.pvWfPt3kYfl(2094)];
+                this.columnsb_no = base.Columns[Resources.StringTable.pvWfPt3kYfl(2108)];
+                this.columnno = base.Columns[Resources.StringTable.pvWfPt3kYfl(2122)];
+                this.columnitem_no = base.Columns[Resources.StringTable.pvWfPt3kYfl(2130)];
+                this.columndpcode_ID = base.Columns[Resources.StringTable.pvWfPt3kYfl(13744)];
+                this.columndpcode = base.Columns[Resources.StringTable.pvWfPt3kYfl(13766)];
+                this.columndpname = base.Columns[Resources.StringTable.pvWfPt3kYfl(13782)];
+                this.columnfpcode_ID = base.Columns[Resources.StringTable.pvWfPt3kYfl(31514)];
+                this.columnfp_no = base.Columns[Resources.StringTable.pvWfPt3kYfl(31536)];
+                this.columnfp_dm = base.Columns[Resources.StringTable.pvWfPt3kYfl(31550)];
+                this.columnzyfp_no = base.Columns[Resources.StringTable.pvWfPt3kYfl(5450)];
+                this.columnghfprq = base.Columns[Resources.StringTable.pvWfPt3kYfl(290792)];
+                this.columncmcode = base.Columns[Resources.StringTable.pvWfPt3kYfl(2330)];
+                this.columncmname = base.Columns[Resources.StringTable.pvWfPt3kYfl(2346)];
+                this.columncmunit = base.Columns[Resources.StringTable.pvWfPt3kYfl(2362)];
+                this.columnpri = base.Columns[Resources.StringTable.pvWfPt3kYfl(5480)];
+                this.columnsl_1 = base.Columns[Resources.StringTable.pvWfPt3kYfl(290808)];
+                this.columnamt = base.Columns[Resources.StringTable.pvWfPt3kYfl(5490)];
+                this.columnsl = base.Columns[Resources.StringTable.pvWfPt3kYfl(2276)];
+                this.columnje = base.Columns[Resources.StringTable.pvWfPt3kYfl(63746)];
+                this.columnzssl = base.Columns[Resources.StringTable.pvWfPt3kYfl(5500)];
+                this.columnse_1 = base.Columns[Resources.StringTable.pvWfPt3kYfl(290820)];
+                this.columnreason = base.Columns[Resources.StringTable.pvWfPt3kYfl(125018)];
+                this.columnxhzyfp_no = base.Columns[Resources.StringTable.pvWfPt3kYfl(290832)];
+                this.columnkpdate = base.Columns[Resources.StringTable.pvWfPt3kYfl(31564)];
+                this.columnfp_flag = base.Columns[Resources.StringTable.pvWfPt3kYfl(31580)];
+                this.columnqnt = base.Columns[Resources.StringTable.pvWfPt3kYfl(2378)];
+                this.columnse = base.Columns[Resources.StringTable.pvWfPt3kYfl(5512)];
+                this.columnnote = base.Columns[Resources.StringTable.pvWfPt3kYfl(228)];
+                this.columnycj_no = base.Columns[Resources.StringTable.pvWfPt3kYfl(2388)];
+                this.columnsb_flag = base.Columns[Resources.StringTable.pvWfPt3kYfl(2404)];
+                this.columnsh_flag = base.Columns[Resources.StringTable.pvWfPt3kYfl(2422)];
+                this.columnflag = base.Columns[Resources.StringTable.pvWfPt3kYfl(256)];
+                this.columnsb_rsv = base.Columns[Resources.StringTable.pvWfPt3kYfl(2440)];
+                this.columndzsbh = base.Columns[Resources.StringTable.pvWfPt3kYfl(2456)];
+                this.columnbsy = base.Columns[Resources.StringTable.pvWfPt3kYfl(2470)];
+                this.columnAddTime = base.Columns[Resources.StringTable.pvWfPt3kYfl(2480)];
+                this.columnUpdateTime = base.Columns[Resources.StringTable.pvWfPt3kYfl(268)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

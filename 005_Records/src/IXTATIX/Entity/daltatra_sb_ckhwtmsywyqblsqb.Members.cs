@@ -75,39 +75,39 @@ namespace IXTATIX.Entity {
         public delegate void daltatra_sb_ckhwtmsywyqblsqbRowChangeEventHandler(object sender, daltatra_sb_ckhwtmsywyqblsqbRowChangeEvent e);
 
         public partial class daltatra_sb_ckhwtmsywyqblsqbDataTable : global::System.Data.TypedTableBase<daltatra_sb_ckhwtmsywyqblsqbRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnDate4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnText7;
-            private global::System.Data.DataColumn columnText8;
-            private global::System.Data.DataColumn columnText9;
-            private global::System.Data.DataColumn columnDate10;
-            private global::System.Data.DataColumn columnFlag11;
-            private global::System.Data.DataColumn columnFlag12;
-            private global::System.Data.DataColumn columnFlag13;
-            private global::System.Data.DataColumn columnFlag14;
-            private global::System.Data.DataColumn columnFlag15;
-            private global::System.Data.DataColumn columnNumber16;
-            private global::System.Data.DataColumn columnText17;
-            private global::System.Data.DataColumn columnDate18;
-            private global::System.Data.DataColumn columnText19;
-            private global::System.Data.DataColumn columnText20;
-            private global::System.Data.DataColumn columnText21;
-            private global::System.Data.DataColumn columnText22;
-            private global::System.Data.DataColumn columnDate23;
-            private global::System.Data.DataColumn columnText24;
-            private global::System.Data.DataColumn columnDate25;
-            private global::System.Data.DataColumn columnText26;
-            private global::System.Data.DataColumn columnText27;
-            private global::System.Data.DataColumn columnText28;
-            private global::System.Data.DataColumn columnDate29;
-            private global::System.Data.DataColumn columnText30;
-            private global::System.Data.DataColumn columnText31;
-            private global::System.Data.DataColumn columnText32;
-            private global::System.Data.DataColumn columnText33;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnsqrq;
+            private global::System.Data.DataColumn columnckhwtmsywyqsblx_dm;
+            private global::System.Data.DataColumn columnyqlx_name;
+            private global::System.Data.DataColumn columnckhtxyh;
+            private global::System.Data.DataColumn columndlckxyh;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnbgdwsqdzqk;
+            private global::System.Data.DataColumn columnghfpwsqdzqk;
+            private global::System.Data.DataColumn columnxfsjkswsqdzqk;
+            private global::System.Data.DataColumn columndlzmwsqdzqk;
+            private global::System.Data.DataColumn columnqtwsqdzqk;
+            private global::System.Data.DataColumn columnckxsemy;
+            private global::System.Data.DataColumn columnsqyqsbdly;
+            private global::System.Data.DataColumn columnsqyqsbjzrq;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnop_user;
+            private global::System.Data.DataColumn columnop_date;
+            private global::System.Data.DataColumn columnsqbbh;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnslr_dm;
+            private global::System.Data.DataColumn columnslrq;
+            private global::System.Data.DataColumn columnAddUserID;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateUserID;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -122,7 +122,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columnGUID;
                 }
             }
 
@@ -130,7 +130,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnss_ym;
                 }
             }
 
@@ -138,7 +138,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnsb_no;
                 }
             }
 
@@ -146,7 +146,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sqrqColumn {
                 get {
-                    return this.columnDate4;
+                    return this.columnsqrq;
                 }
             }
 
@@ -154,7 +154,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckhwtmsywyqsblx_dmColumn {
                 get {
-                    return this.columnText5;
+                    return this.columnckhwtmsywyqsblx_dm;
                 }
             }
 
@@ -162,7 +162,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yqlx_nameColumn {
                 get {
-                    return this.columnText6;
+                    return this.columnyqlx_name;
                 }
             }
 
@@ -170,7 +170,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckhtxyhColumn {
                 get {
-                    return this.columnText7;
+                    return this.columnckhtxyh;
                 }
             }
 
@@ -178,7 +178,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlckxyhColumn {
                 get {
-                    return this.columnText8;
+                    return this.columndlckxyh;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnText9;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -194,7 +194,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columnDate10;
+                    return this.columnlj_date;
                 }
             }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdwsqdzqkColumn {
                 get {
-                    return this.columnFlag11;
+                    return this.columnbgdwsqdzqk;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghfpwsqdzqkColumn {
                 get {
-                    return this.columnFlag12;
+                    return this.columnghfpwsqdzqk;
                 }
             }
 
@@ -218,7 +218,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xfsjkswsqdzqkColumn {
                 get {
-                    return this.columnFlag13;
+                    return this.columnxfsjkswsqdzqk;
                 }
             }
 
@@ -226,7 +226,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzmwsqdzqkColumn {
                 get {
-                    return this.columnFlag14;
+                    return this.columndlzmwsqdzqk;
                 }
             }
 
@@ -234,7 +234,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qtwsqdzqkColumn {
                 get {
-                    return this.columnFlag15;
+                    return this.columnqtwsqdzqk;
                 }
             }
 
@@ -242,7 +242,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckxsemyColumn {
                 get {
-                    return this.columnNumber16;
+                    return this.columnckxsemy;
                 }
             }
 
@@ -250,7 +250,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sqyqsbdlyColumn {
                 get {
-                    return this.columnText17;
+                    return this.columnsqyqsbdly;
                 }
             }
 
@@ -258,7 +258,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sqyqsbjzrqColumn {
                 get {
-                    return this.columnDate18;
+                    return this.columnsqyqsbjzrq;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText19;
+                    return this.columnnote;
                 }
             }
 
@@ -274,7 +274,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnText20;
+                    return this.columnflag;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnText21;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -290,7 +290,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnText22;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.columnDate23;
+                    return this.columnsh_time;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_userColumn {
                 get {
-                    return this.columnText24;
+                    return this.columnop_user;
                 }
             }
 
@@ -314,7 +314,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_dateColumn {
                 get {
-                    return this.columnDate25;
+                    return this.columnop_date;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sqbbhColumn {
                 get {
-                    return this.columnText26;
+                    return this.columnsqbbh;
                 }
             }
 
@@ -330,7 +330,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText27;
+                    return this.columnbsy;
                 }
             }
 
@@ -338,7 +338,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slr_dmColumn {
                 get {
-                    return this.columnText28;
+                    return this.columnslr_dm;
                 }
             }
 
@@ -346,7 +346,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slrqColumn {
                 get {
-                    return this.columnDate29;
+                    return this.columnslrq;
                 }
             }
 
@@ -354,7 +354,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddUserIDColumn {
                 get {
-                    return this.columnText30;
+                    return this.columnAddUserID;
                 }
             }
 
@@ -362,7 +362,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnText31;
+                    return this.columnAddTime;
                 }
             }
 
@@ -370,7 +370,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateUserIDColumn {
                 get {
-                    return this.columnText32;
+                    return this.columnUpdateUserID;
                 }
             }
 
@@ -378,7 +378,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText33;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -405,39 +405,39 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[this.GetResourceString(25878)];
-                this.columnText2 = base.Columns[this.GetResourceString(4030)];
-                this.columnText3 = base.Columns[this.GetResourceString(4044)];
-                this.columnDate4 = base.Columns[this.GetResourceString(230228)];
-                this.columnText5 = base.Columns[this.GetResourceString(230240)];
-                this.columnText6 = base.Columns[this.GetResourceString(230280)];
-                this.columnText7 = base.Columns[this.GetResourceString(230302)];
-                this.columnText8 = base.Columns[this.GetResourceString(230320)];
-                this.columnText9 = base.Columns[this.GetResourceString(4150)];
-                this.columnDate10 = base.Columns[this.GetResourceString(4132)];
-                this.columnFlag11 = base.Columns[this.GetResourceString(230338)];
-                this.columnFlag12 = base.Columns[this.GetResourceString(230362)];
-                this.columnFlag13 = base.Columns[this.GetResourceString(230388)];
-                this.columnFlag14 = base.Columns[this.GetResourceString(230418)];
-                this.columnFlag15 = base.Columns[this.GetResourceString(230444)];
-                this.columnNumber16 = base.Columns[this.GetResourceString(230466)];
-                this.columnText17 = base.Columns[this.GetResourceString(230484)];
-                this.columnDate18 = base.Columns[this.GetResourceString(230506)];
-                this.columnText19 = base.Columns[this.GetResourceString(4550)];
-                this.columnText20 = base.Columns[this.GetResourceString(466)];
-                this.columnText21 = base.Columns[this.GetResourceString(4578)];
-                this.columnText22 = base.Columns[this.GetResourceString(4596)];
-                this.columnDate23 = base.Columns[this.GetResourceString(18030)];
-                this.columnText24 = base.Columns[this.GetResourceString(26892)];
-                this.columnDate25 = base.Columns[this.GetResourceString(26910)];
-                this.columnText26 = base.Columns[this.GetResourceString(230530)];
-                this.columnText27 = base.Columns[this.GetResourceString(4630)];
-                this.columnText28 = base.Columns[this.GetResourceString(230544)];
-                this.columnDate29 = base.Columns[this.GetResourceString(230560)];
-                this.columnText30 = base.Columns[this.GetResourceString(26960)];
-                this.columnText31 = base.Columns[this.GetResourceString(4640)];
-                this.columnText32 = base.Columns[this.GetResourceString(26982)];
-                this.columnText33 = base.Columns[this.GetResourceString(478)];
+                this.columnGUID = base.Columns[this.GetResourceString(25878)];
+                this.columnss_ym = base.Columns[this.GetResourceString(4030)];
+                this.columnsb_no = base.Columns[this.GetResourceString(4044)];
+                this.columnsqrq = base.Columns[this.GetResourceString(230228)];
+                this.columnckhwtmsywyqsblx_dm = base.Columns[this.GetResourceString(230240)];
+                this.columnyqlx_name = base.Columns[this.GetResourceString(230280)];
+                this.columnckhtxyh = base.Columns[this.GetResourceString(230302)];
+                this.columndlckxyh = base.Columns[this.GetResourceString(230320)];
+                this.columnbgd_no = base.Columns[this.GetResourceString(4150)];
+                this.columnlj_date = base.Columns[this.GetResourceString(4132)];
+                this.columnbgdwsqdzqk = base.Columns[this.GetResourceString(230338)];
+                this.columnghfpwsqdzqk = base.Columns[this.GetResourceString(230362)];
+                this.columnxfsjkswsqdzqk = base.Columns[this.GetResourceString(230388)];
+                this.columndlzmwsqdzqk = base.Columns[this.GetResourceString(230418)];
+                this.columnqtwsqdzqk = base.Columns[this.GetResourceString(230444)];
+                this.columnckxsemy = base.Columns[this.GetResourceString(230466)];
+                this.columnsqyqsbdly = base.Columns[this.GetResourceString(230484)];
+                this.columnsqyqsbjzrq = base.Columns[this.GetResourceString(230506)];
+                this.columnnote = base.Columns[this.GetResourceString(4550)];
+                this.columnflag = base.Columns[this.GetResourceString(466)];
+                this.columnsb_flag = base.Columns[this.GetResourceString(4578)];
+                this.columnsh_flag = base.Columns[this.GetResourceString(4596)];
+                this.columnsh_time = base.Columns[this.GetResourceString(18030)];
+                this.columnop_user = base.Columns[this.GetResourceString(26892)];
+                this.columnop_date = base.Columns[this.GetResourceString(26910)];
+                this.columnsqbbh = base.Columns[this.GetResourceString(230530)];
+                this.columnbsy = base.Columns[this.GetResourceString(4630)];
+                this.columnslr_dm = base.Columns[this.GetResourceString(230544)];
+                this.columnslrq = base.Columns[this.GetResourceString(230560)];
+                this.columnAddUserID = base.Columns[this.GetResourceString(26960)];
+                this.columnAddTime = base.Columns[this.GetResourceString(4640)];
+                this.columnUpdateUserID = base.Columns[this.GetResourceString(26982)];
+                this.columnUpdateTime = base.Columns[this.GetResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -75,99 +75,99 @@ namespace IXTATIX.Entity {
         public delegate void daltatra_sb_ghqyzcbRowChangeEventHandler(object sender, daltatra_sb_ghqyzcbRowChangeEvent e);
 
         public partial class daltatra_sb_ghqyzcbDataTable : global::System.Data.TypedTableBase<daltatra_sb_ghqyzcbRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
-            private global::System.Data.DataColumn column67;
-            private global::System.Data.DataColumn column68;
-            private global::System.Data.DataColumn column69;
-            private global::System.Data.DataColumn column70;
-            private global::System.Data.DataColumn column71;
-            private global::System.Data.DataColumn column72;
-            private global::System.Data.DataColumn column73;
-            private global::System.Data.DataColumn column74;
-            private global::System.Data.DataColumn column75;
-            private global::System.Data.DataColumn column76;
-            private global::System.Data.DataColumn column77;
-            private global::System.Data.DataColumn column78;
-            private global::System.Data.DataColumn column79;
-            private global::System.Data.DataColumn column80;
-            private global::System.Data.DataColumn column81;
-            private global::System.Data.DataColumn column82;
-            private global::System.Data.DataColumn column83;
-            private global::System.Data.DataColumn column84;
-            private global::System.Data.DataColumn column85;
-            private global::System.Data.DataColumn column86;
-            private global::System.Data.DataColumn column87;
-            private global::System.Data.DataColumn column88;
-            private global::System.Data.DataColumn column89;
-            private global::System.Data.DataColumn column90;
-            private global::System.Data.DataColumn column91;
-            private global::System.Data.DataColumn column92;
-            private global::System.Data.DataColumn column93;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnghf_name;
+            private global::System.Data.DataColumn columnghf_cpcode;
+            private global::System.Data.DataColumn columnghf_nsh;
+            private global::System.Data.DataColumn columnghf_dz;
+            private global::System.Data.DataColumn columnqyzc_type;
+            private global::System.Data.DataColumn columndjzc_type;
+            private global::System.Data.DataColumn columncwhs_type;
+            private global::System.Data.DataColumn columnzc_date;
+            private global::System.Data.DataColumn columnzc_amt;
+            private global::System.Data.DataColumn columnswdj_date;
+            private global::System.Data.DataColumn columnqyzc_flag;
+            private global::System.Data.DataColumn columndcfp_qnt;
+            private global::System.Data.DataColumn columnfb1_num;
+            private global::System.Data.DataColumn columnqykj_flag;
+            private global::System.Data.DataColumn columnzsjy_flag;
+            private global::System.Data.DataColumn columnspyz_flag;
+            private global::System.Data.DataColumn columnfb2_num;
+            private global::System.Data.DataColumn columnfb3_num;
+            private global::System.Data.DataColumn columnfb4_num;
+            private global::System.Data.DataColumn columnscnl_qnt;
+            private global::System.Data.DataColumn columnscnl_dw;
+            private global::System.Data.DataColumn columngdzc_amt;
+            private global::System.Data.DataColumn columnworker_qnt;
+            private global::System.Data.DataColumn columnspsc_flag;
+            private global::System.Data.DataColumn columnzynh_flag;
+            private global::System.Data.DataColumn columnsnxs_qnt;
+            private global::System.Data.DataColumn columnsnxs_unit;
+            private global::System.Data.DataColumn columnsnnh_qnt;
+            private global::System.Data.DataColumn columnsnnh_unit;
+            private global::System.Data.DataColumn columnsnxs_amt;
+            private global::System.Data.DataColumn columnsnnh_amt;
+            private global::System.Data.DataColumn columnsnsccb_amt;
+            private global::System.Data.DataColumn columnzcspbl;
+            private global::System.Data.DataColumn columnhycl_name;
+            private global::System.Data.DataColumn columnhyjx_amt;
+            private global::System.Data.DataColumn columnclhy_flag;
+            private global::System.Data.DataColumn columnhy_note;
+            private global::System.Data.DataColumn columnsbgj_type;
+            private global::System.Data.DataColumn columnsccf_type;
+            private global::System.Data.DataColumn columnljxx_se;
+            private global::System.Data.DataColumn columnljjx_se;
+            private global::System.Data.DataColumn columndyld_se;
+            private global::System.Data.DataColumn columnfyjxlj_amt;
+            private global::System.Data.DataColumn columnfyjxtj_amt;
+            private global::System.Data.DataColumn columnzyys_type;
+            private global::System.Data.DataColumn columnyfjx_bl;
+            private global::System.Data.DataColumn columnncjxlj_amt;
+            private global::System.Data.DataColumn columnncjxtj_amt;
+            private global::System.Data.DataColumn columnzync_name;
+            private global::System.Data.DataColumn columnncjx_bl;
+            private global::System.Data.DataColumn columnzzslj_ynse;
+            private global::System.Data.DataColumn columnynlj_bl;
+            private global::System.Data.DataColumn columnydfp_flag;
+            private global::System.Data.DataColumn columnydfp_amt;
+            private global::System.Data.DataColumn columnydfp_jxse;
+            private global::System.Data.DataColumn columncpcl_flag;
+            private global::System.Data.DataColumn columnsgdj_flag;
+            private global::System.Data.DataColumn columnsgsl_flag;
+            private global::System.Data.DataColumn columnljqzzs_amt;
+            private global::System.Data.DataColumn columnljqxfs_amt;
+            private global::System.Data.DataColumn columnssyh_flag;
+            private global::System.Data.DataColumn columnyhzc_flag;
+            private global::System.Data.DataColumn columnxkfp_flag;
+            private global::System.Data.DataColumn columnxkfp_qnt;
+            private global::System.Data.DataColumn columnsjqy_qnt;
+            private global::System.Data.DataColumn columnxkfp_amt;
+            private global::System.Data.DataColumn columnxkfp_se;
+            private global::System.Data.DataColumn columnjsxk_flag;
+            private global::System.Data.DataColumn columnjsxk_amt;
+            private global::System.Data.DataColumn columnjsxk_se;
+            private global::System.Data.DataColumn columntsxw_flag;
+            private global::System.Data.DataColumn columnxsts_flag;
+            private global::System.Data.DataColumn columnxsts_tse;
+            private global::System.Data.DataColumn columndkts_flag;
+            private global::System.Data.DataColumn columnjxdk_tse;
+            private global::System.Data.DataColumn columnswdc_flag;
+            private global::System.Data.DataColumn columnswdc_note;
+            private global::System.Data.DataColumn columnzcbc_flag;
+            private global::System.Data.DataColumn columnzcbc_qnt;
+            private global::System.Data.DataColumn columnbz_note;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnop_user;
+            private global::System.Data.DataColumn columnop_date;
+            private global::System.Data.DataColumn columnAddUserID;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateUserID;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -182,7 +182,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.column1;
+                    return this.columnGUID;
                 }
             }
 
@@ -190,7 +190,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnss_ym;
                 }
             }
 
@@ -198,7 +198,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_no;
                 }
             }
 
@@ -206,7 +206,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column4;
+                    return this.columnno;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_nameColumn {
                 get {
-                    return this.column5;
+                    return this.columnghf_name;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_cpcodeColumn {
                 get {
-                    return this.column6;
+                    return this.columnghf_cpcode;
                 }
             }
 
@@ -230,7 +230,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_nshColumn {
                 get {
-                    return this.column7;
+                    return this.columnghf_nsh;
                 }
             }
 
@@ -238,7 +238,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_dzColumn {
                 get {
-                    return this.column8;
+                    return this.columnghf_dz;
                 }
             }
 
@@ -246,7 +246,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyzc_typeColumn {
                 get {
-                    return this.column9;
+                    return this.columnqyzc_type;
                 }
             }
 
@@ -254,7 +254,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn djzc_typeColumn {
                 get {
-                    return this.column10;
+                    return this.columndjzc_type;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cwhs_typeColumn {
                 get {
-                    return this.column11;
+                    return this.columncwhs_type;
                 }
             }
 
@@ -270,7 +270,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zc_dateColumn {
                 get {
-                    return this.column12;
+                    return this.columnzc_date;
                 }
             }
 
@@ -278,7 +278,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zc_amtColumn {
                 get {
-                    return this.column13;
+                    return this.columnzc_amt;
                 }
             }
 
@@ -286,7 +286,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swdj_dateColumn {
                 get {
-                    return this.column14;
+                    return this.columnswdj_date;
                 }
             }
 
@@ -294,7 +294,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyzc_flagColumn {
                 get {
-                    return this.column15;
+                    return this.columnqyzc_flag;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dcfp_qntColumn {
                 get {
-                    return this.column16;
+                    return this.columndcfp_qnt;
                 }
             }
 
@@ -310,7 +310,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fb1_numColumn {
                 get {
-                    return this.column17;
+                    return this.columnfb1_num;
                 }
             }
 
@@ -318,7 +318,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qykj_flagColumn {
                 get {
-                    return this.column18;
+                    return this.columnqykj_flag;
                 }
             }
 
@@ -326,7 +326,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zsjy_flagColumn {
                 get {
-                    return this.column19;
+                    return this.columnzsjy_flag;
                 }
             }
 
@@ -334,7 +334,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spyz_flagColumn {
                 get {
-                    return this.column20;
+                    return this.columnspyz_flag;
                 }
             }
 
@@ -342,7 +342,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fb2_numColumn {
                 get {
-                    return this.column21;
+                    return this.columnfb2_num;
                 }
             }
 
@@ -350,7 +350,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fb3_numColumn {
                 get {
-                    return this.column22;
+                    return this.columnfb3_num;
                 }
             }
 
@@ -358,7 +358,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fb4_numColumn {
                 get {
-                    return this.column23;
+                    return this.columnfb4_num;
                 }
             }
 
@@ -366,7 +366,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn scnl_qntColumn {
                 get {
-                    return this.column24;
+                    return this.columnscnl_qnt;
                 }
             }
 
@@ -374,7 +374,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn scnl_dwColumn {
                 get {
-                    return this.column25;
+                    return this.columnscnl_dw;
                 }
             }
 
@@ -382,7 +382,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gdzc_amtColumn {
                 get {
-                    return this.column26;
+                    return this.columngdzc_amt;
                 }
             }
 
@@ -390,7 +390,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn worker_qntColumn {
                 get {
-                    return this.column27;
+                    return this.columnworker_qnt;
                 }
             }
 
@@ -398,7 +398,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spsc_flagColumn {
                 get {
-                    return this.column28;
+                    return this.columnspsc_flag;
                 }
             }
 
@@ -406,7 +406,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zynh_flagColumn {
                 get {
-                    return this.column29;
+                    return this.columnzynh_flag;
                 }
             }
 
@@ -414,7 +414,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn snxs_qntColumn {
                 get {
-                    return this.column30;
+                    return this.columnsnxs_qnt;
                 }
             }
 
@@ -422,7 +422,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn snxs_unitColumn {
                 get {
-                    return this.column31;
+                    return this.columnsnxs_unit;
                 }
             }
 
@@ -430,7 +430,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn snnh_qntColumn {
                 get {
-                    return this.column32;
+                    return this.columnsnnh_qnt;
                 }
             }
 
@@ -438,7 +438,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn snnh_unitColumn {
                 get {
-                    return this.column33;
+                    return this.columnsnnh_unit;
                 }
             }
 
@@ -446,7 +446,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn snxs_amtColumn {
                 get {
-                    return this.column34;
+                    return this.columnsnxs_amt;
                 }
             }
 
@@ -454,7 +454,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn snnh_amtColumn {
                 get {
-                    return this.column35;
+                    return this.columnsnnh_amt;
                 }
             }
 
@@ -462,7 +462,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn snsccb_amtColumn {
                 get {
-                    return this.column36;
+                    return this.columnsnsccb_amt;
                 }
             }
 
@@ -470,7 +470,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zcspblColumn {
                 get {
-                    return this.column37;
+                    return this.columnzcspbl;
                 }
             }
 
@@ -478,7 +478,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hycl_nameColumn {
                 get {
-                    return this.column38;
+                    return this.columnhycl_name;
                 }
             }
 
@@ -486,7 +486,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hyjx_amtColumn {
                 get {
-                    return this.column39;
+                    return this.columnhyjx_amt;
                 }
             }
 
@@ -494,7 +494,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn clhy_flagColumn {
                 get {
-                    return this.column40;
+                    return this.columnclhy_flag;
                 }
             }
 
@@ -502,7 +502,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hy_noteColumn {
                 get {
-                    return this.column41;
+                    return this.columnhy_note;
                 }
             }
 
@@ -510,7 +510,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbgj_typeColumn {
                 get {
-                    return this.column42;
+                    return this.columnsbgj_type;
                 }
             }
 
@@ -518,7 +518,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sccf_typeColumn {
                 get {
-                    return this.column43;
+                    return this.columnsccf_type;
                 }
             }
 
@@ -526,7 +526,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ljxx_seColumn {
                 get {
-                    return this.column44;
+                    return this.columnljxx_se;
                 }
             }
 
@@ -534,7 +534,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ljjx_seColumn {
                 get {
-                    return this.column45;
+                    return this.columnljjx_se;
                 }
             }
 
@@ -542,7 +542,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dyld_seColumn {
                 get {
-                    return this.column46;
+                    return this.columndyld_se;
                 }
             }
 
@@ -550,7 +550,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fyjxlj_amtColumn {
                 get {
-                    return this.column47;
+                    return this.columnfyjxlj_amt;
                 }
             }
 
@@ -558,7 +558,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fyjxtj_amtColumn {
                 get {
-                    return this.column48;
+                    return this.columnfyjxtj_amt;
                 }
             }
 
@@ -566,7 +566,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyys_typeColumn {
                 get {
-                    return this.column49;
+                    return this.columnzyys_type;
                 }
             }
 
@@ -574,7 +574,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfjx_blColumn {
                 get {
-                    return this.column50;
+                    return this.columnyfjx_bl;
                 }
             }
 
@@ -582,7 +582,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ncjxlj_amtColumn {
                 get {
-                    return this.column51;
+                    return this.columnncjxlj_amt;
                 }
             }
 
@@ -590,7 +590,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ncjxtj_amtColumn {
                 get {
-                    return this.column52;
+                    return this.columnncjxtj_amt;
                 }
             }
 
@@ -598,7 +598,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zync_nameColumn {
                 get {
-                    return this.column53;
+                    return this.columnzync_name;
                 }
             }
 
@@ -606,7 +606,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ncjx_blColumn {
                 get {
-                    return this.column54;
+                    return this.columnncjx_bl;
                 }
             }
 
@@ -614,7 +614,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzslj_ynseColumn {
                 get {
-                    return this.column55;
+                    return this.columnzzslj_ynse;
                 }
             }
 
@@ -622,7 +622,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ynlj_blColumn {
                 get {
-                    return this.column56;
+                    return this.columnynlj_bl;
                 }
             }
 
@@ -630,7 +630,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydfp_flagColumn {
                 get {
-                    return this.column57;
+                    return this.columnydfp_flag;
                 }
             }
 
@@ -638,7 +638,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydfp_amtColumn {
                 get {
-                    return this.column58;
+                    return this.columnydfp_amt;
                 }
             }
 
@@ -646,7 +646,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydfp_jxseColumn {
                 get {
-                    return this.column59;
+                    return this.columnydfp_jxse;
                 }
             }
 
@@ -654,7 +654,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cpcl_flagColumn {
                 get {
-                    return this.column60;
+                    return this.columncpcl_flag;
                 }
             }
 
@@ -662,7 +662,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sgdj_flagColumn {
                 get {
-                    return this.column61;
+                    return this.columnsgdj_flag;
                 }
             }
 
@@ -670,7 +670,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sgsl_flagColumn {
                 get {
-                    return this.column62;
+                    return this.columnsgsl_flag;
                 }
             }
 
@@ -678,7 +678,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ljqzzs_amtColumn {
                 get {
-                    return this.column63;
+                    return this.columnljqzzs_amt;
                 }
             }
 
@@ -686,7 +686,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ljqxfs_amtColumn {
                 get {
-                    return this.column64;
+                    return this.columnljqxfs_amt;
                 }
             }
 
@@ -694,7 +694,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ssyh_flagColumn {
                 get {
-                    return this.column65;
+                    return this.columnssyh_flag;
                 }
             }
 
@@ -702,7 +702,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yhzc_flagColumn {
                 get {
-                    return this.column66;
+                    return this.columnyhzc_flag;
                 }
             }
 
@@ -710,7 +710,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xkfp_flagColumn {
                 get {
-                    return this.column67;
+                    return this.columnxkfp_flag;
                 }
             }
 
@@ -718,7 +718,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xkfp_qntColumn {
                 get {
-                    return this.column68;
+                    return this.columnxkfp_qnt;
                 }
             }
 
@@ -726,7 +726,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sjqy_qntColumn {
                 get {
-                    return this.column69;
+                    return this.columnsjqy_qnt;
                 }
             }
 
@@ -734,7 +734,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xkfp_amtColumn {
                 get {
-                    return this.column70;
+                    return this.columnxkfp_amt;
                 }
             }
 
@@ -742,7 +742,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xkfp_seColumn {
                 get {
-                    return this.column71;
+                    return this.columnxkfp_se;
                 }
             }
 
@@ -750,7 +750,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsxk_flagColumn {
                 get {
-                    return this.column72;
+                    return this.columnjsxk_flag;
                 }
             }
 
@@ -758,7 +758,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsxk_amtColumn {
                 get {
-                    return this.column73;
+                    return this.columnjsxk_amt;
                 }
             }
 
@@ -766,7 +766,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsxk_seColumn {
                 get {
-                    return this.column74;
+                    return this.columnjsxk_se;
                 }
             }
 
@@ -774,7 +774,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tsxw_flagColumn {
                 get {
-                    return this.column75;
+                    return this.columntsxw_flag;
                 }
             }
 
@@ -782,7 +782,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xsts_flagColumn {
                 get {
-                    return this.column76;
+                    return this.columnxsts_flag;
                 }
             }
 
@@ -790,7 +790,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xsts_tseColumn {
                 get {
-                    return this.column77;
+                    return this.columnxsts_tse;
                 }
             }
 
@@ -798,7 +798,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dkts_flagColumn {
                 get {
-                    return this.column78;
+                    return this.columndkts_flag;
                 }
             }
 
@@ -806,7 +806,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxdk_tseColumn {
                 get {
-                    return this.column79;
+                    return this.columnjxdk_tse;
                 }
             }
 
@@ -814,7 +814,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swdc_flagColumn {
                 get {
-                    return this.column80;
+                    return this.columnswdc_flag;
                 }
             }
 
@@ -822,7 +822,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swdc_noteColumn {
                 get {
-                    return this.column81;
+                    return this.columnswdc_note;
                 }
             }
 
@@ -830,7 +830,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zcbc_flagColumn {
                 get {
-                    return this.column82;
+                    return this.columnzcbc_flag;
                 }
             }
 
@@ -838,7 +838,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zcbc_qntColumn {
                 get {
-                    return this.column83;
+                    return this.columnzcbc_qnt;
                 }
             }
 
@@ -846,7 +846,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bz_noteColumn {
                 get {
-                    return this.column84;
+                    return this.columnbz_note;
                 }
             }
 
@@ -854,7 +854,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column85;
+                    return this.columnflag;
                 }
             }
 
@@ -862,7 +862,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column86;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -870,7 +870,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column87;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -878,7 +878,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_userColumn {
                 get {
-                    return this.column88;
+                    return this.columnop_user;
                 }
             }
 
@@ -886,7 +886,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_dateColumn {
                 get {
-                    return this.column89;
+                    return this.columnop_date;
                 }
             }
 
@@ -894,7 +894,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddUserIDColumn {
                 get {
-                    return this.column90;
+                    return this.columnAddUserID;
                 }
             }
 
@@ -902,7 +902,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column91;
+                    return this.columnAddTime;
                 }
             }
 
@@ -910,7 +910,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateUserIDColumn {
                 get {
-                    return this.column92;
+                    return this.columnUpdateUserID;
                 }
             }
 
@@ -918,7 +918,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column93;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -951,99 +951,99 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[GetResourceString(25878)];
-                this.column2 = base.Columns[GetResourceString(4030)];
-                this.column3 = base.Columns[GetResourceString(4044)];
-                this.column4 = base.Columns[GetResourceString(4058)];
-                this.column5 = base.Columns[GetResourceString(60672)];
-                this.column6 = base.Columns[GetResourceString(275428)];
-                this.column7 = base.Columns[GetResourceString(60692)];
-                this.column8 = base.Columns[GetResourceString(60710)];
-                this.column9 = base.Columns[GetResourceString(275452)];
-                this.column10 = base.Columns[GetResourceString(275474)];
-                this.column11 = base.Columns[GetResourceString(275496)];
-                this.column12 = base.Columns[GetResourceString(275518)];
-                this.column13 = base.Columns[GetResourceString(275536)];
-                this.column14 = base.Columns[GetResourceString(275552)];
-                this.column15 = base.Columns[GetResourceString(275574)];
-                this.column16 = base.Columns[GetResourceString(275596)];
-                this.column17 = base.Columns[GetResourceString(266792)];
-                this.column18 = base.Columns[GetResourceString(275616)];
-                this.column19 = base.Columns[GetResourceString(275638)];
-                this.column20 = base.Columns[GetResourceString(266770)];
-                this.column21 = base.Columns[GetResourceString(266810)];
-                this.column22 = base.Columns[GetResourceString(266828)];
-                this.column23 = base.Columns[GetResourceString(275660)];
-                this.column24 = base.Columns[GetResourceString(275678)];
-                this.column25 = base.Columns[GetResourceString(275698)];
-                this.column26 = base.Columns[GetResourceString(275716)];
-                this.column27 = base.Columns[GetResourceString(275736)];
-                this.column28 = base.Columns[GetResourceString(275760)];
-                this.column29 = base.Columns[GetResourceString(275782)];
-                this.column30 = base.Columns[GetResourceString(275804)];
-                this.column31 = base.Columns[GetResourceString(275824)];
-                this.column32 = base.Columns[GetResourceString(275846)];
-                this.column33 = base.Columns[GetResourceString(275866)];
-                this.column34 = base.Columns[GetResourceString(275888)];
-                this.column35 = base.Columns[GetResourceString(275908)];
-                this.column36 = base.Columns[GetResourceString(275928)];
-                this.column37 = base.Columns[GetResourceString(275952)];
-                this.column38 = base.Columns[GetResourceString(275968)];
-                this.column39 = base.Columns[GetResourceString(275990)];
-                this.column40 = base.Columns[GetResourceString(276010)];
-                this.column41 = base.Columns[GetResourceString(276032)];
-                this.column42 = base.Columns[GetResourceString(276050)];
-                this.column43 = base.Columns[GetResourceString(276072)];
-                this.column44 = base.Columns[GetResourceString(276094)];
-                this.column45 = base.Columns[GetResourceString(276112)];
-                this.column46 = base.Columns[GetResourceString(276130)];
-                this.column47 = base.Columns[GetResourceString(276148)];
-                this.column48 = base.Columns[GetResourceString(276172)];
-                this.column49 = base.Columns[GetResourceString(276196)];
-                this.column50 = base.Columns[GetResourceString(276218)];
-                this.column51 = base.Columns[GetResourceString(276236)];
-                this.column52 = base.Columns[GetResourceString(276260)];
-                this.column53 = base.Columns[GetResourceString(276284)];
-                this.column54 = base.Columns[GetResourceString(276306)];
-                this.column55 = base.Columns[GetResourceString(276324)];
-                this.column56 = base.Columns[GetResourceString(276348)];
-                this.column57 = base.Columns[GetResourceString(276366)];
-                this.column58 = base.Columns[GetResourceString(276388)];
-                this.column59 = base.Columns[GetResourceString(276408)];
-                this.column60 = base.Columns[GetResourceString(276430)];
-                this.column61 = base.Columns[GetResourceString(276452)];
-                this.column62 = base.Columns[GetResourceString(276474)];
-                this.column63 = base.Columns[GetResourceString(276496)];
-                this.column64 = base.Columns[GetResourceString(276520)];
-                this.column65 = base.Columns[GetResourceString(276544)];
-                this.column66 = base.Columns[GetResourceString(276566)];
-                this.column67 = base.Columns[GetResourceString(276588)];
-                this.column68 = base.Columns[GetResourceString(276610)];
-                this.column69 = base.Columns[GetResourceString(276630)];
-                this.column70 = base.Columns[GetResourceString(276650)];
-                this.column71 = base.Columns[GetResourceString(276670)];
-                this.column72 = base.Columns[GetResourceString(276688)];
-                this.column73 = base.Columns[GetResourceString(276710)];
-                this.column74 = base.Columns[GetResourceString(276730)];
-                this.column75 = base.Columns[GetResourceString(276748)];
-                this.column76 = base.Columns[GetResourceString(276770)];
-                this.column77 = base.Columns[GetResourceString(276792)];
-                this.column78 = base.Columns[GetResourceString(276812)];
-                this.column79 = base.Columns[GetResourceString(276834)];
-                this.column80 = base.Columns[GetResourceString(276854)];
-                this.column81 = base.Columns[GetResourceString(276876)];
-                this.column82 = base.Columns[GetResourceString(266996)];
-                this.column83 = base.Columns[GetResourceString(276898)];
-                this.column84 = base.Columns[GetResourceString(26874)];
-                this.column85 = base.Columns[GetResourceString(466)];
-                this.column86 = base.Columns[GetResourceString(4578)];
-                this.column87 = base.Columns[GetResourceString(4596)];
-                this.column88 = base.Columns[GetResourceString(26892)];
-                this.column89 = base.Columns[GetResourceString(26910)];
-                this.column90 = base.Columns[GetResourceString(26960)];
-                this.column91 = base.Columns[GetResourceString(4640)];
-                this.column92 = base.Columns[GetResourceString(26982)];
-                this.column93 = base.Columns[GetResourceString(478)];
+                this.columnGUID = base.Columns[GetResourceString(25878)];
+                this.columnss_ym = base.Columns[GetResourceString(4030)];
+                this.columnsb_no = base.Columns[GetResourceString(4044)];
+                this.columnno = base.Columns[GetResourceString(4058)];
+                this.columnghf_name = base.Columns[GetResourceString(60672)];
+                this.columnghf_cpcode = base.Columns[GetResourceString(275428)];
+                this.columnghf_nsh = base.Columns[GetResourceString(60692)];
+                this.columnghf_dz = base.Columns[GetResourceString(60710)];
+                this.columnqyzc_type = base.Columns[GetResourceString(275452)];
+                this.columndjzc_type = base.Columns[GetResourceString(275474)];
+                this.columncwhs_type = base.Columns[GetResourceString(275496)];
+                this.columnzc_date = base.Columns[GetResourceString(275518)];
+                this.columnzc_amt = base.Columns[GetResourceString(275536)];
+                this.columnswdj_date = base.Columns[GetResourceString(275552)];
+                this.columnqyzc_flag = base.Columns[GetResourceString(275574)];
+                this.columndcfp_qnt = base.Columns[GetResourceString(275596)];
+                this.columnfb1_num = base.Columns[GetResourceString(266792)];
+                this.columnqykj_flag = base.Columns[GetResourceString(275616)];
+                this.columnzsjy_flag = base.Columns[GetResourceString(275638)];
+                this.columnspyz_flag = base.Columns[GetResourceString(266770)];
+                this.columnfb2_num = base.Columns[GetResourceString(266810)];
+                this.columnfb3_num = base.Columns[GetResourceString(266828)];
+                this.columnfb4_num = base.Columns[GetResourceString(275660)];
+                this.columnscnl_qnt = base.Columns[GetResourceString(275678)];
+                this.columnscnl_dw = base.Columns[GetResourceString(275698)];
+                this.columngdzc_amt = base.Columns[GetResourceString(275716)];
+                this.columnworker_qnt = base.Columns[GetResourceString(275736)];
+                this.columnspsc_flag = base.Columns[GetResourceString(275760)];
+                this.columnzynh_flag = base.Columns[GetResourceString(275782)];
+                this.columnsnxs_qnt = base.Columns[GetResourceString(275804)];
+                this.columnsnxs_unit = base.Columns[GetResourceString(275824)];
+                this.columnsnnh_qnt = base.Columns[GetResourceString(275846)];
+                this.columnsnnh_unit = base.Columns[GetResourceString(275866)];
+                this.columnsnxs_amt = base.Columns[GetResourceString(275888)];
+                this.columnsnnh_amt = base.Columns[GetResourceString(275908)];
+                this.columnsnsccb_amt = base.Columns[GetResourceString(275928)];
+                this.columnzcspbl = base.Columns[GetResourceString(275952)];
+                this.columnhycl_name = base.Columns[GetResourceString(275968)];
+                this.columnhyjx_amt = base.Columns[GetResourceString(275990)];
+                this.columnclhy_flag = base.Columns[GetResourceString(276010)];
+                this.columnhy_note = base.Columns[GetResourceString(276032)];
+                this.columnsbgj_type = base.Columns[GetResourceString(276050)];
+                this.columnsccf_type = base.Columns[GetResourceString(276072)];
+                this.columnljxx_se = base.Columns[GetResourceString(276094)];
+                this.columnljjx_se = base.Columns[GetResourceString(276112)];
+                this.columndyld_se = base.Columns[GetResourceString(276130)];
+                this.columnfyjxlj_amt = base.Columns[GetResourceString(276148)];
+                this.columnfyjxtj_amt = base.Columns[GetResourceString(276172)];
+                this.columnzyys_type = base.Columns[GetResourceString(276196)];
+                this.columnyfjx_bl = base.Columns[GetResourceString(276218)];
+                this.columnncjxlj_amt = base.Columns[GetResourceString(276236)];
+                this.columnncjxtj_amt = base.Columns[GetResourceString(276260)];
+                this.columnzync_name = base.Columns[GetResourceString(276284)];
+                this.columnncjx_bl = base.Columns[GetResourceString(276306)];
+                this.columnzzslj_ynse = base.Columns[GetResourceString(276324)];
+                this.columnynlj_bl = base.Columns[GetResourceString(276348)];
+                this.columnydfp_flag = base.Columns[GetResourceString(276366)];
+                this.columnydfp_amt = base.Columns[GetResourceString(276388)];
+                this.columnydfp_jxse = base.Columns[GetResourceString(276408)];
+                this.columncpcl_flag = base.Columns[GetResourceString(276430)];
+                this.columnsgdj_flag = base.Columns[GetResourceString(276452)];
+                this.columnsgsl_flag = base.Columns[GetResourceString(276474)];
+                this.columnljqzzs_amt = base.Columns[GetResourceString(276496)];
+                this.columnljqxfs_amt = base.Columns[GetResourceString(276520)];
+                this.columnssyh_flag = base.Columns[GetResourceString(276544)];
+                this.columnyhzc_flag = base.Columns[GetResourceString(276566)];
+                this.columnxkfp_flag = base.Columns[GetResourceString(276588)];
+                this.columnxkfp_qnt = base.Columns[GetResourceString(276610)];
+                this.columnsjqy_qnt = base.Columns[GetResourceString(276630)];
+                this.columnxkfp_amt = base.Columns[GetResourceString(276650)];
+                this.columnxkfp_se = base.Columns[GetResourceString(276670)];
+                this.columnjsxk_flag = base.Columns[GetResourceString(276688)];
+                this.columnjsxk_amt = base.Columns[GetResourceString(276710)];
+                this.columnjsxk_se = base.Columns[GetResourceString(276730)];
+                this.columntsxw_flag = base.Columns[GetResourceString(276748)];
+                this.columnxsts_flag = base.Columns[GetResourceString(276770)];
+                this.columnxsts_tse = base.Columns[GetResourceString(276792)];
+                this.columndkts_flag = base.Columns[GetResourceString(276812)];
+                this.columnjxdk_tse = base.Columns[GetResourceString(276834)];
+                this.columnswdc_flag = base.Columns[GetResourceString(276854)];
+                this.columnswdc_note = base.Columns[GetResourceString(276876)];
+                this.columnzcbc_flag = base.Columns[GetResourceString(266996)];
+                this.columnzcbc_qnt = base.Columns[GetResourceString(276898)];
+                this.columnbz_note = base.Columns[GetResourceString(26874)];
+                this.columnflag = base.Columns[GetResourceString(466)];
+                this.columnsb_flag = base.Columns[GetResourceString(4578)];
+                this.columnsh_flag = base.Columns[GetResourceString(4596)];
+                this.columnop_user = base.Columns[GetResourceString(26892)];
+                this.columnop_date = base.Columns[GetResourceString(26910)];
+                this.columnAddUserID = base.Columns[GetResourceString(26960)];
+                this.columnAddTime = base.Columns[GetResourceString(4640)];
+                this.columnUpdateUserID = base.Columns[GetResourceString(26982)];
+                this.columnUpdateTime = base.Columns[GetResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

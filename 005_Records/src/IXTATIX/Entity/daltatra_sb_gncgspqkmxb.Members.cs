@@ -72,75 +72,75 @@ namespace IXTATIX.Entity {
         }
 
         public partial class daltatra_sb_gncgspqkmxbDataTable : global::System.Data.TypedTableBase<daltatra_sb_gncgspqkmxbRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
-            private global::System.Data.DataColumn column67;
-            private global::System.Data.DataColumn column68;
-            private global::System.Data.DataColumn column69;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnfpdm;
+            private global::System.Data.DataColumn columnfphm;
+            private global::System.Data.DataColumn columngxht_no;
+            private global::System.Data.DataColumn columnhtqd_date;
+            private global::System.Data.DataColumn columnhtsp_name;
+            private global::System.Data.DataColumn columnhtsp_pp;
+            private global::System.Data.DataColumn columnhtsp_gg;
+            private global::System.Data.DataColumn columnghf_name;
+            private global::System.Data.DataColumn columnghf_nsh;
+            private global::System.Data.DataColumn columnghf_dz;
+            private global::System.Data.DataColumn columnkp_date;
+            private global::System.Data.DataColumn columnwgsp_name;
+            private global::System.Data.DataColumn columnwgsp_qnt;
+            private global::System.Data.DataColumn columnwgsp_unit;
+            private global::System.Data.DataColumn columnwgsp_jsje;
+            private global::System.Data.DataColumn columnwgsp_se;
+            private global::System.Data.DataColumn columnyfhk_amt;
+            private global::System.Data.DataColumn columnyfsk_amt;
+            private global::System.Data.DataColumn columnhkzfd_no;
+            private global::System.Data.DataColumn columnskzfd_no;
+            private global::System.Data.DataColumn columnwfhkyy;
+            private global::System.Data.DataColumn columnwfskyy;
+            private global::System.Data.DataColumn columnhkzf_type;
+            private global::System.Data.DataColumn columnskzf_type;
+            private global::System.Data.DataColumn columnfk_date;
+            private global::System.Data.DataColumn columnfkkm;
+            private global::System.Data.DataColumn columnskdw;
+            private global::System.Data.DataColumn columnskkhh;
+            private global::System.Data.DataColumn columnskzh;
+            private global::System.Data.DataColumn columnyhkkhh;
+            private global::System.Data.DataColumn columnskkh;
+            private global::System.Data.DataColumn columnysdw;
+            private global::System.Data.DataColumn columnysdw_nsh;
+            private global::System.Data.DataColumn columnysfp_no;
+            private global::System.Data.DataColumn columnyf_amt;
+            private global::System.Data.DataColumn columnyfzfdw;
+            private global::System.Data.DataColumn columnys_type;
+            private global::System.Data.DataColumn columnysdj_name;
+            private global::System.Data.DataColumn columnysdj_no;
+            private global::System.Data.DataColumn columnyssp_name;
+            private global::System.Data.DataColumn columnyssp_qnt;
+            private global::System.Data.DataColumn columnsp_weight;
+            private global::System.Data.DataColumn columnsp_size;
+            private global::System.Data.DataColumn columnfhdw;
+            private global::System.Data.DataColumn columnfhdz;
+            private global::System.Data.DataColumn columnfh_time;
+            private global::System.Data.DataColumn columnfhr_name;
+            private global::System.Data.DataColumn columnfhr_tel;
+            private global::System.Data.DataColumn columnyddz;
+            private global::System.Data.DataColumn columnspjsr_name;
+            private global::System.Data.DataColumn columnjsrdw;
+            private global::System.Data.DataColumn columngsrkd_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnbcsm_note;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnop_user;
+            private global::System.Data.DataColumn columnop_date;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columntxrq;
+            private global::System.Data.DataColumn columnAddUserID;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateUserID;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -155,7 +155,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columnGUID;
                 }
             }
 
@@ -163,7 +163,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column02;
+                    return this.columnss_ym;
                 }
             }
 
@@ -171,7 +171,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column03;
+                    return this.columnsb_no;
                 }
             }
 
@@ -179,7 +179,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column04;
+                    return this.columnno;
                 }
             }
 
@@ -187,7 +187,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpdmColumn {
                 get {
-                    return this.column05;
+                    return this.columnfpdm;
                 }
             }
 
@@ -195,7 +195,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fphmColumn {
                 get {
-                    return this.column06;
+                    return this.columnfphm;
                 }
             }
 
@@ -203,7 +203,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gxht_noColumn {
                 get {
-                    return this.column07;
+                    return this.columngxht_no;
                 }
             }
 
@@ -211,7 +211,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htqd_dateColumn {
                 get {
-                    return this.column08;
+                    return this.columnhtqd_date;
                 }
             }
 
@@ -219,7 +219,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsp_nameColumn {
                 get {
-                    return this.column09;
+                    return this.columnhtsp_name;
                 }
             }
 
@@ -227,7 +227,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsp_ppColumn {
                 get {
-                    return this.column10;
+                    return this.columnhtsp_pp;
                 }
             }
 
@@ -235,7 +235,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsp_ggColumn {
                 get {
-                    return this.column11;
+                    return this.columnhtsp_gg;
                 }
             }
 
@@ -243,7 +243,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_nameColumn {
                 get {
-                    return this.column12;
+                    return this.columnghf_name;
                 }
             }
 
@@ -251,7 +251,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_nshColumn {
                 get {
-                    return this.column13;
+                    return this.columnghf_nsh;
                 }
             }
 
@@ -259,7 +259,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_dzColumn {
                 get {
-                    return this.column14;
+                    return this.columnghf_dz;
                 }
             }
 
@@ -267,7 +267,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kp_dateColumn {
                 get {
-                    return this.column15;
+                    return this.columnkp_date;
                 }
             }
 
@@ -275,7 +275,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_nameColumn {
                 get {
-                    return this.column16;
+                    return this.columnwgsp_name;
                 }
             }
 
@@ -283,7 +283,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_qntColumn {
                 get {
-                    return this.column17;
+                    return this.columnwgsp_qnt;
                 }
             }
 
@@ -291,7 +291,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_unitColumn {
                 get {
-                    return this.column18;
+                    return this.columnwgsp_unit;
                 }
             }
 
@@ -299,7 +299,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_jsjeColumn {
                 get {
-                    return this.column19;
+                    return this.columnwgsp_jsje;
                 }
             }
 
@@ -307,7 +307,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_seColumn {
                 get {
-                    return this.column20;
+                    return this.columnwgsp_se;
                 }
             }
 
@@ -315,7 +315,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfhk_amtColumn {
                 get {
-                    return this.column21;
+                    return this.columnyfhk_amt;
                 }
             }
 
@@ -323,7 +323,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfsk_amtColumn {
                 get {
-                    return this.column22;
+                    return this.columnyfsk_amt;
                 }
             }
 
@@ -331,7 +331,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzfd_noColumn {
                 get {
-                    return this.column23;
+                    return this.columnhkzfd_no;
                 }
             }
 
@@ -339,7 +339,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzfd_noColumn {
                 get {
-                    return this.column24;
+                    return this.columnskzfd_no;
                 }
             }
 
@@ -347,7 +347,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wfhkyyColumn {
                 get {
-                    return this.column25;
+                    return this.columnwfhkyy;
                 }
             }
 
@@ -355,7 +355,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wfskyyColumn {
                 get {
-                    return this.column26;
+                    return this.columnwfskyy;
                 }
             }
 
@@ -363,7 +363,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzf_typeColumn {
                 get {
-                    return this.column27;
+                    return this.columnhkzf_type;
                 }
             }
 
@@ -371,7 +371,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzf_typeColumn {
                 get {
-                    return this.column28;
+                    return this.columnskzf_type;
                 }
             }
 
@@ -379,7 +379,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fk_dateColumn {
                 get {
-                    return this.column29;
+                    return this.columnfk_date;
                 }
             }
 
@@ -387,7 +387,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkkmColumn {
                 get {
-                    return this.column30;
+                    return this.columnfkkm;
                 }
             }
 
@@ -395,7 +395,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skdwColumn {
                 get {
-                    return this.column31;
+                    return this.columnskdw;
                 }
             }
 
@@ -403,7 +403,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhhColumn {
                 get {
-                    return this.column32;
+                    return this.columnskkhh;
                 }
             }
 
@@ -411,7 +411,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzhColumn {
                 get {
-                    return this.column33;
+                    return this.columnskzh;
                 }
             }
 
@@ -419,7 +419,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yhkkhhColumn {
                 get {
-                    return this.column34;
+                    return this.columnyhkkhh;
                 }
             }
 
@@ -427,7 +427,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhColumn {
                 get {
-                    return this.column35;
+                    return this.columnskkh;
                 }
             }
 
@@ -435,7 +435,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdwColumn {
                 get {
-                    return this.column36;
+                    return this.columnysdw;
                 }
             }
 
@@ -443,7 +443,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdw_nshColumn {
                 get {
-                    return this.column37;
+                    return this.columnysdw_nsh;
                 }
             }
 
@@ -451,7 +451,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfp_noColumn {
                 get {
-                    return this.column38;
+                    return this.columnysfp_no;
                 }
             }
 
@@ -459,7 +459,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_amtColumn {
                 get {
-                    return this.column39;
+                    return this.columnyf_amt;
                 }
             }
 
@@ -467,7 +467,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfzfdwColumn {
                 get {
-                    return this.column40;
+                    return this.columnyfzfdw;
                 }
             }
 
@@ -475,7 +475,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ys_typeColumn {
                 get {
-                    return this.column41;
+                    return this.columnys_type;
                 }
             }
 
@@ -483,7 +483,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_nameColumn {
                 get {
-                    return this.column42;
+                    return this.columnysdj_name;
                 }
             }
 
@@ -491,7 +491,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_noColumn {
                 get {
-                    return this.column43;
+                    return this.columnysdj_no;
                 }
             }
 
@@ -499,7 +499,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_nameColumn {
                 get {
-                    return this.column44;
+                    return this.columnyssp_name;
                 }
             }
 
@@ -507,7 +507,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_qntColumn {
                 get {
-                    return this.column45;
+                    return this.columnyssp_qnt;
                 }
             }
 
@@ -515,7 +515,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_weightColumn {
                 get {
-                    return this.column46;
+                    return this.columnsp_weight;
                 }
             }
 
@@ -523,7 +523,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_sizeColumn {
                 get {
-                    return this.column47;
+                    return this.columnsp_size;
                 }
             }
 
@@ -531,7 +531,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwColumn {
                 get {
-                    return this.column48;
+                    return this.columnfhdw;
                 }
             }
 
@@ -539,7 +539,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdzColumn {
                 get {
-                    return this.column49;
+                    return this.columnfhdz;
                 }
             }
 
@@ -547,7 +547,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_timeColumn {
                 get {
-                    return this.column50;
+                    return this.columnfh_time;
                 }
             }
 
@@ -555,7 +555,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_nameColumn {
                 get {
-                    return this.column51;
+                    return this.columnfhr_name;
                 }
             }
 
@@ -563,7 +563,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_telColumn {
                 get {
-                    return this.column52;
+                    return this.columnfhr_tel;
                 }
             }
 
@@ -571,7 +571,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yddzColumn {
                 get {
-                    return this.column53;
+                    return this.columnyddz;
                 }
             }
 
@@ -579,7 +579,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spjsr_nameColumn {
                 get {
-                    return this.column54;
+                    return this.columnspjsr_name;
                 }
             }
 
@@ -587,7 +587,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsrdwColumn {
                 get {
-                    return this.column55;
+                    return this.columnjsrdw;
                 }
             }
 
@@ -595,7 +595,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsrkd_noColumn {
                 get {
-                    return this.column56;
+                    return this.columngsrkd_no;
                 }
             }
 
@@ -603,7 +603,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column57;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -611,7 +611,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bcsm_noteColumn {
                 get {
-                    return this.column58;
+                    return this.columnbcsm_note;
                 }
             }
 
@@ -619,7 +619,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column59;
+                    return this.columnflag;
                 }
             }
 
@@ -627,7 +627,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column60;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -635,7 +635,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column61;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -643,7 +643,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_userColumn {
                 get {
-                    return this.column62;
+                    return this.columnop_user;
                 }
             }
 
@@ -651,7 +651,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_dateColumn {
                 get {
-                    return this.column63;
+                    return this.columnop_date;
                 }
             }
 
@@ -659,7 +659,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column64;
+                    return this.columnbsy;
                 }
             }
 
@@ -667,7 +667,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn txrqColumn {
                 get {
-                    return this.column65;
+                    return this.columntxrq;
                 }
             }
 
@@ -675,7 +675,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddUserIDColumn {
                 get {
-                    return this.column66;
+                    return this.columnAddUserID;
                 }
             }
 
@@ -683,7 +683,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column67;
+                    return this.columnAddTime;
                 }
             }
 
@@ -691,7 +691,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateUserIDColumn {
                 get {
-                    return this.column68;
+                    return this.columnUpdateUserID;
                 }
             }
 
@@ -699,7 +699,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column69;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -729,75 +729,75 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[DecodeText(25878)];
-                this.column02 = base.Columns[DecodeText(4030)];
-                this.column03 = base.Columns[DecodeText(4044)];
-                this.column04 = base.Columns[DecodeText(4058)];
-                this.column05 = base.Columns[DecodeText(383688)];
-                this.column06 = base.Columns[DecodeText(383700)];
-                this.column07 = base.Columns[DecodeText(60570)];
-                this.column08 = base.Columns[DecodeText(383712)];
-                this.column09 = base.Columns[DecodeText(383734)];
-                this.column10 = base.Columns[DecodeText(383756)];
-                this.column11 = base.Columns[DecodeText(383774)];
-                this.column12 = base.Columns[DecodeText(60672)];
-                this.column13 = base.Columns[DecodeText(60692)];
-                this.column14 = base.Columns[DecodeText(60710)];
-                this.column15 = base.Columns[DecodeText(383792)];
-                this.column16 = base.Columns[DecodeText(383810)];
-                this.column17 = base.Columns[DecodeText(383832)];
-                this.column18 = base.Columns[DecodeText(383852)];
-                this.column19 = base.Columns[DecodeText(383874)];
-                this.column20 = base.Columns[DecodeText(383896)];
-                this.column21 = base.Columns[DecodeText(26246)];
-                this.column22 = base.Columns[DecodeText(26266)];
-                this.column23 = base.Columns[DecodeText(383914)];
-                this.column24 = base.Columns[DecodeText(383934)];
-                this.column25 = base.Columns[DecodeText(383954)];
-                this.column26 = base.Columns[DecodeText(26486)];
-                this.column27 = base.Columns[DecodeText(26286)];
-                this.column28 = base.Columns[DecodeText(26308)];
-                this.column29 = base.Columns[DecodeText(26374)];
-                this.column30 = base.Columns[DecodeText(26392)];
-                this.column31 = base.Columns[DecodeText(26404)];
-                this.column32 = base.Columns[DecodeText(26416)];
-                this.column33 = base.Columns[DecodeText(26430)];
-                this.column34 = base.Columns[DecodeText(26442)];
-                this.column35 = base.Columns[DecodeText(26458)];
-                this.column36 = base.Columns[DecodeText(26502)];
-                this.column37 = base.Columns[DecodeText(26514)];
-                this.column38 = base.Columns[DecodeText(26534)];
-                this.column39 = base.Columns[DecodeText(26552)];
-                this.column40 = base.Columns[DecodeText(26568)];
-                this.column41 = base.Columns[DecodeText(26584)];
-                this.column42 = base.Columns[DecodeText(26602)];
-                this.column43 = base.Columns[DecodeText(26624)];
-                this.column44 = base.Columns[DecodeText(26642)];
-                this.column45 = base.Columns[DecodeText(26664)];
-                this.column46 = base.Columns[DecodeText(26684)];
-                this.column47 = base.Columns[DecodeText(26706)];
-                this.column48 = base.Columns[DecodeText(26724)];
-                this.column49 = base.Columns[DecodeText(26736)];
-                this.column50 = base.Columns[DecodeText(26748)];
-                this.column51 = base.Columns[DecodeText(26766)];
-                this.column52 = base.Columns[DecodeText(26786)];
-                this.column53 = base.Columns[DecodeText(26804)];
-                this.column54 = base.Columns[DecodeText(26816)];
-                this.column55 = base.Columns[DecodeText(26840)];
-                this.column56 = base.Columns[DecodeText(26854)];
-                this.column57 = base.Columns[DecodeText(4150)];
-                this.column58 = base.Columns[DecodeText(383970)];
-                this.column59 = base.Columns[DecodeText(466)];
-                this.column60 = base.Columns[DecodeText(4578)];
-                this.column61 = base.Columns[DecodeText(4596)];
-                this.column62 = base.Columns[DecodeText(26892)];
-                this.column63 = base.Columns[DecodeText(26910)];
-                this.column64 = base.Columns[DecodeText(4630)];
-                this.column65 = base.Columns[DecodeText(383992)];
-                this.column66 = base.Columns[DecodeText(26960)];
-                this.column67 = base.Columns[DecodeText(4640)];
-                this.column68 = base.Columns[DecodeText(26982)];
-                this.column69 = base.Columns[DecodeText(478)];
+                this.columnGUID = base.Columns[DecodeText(25878)];
+                this.columnss_ym = base.Columns[DecodeText(4030)];
+                this.columnsb_no = base.Columns[DecodeText(4044)];
+                this.columnno = base.Columns[DecodeText(4058)];
+                this.columnfpdm = base.Columns[DecodeText(383688)];
+                this.columnfphm = base.Columns[DecodeText(383700)];
+                this.columngxht_no = base.Columns[DecodeText(60570)];
+                this.columnhtqd_date = base.Columns[DecodeText(383712)];
+                this.columnhtsp_name = base.Columns[DecodeText(383734)];
+                this.columnhtsp_pp = base.Columns[DecodeText(383756)];
+                this.columnhtsp_gg = base.Columns[DecodeText(383774)];
+                this.columnghf_name = base.Columns[DecodeText(60672)];
+                this.columnghf_nsh = base.Columns[DecodeText(60692)];
+                this.columnghf_dz = base.Columns[DecodeText(60710)];
+                this.columnkp_date = base.Columns[DecodeText(383792)];
+                this.columnwgsp_name = base.Columns[DecodeText(383810)];
+                this.columnwgsp_qnt = base.Columns[DecodeText(383832)];
+                this.columnwgsp_unit = base.Columns[DecodeText(383852)];
+                this.columnwgsp_jsje = base.Columns[DecodeText(383874)];
+                this.columnwgsp_se = base.Columns[DecodeText(383896)];
+                this.columnyfhk_amt = base.Columns[DecodeText(26246)];
+                this.columnyfsk_amt = base.Columns[DecodeText(26266)];
+                this.columnhkzfd_no = base.Columns[DecodeText(383914)];
+                this.columnskzfd_no = base.Columns[DecodeText(383934)];
+                this.columnwfhkyy = base.Columns[DecodeText(383954)];
+                this.columnwfskyy = base.Columns[DecodeText(26486)];
+                this.columnhkzf_type = base.Columns[DecodeText(26286)];
+                this.columnskzf_type = base.Columns[DecodeText(26308)];
+                this.columnfk_date = base.Columns[DecodeText(26374)];
+                this.columnfkkm = base.Columns[DecodeText(26392)];
+                this.columnskdw = base.Columns[DecodeText(26404)];
+                this.columnskkhh = base.Columns[DecodeText(26416)];
+                this.columnskzh = base.Columns[DecodeText(26430)];
+                this.columnyhkkhh = base.Columns[DecodeText(26442)];
+                this.columnskkh = base.Columns[DecodeText(26458)];
+                this.columnysdw = base.Columns[DecodeText(26502)];
+                this.columnysdw_nsh = base.Columns[DecodeText(26514)];
+                this.columnysfp_no = base.Columns[DecodeText(26534)];
+                this.columnyf_amt = base.Columns[DecodeText(26552)];
+                this.columnyfzfdw = base.Columns[DecodeText(26568)];
+                this.columnys_type = base.Columns[DecodeText(26584)];
+                this.columnysdj_name = base.Columns[DecodeText(26602)];
+                this.columnysdj_no = base.Columns[DecodeText(26624)];
+                this.columnyssp_name = base.Columns[DecodeText(26642)];
+                this.columnyssp_qnt = base.Columns[DecodeText(26664)];
+                this.columnsp_weight = base.Columns[DecodeText(26684)];
+                this.columnsp_size = base.Columns[DecodeText(26706)];
+                this.columnfhdw = base.Columns[DecodeText(26724)];
+                this.columnfhdz = base.Columns[DecodeText(26736)];
+                this.columnfh_time = base.Columns[DecodeText(26748)];
+                this.columnfhr_name = base.Columns[DecodeText(26766)];
+                this.columnfhr_tel = base.Columns[DecodeText(26786)];
+                this.columnyddz = base.Columns[DecodeText(26804)];
+                this.columnspjsr_name = base.Columns[DecodeText(26816)];
+                this.columnjsrdw = base.Columns[DecodeText(26840)];
+                this.columngsrkd_no = base.Columns[DecodeText(26854)];
+                this.columnbgd_no = base.Columns[DecodeText(4150)];
+                this.columnbcsm_note = base.Columns[DecodeText(383970)];
+                this.columnflag = base.Columns[DecodeText(466)];
+                this.columnsb_flag = base.Columns[DecodeText(4578)];
+                this.columnsh_flag = base.Columns[DecodeText(4596)];
+                this.columnop_user = base.Columns[DecodeText(26892)];
+                this.columnop_date = base.Columns[DecodeText(26910)];
+                this.columnbsy = base.Columns[DecodeText(4630)];
+                this.columntxrq = base.Columns[DecodeText(383992)];
+                this.columnAddUserID = base.Columns[DecodeText(26960)];
+                this.columnAddTime = base.Columns[DecodeText(4640)];
+                this.columnUpdateUserID = base.Columns[DecodeText(26982)];
+                this.columnUpdateTime = base.Columns[DecodeText(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

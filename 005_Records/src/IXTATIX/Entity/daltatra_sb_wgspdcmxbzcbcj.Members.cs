@@ -72,85 +72,85 @@ namespace IXTATIX.Entity {
         }
 
         public partial class daltatra_sb_wgspdcmxbzcbcjDataTable : global::System.Data.TypedTableBase<daltatra_sb_wgspdcmxbzcbcjRow> {
-            private global::System.Data.DataColumn column01;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
-            private global::System.Data.DataColumn column67;
-            private global::System.Data.DataColumn column68;
-            private global::System.Data.DataColumn column69;
-            private global::System.Data.DataColumn column70;
-            private global::System.Data.DataColumn column71;
-            private global::System.Data.DataColumn column72;
-            private global::System.Data.DataColumn column73;
-            private global::System.Data.DataColumn column74;
-            private global::System.Data.DataColumn column75;
-            private global::System.Data.DataColumn column76;
-            private global::System.Data.DataColumn column77;
-            private global::System.Data.DataColumn column78;
-            private global::System.Data.DataColumn column79;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnwgfp_dm;
+            private global::System.Data.DataColumn columnwgfp_no;
+            private global::System.Data.DataColumn columngxht_no;
+            private global::System.Data.DataColumn columnhtqd_date;
+            private global::System.Data.DataColumn columnhtspmc;
+            private global::System.Data.DataColumn columnhtsppp;
+            private global::System.Data.DataColumn columnhtspgg;
+            private global::System.Data.DataColumn columnghf_name;
+            private global::System.Data.DataColumn columnghf_nsh;
+            private global::System.Data.DataColumn columnghf_dz;
+            private global::System.Data.DataColumn columnghf_tel;
+            private global::System.Data.DataColumn columnywjbr_name;
+            private global::System.Data.DataColumn columnywjbr_tel;
+            private global::System.Data.DataColumn columnkp_date;
+            private global::System.Data.DataColumn columnwgsp_name;
+            private global::System.Data.DataColumn columnwgsp_qnt;
+            private global::System.Data.DataColumn columnwgsp_unit;
+            private global::System.Data.DataColumn columnwgsp_jsje;
+            private global::System.Data.DataColumn columnwgsp_se;
+            private global::System.Data.DataColumn columnfkdw;
+            private global::System.Data.DataColumn columnyfhk_amt;
+            private global::System.Data.DataColumn columnyfsk_amt;
+            private global::System.Data.DataColumn columnhkzfd_no;
+            private global::System.Data.DataColumn columnskzfd_no;
+            private global::System.Data.DataColumn columnwfhkyy;
+            private global::System.Data.DataColumn columnwfskyy;
+            private global::System.Data.DataColumn columnhkzf_type;
+            private global::System.Data.DataColumn columnskzf_type;
+            private global::System.Data.DataColumn columnfk_date;
+            private global::System.Data.DataColumn columnfkkm;
+            private global::System.Data.DataColumn columnskdw;
+            private global::System.Data.DataColumn columnskkhh;
+            private global::System.Data.DataColumn columnskzh;
+            private global::System.Data.DataColumn columnyhkkhh;
+            private global::System.Data.DataColumn columnskkh;
+            private global::System.Data.DataColumn columnysdw;
+            private global::System.Data.DataColumn columnysdw_nsh;
+            private global::System.Data.DataColumn columnysfp_no;
+            private global::System.Data.DataColumn columnyf_amt;
+            private global::System.Data.DataColumn columnyfzfdw;
+            private global::System.Data.DataColumn columnys_type;
+            private global::System.Data.DataColumn columnysdj_name;
+            private global::System.Data.DataColumn columnysdj_no;
+            private global::System.Data.DataColumn columnyssp_name;
+            private global::System.Data.DataColumn columnyssp_qnt;
+            private global::System.Data.DataColumn columnsp_weight;
+            private global::System.Data.DataColumn columnsp_size;
+            private global::System.Data.DataColumn columnfhdw;
+            private global::System.Data.DataColumn columnfhdz;
+            private global::System.Data.DataColumn columnfh_time;
+            private global::System.Data.DataColumn columnfhr_name;
+            private global::System.Data.DataColumn columnfhr_tel;
+            private global::System.Data.DataColumn columnyddz;
+            private global::System.Data.DataColumn columnspjsr_name;
+            private global::System.Data.DataColumn columnjsrdw;
+            private global::System.Data.DataColumn columngsrkd_no;
+            private global::System.Data.DataColumn columnzjr_name;
+            private global::System.Data.DataColumn columnzjr_dw;
+            private global::System.Data.DataColumn columnsfz_no;
+            private global::System.Data.DataColumn columnzjr_tel;
+            private global::System.Data.DataColumn columnhtqd_flag;
+            private global::System.Data.DataColumn columnhkfc_flag;
+            private global::System.Data.DataColumn columnspck_flag;
+            private global::System.Data.DataColumn columnbcsm;
+            private global::System.Data.DataColumn columnbz_note;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnop_user;
+            private global::System.Data.DataColumn columnop_date;
+            private global::System.Data.DataColumn columnfhfhbz;
+            private global::System.Data.DataColumn columnAddUserID;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateUserID;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.column01;
+                    return this.columnGUID;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column02;
+                    return this.columnss_ym;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column03;
+                    return this.columnsb_no;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column04;
+                    return this.columnno;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgfp_dmColumn {
                 get {
-                    return this.column05;
+                    return this.columnwgfp_dm;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgfp_noColumn {
                 get {
-                    return this.column06;
+                    return this.columnwgfp_no;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gxht_noColumn {
                 get {
-                    return this.column07;
+                    return this.columngxht_no;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htqd_dateColumn {
                 get {
-                    return this.column08;
+                    return this.columnhtqd_date;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htspmcColumn {
                 get {
-                    return this.column09;
+                    return this.columnhtspmc;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htspppColumn {
                 get {
-                    return this.column10;
+                    return this.columnhtsppp;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htspggColumn {
                 get {
-                    return this.column11;
+                    return this.columnhtspgg;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_nameColumn {
                 get {
-                    return this.column12;
+                    return this.columnghf_name;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_nshColumn {
                 get {
-                    return this.column13;
+                    return this.columnghf_nsh;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_dzColumn {
                 get {
-                    return this.column14;
+                    return this.columnghf_dz;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_telColumn {
                 get {
-                    return this.column15;
+                    return this.columnghf_tel;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywjbr_nameColumn {
                 get {
-                    return this.column16;
+                    return this.columnywjbr_name;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywjbr_telColumn {
                 get {
-                    return this.column17;
+                    return this.columnywjbr_tel;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kp_dateColumn {
                 get {
-                    return this.column18;
+                    return this.columnkp_date;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_nameColumn {
                 get {
-                    return this.column19;
+                    return this.columnwgsp_name;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_qntColumn {
                 get {
-                    return this.column20;
+                    return this.columnwgsp_qnt;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_unitColumn {
                 get {
-                    return this.column21;
+                    return this.columnwgsp_unit;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_jsjeColumn {
                 get {
-                    return this.column22;
+                    return this.columnwgsp_jsje;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wgsp_seColumn {
                 get {
-                    return this.column23;
+                    return this.columnwgsp_se;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkdwColumn {
                 get {
-                    return this.column24;
+                    return this.columnfkdw;
                 }
             }
 
@@ -357,7 +357,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfhk_amtColumn {
                 get {
-                    return this.column25;
+                    return this.columnyfhk_amt;
                 }
             }
 
@@ -365,7 +365,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfsk_amtColumn {
                 get {
-                    return this.column26;
+                    return this.columnyfsk_amt;
                 }
             }
 
@@ -373,7 +373,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzfd_noColumn {
                 get {
-                    return this.column27;
+                    return this.columnhkzfd_no;
                 }
             }
 
@@ -381,7 +381,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzfd_noColumn {
                 get {
-                    return this.column28;
+                    return this.columnskzfd_no;
                 }
             }
 
@@ -389,7 +389,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wfhkyyColumn {
                 get {
-                    return this.column29;
+                    return this.columnwfhkyy;
                 }
             }
 
@@ -397,7 +397,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wfskyyColumn {
                 get {
-                    return this.column30;
+                    return this.columnwfskyy;
                 }
             }
 
@@ -405,7 +405,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzf_typeColumn {
                 get {
-                    return this.column31;
+                    return this.columnhkzf_type;
                 }
             }
 
@@ -413,7 +413,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzf_typeColumn {
                 get {
-                    return this.column32;
+                    return this.columnskzf_type;
                 }
             }
 
@@ -421,7 +421,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fk_dateColumn {
                 get {
-                    return this.column33;
+                    return this.columnfk_date;
                 }
             }
 
@@ -429,7 +429,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkkmColumn {
                 get {
-                    return this.column34;
+                    return this.columnfkkm;
                 }
             }
 
@@ -437,7 +437,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skdwColumn {
                 get {
-                    return this.column35;
+                    return this.columnskdw;
                 }
             }
 
@@ -445,7 +445,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhhColumn {
                 get {
-                    return this.column36;
+                    return this.columnskkhh;
                 }
             }
 
@@ -453,7 +453,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzhColumn {
                 get {
-                    return this.column37;
+                    return this.columnskzh;
                 }
             }
 
@@ -461,7 +461,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yhkkhhColumn {
                 get {
-                    return this.column38;
+                    return this.columnyhkkhh;
                 }
             }
 
@@ -469,7 +469,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhColumn {
                 get {
-                    return this.column39;
+                    return this.columnskkh;
                 }
             }
 
@@ -477,7 +477,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdwColumn {
                 get {
-                    return this.column40;
+                    return this.columnysdw;
                 }
             }
 
@@ -485,7 +485,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdw_nshColumn {
                 get {
-                    return this.column41;
+                    return this.columnysdw_nsh;
                 }
             }
 
@@ -493,7 +493,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfp_noColumn {
                 get {
-                    return this.column42;
+                    return this.columnysfp_no;
                 }
             }
 
@@ -501,7 +501,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_amtColumn {
                 get {
-                    return this.column43;
+                    return this.columnyf_amt;
                 }
             }
 
@@ -509,7 +509,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfzfdwColumn {
                 get {
-                    return this.column44;
+                    return this.columnyfzfdw;
                 }
             }
 
@@ -517,7 +517,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ys_typeColumn {
                 get {
-                    return this.column45;
+                    return this.columnys_type;
                 }
             }
 
@@ -525,7 +525,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_nameColumn {
                 get {
-                    return this.column46;
+                    return this.columnysdj_name;
                 }
             }
 
@@ -533,7 +533,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_noColumn {
                 get {
-                    return this.column47;
+                    return this.columnysdj_no;
                 }
             }
 
@@ -541,7 +541,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_nameColumn {
                 get {
-                    return this.column48;
+                    return this.columnyssp_name;
                 }
             }
 
@@ -549,7 +549,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_qntColumn {
                 get {
-                    return this.column49;
+                    return this.columnyssp_qnt;
                 }
             }
 
@@ -557,7 +557,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_weightColumn {
                 get {
-                    return this.column50;
+                    return this.columnsp_weight;
                 }
             }
 
@@ -565,7 +565,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_sizeColumn {
                 get {
-                    return this.column51;
+                    return this.columnsp_size;
                 }
             }
 
@@ -573,7 +573,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwColumn {
                 get {
-                    return this.column52;
+                    return this.columnfhdw;
                 }
             }
 
@@ -581,7 +581,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdzColumn {
                 get {
-                    return this.column53;
+                    return this.columnfhdz;
                 }
             }
 
@@ -589,7 +589,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_timeColumn {
                 get {
-                    return this.column54;
+                    return this.columnfh_time;
                 }
             }
 
@@ -597,7 +597,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_nameColumn {
                 get {
-                    return this.column55;
+                    return this.columnfhr_name;
                 }
             }
 
@@ -605,7 +605,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_telColumn {
                 get {
-                    return this.column56;
+                    return this.columnfhr_tel;
                 }
             }
 
@@ -613,7 +613,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yddzColumn {
                 get {
-                    return this.column57;
+                    return this.columnyddz;
                 }
             }
 
@@ -621,7 +621,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spjsr_nameColumn {
                 get {
-                    return this.column58;
+                    return this.columnspjsr_name;
                 }
             }
 
@@ -629,7 +629,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsrdwColumn {
                 get {
-                    return this.column59;
+                    return this.columnjsrdw;
                 }
             }
 
@@ -637,7 +637,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsrkd_noColumn {
                 get {
-                    return this.column60;
+                    return this.columngsrkd_no;
                 }
             }
 
@@ -645,7 +645,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zjr_nameColumn {
                 get {
-                    return this.column61;
+                    return this.columnzjr_name;
                 }
             }
 
@@ -653,7 +653,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zjr_dwColumn {
                 get {
-                    return this.column62;
+                    return this.columnzjr_dw;
                 }
             }
 
@@ -661,7 +661,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sfz_noColumn {
                 get {
-                    return this.column63;
+                    return this.columnsfz_no;
                 }
             }
 
@@ -669,7 +669,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zjr_telColumn {
                 get {
-                    return this.column64;
+                    return this.columnzjr_tel;
                 }
             }
 
@@ -677,7 +677,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htqd_flagColumn {
                 get {
-                    return this.column65;
+                    return this.columnhtqd_flag;
                 }
             }
 
@@ -685,7 +685,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkfc_flagColumn {
                 get {
-                    return this.column66;
+                    return this.columnhkfc_flag;
                 }
             }
 
@@ -693,7 +693,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spck_flagColumn {
                 get {
-                    return this.column67;
+                    return this.columnspck_flag;
                 }
             }
 
@@ -701,7 +701,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bcsmColumn {
                 get {
-                    return this.column68;
+                    return this.columnbcsm;
                 }
             }
 
@@ -709,7 +709,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bz_noteColumn {
                 get {
-                    return this.column69;
+                    return this.columnbz_note;
                 }
             }
 
@@ -717,7 +717,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column70;
+                    return this.columnflag;
                 }
             }
 
@@ -725,7 +725,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column71;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -733,7 +733,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column72;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -741,7 +741,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_userColumn {
                 get {
-                    return this.column73;
+                    return this.columnop_user;
                 }
             }
 
@@ -749,7 +749,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_dateColumn {
                 get {
-                    return this.column74;
+                    return this.columnop_date;
                 }
             }
 
@@ -757,7 +757,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhfhbzColumn {
                 get {
-                    return this.column75;
+                    return this.columnfhfhbz;
                 }
             }
 
@@ -765,7 +765,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddUserIDColumn {
                 get {
-                    return this.column76;
+                    return this.columnAddUserID;
                 }
             }
 
@@ -773,7 +773,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column77;
+                    return this.columnAddTime;
                 }
             }
 
@@ -781,7 +781,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateUserIDColumn {
                 get {
-                    return this.column78;
+                    return this.columnUpdateUserID;
                 }
             }
 
@@ -789,7 +789,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column79;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -819,85 +819,85 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column01 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679950)];
-                this.column02 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679962)];
-                this.column03 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679976)];
-                this.column04 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679990)];
-                this.column05 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679998)];
-                this.column06 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680016)];
-                this.column07 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680034)];
-                this.column08 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680052)];
-                this.column09 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680074)];
-                this.column10 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680090)];
-                this.column11 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680106)];
-                this.column12 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680122)];
-                this.column13 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680142)];
-                this.column14 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680160)];
-                this.column15 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680176)];
-                this.column16 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680194)];
-                this.column17 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680218)];
-                this.column18 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680240)];
-                this.column19 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680258)];
-                this.column20 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680280)];
-                this.column21 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680300)];
-                this.column22 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680322)];
-                this.column23 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680344)];
-                this.column24 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680362)];
-                this.column25 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680374)];
-                this.column26 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680394)];
-                this.column27 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680414)];
-                this.column28 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680434)];
-                this.column29 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680454)];
-                this.column30 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680470)];
-                this.column31 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680486)];
-                this.column32 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680508)];
-                this.column33 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680530)];
-                this.column34 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680548)];
-                this.column35 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680560)];
-                this.column36 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680572)];
-                this.column37 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680586)];
-                this.column38 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680598)];
-                this.column39 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680614)];
-                this.column40 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680626)];
-                this.column41 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680638)];
-                this.column42 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680658)];
-                this.column43 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680676)];
-                this.column44 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680692)];
-                this.column45 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680708)];
-                this.column46 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680726)];
-                this.column47 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680748)];
-                this.column48 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680766)];
-                this.column49 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680788)];
-                this.column50 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680808)];
-                this.column51 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680830)];
-                this.column52 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680848)];
-                this.column53 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680860)];
-                this.column54 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680872)];
-                this.column55 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680890)];
-                this.column56 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680910)];
-                this.column57 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680928)];
-                this.column58 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680940)];
-                this.column59 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680964)];
-                this.column60 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680978)];
-                this.column61 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680998)];
-                this.column62 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681018)];
-                this.column63 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681034)];
-                this.column64 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681050)];
-                this.column65 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681068)];
-                this.column66 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681090)];
-                this.column67 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681112)];
-                this.column68 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681134)];
-                this.column69 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681146)];
-                this.column70 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681164)];
-                this.column71 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681176)];
-                this.column72 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681194)];
-                this.column73 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681212)];
-                this.column74 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681230)];
-                this.column75 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681248)];
-                this.column76 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681264)];
-                this.column77 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681286)];
-                this.column78 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681304)];
-                this.column79 = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681332)];
+                this.columnGUID = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679950)];
+                this.columnss_ym = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679962)];
+                this.columnsb_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679976)];
+                this.columnno = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679990)];
+                this.columnwgfp_dm = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(679998)];
+                this.columnwgfp_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680016)];
+                this.columngxht_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680034)];
+                this.columnhtqd_date = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680052)];
+                this.columnhtspmc = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680074)];
+                this.columnhtsppp = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680090)];
+                this.columnhtspgg = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680106)];
+                this.columnghf_name = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680122)];
+                this.columnghf_nsh = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680142)];
+                this.columnghf_dz = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680160)];
+                this.columnghf_tel = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680176)];
+                this.columnywjbr_name = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680194)];
+                this.columnywjbr_tel = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680218)];
+                this.columnkp_date = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680240)];
+                this.columnwgsp_name = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680258)];
+                this.columnwgsp_qnt = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680280)];
+                this.columnwgsp_unit = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680300)];
+                this.columnwgsp_jsje = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680322)];
+                this.columnwgsp_se = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680344)];
+                this.columnfkdw = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680362)];
+                this.columnyfhk_amt = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680374)];
+                this.columnyfsk_amt = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680394)];
+                this.columnhkzfd_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680414)];
+                this.columnskzfd_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680434)];
+                this.columnwfhkyy = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680454)];
+                this.columnwfskyy = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680470)];
+                this.columnhkzf_type = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680486)];
+                this.columnskzf_type = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680508)];
+                this.columnfk_date = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680530)];
+                this.columnfkkm = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680548)];
+                this.columnskdw = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680560)];
+                this.columnskkhh = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680572)];
+                this.columnskzh = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680586)];
+                this.columnyhkkhh = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680598)];
+                this.columnskkh = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680614)];
+                this.columnysdw = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680626)];
+                this.columnysdw_nsh = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680638)];
+                this.columnysfp_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680658)];
+                this.columnyf_amt = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680676)];
+                this.columnyfzfdw = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680692)];
+                this.columnys_type = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680708)];
+                this.columnysdj_name = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680726)];
+                this.columnysdj_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680748)];
+                this.columnyssp_name = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680766)];
+                this.columnyssp_qnt = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680788)];
+                this.columnsp_weight = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680808)];
+                this.columnsp_size = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680830)];
+                this.columnfhdw = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680848)];
+                this.columnfhdz = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680860)];
+                this.columnfh_time = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680872)];
+                this.columnfhr_name = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680890)];
+                this.columnfhr_tel = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680910)];
+                this.columnyddz = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680928)];
+                this.columnspjsr_name = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680940)];
+                this.columnjsrdw = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680964)];
+                this.columngsrkd_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680978)];
+                this.columnzjr_name = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(680998)];
+                this.columnzjr_dw = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681018)];
+                this.columnsfz_no = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681034)];
+                this.columnzjr_tel = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681050)];
+                this.columnhtqd_flag = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681068)];
+                this.columnhkfc_flag = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681090)];
+                this.columnspck_flag = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681112)];
+                this.columnbcsm = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681134)];
+                this.columnbz_note = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681146)];
+                this.columnflag = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681164)];
+                this.columnsb_flag = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681176)];
+                this.columnsh_flag = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681194)];
+                this.columnop_user = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681212)];
+                this.columnop_date = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681230)];
+                this.columnfhfhbz = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681248)];
+                this.columnAddUserID = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681264)];
+                this.columnAddTime = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681286)];
+                this.columnUpdateUserID = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681304)];
+                this.columnUpdateTime = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(681332)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

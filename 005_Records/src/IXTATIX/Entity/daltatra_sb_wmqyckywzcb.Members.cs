@@ -72,86 +72,86 @@ namespace IXTATIX.Entity {
         }
 
         public partial class daltatra_sb_wmqyckywzcbDataTable : global::System.Data.TypedTableBase<daltatra_sb_wmqyckywzcbRow> {
-            private global::System.Data.DataColumn columnsbwmqybzj;
-            private global::System.Data.DataColumn columnztm;
-            private global::System.Data.DataColumn columnsbmsbzj;
-            private global::System.Data.DataColumn columnwxzjywtccfqk;
-            private global::System.Data.DataColumn columnckspshtlm;
-            private global::System.Data.DataColumn columnckspsytsclm;
-            private global::System.Data.DataColumn columnfzjspshtlm;
-            private global::System.Data.DataColumn columnfzjspsytsclm;
-            private global::System.Data.DataColumn columnkhda;
-            private global::System.Data.DataColumn columnsfwjsbsejg;
-            private global::System.Data.DataColumn columnkhze;
-            private global::System.Data.DataColumn columnzjywbtccfqk;
-            private global::System.Data.DataColumn columnwxzjywtcc;
-            private global::System.Data.DataColumn columnwxzjywfs;
-            private global::System.Data.DataColumn columnlrhsj;
-            private global::System.Data.DataColumn columnsthsj;
-            private global::System.Data.DataColumn columnccmc;
-            private global::System.Data.DataColumn columnccfqk;
-            private global::System.Data.DataColumn columncczrr;
-            private global::System.Data.DataColumn columncczrrprtzsj;
-            private global::System.Data.DataColumn columncczrrpr;
-            private global::System.Data.DataColumn columnczjslx;
-            private global::System.Data.DataColumn columnczjswh;
-            private global::System.Data.DataColumn columnczjsrq;
-            private global::System.Data.DataColumn columnczjsywz;
-            private global::System.Data.DataColumn columnjhczyysclm;
-            private global::System.Data.DataColumn columnjhbgzdclm;
-            private global::System.Data.DataColumn columncjfwhtclm;
-            private global::System.Data.DataColumn columncyhtclm;
-            private global::System.Data.DataColumn columnsbdycnry;
-            private global::System.Data.DataColumn columnyjhbrwlm;
-            private global::System.Data.DataColumn columnsthwh;
-            private global::System.Data.DataColumn columnbdsngqk;
-            private global::System.Data.DataColumn columninfo16gvyycjg;
-            private global::System.Data.DataColumn columnxzzyshqx;
-            private global::System.Data.DataColumn columnxzzyshr;
-            private global::System.Data.DataColumn columnxzzysrq;
-            private global::System.Data.DataColumn columnxzzysjg;
-            private global::System.Data.DataColumn columnxzzysyj;
-            private global::System.Data.DataColumn columninfozt;
-            private global::System.Data.DataColumn columnsjly;
-            private global::System.Data.DataColumn columnclshsj;
-            private global::System.Data.DataColumn columnclshr;
-            private global::System.Data.DataColumn columnthr;
-            private global::System.Data.DataColumn columnthsm;
-            private global::System.Data.DataColumn columnlrbmmc;
-            private global::System.Data.DataColumn columnlrbmh;
-            private global::System.Data.DataColumn columndoflfz16x;
-            private global::System.Data.DataColumn columnoflfz16x;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
-            private global::System.Data.DataColumn column67;
-            private global::System.Data.DataColumn column68;
-            private global::System.Data.DataColumn column69;
-            private global::System.Data.DataColumn column70;
-            private global::System.Data.DataColumn column71;
-            private global::System.Data.DataColumn column72;
-            private global::System.Data.DataColumn column73;
-            private global::System.Data.DataColumn column74;
-            private global::System.Data.DataColumn column75;
-            private global::System.Data.DataColumn column76;
-            private global::System.Data.DataColumn column77;
-            private global::System.Data.DataColumn column78;
-            private global::System.Data.DataColumn column79;
-            private global::System.Data.DataColumn column80;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columncpname;
+            private global::System.Data.DataColumn columncpcode;
+            private global::System.Data.DataColumn columnnsr_no;
+            private global::System.Data.DataColumn columnbgdz;
+            private global::System.Data.DataColumn columnck_type;
+            private global::System.Data.DataColumn columndj_type;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnckka;
+            private global::System.Data.DataColumn columnckgb;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnunit;
+            private global::System.Data.DataColumn columnck_qnt;
+            private global::System.Data.DataColumn columnck_bb;
+            private global::System.Data.DataColumn columnck_amt;
+            private global::System.Data.DataColumn columnfhdw;
+            private global::System.Data.DataColumn columnws_name;
+            private global::System.Data.DataColumn columnckht_no;
+            private global::System.Data.DataColumn columnqdr_name;
+            private global::System.Data.DataColumn columnzjr_name;
+            private global::System.Data.DataColumn columnsfz_no;
+            private global::System.Data.DataColumn columnzjr_tel;
+            private global::System.Data.DataColumn columnwtbg_flag;
+            private global::System.Data.DataColumn columnwtbgr;
+            private global::System.Data.DataColumn columnbgdw;
+            private global::System.Data.DataColumn columnysdw;
+            private global::System.Data.DataColumn columnys_type;
+            private global::System.Data.DataColumn columncj_type;
+            private global::System.Data.DataColumn columntyd_no;
+            private global::System.Data.DataColumn columnyf_bb;
+            private global::System.Data.DataColumn columnyf_amt;
+            private global::System.Data.DataColumn columnbxgs_name;
+            private global::System.Data.DataColumn columnbxht_no;
+            private global::System.Data.DataColumn columnbx_bb;
+            private global::System.Data.DataColumn columnbx_amt;
+            private global::System.Data.DataColumn columnspyz_flag;
+            private global::System.Data.DataColumn columnfb1_num;
+            private global::System.Data.DataColumn columnfb2_num;
+            private global::System.Data.DataColumn columnfb3_num;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columnsh_bb;
+            private global::System.Data.DataColumn columnsh_amt;
+            private global::System.Data.DataColumn columnjh_type;
+            private global::System.Data.DataColumn columnsh_date;
+            private global::System.Data.DataColumn columnskyh;
+            private global::System.Data.DataColumn columnskzh;
+            private global::System.Data.DataColumn columnshsd_no;
+            private global::System.Data.DataColumn columnfkdw;
+            private global::System.Data.DataColumn columnfkyh_qc;
+            private global::System.Data.DataColumn columnckht_flag;
+            private global::System.Data.DataColumn columncght_flag;
+            private global::System.Data.DataColumn columncksp_flag;
+            private global::System.Data.DataColumn columncgtj_flag;
+            private global::System.Data.DataColumn columnzcbc_flag;
+            private global::System.Data.DataColumn columnzcbc_note;
+            private global::System.Data.DataColumn columnywsb_flag;
+            private global::System.Data.DataColumn columnywjbr_name;
+            private global::System.Data.DataColumn columnjbr_tel;
+            private global::System.Data.DataColumn columnywpzr_name;
+            private global::System.Data.DataColumn columnpzr_tel;
+            private global::System.Data.DataColumn columncwfzr_name;
+            private global::System.Data.DataColumn columnfzr_tel;
+            private global::System.Data.DataColumn columnfddbr_name;
+            private global::System.Data.DataColumn columndbr_tel;
+            private global::System.Data.DataColumn columntb_date;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnop_user;
+            private global::System.Data.DataColumn columnop_date;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnAddUserID;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateUserID;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -166,7 +166,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.columnsbwmqybzj;
+                    return this.columnGUID;
                 }
             }
 
@@ -174,7 +174,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnztm;
+                    return this.columnss_ym;
                 }
             }
 
@@ -182,7 +182,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnsbmsbzj;
+                    return this.columnsb_no;
                 }
             }
 
@@ -190,7 +190,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnwxzjywtccfqk;
+                    return this.columnno;
                 }
             }
 
@@ -198,7 +198,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cpnameColumn {
                 get {
-                    return this.columnckspshtlm;
+                    return this.columncpname;
                 }
             }
 
@@ -206,7 +206,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cpcodeColumn {
                 get {
-                    return this.columnckspsytsclm;
+                    return this.columncpcode;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsr_noColumn {
                 get {
-                    return this.columnfzjspshtlm;
+                    return this.columnnsr_no;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdzColumn {
                 get {
-                    return this.columnfzjspsytsclm;
+                    return this.columnbgdz;
                 }
             }
 
@@ -230,7 +230,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ck_typeColumn {
                 get {
-                    return this.columnkhda;
+                    return this.columnck_type;
                 }
             }
 
@@ -238,7 +238,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dj_typeColumn {
                 get {
-                    return this.columnsfwjsbsejg;
+                    return this.columndj_type;
                 }
             }
 
@@ -246,7 +246,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnkhze;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -254,7 +254,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columnzjywbtccfqk;
+                    return this.columnlj_date;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckkaColumn {
                 get {
-                    return this.columnwxzjywtcc;
+                    return this.columnckka;
                 }
             }
 
@@ -270,7 +270,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckgbColumn {
                 get {
-                    return this.columnwxzjywfs;
+                    return this.columnckgb;
                 }
             }
 
@@ -278,7 +278,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnlrhsj;
+                    return this.columncmcode;
                 }
             }
 
@@ -286,7 +286,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnsthsj;
+                    return this.columncmname;
                 }
             }
 
@@ -294,7 +294,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn unitColumn {
                 get {
-                    return this.columnccmc;
+                    return this.columnunit;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ck_qntColumn {
                 get {
-                    return this.columnccfqk;
+                    return this.columnck_qnt;
                 }
             }
 
@@ -310,7 +310,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ck_bbColumn {
                 get {
-                    return this.columncczrr;
+                    return this.columnck_bb;
                 }
             }
 
@@ -318,7 +318,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ck_amtColumn {
                 get {
-                    return this.columncczrrprtzsj;
+                    return this.columnck_amt;
                 }
             }
 
@@ -326,7 +326,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwColumn {
                 get {
-                    return this.columncczrrpr;
+                    return this.columnfhdw;
                 }
             }
 
@@ -334,7 +334,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ws_nameColumn {
                 get {
-                    return this.columnczjslx;
+                    return this.columnws_name;
                 }
             }
 
@@ -342,7 +342,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckht_noColumn {
                 get {
-                    return this.columnczjswh;
+                    return this.columnckht_no;
                 }
             }
 
@@ -350,7 +350,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qdr_nameColumn {
                 get {
-                    return this.columnczjsrq;
+                    return this.columnqdr_name;
                 }
             }
 
@@ -358,7 +358,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zjr_nameColumn {
                 get {
-                    return this.columnczjsywz;
+                    return this.columnzjr_name;
                 }
             }
 
@@ -366,7 +366,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sfz_noColumn {
                 get {
-                    return this.columnjhczyysclm;
+                    return this.columnsfz_no;
                 }
             }
 
@@ -374,7 +374,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zjr_telColumn {
                 get {
-                    return this.columnjhbgzdclm;
+                    return this.columnzjr_tel;
                 }
             }
 
@@ -382,7 +382,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wtbg_flagColumn {
                 get {
-                    return this.columncjfwhtclm;
+                    return this.columnwtbg_flag;
                 }
             }
 
@@ -390,7 +390,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wtbgrColumn {
                 get {
-                    return this.columncyhtclm;
+                    return this.columnwtbgr;
                 }
             }
 
@@ -398,7 +398,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdwColumn {
                 get {
-                    return this.columnsbdycnry;
+                    return this.columnbgdw;
                 }
             }
 
@@ -406,7 +406,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdwColumn {
                 get {
-                    return this.columnyjhbrwlm;
+                    return this.columnysdw;
                 }
             }
 
@@ -414,7 +414,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ys_typeColumn {
                 get {
-                    return this.columnsthwh;
+                    return this.columnys_type;
                 }
             }
 
@@ -422,7 +422,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_typeColumn {
                 get {
-                    return this.columnbdsngqk;
+                    return this.columncj_type;
                 }
             }
 
@@ -430,7 +430,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tyd_noColumn {
                 get {
-                    return this.columninfo16gvyycjg;
+                    return this.columntyd_no;
                 }
             }
 
@@ -438,7 +438,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_bbColumn {
                 get {
-                    return this.columnxzzyshqx;
+                    return this.columnyf_bb;
                 }
             }
 
@@ -446,7 +446,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_amtColumn {
                 get {
-                    return this.columnxzzyshr;
+                    return this.columnyf_amt;
                 }
             }
 
@@ -454,7 +454,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bxgs_nameColumn {
                 get {
-                    return this.columnxzzysrq;
+                    return this.columnbxgs_name;
                 }
             }
 
@@ -462,7 +462,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bxht_noColumn {
                 get {
-                    return this.columnxzzysjg;
+                    return this.columnbxht_no;
                 }
             }
 
@@ -470,7 +470,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bx_bbColumn {
                 get {
-                    return this.columnxzzysyj;
+                    return this.columnbx_bb;
                 }
             }
 
@@ -478,7 +478,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bx_amtColumn {
                 get {
-                    return this.columninfozt;
+                    return this.columnbx_amt;
                 }
             }
 
@@ -486,7 +486,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spyz_flagColumn {
                 get {
-                    return this.columnsjly;
+                    return this.columnspyz_flag;
                 }
             }
 
@@ -494,7 +494,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fb1_numColumn {
                 get {
-                    return this.columnclshsj;
+                    return this.columnfb1_num;
                 }
             }
 
@@ -502,7 +502,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fb2_numColumn {
                 get {
-                    return this.columnclshr;
+                    return this.columnfb2_num;
                 }
             }
 
@@ -510,7 +510,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fb3_numColumn {
                 get {
-                    return this.columnthr;
+                    return this.columnfb3_num;
                 }
             }
 
@@ -518,7 +518,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.columnthsm;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -526,7 +526,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_bbColumn {
                 get {
-                    return this.columnlrbmmc;
+                    return this.columnsh_bb;
                 }
             }
 
@@ -534,7 +534,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_amtColumn {
                 get {
-                    return this.columnlrbmh;
+                    return this.columnsh_amt;
                 }
             }
 
@@ -542,7 +542,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jh_typeColumn {
                 get {
-                    return this.columndoflfz16x;
+                    return this.columnjh_type;
                 }
             }
 
@@ -550,7 +550,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_dateColumn {
                 get {
-                    return this.columnoflfz16x;
+                    return this.columnsh_date;
                 }
             }
 
@@ -558,7 +558,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skyhColumn {
                 get {
-                    return this.column50;
+                    return this.columnskyh;
                 }
             }
 
@@ -566,7 +566,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzhColumn {
                 get {
-                    return this.column51;
+                    return this.columnskzh;
                 }
             }
 
@@ -574,7 +574,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn shsd_noColumn {
                 get {
-                    return this.column52;
+                    return this.columnshsd_no;
                 }
             }
 
@@ -582,7 +582,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkdwColumn {
                 get {
-                    return this.column53;
+                    return this.columnfkdw;
                 }
             }
 
@@ -590,7 +590,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkyh_qcColumn {
                 get {
-                    return this.column54;
+                    return this.columnfkyh_qc;
                 }
             }
 
@@ -598,7 +598,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckht_flagColumn {
                 get {
-                    return this.column55;
+                    return this.columnckht_flag;
                 }
             }
 
@@ -606,7 +606,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cght_flagColumn {
                 get {
-                    return this.column56;
+                    return this.columncght_flag;
                 }
             }
 
@@ -614,7 +614,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cksp_flagColumn {
                 get {
-                    return this.column57;
+                    return this.columncksp_flag;
                 }
             }
 
@@ -622,7 +622,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cgtj_flagColumn {
                 get {
-                    return this.column58;
+                    return this.columncgtj_flag;
                 }
             }
 
@@ -630,7 +630,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zcbc_flagColumn {
                 get {
-                    return this.column59;
+                    return this.columnzcbc_flag;
                 }
             }
 
@@ -638,7 +638,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zcbc_noteColumn {
                 get {
-                    return this.column60;
+                    return this.columnzcbc_note;
                 }
             }
 
@@ -646,7 +646,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywsb_flagColumn {
                 get {
-                    return this.column61;
+                    return this.columnywsb_flag;
                 }
             }
 
@@ -654,7 +654,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywjbr_nameColumn {
                 get {
-                    return this.column62;
+                    return this.columnywjbr_name;
                 }
             }
 
@@ -662,7 +662,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jbr_telColumn {
                 get {
-                    return this.column63;
+                    return this.columnjbr_tel;
                 }
             }
 
@@ -670,7 +670,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywpzr_nameColumn {
                 get {
-                    return this.column64;
+                    return this.columnywpzr_name;
                 }
             }
 
@@ -678,7 +678,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn pzr_telColumn {
                 get {
-                    return this.column65;
+                    return this.columnpzr_tel;
                 }
             }
 
@@ -686,7 +686,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cwfzr_nameColumn {
                 get {
-                    return this.column66;
+                    return this.columncwfzr_name;
                 }
             }
 
@@ -694,7 +694,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fzr_telColumn {
                 get {
-                    return this.column67;
+                    return this.columnfzr_tel;
                 }
             }
 
@@ -702,7 +702,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fddbr_nameColumn {
                 get {
-                    return this.column68;
+                    return this.columnfddbr_name;
                 }
             }
 
@@ -710,7 +710,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dbr_telColumn {
                 get {
-                    return this.column69;
+                    return this.columndbr_tel;
                 }
             }
 
@@ -718,7 +718,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tb_dateColumn {
                 get {
-                    return this.column70;
+                    return this.columntb_date;
                 }
             }
 
@@ -726,7 +726,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column71;
+                    return this.columnflag;
                 }
             }
 
@@ -734,7 +734,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column72;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -742,7 +742,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column73;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -750,7 +750,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_userColumn {
                 get {
-                    return this.column74;
+                    return this.columnop_user;
                 }
             }
 
@@ -758,7 +758,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_dateColumn {
                 get {
-                    return this.column75;
+                    return this.columnop_date;
                 }
             }
 
@@ -766,7 +766,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column76;
+                    return this.columnnote;
                 }
             }
 
@@ -774,7 +774,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddUserIDColumn {
                 get {
-                    return this.column77;
+                    return this.columnAddUserID;
                 }
             }
 
@@ -782,7 +782,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column78;
+                    return this.columnAddTime;
                 }
             }
 
@@ -790,7 +790,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateUserIDColumn {
                 get {
-                    return this.column79;
+                    return this.columnUpdateUserID;
                 }
             }
 
@@ -798,7 +798,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column80;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -828,86 +828,86 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnsbwmqybzj = base.Columns[LookupConstant(25878)];
-                this.columnztm = base.Columns[LookupConstant(4030)];
-                this.columnsbmsbzj = base.Columns[LookupConstant(4044)];
-                this.columnwxzjywtccfqk = base.Columns[LookupConstant(4058)];
-                this.columnckspshtlm = base.Columns[LookupConstant(100042)];
-                this.columnckspsytsclm = base.Columns[LookupConstant(77348)];
-                this.columnfzjspshtlm = base.Columns[LookupConstant(266394)];
-                this.columnfzjspsytsclm = base.Columns[LookupConstant(266410)];
-                this.columnkhda = base.Columns[LookupConstant(266422)];
-                this.columnsfwjsbsejg = base.Columns[LookupConstant(266440)];
-                this.columnkhze = base.Columns[LookupConstant(4150)];
-                this.columnzjywbtccfqk = base.Columns[LookupConstant(4132)];
-                this.columnwxzjywtcc = base.Columns[LookupConstant(266458)];
-                this.columnwxzjywfs = base.Columns[LookupConstant(266470)];
-                this.columnlrhsj = base.Columns[LookupConstant(188)];
-                this.columnsthsj = base.Columns[LookupConstant(222)];
-                this.columnccmc = base.Columns[LookupConstant(131616)];
-                this.columnccfqk = base.Columns[LookupConstant(266482)];
-                this.columncczrr = base.Columns[LookupConstant(266498)];
-                this.columncczrrprtzsj = base.Columns[LookupConstant(143962)];
-                this.columncczrrpr = base.Columns[LookupConstant(26724)];
-                this.columnczjslx = base.Columns[LookupConstant(266512)];
-                this.columnczjswh = base.Columns[LookupConstant(266530)];
-                this.columnczjsrq = base.Columns[LookupConstant(266548)];
-                this.columnczjsywz = base.Columns[LookupConstant(266568)];
-                this.columnjhczyysclm = base.Columns[LookupConstant(266588)];
-                this.columnjhbgzdclm = base.Columns[LookupConstant(266604)];
-                this.columncjfwhtclm = base.Columns[LookupConstant(266622)];
-                this.columncyhtclm = base.Columns[LookupConstant(266644)];
-                this.columnsbdycnry = base.Columns[LookupConstant(266658)];
-                this.columnyjhbrwlm = base.Columns[LookupConstant(26502)];
-                this.columnsthwh = base.Columns[LookupConstant(26584)];
-                this.columnbdsngqk = base.Columns[LookupConstant(157624)];
-                this.columninfo16gvyycjg = base.Columns[LookupConstant(266670)];
-                this.columnxzzyshqx = base.Columns[LookupConstant(266686)];
-                this.columnxzzyshr = base.Columns[LookupConstant(26552)];
-                this.columnxzzysrq = base.Columns[LookupConstant(266700)];
-                this.columnxzzysjg = base.Columns[LookupConstant(266722)];
-                this.columnxzzysyj = base.Columns[LookupConstant(266740)];
-                this.columninfozt = base.Columns[LookupConstant(266754)];
-                this.columnsjly = base.Columns[LookupConstant(266770)];
-                this.columnclshsj = base.Columns[LookupConstant(266792)];
-                this.columnclshr = base.Columns[LookupConstant(266810)];
-                this.columnthr = base.Columns[LookupConstant(266828)];
-                this.columnthsm = base.Columns[LookupConstant(4184)];
-                this.columnlrbmmc = base.Columns[LookupConstant(266846)];
-                this.columnlrbmh = base.Columns[LookupConstant(144034)];
-                this.columndoflfz16x = base.Columns[LookupConstant(157920)];
-                this.columnoflfz16x = base.Columns[LookupConstant(177594)];
-                this.column50 = base.Columns[LookupConstant(266860)];
-                this.column51 = base.Columns[LookupConstant(26430)];
-                this.column52 = base.Columns[LookupConstant(266872)];
-                this.column53 = base.Columns[LookupConstant(26234)];
-                this.column54 = base.Columns[LookupConstant(266890)];
-                this.column55 = base.Columns[LookupConstant(266908)];
-                this.column56 = base.Columns[LookupConstant(266930)];
-                this.column57 = base.Columns[LookupConstant(266952)];
-                this.column58 = base.Columns[LookupConstant(266974)];
-                this.column59 = base.Columns[LookupConstant(266996)];
-                this.column60 = base.Columns[LookupConstant(267018)];
-                this.column61 = base.Columns[LookupConstant(267040)];
-                this.column62 = base.Columns[LookupConstant(60744)];
-                this.column63 = base.Columns[LookupConstant(267062)];
-                this.column64 = base.Columns[LookupConstant(267080)];
-                this.column65 = base.Columns[LookupConstant(267104)];
-                this.column66 = base.Columns[LookupConstant(267122)];
-                this.column67 = base.Columns[LookupConstant(267146)];
-                this.column68 = base.Columns[LookupConstant(267164)];
-                this.column69 = base.Columns[LookupConstant(267188)];
-                this.column70 = base.Columns[LookupConstant(267206)];
-                this.column71 = base.Columns[LookupConstant(466)];
-                this.column72 = base.Columns[LookupConstant(4578)];
-                this.column73 = base.Columns[LookupConstant(4596)];
-                this.column74 = base.Columns[LookupConstant(26892)];
-                this.column75 = base.Columns[LookupConstant(26910)];
-                this.column76 = base.Columns[LookupConstant(4550)];
-                this.column77 = base.Columns[LookupConstant(26960)];
-                this.column78 = base.Columns[LookupConstant(4640)];
-                this.column79 = base.Columns[LookupConstant(26982)];
-                this.column80 = base.Columns[LookupConstant(478)];
+                this.columnGUID = base.Columns[LookupConstant(25878)];
+                this.columnss_ym = base.Columns[LookupConstant(4030)];
+                this.columnsb_no = base.Columns[LookupConstant(4044)];
+                this.columnno = base.Columns[LookupConstant(4058)];
+                this.columncpname = base.Columns[LookupConstant(100042)];
+                this.columncpcode = base.Columns[LookupConstant(77348)];
+                this.columnnsr_no = base.Columns[LookupConstant(266394)];
+                this.columnbgdz = base.Columns[LookupConstant(266410)];
+                this.columnck_type = base.Columns[LookupConstant(266422)];
+                this.columndj_type = base.Columns[LookupConstant(266440)];
+                this.columnbgd_no = base.Columns[LookupConstant(4150)];
+                this.columnlj_date = base.Columns[LookupConstant(4132)];
+                this.columnckka = base.Columns[LookupConstant(266458)];
+                this.columnckgb = base.Columns[LookupConstant(266470)];
+                this.columncmcode = base.Columns[LookupConstant(188)];
+                this.columncmname = base.Columns[LookupConstant(222)];
+                this.columnunit = base.Columns[LookupConstant(131616)];
+                this.columnck_qnt = base.Columns[LookupConstant(266482)];
+                this.columnck_bb = base.Columns[LookupConstant(266498)];
+                this.columnck_amt = base.Columns[LookupConstant(143962)];
+                this.columnfhdw = base.Columns[LookupConstant(26724)];
+                this.columnws_name = base.Columns[LookupConstant(266512)];
+                this.columnckht_no = base.Columns[LookupConstant(266530)];
+                this.columnqdr_name = base.Columns[LookupConstant(266548)];
+                this.columnzjr_name = base.Columns[LookupConstant(266568)];
+                this.columnsfz_no = base.Columns[LookupConstant(266588)];
+                this.columnzjr_tel = base.Columns[LookupConstant(266604)];
+                this.columnwtbg_flag = base.Columns[LookupConstant(266622)];
+                this.columnwtbgr = base.Columns[LookupConstant(266644)];
+                this.columnbgdw = base.Columns[LookupConstant(266658)];
+                this.columnysdw = base.Columns[LookupConstant(26502)];
+                this.columnys_type = base.Columns[LookupConstant(26584)];
+                this.columncj_type = base.Columns[LookupConstant(157624)];
+                this.columntyd_no = base.Columns[LookupConstant(266670)];
+                this.columnyf_bb = base.Columns[LookupConstant(266686)];
+                this.columnyf_amt = base.Columns[LookupConstant(26552)];
+                this.columnbxgs_name = base.Columns[LookupConstant(266700)];
+                this.columnbxht_no = base.Columns[LookupConstant(266722)];
+                this.columnbx_bb = base.Columns[LookupConstant(266740)];
+                this.columnbx_amt = base.Columns[LookupConstant(266754)];
+                this.columnspyz_flag = base.Columns[LookupConstant(266770)];
+                this.columnfb1_num = base.Columns[LookupConstant(266792)];
+                this.columnfb2_num = base.Columns[LookupConstant(266810)];
+                this.columnfb3_num = base.Columns[LookupConstant(266828)];
+                this.columnhxd_no = base.Columns[LookupConstant(4184)];
+                this.columnsh_bb = base.Columns[LookupConstant(266846)];
+                this.columnsh_amt = base.Columns[LookupConstant(144034)];
+                this.columnjh_type = base.Columns[LookupConstant(157920)];
+                this.columnsh_date = base.Columns[LookupConstant(177594)];
+                this.columnskyh = base.Columns[LookupConstant(266860)];
+                this.columnskzh = base.Columns[LookupConstant(26430)];
+                this.columnshsd_no = base.Columns[LookupConstant(266872)];
+                this.columnfkdw = base.Columns[LookupConstant(26234)];
+                this.columnfkyh_qc = base.Columns[LookupConstant(266890)];
+                this.columnckht_flag = base.Columns[LookupConstant(266908)];
+                this.columncght_flag = base.Columns[LookupConstant(266930)];
+                this.columncksp_flag = base.Columns[LookupConstant(266952)];
+                this.columncgtj_flag = base.Columns[LookupConstant(266974)];
+                this.columnzcbc_flag = base.Columns[LookupConstant(266996)];
+                this.columnzcbc_note = base.Columns[LookupConstant(267018)];
+                this.columnywsb_flag = base.Columns[LookupConstant(267040)];
+                this.columnywjbr_name = base.Columns[LookupConstant(60744)];
+                this.columnjbr_tel = base.Columns[LookupConstant(267062)];
+                this.columnywpzr_name = base.Columns[LookupConstant(267080)];
+                this.columnpzr_tel = base.Columns[LookupConstant(267104)];
+                this.columncwfzr_name = base.Columns[LookupConstant(267122)];
+                this.columnfzr_tel = base.Columns[LookupConstant(267146)];
+                this.columnfddbr_name = base.Columns[LookupConstant(267164)];
+                this.columndbr_tel = base.Columns[LookupConstant(267188)];
+                this.columntb_date = base.Columns[LookupConstant(267206)];
+                this.columnflag = base.Columns[LookupConstant(466)];
+                this.columnsb_flag = base.Columns[LookupConstant(4578)];
+                this.columnsh_flag = base.Columns[LookupConstant(4596)];
+                this.columnop_user = base.Columns[LookupConstant(26892)];
+                this.columnop_date = base.Columns[LookupConstant(26910)];
+                this.columnnote = base.Columns[LookupConstant(4550)];
+                this.columnAddUserID = base.Columns[LookupConstant(26960)];
+                this.columnAddTime = base.Columns[LookupConstant(4640)];
+                this.columnUpdateUserID = base.Columns[LookupConstant(26982)];
+                this.columnUpdateTime = base.Columns[LookupConstant(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,72 +72,72 @@ namespace IXTATIX.Entity {
         }
 
         public partial class daltatra_sb_wtjgqkdcmxbDataTable : global::System.Data.TypedTableBase<daltatra_sb_wtjgqkdcmxbRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnstqy_name;
+            private global::System.Data.DataColumn columnstqy_dz;
+            private global::System.Data.DataColumn columnstqy_nsh;
+            private global::System.Data.DataColumn columnjght_no;
+            private global::System.Data.DataColumn columnjgsp_name;
+            private global::System.Data.DataColumn columnycl_name;
+            private global::System.Data.DataColumn columnycl_qnt;
+            private global::System.Data.DataColumn columnycl_unit;
+            private global::System.Data.DataColumn columnycl_dhl;
+            private global::System.Data.DataColumn columnycl_jsr;
+            private global::System.Data.DataColumn columnjxfp_dm;
+            private global::System.Data.DataColumn columnjxfp_hm;
+            private global::System.Data.DataColumn columnfpkp_date;
+            private global::System.Data.DataColumn columnjxsp_name;
+            private global::System.Data.DataColumn columnjxsp_qnt;
+            private global::System.Data.DataColumn columnjxsp_unit;
+            private global::System.Data.DataColumn columnjxjs_amt;
+            private global::System.Data.DataColumn columnjx_se;
+            private global::System.Data.DataColumn columnfkdw;
+            private global::System.Data.DataColumn columnyfhk_amt;
+            private global::System.Data.DataColumn columnyfsk_amt;
+            private global::System.Data.DataColumn columnhkzf_type;
+            private global::System.Data.DataColumn columnskzf_type;
+            private global::System.Data.DataColumn columnhkzfdj_no;
+            private global::System.Data.DataColumn columnskzfdj_no;
+            private global::System.Data.DataColumn columnfk_date;
+            private global::System.Data.DataColumn columnfkkm;
+            private global::System.Data.DataColumn columnskdw;
+            private global::System.Data.DataColumn columnskkhh;
+            private global::System.Data.DataColumn columnskzh;
+            private global::System.Data.DataColumn columnyhkkhh;
+            private global::System.Data.DataColumn columnskkh;
+            private global::System.Data.DataColumn columnwfhkyy;
+            private global::System.Data.DataColumn columnwfskyy;
+            private global::System.Data.DataColumn columnysdw;
+            private global::System.Data.DataColumn columnysdw_nsh;
+            private global::System.Data.DataColumn columnysfp_no;
+            private global::System.Data.DataColumn columnyf_amt;
+            private global::System.Data.DataColumn columnyfzfdw;
+            private global::System.Data.DataColumn columnys_type;
+            private global::System.Data.DataColumn columnysdj_name;
+            private global::System.Data.DataColumn columnysdj_no;
+            private global::System.Data.DataColumn columnyssp_name;
+            private global::System.Data.DataColumn columnyssp_qnt;
+            private global::System.Data.DataColumn columnsp_weight;
+            private global::System.Data.DataColumn columnsp_size;
+            private global::System.Data.DataColumn columnfhdw;
+            private global::System.Data.DataColumn columnfhdz;
+            private global::System.Data.DataColumn columnfh_time;
+            private global::System.Data.DataColumn columnfhr_name;
+            private global::System.Data.DataColumn columnfhr_tel;
+            private global::System.Data.DataColumn columnyddz;
+            private global::System.Data.DataColumn columnspjsr_name;
+            private global::System.Data.DataColumn columnjsrdw;
+            private global::System.Data.DataColumn columngsrkd_no;
+            private global::System.Data.DataColumn columnbz_note;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -152,7 +152,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.column1;
+                    return this.columnGUID;
                 }
             }
 
@@ -160,7 +160,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnss_ym;
                 }
             }
 
@@ -168,7 +168,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_no;
                 }
             }
 
@@ -176,7 +176,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column4;
+                    return this.columnno;
                 }
             }
 
@@ -184,7 +184,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn stqy_nameColumn {
                 get {
-                    return this.column5;
+                    return this.columnstqy_name;
                 }
             }
 
@@ -192,7 +192,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn stqy_dzColumn {
                 get {
-                    return this.column6;
+                    return this.columnstqy_dz;
                 }
             }
 
@@ -200,7 +200,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn stqy_nshColumn {
                 get {
-                    return this.column7;
+                    return this.columnstqy_nsh;
                 }
             }
 
@@ -208,7 +208,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jght_noColumn {
                 get {
-                    return this.column8;
+                    return this.columnjght_no;
                 }
             }
 
@@ -216,7 +216,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jgsp_nameColumn {
                 get {
-                    return this.column9;
+                    return this.columnjgsp_name;
                 }
             }
 
@@ -224,7 +224,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_nameColumn {
                 get {
-                    return this.column10;
+                    return this.columnycl_name;
                 }
             }
 
@@ -232,7 +232,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_qntColumn {
                 get {
-                    return this.column11;
+                    return this.columnycl_qnt;
                 }
             }
 
@@ -240,7 +240,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_unitColumn {
                 get {
-                    return this.column12;
+                    return this.columnycl_unit;
                 }
             }
 
@@ -248,7 +248,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_dhlColumn {
                 get {
-                    return this.column13;
+                    return this.columnycl_dhl;
                 }
             }
 
@@ -256,7 +256,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_jsrColumn {
                 get {
-                    return this.column14;
+                    return this.columnycl_jsr;
                 }
             }
 
@@ -264,7 +264,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxfp_dmColumn {
                 get {
-                    return this.column15;
+                    return this.columnjxfp_dm;
                 }
             }
 
@@ -272,7 +272,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxfp_hmColumn {
                 get {
-                    return this.column16;
+                    return this.columnjxfp_hm;
                 }
             }
 
@@ -280,7 +280,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpkp_dateColumn {
                 get {
-                    return this.column17;
+                    return this.columnfpkp_date;
                 }
             }
 
@@ -288,7 +288,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxsp_nameColumn {
                 get {
-                    return this.column18;
+                    return this.columnjxsp_name;
                 }
             }
 
@@ -296,7 +296,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxsp_qntColumn {
                 get {
-                    return this.column19;
+                    return this.columnjxsp_qnt;
                 }
             }
 
@@ -304,7 +304,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxsp_unitColumn {
                 get {
-                    return this.column20;
+                    return this.columnjxsp_unit;
                 }
             }
 
@@ -312,7 +312,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxjs_amtColumn {
                 get {
-                    return this.column21;
+                    return this.columnjxjs_amt;
                 }
             }
 
@@ -320,7 +320,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jx_seColumn {
                 get {
-                    return this.column22;
+                    return this.columnjx_se;
                 }
             }
 
@@ -328,7 +328,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkdwColumn {
                 get {
-                    return this.column23;
+                    return this.columnfkdw;
                 }
             }
 
@@ -336,7 +336,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfhk_amtColumn {
                 get {
-                    return this.column24;
+                    return this.columnyfhk_amt;
                 }
             }
 
@@ -344,7 +344,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfsk_amtColumn {
                 get {
-                    return this.column25;
+                    return this.columnyfsk_amt;
                 }
             }
 
@@ -352,7 +352,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzf_typeColumn {
                 get {
-                    return this.column26;
+                    return this.columnhkzf_type;
                 }
             }
 
@@ -360,7 +360,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzf_typeColumn {
                 get {
-                    return this.column27;
+                    return this.columnskzf_type;
                 }
             }
 
@@ -368,7 +368,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzfdj_noColumn {
                 get {
-                    return this.column28;
+                    return this.columnhkzfdj_no;
                 }
             }
 
@@ -376,7 +376,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzfdj_noColumn {
                 get {
-                    return this.column29;
+                    return this.columnskzfdj_no;
                 }
             }
 
@@ -384,7 +384,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fk_dateColumn {
                 get {
-                    return this.column30;
+                    return this.columnfk_date;
                 }
             }
 
@@ -392,7 +392,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkkmColumn {
                 get {
-                    return this.column31;
+                    return this.columnfkkm;
                 }
             }
 
@@ -400,7 +400,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skdwColumn {
                 get {
-                    return this.column32;
+                    return this.columnskdw;
                 }
             }
 
@@ -408,7 +408,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhhColumn {
                 get {
-                    return this.column33;
+                    return this.columnskkhh;
                 }
             }
 
@@ -416,7 +416,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzhColumn {
                 get {
-                    return this.column34;
+                    return this.columnskzh;
                 }
             }
 
@@ -424,7 +424,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yhkkhhColumn {
                 get {
-                    return this.column35;
+                    return this.columnyhkkhh;
                 }
             }
 
@@ -432,7 +432,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhColumn {
                 get {
-                    return this.column36;
+                    return this.columnskkh;
                 }
             }
 
@@ -440,7 +440,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wfhkyyColumn {
                 get {
-                    return this.column37;
+                    return this.columnwfhkyy;
                 }
             }
 
@@ -448,7 +448,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wfskyyColumn {
                 get {
-                    return this.column38;
+                    return this.columnwfskyy;
                 }
             }
 
@@ -456,7 +456,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdwColumn {
                 get {
-                    return this.column39;
+                    return this.columnysdw;
                 }
             }
 
@@ -464,7 +464,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdw_nshColumn {
                 get {
-                    return this.column40;
+                    return this.columnysdw_nsh;
                 }
             }
 
@@ -472,7 +472,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfp_noColumn {
                 get {
-                    return this.column41;
+                    return this.columnysfp_no;
                 }
             }
 
@@ -480,7 +480,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_amtColumn {
                 get {
-                    return this.column42;
+                    return this.columnyf_amt;
                 }
             }
 
@@ -488,7 +488,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfzfdwColumn {
                 get {
-                    return this.column43;
+                    return this.columnyfzfdw;
                 }
             }
 
@@ -496,7 +496,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ys_typeColumn {
                 get {
-                    return this.column44;
+                    return this.columnys_type;
                 }
             }
 
@@ -504,7 +504,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_nameColumn {
                 get {
-                    return this.column45;
+                    return this.columnysdj_name;
                 }
             }
 
@@ -512,7 +512,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_noColumn {
                 get {
-                    return this.column46;
+                    return this.columnysdj_no;
                 }
             }
 
@@ -520,7 +520,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_nameColumn {
                 get {
-                    return this.column47;
+                    return this.columnyssp_name;
                 }
             }
 
@@ -528,7 +528,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_qntColumn {
                 get {
-                    return this.column48;
+                    return this.columnyssp_qnt;
                 }
             }
 
@@ -536,7 +536,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_weightColumn {
                 get {
-                    return this.column49;
+                    return this.columnsp_weight;
                 }
             }
 
@@ -544,7 +544,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_sizeColumn {
                 get {
-                    return this.column50;
+                    return this.columnsp_size;
                 }
             }
 
@@ -552,7 +552,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwColumn {
                 get {
-                    return this.column51;
+                    return this.columnfhdw;
                 }
             }
 
@@ -560,7 +560,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdzColumn {
                 get {
-                    return this.column52;
+                    return this.columnfhdz;
                 }
             }
 
@@ -568,7 +568,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_timeColumn {
                 get {
-                    return this.column53;
+                    return this.columnfh_time;
                 }
             }
 
@@ -576,7 +576,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_nameColumn {
                 get {
-                    return this.column54;
+                    return this.columnfhr_name;
                 }
             }
 
@@ -584,7 +584,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_telColumn {
                 get {
-                    return this.column55;
+                    return this.columnfhr_tel;
                 }
             }
 
@@ -592,7 +592,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yddzColumn {
                 get {
-                    return this.column56;
+                    return this.columnyddz;
                 }
             }
 
@@ -600,7 +600,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spjsr_nameColumn {
                 get {
-                    return this.column57;
+                    return this.columnspjsr_name;
                 }
             }
 
@@ -608,7 +608,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsrdwColumn {
                 get {
-                    return this.column58;
+                    return this.columnjsrdw;
                 }
             }
 
@@ -616,7 +616,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsrkd_noColumn {
                 get {
-                    return this.column59;
+                    return this.columngsrkd_no;
                 }
             }
 
@@ -624,7 +624,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bz_noteColumn {
                 get {
-                    return this.column60;
+                    return this.columnbz_note;
                 }
             }
 
@@ -632,7 +632,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column61;
+                    return this.columnflag;
                 }
             }
 
@@ -640,7 +640,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column62;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -648,7 +648,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column63;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -656,7 +656,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column64;
+                    return this.columnbsy;
                 }
             }
 
@@ -664,7 +664,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column65;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -672,7 +672,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column66;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -696,72 +696,72 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(3314)];
-                this.column2 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(22072)];
-                this.column3 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(3326)];
-                this.column4 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(156)];
-                this.column5 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437856)];
-                this.column6 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437878)];
-                this.column7 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437896)];
-                this.column8 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437916)];
-                this.column9 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437934)];
-                this.column10 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437956)];
-                this.column11 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437976)];
-                this.column12 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437994)];
-                this.column13 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438014)];
-                this.column14 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438032)];
-                this.column15 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286850)];
-                this.column16 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286868)];
-                this.column17 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286886)];
-                this.column18 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438050)];
-                this.column19 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438072)];
-                this.column20 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438092)];
-                this.column21 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438114)];
-                this.column22 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286972)];
-                this.column23 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(41166)];
-                this.column24 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286712)];
-                this.column25 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286732)];
-                this.column26 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(31858)];
-                this.column27 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(31880)];
-                this.column28 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286752)];
-                this.column29 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286774)];
-                this.column30 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286796)];
-                this.column31 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286814)];
-                this.column32 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286826)];
-                this.column33 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(31978)];
-                this.column34 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(41136)];
-                this.column35 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32004)];
-                this.column36 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286838)];
-                this.column37 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(293496)];
-                this.column38 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(293512)];
-                this.column39 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32032)];
-                this.column40 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32044)];
-                this.column41 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32064)];
-                this.column42 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(40334)];
-                this.column43 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32082)];
-                this.column44 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32098)];
-                this.column45 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32116)];
-                this.column46 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32138)];
-                this.column47 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32156)];
-                this.column48 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32178)];
-                this.column49 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32198)];
-                this.column50 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32220)];
-                this.column51 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32238)];
-                this.column52 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32250)];
-                this.column53 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32262)];
-                this.column54 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32280)];
-                this.column55 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32300)];
-                this.column56 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32318)];
-                this.column57 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32370)];
-                this.column58 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32394)];
-                this.column59 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(293528)];
-                this.column60 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32542)];
-                this.column61 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(522)];
-                this.column62 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(446)];
-                this.column63 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(464)];
-                this.column64 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(494)];
-                this.column65 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(22182)];
-                this.column66 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(534)];
+                this.columnGUID = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(3314)];
+                this.columnss_ym = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(22072)];
+                this.columnsb_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(3326)];
+                this.columnno = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(156)];
+                this.columnstqy_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437856)];
+                this.columnstqy_dz = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437878)];
+                this.columnstqy_nsh = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437896)];
+                this.columnjght_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437916)];
+                this.columnjgsp_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437934)];
+                this.columnycl_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437956)];
+                this.columnycl_qnt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437976)];
+                this.columnycl_unit = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(437994)];
+                this.columnycl_dhl = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438014)];
+                this.columnycl_jsr = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438032)];
+                this.columnjxfp_dm = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286850)];
+                this.columnjxfp_hm = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286868)];
+                this.columnfpkp_date = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286886)];
+                this.columnjxsp_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438050)];
+                this.columnjxsp_qnt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438072)];
+                this.columnjxsp_unit = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438092)];
+                this.columnjxjs_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(438114)];
+                this.columnjx_se = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286972)];
+                this.columnfkdw = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(41166)];
+                this.columnyfhk_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286712)];
+                this.columnyfsk_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286732)];
+                this.columnhkzf_type = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(31858)];
+                this.columnskzf_type = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(31880)];
+                this.columnhkzfdj_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286752)];
+                this.columnskzfdj_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286774)];
+                this.columnfk_date = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286796)];
+                this.columnfkkm = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286814)];
+                this.columnskdw = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286826)];
+                this.columnskkhh = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(31978)];
+                this.columnskzh = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(41136)];
+                this.columnyhkkhh = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32004)];
+                this.columnskkh = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(286838)];
+                this.columnwfhkyy = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(293496)];
+                this.columnwfskyy = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(293512)];
+                this.columnysdw = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32032)];
+                this.columnysdw_nsh = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32044)];
+                this.columnysfp_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32064)];
+                this.columnyf_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(40334)];
+                this.columnyfzfdw = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32082)];
+                this.columnys_type = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32098)];
+                this.columnysdj_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32116)];
+                this.columnysdj_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32138)];
+                this.columnyssp_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32156)];
+                this.columnyssp_qnt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32178)];
+                this.columnsp_weight = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32198)];
+                this.columnsp_size = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32220)];
+                this.columnfhdw = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32238)];
+                this.columnfhdz = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32250)];
+                this.columnfh_time = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32262)];
+                this.columnfhr_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32280)];
+                this.columnfhr_tel = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32300)];
+                this.columnyddz = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32318)];
+                this.columnspjsr_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32370)];
+                this.columnjsrdw = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32394)];
+                this.columngsrkd_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(293528)];
+                this.columnbz_note = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(32542)];
+                this.columnflag = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(522)];
+                this.columnsb_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(446)];
+                this.columnsh_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(464)];
+                this.columnbsy = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(494)];
+                this.columnsb_rsv = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(22182)];
+                this.columnUpdateTime = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(534)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

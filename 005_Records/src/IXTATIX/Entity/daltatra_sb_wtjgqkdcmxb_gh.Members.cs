@@ -72,77 +72,77 @@ namespace IXTATIX.Entity {
         }
 
         public partial class daltatra_sb_wtjgqkdcmxb_ghDataTable : global::System.Data.TypedTableBase<daltatra_sb_wtjgqkdcmxb_ghRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
-            private global::System.Data.DataColumn column67;
-            private global::System.Data.DataColumn column68;
-            private global::System.Data.DataColumn column69;
-            private global::System.Data.DataColumn column70;
-            private global::System.Data.DataColumn column71;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnstqy_name;
+            private global::System.Data.DataColumn columnstqy_dz;
+            private global::System.Data.DataColumn columnstqy_nsh;
+            private global::System.Data.DataColumn columnjght_no;
+            private global::System.Data.DataColumn columnjgsp_name;
+            private global::System.Data.DataColumn columnycl_name;
+            private global::System.Data.DataColumn columnycl_qnt;
+            private global::System.Data.DataColumn columnycldw;
+            private global::System.Data.DataColumn columnycl_dhl;
+            private global::System.Data.DataColumn columnycl_jsr;
+            private global::System.Data.DataColumn columnjxfp_dm;
+            private global::System.Data.DataColumn columnjxfp_hm;
+            private global::System.Data.DataColumn columnfpkp_date;
+            private global::System.Data.DataColumn columnjxsp_name;
+            private global::System.Data.DataColumn columnjxsp_qnt;
+            private global::System.Data.DataColumn columnjxsp_unit;
+            private global::System.Data.DataColumn columnjxjs_amt;
+            private global::System.Data.DataColumn columnjx_se;
+            private global::System.Data.DataColumn columnfkdw;
+            private global::System.Data.DataColumn columnyfhk_amt;
+            private global::System.Data.DataColumn columnyfsk_amt;
+            private global::System.Data.DataColumn columnhkzf_type;
+            private global::System.Data.DataColumn columnskzf_type;
+            private global::System.Data.DataColumn columnhkzfdj_no;
+            private global::System.Data.DataColumn columnskzfdj_no;
+            private global::System.Data.DataColumn columnfk_date;
+            private global::System.Data.DataColumn columnfkkm;
+            private global::System.Data.DataColumn columnskdw;
+            private global::System.Data.DataColumn columnskkhh;
+            private global::System.Data.DataColumn columnskzh;
+            private global::System.Data.DataColumn columnyhkkhh;
+            private global::System.Data.DataColumn columnskkh;
+            private global::System.Data.DataColumn columnwfdkyy;
+            private global::System.Data.DataColumn columnwfskyy;
+            private global::System.Data.DataColumn columnysdw;
+            private global::System.Data.DataColumn columnysdw_nsh;
+            private global::System.Data.DataColumn columnysfp_no;
+            private global::System.Data.DataColumn columnyf_amt;
+            private global::System.Data.DataColumn columnyfzfdw;
+            private global::System.Data.DataColumn columnys_type;
+            private global::System.Data.DataColumn columnysdj_name;
+            private global::System.Data.DataColumn columnysdj_no;
+            private global::System.Data.DataColumn columnyssp_name;
+            private global::System.Data.DataColumn columnyssp_qnt;
+            private global::System.Data.DataColumn columnsp_weight;
+            private global::System.Data.DataColumn columnsp_size;
+            private global::System.Data.DataColumn columnfhdw;
+            private global::System.Data.DataColumn columnfhdz;
+            private global::System.Data.DataColumn columnfh_time;
+            private global::System.Data.DataColumn columnfhr_name;
+            private global::System.Data.DataColumn columnfhr_tel;
+            private global::System.Data.DataColumn columnyddz;
+            private global::System.Data.DataColumn columnspjsr_name;
+            private global::System.Data.DataColumn columnjsrdw;
+            private global::System.Data.DataColumn columngsrkd_no;
+            private global::System.Data.DataColumn columnbz_note;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnop_user;
+            private global::System.Data.DataColumn columnop_date;
+            private global::System.Data.DataColumn columnqylxbz;
+            private global::System.Data.DataColumn columnfhfhbz;
+            private global::System.Data.DataColumn columnAddUserID;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateUserID;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.column1;
+                    return this.columnGUID;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnss_ym;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_no;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column4;
+                    return this.columnno;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn stqy_nameColumn {
                 get {
-                    return this.column5;
+                    return this.columnstqy_name;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn stqy_dzColumn {
                 get {
-                    return this.column6;
+                    return this.columnstqy_dz;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn stqy_nshColumn {
                 get {
-                    return this.column7;
+                    return this.columnstqy_nsh;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jght_noColumn {
                 get {
-                    return this.column8;
+                    return this.columnjght_no;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jgsp_nameColumn {
                 get {
-                    return this.column9;
+                    return this.columnjgsp_name;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_nameColumn {
                 get {
-                    return this.column10;
+                    return this.columnycl_name;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_qntColumn {
                 get {
-                    return this.column11;
+                    return this.columnycl_qnt;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycldwColumn {
                 get {
-                    return this.column12;
+                    return this.columnycldw;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_dhlColumn {
                 get {
-                    return this.column13;
+                    return this.columnycl_dhl;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycl_jsrColumn {
                 get {
-                    return this.column14;
+                    return this.columnycl_jsr;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxfp_dmColumn {
                 get {
-                    return this.column15;
+                    return this.columnjxfp_dm;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxfp_hmColumn {
                 get {
-                    return this.column16;
+                    return this.columnjxfp_hm;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpkp_dateColumn {
                 get {
-                    return this.column17;
+                    return this.columnfpkp_date;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxsp_nameColumn {
                 get {
-                    return this.column18;
+                    return this.columnjxsp_name;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxsp_qntColumn {
                 get {
-                    return this.column19;
+                    return this.columnjxsp_qnt;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxsp_unitColumn {
                 get {
-                    return this.column20;
+                    return this.columnjxsp_unit;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jxjs_amtColumn {
                 get {
-                    return this.column21;
+                    return this.columnjxjs_amt;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jx_seColumn {
                 get {
-                    return this.column22;
+                    return this.columnjx_se;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkdwColumn {
                 get {
-                    return this.column23;
+                    return this.columnfkdw;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfhk_amtColumn {
                 get {
-                    return this.column24;
+                    return this.columnyfhk_amt;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfsk_amtColumn {
                 get {
-                    return this.column25;
+                    return this.columnyfsk_amt;
                 }
             }
 
@@ -357,7 +357,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzf_typeColumn {
                 get {
-                    return this.column26;
+                    return this.columnhkzf_type;
                 }
             }
 
@@ -365,7 +365,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzf_typeColumn {
                 get {
-                    return this.column27;
+                    return this.columnskzf_type;
                 }
             }
 
@@ -373,7 +373,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzfdj_noColumn {
                 get {
-                    return this.column28;
+                    return this.columnhkzfdj_no;
                 }
             }
 
@@ -381,7 +381,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzfdj_noColumn {
                 get {
-                    return this.column29;
+                    return this.columnskzfdj_no;
                 }
             }
 
@@ -389,7 +389,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fk_dateColumn {
                 get {
-                    return this.column30;
+                    return this.columnfk_date;
                 }
             }
 
@@ -397,7 +397,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkkmColumn {
                 get {
-                    return this.column31;
+                    return this.columnfkkm;
                 }
             }
 
@@ -405,7 +405,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skdwColumn {
                 get {
-                    return this.column32;
+                    return this.columnskdw;
                 }
             }
 
@@ -413,7 +413,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhhColumn {
                 get {
-                    return this.column33;
+                    return this.columnskkhh;
                 }
             }
 
@@ -421,7 +421,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzhColumn {
                 get {
-                    return this.column34;
+                    return this.columnskzh;
                 }
             }
 
@@ -429,7 +429,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yhkkhhColumn {
                 get {
-                    return this.column35;
+                    return this.columnyhkkhh;
                 }
             }
 
@@ -437,7 +437,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhColumn {
                 get {
-                    return this.column36;
+                    return this.columnskkh;
                 }
             }
 
@@ -445,7 +445,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wfdkyyColumn {
                 get {
-                    return this.column37;
+                    return this.columnwfdkyy;
                 }
             }
 
@@ -453,7 +453,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wfskyyColumn {
                 get {
-                    return this.column38;
+                    return this.columnwfskyy;
                 }
             }
 
@@ -461,7 +461,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdwColumn {
                 get {
-                    return this.column39;
+                    return this.columnysdw;
                 }
             }
 
@@ -469,7 +469,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdw_nshColumn {
                 get {
-                    return this.column40;
+                    return this.columnysdw_nsh;
                 }
             }
 
@@ -477,7 +477,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfp_noColumn {
                 get {
-                    return this.column41;
+                    return this.columnysfp_no;
                 }
             }
 
@@ -485,7 +485,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yf_amtColumn {
                 get {
-                    return this.column42;
+                    return this.columnyf_amt;
                 }
             }
 
@@ -493,7 +493,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfzfdwColumn {
                 get {
-                    return this.column43;
+                    return this.columnyfzfdw;
                 }
             }
 
@@ -501,7 +501,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ys_typeColumn {
                 get {
-                    return this.column44;
+                    return this.columnys_type;
                 }
             }
 
@@ -509,7 +509,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_nameColumn {
                 get {
-                    return this.column45;
+                    return this.columnysdj_name;
                 }
             }
 
@@ -517,7 +517,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_noColumn {
                 get {
-                    return this.column46;
+                    return this.columnysdj_no;
                 }
             }
 
@@ -525,7 +525,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_nameColumn {
                 get {
-                    return this.column47;
+                    return this.columnyssp_name;
                 }
             }
 
@@ -533,7 +533,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_qntColumn {
                 get {
-                    return this.column48;
+                    return this.columnyssp_qnt;
                 }
             }
 
@@ -541,7 +541,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_weightColumn {
                 get {
-                    return this.column49;
+                    return this.columnsp_weight;
                 }
             }
 
@@ -549,7 +549,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_sizeColumn {
                 get {
-                    return this.column50;
+                    return this.columnsp_size;
                 }
             }
 
@@ -557,7 +557,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwColumn {
                 get {
-                    return this.column51;
+                    return this.columnfhdw;
                 }
             }
 
@@ -565,7 +565,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdzColumn {
                 get {
-                    return this.column52;
+                    return this.columnfhdz;
                 }
             }
 
@@ -573,7 +573,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_timeColumn {
                 get {
-                    return this.column53;
+                    return this.columnfh_time;
                 }
             }
 
@@ -581,7 +581,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_nameColumn {
                 get {
-                    return this.column54;
+                    return this.columnfhr_name;
                 }
             }
 
@@ -589,7 +589,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_telColumn {
                 get {
-                    return this.column55;
+                    return this.columnfhr_tel;
                 }
             }
 
@@ -597,7 +597,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yddzColumn {
                 get {
-                    return this.column56;
+                    return this.columnyddz;
                 }
             }
 
@@ -605,7 +605,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spjsr_nameColumn {
                 get {
-                    return this.column57;
+                    return this.columnspjsr_name;
                 }
             }
 
@@ -613,7 +613,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsrdwColumn {
                 get {
-                    return this.column58;
+                    return this.columnjsrdw;
                 }
             }
 
@@ -621,7 +621,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsrkd_noColumn {
                 get {
-                    return this.column59;
+                    return this.columngsrkd_no;
                 }
             }
 
@@ -629,7 +629,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bz_noteColumn {
                 get {
-                    return this.column60;
+                    return this.columnbz_note;
                 }
             }
 
@@ -637,7 +637,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column61;
+                    return this.columnflag;
                 }
             }
 
@@ -645,7 +645,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column62;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -653,7 +653,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column63;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -661,7 +661,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_userColumn {
                 get {
-                    return this.column64;
+                    return this.columnop_user;
                 }
             }
 
@@ -669,7 +669,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_dateColumn {
                 get {
-                    return this.column65;
+                    return this.columnop_date;
                 }
             }
 
@@ -677,7 +677,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qylxbzColumn {
                 get {
-                    return this.column66;
+                    return this.columnqylxbz;
                 }
             }
 
@@ -685,7 +685,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhfhbzColumn {
                 get {
-                    return this.column67;
+                    return this.columnfhfhbz;
                 }
             }
 
@@ -693,7 +693,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddUserIDColumn {
                 get {
-                    return this.column68;
+                    return this.columnAddUserID;
                 }
             }
 
@@ -701,7 +701,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column69;
+                    return this.columnAddTime;
                 }
             }
 
@@ -709,7 +709,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateUserIDColumn {
                 get {
-                    return this.column70;
+                    return this.columnUpdateUserID;
                 }
             }
 
@@ -717,7 +717,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column71;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -747,77 +747,77 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[GetResourceString(25878)];
-                this.column2 = base.Columns[GetResourceString(4030)];
-                this.column3 = base.Columns[GetResourceString(4044)];
-                this.column4 = base.Columns[GetResourceString(4058)];
-                this.column5 = base.Columns[GetResourceString(25890)];
-                this.column6 = base.Columns[GetResourceString(25912)];
-                this.column7 = base.Columns[GetResourceString(25930)];
-                this.column8 = base.Columns[GetResourceString(25950)];
-                this.column9 = base.Columns[GetResourceString(25968)];
-                this.column10 = base.Columns[GetResourceString(25990)];
-                this.column11 = base.Columns[GetResourceString(26010)];
-                this.column12 = base.Columns[GetResourceString(26028)];
-                this.column13 = base.Columns[GetResourceString(26042)];
-                this.column14 = base.Columns[GetResourceString(26060)];
-                this.column15 = base.Columns[GetResourceString(26078)];
-                this.column16 = base.Columns[GetResourceString(26096)];
-                this.column17 = base.Columns[GetResourceString(26114)];
-                this.column18 = base.Columns[GetResourceString(26136)];
-                this.column19 = base.Columns[GetResourceString(26158)];
-                this.column20 = base.Columns[GetResourceString(26178)];
-                this.column21 = base.Columns[GetResourceString(26200)];
-                this.column22 = base.Columns[GetResourceString(26220)];
-                this.column23 = base.Columns[GetResourceString(26234)];
-                this.column24 = base.Columns[GetResourceString(26246)];
-                this.column25 = base.Columns[GetResourceString(26266)];
-                this.column26 = base.Columns[GetResourceString(26286)];
-                this.column27 = base.Columns[GetResourceString(26308)];
-                this.column28 = base.Columns[GetResourceString(26330)];
-                this.column29 = base.Columns[GetResourceString(26352)];
-                this.column30 = base.Columns[GetResourceString(26374)];
-                this.column31 = base.Columns[GetResourceString(26392)];
-                this.column32 = base.Columns[GetResourceString(26404)];
-                this.column33 = base.Columns[GetResourceString(26416)];
-                this.column34 = base.Columns[GetResourceString(26430)];
-                this.column35 = base.Columns[GetResourceString(26442)];
-                this.column36 = base.Columns[GetResourceString(26458)];
-                this.column37 = base.Columns[GetResourceString(26470)];
-                this.column38 = base.Columns[GetResourceString(26486)];
-                this.column39 = base.Columns[GetResourceString(26502)];
-                this.column40 = base.Columns[GetResourceString(26514)];
-                this.column41 = base.Columns[GetResourceString(26534)];
-                this.column42 = base.Columns[GetResourceString(26552)];
-                this.column43 = base.Columns[GetResourceString(26568)];
-                this.column44 = base.Columns[GetResourceString(26584)];
-                this.column45 = base.Columns[GetResourceString(26602)];
-                this.column46 = base.Columns[GetResourceString(26624)];
-                this.column47 = base.Columns[GetResourceString(26642)];
-                this.column48 = base.Columns[GetResourceString(26664)];
-                this.column49 = base.Columns[GetResourceString(26684)];
-                this.column50 = base.Columns[GetResourceString(26706)];
-                this.column51 = base.Columns[GetResourceString(26724)];
-                this.column52 = base.Columns[GetResourceString(26736)];
-                this.column53 = base.Columns[GetResourceString(26748)];
-                this.column54 = base.Columns[GetResourceString(26766)];
-                this.column55 = base.Columns[GetResourceString(26786)];
-                this.column56 = base.Columns[GetResourceString(26804)];
-                this.column57 = base.Columns[GetResourceString(26816)];
-                this.column58 = base.Columns[GetResourceString(26840)];
-                this.column59 = base.Columns[GetResourceString(26854)];
-                this.column60 = base.Columns[GetResourceString(26874)];
-                this.column61 = base.Columns[GetResourceString(466)];
-                this.column62 = base.Columns[GetResourceString(4578)];
-                this.column63 = base.Columns[GetResourceString(4596)];
-                this.column64 = base.Columns[GetResourceString(26892)];
-                this.column65 = base.Columns[GetResourceString(26910)];
-                this.column66 = base.Columns[GetResourceString(26928)];
-                this.column67 = base.Columns[GetResourceString(26944)];
-                this.column68 = base.Columns[GetResourceString(26960)];
-                this.column69 = base.Columns[GetResourceString(4640)];
-                this.column70 = base.Columns[GetResourceString(26982)];
-                this.column71 = base.Columns[GetResourceString(478)];
+                this.columnGUID = base.Columns[GetResourceString(25878)];
+                this.columnss_ym = base.Columns[GetResourceString(4030)];
+                this.columnsb_no = base.Columns[GetResourceString(4044)];
+                this.columnno = base.Columns[GetResourceString(4058)];
+                this.columnstqy_name = base.Columns[GetResourceString(25890)];
+                this.columnstqy_dz = base.Columns[GetResourceString(25912)];
+                this.columnstqy_nsh = base.Columns[GetResourceString(25930)];
+                this.columnjght_no = base.Columns[GetResourceString(25950)];
+                this.columnjgsp_name = base.Columns[GetResourceString(25968)];
+                this.columnycl_name = base.Columns[GetResourceString(25990)];
+                this.columnycl_qnt = base.Columns[GetResourceString(26010)];
+                this.columnycldw = base.Columns[GetResourceString(26028)];
+                this.columnycl_dhl = base.Columns[GetResourceString(26042)];
+                this.columnycl_jsr = base.Columns[GetResourceString(26060)];
+                this.columnjxfp_dm = base.Columns[GetResourceString(26078)];
+                this.columnjxfp_hm = base.Columns[GetResourceString(26096)];
+                this.columnfpkp_date = base.Columns[GetResourceString(26114)];
+                this.columnjxsp_name = base.Columns[GetResourceString(26136)];
+                this.columnjxsp_qnt = base.Columns[GetResourceString(26158)];
+                this.columnjxsp_unit = base.Columns[GetResourceString(26178)];
+                this.columnjxjs_amt = base.Columns[GetResourceString(26200)];
+                this.columnjx_se = base.Columns[GetResourceString(26220)];
+                this.columnfkdw = base.Columns[GetResourceString(26234)];
+                this.columnyfhk_amt = base.Columns[GetResourceString(26246)];
+                this.columnyfsk_amt = base.Columns[GetResourceString(26266)];
+                this.columnhkzf_type = base.Columns[GetResourceString(26286)];
+                this.columnskzf_type = base.Columns[GetResourceString(26308)];
+                this.columnhkzfdj_no = base.Columns[GetResourceString(26330)];
+                this.columnskzfdj_no = base.Columns[GetResourceString(26352)];
+                this.columnfk_date = base.Columns[GetResourceString(26374)];
+                this.columnfkkm = base.Columns[GetResourceString(26392)];
+                this.columnskdw = base.Columns[GetResourceString(26404)];
+                this.columnskkhh = base.Columns[GetResourceString(26416)];
+                this.columnskzh = base.Columns[GetResourceString(26430)];
+                this.columnyhkkhh = base.Columns[GetResourceString(26442)];
+                this.columnskkh = base.Columns[GetResourceString(26458)];
+                this.columnwfdkyy = base.Columns[GetResourceString(26470)];
+                this.columnwfskyy = base.Columns[GetResourceString(26486)];
+                this.columnysdw = base.Columns[GetResourceString(26502)];
+                this.columnysdw_nsh = base.Columns[GetResourceString(26514)];
+                this.columnysfp_no = base.Columns[GetResourceString(26534)];
+                this.columnyf_amt = base.Columns[GetResourceString(26552)];
+                this.columnyfzfdw = base.Columns[GetResourceString(26568)];
+                this.columnys_type = base.Columns[GetResourceString(26584)];
+                this.columnysdj_name = base.Columns[GetResourceString(26602)];
+                this.columnysdj_no = base.Columns[GetResourceString(26624)];
+                this.columnyssp_name = base.Columns[GetResourceString(26642)];
+                this.columnyssp_qnt = base.Columns[GetResourceString(26664)];
+                this.columnsp_weight = base.Columns[GetResourceString(26684)];
+                this.columnsp_size = base.Columns[GetResourceString(26706)];
+                this.columnfhdw = base.Columns[GetResourceString(26724)];
+                this.columnfhdz = base.Columns[GetResourceString(26736)];
+                this.columnfh_time = base.Columns[GetResourceString(26748)];
+                this.columnfhr_name = base.Columns[GetResourceString(26766)];
+                this.columnfhr_tel = base.Columns[GetResourceString(26786)];
+                this.columnyddz = base.Columns[GetResourceString(26804)];
+                this.columnspjsr_name = base.Columns[GetResourceString(26816)];
+                this.columnjsrdw = base.Columns[GetResourceString(26840)];
+                this.columngsrkd_no = base.Columns[GetResourceString(26854)];
+                this.columnbz_note = base.Columns[GetResourceString(26874)];
+                this.columnflag = base.Columns[GetResourceString(466)];
+                this.columnsb_flag = base.Columns[GetResourceString(4578)];
+                this.columnsh_flag = base.Columns[GetResourceString(4596)];
+                this.columnop_user = base.Columns[GetResourceString(26892)];
+                this.columnop_date = base.Columns[GetResourceString(26910)];
+                this.columnqylxbz = base.Columns[GetResourceString(26928)];
+                this.columnfhfhbz = base.Columns[GetResourceString(26944)];
+                this.columnAddUserID = base.Columns[GetResourceString(26960)];
+                this.columnAddTime = base.Columns[GetResourceString(4640)];
+                this.columnUpdateUserID = base.Columns[GetResourceString(26982)];
+                this.columnUpdateTime = base.Columns[GetResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,77 +72,77 @@ namespace IXTATIX.Entity {
         }
 
         public partial class daltatra_sb_xsspdcmxbDataTable : global::System.Data.TypedTableBase<daltatra_sb_xsspdcmxbRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
-            private global::System.Data.DataColumn column60;
-            private global::System.Data.DataColumn column61;
-            private global::System.Data.DataColumn column62;
-            private global::System.Data.DataColumn column63;
-            private global::System.Data.DataColumn column64;
-            private global::System.Data.DataColumn column65;
-            private global::System.Data.DataColumn column66;
-            private global::System.Data.DataColumn column67;
-            private global::System.Data.DataColumn column68;
-            private global::System.Data.DataColumn column69;
-            private global::System.Data.DataColumn column70;
-            private global::System.Data.DataColumn column71;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnzyfp_dm;
+            private global::System.Data.DataColumn columnzyfp_hm;
+            private global::System.Data.DataColumn columnghf_name;
+            private global::System.Data.DataColumn columnghf_nsh;
+            private global::System.Data.DataColumn columngxht_no;
+            private global::System.Data.DataColumn columnhtqd_date;
+            private global::System.Data.DataColumn columnhtsp_name;
+            private global::System.Data.DataColumn columnhtsp_pp;
+            private global::System.Data.DataColumn columnhtsp_gg;
+            private global::System.Data.DataColumn columnwtht_type;
+            private global::System.Data.DataColumn columnkp_date;
+            private global::System.Data.DataColumn columnkpsp_name;
+            private global::System.Data.DataColumn columnkpsp_qnt;
+            private global::System.Data.DataColumn columnkpsp_unit;
+            private global::System.Data.DataColumn columnkpsp_amt;
+            private global::System.Data.DataColumn columnkpsp_se;
+            private global::System.Data.DataColumn columnyshk_amt;
+            private global::System.Data.DataColumn columnyssk_amt;
+            private global::System.Data.DataColumn columnhkzf_type;
+            private global::System.Data.DataColumn columnskzf_type;
+            private global::System.Data.DataColumn columnsk_date;
+            private global::System.Data.DataColumn columnskkm;
+            private global::System.Data.DataColumn columnhkfkdw;
+            private global::System.Data.DataColumn columnskfkdw;
+            private global::System.Data.DataColumn columnhkkhh;
+            private global::System.Data.DataColumn columnskkhh;
+            private global::System.Data.DataColumn columnfkzh;
+            private global::System.Data.DataColumn columnyhkkhh;
+            private global::System.Data.DataColumn columnfkkh;
+            private global::System.Data.DataColumn columnysdw;
+            private global::System.Data.DataColumn columnysdw_nsh;
+            private global::System.Data.DataColumn columnysfp_no;
+            private global::System.Data.DataColumn columnyfzfdw;
+            private global::System.Data.DataColumn columnys_type;
+            private global::System.Data.DataColumn columnysdj_name;
+            private global::System.Data.DataColumn columnysdj_no;
+            private global::System.Data.DataColumn columnyssp_name;
+            private global::System.Data.DataColumn columnyssp_qnt;
+            private global::System.Data.DataColumn columnsp_weight;
+            private global::System.Data.DataColumn columnsp_size;
+            private global::System.Data.DataColumn columnfhdw;
+            private global::System.Data.DataColumn columnfhdz;
+            private global::System.Data.DataColumn columnfh_time;
+            private global::System.Data.DataColumn columnfhr_name;
+            private global::System.Data.DataColumn columnfhr_tel;
+            private global::System.Data.DataColumn columnyddz;
+            private global::System.Data.DataColumn columnqsdj_name;
+            private global::System.Data.DataColumn columnqsdj_no;
+            private global::System.Data.DataColumn columnspjsr_name;
+            private global::System.Data.DataColumn columnjsrdw;
+            private global::System.Data.DataColumn columngsckd_no;
+            private global::System.Data.DataColumn columnzjr_name;
+            private global::System.Data.DataColumn columnzjr_dw;
+            private global::System.Data.DataColumn columnsfz_no;
+            private global::System.Data.DataColumn columnzjr_tel;
+            private global::System.Data.DataColumn columnhtqd_flag;
+            private global::System.Data.DataColumn columnspck_flag;
+            private global::System.Data.DataColumn columnbz_note;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnop_user;
+            private global::System.Data.DataColumn columnop_date;
+            private global::System.Data.DataColumn columnAddUserID;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateUserID;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.column1;
+                    return this.columnGUID;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnss_ym;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_no;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column4;
+                    return this.columnno;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_dmColumn {
                 get {
-                    return this.column5;
+                    return this.columnzyfp_dm;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_hmColumn {
                 get {
-                    return this.column6;
+                    return this.columnzyfp_hm;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_nameColumn {
                 get {
-                    return this.column7;
+                    return this.columnghf_name;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghf_nshColumn {
                 get {
-                    return this.column8;
+                    return this.columnghf_nsh;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gxht_noColumn {
                 get {
-                    return this.column9;
+                    return this.columngxht_no;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htqd_dateColumn {
                 get {
-                    return this.column10;
+                    return this.columnhtqd_date;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsp_nameColumn {
                 get {
-                    return this.column11;
+                    return this.columnhtsp_name;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsp_ppColumn {
                 get {
-                    return this.column12;
+                    return this.columnhtsp_pp;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htsp_ggColumn {
                 get {
-                    return this.column13;
+                    return this.columnhtsp_gg;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wtht_typeColumn {
                 get {
-                    return this.column14;
+                    return this.columnwtht_type;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kp_dateColumn {
                 get {
-                    return this.column15;
+                    return this.columnkp_date;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpsp_nameColumn {
                 get {
-                    return this.column16;
+                    return this.columnkpsp_name;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpsp_qntColumn {
                 get {
-                    return this.column17;
+                    return this.columnkpsp_qnt;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpsp_unitColumn {
                 get {
-                    return this.column18;
+                    return this.columnkpsp_unit;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpsp_amtColumn {
                 get {
-                    return this.column19;
+                    return this.columnkpsp_amt;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpsp_seColumn {
                 get {
-                    return this.column20;
+                    return this.columnkpsp_se;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yshk_amtColumn {
                 get {
-                    return this.column21;
+                    return this.columnyshk_amt;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssk_amtColumn {
                 get {
-                    return this.column22;
+                    return this.columnyssk_amt;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkzf_typeColumn {
                 get {
-                    return this.column23;
+                    return this.columnhkzf_type;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skzf_typeColumn {
                 get {
-                    return this.column24;
+                    return this.columnskzf_type;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sk_dateColumn {
                 get {
-                    return this.column25;
+                    return this.columnsk_date;
                 }
             }
 
@@ -357,7 +357,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkmColumn {
                 get {
-                    return this.column26;
+                    return this.columnskkm;
                 }
             }
 
@@ -365,7 +365,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkfkdwColumn {
                 get {
-                    return this.column27;
+                    return this.columnhkfkdw;
                 }
             }
 
@@ -373,7 +373,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skfkdwColumn {
                 get {
-                    return this.column28;
+                    return this.columnskfkdw;
                 }
             }
 
@@ -381,7 +381,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hkkhhColumn {
                 get {
-                    return this.column29;
+                    return this.columnhkkhh;
                 }
             }
 
@@ -389,7 +389,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skkhhColumn {
                 get {
-                    return this.column30;
+                    return this.columnskkhh;
                 }
             }
 
@@ -397,7 +397,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkzhColumn {
                 get {
-                    return this.column31;
+                    return this.columnfkzh;
                 }
             }
 
@@ -405,7 +405,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yhkkhhColumn {
                 get {
-                    return this.column32;
+                    return this.columnyhkkhh;
                 }
             }
 
@@ -413,7 +413,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkkhColumn {
                 get {
-                    return this.column33;
+                    return this.columnfkkh;
                 }
             }
 
@@ -421,7 +421,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdwColumn {
                 get {
-                    return this.column34;
+                    return this.columnysdw;
                 }
             }
 
@@ -429,7 +429,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdw_nshColumn {
                 get {
-                    return this.column35;
+                    return this.columnysdw_nsh;
                 }
             }
 
@@ -437,7 +437,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfp_noColumn {
                 get {
-                    return this.column36;
+                    return this.columnysfp_no;
                 }
             }
 
@@ -445,7 +445,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfzfdwColumn {
                 get {
-                    return this.column37;
+                    return this.columnyfzfdw;
                 }
             }
 
@@ -453,7 +453,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ys_typeColumn {
                 get {
-                    return this.column38;
+                    return this.columnys_type;
                 }
             }
 
@@ -461,7 +461,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_nameColumn {
                 get {
-                    return this.column39;
+                    return this.columnysdj_name;
                 }
             }
 
@@ -469,7 +469,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysdj_noColumn {
                 get {
-                    return this.column40;
+                    return this.columnysdj_no;
                 }
             }
 
@@ -477,7 +477,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_nameColumn {
                 get {
-                    return this.column41;
+                    return this.columnyssp_name;
                 }
             }
 
@@ -485,7 +485,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yssp_qntColumn {
                 get {
-                    return this.column42;
+                    return this.columnyssp_qnt;
                 }
             }
 
@@ -493,7 +493,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_weightColumn {
                 get {
-                    return this.column43;
+                    return this.columnsp_weight;
                 }
             }
 
@@ -501,7 +501,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sp_sizeColumn {
                 get {
-                    return this.column44;
+                    return this.columnsp_size;
                 }
             }
 
@@ -509,7 +509,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdwColumn {
                 get {
-                    return this.column45;
+                    return this.columnfhdw;
                 }
             }
 
@@ -517,7 +517,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhdzColumn {
                 get {
-                    return this.column46;
+                    return this.columnfhdz;
                 }
             }
 
@@ -525,7 +525,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fh_timeColumn {
                 get {
-                    return this.column47;
+                    return this.columnfh_time;
                 }
             }
 
@@ -533,7 +533,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_nameColumn {
                 get {
-                    return this.column48;
+                    return this.columnfhr_name;
                 }
             }
 
@@ -541,7 +541,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fhr_telColumn {
                 get {
-                    return this.column49;
+                    return this.columnfhr_tel;
                 }
             }
 
@@ -549,7 +549,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yddzColumn {
                 get {
-                    return this.column50;
+                    return this.columnyddz;
                 }
             }
 
@@ -557,7 +557,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qsdj_nameColumn {
                 get {
-                    return this.column51;
+                    return this.columnqsdj_name;
                 }
             }
 
@@ -565,7 +565,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qsdj_noColumn {
                 get {
-                    return this.column52;
+                    return this.columnqsdj_no;
                 }
             }
 
@@ -573,7 +573,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spjsr_nameColumn {
                 get {
-                    return this.column53;
+                    return this.columnspjsr_name;
                 }
             }
 
@@ -581,7 +581,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsrdwColumn {
                 get {
-                    return this.column54;
+                    return this.columnjsrdw;
                 }
             }
 
@@ -589,7 +589,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsckd_noColumn {
                 get {
-                    return this.column55;
+                    return this.columngsckd_no;
                 }
             }
 
@@ -597,7 +597,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zjr_nameColumn {
                 get {
-                    return this.column56;
+                    return this.columnzjr_name;
                 }
             }
 
@@ -605,7 +605,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zjr_dwColumn {
                 get {
-                    return this.column57;
+                    return this.columnzjr_dw;
                 }
             }
 
@@ -613,7 +613,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sfz_noColumn {
                 get {
-                    return this.column58;
+                    return this.columnsfz_no;
                 }
             }
 
@@ -621,7 +621,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zjr_telColumn {
                 get {
-                    return this.column59;
+                    return this.columnzjr_tel;
                 }
             }
 
@@ -629,7 +629,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn htqd_flagColumn {
                 get {
-                    return this.column60;
+                    return this.columnhtqd_flag;
                 }
             }
 
@@ -637,7 +637,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn spck_flagColumn {
                 get {
-                    return this.column61;
+                    return this.columnspck_flag;
                 }
             }
 
@@ -645,7 +645,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bz_noteColumn {
                 get {
-                    return this.column62;
+                    return this.columnbz_note;
                 }
             }
 
@@ -653,7 +653,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column63;
+                    return this.columnflag;
                 }
             }
 
@@ -661,7 +661,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column64;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -669,7 +669,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column65;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -677,7 +677,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_userColumn {
                 get {
-                    return this.column66;
+                    return this.columnop_user;
                 }
             }
 
@@ -685,7 +685,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_dateColumn {
                 get {
-                    return this.column67;
+                    return this.columnop_date;
                 }
             }
 
@@ -693,7 +693,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddUserIDColumn {
                 get {
-                    return this.column68;
+                    return this.columnAddUserID;
                 }
             }
 
@@ -701,7 +701,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column69;
+                    return this.columnAddTime;
                 }
             }
 
@@ -709,7 +709,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateUserIDColumn {
                 get {
-                    return this.column70;
+                    return this.columnUpdateUserID;
                 }
             }
 
@@ -717,7 +717,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column71;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -747,77 +747,77 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[global::ResourceStrings.StringTable.GetString(16438)];
-                this.column2 = base.Columns[global::ResourceStrings.StringTable.GetString(20660)];
-                this.column3 = base.Columns[global::ResourceStrings.StringTable.GetString(164)];
-                this.column4 = base.Columns[global::ResourceStrings.StringTable.GetString(2450)];
-                this.column5 = base.Columns[global::ResourceStrings.StringTable.GetString(208208)];
-                this.column6 = base.Columns[global::ResourceStrings.StringTable.GetString(208226)];
-                this.column7 = base.Columns[global::ResourceStrings.StringTable.GetString(208244)];
-                this.column8 = base.Columns[global::ResourceStrings.StringTable.GetString(208264)];
-                this.column9 = base.Columns[global::ResourceStrings.StringTable.GetString(208282)];
-                this.column10 = base.Columns[global::ResourceStrings.StringTable.GetString(208300)];
-                this.column11 = base.Columns[global::ResourceStrings.StringTable.GetString(208322)];
-                this.column12 = base.Columns[global::ResourceStrings.StringTable.GetString(208344)];
-                this.column13 = base.Columns[global::ResourceStrings.StringTable.GetString(208362)];
-                this.column14 = base.Columns[global::ResourceStrings.StringTable.GetString(208380)];
-                this.column15 = base.Columns[global::ResourceStrings.StringTable.GetString(8030)];
-                this.column16 = base.Columns[global::ResourceStrings.StringTable.GetString(208402)];
-                this.column17 = base.Columns[global::ResourceStrings.StringTable.GetString(208424)];
-                this.column18 = base.Columns[global::ResourceStrings.StringTable.GetString(208444)];
-                this.column19 = base.Columns[global::ResourceStrings.StringTable.GetString(208466)];
-                this.column20 = base.Columns[global::ResourceStrings.StringTable.GetString(208486)];
-                this.column21 = base.Columns[global::ResourceStrings.StringTable.GetString(208504)];
-                this.column22 = base.Columns[global::ResourceStrings.StringTable.GetString(208524)];
-                this.column23 = base.Columns[global::ResourceStrings.StringTable.GetString(21070)];
-                this.column24 = base.Columns[global::ResourceStrings.StringTable.GetString(21092)];
-                this.column25 = base.Columns[global::ResourceStrings.StringTable.GetString(106632)];
-                this.column26 = base.Columns[global::ResourceStrings.StringTable.GetString(208544)];
-                this.column27 = base.Columns[global::ResourceStrings.StringTable.GetString(208556)];
-                this.column28 = base.Columns[global::ResourceStrings.StringTable.GetString(208572)];
-                this.column29 = base.Columns[global::ResourceStrings.StringTable.GetString(208588)];
-                this.column30 = base.Columns[global::ResourceStrings.StringTable.GetString(21200)];
-                this.column31 = base.Columns[global::ResourceStrings.StringTable.GetString(208602)];
-                this.column32 = base.Columns[global::ResourceStrings.StringTable.GetString(21226)];
-                this.column33 = base.Columns[global::ResourceStrings.StringTable.GetString(208614)];
-                this.column34 = base.Columns[global::ResourceStrings.StringTable.GetString(21286)];
-                this.column35 = base.Columns[global::ResourceStrings.StringTable.GetString(21298)];
-                this.column36 = base.Columns[global::ResourceStrings.StringTable.GetString(21318)];
-                this.column37 = base.Columns[global::ResourceStrings.StringTable.GetString(21352)];
-                this.column38 = base.Columns[global::ResourceStrings.StringTable.GetString(21368)];
-                this.column39 = base.Columns[global::ResourceStrings.StringTable.GetString(21386)];
-                this.column40 = base.Columns[global::ResourceStrings.StringTable.GetString(21408)];
-                this.column41 = base.Columns[global::ResourceStrings.StringTable.GetString(21426)];
-                this.column42 = base.Columns[global::ResourceStrings.StringTable.GetString(21448)];
-                this.column43 = base.Columns[global::ResourceStrings.StringTable.GetString(21468)];
-                this.column44 = base.Columns[global::ResourceStrings.StringTable.GetString(21490)];
-                this.column45 = base.Columns[global::ResourceStrings.StringTable.GetString(21508)];
-                this.column46 = base.Columns[global::ResourceStrings.StringTable.GetString(21520)];
-                this.column47 = base.Columns[global::ResourceStrings.StringTable.GetString(21532)];
-                this.column48 = base.Columns[global::ResourceStrings.StringTable.GetString(21550)];
-                this.column49 = base.Columns[global::ResourceStrings.StringTable.GetString(21570)];
-                this.column50 = base.Columns[global::ResourceStrings.StringTable.GetString(21588)];
-                this.column51 = base.Columns[global::ResourceStrings.StringTable.GetString(208626)];
-                this.column52 = base.Columns[global::ResourceStrings.StringTable.GetString(208648)];
-                this.column53 = base.Columns[global::ResourceStrings.StringTable.GetString(21600)];
-                this.column54 = base.Columns[global::ResourceStrings.StringTable.GetString(21624)];
-                this.column55 = base.Columns[global::ResourceStrings.StringTable.GetString(208666)];
-                this.column56 = base.Columns[global::ResourceStrings.StringTable.GetString(208686)];
-                this.column57 = base.Columns[global::ResourceStrings.StringTable.GetString(208706)];
-                this.column58 = base.Columns[global::ResourceStrings.StringTable.GetString(208722)];
-                this.column59 = base.Columns[global::ResourceStrings.StringTable.GetString(208738)];
-                this.column60 = base.Columns[global::ResourceStrings.StringTable.GetString(208756)];
-                this.column61 = base.Columns[global::ResourceStrings.StringTable.GetString(208778)];
-                this.column62 = base.Columns[global::ResourceStrings.StringTable.GetString(21658)];
-                this.column63 = base.Columns[global::ResourceStrings.StringTable.GetString(400)];
-                this.column64 = base.Columns[global::ResourceStrings.StringTable.GetString(336)];
-                this.column65 = base.Columns[global::ResourceStrings.StringTable.GetString(354)];
-                this.column66 = base.Columns[global::ResourceStrings.StringTable.GetString(21676)];
-                this.column67 = base.Columns[global::ResourceStrings.StringTable.GetString(21694)];
-                this.column68 = base.Columns[global::ResourceStrings.StringTable.GetString(21744)];
-                this.column69 = base.Columns[global::ResourceStrings.StringTable.GetString(382)];
-                this.column70 = base.Columns[global::ResourceStrings.StringTable.GetString(21766)];
-                this.column71 = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
+                this.columnGUID = base.Columns[global::ResourceStrings.StringTable.GetString(16438)];
+                this.columnss_ym = base.Columns[global::ResourceStrings.StringTable.GetString(20660)];
+                this.columnsb_no = base.Columns[global::ResourceStrings.StringTable.GetString(164)];
+                this.columnno = base.Columns[global::ResourceStrings.StringTable.GetString(2450)];
+                this.columnzyfp_dm = base.Columns[global::ResourceStrings.StringTable.GetString(208208)];
+                this.columnzyfp_hm = base.Columns[global::ResourceStrings.StringTable.GetString(208226)];
+                this.columnghf_name = base.Columns[global::ResourceStrings.StringTable.GetString(208244)];
+                this.columnghf_nsh = base.Columns[global::ResourceStrings.StringTable.GetString(208264)];
+                this.columngxht_no = base.Columns[global::ResourceStrings.StringTable.GetString(208282)];
+                this.columnhtqd_date = base.Columns[global::ResourceStrings.StringTable.GetString(208300)];
+                this.columnhtsp_name = base.Columns[global::ResourceStrings.StringTable.GetString(208322)];
+                this.columnhtsp_pp = base.Columns[global::ResourceStrings.StringTable.GetString(208344)];
+                this.columnhtsp_gg = base.Columns[global::ResourceStrings.StringTable.GetString(208362)];
+                this.columnwtht_type = base.Columns[global::ResourceStrings.StringTable.GetString(208380)];
+                this.columnkp_date = base.Columns[global::ResourceStrings.StringTable.GetString(8030)];
+                this.columnkpsp_name = base.Columns[global::ResourceStrings.StringTable.GetString(208402)];
+                this.columnkpsp_qnt = base.Columns[global::ResourceStrings.StringTable.GetString(208424)];
+                this.columnkpsp_unit = base.Columns[global::ResourceStrings.StringTable.GetString(208444)];
+                this.columnkpsp_amt = base.Columns[global::ResourceStrings.StringTable.GetString(208466)];
+                this.columnkpsp_se = base.Columns[global::ResourceStrings.StringTable.GetString(208486)];
+                this.columnyshk_amt = base.Columns[global::ResourceStrings.StringTable.GetString(208504)];
+                this.columnyssk_amt = base.Columns[global::ResourceStrings.StringTable.GetString(208524)];
+                this.columnhkzf_type = base.Columns[global::ResourceStrings.StringTable.GetString(21070)];
+                this.columnskzf_type = base.Columns[global::ResourceStrings.StringTable.GetString(21092)];
+                this.columnsk_date = base.Columns[global::ResourceStrings.StringTable.GetString(106632)];
+                this.columnskkm = base.Columns[global::ResourceStrings.StringTable.GetString(208544)];
+                this.columnhkfkdw = base.Columns[global::ResourceStrings.StringTable.GetString(208556)];
+                this.columnskfkdw = base.Columns[global::ResourceStrings.StringTable.GetString(208572)];
+                this.columnhkkhh = base.Columns[global::ResourceStrings.StringTable.GetString(208588)];
+                this.columnskkhh = base.Columns[global::ResourceStrings.StringTable.GetString(21200)];
+                this.columnfkzh = base.Columns[global::ResourceStrings.StringTable.GetString(208602)];
+                this.columnyhkkhh = base.Columns[global::ResourceStrings.StringTable.GetString(21226)];
+                this.columnfkkh = base.Columns[global::ResourceStrings.StringTable.GetString(208614)];
+                this.columnysdw = base.Columns[global::ResourceStrings.StringTable.GetString(21286)];
+                this.columnysdw_nsh = base.Columns[global::ResourceStrings.StringTable.GetString(21298)];
+                this.columnysfp_no = base.Columns[global::ResourceStrings.StringTable.GetString(21318)];
+                this.columnyfzfdw = base.Columns[global::ResourceStrings.StringTable.GetString(21352)];
+                this.columnys_type = base.Columns[global::ResourceStrings.StringTable.GetString(21368)];
+                this.columnysdj_name = base.Columns[global::ResourceStrings.StringTable.GetString(21386)];
+                this.columnysdj_no = base.Columns[global::ResourceStrings.StringTable.GetString(21408)];
+                this.columnyssp_name = base.Columns[global::ResourceStrings.StringTable.GetString(21426)];
+                this.columnyssp_qnt = base.Columns[global::ResourceStrings.StringTable.GetString(21448)];
+                this.columnsp_weight = base.Columns[global::ResourceStrings.StringTable.GetString(21468)];
+                this.columnsp_size = base.Columns[global::ResourceStrings.StringTable.GetString(21490)];
+                this.columnfhdw = base.Columns[global::ResourceStrings.StringTable.GetString(21508)];
+                this.columnfhdz = base.Columns[global::ResourceStrings.StringTable.GetString(21520)];
+                this.columnfh_time = base.Columns[global::ResourceStrings.StringTable.GetString(21532)];
+                this.columnfhr_name = base.Columns[global::ResourceStrings.StringTable.GetString(21550)];
+                this.columnfhr_tel = base.Columns[global::ResourceStrings.StringTable.GetString(21570)];
+                this.columnyddz = base.Columns[global::ResourceStrings.StringTable.GetString(21588)];
+                this.columnqsdj_name = base.Columns[global::ResourceStrings.StringTable.GetString(208626)];
+                this.columnqsdj_no = base.Columns[global::ResourceStrings.StringTable.GetString(208648)];
+                this.columnspjsr_name = base.Columns[global::ResourceStrings.StringTable.GetString(21600)];
+                this.columnjsrdw = base.Columns[global::ResourceStrings.StringTable.GetString(21624)];
+                this.columngsckd_no = base.Columns[global::ResourceStrings.StringTable.GetString(208666)];
+                this.columnzjr_name = base.Columns[global::ResourceStrings.StringTable.GetString(208686)];
+                this.columnzjr_dw = base.Columns[global::ResourceStrings.StringTable.GetString(208706)];
+                this.columnsfz_no = base.Columns[global::ResourceStrings.StringTable.GetString(208722)];
+                this.columnzjr_tel = base.Columns[global::ResourceStrings.StringTable.GetString(208738)];
+                this.columnhtqd_flag = base.Columns[global::ResourceStrings.StringTable.GetString(208756)];
+                this.columnspck_flag = base.Columns[global::ResourceStrings.StringTable.GetString(208778)];
+                this.columnbz_note = base.Columns[global::ResourceStrings.StringTable.GetString(21658)];
+                this.columnflag = base.Columns[global::ResourceStrings.StringTable.GetString(400)];
+                this.columnsb_flag = base.Columns[global::ResourceStrings.StringTable.GetString(336)];
+                this.columnsh_flag = base.Columns[global::ResourceStrings.StringTable.GetString(354)];
+                this.columnop_user = base.Columns[global::ResourceStrings.StringTable.GetString(21676)];
+                this.columnop_date = base.Columns[global::ResourceStrings.StringTable.GetString(21694)];
+                this.columnAddUserID = base.Columns[global::ResourceStrings.StringTable.GetString(21744)];
+                this.columnAddTime = base.Columns[global::ResourceStrings.StringTable.GetString(382)];
+                this.columnUpdateUserID = base.Columns[global::ResourceStrings.StringTable.GetString(21766)];
+                this.columnUpdateTime = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

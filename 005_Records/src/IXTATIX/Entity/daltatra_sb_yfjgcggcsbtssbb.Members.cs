@@ -72,34 +72,34 @@ namespace IXTATIX.Entity {
         }
 
         public partial class daltatra_sb_yfjgcggcsbtssbbDataTable : global::System.Data.TypedTableBase<daltatra_sb_yfjgcggcsbtssbbRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
+            private global::System.Data.DataColumn columnGUID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columngh_cpname;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnpri;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnzssl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columnjshj;
+            private global::System.Data.DataColumn columnzzszyfphm;
+            private global::System.Data.DataColumn columnfkje;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnop_user;
+            private global::System.Data.DataColumn columnop_date;
+            private global::System.Data.DataColumn columnslr_dm;
+            private global::System.Data.DataColumn columnslrq;
+            private global::System.Data.DataColumn columnAddUserID;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateUserID;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -114,7 +114,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn GUIDColumn {
                 get {
-                    return this.column1;
+                    return this.columnGUID;
                 }
             }
 
@@ -122,7 +122,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -130,7 +130,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_no;
                 }
             }
 
@@ -138,7 +138,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gh_cpnameColumn {
                 get {
-                    return this.column4;
+                    return this.columngh_cpname;
                 }
             }
 
@@ -146,7 +146,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column5;
+                    return this.columncmcode;
                 }
             }
 
@@ -154,7 +154,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column6;
+                    return this.columncmname;
                 }
             }
 
@@ -162,7 +162,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.column7;
+                    return this.columncmunit;
                 }
             }
 
@@ -170,7 +170,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.column8;
+                    return this.columnqnt;
                 }
             }
 
@@ -178,7 +178,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn priColumn {
                 get {
-                    return this.column9;
+                    return this.columnpri;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.column10;
+                    return this.columnamt;
                 }
             }
 
@@ -194,7 +194,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zsslColumn {
                 get {
-                    return this.column11;
+                    return this.columnzssl;
                 }
             }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.column12;
+                    return this.columnse;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jshjColumn {
                 get {
-                    return this.column13;
+                    return this.columnjshj;
                 }
             }
 
@@ -218,7 +218,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzszyfphmColumn {
                 get {
-                    return this.column14;
+                    return this.columnzzszyfphm;
                 }
             }
 
@@ -226,7 +226,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkjeColumn {
                 get {
-                    return this.column15;
+                    return this.columnfkje;
                 }
             }
 
@@ -234,7 +234,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column16;
+                    return this.columnnote;
                 }
             }
 
@@ -242,7 +242,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column17;
+                    return this.columnflag;
                 }
             }
 
@@ -250,7 +250,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column18;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -258,7 +258,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column19;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.column20;
+                    return this.columnsh_time;
                 }
             }
 
@@ -274,7 +274,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_userColumn {
                 get {
-                    return this.column21;
+                    return this.columnop_user;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn op_dateColumn {
                 get {
-                    return this.column22;
+                    return this.columnop_date;
                 }
             }
 
@@ -290,7 +290,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slr_dmColumn {
                 get {
-                    return this.column23;
+                    return this.columnslr_dm;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slrqColumn {
                 get {
-                    return this.column24;
+                    return this.columnslrq;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddUserIDColumn {
                 get {
-                    return this.column25;
+                    return this.columnAddUserID;
                 }
             }
 
@@ -314,7 +314,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column26;
+                    return this.columnAddTime;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateUserIDColumn {
                 get {
-                    return this.column27;
+                    return this.columnUpdateUserID;
                 }
             }
 
@@ -330,7 +330,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column28;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -374,34 +374,34 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[GetResourceString(25878)];
-                this.column2 = base.Columns[GetResourceString(16074)];
-                this.column3 = base.Columns[GetResourceString(4044)];
-                this.column4 = base.Columns[GetResourceString(423646)];
-                this.column5 = base.Columns[GetResourceString(188)];
-                this.column6 = base.Columns[GetResourceString(222)];
-                this.column7 = base.Columns[GetResourceString(238)];
-                this.column8 = base.Columns[GetResourceString(4254)];
-                this.column9 = base.Columns[GetResourceString(47616)];
-                this.column10 = base.Columns[GetResourceString(17906)];
-                this.column11 = base.Columns[GetResourceString(47638)];
-                this.column12 = base.Columns[GetResourceString(13400)];
-                this.column13 = base.Columns[GetResourceString(423668)];
-                this.column14 = base.Columns[GetResourceString(423680)];
-                this.column15 = base.Columns[GetResourceString(423702)];
-                this.column16 = base.Columns[GetResourceString(4550)];
-                this.column17 = base.Columns[GetResourceString(466)];
-                this.column18 = base.Columns[GetResourceString(4578)];
-                this.column19 = base.Columns[GetResourceString(4596)];
-                this.column20 = base.Columns[GetResourceString(18030)];
-                this.column21 = base.Columns[GetResourceString(26892)];
-                this.column22 = base.Columns[GetResourceString(26910)];
-                this.column23 = base.Columns[GetResourceString(230544)];
-                this.column24 = base.Columns[GetResourceString(230560)];
-                this.column25 = base.Columns[GetResourceString(26960)];
-                this.column26 = base.Columns[GetResourceString(4640)];
-                this.column27 = base.Columns[GetResourceString(26982)];
-                this.column28 = base.Columns[GetResourceString(478)];
+                this.columnGUID = base.Columns[GetResourceString(25878)];
+                this.columnsb_ym = base.Columns[GetResourceString(16074)];
+                this.columnsb_no = base.Columns[GetResourceString(4044)];
+                this.columngh_cpname = base.Columns[GetResourceString(423646)];
+                this.columncmcode = base.Columns[GetResourceString(188)];
+                this.columncmname = base.Columns[GetResourceString(222)];
+                this.columncmunit = base.Columns[GetResourceString(238)];
+                this.columnqnt = base.Columns[GetResourceString(4254)];
+                this.columnpri = base.Columns[GetResourceString(47616)];
+                this.columnamt = base.Columns[GetResourceString(17906)];
+                this.columnzssl = base.Columns[GetResourceString(47638)];
+                this.columnse = base.Columns[GetResourceString(13400)];
+                this.columnjshj = base.Columns[GetResourceString(423668)];
+                this.columnzzszyfphm = base.Columns[GetResourceString(423680)];
+                this.columnfkje = base.Columns[GetResourceString(423702)];
+                this.columnnote = base.Columns[GetResourceString(4550)];
+                this.columnflag = base.Columns[GetResourceString(466)];
+                this.columnsb_flag = base.Columns[GetResourceString(4578)];
+                this.columnsh_flag = base.Columns[GetResourceString(4596)];
+                this.columnsh_time = base.Columns[GetResourceString(18030)];
+                this.columnop_user = base.Columns[GetResourceString(26892)];
+                this.columnop_date = base.Columns[GetResourceString(26910)];
+                this.columnslr_dm = base.Columns[GetResourceString(230544)];
+                this.columnslrq = base.Columns[GetResourceString(230560)];
+                this.columnAddUserID = base.Columns[GetResourceString(26960)];
+                this.columnAddTime = base.Columns[GetResourceString(4640)];
+                this.columnUpdateUserID = base.Columns[GetResourceString(26982)];
+                this.columnUpdateTime = base.Columns[GetResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,39 +72,39 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_dbts_sbDataTable : global::System.Data.TypedTableBase<t_dbts_sbRow> {
-            private global::System.Data.DataColumn columnMin_test_id;
-            private global::System.Data.DataColumn columnMax_supp_id1;
-            private global::System.Data.DataColumn columnAddress;
-            private global::System.Data.DataColumn columnPrice_unit;
-            private global::System.Data.DataColumn columnMin_supp_name1;
-            private global::System.Data.DataColumn columnMax_test_name;
-            private global::System.Data.DataColumn columnExpiry_date;
-            private global::System.Data.DataColumn columnMax_test_id;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnService_code;
-            private global::System.Data.DataColumn columnMax_sb_id;
-            private global::System.Data.DataColumn columnAdminist_time;
-            private global::System.Data.DataColumn columnSchedule;
-            private global::System.Data.DataColumn columnPrice;
-            private global::System.Data.DataColumn columnVol_daily_use;
-            private global::System.Data.DataColumn columnFee;
-            private global::System.Data.DataColumn columnConcentration;
-            private global::System.Data.DataColumn columnVol_eyepos;
-            private global::System.Data.DataColumn columnDesp_style;
-            private global::System.Data.DataColumn columnDefault_time;
-            private global::System.Data.DataColumn columnAmount;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnMax_supp_name1;
-            private global::System.Data.DataColumn columnDrug_factory;
-            private global::System.Data.DataColumn columnNdc_code;
-            private global::System.Data.DataColumn columnRemark;
-            private global::System.Data.DataColumn columnUse_valid;
-            private global::System.Data.DataColumn columnMax_supp_id2;
-            private global::System.Data.DataColumn columnCharge_ref;
-            private global::System.Data.DataColumn columnMin_supp_id2;
-            private global::System.Data.DataColumn columnFlag;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnMin_supp_id1;
+            private global::System.Data.DataColumn columndbts_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnwt_nsrdj_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnsbcmcode;
+            private global::System.Data.DataColumn columnsbcmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnkpdate;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnhwlxcode;
+            private global::System.Data.DataColumn columnhwlx;
+            private global::System.Data.DataColumn columnywlxcode;
+            private global::System.Data.DataColumn columnywlx;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnzh_flag;
+            private global::System.Data.DataColumn columnby_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -119,7 +119,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dbts_IDColumn {
                 get {
-                    return this.columnMin_test_id;
+                    return this.columndbts_ID;
                 }
             }
 
@@ -127,7 +127,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnMax_supp_id1;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -135,7 +135,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnAddress;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -143,7 +143,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnPrice_unit;
+                    return this.columnsb_no;
                 }
             }
 
@@ -151,7 +151,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wt_nsrdj_noColumn {
                 get {
-                    return this.columnMin_supp_name1;
+                    return this.columnwt_nsrdj_no;
                 }
             }
 
@@ -159,7 +159,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnMax_test_name;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -167,7 +167,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columnExpiry_date;
+                    return this.columnlj_date;
                 }
             }
 
@@ -175,7 +175,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnMax_test_id;
+                    return this.columncmcode;
                 }
             }
 
@@ -183,7 +183,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnText1;
+                    return this.columncmname;
                 }
             }
 
@@ -191,7 +191,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbcmcodeColumn {
                 get {
-                    return this.columnService_code;
+                    return this.columnsbcmcode;
                 }
             }
 
@@ -199,7 +199,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbcmnameColumn {
                 get {
-                    return this.columnMax_sb_id;
+                    return this.columnsbcmname;
                 }
             }
 
@@ -207,7 +207,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnAdminist_time;
+                    return this.columncmunit;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnSchedule;
+                    return this.columnqnt;
                 }
             }
 
@@ -223,7 +223,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.columnPrice;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -231,7 +231,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.columnVol_daily_use;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -239,7 +239,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpdateColumn {
                 get {
-                    return this.columnFee;
+                    return this.columnkpdate;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.columnConcentration;
+                    return this.columnamt;
                 }
             }
 
@@ -255,7 +255,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slColumn {
                 get {
-                    return this.columnVol_eyepos;
+                    return this.columnsl;
                 }
             }
 
@@ -263,7 +263,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.columnDesp_style;
+                    return this.columnse;
                 }
             }
 
@@ -271,7 +271,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.columnDefault_time;
+                    return this.columntsl;
                 }
             }
 
@@ -279,7 +279,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.columnAmount;
+                    return this.columnts_amt;
                 }
             }
 
@@ -287,7 +287,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hwlxcodeColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnhwlxcode;
                 }
             }
 
@@ -295,7 +295,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hwlxColumn {
                 get {
-                    return this.columnMax_supp_name1;
+                    return this.columnhwlx;
                 }
             }
 
@@ -303,7 +303,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxcodeColumn {
                 get {
-                    return this.columnDrug_factory;
+                    return this.columnywlxcode;
                 }
             }
 
@@ -311,7 +311,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxColumn {
                 get {
-                    return this.columnNdc_code;
+                    return this.columnywlx;
                 }
             }
 
@@ -319,7 +319,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnRemark;
+                    return this.columnnote;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.columnUse_valid;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -335,7 +335,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.columnMax_supp_id2;
+                    return this.columnby_flag;
                 }
             }
 
@@ -343,7 +343,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnCharge_ref;
+                    return this.columnflag;
                 }
             }
 
@@ -351,7 +351,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnMin_supp_id2;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -359,7 +359,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnFlag;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -367,7 +367,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnAddTime;
                 }
             }
 
@@ -375,7 +375,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnMin_supp_id1;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -419,39 +419,39 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnMin_test_id = base.Columns[UnscrambleEx2(221948)];
-                this.columnMax_supp_id1 = base.Columns[UnscrambleEx2(33892)];
-                this.columnAddress = base.Columns[UnscrambleEx2(33906)];
-                this.columnPrice_unit = base.Columns[UnscrambleEx2(9682)];
-                this.columnMin_supp_name1 = base.Columns[UnscrambleEx2(221966)];
-                this.columnMax_test_name = base.Columns[UnscrambleEx2(12456)];
-                this.columnExpiry_date = base.Columns[UnscrambleEx2(12438)];
-                this.columnMax_test_id = base.Columns[UnscrambleEx2(9766)];
-                this.columnText1 = base.Columns[UnscrambleEx2(9782)];
-                this.columnService_code = base.Columns[UnscrambleEx2(37298)];
-                this.columnMax_sb_id = base.Columns[UnscrambleEx2(37318)];
-                this.columnAdminist_time = base.Columns[UnscrambleEx2(9798)];
-                this.columnSchedule = base.Columns[UnscrambleEx2(9822)];
-                this.columnPrice = base.Columns[UnscrambleEx2(37260)];
-                this.columnVol_daily_use = base.Columns[UnscrambleEx2(51898)];
-                this.columnFee = base.Columns[UnscrambleEx2(110042)];
-                this.columnConcentration = base.Columns[UnscrambleEx2(9842)];
-                this.columnVol_eyepos = base.Columns[UnscrambleEx2(92478)];
-                this.columnDesp_style = base.Columns[UnscrambleEx2(42000)];
-                this.columnDefault_time = base.Columns[UnscrambleEx2(37390)];
-                this.columnAmount = base.Columns[UnscrambleEx2(49522)];
-                this.columnText2 = base.Columns[UnscrambleEx2(221992)];
-                this.columnMax_supp_name1 = base.Columns[UnscrambleEx2(222012)];
-                this.columnDrug_factory = base.Columns[UnscrambleEx2(37448)];
-                this.columnNdc_code = base.Columns[UnscrambleEx2(37468)];
-                this.columnRemark = base.Columns[UnscrambleEx2(9906)];
-                this.columnUse_valid = base.Columns[UnscrambleEx2(37502)];
-                this.columnMax_supp_id2 = base.Columns[UnscrambleEx2(37520)];
-                this.columnCharge_ref = base.Columns[UnscrambleEx2(9970)];
-                this.columnMin_supp_id2 = base.Columns[UnscrambleEx2(9934)];
-                this.columnFlag = base.Columns[UnscrambleEx2(9952)];
-                this.columnText3 = base.Columns[UnscrambleEx2(9998)];
-                this.columnMin_supp_id1 = base.Columns[UnscrambleEx2(1162)];
+                this.columndbts_ID = base.Columns[UnscrambleEx2(221948)];
+                this.columnsb_ym = base.Columns[UnscrambleEx2(33892)];
+                this.columnsb_pc = base.Columns[UnscrambleEx2(33906)];
+                this.columnsb_no = base.Columns[UnscrambleEx2(9682)];
+                this.columnwt_nsrdj_no = base.Columns[UnscrambleEx2(221966)];
+                this.columnbgd_no = base.Columns[UnscrambleEx2(12456)];
+                this.columnlj_date = base.Columns[UnscrambleEx2(12438)];
+                this.columncmcode = base.Columns[UnscrambleEx2(9766)];
+                this.columncmname = base.Columns[UnscrambleEx2(9782)];
+                this.columnsbcmcode = base.Columns[UnscrambleEx2(37298)];
+                this.columnsbcmname = base.Columns[UnscrambleEx2(37318)];
+                this.columncmunit = base.Columns[UnscrambleEx2(9798)];
+                this.columnqnt = base.Columns[UnscrambleEx2(9822)];
+                this.columnusd_amt = base.Columns[UnscrambleEx2(37260)];
+                this.columnzyfp_no = base.Columns[UnscrambleEx2(51898)];
+                this.columnkpdate = base.Columns[UnscrambleEx2(110042)];
+                this.columnamt = base.Columns[UnscrambleEx2(9842)];
+                this.columnsl = base.Columns[UnscrambleEx2(92478)];
+                this.columnse = base.Columns[UnscrambleEx2(42000)];
+                this.columntsl = base.Columns[UnscrambleEx2(37390)];
+                this.columnts_amt = base.Columns[UnscrambleEx2(49522)];
+                this.columnhwlxcode = base.Columns[UnscrambleEx2(221992)];
+                this.columnhwlx = base.Columns[UnscrambleEx2(222012)];
+                this.columnywlxcode = base.Columns[UnscrambleEx2(37448)];
+                this.columnywlx = base.Columns[UnscrambleEx2(37468)];
+                this.columnnote = base.Columns[UnscrambleEx2(9906)];
+                this.columnzh_flag = base.Columns[UnscrambleEx2(37502)];
+                this.columnby_flag = base.Columns[UnscrambleEx2(37520)];
+                this.columnflag = base.Columns[UnscrambleEx2(9970)];
+                this.columnsb_flag = base.Columns[UnscrambleEx2(9934)];
+                this.columnsh_flag = base.Columns[UnscrambleEx2(9952)];
+                this.columnAddTime = base.Columns[UnscrambleEx2(9998)];
+                this.columnUpdateTime = base.Columns[UnscrambleEx2(1162)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

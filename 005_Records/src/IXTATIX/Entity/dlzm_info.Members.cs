@@ -73,38 +73,38 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_dlzm_infoDataTable : global::System.Data.TypedTableBase<t_dlzm_infoRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
+            private global::System.Data.DataColumn columndlzm_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columndlzm_date;
+            private global::System.Data.DataColumn columnst_nsrdj;
+            private global::System.Data.DataColumn columnst_cpname;
+            private global::System.Data.DataColumn columnst_cpcode;
+            private global::System.Data.DataColumn columnswcode;
+            private global::System.Data.DataColumn columnswname;
+            private global::System.Data.DataColumn columnreason;
+            private global::System.Data.DataColumn columndszmzl;
+            private global::System.Data.DataColumn columndlzm_bh;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnhgcmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnbg_qnt;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columndzsbh;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -119,7 +119,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_IDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columndlzm_ID;
                 }
             }
 
@@ -127,7 +127,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnss_ym;
                 }
             }
 
@@ -135,7 +135,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_no;
                 }
             }
 
@@ -143,7 +143,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column4;
+                    return this.columnno;
                 }
             }
 
@@ -151,7 +151,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_dateColumn {
                 get {
-                    return this.column5;
+                    return this.columndlzm_date;
                 }
             }
 
@@ -159,7 +159,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn st_nsrdjColumn {
                 get {
-                    return this.column6;
+                    return this.columnst_nsrdj;
                 }
             }
 
@@ -167,7 +167,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn st_cpnameColumn {
                 get {
-                    return this.column7;
+                    return this.columnst_cpname;
                 }
             }
 
@@ -175,7 +175,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn st_cpcodeColumn {
                 get {
-                    return this.column8;
+                    return this.columnst_cpcode;
                 }
             }
 
@@ -183,7 +183,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swcodeColumn {
                 get {
-                    return this.column9;
+                    return this.columnswcode;
                 }
             }
 
@@ -191,7 +191,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swnameColumn {
                 get {
-                    return this.column10;
+                    return this.columnswname;
                 }
             }
 
@@ -199,7 +199,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn reasonColumn {
                 get {
-                    return this.column11;
+                    return this.columnreason;
                 }
             }
 
@@ -207,7 +207,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dszmzlColumn {
                 get {
-                    return this.column12;
+                    return this.columndszmzl;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_bhColumn {
                 get {
-                    return this.column13;
+                    return this.columndlzm_bh;
                 }
             }
 
@@ -223,7 +223,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.column14;
+                    return this.columnitem_no;
                 }
             }
 
@@ -231,7 +231,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.column15;
+                    return this.columnlj_date;
                 }
             }
 
@@ -239,7 +239,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column16;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.column17;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -255,7 +255,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column18;
+                    return this.columncmcode;
                 }
             }
 
@@ -263,7 +263,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column19;
+                    return this.columncmname;
                 }
             }
 
@@ -271,7 +271,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcmnameColumn {
                 get {
-                    return this.column20;
+                    return this.columnhgcmname;
                 }
             }
 
@@ -279,7 +279,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.column21;
+                    return this.columncmunit;
                 }
             }
 
@@ -287,7 +287,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bg_qntColumn {
                 get {
-                    return this.column22;
+                    return this.columnbg_qnt;
                 }
             }
 
@@ -295,7 +295,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.column23;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -303,7 +303,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.column24;
+                    return this.columnht_no;
                 }
             }
 
@@ -311,7 +311,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column25;
+                    return this.columnnote;
                 }
             }
 
@@ -319,7 +319,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column26;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column27;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -335,7 +335,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column28;
+                    return this.columnflag;
                 }
             }
 
@@ -343,7 +343,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column29;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -351,7 +351,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzsbhColumn {
                 get {
-                    return this.column30;
+                    return this.columndzsbh;
                 }
             }
 
@@ -359,7 +359,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column31;
+                    return this.columnAddTime;
                 }
             }
 
@@ -367,7 +367,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column32;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -411,38 +411,38 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[ColumnNameResources.ColumnNames.GetString(225770)];
-                this.column2 = base.Columns[ColumnNameResources.ColumnNames.GetString(225788)];
-                this.column3 = base.Columns[ColumnNameResources.ColumnNames.GetString(225802)];
-                this.column4 = base.Columns[ColumnNameResources.ColumnNames.GetString(225816)];
-                this.column5 = base.Columns[ColumnNameResources.ColumnNames.GetString(225824)];
-                this.column6 = base.Columns[ColumnNameResources.ColumnNames.GetString(225846)];
-                this.column7 = base.Columns[ColumnNameResources.ColumnNames.GetString(225866)];
-                this.column8 = base.Columns[ColumnNameResources.ColumnNames.GetString(225888)];
-                this.column9 = base.Columns[ColumnNameResources.ColumnNames.GetString(225910)];
-                this.column10 = base.Columns[ColumnNameResources.ColumnNames.GetString(225926)];
-                this.column11 = base.Columns[ColumnNameResources.ColumnNames.GetString(225942)];
-                this.column12 = base.Columns[ColumnNameResources.ColumnNames.GetString(225958)];
-                this.column13 = base.Columns[ColumnNameResources.ColumnNames.GetString(225974)];
-                this.column14 = base.Columns[ColumnNameResources.ColumnNames.GetString(225992)];
-                this.column15 = base.Columns[ColumnNameResources.ColumnNames.GetString(226010)];
-                this.column16 = base.Columns[ColumnNameResources.ColumnNames.GetString(226028)];
-                this.column17 = base.Columns[ColumnNameResources.ColumnNames.GetString(226044)];
-                this.column18 = base.Columns[ColumnNameResources.ColumnNames.GetString(226060)];
-                this.column19 = base.Columns[ColumnNameResources.ColumnNames.GetString(226076)];
-                this.column20 = base.Columns[ColumnNameResources.ColumnNames.GetString(226092)];
-                this.column21 = base.Columns[ColumnNameResources.ColumnNames.GetString(226112)];
-                this.column22 = base.Columns[ColumnNameResources.ColumnNames.GetString(226128)];
-                this.column23 = base.Columns[ColumnNameResources.ColumnNames.GetString(226144)];
-                this.column24 = base.Columns[ColumnNameResources.ColumnNames.GetString(226162)];
-                this.column25 = base.Columns[ColumnNameResources.ColumnNames.GetString(226176)];
-                this.column26 = base.Columns[ColumnNameResources.ColumnNames.GetString(226188)];
-                this.column27 = base.Columns[ColumnNameResources.ColumnNames.GetString(226202)];
-                this.column28 = base.Columns[ColumnNameResources.ColumnNames.GetString(226220)];
-                this.column29 = base.Columns[ColumnNameResources.ColumnNames.GetString(226238)];
-                this.column30 = base.Columns[ColumnNameResources.ColumnNames.GetString(226250)];
-                this.column31 = base.Columns[ColumnNameResources.ColumnNames.GetString(226268)];
-                this.column32 = base.Columns[ColumnNameResources.ColumnNames.GetString(226284)];
+                this.columndlzm_ID = base.Columns[ColumnNameResources.ColumnNames.GetString(225770)];
+                this.columnss_ym = base.Columns[ColumnNameResources.ColumnNames.GetString(225788)];
+                this.columnsb_no = base.Columns[ColumnNameResources.ColumnNames.GetString(225802)];
+                this.columnno = base.Columns[ColumnNameResources.ColumnNames.GetString(225816)];
+                this.columndlzm_date = base.Columns[ColumnNameResources.ColumnNames.GetString(225824)];
+                this.columnst_nsrdj = base.Columns[ColumnNameResources.ColumnNames.GetString(225846)];
+                this.columnst_cpname = base.Columns[ColumnNameResources.ColumnNames.GetString(225866)];
+                this.columnst_cpcode = base.Columns[ColumnNameResources.ColumnNames.GetString(225888)];
+                this.columnswcode = base.Columns[ColumnNameResources.ColumnNames.GetString(225910)];
+                this.columnswname = base.Columns[ColumnNameResources.ColumnNames.GetString(225926)];
+                this.columnreason = base.Columns[ColumnNameResources.ColumnNames.GetString(225942)];
+                this.columndszmzl = base.Columns[ColumnNameResources.ColumnNames.GetString(225958)];
+                this.columndlzm_bh = base.Columns[ColumnNameResources.ColumnNames.GetString(225974)];
+                this.columnitem_no = base.Columns[ColumnNameResources.ColumnNames.GetString(225992)];
+                this.columnlj_date = base.Columns[ColumnNameResources.ColumnNames.GetString(226010)];
+                this.columnbgd_no = base.Columns[ColumnNameResources.ColumnNames.GetString(226028)];
+                this.columnhxd_no = base.Columns[ColumnNameResources.ColumnNames.GetString(226044)];
+                this.columncmcode = base.Columns[ColumnNameResources.ColumnNames.GetString(226060)];
+                this.columncmname = base.Columns[ColumnNameResources.ColumnNames.GetString(226076)];
+                this.columnhgcmname = base.Columns[ColumnNameResources.ColumnNames.GetString(226092)];
+                this.columncmunit = base.Columns[ColumnNameResources.ColumnNames.GetString(226112)];
+                this.columnbg_qnt = base.Columns[ColumnNameResources.ColumnNames.GetString(226128)];
+                this.columnusd_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(226144)];
+                this.columnht_no = base.Columns[ColumnNameResources.ColumnNames.GetString(226162)];
+                this.columnnote = base.Columns[ColumnNameResources.ColumnNames.GetString(226176)];
+                this.columnsb_flag = base.Columns[ColumnNameResources.ColumnNames.GetString(226188)];
+                this.columnsh_flag = base.Columns[ColumnNameResources.ColumnNames.GetString(226202)];
+                this.columnflag = base.Columns[ColumnNameResources.ColumnNames.GetString(226220)];
+                this.columnsb_rsv = base.Columns[ColumnNameResources.ColumnNames.GetString(226238)];
+                this.columndzsbh = base.Columns[ColumnNameResources.ColumnNames.GetString(226250)];
+                this.columnAddTime = base.Columns[ColumnNameResources.ColumnNames.GetString(226268)];
+                this.columnUpdateTime = base.Columns[ColumnNameResources.ColumnNames.GetString(226284)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

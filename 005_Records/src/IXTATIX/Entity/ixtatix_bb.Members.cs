@@ -85,7 +85,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ixtatix_IDColumn {
                 get {
-                    return this.columnId;
+                    return this.columnixtatix_ID;
                 }
             }
 
@@ -93,7 +93,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.columnText01;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -101,7 +101,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcode_IDColumn {
                 get {
-                    return this.columnText02;
+                    return this.columndpcode_ID;
                 }
             }
 
@@ -109,7 +109,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcodeColumn {
                 get {
-                    return this.columnText03;
+                    return this.columndpcode;
                 }
             }
 
@@ -117,7 +117,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpnameColumn {
                 get {
-                    return this.columnText04;
+                    return this.columndpname;
                 }
             }
 
@@ -125,7 +125,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnText05;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -133,7 +133,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnText06;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -141,7 +141,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnText07;
+                    return this.columnsb_no;
                 }
             }
 
@@ -149,7 +149,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgdjc_noColumn {
                 get {
-                    return this.columnText08;
+                    return this.columnhgdjc_no;
                 }
             }
 
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnText09;
+                    return this.columninv_no;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columnDate;
+                    return this.columnlj_date;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnText10;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.columnValue01;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.columnText11;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_noColumn {
                 get {
-                    return this.columnText12;
+                    return this.columndlzm_no;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnText13;
+                    return this.columncmcode;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnText14;
+                    return this.columncmname;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnText15;
+                    return this.columncmunit;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnValue02;
+                    return this.columnqnt;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_qntColumn {
                 get {
-                    return this.columnValue03;
+                    return this.columnts_qnt;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_priColumn {
                 get {
-                    return this.columnValue04;
+                    return this.columnts_pri;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckjh_amtColumn {
                 get {
-                    return this.columnValue05;
+                    return this.columnckjh_amt;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.columnValue06;
+                    return this.columntsl;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzs_ts_amtColumn {
                 get {
-                    return this.columnValue07;
+                    return this.columnzzs_ts_amt;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xfs_ts_amtColumn {
                 get {
-                    return this.columnValue08;
+                    return this.columnxfs_ts_amt;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yqshzm_noColumn {
                 get {
-                    return this.columnText16;
+                    return this.columnyqshzm_no;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzbq_flagColumn {
                 get {
-                    return this.columnText17;
+                    return this.columndzbq_flag;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xxbq_flagColumn {
                 get {
-                    return this.columnText18;
+                    return this.columnxxbq_flag;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText19;
+                    return this.columnnote;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columnText20;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnText21;
+                    return this.columnflag;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnText22;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.columnText23;
+                    return this.columntz_flag;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnText24;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -357,7 +357,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.columnText25;
+                    return this.columnht_no;
                 }
             }
 
@@ -365,7 +365,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.columnText26;
+                    return this.columnitem_no;
                 }
             }
 
@@ -373,7 +373,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bhtbaColumn {
                 get {
-                    return this.columnText27;
+                    return this.columnbhtba;
                 }
             }
 
@@ -381,7 +381,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText28;
+                    return this.columnbsy;
                 }
             }
 
@@ -389,7 +389,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnText29;
+                    return this.columnAddTime;
                 }
             }
 
@@ -397,7 +397,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText30;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -441,46 +441,46 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13708)];
-                this.columnText01 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13726)];
-                this.columnText02 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13744)];
-                this.columnText03 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13766)];
-                this.columnText04 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13782)];
-                this.columnText05 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(5414)];
-                this.columnText06 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13798)];
-                this.columnText07 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2108)];
-                this.columnText08 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2202)];
-                this.columnText09 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2298)];
-                this.columnDate = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8540)];
-                this.columnText10 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2314)];
-                this.columnValue01 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13812)];
-                this.columnText11 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13830)];
-                this.columnText12 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13846)];
-                this.columnText13 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2330)];
-                this.columnText14 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2346)];
-                this.columnText15 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2362)];
-                this.columnValue02 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2378)];
-                this.columnValue03 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13924)];
-                this.columnValue04 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13940)];
-                this.columnValue05 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13956)];
-                this.columnValue06 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13976)];
-                this.columnValue07 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13986)];
-                this.columnValue08 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14010)];
-                this.columnText16 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14034)];
-                this.columnText17 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8558)];
-                this.columnText18 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8648)];
-                this.columnText19 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(228)];
-                this.columnText20 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2440)];
-                this.columnText21 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(256)];
-                this.columnText22 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2404)];
-                this.columnText23 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14056)];
-                this.columnText24 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2422)];
-                this.columnText25 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8634)];
-                this.columnText26 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2130)];
-                this.columnText27 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14074)];
-                this.columnText28 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2470)];
-                this.columnText29 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2480)];
-                this.columnText30 = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(268)];
+                this.columnixtatix_ID = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13708)];
+                this.columnldlp_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13726)];
+                this.columndpcode_ID = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13744)];
+                this.columndpcode = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13766)];
+                this.columndpname = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13782)];
+                this.columnsb_ym = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(5414)];
+                this.columnsb_pc = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13798)];
+                this.columnsb_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2108)];
+                this.columnhgdjc_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2202)];
+                this.columninv_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2298)];
+                this.columnlj_date = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8540)];
+                this.columnbgd_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2314)];
+                this.columnusd_amt = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13812)];
+                this.columnhxd_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13830)];
+                this.columndlzm_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13846)];
+                this.columncmcode = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2330)];
+                this.columncmname = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2346)];
+                this.columncmunit = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2362)];
+                this.columnqnt = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2378)];
+                this.columnts_qnt = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13924)];
+                this.columnts_pri = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13940)];
+                this.columnckjh_amt = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13956)];
+                this.columntsl = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13976)];
+                this.columnzzs_ts_amt = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(13986)];
+                this.columnxfs_ts_amt = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14010)];
+                this.columnyqshzm_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14034)];
+                this.columndzbq_flag = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8558)];
+                this.columnxxbq_flag = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8648)];
+                this.columnnote = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(228)];
+                this.columnsb_rsv = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2440)];
+                this.columnflag = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(256)];
+                this.columnsb_flag = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2404)];
+                this.columntz_flag = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14056)];
+                this.columnsh_flag = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2422)];
+                this.columnht_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(8634)];
+                this.columnitem_no = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2130)];
+                this.columnbhtba = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(14074)];
+                this.columnbsy = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2470)];
+                this.columnAddTime = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(2480)];
+                this.columnUpdateTime = base.Columns[global::Records.Entity.Resources.StringTable.pvWfPt3kYfl(268)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -85,7 +85,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ixtatix_IDColumn {
                 get {
-                    return this.column01;
+                    return this.columnixtatix_ID;
                 }
             }
 
@@ -93,7 +93,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.column02;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -101,7 +101,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcode_IDColumn {
                 get {
-                    return this.column03;
+                    return this.columndpcode_ID;
                 }
             }
 
@@ -109,7 +109,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcodeColumn {
                 get {
-                    return this.column04;
+                    return this.columndpcode;
                 }
             }
 
@@ -117,7 +117,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpnameColumn {
                 get {
-                    return this.column05;
+                    return this.columndpname;
                 }
             }
 
@@ -125,7 +125,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column06;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -133,7 +133,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.column07;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -141,7 +141,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column08;
+                    return this.columnsb_no;
                 }
             }
 
@@ -149,7 +149,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgdjc_noColumn {
                 get {
-                    return this.column09;
+                    return this.columnhgdjc_no;
                 }
             }
 
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.column10;
+                    return this.columninv_no;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.column11;
+                    return this.columnlj_date;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column12;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.column13;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.column14;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_noColumn {
                 get {
-                    return this.column15;
+                    return this.columndlzm_no;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column16;
+                    return this.columncmcode;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column17;
+                    return this.columncmname;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcmnameColumn {
                 get {
-                    return this.column18;
+                    return this.columnhgcmname;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.column19;
+                    return this.columncmunit;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbcmcodeColumn {
                 get {
-                    return this.column20;
+                    return this.columnsbcmcode;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbcmnameColumn {
                 get {
-                    return this.column21;
+                    return this.columnsbcmname;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.column22;
+                    return this.columnqnt;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_qntColumn {
                 get {
-                    return this.column23;
+                    return this.columnts_qnt;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_priColumn {
                 get {
-                    return this.column24;
+                    return this.columnts_pri;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckjh_amtColumn {
                 get {
-                    return this.column25;
+                    return this.columnckjh_amt;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.column26;
+                    return this.columntsl;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzs_ts_amtColumn {
                 get {
-                    return this.column27;
+                    return this.columnzzs_ts_amt;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xfs_ts_amtColumn {
                 get {
-                    return this.column28;
+                    return this.columnxfs_ts_amt;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxcodeColumn {
                 get {
-                    return this.column29;
+                    return this.columnywlxcode;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxColumn {
                 get {
-                    return this.column30;
+                    return this.columnywlx;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yqshzm_noColumn {
                 get {
-                    return this.column31;
+                    return this.columnyqshzm_no;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzbq_flagColumn {
                 get {
-                    return this.column32;
+                    return this.columndzbq_flag;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xxbq_flagColumn {
                 get {
-                    return this.column33;
+                    return this.columnxxbq_flag;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column34;
+                    return this.columnnote;
                 }
             }
 
@@ -357,7 +357,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.column35;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -365,7 +365,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.column36;
+                    return this.columnby_flag;
                 }
             }
 
@@ -373,7 +373,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column37;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -381,7 +381,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column38;
+                    return this.columnflag;
                 }
             }
 
@@ -389,7 +389,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column39;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -397,7 +397,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.column40;
+                    return this.columntz_flag;
                 }
             }
 
@@ -405,7 +405,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column41;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -413,7 +413,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.column42;
+                    return this.columnht_no;
                 }
             }
 
@@ -421,7 +421,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.column43;
+                    return this.columnitem_no;
                 }
             }
 
@@ -429,7 +429,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bhtbaColumn {
                 get {
-                    return this.column44;
+                    return this.columnbhtba;
                 }
             }
 
@@ -437,7 +437,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column45;
+                    return this.columnbsy;
                 }
             }
 
@@ -445,7 +445,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column46;
+                    return this.columnAddTime;
                 }
             }
 
@@ -453,7 +453,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column47;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -497,53 +497,53 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column01 = base.Columns[Resources.StringTable.GetString(13708)];
-                this.column02 = base.Columns[Resources.StringTable.GetString(13726)];
-                this.column03 = base.Columns[Resources.StringTable.GetString(13744)];
-                this.column04 = base.Columns[Resources.StringTable.GetString(13766)];
-                this.column05 = base.Columns[Resources.StringTable.GetString(13782)];
-                this.column06 = base.Columns[Resources.StringTable.GetString(5414)];
-                this.column07 = base.Columns[Resources.StringTable.GetString(13798)];
-                this.column08 = base.Columns[Resources.StringTable.GetString(2108)];
-                this.column09 = base.Columns[Resources.StringTable.GetString(2202)];
-                this.column10 = base.Columns[Resources.StringTable.GetString(2298)];
-                this.column11 = base.Columns[Resources.StringTable.GetString(8540)];
-                this.column12 = base.Columns[Resources.StringTable.GetString(2314)];
-                this.column13 = base.Columns[Resources.StringTable.GetString(13812)];
-                this.column14 = base.Columns[Resources.StringTable.GetString(13830)];
-                this.column15 = base.Columns[Resources.StringTable.GetString(13846)];
-                this.column16 = base.Columns[Resources.StringTable.GetString(2330)];
-                this.column17 = base.Columns[Resources.StringTable.GetString(2346)];
-                this.column18 = base.Columns[Resources.StringTable.GetString(13864)];
-                this.column19 = base.Columns[Resources.StringTable.GetString(2362)];
-                this.column20 = base.Columns[Resources.StringTable.GetString(13884)];
-                this.column21 = base.Columns[Resources.StringTable.GetString(13904)];
-                this.column22 = base.Columns[Resources.StringTable.GetString(2378)];
-                this.column23 = base.Columns[Resources.StringTable.GetString(13924)];
-                this.column24 = base.Columns[Resources.StringTable.GetString(13940)];
-                this.column25 = base.Columns[Resources.StringTable.GetString(13956)];
-                this.column26 = base.Columns[Resources.StringTable.GetString(13976)];
-                this.column27 = base.Columns[Resources.StringTable.GetString(13986)];
-                this.column28 = base.Columns[Resources.StringTable.GetString(14010)];
-                this.column29 = base.Columns[Resources.StringTable.GetString(188)];
-                this.column30 = base.Columns[Resources.StringTable.GetString(5554)];
-                this.column31 = base.Columns[Resources.StringTable.GetString(14034)];
-                this.column32 = base.Columns[Resources.StringTable.GetString(8558)];
-                this.column33 = base.Columns[Resources.StringTable.GetString(8648)];
-                this.column34 = base.Columns[Resources.StringTable.GetString(228)];
-                this.column35 = base.Columns[Resources.StringTable.GetString(5612)];
-                this.column36 = base.Columns[Resources.StringTable.GetString(5630)];
-                this.column37 = base.Columns[Resources.StringTable.GetString(2440)];
-                this.column38 = base.Columns[Resources.StringTable.GetString(256)];
-                this.column39 = base.Columns[Resources.StringTable.GetString(2404)];
-                this.column40 = base.Columns[Resources.StringTable.GetString(14056)];
-                this.column41 = base.Columns[Resources.StringTable.GetString(2422)];
-                this.column42 = base.Columns[Resources.StringTable.GetString(8634)];
-                this.column43 = base.Columns[Resources.StringTable.GetString(2130)];
-                this.column44 = base.Columns[Resources.StringTable.GetString(14074)];
-                this.column45 = base.Columns[Resources.StringTable.GetString(2470)];
-                this.column46 = base.Columns[Resources.StringTable.GetString(2480)];
-                this.column47 = base.Columns[Resources.StringTable.GetString(268)];
+                this.columnixtatix_ID = base.Columns[Resources.StringTable.GetString(13708)];
+                this.columnldlp_no = base.Columns[Resources.StringTable.GetString(13726)];
+                this.columndpcode_ID = base.Columns[Resources.StringTable.GetString(13744)];
+                this.columndpcode = base.Columns[Resources.StringTable.GetString(13766)];
+                this.columndpname = base.Columns[Resources.StringTable.GetString(13782)];
+                this.columnsb_ym = base.Columns[Resources.StringTable.GetString(5414)];
+                this.columnsb_pc = base.Columns[Resources.StringTable.GetString(13798)];
+                this.columnsb_no = base.Columns[Resources.StringTable.GetString(2108)];
+                this.columnhgdjc_no = base.Columns[Resources.StringTable.GetString(2202)];
+                this.columninv_no = base.Columns[Resources.StringTable.GetString(2298)];
+                this.columnlj_date = base.Columns[Resources.StringTable.GetString(8540)];
+                this.columnbgd_no = base.Columns[Resources.StringTable.GetString(2314)];
+                this.columnusd_amt = base.Columns[Resources.StringTable.GetString(13812)];
+                this.columnhxd_no = base.Columns[Resources.StringTable.GetString(13830)];
+                this.columndlzm_no = base.Columns[Resources.StringTable.GetString(13846)];
+                this.columncmcode = base.Columns[Resources.StringTable.GetString(2330)];
+                this.columncmname = base.Columns[Resources.StringTable.GetString(2346)];
+                this.columnhgcmname = base.Columns[Resources.StringTable.GetString(13864)];
+                this.columncmunit = base.Columns[Resources.StringTable.GetString(2362)];
+                this.columnsbcmcode = base.Columns[Resources.StringTable.GetString(13884)];
+                this.columnsbcmname = base.Columns[Resources.StringTable.GetString(13904)];
+                this.columnqnt = base.Columns[Resources.StringTable.GetString(2378)];
+                this.columnts_qnt = base.Columns[Resources.StringTable.GetString(13924)];
+                this.columnts_pri = base.Columns[Resources.StringTable.GetString(13940)];
+                this.columnckjh_amt = base.Columns[Resources.StringTable.GetString(13956)];
+                this.columntsl = base.Columns[Resources.StringTable.GetString(13976)];
+                this.columnzzs_ts_amt = base.Columns[Resources.StringTable.GetString(13986)];
+                this.columnxfs_ts_amt = base.Columns[Resources.StringTable.GetString(14010)];
+                this.columnywlxcode = base.Columns[Resources.StringTable.GetString(188)];
+                this.columnywlx = base.Columns[Resources.StringTable.GetString(5554)];
+                this.columnyqshzm_no = base.Columns[Resources.StringTable.GetString(14034)];
+                this.columndzbq_flag = base.Columns[Resources.StringTable.GetString(8558)];
+                this.columnxxbq_flag = base.Columns[Resources.StringTable.GetString(8648)];
+                this.columnnote = base.Columns[Resources.StringTable.GetString(228)];
+                this.columnzh_flag = base.Columns[Resources.StringTable.GetString(5612)];
+                this.columnby_flag = base.Columns[Resources.StringTable.GetString(5630)];
+                this.columnsb_rsv = base.Columns[Resources.StringTable.GetString(2440)];
+                this.columnflag = base.Columns[Resources.StringTable.GetString(256)];
+                this.columnsb_flag = base.Columns[Resources.StringTable.GetString(2404)];
+                this.columntz_flag = base.Columns[Resources.StringTable.GetString(14056)];
+                this.columnsh_flag = base.Columns[Resources.StringTable.GetString(2422)];
+                this.columnht_no = base.Columns[Resources.StringTable.GetString(8634)];
+                this.columnitem_no = base.Columns[Resources.StringTable.GetString(2130)];
+                this.columnbhtba = base.Columns[Resources.StringTable.GetString(14074)];
+                this.columnbsy = base.Columns[Resources.StringTable.GetString(2470)];
+                this.columnAddTime = base.Columns[Resources.StringTable.GetString(2480)];
+                this.columnUpdateTime = base.Columns[Resources.StringTable.GetString(268)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

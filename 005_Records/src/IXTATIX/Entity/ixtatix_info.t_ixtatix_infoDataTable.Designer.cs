@@ -20,287 +20,287 @@ namespace IXTATIX.Entity {
         ///</summary>
         public partial class t_ixtatix_infoDataTable : global::System.Data.TypedTableBase<t_ixtatix_infoRow> {
             
-            private global::System.Data.DataColumn column01;
+            private global::System.Data.DataColumn columnixtatix_ID;
             
-            private global::System.Data.DataColumn column02;
+            private global::System.Data.DataColumn columnldlp_no;
             
-            private global::System.Data.DataColumn column03;
+            private global::System.Data.DataColumn columndpcode_ID;
             
-            private global::System.Data.DataColumn column04;
+            private global::System.Data.DataColumn columndpcode;
             
-            private global::System.Data.DataColumn column05;
+            private global::System.Data.DataColumn columndpname;
             
-            private global::System.Data.DataColumn column06;
+            private global::System.Data.DataColumn columnsb_ym;
             
-            private global::System.Data.DataColumn column07;
+            private global::System.Data.DataColumn columnsb_pc;
             
-            private global::System.Data.DataColumn column08;
+            private global::System.Data.DataColumn columnsb_no;
             
-            private global::System.Data.DataColumn column09;
+            private global::System.Data.DataColumn columnhgdjc_no;
             
-            private global::System.Data.DataColumn column10;
+            private global::System.Data.DataColumn columninv_no;
             
-            private global::System.Data.DataColumn column11;
+            private global::System.Data.DataColumn columnlj_date;
             
-            private global::System.Data.DataColumn column12;
+            private global::System.Data.DataColumn columnbgd_no;
             
-            private global::System.Data.DataColumn column13;
+            private global::System.Data.DataColumn columnusd_amt;
             
-            private global::System.Data.DataColumn column14;
+            private global::System.Data.DataColumn columnhxd_no;
             
-            private global::System.Data.DataColumn column15;
+            private global::System.Data.DataColumn columndlzm_no;
             
-            private global::System.Data.DataColumn column16;
+            private global::System.Data.DataColumn columncmcode;
             
-            private global::System.Data.DataColumn column17;
+            private global::System.Data.DataColumn columncmname;
             
-            private global::System.Data.DataColumn column18;
+            private global::System.Data.DataColumn columnhgcmname;
             
-            private global::System.Data.DataColumn column19;
+            private global::System.Data.DataColumn columncmunit;
             
-            private global::System.Data.DataColumn column20;
+            private global::System.Data.DataColumn columnsbcmcode;
             
-            private global::System.Data.DataColumn column21;
+            private global::System.Data.DataColumn columnsbcmname;
             
-            private global::System.Data.DataColumn column22;
+            private global::System.Data.DataColumn columnqnt;
             
-            private global::System.Data.DataColumn column23;
+            private global::System.Data.DataColumn columnts_qnt;
             
-            private global::System.Data.DataColumn column24;
+            private global::System.Data.DataColumn columnts_pri;
             
-            private global::System.Data.DataColumn column25;
+            private global::System.Data.DataColumn columnckjh_amt;
             
-            private global::System.Data.DataColumn column26;
+            private global::System.Data.DataColumn columntsl;
             
-            private global::System.Data.DataColumn column27;
+            private global::System.Data.DataColumn columnzzs_ts_amt;
             
-            private global::System.Data.DataColumn column28;
+            private global::System.Data.DataColumn columnxfs_ts_amt;
             
-            private global::System.Data.DataColumn column29;
+            private global::System.Data.DataColumn columnywlxcode;
             
-            private global::System.Data.DataColumn column30;
+            private global::System.Data.DataColumn columnywlx;
             
-            private global::System.Data.DataColumn column31;
+            private global::System.Data.DataColumn columnyqshzm_no;
             
-            private global::System.Data.DataColumn column32;
+            private global::System.Data.DataColumn columndzbq_flag;
             
-            private global::System.Data.DataColumn column33;
+            private global::System.Data.DataColumn columnxxbq_flag;
             
-            private global::System.Data.DataColumn column34;
+            private global::System.Data.DataColumn columnnote;
             
-            private global::System.Data.DataColumn column35;
+            private global::System.Data.DataColumn columnzh_flag;
             
-            private global::System.Data.DataColumn column36;
+            private global::System.Data.DataColumn columnby_flag;
             
-            private global::System.Data.DataColumn column37;
+            private global::System.Data.DataColumn columnsb_rsv;
             
-            private global::System.Data.DataColumn column38;
+            private global::System.Data.DataColumn columnflag;
             
-            private global::System.Data.DataColumn column39;
+            private global::System.Data.DataColumn columnsb_flag;
             
-            private global::System.Data.DataColumn column40;
+            private global::System.Data.DataColumn columntz_flag;
             
-            private global::System.Data.DataColumn column41;
+            private global::System.Data.DataColumn columnsh_flag;
             
-            private global::System.Data.DataColumn column42;
+            private global::System.Data.DataColumn columnht_no;
             
-            private global::System.Data.DataColumn column43;
+            private global::System.Data.DataColumn columnitem_no;
             
-            private global::System.Data.DataColumn column44;
+            private global::System.Data.DataColumn columnbhtba;
             
-            private global::System.Data.DataColumn column45;
+            private global::System.Data.DataColumn columnbsy;
             
-            private global::System.Data.DataColumn column46;
+            private global::System.Data.DataColumn columnAddTime;
             
-            private global::System.Data.DataColumn column47;
+            private global::System.Data.DataColumn columnUpdateTime;
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitializeColumns() {
-                this.column01 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13708), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column01);
-                this.column02 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13726), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column02);
-                this.column03 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13744), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column03);
-                this.column04 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13766), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column04);
-                this.column05 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13782), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column05);
-                this.column06 = new global::System.Data.DataColumn(Resources.StringTable.GetString(5414), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column06);
-                this.column07 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13798), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column07);
-                this.column08 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2108), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column08);
-                this.column09 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2202), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column09);
-                this.column10 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2298), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column10);
-                this.column11 = new global::System.Data.DataColumn(Resources.StringTable.GetString(8540), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column11);
-                this.column12 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2314), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column12);
-                this.column13 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13812), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column13);
-                this.column14 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13830), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column14);
-                this.column15 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13846), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column15);
-                this.column16 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2330), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column16);
-                this.column17 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2346), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column17);
-                this.column18 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13864), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column18);
-                this.column19 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2362), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column19);
-                this.column20 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13884), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column20);
-                this.column21 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13904), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column21);
-                this.column22 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2378), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column22);
-                this.column23 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13924), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column23);
-                this.column24 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13940), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column24);
-                this.column25 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13956), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column25);
-                this.column26 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13976), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column26);
-                this.column27 = new global::System.Data.DataColumn(Resources.StringTable.GetString(13986), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column27);
-                this.column28 = new global::System.Data.DataColumn(Resources.StringTable.GetString(14010), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column28);
-                this.column29 = new global::System.Data.DataColumn(Resources.StringTable.GetString(188), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column29);
-                this.column30 = new global::System.Data.DataColumn(Resources.StringTable.GetString(5554), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column30);
-                this.column31 = new global::System.Data.DataColumn(Resources.StringTable.GetString(14034), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column31);
-                this.column32 = new global::System.Data.DataColumn(Resources.StringTable.GetString(8558), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column32);
-                this.column33 = new global::System.Data.DataColumn(Resources.StringTable.GetString(8648), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column33);
-                this.column34 = new global::System.Data.DataColumn(Resources.StringTable.GetString(228), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column34);
-                this.column35 = new global::System.Data.DataColumn(Resources.StringTable.GetString(5612), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column35);
-                this.column36 = new global::System.Data.DataColumn(Resources.StringTable.GetString(5630), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column36);
-                this.column37 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2440), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column37);
-                this.column38 = new global::System.Data.DataColumn(Resources.StringTable.GetString(256), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column38);
-                this.column39 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2404), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column39);
-                this.column40 = new global::System.Data.DataColumn(Resources.StringTable.GetString(14056), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column40);
-                this.column41 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2422), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column41);
-                this.column42 = new global::System.Data.DataColumn(Resources.StringTable.GetString(8634), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column42);
-                this.column43 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2130), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column43);
-                this.column44 = new global::System.Data.DataColumn(Resources.StringTable.GetString(14074), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column44);
-                this.column45 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2470), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column45);
-                this.column46 = new global::System.Data.DataColumn(Resources.StringTable.GetString(2480), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column46);
-                this.column47 = new global::System.Data.DataColumn(Resources.StringTable.GetString(268), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column47);
+                this.columnixtatix_ID = new global::System.Data.DataColumn(Resources.StringTable.GetString(13708), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnixtatix_ID);
+                this.columnldlp_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(13726), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnldlp_no);
+                this.columndpcode_ID = new global::System.Data.DataColumn(Resources.StringTable.GetString(13744), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndpcode_ID);
+                this.columndpcode = new global::System.Data.DataColumn(Resources.StringTable.GetString(13766), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndpcode);
+                this.columndpname = new global::System.Data.DataColumn(Resources.StringTable.GetString(13782), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndpname);
+                this.columnsb_ym = new global::System.Data.DataColumn(Resources.StringTable.GetString(5414), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_ym);
+                this.columnsb_pc = new global::System.Data.DataColumn(Resources.StringTable.GetString(13798), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_pc);
+                this.columnsb_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(2108), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_no);
+                this.columnhgdjc_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(2202), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhgdjc_no);
+                this.columninv_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(2298), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columninv_no);
+                this.columnlj_date = new global::System.Data.DataColumn(Resources.StringTable.GetString(8540), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlj_date);
+                this.columnbgd_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(2314), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbgd_no);
+                this.columnusd_amt = new global::System.Data.DataColumn(Resources.StringTable.GetString(13812), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnusd_amt);
+                this.columnhxd_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(13830), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhxd_no);
+                this.columndlzm_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(13846), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndlzm_no);
+                this.columncmcode = new global::System.Data.DataColumn(Resources.StringTable.GetString(2330), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncmcode);
+                this.columncmname = new global::System.Data.DataColumn(Resources.StringTable.GetString(2346), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncmname);
+                this.columnhgcmname = new global::System.Data.DataColumn(Resources.StringTable.GetString(13864), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhgcmname);
+                this.columncmunit = new global::System.Data.DataColumn(Resources.StringTable.GetString(2362), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncmunit);
+                this.columnsbcmcode = new global::System.Data.DataColumn(Resources.StringTable.GetString(13884), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsbcmcode);
+                this.columnsbcmname = new global::System.Data.DataColumn(Resources.StringTable.GetString(13904), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsbcmname);
+                this.columnqnt = new global::System.Data.DataColumn(Resources.StringTable.GetString(2378), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnqnt);
+                this.columnts_qnt = new global::System.Data.DataColumn(Resources.StringTable.GetString(13924), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnts_qnt);
+                this.columnts_pri = new global::System.Data.DataColumn(Resources.StringTable.GetString(13940), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnts_pri);
+                this.columnckjh_amt = new global::System.Data.DataColumn(Resources.StringTable.GetString(13956), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnckjh_amt);
+                this.columntsl = new global::System.Data.DataColumn(Resources.StringTable.GetString(13976), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntsl);
+                this.columnzzs_ts_amt = new global::System.Data.DataColumn(Resources.StringTable.GetString(13986), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzzs_ts_amt);
+                this.columnxfs_ts_amt = new global::System.Data.DataColumn(Resources.StringTable.GetString(14010), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxfs_ts_amt);
+                this.columnywlxcode = new global::System.Data.DataColumn(Resources.StringTable.GetString(188), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnywlxcode);
+                this.columnywlx = new global::System.Data.DataColumn(Resources.StringTable.GetString(5554), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnywlx);
+                this.columnyqshzm_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(14034), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyqshzm_no);
+                this.columndzbq_flag = new global::System.Data.DataColumn(Resources.StringTable.GetString(8558), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndzbq_flag);
+                this.columnxxbq_flag = new global::System.Data.DataColumn(Resources.StringTable.GetString(8648), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxxbq_flag);
+                this.columnnote = new global::System.Data.DataColumn(Resources.StringTable.GetString(228), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnote);
+                this.columnzh_flag = new global::System.Data.DataColumn(Resources.StringTable.GetString(5612), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzh_flag);
+                this.columnby_flag = new global::System.Data.DataColumn(Resources.StringTable.GetString(5630), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnby_flag);
+                this.columnsb_rsv = new global::System.Data.DataColumn(Resources.StringTable.GetString(2440), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_rsv);
+                this.columnflag = new global::System.Data.DataColumn(Resources.StringTable.GetString(256), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnflag);
+                this.columnsb_flag = new global::System.Data.DataColumn(Resources.StringTable.GetString(2404), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_flag);
+                this.columntz_flag = new global::System.Data.DataColumn(Resources.StringTable.GetString(14056), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntz_flag);
+                this.columnsh_flag = new global::System.Data.DataColumn(Resources.StringTable.GetString(2422), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsh_flag);
+                this.columnht_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(8634), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnht_no);
+                this.columnitem_no = new global::System.Data.DataColumn(Resources.StringTable.GetString(2130), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnitem_no);
+                this.columnbhtba = new global::System.Data.DataColumn(Resources.StringTable.GetString(14074), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbhtba);
+                this.columnbsy = new global::System.Data.DataColumn(Resources.StringTable.GetString(2470), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbsy);
+                this.columnAddTime = new global::System.Data.DataColumn(Resources.StringTable.GetString(2480), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddTime);
+                this.columnUpdateTime = new global::System.Data.DataColumn(Resources.StringTable.GetString(268), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateTime);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint(Resources.StringTable.GetString(292), new global::System.Data.DataColumn[] {
-                                this.column01}, true));
-                this.column01.AutoIncrementSeed = -1;
-                this.column01.AutoIncrementStep = -1;
-                this.column01.AllowDBNull = false;
-                this.column01.Unique = true;
-                this.column01.Caption = Resources.StringTable.GetString(14088);
-                this.column02.Caption = Resources.StringTable.GetString(14104);
-                this.column02.MaxLength = 10;
-                this.column03.Caption = Resources.StringTable.GetString(14120);
-                this.column03.MaxLength = 50;
-                this.column04.Caption = Resources.StringTable.GetString(14134);
-                this.column04.MaxLength = 2;
-                this.column05.Caption = Resources.StringTable.GetString(14150);
-                this.column05.MaxLength = 20;
-                this.column06.Caption = Resources.StringTable.GetString(14166);
-                this.column06.MaxLength = 6;
-                this.column07.Caption = Resources.StringTable.GetString(14182);
-                this.column07.MaxLength = 2;
-                this.column08.Caption = Resources.StringTable.GetString(14198);
-                this.column08.MaxLength = 6;
-                this.column09.Caption = Resources.StringTable.GetString(14214);
-                this.column09.MaxLength = 20;
-                this.column10.Caption = Resources.StringTable.GetString(14234);
-                this.column10.MaxLength = 30;
-                this.column11.Caption = Resources.StringTable.GetString(14252);
-                this.column12.Caption = Resources.StringTable.GetString(14264);
-                this.column12.MaxLength = 21;
-                this.column13.Caption = Resources.StringTable.GetString(14282);
-                this.column14.Caption = Resources.StringTable.GetString(14308);
-                this.column14.MaxLength = 10;
-                this.column15.Caption = Resources.StringTable.GetString(14322);
-                this.column15.MaxLength = 20;
-                this.column16.Caption = Resources.StringTable.GetString(14340);
-                this.column16.MaxLength = 12;
-                this.column17.Caption = Resources.StringTable.GetString(8822);
-                this.column17.MaxLength = 20;
-                this.column18.Caption = Resources.StringTable.GetString(14356);
-                this.column19.Caption = Resources.StringTable.GetString(14374);
-                this.column19.MaxLength = 8;
-                this.column20.Caption = Resources.StringTable.GetString(14386);
-                this.column20.MaxLength = 12;
-                this.column21.Caption = Resources.StringTable.GetString(14404);
-                this.column21.MaxLength = 20;
-                this.column22.Caption = Resources.StringTable.GetString(2816);
-                this.column23.Caption = Resources.StringTable.GetString(14422);
-                this.column24.Caption = Resources.StringTable.GetString(14450);
-                this.column25.Caption = Resources.StringTable.GetString(14476);
-                this.column26.Caption = Resources.StringTable.GetString(14506);
-                this.column27.Caption = Resources.StringTable.GetString(14530);
-                this.column28.Caption = Resources.StringTable.GetString(14560);
-                this.column29.Caption = Resources.StringTable.GetString(14590);
-                this.column29.MaxLength = 30;
-                this.column30.Caption = Resources.StringTable.GetString(14606);
-                this.column30.MaxLength = 50;
-                this.column31.Caption = Resources.StringTable.GetString(14620);
-                this.column31.MaxLength = 12;
-                this.column32.Caption = Resources.StringTable.GetString(8782);
-                this.column32.MaxLength = 4;
-                this.column33.Caption = Resources.StringTable.GetString(14640);
-                this.column33.MaxLength = 4;
-                this.column34.Caption = Resources.StringTable.GetString(14664);
-                this.column34.MaxLength = 200;
-                this.column35.Caption = Resources.StringTable.GetString(6006);
-                this.column35.MaxLength = 1;
-                this.column36.Caption = Resources.StringTable.GetString(6020);
-                this.column36.MaxLength = 1;
-                this.column37.Caption = Resources.StringTable.GetString(14674);
-                this.column37.MaxLength = 1;
-                this.column38.Caption = Resources.StringTable.GetString(14692);
-                this.column38.MaxLength = 1;
-                this.column39.Caption = Resources.StringTable.GetString(2868);
-                this.column39.MaxLength = 1;
-                this.column40.Caption = Resources.StringTable.GetString(14702);
-                this.column40.MaxLength = 2;
-                this.column41.Caption = Resources.StringTable.GetString(14716);
-                this.column41.MaxLength = 1;
-                this.column42.Caption = Resources.StringTable.GetString(14736);
-                this.column42.MaxLength = 30;
-                this.column43.Caption = Resources.StringTable.GetString(14752);
-                this.column43.MaxLength = 2;
-                this.column44.Caption = Resources.StringTable.GetString(14766);
-                this.column44.MaxLength = 1;
-                this.column45.Caption = Resources.StringTable.GetString(6080);
-                this.column45.MaxLength = 75;
-                this.column46.Caption = Resources.StringTable.GetString(6092);
-                this.column46.MaxLength = 20;
-                this.column47.Caption = Resources.StringTable.GetString(2966);
-                this.column47.MaxLength = 20;
+                                this.columnixtatix_ID}, true));
+                this.columnixtatix_ID.AutoIncrementSeed = -1;
+                this.columnixtatix_ID.AutoIncrementStep = -1;
+                this.columnixtatix_ID.AllowDBNull = false;
+                this.columnixtatix_ID.Unique = true;
+                this.columnixtatix_ID.Caption = Resources.StringTable.GetString(14088);
+                this.columnldlp_no.Caption = Resources.StringTable.GetString(14104);
+                this.columnldlp_no.MaxLength = 10;
+                this.columndpcode_ID.Caption = Resources.StringTable.GetString(14120);
+                this.columndpcode_ID.MaxLength = 50;
+                this.columndpcode.Caption = Resources.StringTable.GetString(14134);
+                this.columndpcode.MaxLength = 2;
+                this.columndpname.Caption = Resources.StringTable.GetString(14150);
+                this.columndpname.MaxLength = 20;
+                this.columnsb_ym.Caption = Resources.StringTable.GetString(14166);
+                this.columnsb_ym.MaxLength = 6;
+                this.columnsb_pc.Caption = Resources.StringTable.GetString(14182);
+                this.columnsb_pc.MaxLength = 2;
+                this.columnsb_no.Caption = Resources.StringTable.GetString(14198);
+                this.columnsb_no.MaxLength = 6;
+                this.columnhgdjc_no.Caption = Resources.StringTable.GetString(14214);
+                this.columnhgdjc_no.MaxLength = 20;
+                this.columninv_no.Caption = Resources.StringTable.GetString(14234);
+                this.columninv_no.MaxLength = 30;
+                this.columnlj_date.Caption = Resources.StringTable.GetString(14252);
+                this.columnbgd_no.Caption = Resources.StringTable.GetString(14264);
+                this.columnbgd_no.MaxLength = 21;
+                this.columnusd_amt.Caption = Resources.StringTable.GetString(14282);
+                this.columnhxd_no.Caption = Resources.StringTable.GetString(14308);
+                this.columnhxd_no.MaxLength = 10;
+                this.columndlzm_no.Caption = Resources.StringTable.GetString(14322);
+                this.columndlzm_no.MaxLength = 20;
+                this.columncmcode.Caption = Resources.StringTable.GetString(14340);
+                this.columncmcode.MaxLength = 12;
+                this.columncmname.Caption = Resources.StringTable.GetString(8822);
+                this.columncmname.MaxLength = 20;
+                this.columnhgcmname.Caption = Resources.StringTable.GetString(14356);
+                this.columncmunit.Caption = Resources.StringTable.GetString(14374);
+                this.columncmunit.MaxLength = 8;
+                this.columnsbcmcode.Caption = Resources.StringTable.GetString(14386);
+                this.columnsbcmcode.MaxLength = 12;
+                this.columnsbcmname.Caption = Resources.StringTable.GetString(14404);
+                this.columnsbcmname.MaxLength = 20;
+                this.columnqnt.Caption = Resources.StringTable.GetString(2816);
+                this.columnts_qnt.Caption = Resources.StringTable.GetString(14422);
+                this.columnts_pri.Caption = Resources.StringTable.GetString(14450);
+                this.columnckjh_amt.Caption = Resources.StringTable.GetString(14476);
+                this.columntsl.Caption = Resources.StringTable.GetString(14506);
+                this.columnzzs_ts_amt.Caption = Resources.StringTable.GetString(14530);
+                this.columnxfs_ts_amt.Caption = Resources.StringTable.GetString(14560);
+                this.columnywlxcode.Caption = Resources.StringTable.GetString(14590);
+                this.columnywlxcode.MaxLength = 30;
+                this.columnywlx.Caption = Resources.StringTable.GetString(14606);
+                this.columnywlx.MaxLength = 50;
+                this.columnyqshzm_no.Caption = Resources.StringTable.GetString(14620);
+                this.columnyqshzm_no.MaxLength = 12;
+                this.columndzbq_flag.Caption = Resources.StringTable.GetString(8782);
+                this.columndzbq_flag.MaxLength = 4;
+                this.columnxxbq_flag.Caption = Resources.StringTable.GetString(14640);
+                this.columnxxbq_flag.MaxLength = 4;
+                this.columnnote.Caption = Resources.StringTable.GetString(14664);
+                this.columnnote.MaxLength = 200;
+                this.columnzh_flag.Caption = Resources.StringTable.GetString(6006);
+                this.columnzh_flag.MaxLength = 1;
+                this.columnby_flag.Caption = Resources.StringTable.GetString(6020);
+                this.columnby_flag.MaxLength = 1;
+                this.columnsb_rsv.Caption = Resources.StringTable.GetString(14674);
+                this.columnsb_rsv.MaxLength = 1;
+                this.columnflag.Caption = Resources.StringTable.GetString(14692);
+                this.columnflag.MaxLength = 1;
+                this.columnsb_flag.Caption = Resources.StringTable.GetString(2868);
+                this.columnsb_flag.MaxLength = 1;
+                this.columntz_flag.Caption = Resources.StringTable.GetString(14702);
+                this.columntz_flag.MaxLength = 2;
+                this.columnsh_flag.Caption = Resources.StringTable.GetString(14716);
+                this.columnsh_flag.MaxLength = 1;
+                this.columnht_no.Caption = Resources.StringTable.GetString(14736);
+                this.columnht_no.MaxLength = 30;
+                this.columnitem_no.Caption = Resources.StringTable.GetString(14752);
+                this.columnitem_no.MaxLength = 2;
+                this.columnbhtba.Caption = Resources.StringTable.GetString(14766);
+                this.columnbhtba.MaxLength = 1;
+                this.columnbsy.Caption = Resources.StringTable.GetString(6080);
+                this.columnbsy.MaxLength = 75;
+                this.columnAddTime.Caption = Resources.StringTable.GetString(6092);
+                this.columnAddTime.MaxLength = 20;
+                this.columnUpdateTime.Caption = Resources.StringTable.GetString(2966);
+                this.columnUpdateTime.MaxLength = 20;
             }
         }
     }

@@ -72,38 +72,38 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_jljg_infoDataTable : global::System.Data.TypedTableBase<t_jljg_infoRow> {
-            private global::System.Data.DataColumn columnid;
-            private global::System.Data.DataColumn columnis_normal;
-            private global::System.Data.DataColumn columncheck_style;
-            private global::System.Data.DataColumn columnquery_super_ultrasonic;
-            private global::System.Data.DataColumn columnstandard;
-            private global::System.Data.DataColumn columnattribute1;
-            private global::System.Data.DataColumn columnattribute2;
-            private global::System.Data.DataColumn columnattribute3;
-            private global::System.Data.DataColumn columnattribute4;
-            private global::System.Data.DataColumn columnattribute5;
-            private global::System.Data.DataColumn columnusage_scope;
-            private global::System.Data.DataColumn columnattribute6;
-            private global::System.Data.DataColumn columnattribute7;
-            private global::System.Data.DataColumn columnsample_thickness;
-            private global::System.Data.DataColumn columnsampling_methods;
-            private global::System.Data.DataColumn columnthreshold_maximum;
-            private global::System.Data.DataColumn columnquery_point_left;
-            private global::System.Data.DataColumn columnvalue1;
-            private global::System.Data.DataColumn columnvalue2;
-            private global::System.Data.DataColumn columnattribute8;
-            private global::System.Data.DataColumn columnattribute9;
-            private global::System.Data.DataColumn columnquery_point_right;
-            private global::System.Data.DataColumn columnvalue3;
-            private global::System.Data.DataColumn columnvalue4;
-            private global::System.Data.DataColumn columnvalue5;
-            private global::System.Data.DataColumn columnattribute10;
-            private global::System.Data.DataColumn columncheck_name;
-            private global::System.Data.DataColumn columnkey_id;
-            private global::System.Data.DataColumn columnvita_type;
-            private global::System.Data.DataColumn columncheck_device;
-            private global::System.Data.DataColumn columncheck_code;
-            private global::System.Data.DataColumn columnsketch;
+            private global::System.Data.DataColumn columnjljg_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columndpcode_ID;
+            private global::System.Data.DataColumn columndpcode;
+            private global::System.Data.DataColumn columndpname;
+            private global::System.Data.DataColumn columnswcode;
+            private global::System.Data.DataColumn columnswname;
+            private global::System.Data.DataColumn columnhgdjc_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columnfccmcode;
+            private global::System.Data.DataColumn columnfccmname;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columndz_amt;
+            private global::System.Data.DataColumn columndk_amt;
+            private global::System.Data.DataColumn columnydk_amt;
+            private global::System.Data.DataColumn columnnsrdj_no;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -118,7 +118,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jljg_IDColumn {
                 get {
-                    return this.columnid;
+                    return this.columnjljg_ID;
                 }
             }
 
@@ -126,7 +126,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnis_normal;
+                    return this.columnss_ym;
                 }
             }
 
@@ -134,7 +134,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columncheck_style;
+                    return this.columnsb_no;
                 }
             }
 
@@ -142,7 +142,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnquery_super_ultrasonic;
+                    return this.columnno;
                 }
             }
 
@@ -150,7 +150,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcode_IDColumn {
                 get {
-                    return this.columnstandard;
+                    return this.columndpcode_ID;
                 }
             }
 
@@ -158,7 +158,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcodeColumn {
                 get {
-                    return this.columnattribute1;
+                    return this.columndpcode;
                 }
             }
 
@@ -166,7 +166,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpnameColumn {
                 get {
-                    return this.columnattribute2;
+                    return this.columndpname;
                 }
             }
 
@@ -174,7 +174,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swcodeColumn {
                 get {
-                    return this.columnattribute3;
+                    return this.columnswcode;
                 }
             }
 
@@ -182,7 +182,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swnameColumn {
                 get {
-                    return this.columnattribute4;
+                    return this.columnswname;
                 }
             }
 
@@ -190,7 +190,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgdjc_noColumn {
                 get {
-                    return this.columnattribute5;
+                    return this.columnhgdjc_no;
                 }
             }
 
@@ -198,7 +198,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnusage_scope;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -206,7 +206,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.columnattribute6;
+                    return this.columnitem_no;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnattribute7;
+                    return this.columncmcode;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnsample_thickness;
+                    return this.columncmname;
                 }
             }
 
@@ -230,7 +230,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.columnsampling_methods;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -238,7 +238,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnthreshold_maximum;
+                    return this.columncmunit;
                 }
             }
 
@@ -246,7 +246,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnquery_point_left;
+                    return this.columnqnt;
                 }
             }
 
@@ -254,7 +254,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.columnvalue1;
+                    return this.columnamt;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.columnvalue2;
+                    return this.columnse;
                 }
             }
 
@@ -270,7 +270,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fccmcodeColumn {
                 get {
-                    return this.columnattribute8;
+                    return this.columnfccmcode;
                 }
             }
 
@@ -278,7 +278,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fccmnameColumn {
                 get {
-                    return this.columnattribute9;
+                    return this.columnfccmname;
                 }
             }
 
@@ -286,7 +286,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.columnquery_point_right;
+                    return this.columntsl;
                 }
             }
 
@@ -294,7 +294,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dz_amtColumn {
                 get {
-                    return this.columnvalue3;
+                    return this.columndz_amt;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dk_amtColumn {
                 get {
-                    return this.columnvalue4;
+                    return this.columndk_amt;
                 }
             }
 
@@ -310,7 +310,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydk_amtColumn {
                 get {
-                    return this.columnvalue5;
+                    return this.columnydk_amt;
                 }
             }
 
@@ -318,7 +318,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrdj_noColumn {
                 get {
-                    return this.columnattribute10;
+                    return this.columnnsrdj_no;
                 }
             }
 
@@ -326,7 +326,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columncheck_name;
+                    return this.columnnote;
                 }
             }
 
@@ -334,7 +334,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnkey_id;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -342,7 +342,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnvita_type;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -350,7 +350,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columncheck_device;
+                    return this.columnflag;
                 }
             }
 
@@ -358,7 +358,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columncheck_code;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -366,7 +366,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnsketch;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -410,38 +410,38 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnid = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104780)];
-                this.columnis_normal = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4030)];
-                this.columncheck_style = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4044)];
-                this.columnquery_super_ultrasonic = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4058)];
-                this.columnstandard = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(17690)];
-                this.columnattribute1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(17712)];
-                this.columnattribute2 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(17728)];
-                this.columnattribute3 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(86372)];
-                this.columnattribute4 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(99342)];
-                this.columnattribute5 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(72560)];
-                this.columnusage_scope = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4150)];
-                this.columnattribute6 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(9304)];
-                this.columnattribute7 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(188)];
-                this.columnsample_thickness = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(222)];
-                this.columnsampling_methods = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4216)];
-                this.columnthreshold_maximum = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(238)];
-                this.columnquery_point_left = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4254)];
-                this.columnvalue1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(17798)];
-                this.columnvalue2 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(13382)];
-                this.columnattribute8 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104798)];
-                this.columnattribute9 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104818)];
-                this.columnquery_point_right = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4280)];
-                this.columnvalue3 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104838)];
-                this.columnvalue4 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104854)];
-                this.columnvalue5 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104870)];
-                this.columnattribute10 = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(9240)];
-                this.columncheck_name = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4550)];
-                this.columnkey_id = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4578)];
-                this.columnvita_type = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4596)];
-                this.columncheck_device = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(466)];
-                this.columncheck_code = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4614)];
-                this.columnsketch = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(478)];
+                this.columnjljg_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104780)];
+                this.columnss_ym = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4030)];
+                this.columnsb_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4044)];
+                this.columnno = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4058)];
+                this.columndpcode_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(17690)];
+                this.columndpcode = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(17712)];
+                this.columndpname = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(17728)];
+                this.columnswcode = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(86372)];
+                this.columnswname = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(99342)];
+                this.columnhgdjc_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(72560)];
+                this.columnbgd_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4150)];
+                this.columnitem_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(9304)];
+                this.columncmcode = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(188)];
+                this.columncmname = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(222)];
+                this.columnzyfp_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4216)];
+                this.columncmunit = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(238)];
+                this.columnqnt = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4254)];
+                this.columnamt = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(17798)];
+                this.columnse = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(13382)];
+                this.columnfccmcode = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104798)];
+                this.columnfccmname = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104818)];
+                this.columntsl = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4280)];
+                this.columndz_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104838)];
+                this.columndk_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104854)];
+                this.columnydk_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(104870)];
+                this.columnnsrdj_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(9240)];
+                this.columnnote = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4550)];
+                this.columnsb_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4578)];
+                this.columnsh_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4596)];
+                this.columnflag = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(466)];
+                this.columnsb_rsv = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(4614)];
+                this.columnUpdateTime = base.Columns[global::vuqGNWKcFDn4uk1HR0.dexw5VHZDvAJ2tIANV.DecryptResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,42 +72,42 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_lljg_fkDataTable : global::System.Data.TypedTableBase<t_lljg_fkRow> {
-            private global::System.Data.DataColumn column01;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
+            private global::System.Data.DataColumn columnlljg_fk_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columnswcode;
+            private global::System.Data.DataColumn columnswname;
+            private global::System.Data.DataColumn columnnsrdj_no;
+            private global::System.Data.DataColumn columnscdw;
+            private global::System.Data.DataColumn columnhgdjc_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnjk_amt;
+            private global::System.Data.DataColumn columnjk_qnt;
+            private global::System.Data.DataColumn columnjk_pri;
+            private global::System.Data.DataColumn columnjgfs;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnfccmcode;
+            private global::System.Data.DataColumn columnfccmname;
+            private global::System.Data.DataColumn columnfccmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnpri;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsjname;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnycj_no;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columndzsbh;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -122,7 +122,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lljg_fk_IDColumn {
                 get {
-                    return this.column01;
+                    return this.columnlljg_fk_ID;
                 }
             }
 
@@ -130,7 +130,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column02;
+                    return this.columnss_ym;
                 }
             }
 
@@ -138,7 +138,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column03;
+                    return this.columnsb_no;
                 }
             }
 
@@ -146,7 +146,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column04;
+                    return this.columnno;
                 }
             }
 
@@ -154,7 +154,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.column05;
+                    return this.columnitem_no;
                 }
             }
 
@@ -162,7 +162,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swcodeColumn {
                 get {
-                    return this.column06;
+                    return this.columnswcode;
                 }
             }
 
@@ -170,7 +170,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swnameColumn {
                 get {
-                    return this.column07;
+                    return this.columnswname;
                 }
             }
 
@@ -178,7 +178,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrdj_noColumn {
                 get {
-                    return this.column08;
+                    return this.columnnsrdj_no;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn scdwColumn {
                 get {
-                    return this.column09;
+                    return this.columnscdw;
                 }
             }
 
@@ -194,7 +194,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgdjc_noColumn {
                 get {
-                    return this.column10;
+                    return this.columnhgdjc_no;
                 }
             }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column11;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column12;
+                    return this.columncmcode;
                 }
             }
 
@@ -218,7 +218,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column13;
+                    return this.columncmname;
                 }
             }
 
@@ -226,7 +226,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.column14;
+                    return this.columncmunit;
                 }
             }
 
@@ -234,7 +234,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jk_amtColumn {
                 get {
-                    return this.column15;
+                    return this.columnjk_amt;
                 }
             }
 
@@ -242,7 +242,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jk_qntColumn {
                 get {
-                    return this.column16;
+                    return this.columnjk_qnt;
                 }
             }
 
@@ -250,7 +250,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jk_priColumn {
                 get {
-                    return this.column17;
+                    return this.columnjk_pri;
                 }
             }
 
@@ -258,7 +258,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jgfsColumn {
                 get {
-                    return this.column18;
+                    return this.columnjgfs;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.column19;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -274,7 +274,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fccmcodeColumn {
                 get {
-                    return this.column20;
+                    return this.columnfccmcode;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fccmnameColumn {
                 get {
-                    return this.column21;
+                    return this.columnfccmname;
                 }
             }
 
@@ -290,7 +290,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fccmunitColumn {
                 get {
-                    return this.column22;
+                    return this.columnfccmunit;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.column23;
+                    return this.columnqnt;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn priColumn {
                 get {
-                    return this.column24;
+                    return this.columnpri;
                 }
             }
 
@@ -314,7 +314,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.column25;
+                    return this.columnamt;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sjnameColumn {
                 get {
-                    return this.column26;
+                    return this.columnsjname;
                 }
             }
 
@@ -330,7 +330,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column27;
+                    return this.columnnote;
                 }
             }
 
@@ -338,7 +338,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycj_noColumn {
                 get {
-                    return this.column28;
+                    return this.columnycj_no;
                 }
             }
 
@@ -346,7 +346,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column29;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -354,7 +354,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column30;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -362,7 +362,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column31;
+                    return this.columnflag;
                 }
             }
 
@@ -370,7 +370,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column32;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -378,7 +378,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzsbhColumn {
                 get {
-                    return this.column33;
+                    return this.columndzsbh;
                 }
             }
 
@@ -386,7 +386,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column34;
+                    return this.columnbsy;
                 }
             }
 
@@ -394,7 +394,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column35;
+                    return this.columnAddTime;
                 }
             }
 
@@ -402,7 +402,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column36;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -446,42 +446,42 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column01 = base.Columns[GetString(302990)];
-                this.column02 = base.Columns[GetString(4030)];
-                this.column03 = base.Columns[GetString(4044)];
-                this.column04 = base.Columns[GetString(4058)];
-                this.column05 = base.Columns[GetString(9304)];
-                this.column06 = base.Columns[GetString(86856)];
-                this.column07 = base.Columns[GetString(100058)];
-                this.column08 = base.Columns[GetString(9240)];
-                this.column09 = base.Columns[GetString(110224)];
-                this.column10 = base.Columns[GetString(73044)];
-                this.column11 = base.Columns[GetString(4150)];
-                this.column12 = base.Columns[GetString(188)];
-                this.column13 = base.Columns[GetString(222)];
-                this.column14 = base.Columns[GetString(238)];
-                this.column15 = base.Columns[GetString(303014)];
-                this.column16 = base.Columns[GetString(303030)];
-                this.column17 = base.Columns[GetString(303046)];
-                this.column18 = base.Columns[GetString(303062)];
-                this.column19 = base.Columns[GetString(4216)];
-                this.column20 = base.Columns[GetString(105548)];
-                this.column21 = base.Columns[GetString(105568)];
-                this.column22 = base.Columns[GetString(303074)];
-                this.column23 = base.Columns[GetString(4254)];
-                this.column24 = base.Columns[GetString(47616)];
-                this.column25 = base.Columns[GetString(17906)];
-                this.column26 = base.Columns[GetString(86872)];
-                this.column27 = base.Columns[GetString(4550)];
-                this.column28 = base.Columns[GetString(4562)];
-                this.column29 = base.Columns[GetString(4578)];
-                this.column30 = base.Columns[GetString(4596)];
-                this.column31 = base.Columns[GetString(466)];
-                this.column32 = base.Columns[GetString(4614)];
-                this.column33 = base.Columns[GetString(4506)];
-                this.column34 = base.Columns[GetString(4630)];
-                this.column35 = base.Columns[GetString(4640)];
-                this.column36 = base.Columns[GetString(478)];
+                this.columnlljg_fk_ID = base.Columns[GetString(302990)];
+                this.columnss_ym = base.Columns[GetString(4030)];
+                this.columnsb_no = base.Columns[GetString(4044)];
+                this.columnno = base.Columns[GetString(4058)];
+                this.columnitem_no = base.Columns[GetString(9304)];
+                this.columnswcode = base.Columns[GetString(86856)];
+                this.columnswname = base.Columns[GetString(100058)];
+                this.columnnsrdj_no = base.Columns[GetString(9240)];
+                this.columnscdw = base.Columns[GetString(110224)];
+                this.columnhgdjc_no = base.Columns[GetString(73044)];
+                this.columnbgd_no = base.Columns[GetString(4150)];
+                this.columncmcode = base.Columns[GetString(188)];
+                this.columncmname = base.Columns[GetString(222)];
+                this.columncmunit = base.Columns[GetString(238)];
+                this.columnjk_amt = base.Columns[GetString(303014)];
+                this.columnjk_qnt = base.Columns[GetString(303030)];
+                this.columnjk_pri = base.Columns[GetString(303046)];
+                this.columnjgfs = base.Columns[GetString(303062)];
+                this.columnzyfp_no = base.Columns[GetString(4216)];
+                this.columnfccmcode = base.Columns[GetString(105548)];
+                this.columnfccmname = base.Columns[GetString(105568)];
+                this.columnfccmunit = base.Columns[GetString(303074)];
+                this.columnqnt = base.Columns[GetString(4254)];
+                this.columnpri = base.Columns[GetString(47616)];
+                this.columnamt = base.Columns[GetString(17906)];
+                this.columnsjname = base.Columns[GetString(86872)];
+                this.columnnote = base.Columns[GetString(4550)];
+                this.columnycj_no = base.Columns[GetString(4562)];
+                this.columnsb_flag = base.Columns[GetString(4578)];
+                this.columnsh_flag = base.Columns[GetString(4596)];
+                this.columnflag = base.Columns[GetString(466)];
+                this.columnsb_rsv = base.Columns[GetString(4614)];
+                this.columndzsbh = base.Columns[GetString(4506)];
+                this.columnbsy = base.Columns[GetString(4630)];
+                this.columnAddTime = base.Columns[GetString(4640)];
+                this.columnUpdateTime = base.Columns[GetString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,36 +72,36 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_lljghx_fkDataTable : global::System.Data.TypedTableBase<t_lljghx_fkRow> {
-            private global::System.Data.DataColumn columnid;
-            private global::System.Data.DataColumn columnlljgbm;
-            private global::System.Data.DataColumn columninfo_head_id;
-            private global::System.Data.DataColumn columnsjtb;
-            private global::System.Data.DataColumn columnydlbm;
-            private global::System.Data.DataColumn columnsjshzt;
-            private global::System.Data.DataColumn columnsjshsj;
-            private global::System.Data.DataColumn columnsjshr;
-            private global::System.Data.DataColumn columnsjchzt;
-            private global::System.Data.DataColumn columnsjchsj;
-            private global::System.Data.DataColumn columnsjchr;
-            private global::System.Data.DataColumn columnfksy;
-            private global::System.Data.DataColumn columnsffs;
-            private global::System.Data.DataColumn columnsfr;
-            private global::System.Data.DataColumn columnhsr;
-            private global::System.Data.DataColumn columnxlrq;
-            private global::System.Data.DataColumn columnsjsc;
-            private global::System.Data.DataColumn column_dirty;
-            private global::System.Data.DataColumn columnecbz;
-            private global::System.Data.DataColumn columnlydm;
-            private global::System.Data.DataColumn columnzqbz;
-            private global::System.Data.DataColumn columnshgrbz;
-            private global::System.Data.DataColumn columndyhbz;
-            private global::System.Data.DataColumn column_v;
-            private global::System.Data.DataColumn column_id1;
-            private global::System.Data.DataColumn column_v1;
-            private global::System.Data.DataColumn columndbjlbm;
-            private global::System.Data.DataColumn columndbsj;
-            private global::System.Data.DataColumn columndbyj;
-            private global::System.Data.DataColumn columnextra;
+            private global::System.Data.DataColumn columnlljghx_fk_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columnnsrdj_no;
+            private global::System.Data.DataColumn columnjgqymc;
+            private global::System.Data.DataColumn columnlljg_no;
+            private global::System.Data.DataColumn columnhgdjc_no;
+            private global::System.Data.DataColumn columnjgffph;
+            private global::System.Data.DataColumn columnjldw;
+            private global::System.Data.DataColumn columnjldwykjzmmc;
+            private global::System.Data.DataColumn columnsl;
+            private global::System.Data.DataColumn columnjgfje;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnycj_no;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columndzsbh;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -116,7 +116,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lljghx_fk_IDColumn {
                 get {
-                    return this.columnid;
+                    return this.columnlljghx_fk_ID;
                 }
             }
 
@@ -124,7 +124,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnlljgbm;
+                    return this.columnss_ym;
                 }
             }
 
@@ -132,7 +132,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columninfo_head_id;
+                    return this.columnsb_no;
                 }
             }
 
@@ -140,7 +140,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnsjtb;
+                    return this.columnno;
                 }
             }
 
@@ -148,7 +148,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.columnydlbm;
+                    return this.columnitem_no;
                 }
             }
 
@@ -156,7 +156,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrdj_noColumn {
                 get {
-                    return this.columnsjshzt;
+                    return this.columnnsrdj_no;
                 }
             }
 
@@ -164,7 +164,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jgqymcColumn {
                 get {
-                    return this.columnsjshsj;
+                    return this.columnjgqymc;
                 }
             }
 
@@ -172,7 +172,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lljg_noColumn {
                 get {
-                    return this.columnsjshr;
+                    return this.columnlljg_no;
                 }
             }
 
@@ -180,7 +180,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgdjc_noColumn {
                 get {
-                    return this.columnsjchzt;
+                    return this.columnhgdjc_no;
                 }
             }
 
@@ -188,7 +188,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jgffphColumn {
                 get {
-                    return this.columnsjchsj;
+                    return this.columnjgffph;
                 }
             }
 
@@ -196,7 +196,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jldwColumn {
                 get {
-                    return this.columnsjchr;
+                    return this.columnjldw;
                 }
             }
 
@@ -204,7 +204,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jldwykjzmmcColumn {
                 get {
-                    return this.columnfksy;
+                    return this.columnjldwykjzmmc;
                 }
             }
 
@@ -212,7 +212,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slColumn {
                 get {
-                    return this.columnsffs;
+                    return this.columnsl;
                 }
             }
 
@@ -220,7 +220,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jgfjeColumn {
                 get {
-                    return this.columnsfr;
+                    return this.columnjgfje;
                 }
             }
 
@@ -228,7 +228,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnhsr;
+                    return this.columninv_no;
                 }
             }
 
@@ -236,7 +236,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnxlrq;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -244,7 +244,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnsjsc;
+                    return this.columncmcode;
                 }
             }
 
@@ -252,7 +252,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column_dirty;
+                    return this.columncmname;
                 }
             }
 
@@ -260,7 +260,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnecbz;
+                    return this.columncmunit;
                 }
             }
 
@@ -268,7 +268,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnlydm;
+                    return this.columnqnt;
                 }
             }
 
@@ -276,7 +276,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnzqbz;
+                    return this.columnnote;
                 }
             }
 
@@ -284,7 +284,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycj_noColumn {
                 get {
-                    return this.columnshgrbz;
+                    return this.columnycj_no;
                 }
             }
 
@@ -292,7 +292,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columndyhbz;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -300,7 +300,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column_v;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -308,7 +308,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column_id1;
+                    return this.columnflag;
                 }
             }
 
@@ -316,7 +316,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column_v1;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -324,7 +324,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzsbhColumn {
                 get {
-                    return this.columndbjlbm;
+                    return this.columndzsbh;
                 }
             }
 
@@ -332,7 +332,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columndbsj;
+                    return this.columnbsy;
                 }
             }
 
@@ -340,7 +340,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columndbyj;
+                    return this.columnAddTime;
                 }
             }
 
@@ -348,7 +348,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnextra;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -392,36 +392,36 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnid = base.Columns[((string)(GetResourceObject(93770)))];
-                this.columnlljgbm = base.Columns[((string)(GetResourceObject(4030)))];
-                this.columninfo_head_id = base.Columns[((string)(GetResourceObject(4044)))];
-                this.columnsjtb = base.Columns[((string)(GetResourceObject(4058)))];
-                this.columnydlbm = base.Columns[((string)(GetResourceObject(9304)))];
-                this.columnsjshzt = base.Columns[((string)(GetResourceObject(9240)))];
-                this.columnsjshsj = base.Columns[((string)(GetResourceObject(93798)))];
-                this.columnsjshr = base.Columns[((string)(GetResourceObject(93814)))];
-                this.columnsjchzt = base.Columns[((string)(GetResourceObject(73044)))];
-                this.columnsjchsj = base.Columns[((string)(GetResourceObject(93832)))];
-                this.columnsjchr = base.Columns[((string)(GetResourceObject(93848)))];
-                this.columnfksy = base.Columns[((string)(GetResourceObject(93860)))];
-                this.columnsffs = base.Columns[((string)(GetResourceObject(13392)))];
-                this.columnsfr = base.Columns[((string)(GetResourceObject(93886)))];
-                this.columnhsr = base.Columns[((string)(GetResourceObject(4200)))];
-                this.columnxlrq = base.Columns[((string)(GetResourceObject(4150)))];
-                this.columnsjsc = base.Columns[((string)(GetResourceObject(188)))];
-                this.column_dirty = base.Columns[((string)(GetResourceObject(222)))];
-                this.columnecbz = base.Columns[((string)(GetResourceObject(238)))];
-                this.columnlydm = base.Columns[((string)(GetResourceObject(4254)))];
-                this.columnzqbz = base.Columns[((string)(GetResourceObject(4550)))];
-                this.columnshgrbz = base.Columns[((string)(GetResourceObject(4562)))];
-                this.columndyhbz = base.Columns[((string)(GetResourceObject(4578)))];
-                this.column_v = base.Columns[((string)(GetResourceObject(4596)))];
-                this.column_id1 = base.Columns[((string)(GetResourceObject(466)))];
-                this.column_v1 = base.Columns[((string)(GetResourceObject(4614)))];
-                this.columndbjlbm = base.Columns[((string)(GetResourceObject(4506)))];
-                this.columndbsj = base.Columns[((string)(GetResourceObject(4630)))];
-                this.columndbyj = base.Columns[((string)(GetResourceObject(4640)))];
-                this.columnextra = base.Columns[((string)(GetResourceObject(478)))];
+                this.columnlljghx_fk_ID = base.Columns[((string)(GetResourceObject(93770)))];
+                this.columnss_ym = base.Columns[((string)(GetResourceObject(4030)))];
+                this.columnsb_no = base.Columns[((string)(GetResourceObject(4044)))];
+                this.columnno = base.Columns[((string)(GetResourceObject(4058)))];
+                this.columnitem_no = base.Columns[((string)(GetResourceObject(9304)))];
+                this.columnnsrdj_no = base.Columns[((string)(GetResourceObject(9240)))];
+                this.columnjgqymc = base.Columns[((string)(GetResourceObject(93798)))];
+                this.columnlljg_no = base.Columns[((string)(GetResourceObject(93814)))];
+                this.columnhgdjc_no = base.Columns[((string)(GetResourceObject(73044)))];
+                this.columnjgffph = base.Columns[((string)(GetResourceObject(93832)))];
+                this.columnjldw = base.Columns[((string)(GetResourceObject(93848)))];
+                this.columnjldwykjzmmc = base.Columns[((string)(GetResourceObject(93860)))];
+                this.columnsl = base.Columns[((string)(GetResourceObject(13392)))];
+                this.columnjgfje = base.Columns[((string)(GetResourceObject(93886)))];
+                this.columninv_no = base.Columns[((string)(GetResourceObject(4200)))];
+                this.columnbgd_no = base.Columns[((string)(GetResourceObject(4150)))];
+                this.columncmcode = base.Columns[((string)(GetResourceObject(188)))];
+                this.columncmname = base.Columns[((string)(GetResourceObject(222)))];
+                this.columncmunit = base.Columns[((string)(GetResourceObject(238)))];
+                this.columnqnt = base.Columns[((string)(GetResourceObject(4254)))];
+                this.columnnote = base.Columns[((string)(GetResourceObject(4550)))];
+                this.columnycj_no = base.Columns[((string)(GetResourceObject(4562)))];
+                this.columnsb_flag = base.Columns[((string)(GetResourceObject(4578)))];
+                this.columnsh_flag = base.Columns[((string)(GetResourceObject(4596)))];
+                this.columnflag = base.Columns[((string)(GetResourceObject(466)))];
+                this.columnsb_rsv = base.Columns[((string)(GetResourceObject(4614)))];
+                this.columndzsbh = base.Columns[((string)(GetResourceObject(4506)))];
+                this.columnbsy = base.Columns[((string)(GetResourceObject(4630)))];
+                this.columnAddTime = base.Columns[((string)(GetResourceObject(4640)))];
+                this.columnUpdateTime = base.Columns[((string)(GetResourceObject(478)))];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

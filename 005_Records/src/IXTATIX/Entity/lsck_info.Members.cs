@@ -73,36 +73,36 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_lsck_infoDataTable : global::System.Data.TypedTableBase<t_lsck_infoRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
+            private global::System.Data.DataColumn columnlsck_ID;
+            private global::System.Data.DataColumn columnldlp_no;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columnjwdw_name;
+            private global::System.Data.DataColumn columngbcode_ID;
+            private global::System.Data.DataColumn columngbcode;
+            private global::System.Data.DataColumn columngbname;
+            private global::System.Data.DataColumn columnusd_total;
+            private global::System.Data.DataColumn columnrmb_total;
+            private global::System.Data.DataColumn columnskpz_num;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnckjh_amt;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columndzbq_flag;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columntz_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -117,7 +117,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lsck_IDColumn {
                 get {
-                    return this.column1;
+                    return this.columnlsck_ID;
                 }
             }
 
@@ -125,7 +125,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.column2;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -133,7 +133,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column3;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -141,7 +141,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.column4;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -149,7 +149,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column5;
+                    return this.columnsb_no;
                 }
             }
 
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column6;
+                    return this.columncmcode;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column7;
+                    return this.columncmname;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.column8;
+                    return this.columnht_no;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jwdw_nameColumn {
                 get {
-                    return this.column9;
+                    return this.columnjwdw_name;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gbcode_IDColumn {
                 get {
-                    return this.column10;
+                    return this.columngbcode_ID;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gbcodeColumn {
                 get {
-                    return this.column11;
+                    return this.columngbcode;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gbnameColumn {
                 get {
-                    return this.column12;
+                    return this.columngbname;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_totalColumn {
                 get {
-                    return this.column13;
+                    return this.columnusd_total;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_totalColumn {
                 get {
-                    return this.column14;
+                    return this.columnrmb_total;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skpz_numColumn {
                 get {
-                    return this.column15;
+                    return this.columnskpz_num;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.column16;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.column17;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckjh_amtColumn {
                 get {
-                    return this.column18;
+                    return this.columnckjh_amt;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.column19;
+                    return this.columntsl;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.column20;
+                    return this.columnts_amt;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzbq_flagColumn {
                 get {
-                    return this.column21;
+                    return this.columndzbq_flag;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column22;
+                    return this.columnnote;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column23;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column24;
+                    return this.columnflag;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column25;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.column26;
+                    return this.columntz_flag;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column27;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.column28;
+                    return this.columnsh_time;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column29;
+                    return this.columnbsy;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column30;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -393,36 +393,36 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101888)];
-                this.column2 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(16302)];
-                this.column3 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(188)];
-                this.column4 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(18824)];
-                this.column5 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(202)];
-                this.column6 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(338)];
-                this.column7 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(354)];
-                this.column8 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(13474)];
-                this.column9 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101906)];
-                this.column10 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101928)];
-                this.column11 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101950)];
-                this.column12 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101966)];
-                this.column13 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101982)];
-                this.column14 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(102004)];
-                this.column15 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(102026)];
-                this.column16 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(446)];
-                this.column17 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(428)];
-                this.column18 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(18910)];
-                this.column19 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(476)];
-                this.column20 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(500)];
-                this.column21 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(584)];
-                this.column22 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(660)];
-                this.column23 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(712)];
-                this.column24 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(728)];
-                this.column25 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10256)];
-                this.column26 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(19068)];
-                this.column27 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10274)];
-                this.column28 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35578)];
-                this.column29 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(17246)];
-                this.column30 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(806)];
+                this.columnlsck_ID = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101888)];
+                this.columnldlp_no = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(16302)];
+                this.columnsb_ym = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(188)];
+                this.columnsb_pc = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(18824)];
+                this.columnsb_no = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(202)];
+                this.columncmcode = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(338)];
+                this.columncmname = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(354)];
+                this.columnht_no = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(13474)];
+                this.columnjwdw_name = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101906)];
+                this.columngbcode_ID = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101928)];
+                this.columngbcode = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101950)];
+                this.columngbname = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101966)];
+                this.columnusd_total = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(101982)];
+                this.columnrmb_total = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(102004)];
+                this.columnskpz_num = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(102026)];
+                this.columnrmb_amt = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(446)];
+                this.columnusd_amt = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(428)];
+                this.columnckjh_amt = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(18910)];
+                this.columntsl = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(476)];
+                this.columnts_amt = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(500)];
+                this.columndzbq_flag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(584)];
+                this.columnnote = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(660)];
+                this.columnsb_rsv = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(712)];
+                this.columnflag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(728)];
+                this.columnsb_flag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10256)];
+                this.columntz_flag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(19068)];
+                this.columnsh_flag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10274)];
+                this.columnsh_time = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35578)];
+                this.columnbsy = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(17246)];
+                this.columnUpdateTime = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(806)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

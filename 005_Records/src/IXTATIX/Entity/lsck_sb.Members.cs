@@ -72,40 +72,40 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_lsck_sbDataTable : global::System.Data.TypedTableBase<t_lsck_sbRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnText4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnText7;
-            private global::System.Data.DataColumn columnText8;
-            private global::System.Data.DataColumn columnText9;
-            private global::System.Data.DataColumn columnText10;
-            private global::System.Data.DataColumn columnText11;
-            private global::System.Data.DataColumn columnAmount1;
-            private global::System.Data.DataColumn columnAmount2;
-            private global::System.Data.DataColumn columnAmount3;
-            private global::System.Data.DataColumn columnAmount4;
-            private global::System.Data.DataColumn columnAmount5;
-            private global::System.Data.DataColumn columnAmount6;
-            private global::System.Data.DataColumn columnAmount7;
-            private global::System.Data.DataColumn columnAmount8;
-            private global::System.Data.DataColumn columnText12;
-            private global::System.Data.DataColumn columnText13;
-            private global::System.Data.DataColumn columnText14;
-            private global::System.Data.DataColumn columnText15;
-            private global::System.Data.DataColumn columnText16;
-            private global::System.Data.DataColumn columnText17;
-            private global::System.Data.DataColumn columnText18;
-            private global::System.Data.DataColumn columnText19;
-            private global::System.Data.DataColumn columnText20;
-            private global::System.Data.DataColumn columnText21;
-            private global::System.Data.DataColumn columnText22;
-            private global::System.Data.DataColumn columnDate;
-            private global::System.Data.DataColumn columnText23;
-            private global::System.Data.DataColumn columnText24;
+            private global::System.Data.DataColumn columnlsck_ID;
+            private global::System.Data.DataColumn columnldlp_no;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnht_no;
+            private global::System.Data.DataColumn columnjwdw_name;
+            private global::System.Data.DataColumn columngbcode_ID;
+            private global::System.Data.DataColumn columngbcode;
+            private global::System.Data.DataColumn columngbname;
+            private global::System.Data.DataColumn columnusd_total;
+            private global::System.Data.DataColumn columnrmb_total;
+            private global::System.Data.DataColumn columnskpz_num;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnckjh_amt;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columndzbq_flag;
+            private global::System.Data.DataColumn columnywlxcode;
+            private global::System.Data.DataColumn columnywlx;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnzh_flag;
+            private global::System.Data.DataColumn columnby_flag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columntz_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -120,7 +120,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lsck_IDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columnlsck_ID;
                 }
             }
 
@@ -128,7 +128,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.columnText1;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -136,7 +136,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -144,7 +144,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -152,7 +152,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnText4;
+                    return this.columnsb_no;
                 }
             }
 
@@ -160,7 +160,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnText5;
+                    return this.columncmcode;
                 }
             }
 
@@ -168,7 +168,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnText6;
+                    return this.columncmname;
                 }
             }
 
@@ -176,7 +176,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ht_noColumn {
                 get {
-                    return this.columnText7;
+                    return this.columnht_no;
                 }
             }
 
@@ -184,7 +184,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jwdw_nameColumn {
                 get {
-                    return this.columnText8;
+                    return this.columnjwdw_name;
                 }
             }
 
@@ -192,7 +192,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gbcode_IDColumn {
                 get {
-                    return this.columnText9;
+                    return this.columngbcode_ID;
                 }
             }
 
@@ -200,7 +200,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gbcodeColumn {
                 get {
-                    return this.columnText10;
+                    return this.columngbcode;
                 }
             }
 
@@ -208,7 +208,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gbnameColumn {
                 get {
-                    return this.columnText11;
+                    return this.columngbname;
                 }
             }
 
@@ -216,7 +216,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_totalColumn {
                 get {
-                    return this.columnAmount1;
+                    return this.columnusd_total;
                 }
             }
 
@@ -224,7 +224,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_totalColumn {
                 get {
-                    return this.columnAmount2;
+                    return this.columnrmb_total;
                 }
             }
 
@@ -232,7 +232,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn skpz_numColumn {
                 get {
-                    return this.columnAmount3;
+                    return this.columnskpz_num;
                 }
             }
 
@@ -240,7 +240,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.columnAmount4;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -248,7 +248,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.columnAmount5;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -256,7 +256,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckjh_amtColumn {
                 get {
-                    return this.columnAmount6;
+                    return this.columnckjh_amt;
                 }
             }
 
@@ -264,7 +264,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.columnAmount7;
+                    return this.columntsl;
                 }
             }
 
@@ -272,7 +272,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.columnAmount8;
+                    return this.columnts_amt;
                 }
             }
 
@@ -280,7 +280,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzbq_flagColumn {
                 get {
-                    return this.columnText12;
+                    return this.columndzbq_flag;
                 }
             }
 
@@ -288,7 +288,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxcodeColumn {
                 get {
-                    return this.columnText13;
+                    return this.columnywlxcode;
                 }
             }
 
@@ -296,7 +296,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxColumn {
                 get {
-                    return this.columnText14;
+                    return this.columnywlx;
                 }
             }
 
@@ -304,7 +304,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText15;
+                    return this.columnnote;
                 }
             }
 
@@ -312,7 +312,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.columnText16;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -320,7 +320,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.columnText17;
+                    return this.columnby_flag;
                 }
             }
 
@@ -328,7 +328,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columnText18;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -336,7 +336,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnText19;
+                    return this.columnflag;
                 }
             }
 
@@ -344,7 +344,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnText20;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -352,7 +352,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.columnText21;
+                    return this.columntz_flag;
                 }
             }
 
@@ -360,7 +360,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnText22;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -368,7 +368,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.columnDate;
+                    return this.columnsh_time;
                 }
             }
 
@@ -376,7 +376,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText23;
+                    return this.columnbsy;
                 }
             }
 
@@ -384,7 +384,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText24;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -428,40 +428,40 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[GetResourceString(44454)];
-                this.columnText1 = base.Columns[GetResourceString(17772)];
-                this.columnText2 = base.Columns[GetResourceString(16074)];
-                this.columnText3 = base.Columns[GetResourceString(16088)];
-                this.columnText4 = base.Columns[GetResourceString(4044)];
-                this.columnText5 = base.Columns[GetResourceString(188)];
-                this.columnText6 = base.Columns[GetResourceString(222)];
-                this.columnText7 = base.Columns[GetResourceString(9514)];
-                this.columnText8 = base.Columns[GetResourceString(44472)];
-                this.columnText9 = base.Columns[GetResourceString(44494)];
-                this.columnText10 = base.Columns[GetResourceString(44516)];
-                this.columnText11 = base.Columns[GetResourceString(44532)];
-                this.columnAmount1 = base.Columns[GetResourceString(44548)];
-                this.columnAmount2 = base.Columns[GetResourceString(44570)];
-                this.columnAmount3 = base.Columns[GetResourceString(44592)];
-                this.columnAmount4 = base.Columns[GetResourceString(9496)];
-                this.columnAmount5 = base.Columns[GetResourceString(4404)];
-                this.columnAmount6 = base.Columns[GetResourceString(4422)];
-                this.columnAmount7 = base.Columns[GetResourceString(4280)];
-                this.columnAmount8 = base.Columns[GetResourceString(4264)];
-                this.columnText12 = base.Columns[GetResourceString(9322)];
-                this.columnText13 = base.Columns[GetResourceString(17944)];
-                this.columnText14 = base.Columns[GetResourceString(17964)];
-                this.columnText15 = base.Columns[GetResourceString(4550)];
-                this.columnText16 = base.Columns[GetResourceString(17976)];
-                this.columnText17 = base.Columns[GetResourceString(17994)];
-                this.columnText18 = base.Columns[GetResourceString(4614)];
-                this.columnText19 = base.Columns[GetResourceString(466)];
-                this.columnText20 = base.Columns[GetResourceString(4578)];
-                this.columnText21 = base.Columns[GetResourceString(18012)];
-                this.columnText22 = base.Columns[GetResourceString(4596)];
-                this.columnDate = base.Columns[GetResourceString(18030)];
-                this.columnText23 = base.Columns[GetResourceString(4630)];
-                this.columnText24 = base.Columns[GetResourceString(478)];
+                this.columnlsck_ID = base.Columns[GetResourceString(44454)];
+                this.columnldlp_no = base.Columns[GetResourceString(17772)];
+                this.columnsb_ym = base.Columns[GetResourceString(16074)];
+                this.columnsb_pc = base.Columns[GetResourceString(16088)];
+                this.columnsb_no = base.Columns[GetResourceString(4044)];
+                this.columncmcode = base.Columns[GetResourceString(188)];
+                this.columncmname = base.Columns[GetResourceString(222)];
+                this.columnht_no = base.Columns[GetResourceString(9514)];
+                this.columnjwdw_name = base.Columns[GetResourceString(44472)];
+                this.columngbcode_ID = base.Columns[GetResourceString(44494)];
+                this.columngbcode = base.Columns[GetResourceString(44516)];
+                this.columngbname = base.Columns[GetResourceString(44532)];
+                this.columnusd_total = base.Columns[GetResourceString(44548)];
+                this.columnrmb_total = base.Columns[GetResourceString(44570)];
+                this.columnskpz_num = base.Columns[GetResourceString(44592)];
+                this.columnrmb_amt = base.Columns[GetResourceString(9496)];
+                this.columnusd_amt = base.Columns[GetResourceString(4404)];
+                this.columnckjh_amt = base.Columns[GetResourceString(4422)];
+                this.columntsl = base.Columns[GetResourceString(4280)];
+                this.columnts_amt = base.Columns[GetResourceString(4264)];
+                this.columndzbq_flag = base.Columns[GetResourceString(9322)];
+                this.columnywlxcode = base.Columns[GetResourceString(17944)];
+                this.columnywlx = base.Columns[GetResourceString(17964)];
+                this.columnnote = base.Columns[GetResourceString(4550)];
+                this.columnzh_flag = base.Columns[GetResourceString(17976)];
+                this.columnby_flag = base.Columns[GetResourceString(17994)];
+                this.columnsb_rsv = base.Columns[GetResourceString(4614)];
+                this.columnflag = base.Columns[GetResourceString(466)];
+                this.columnsb_flag = base.Columns[GetResourceString(4578)];
+                this.columntz_flag = base.Columns[GetResourceString(18012)];
+                this.columnsh_flag = base.Columns[GetResourceString(4596)];
+                this.columnsh_time = base.Columns[GetResourceString(18030)];
+                this.columnbsy = base.Columns[GetResourceString(4630)];
+                this.columnUpdateTime = base.Columns[GetResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

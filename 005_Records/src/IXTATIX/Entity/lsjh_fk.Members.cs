@@ -73,33 +73,33 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_lsjh_fkDataTable : global::System.Data.TypedTableBase<t_lsjh_fkRow> {
-            private global::System.Data.DataColumn columnId;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
+            private global::System.Data.DataColumn columnlsjh_ID;
+            private global::System.Data.DataColumn columnldlp_no;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnfpcode_ID;
+            private global::System.Data.DataColumn columnfp_no;
+            private global::System.Data.DataColumn columnfp_dm;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnkpdate;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columntz_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -114,7 +114,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lsjh_IDColumn {
                 get {
-                    return this.columnId;
+                    return this.columnlsjh_ID;
                 }
             }
 
@@ -122,7 +122,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.column02;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -130,7 +130,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column03;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -138,7 +138,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.column04;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -146,7 +146,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column05;
+                    return this.columnsb_no;
                 }
             }
 
@@ -154,7 +154,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpcode_IDColumn {
                 get {
-                    return this.column06;
+                    return this.columnfpcode_ID;
                 }
             }
 
@@ -162,7 +162,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_noColumn {
                 get {
-                    return this.column07;
+                    return this.columnfp_no;
                 }
             }
 
@@ -170,7 +170,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_dmColumn {
                 get {
-                    return this.column08;
+                    return this.columnfp_dm;
                 }
             }
 
@@ -178,7 +178,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.column09;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpdateColumn {
                 get {
-                    return this.column10;
+                    return this.columnkpdate;
                 }
             }
 
@@ -194,7 +194,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column11;
+                    return this.columncmcode;
                 }
             }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column12;
+                    return this.columncmname;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.column13;
+                    return this.columnamt;
                 }
             }
 
@@ -218,7 +218,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slColumn {
                 get {
-                    return this.column14;
+                    return this.columnsl;
                 }
             }
 
@@ -226,7 +226,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.column15;
+                    return this.columnse;
                 }
             }
 
@@ -234,7 +234,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.column16;
+                    return this.columntsl;
                 }
             }
 
@@ -242,7 +242,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.column17;
+                    return this.columnts_amt;
                 }
             }
 
@@ -250,7 +250,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column18;
+                    return this.columnnote;
                 }
             }
 
@@ -258,7 +258,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column19;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column20;
+                    return this.columnflag;
                 }
             }
 
@@ -274,7 +274,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column21;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.column22;
+                    return this.columntz_flag;
                 }
             }
 
@@ -290,7 +290,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column23;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.column24;
+                    return this.columnsh_time;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column25;
+                    return this.columnbsy;
                 }
             }
 
@@ -314,7 +314,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column26;
+                    return this.columnAddTime;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column27;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -366,33 +366,33 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(74732)];
-                this.column02 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(16302)];
-                this.column03 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(188)];
-                this.column04 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(18824)];
-                this.column05 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(202)];
-                this.column06 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35456)];
-                this.column07 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35478)];
-                this.column08 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35492)];
-                this.column09 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10110)];
-                this.column10 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35544)];
-                this.column11 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(338)];
-                this.column12 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(354)];
-                this.column13 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10128)];
-                this.column14 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35560)];
-                this.column15 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10138)];
-                this.column16 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(476)];
-                this.column17 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(500)];
-                this.column18 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(660)];
-                this.column19 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(712)];
-                this.column20 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(728)];
-                this.column21 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10256)];
-                this.column22 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(19068)];
-                this.column23 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10274)];
-                this.column24 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35578)];
-                this.column25 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(17246)];
-                this.column26 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(13502)];
-                this.column27 = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(806)];
+                this.columnlsjh_ID = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(74732)];
+                this.columnldlp_no = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(16302)];
+                this.columnsb_ym = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(188)];
+                this.columnsb_pc = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(18824)];
+                this.columnsb_no = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(202)];
+                this.columnfpcode_ID = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35456)];
+                this.columnfp_no = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35478)];
+                this.columnfp_dm = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35492)];
+                this.columnzyfp_no = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10110)];
+                this.columnkpdate = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35544)];
+                this.columncmcode = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(338)];
+                this.columncmname = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(354)];
+                this.columnamt = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10128)];
+                this.columnsl = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35560)];
+                this.columnse = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10138)];
+                this.columntsl = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(476)];
+                this.columnts_amt = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(500)];
+                this.columnnote = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(660)];
+                this.columnsb_rsv = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(712)];
+                this.columnflag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(728)];
+                this.columnsb_flag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10256)];
+                this.columntz_flag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(19068)];
+                this.columnsh_flag = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(10274)];
+                this.columnsh_time = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(35578)];
+                this.columnbsy = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(17246)];
+                this.columnAddTime = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(13502)];
+                this.columnUpdateTime = base.Columns[LookupStrings.StringLookup.s0987lvrWtd(806)];
             }
         }
 

@@ -27,133 +27,133 @@ namespace IXTATIX.Entity {
                 // Every column name comes from the lookup table at run time, so renaming a column
                 // means changing the lookup entry, not this call; MappingType.Element writes each
                 // value as a child element when the set is serialized to XML.
-                this.columnId = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(74732), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnId);
-                this.column02 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(16302), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column02);
-                this.column03 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(188), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column03);
-                this.column04 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(18824), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column04);
-                this.column05 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(202), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column05);
-                this.column06 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35456), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column06);
-                this.column07 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35478), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column07);
-                this.column08 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35492), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column08);
-                this.column09 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10110), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column09);
-                // column10 and column24 hold DateTime values, while column13 through column17 hold
+                this.columnlsjh_ID = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(74732), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlsjh_ID);
+                this.columnldlp_no = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(16302), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnldlp_no);
+                this.columnsb_ym = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(188), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_ym);
+                this.columnsb_pc = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(18824), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_pc);
+                this.columnsb_no = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(202), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_no);
+                this.columnfpcode_ID = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35456), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfpcode_ID);
+                this.columnfp_no = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35478), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfp_no);
+                this.columnfp_dm = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35492), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfp_dm);
+                this.columnzyfp_no = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10110), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzyfp_no);
+                // columnkpdate and columnsh_time hold DateTime values, while columnamt through columnts_amt hold
                 // decimal; all other columns are strings.
-                this.column10 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35544), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column10);
-                this.column11 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(338), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column11);
-                this.column12 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(354), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column12);
-                this.column13 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10128), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column13);
-                this.column14 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35560), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column14);
-                this.column15 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10138), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column15);
-                this.column16 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(476), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column16);
-                this.column17 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(500), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column17);
-                this.column18 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(660), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column18);
-                this.column19 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(712), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column19);
-                this.column20 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(728), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column20);
-                this.column21 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10256), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column21);
-                this.column22 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(19068), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column22);
-                this.column23 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10274), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column23);
-                this.column24 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35578), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column24);
-                this.column25 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(17246), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column25);
-                this.column26 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(13502), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column26);
-                this.column27 = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(806), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.column27);
+                this.columnkpdate = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35544), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkpdate);
+                this.columncmcode = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(338), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncmcode);
+                this.columncmname = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(354), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncmname);
+                this.columnamt = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10128), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnamt);
+                this.columnsl = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35560), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsl);
+                this.columnse = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10138), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnse);
+                this.columntsl = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(476), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntsl);
+                this.columnts_amt = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(500), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnts_amt);
+                this.columnnote = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(660), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnote);
+                this.columnsb_rsv = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(712), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_rsv);
+                this.columnflag = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(728), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnflag);
+                this.columnsb_flag = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10256), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_flag);
+                this.columntz_flag = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(19068), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntz_flag);
+                this.columnsh_flag = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(10274), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsh_flag);
+                this.columnsh_time = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(35578), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsh_time);
+                this.columnbsy = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(17246), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbsy);
+                this.columnAddTime = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(13502), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddTime);
+                this.columnUpdateTime = new global::System.Data.DataColumn(LookupStrings.StringLookup.s0987lvrWtd(806), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateTime);
                 // The key constraint is added only after every column is in the collection,
-                // because it refers to columnId, which must already belong to this table; the
+                // because it refers to columnlsjh_ID, which must already belong to this table; the
                 // final argument true makes it the table's primary key, so Id becomes the column
                 // that row lookups by key and merges use.
                 this.Constraints.Add(new global::System.Data.UniqueConstraint(LookupStrings.StringLookup.s0987lvrWtd(850), new global::System.Data.DataColumn[] {
-                                this.columnId}, true));
+                                this.columnlsjh_ID}, true));
                 // Primary-key membership already forbids nulls and duplicates in Id; these
                 // explicit settings keep the column rules intact if the constraint is later
                 // removed or rebuilt, and adding a row without an Id throws a
                 // NoNullAllowedException.
-                this.columnId.AllowDBNull = false;
-                this.columnId.Unique = true;
+                this.columnlsjh_ID.AllowDBNull = false;
+                this.columnlsjh_ID.Unique = true;
                 // 2147483647 is Int32.MaxValue, meaning the key length is effectively unbounded;
                 // only the constraint, not the length, limits what Id may hold.
-                this.columnId.MaxLength = 2147483647;
+                this.columnlsjh_ID.MaxLength = 2147483647;
                 // Captions are display text only and do not change the column name used for
                 // lookups or XML.
-                this.column02.Caption = LookupStrings.StringLookup.s0987lvrWtd(19116);
+                this.columnldlp_no.Caption = LookupStrings.StringLookup.s0987lvrWtd(19116);
                 // MaxLength applies only to string columns; assigning a longer value throws an
                 // ArgumentException when the row is set, so these limits must match the backing
-                // store. For example, column04 accepts at most two characters, so a
+                // store. For example, columnsb_pc accepts at most two characters, so a
                 // three-character value is rejected.
-                this.column02.MaxLength = 10;
-                this.column03.Caption = LookupStrings.StringLookup.s0987lvrWtd(74750);
-                this.column03.MaxLength = 6;
-                this.column04.Caption = LookupStrings.StringLookup.s0987lvrWtd(19164);
-                this.column04.MaxLength = 2;
-                this.column05.Caption = LookupStrings.StringLookup.s0987lvrWtd(35630);
-                this.column05.MaxLength = 4;
-                this.column06.Caption = LookupStrings.StringLookup.s0987lvrWtd(35646);
-                this.column06.MaxLength = 50;
-                this.column07.Caption = LookupStrings.StringLookup.s0987lvrWtd(35664);
-                this.column07.MaxLength = 8;
-                this.column08.Caption = LookupStrings.StringLookup.s0987lvrWtd(35680);
-                this.column08.MaxLength = 10;
-                this.column09.Caption = LookupStrings.StringLookup.s0987lvrWtd(35694);
-                this.column09.MaxLength = 30;
+                this.columnldlp_no.MaxLength = 10;
+                this.columnsb_ym.Caption = LookupStrings.StringLookup.s0987lvrWtd(74750);
+                this.columnsb_ym.MaxLength = 6;
+                this.columnsb_pc.Caption = LookupStrings.StringLookup.s0987lvrWtd(19164);
+                this.columnsb_pc.MaxLength = 2;
+                this.columnsb_no.Caption = LookupStrings.StringLookup.s0987lvrWtd(35630);
+                this.columnsb_no.MaxLength = 4;
+                this.columnfpcode_ID.Caption = LookupStrings.StringLookup.s0987lvrWtd(35646);
+                this.columnfpcode_ID.MaxLength = 50;
+                this.columnfp_no.Caption = LookupStrings.StringLookup.s0987lvrWtd(35664);
+                this.columnfp_no.MaxLength = 8;
+                this.columnfp_dm.Caption = LookupStrings.StringLookup.s0987lvrWtd(35680);
+                this.columnfp_dm.MaxLength = 10;
+                this.columnzyfp_no.Caption = LookupStrings.StringLookup.s0987lvrWtd(35694);
+                this.columnzyfp_no.MaxLength = 30;
                 // The DateTime and decimal columns get a caption but no MaxLength, since length
                 // limits do not apply to non-string types.
-                this.column10.Caption = LookupStrings.StringLookup.s0987lvrWtd(35742);
-                this.column11.Caption = LookupStrings.StringLookup.s0987lvrWtd(74764);
-                this.column11.MaxLength = 12;
-                this.column12.Caption = LookupStrings.StringLookup.s0987lvrWtd(74784);
-                this.column12.MaxLength = 20;
-                this.column13.Caption = LookupStrings.StringLookup.s0987lvrWtd(74802);
-                this.column14.Caption = LookupStrings.StringLookup.s0987lvrWtd(35804);
-                this.column15.Caption = LookupStrings.StringLookup.s0987lvrWtd(35854);
-                this.column16.Caption = LookupStrings.StringLookup.s0987lvrWtd(35874);
-                this.column17.Caption = LookupStrings.StringLookup.s0987lvrWtd(35896);
-                this.column18.Caption = LookupStrings.StringLookup.s0987lvrWtd(74828);
-                this.column18.MaxLength = 200;
-                this.column19.Caption = LookupStrings.StringLookup.s0987lvrWtd(74840);
-                // column19, column20, column21 and column23 allow a single character, so each
+                this.columnkpdate.Caption = LookupStrings.StringLookup.s0987lvrWtd(35742);
+                this.columncmcode.Caption = LookupStrings.StringLookup.s0987lvrWtd(74764);
+                this.columncmcode.MaxLength = 12;
+                this.columncmname.Caption = LookupStrings.StringLookup.s0987lvrWtd(74784);
+                this.columncmname.MaxLength = 20;
+                this.columnamt.Caption = LookupStrings.StringLookup.s0987lvrWtd(74802);
+                this.columnsl.Caption = LookupStrings.StringLookup.s0987lvrWtd(35804);
+                this.columnse.Caption = LookupStrings.StringLookup.s0987lvrWtd(35854);
+                this.columntsl.Caption = LookupStrings.StringLookup.s0987lvrWtd(35874);
+                this.columnts_amt.Caption = LookupStrings.StringLookup.s0987lvrWtd(35896);
+                this.columnnote.Caption = LookupStrings.StringLookup.s0987lvrWtd(74828);
+                this.columnnote.MaxLength = 200;
+                this.columnsb_rsv.Caption = LookupStrings.StringLookup.s0987lvrWtd(74840);
+                // columnsb_rsv, columnflag, columnsb_flag and columnsh_flag allow a single character, so each
                 // holds one-character codes or flags.
-                this.column19.MaxLength = 1;
-                this.column20.Caption = LookupStrings.StringLookup.s0987lvrWtd(35936);
-                this.column20.MaxLength = 1;
-                this.column21.Caption = LookupStrings.StringLookup.s0987lvrWtd(10780);
-                this.column21.MaxLength = 1;
-                this.column22.Caption = LookupStrings.StringLookup.s0987lvrWtd(19664);
-                this.column22.MaxLength = 2;
-                this.column23.Caption = LookupStrings.StringLookup.s0987lvrWtd(35948);
-                this.column23.MaxLength = 1;
-                this.column24.Caption = LookupStrings.StringLookup.s0987lvrWtd(35962);
-                this.column25.Caption = LookupStrings.StringLookup.s0987lvrWtd(19744);
-                this.column25.MaxLength = 75;
-                this.column26.Caption = LookupStrings.StringLookup.s0987lvrWtd(17442);
-                // column26 and column27, like Id, use Int32.MaxValue as an unbounded length.
-                this.column26.MaxLength = 2147483647;
-                this.column27.Caption = LookupStrings.StringLookup.s0987lvrWtd(8248);
-                this.column27.MaxLength = 2147483647;
+                this.columnsb_rsv.MaxLength = 1;
+                this.columnflag.Caption = LookupStrings.StringLookup.s0987lvrWtd(35936);
+                this.columnflag.MaxLength = 1;
+                this.columnsb_flag.Caption = LookupStrings.StringLookup.s0987lvrWtd(10780);
+                this.columnsb_flag.MaxLength = 1;
+                this.columntz_flag.Caption = LookupStrings.StringLookup.s0987lvrWtd(19664);
+                this.columntz_flag.MaxLength = 2;
+                this.columnsh_flag.Caption = LookupStrings.StringLookup.s0987lvrWtd(35948);
+                this.columnsh_flag.MaxLength = 1;
+                this.columnsh_time.Caption = LookupStrings.StringLookup.s0987lvrWtd(35962);
+                this.columnbsy.Caption = LookupStrings.StringLookup.s0987lvrWtd(19744);
+                this.columnbsy.MaxLength = 75;
+                this.columnAddTime.Caption = LookupStrings.StringLookup.s0987lvrWtd(17442);
+                // columnAddTime and columnUpdateTime, like Id, use Int32.MaxValue as an unbounded length.
+                this.columnAddTime.MaxLength = 2147483647;
+                this.columnUpdateTime.Caption = LookupStrings.StringLookup.s0987lvrWtd(8248);
+                this.columnUpdateTime.MaxLength = 2147483647;
             }
             
             /// <summary>

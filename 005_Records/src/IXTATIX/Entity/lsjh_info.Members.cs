@@ -72,33 +72,33 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_lsjh_infoDataTable : global::System.Data.TypedTableBase<t_lsjh_infoRow> {
-            private global::System.Data.DataColumn columnjh_id;
-            private global::System.Data.DataColumn columncarName;
-            private global::System.Data.DataColumn columncarTime;
-            private global::System.Data.DataColumn columnproNo;
-            private global::System.Data.DataColumn columnproName;
-            private global::System.Data.DataColumn columnproSta;
-            private global::System.Data.DataColumn columnField7;
-            private global::System.Data.DataColumn columnField8;
-            private global::System.Data.DataColumn columnField9;
-            private global::System.Data.DataColumn columnField10;
-            private global::System.Data.DataColumn columnField11;
-            private global::System.Data.DataColumn columnField12;
-            private global::System.Data.DataColumn columnField13;
-            private global::System.Data.DataColumn columnField14;
-            private global::System.Data.DataColumn columnField15;
-            private global::System.Data.DataColumn columnField16;
-            private global::System.Data.DataColumn columnField17;
-            private global::System.Data.DataColumn columnField18;
-            private global::System.Data.DataColumn columnField19;
-            private global::System.Data.DataColumn columnField20;
-            private global::System.Data.DataColumn columnField21;
-            private global::System.Data.DataColumn columnField22;
-            private global::System.Data.DataColumn columnField23;
-            private global::System.Data.DataColumn columnField24;
-            private global::System.Data.DataColumn columnField25;
-            private global::System.Data.DataColumn columnField26;
-            private global::System.Data.DataColumn columnField27;
+            private global::System.Data.DataColumn columnlsjh_ID;
+            private global::System.Data.DataColumn columnldlp_no;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnfpcode_ID;
+            private global::System.Data.DataColumn columnfp_no;
+            private global::System.Data.DataColumn columnfp_dm;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnkpdate;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columntz_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -113,7 +113,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lsjh_IDColumn {
                 get {
-                    return this.columnjh_id;
+                    return this.columnlsjh_ID;
                 }
             }
 
@@ -121,7 +121,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.columncarName;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -129,7 +129,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columncarTime;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -137,7 +137,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnproNo;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -145,7 +145,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnproName;
+                    return this.columnsb_no;
                 }
             }
 
@@ -153,7 +153,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpcode_IDColumn {
                 get {
-                    return this.columnproSta;
+                    return this.columnfpcode_ID;
                 }
             }
 
@@ -161,7 +161,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_noColumn {
                 get {
-                    return this.columnField7;
+                    return this.columnfp_no;
                 }
             }
 
@@ -169,7 +169,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_dmColumn {
                 get {
-                    return this.columnField8;
+                    return this.columnfp_dm;
                 }
             }
 
@@ -177,7 +177,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.columnField9;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -185,7 +185,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpdateColumn {
                 get {
-                    return this.columnField10;
+                    return this.columnkpdate;
                 }
             }
 
@@ -193,7 +193,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnField11;
+                    return this.columncmcode;
                 }
             }
 
@@ -201,7 +201,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnField12;
+                    return this.columncmname;
                 }
             }
 
@@ -209,7 +209,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.columnField13;
+                    return this.columnamt;
                 }
             }
 
@@ -217,7 +217,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slColumn {
                 get {
-                    return this.columnField14;
+                    return this.columnsl;
                 }
             }
 
@@ -225,7 +225,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.columnField15;
+                    return this.columnse;
                 }
             }
 
@@ -233,7 +233,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.columnField16;
+                    return this.columntsl;
                 }
             }
 
@@ -241,7 +241,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.columnField17;
+                    return this.columnts_amt;
                 }
             }
 
@@ -249,7 +249,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnField18;
+                    return this.columnnote;
                 }
             }
 
@@ -257,7 +257,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columnField19;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -265,7 +265,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnField20;
+                    return this.columnflag;
                 }
             }
 
@@ -273,7 +273,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnField21;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -281,7 +281,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.columnField22;
+                    return this.columntz_flag;
                 }
             }
 
@@ -289,7 +289,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnField23;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -297,7 +297,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.columnField24;
+                    return this.columnsh_time;
                 }
             }
 
@@ -305,7 +305,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnField25;
+                    return this.columnbsy;
                 }
             }
 
@@ -313,7 +313,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnField26;
+                    return this.columnAddTime;
                 }
             }
 
@@ -321,7 +321,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnField27;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -365,33 +365,33 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnjh_id = base.Columns[Resources.StringTable.GetString(127078)];
-                this.columncarName = base.Columns[Resources.StringTable.GetString(13726)];
-                this.columncarTime = base.Columns[Resources.StringTable.GetString(5414)];
-                this.columnproNo = base.Columns[Resources.StringTable.GetString(13798)];
-                this.columnproName = base.Columns[Resources.StringTable.GetString(2108)];
-                this.columnproSta = base.Columns[Resources.StringTable.GetString(31514)];
-                this.columnField7 = base.Columns[Resources.StringTable.GetString(31536)];
-                this.columnField8 = base.Columns[Resources.StringTable.GetString(31550)];
-                this.columnField9 = base.Columns[Resources.StringTable.GetString(5450)];
-                this.columnField10 = base.Columns[Resources.StringTable.GetString(31564)];
-                this.columnField11 = base.Columns[Resources.StringTable.GetString(2330)];
-                this.columnField12 = base.Columns[Resources.StringTable.GetString(2346)];
-                this.columnField13 = base.Columns[Resources.StringTable.GetString(5490)];
-                this.columnField14 = base.Columns[Resources.StringTable.GetString(2276)];
-                this.columnField15 = base.Columns[Resources.StringTable.GetString(5512)];
-                this.columnField16 = base.Columns[Resources.StringTable.GetString(13976)];
-                this.columnField17 = base.Columns[Resources.StringTable.GetString(5520)];
-                this.columnField18 = base.Columns[Resources.StringTable.GetString(228)];
-                this.columnField19 = base.Columns[Resources.StringTable.GetString(2440)];
-                this.columnField20 = base.Columns[Resources.StringTable.GetString(256)];
-                this.columnField21 = base.Columns[Resources.StringTable.GetString(2404)];
-                this.columnField22 = base.Columns[Resources.StringTable.GetString(14056)];
-                this.columnField23 = base.Columns[Resources.StringTable.GetString(2422)];
-                this.columnField24 = base.Columns[Resources.StringTable.GetString(37866)];
-                this.columnField25 = base.Columns[Resources.StringTable.GetString(2470)];
-                this.columnField26 = base.Columns[Resources.StringTable.GetString(2480)];
-                this.columnField27 = base.Columns[Resources.StringTable.GetString(268)];
+                this.columnlsjh_ID = base.Columns[Resources.StringTable.GetString(127078)];
+                this.columnldlp_no = base.Columns[Resources.StringTable.GetString(13726)];
+                this.columnsb_ym = base.Columns[Resources.StringTable.GetString(5414)];
+                this.columnsb_pc = base.Columns[Resources.StringTable.GetString(13798)];
+                this.columnsb_no = base.Columns[Resources.StringTable.GetString(2108)];
+                this.columnfpcode_ID = base.Columns[Resources.StringTable.GetString(31514)];
+                this.columnfp_no = base.Columns[Resources.StringTable.GetString(31536)];
+                this.columnfp_dm = base.Columns[Resources.StringTable.GetString(31550)];
+                this.columnzyfp_no = base.Columns[Resources.StringTable.GetString(5450)];
+                this.columnkpdate = base.Columns[Resources.StringTable.GetString(31564)];
+                this.columncmcode = base.Columns[Resources.StringTable.GetString(2330)];
+                this.columncmname = base.Columns[Resources.StringTable.GetString(2346)];
+                this.columnamt = base.Columns[Resources.StringTable.GetString(5490)];
+                this.columnsl = base.Columns[Resources.StringTable.GetString(2276)];
+                this.columnse = base.Columns[Resources.StringTable.GetString(5512)];
+                this.columntsl = base.Columns[Resources.StringTable.GetString(13976)];
+                this.columnts_amt = base.Columns[Resources.StringTable.GetString(5520)];
+                this.columnnote = base.Columns[Resources.StringTable.GetString(228)];
+                this.columnsb_rsv = base.Columns[Resources.StringTable.GetString(2440)];
+                this.columnflag = base.Columns[Resources.StringTable.GetString(256)];
+                this.columnsb_flag = base.Columns[Resources.StringTable.GetString(2404)];
+                this.columntz_flag = base.Columns[Resources.StringTable.GetString(14056)];
+                this.columnsh_flag = base.Columns[Resources.StringTable.GetString(2422)];
+                this.columnsh_time = base.Columns[Resources.StringTable.GetString(37866)];
+                this.columnbsy = base.Columns[Resources.StringTable.GetString(2470)];
+                this.columnAddTime = base.Columns[Resources.StringTable.GetString(2480)];
+                this.columnUpdateTime = base.Columns[Resources.StringTable.GetString(268)];
             }
         }
 

@@ -72,36 +72,36 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_lsjh_yfkDataTable : global::System.Data.TypedTableBase<t_lsjh_yfkRow> {
-            private global::System.Data.DataColumn columnId;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
+            private global::System.Data.DataColumn columnlsjh_ID;
+            private global::System.Data.DataColumn columnldlp_no;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnfpcode_ID;
+            private global::System.Data.DataColumn columnfp_no;
+            private global::System.Data.DataColumn columnfp_dm;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnghfns_no;
+            private global::System.Data.DataColumn columnkpdate;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnzh_flag;
+            private global::System.Data.DataColumn columnby_flag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columntz_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -116,7 +116,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lsjh_IDColumn {
                 get {
-                    return this.columnId;
+                    return this.columnlsjh_ID;
                 }
             }
 
@@ -124,7 +124,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.column02;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -132,7 +132,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column03;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -140,7 +140,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.column04;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -148,7 +148,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column05;
+                    return this.columnsb_no;
                 }
             }
 
@@ -156,7 +156,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpcode_IDColumn {
                 get {
-                    return this.column06;
+                    return this.columnfpcode_ID;
                 }
             }
 
@@ -164,7 +164,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_noColumn {
                 get {
-                    return this.column07;
+                    return this.columnfp_no;
                 }
             }
 
@@ -172,7 +172,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_dmColumn {
                 get {
-                    return this.column08;
+                    return this.columnfp_dm;
                 }
             }
 
@@ -180,7 +180,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.column09;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -188,7 +188,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghfns_noColumn {
                 get {
-                    return this.column10;
+                    return this.columnghfns_no;
                 }
             }
 
@@ -196,7 +196,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpdateColumn {
                 get {
-                    return this.column11;
+                    return this.columnkpdate;
                 }
             }
 
@@ -204,7 +204,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column12;
+                    return this.columncmcode;
                 }
             }
 
@@ -212,7 +212,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column13;
+                    return this.columncmname;
                 }
             }
 
@@ -220,7 +220,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.column14;
+                    return this.columnamt;
                 }
             }
 
@@ -228,7 +228,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slColumn {
                 get {
-                    return this.column15;
+                    return this.columnsl;
                 }
             }
 
@@ -236,7 +236,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.column16;
+                    return this.columnse;
                 }
             }
 
@@ -244,7 +244,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.column17;
+                    return this.columntsl;
                 }
             }
 
@@ -252,7 +252,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.column18;
+                    return this.columnts_amt;
                 }
             }
 
@@ -260,7 +260,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column19;
+                    return this.columnnote;
                 }
             }
 
@@ -268,7 +268,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.column20;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -276,7 +276,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.column21;
+                    return this.columnby_flag;
                 }
             }
 
@@ -284,7 +284,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column22;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -292,7 +292,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column23;
+                    return this.columnflag;
                 }
             }
 
@@ -300,7 +300,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column24;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -308,7 +308,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.column25;
+                    return this.columntz_flag;
                 }
             }
 
@@ -316,7 +316,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column26;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -324,7 +324,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.column27;
+                    return this.columnsh_time;
                 }
             }
 
@@ -332,7 +332,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column28;
+                    return this.columnbsy;
                 }
             }
 
@@ -340,7 +340,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column29;
+                    return this.columnAddTime;
                 }
             }
 
@@ -348,7 +348,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column30;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -392,36 +392,36 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[GetResourceString(21088)];
-                this.column02 = base.Columns[GetResourceString(17772)];
-                this.column03 = base.Columns[GetResourceString(16074)];
-                this.column04 = base.Columns[GetResourceString(16088)];
-                this.column05 = base.Columns[GetResourceString(4044)];
-                this.column06 = base.Columns[GetResourceString(13316)];
-                this.column07 = base.Columns[GetResourceString(13356)];
-                this.column08 = base.Columns[GetResourceString(13370)];
-                this.column09 = base.Columns[GetResourceString(4216)];
-                this.column10 = base.Columns[GetResourceString(17870)];
-                this.column11 = base.Columns[GetResourceString(17890)];
-                this.column12 = base.Columns[GetResourceString(188)];
-                this.column13 = base.Columns[GetResourceString(222)];
-                this.column14 = base.Columns[GetResourceString(17906)];
-                this.column15 = base.Columns[GetResourceString(13392)];
-                this.column16 = base.Columns[GetResourceString(13400)];
-                this.column17 = base.Columns[GetResourceString(4280)];
-                this.column18 = base.Columns[GetResourceString(4264)];
-                this.column19 = base.Columns[GetResourceString(4550)];
-                this.column20 = base.Columns[GetResourceString(17976)];
-                this.column21 = base.Columns[GetResourceString(17994)];
-                this.column22 = base.Columns[GetResourceString(4614)];
-                this.column23 = base.Columns[GetResourceString(466)];
-                this.column24 = base.Columns[GetResourceString(4578)];
-                this.column25 = base.Columns[GetResourceString(18012)];
-                this.column26 = base.Columns[GetResourceString(4596)];
-                this.column27 = base.Columns[GetResourceString(18030)];
-                this.column28 = base.Columns[GetResourceString(4630)];
-                this.column29 = base.Columns[GetResourceString(4640)];
-                this.column30 = base.Columns[GetResourceString(478)];
+                this.columnlsjh_ID = base.Columns[GetResourceString(21088)];
+                this.columnldlp_no = base.Columns[GetResourceString(17772)];
+                this.columnsb_ym = base.Columns[GetResourceString(16074)];
+                this.columnsb_pc = base.Columns[GetResourceString(16088)];
+                this.columnsb_no = base.Columns[GetResourceString(4044)];
+                this.columnfpcode_ID = base.Columns[GetResourceString(13316)];
+                this.columnfp_no = base.Columns[GetResourceString(13356)];
+                this.columnfp_dm = base.Columns[GetResourceString(13370)];
+                this.columnzyfp_no = base.Columns[GetResourceString(4216)];
+                this.columnghfns_no = base.Columns[GetResourceString(17870)];
+                this.columnkpdate = base.Columns[GetResourceString(17890)];
+                this.columncmcode = base.Columns[GetResourceString(188)];
+                this.columncmname = base.Columns[GetResourceString(222)];
+                this.columnamt = base.Columns[GetResourceString(17906)];
+                this.columnsl = base.Columns[GetResourceString(13392)];
+                this.columnse = base.Columns[GetResourceString(13400)];
+                this.columntsl = base.Columns[GetResourceString(4280)];
+                this.columnts_amt = base.Columns[GetResourceString(4264)];
+                this.columnnote = base.Columns[GetResourceString(4550)];
+                this.columnzh_flag = base.Columns[GetResourceString(17976)];
+                this.columnby_flag = base.Columns[GetResourceString(17994)];
+                this.columnsb_rsv = base.Columns[GetResourceString(4614)];
+                this.columnflag = base.Columns[GetResourceString(466)];
+                this.columnsb_flag = base.Columns[GetResourceString(4578)];
+                this.columntz_flag = base.Columns[GetResourceString(18012)];
+                this.columnsh_flag = base.Columns[GetResourceString(4596)];
+                this.columnsh_time = base.Columns[GetResourceString(18030)];
+                this.columnbsy = base.Columns[GetResourceString(4630)];
+                this.columnAddTime = base.Columns[GetResourceString(4640)];
+                this.columnUpdateTime = base.Columns[GetResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,65 +72,65 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_rdxx_fkDataTable : global::System.Data.TypedTableBase<t_rdxx_fkRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
-            private global::System.Data.DataColumn column57;
-            private global::System.Data.DataColumn column58;
-            private global::System.Data.DataColumn column59;
+            private global::System.Data.DataColumn columnrdxx_fk_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsq_date;
+            private global::System.Data.DataColumn columnname;
+            private global::System.Data.DataColumn columneg_name;
+            private global::System.Data.DataColumn columncode;
+            private global::System.Data.DataColumn columntel;
+            private global::System.Data.DataColumn columnfax;
+            private global::System.Data.DataColumn columnpostcode;
+            private global::System.Data.DataColumn columnemail;
+            private global::System.Data.DataColumn columnaddress;
+            private global::System.Data.DataColumn columnjy_address;
+            private global::System.Data.DataColumn columnshxy_no;
+            private global::System.Data.DataColumn columnnsrdj_no;
+            private global::System.Data.DataColumn columnnsrlb;
+            private global::System.Data.DataColumn columnswcode;
+            private global::System.Data.DataColumn columnsjname;
+            private global::System.Data.DataColumn columnnsxydj;
+            private global::System.Data.DataColumn columnzclxcode;
+            private global::System.Data.DataColumn columnhycode;
+            private global::System.Data.DataColumn columnlsgx;
+            private global::System.Data.DataColumn columnjylxcode;
+            private global::System.Data.DataColumn columnbadj_no;
+            private global::System.Data.DataColumn columnysfw;
+            private global::System.Data.DataColumn columnysfwcode;
+            private global::System.Data.DataColumn columnysfs;
+            private global::System.Data.DataColumn columnyfsjfw;
+            private global::System.Data.DataColumn columngsdjz_no;
+            private global::System.Data.DataColumn columngsdjz_fzrq;
+            private global::System.Data.DataColumn columngsdjz_yxq;
+            private global::System.Data.DataColumn columnzczj;
+            private global::System.Data.DataColumn columnqyfr;
+            private global::System.Data.DataColumn columnqyfr_no;
+            private global::System.Data.DataColumn columnqyfr_tel;
+            private global::System.Data.DataColumn columnbkname;
+            private global::System.Data.DataColumn columnacc_no;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnbsy_no;
+            private global::System.Data.DataColumn columnbsy_tel;
+            private global::System.Data.DataColumn columnbsy2;
+            private global::System.Data.DataColumn columnbsy2_no;
+            private global::System.Data.DataColumn columnbsy2_tel;
+            private global::System.Data.DataColumn columnyhzc;
+            private global::System.Data.DataColumn columnzgwgj;
+            private global::System.Data.DataColumn columnfszl;
+            private global::System.Data.DataColumn columnqylx;
+            private global::System.Data.DataColumn columnjs_mode;
+            private global::System.Data.DataColumn columnzzsbfs;
+            private global::System.Data.DataColumn columnsjdwsb;
+            private global::System.Data.DataColumn columnfbhs;
+            private global::System.Data.DataColumn columnfbhscode;
+            private global::System.Data.DataColumn columnsyscode;
+            private global::System.Data.DataColumn columntsswcode;
+            private global::System.Data.DataColumn columnewm;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -145,7 +145,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rdxx_fk_IDColumn {
                 get {
-                    return this.column1;
+                    return this.columnrdxx_fk_ID;
                 }
             }
 
@@ -153,7 +153,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column2;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -161,7 +161,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sq_dateColumn {
                 get {
-                    return this.column3;
+                    return this.columnsq_date;
                 }
             }
 
@@ -169,7 +169,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nameColumn {
                 get {
-                    return this.column4;
+                    return this.columnname;
                 }
             }
 
@@ -177,7 +177,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn eg_nameColumn {
                 get {
-                    return this.column5;
+                    return this.columneg_name;
                 }
             }
 
@@ -185,7 +185,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn codeColumn {
                 get {
-                    return this.column6;
+                    return this.columncode;
                 }
             }
 
@@ -193,7 +193,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn telColumn {
                 get {
-                    return this.column7;
+                    return this.columntel;
                 }
             }
 
@@ -201,7 +201,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn faxColumn {
                 get {
-                    return this.column8;
+                    return this.columnfax;
                 }
             }
 
@@ -209,7 +209,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn postcodeColumn {
                 get {
-                    return this.column9;
+                    return this.columnpostcode;
                 }
             }
 
@@ -217,7 +217,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn emailColumn {
                 get {
-                    return this.column10;
+                    return this.columnemail;
                 }
             }
 
@@ -225,7 +225,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn addressColumn {
                 get {
-                    return this.column11;
+                    return this.columnaddress;
                 }
             }
 
@@ -233,7 +233,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jy_addressColumn {
                 get {
-                    return this.column12;
+                    return this.columnjy_address;
                 }
             }
 
@@ -241,7 +241,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn shxy_noColumn {
                 get {
-                    return this.column13;
+                    return this.columnshxy_no;
                 }
             }
 
@@ -249,7 +249,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrdj_noColumn {
                 get {
-                    return this.column14;
+                    return this.columnnsrdj_no;
                 }
             }
 
@@ -257,7 +257,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrlbColumn {
                 get {
-                    return this.column15;
+                    return this.columnnsrlb;
                 }
             }
 
@@ -265,7 +265,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swcodeColumn {
                 get {
-                    return this.column16;
+                    return this.columnswcode;
                 }
             }
 
@@ -273,7 +273,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sjnameColumn {
                 get {
-                    return this.column17;
+                    return this.columnsjname;
                 }
             }
 
@@ -281,7 +281,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsxydjColumn {
                 get {
-                    return this.column18;
+                    return this.columnnsxydj;
                 }
             }
 
@@ -289,7 +289,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zclxcodeColumn {
                 get {
-                    return this.column19;
+                    return this.columnzclxcode;
                 }
             }
 
@@ -297,7 +297,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hycodeColumn {
                 get {
-                    return this.column20;
+                    return this.columnhycode;
                 }
             }
 
@@ -305,7 +305,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lsgxColumn {
                 get {
-                    return this.column21;
+                    return this.columnlsgx;
                 }
             }
 
@@ -313,7 +313,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jylxcodeColumn {
                 get {
-                    return this.column22;
+                    return this.columnjylxcode;
                 }
             }
 
@@ -321,7 +321,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn badj_noColumn {
                 get {
-                    return this.column23;
+                    return this.columnbadj_no;
                 }
             }
 
@@ -329,7 +329,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfwColumn {
                 get {
-                    return this.column24;
+                    return this.columnysfw;
                 }
             }
 
@@ -337,7 +337,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfwcodeColumn {
                 get {
-                    return this.column25;
+                    return this.columnysfwcode;
                 }
             }
 
@@ -345,7 +345,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfsColumn {
                 get {
-                    return this.column26;
+                    return this.columnysfs;
                 }
             }
 
@@ -353,7 +353,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfsjfwColumn {
                 get {
-                    return this.column27;
+                    return this.columnyfsjfw;
                 }
             }
 
@@ -361,7 +361,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsdjz_noColumn {
                 get {
-                    return this.column28;
+                    return this.columngsdjz_no;
                 }
             }
 
@@ -369,7 +369,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsdjz_fzrqColumn {
                 get {
-                    return this.column29;
+                    return this.columngsdjz_fzrq;
                 }
             }
 
@@ -377,7 +377,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsdjz_yxqColumn {
                 get {
-                    return this.column30;
+                    return this.columngsdjz_yxq;
                 }
             }
 
@@ -385,7 +385,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zczjColumn {
                 get {
-                    return this.column31;
+                    return this.columnzczj;
                 }
             }
 
@@ -393,7 +393,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyfrColumn {
                 get {
-                    return this.column32;
+                    return this.columnqyfr;
                 }
             }
 
@@ -401,7 +401,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyfr_noColumn {
                 get {
-                    return this.column33;
+                    return this.columnqyfr_no;
                 }
             }
 
@@ -409,7 +409,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyfr_telColumn {
                 get {
-                    return this.column34;
+                    return this.columnqyfr_tel;
                 }
             }
 
@@ -417,7 +417,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bknameColumn {
                 get {
-                    return this.column35;
+                    return this.columnbkname;
                 }
             }
 
@@ -425,7 +425,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn acc_noColumn {
                 get {
-                    return this.column36;
+                    return this.columnacc_no;
                 }
             }
 
@@ -433,7 +433,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column37;
+                    return this.columnbsy;
                 }
             }
 
@@ -441,7 +441,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy_noColumn {
                 get {
-                    return this.column38;
+                    return this.columnbsy_no;
                 }
             }
 
@@ -449,7 +449,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy_telColumn {
                 get {
-                    return this.column39;
+                    return this.columnbsy_tel;
                 }
             }
 
@@ -457,7 +457,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy2Column {
                 get {
-                    return this.column40;
+                    return this.columnbsy2;
                 }
             }
 
@@ -465,7 +465,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy2_noColumn {
                 get {
-                    return this.column41;
+                    return this.columnbsy2_no;
                 }
             }
 
@@ -473,7 +473,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy2_telColumn {
                 get {
-                    return this.column42;
+                    return this.columnbsy2_tel;
                 }
             }
 
@@ -481,7 +481,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yhzcColumn {
                 get {
-                    return this.column43;
+                    return this.columnyhzc;
                 }
             }
 
@@ -489,7 +489,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zgwgjColumn {
                 get {
-                    return this.column44;
+                    return this.columnzgwgj;
                 }
             }
 
@@ -497,7 +497,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fszlColumn {
                 get {
-                    return this.column45;
+                    return this.columnfszl;
                 }
             }
 
@@ -505,7 +505,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qylxColumn {
                 get {
-                    return this.column46;
+                    return this.columnqylx;
                 }
             }
 
@@ -513,7 +513,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn js_modeColumn {
                 get {
-                    return this.column47;
+                    return this.columnjs_mode;
                 }
             }
 
@@ -521,7 +521,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzsbfsColumn {
                 get {
-                    return this.column48;
+                    return this.columnzzsbfs;
                 }
             }
 
@@ -529,7 +529,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sjdwsbColumn {
                 get {
-                    return this.column49;
+                    return this.columnsjdwsb;
                 }
             }
 
@@ -537,7 +537,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fbhsColumn {
                 get {
-                    return this.column50;
+                    return this.columnfbhs;
                 }
             }
 
@@ -545,7 +545,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fbhscodeColumn {
                 get {
-                    return this.column51;
+                    return this.columnfbhscode;
                 }
             }
 
@@ -553,7 +553,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn syscodeColumn {
                 get {
-                    return this.column52;
+                    return this.columnsyscode;
                 }
             }
 
@@ -561,7 +561,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tsswcodeColumn {
                 get {
-                    return this.column53;
+                    return this.columntsswcode;
                 }
             }
 
@@ -569,7 +569,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ewmColumn {
                 get {
-                    return this.column54;
+                    return this.columnewm;
                 }
             }
 
@@ -577,7 +577,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column55;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -585,7 +585,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column56;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -593,7 +593,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column57;
+                    return this.columnAddTime;
                 }
             }
 
@@ -601,7 +601,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column58;
+                    return this.columnflag;
                 }
             }
 
@@ -609,7 +609,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column59;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -653,65 +653,65 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[this.LookupString(86674)];
-                this.column2 = base.Columns[this.LookupString(16074)];
-                this.column3 = base.Columns[this.LookupString(24334)];
-                this.column4 = base.Columns[this.LookupString(306)];
-                this.column5 = base.Columns[this.LookupString(86698)];
-                this.column6 = base.Columns[this.LookupString(86716)];
-                this.column7 = base.Columns[this.LookupString(86728)];
-                this.column8 = base.Columns[this.LookupString(86738)];
-                this.column9 = base.Columns[this.LookupString(86748)];
-                this.column10 = base.Columns[this.LookupString(86768)];
-                this.column11 = base.Columns[this.LookupString(86782)];
-                this.column12 = base.Columns[this.LookupString(86800)];
-                this.column13 = base.Columns[this.LookupString(86824)];
-                this.column14 = base.Columns[this.LookupString(9240)];
-                this.column15 = base.Columns[this.LookupString(86842)];
-                this.column16 = base.Columns[this.LookupString(86856)];
-                this.column17 = base.Columns[this.LookupString(86872)];
-                this.column18 = base.Columns[this.LookupString(86888)];
-                this.column19 = base.Columns[this.LookupString(86904)];
-                this.column20 = base.Columns[this.LookupString(86924)];
-                this.column21 = base.Columns[this.LookupString(86940)];
-                this.column22 = base.Columns[this.LookupString(86952)];
-                this.column23 = base.Columns[this.LookupString(86972)];
-                this.column24 = base.Columns[this.LookupString(86990)];
-                this.column25 = base.Columns[this.LookupString(87002)];
-                this.column26 = base.Columns[this.LookupString(87022)];
-                this.column27 = base.Columns[this.LookupString(87034)];
-                this.column28 = base.Columns[this.LookupString(87050)];
-                this.column29 = base.Columns[this.LookupString(87070)];
-                this.column30 = base.Columns[this.LookupString(87094)];
-                this.column31 = base.Columns[this.LookupString(87116)];
-                this.column32 = base.Columns[this.LookupString(87128)];
-                this.column33 = base.Columns[this.LookupString(87140)];
-                this.column34 = base.Columns[this.LookupString(87158)];
-                this.column35 = base.Columns[this.LookupString(87178)];
-                this.column36 = base.Columns[this.LookupString(87194)];
-                this.column37 = base.Columns[this.LookupString(4630)];
-                this.column38 = base.Columns[this.LookupString(87210)];
-                this.column39 = base.Columns[this.LookupString(87226)];
-                this.column40 = base.Columns[this.LookupString(87244)];
-                this.column41 = base.Columns[this.LookupString(87256)];
-                this.column42 = base.Columns[this.LookupString(87274)];
-                this.column43 = base.Columns[this.LookupString(87294)];
-                this.column44 = base.Columns[this.LookupString(87306)];
-                this.column45 = base.Columns[this.LookupString(87320)];
-                this.column46 = base.Columns[this.LookupString(87332)];
-                this.column47 = base.Columns[this.LookupString(87344)];
-                this.column48 = base.Columns[this.LookupString(87362)];
-                this.column49 = base.Columns[this.LookupString(87378)];
-                this.column50 = base.Columns[this.LookupString(87394)];
-                this.column51 = base.Columns[this.LookupString(87406)];
-                this.column52 = base.Columns[this.LookupString(87426)];
-                this.column53 = base.Columns[this.LookupString(87444)];
-                this.column54 = base.Columns[this.LookupString(87464)];
-                this.column55 = base.Columns[this.LookupString(4578)];
-                this.column56 = base.Columns[this.LookupString(4596)];
-                this.column57 = base.Columns[this.LookupString(4640)];
-                this.column58 = base.Columns[this.LookupString(466)];
-                this.column59 = base.Columns[this.LookupString(478)];
+                this.columnrdxx_fk_ID = base.Columns[this.LookupString(86674)];
+                this.columnsb_ym = base.Columns[this.LookupString(16074)];
+                this.columnsq_date = base.Columns[this.LookupString(24334)];
+                this.columnname = base.Columns[this.LookupString(306)];
+                this.columneg_name = base.Columns[this.LookupString(86698)];
+                this.columncode = base.Columns[this.LookupString(86716)];
+                this.columntel = base.Columns[this.LookupString(86728)];
+                this.columnfax = base.Columns[this.LookupString(86738)];
+                this.columnpostcode = base.Columns[this.LookupString(86748)];
+                this.columnemail = base.Columns[this.LookupString(86768)];
+                this.columnaddress = base.Columns[this.LookupString(86782)];
+                this.columnjy_address = base.Columns[this.LookupString(86800)];
+                this.columnshxy_no = base.Columns[this.LookupString(86824)];
+                this.columnnsrdj_no = base.Columns[this.LookupString(9240)];
+                this.columnnsrlb = base.Columns[this.LookupString(86842)];
+                this.columnswcode = base.Columns[this.LookupString(86856)];
+                this.columnsjname = base.Columns[this.LookupString(86872)];
+                this.columnnsxydj = base.Columns[this.LookupString(86888)];
+                this.columnzclxcode = base.Columns[this.LookupString(86904)];
+                this.columnhycode = base.Columns[this.LookupString(86924)];
+                this.columnlsgx = base.Columns[this.LookupString(86940)];
+                this.columnjylxcode = base.Columns[this.LookupString(86952)];
+                this.columnbadj_no = base.Columns[this.LookupString(86972)];
+                this.columnysfw = base.Columns[this.LookupString(86990)];
+                this.columnysfwcode = base.Columns[this.LookupString(87002)];
+                this.columnysfs = base.Columns[this.LookupString(87022)];
+                this.columnyfsjfw = base.Columns[this.LookupString(87034)];
+                this.columngsdjz_no = base.Columns[this.LookupString(87050)];
+                this.columngsdjz_fzrq = base.Columns[this.LookupString(87070)];
+                this.columngsdjz_yxq = base.Columns[this.LookupString(87094)];
+                this.columnzczj = base.Columns[this.LookupString(87116)];
+                this.columnqyfr = base.Columns[this.LookupString(87128)];
+                this.columnqyfr_no = base.Columns[this.LookupString(87140)];
+                this.columnqyfr_tel = base.Columns[this.LookupString(87158)];
+                this.columnbkname = base.Columns[this.LookupString(87178)];
+                this.columnacc_no = base.Columns[this.LookupString(87194)];
+                this.columnbsy = base.Columns[this.LookupString(4630)];
+                this.columnbsy_no = base.Columns[this.LookupString(87210)];
+                this.columnbsy_tel = base.Columns[this.LookupString(87226)];
+                this.columnbsy2 = base.Columns[this.LookupString(87244)];
+                this.columnbsy2_no = base.Columns[this.LookupString(87256)];
+                this.columnbsy2_tel = base.Columns[this.LookupString(87274)];
+                this.columnyhzc = base.Columns[this.LookupString(87294)];
+                this.columnzgwgj = base.Columns[this.LookupString(87306)];
+                this.columnfszl = base.Columns[this.LookupString(87320)];
+                this.columnqylx = base.Columns[this.LookupString(87332)];
+                this.columnjs_mode = base.Columns[this.LookupString(87344)];
+                this.columnzzsbfs = base.Columns[this.LookupString(87362)];
+                this.columnsjdwsb = base.Columns[this.LookupString(87378)];
+                this.columnfbhs = base.Columns[this.LookupString(87394)];
+                this.columnfbhscode = base.Columns[this.LookupString(87406)];
+                this.columnsyscode = base.Columns[this.LookupString(87426)];
+                this.columntsswcode = base.Columns[this.LookupString(87444)];
+                this.columnewm = base.Columns[this.LookupString(87464)];
+                this.columnsb_flag = base.Columns[this.LookupString(4578)];
+                this.columnsh_flag = base.Columns[this.LookupString(4596)];
+                this.columnAddTime = base.Columns[this.LookupString(4640)];
+                this.columnflag = base.Columns[this.LookupString(466)];
+                this.columnUpdateTime = base.Columns[this.LookupString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -73,63 +73,63 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_rdxx_infoDataTable : global::System.Data.TypedTableBase<t_rdxx_infoRow> {
-            private global::System.Data.DataColumn columnId;
-            private global::System.Data.DataColumn column01;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
-            private global::System.Data.DataColumn column53;
-            private global::System.Data.DataColumn column54;
-            private global::System.Data.DataColumn column55;
-            private global::System.Data.DataColumn column56;
+            private global::System.Data.DataColumn columnrdxx_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsq_date;
+            private global::System.Data.DataColumn columnshxy_no;
+            private global::System.Data.DataColumn columnnsrdj_no;
+            private global::System.Data.DataColumn columnname;
+            private global::System.Data.DataColumn columneg_name;
+            private global::System.Data.DataColumn columncode;
+            private global::System.Data.DataColumn columntel;
+            private global::System.Data.DataColumn columnfax;
+            private global::System.Data.DataColumn columnpostcode;
+            private global::System.Data.DataColumn columnemail;
+            private global::System.Data.DataColumn columnaddress;
+            private global::System.Data.DataColumn columnjy_address;
+            private global::System.Data.DataColumn columnnsrlb;
+            private global::System.Data.DataColumn columnswcode;
+            private global::System.Data.DataColumn columnsjname;
+            private global::System.Data.DataColumn columnnsxydj;
+            private global::System.Data.DataColumn columnzclxcode;
+            private global::System.Data.DataColumn columnhycode;
+            private global::System.Data.DataColumn columnlsgx;
+            private global::System.Data.DataColumn columnjylxcode;
+            private global::System.Data.DataColumn columnbadj_no;
+            private global::System.Data.DataColumn columnqylx;
+            private global::System.Data.DataColumn columnbkname;
+            private global::System.Data.DataColumn columnacc_no;
+            private global::System.Data.DataColumn columncktszhbltgdkywbz;
+            private global::System.Data.DataColumn columngsdjz_no;
+            private global::System.Data.DataColumn columngsdjz_fzrq;
+            private global::System.Data.DataColumn columngsdjz_yxq;
+            private global::System.Data.DataColumn columnzczj;
+            private global::System.Data.DataColumn columnqyfr;
+            private global::System.Data.DataColumn columnqyfr_no;
+            private global::System.Data.DataColumn columnqyfr_tel;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnbsy_no;
+            private global::System.Data.DataColumn columnbsy_tel;
+            private global::System.Data.DataColumn columnbsy2;
+            private global::System.Data.DataColumn columnbsy2_no;
+            private global::System.Data.DataColumn columnbsy2_tel;
+            private global::System.Data.DataColumn columnjs_mode;
+            private global::System.Data.DataColumn columnysfw;
+            private global::System.Data.DataColumn columnysfwcode;
+            private global::System.Data.DataColumn columnysfs;
+            private global::System.Data.DataColumn columnyfsjfw;
+            private global::System.Data.DataColumn columnzsqsdybnsrbz;
+            private global::System.Data.DataColumn columnyhzc;
+            private global::System.Data.DataColumn columnzgwgj;
+            private global::System.Data.DataColumn columnkzlx;
+            private global::System.Data.DataColumn columnfszl;
+            private global::System.Data.DataColumn columnzzsbfs;
+            private global::System.Data.DataColumn columnsjdwsb;
+            private global::System.Data.DataColumn columnfbhs;
+            private global::System.Data.DataColumn columnfbhscode;
+            private global::System.Data.DataColumn columnsyscode;
+            private global::System.Data.DataColumn columnewm;
+            private global::System.Data.DataColumn columnwzfqy;
             private global::System.Data.DataColumn columnsb_flag;
             private global::System.Data.DataColumn columnsh_flag;
 
@@ -146,7 +146,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rdxx_IDColumn {
                 get {
-                    return this.columnId;
+                    return this.columnrdxx_ID;
                 }
             }
 
@@ -154,7 +154,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column01;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -162,7 +162,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sq_dateColumn {
                 get {
-                    return this.column02;
+                    return this.columnsq_date;
                 }
             }
 
@@ -170,7 +170,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn shxy_noColumn {
                 get {
-                    return this.column03;
+                    return this.columnshxy_no;
                 }
             }
 
@@ -178,7 +178,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrdj_noColumn {
                 get {
-                    return this.column04;
+                    return this.columnnsrdj_no;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nameColumn {
                 get {
-                    return this.column05;
+                    return this.columnname;
                 }
             }
 
@@ -194,7 +194,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn eg_nameColumn {
                 get {
-                    return this.column06;
+                    return this.columneg_name;
                 }
             }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn codeColumn {
                 get {
-                    return this.column07;
+                    return this.columncode;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn telColumn {
                 get {
-                    return this.column08;
+                    return this.columntel;
                 }
             }
 
@@ -218,7 +218,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn faxColumn {
                 get {
-                    return this.column09;
+                    return this.columnfax;
                 }
             }
 
@@ -226,7 +226,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn postcodeColumn {
                 get {
-                    return this.column10;
+                    return this.columnpostcode;
                 }
             }
 
@@ -234,7 +234,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn emailColumn {
                 get {
-                    return this.column11;
+                    return this.columnemail;
                 }
             }
 
@@ -242,7 +242,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn addressColumn {
                 get {
-                    return this.column12;
+                    return this.columnaddress;
                 }
             }
 
@@ -250,7 +250,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jy_addressColumn {
                 get {
-                    return this.column13;
+                    return this.columnjy_address;
                 }
             }
 
@@ -258,7 +258,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrlbColumn {
                 get {
-                    return this.column14;
+                    return this.columnnsrlb;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn swcodeColumn {
                 get {
-                    return this.column15;
+                    return this.columnswcode;
                 }
             }
 
@@ -274,7 +274,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sjnameColumn {
                 get {
-                    return this.column16;
+                    return this.columnsjname;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsxydjColumn {
                 get {
-                    return this.column17;
+                    return this.columnnsxydj;
                 }
             }
 
@@ -290,7 +290,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zclxcodeColumn {
                 get {
-                    return this.column18;
+                    return this.columnzclxcode;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hycodeColumn {
                 get {
-                    return this.column19;
+                    return this.columnhycode;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lsgxColumn {
                 get {
-                    return this.column20;
+                    return this.columnlsgx;
                 }
             }
 
@@ -314,7 +314,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jylxcodeColumn {
                 get {
-                    return this.column21;
+                    return this.columnjylxcode;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn badj_noColumn {
                 get {
-                    return this.column22;
+                    return this.columnbadj_no;
                 }
             }
 
@@ -330,7 +330,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qylxColumn {
                 get {
-                    return this.column23;
+                    return this.columnqylx;
                 }
             }
 
@@ -338,7 +338,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bknameColumn {
                 get {
-                    return this.column24;
+                    return this.columnbkname;
                 }
             }
 
@@ -346,7 +346,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn acc_noColumn {
                 get {
-                    return this.column25;
+                    return this.columnacc_no;
                 }
             }
 
@@ -354,7 +354,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cktszhbltgdkywbzColumn {
                 get {
-                    return this.column26;
+                    return this.columncktszhbltgdkywbz;
                 }
             }
 
@@ -362,7 +362,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsdjz_noColumn {
                 get {
-                    return this.column27;
+                    return this.columngsdjz_no;
                 }
             }
 
@@ -370,7 +370,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsdjz_fzrqColumn {
                 get {
-                    return this.column28;
+                    return this.columngsdjz_fzrq;
                 }
             }
 
@@ -378,7 +378,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsdjz_yxqColumn {
                 get {
-                    return this.column29;
+                    return this.columngsdjz_yxq;
                 }
             }
 
@@ -386,7 +386,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zczjColumn {
                 get {
-                    return this.column30;
+                    return this.columnzczj;
                 }
             }
 
@@ -394,7 +394,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyfrColumn {
                 get {
-                    return this.column31;
+                    return this.columnqyfr;
                 }
             }
 
@@ -402,7 +402,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyfr_noColumn {
                 get {
-                    return this.column32;
+                    return this.columnqyfr_no;
                 }
             }
 
@@ -410,7 +410,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qyfr_telColumn {
                 get {
-                    return this.column33;
+                    return this.columnqyfr_tel;
                 }
             }
 
@@ -418,7 +418,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column34;
+                    return this.columnbsy;
                 }
             }
 
@@ -426,7 +426,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy_noColumn {
                 get {
-                    return this.column35;
+                    return this.columnbsy_no;
                 }
             }
 
@@ -434,7 +434,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy_telColumn {
                 get {
-                    return this.column36;
+                    return this.columnbsy_tel;
                 }
             }
 
@@ -442,7 +442,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy2Column {
                 get {
-                    return this.column37;
+                    return this.columnbsy2;
                 }
             }
 
@@ -450,7 +450,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy2_noColumn {
                 get {
-                    return this.column38;
+                    return this.columnbsy2_no;
                 }
             }
 
@@ -458,7 +458,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsy2_telColumn {
                 get {
-                    return this.column39;
+                    return this.columnbsy2_tel;
                 }
             }
 
@@ -466,7 +466,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn js_modeColumn {
                 get {
-                    return this.column40;
+                    return this.columnjs_mode;
                 }
             }
 
@@ -474,7 +474,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfwColumn {
                 get {
-                    return this.column41;
+                    return this.columnysfw;
                 }
             }
 
@@ -482,7 +482,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfwcodeColumn {
                 get {
-                    return this.column42;
+                    return this.columnysfwcode;
                 }
             }
 
@@ -490,7 +490,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ysfsColumn {
                 get {
-                    return this.column43;
+                    return this.columnysfs;
                 }
             }
 
@@ -498,7 +498,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yfsjfwColumn {
                 get {
-                    return this.column44;
+                    return this.columnyfsjfw;
                 }
             }
 
@@ -506,7 +506,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zsqsdybnsrbzColumn {
                 get {
-                    return this.column45;
+                    return this.columnzsqsdybnsrbz;
                 }
             }
 
@@ -514,7 +514,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yhzcColumn {
                 get {
-                    return this.column46;
+                    return this.columnyhzc;
                 }
             }
 
@@ -522,7 +522,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zgwgjColumn {
                 get {
-                    return this.column47;
+                    return this.columnzgwgj;
                 }
             }
 
@@ -530,7 +530,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kzlxColumn {
                 get {
-                    return this.column48;
+                    return this.columnkzlx;
                 }
             }
 
@@ -538,7 +538,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fszlColumn {
                 get {
-                    return this.column49;
+                    return this.columnfszl;
                 }
             }
 
@@ -546,7 +546,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzsbfsColumn {
                 get {
-                    return this.column50;
+                    return this.columnzzsbfs;
                 }
             }
 
@@ -554,7 +554,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sjdwsbColumn {
                 get {
-                    return this.column51;
+                    return this.columnsjdwsb;
                 }
             }
 
@@ -562,7 +562,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fbhsColumn {
                 get {
-                    return this.column52;
+                    return this.columnfbhs;
                 }
             }
 
@@ -570,7 +570,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fbhscodeColumn {
                 get {
-                    return this.column53;
+                    return this.columnfbhscode;
                 }
             }
 
@@ -578,7 +578,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn syscodeColumn {
                 get {
-                    return this.column54;
+                    return this.columnsyscode;
                 }
             }
 
@@ -586,7 +586,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ewmColumn {
                 get {
-                    return this.column55;
+                    return this.columnewm;
                 }
             }
 
@@ -594,7 +594,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wzfqyColumn {
                 get {
-                    return this.column56;
+                    return this.columnwzfqy;
                 }
             }
 
@@ -654,63 +654,63 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[global::ResourceStrings.Strings.GetString(330022)];
-                this.column01 = base.Columns[global::ResourceStrings.Strings.GetString(16074)];
-                this.column02 = base.Columns[global::ResourceStrings.Strings.GetString(24258)];
-                this.column03 = base.Columns[global::ResourceStrings.Strings.GetString(306)];
-                this.column04 = base.Columns[global::ResourceStrings.Strings.GetString(86322)];
-                this.column05 = base.Columns[global::ResourceStrings.Strings.GetString(86340)];
-                this.column06 = base.Columns[global::ResourceStrings.Strings.GetString(86352)];
-                this.column07 = base.Columns[global::ResourceStrings.Strings.GetString(86362)];
-                this.column08 = base.Columns[global::ResourceStrings.Strings.GetString(86372)];
-                this.column09 = base.Columns[global::ResourceStrings.Strings.GetString(86392)];
-                this.column10 = base.Columns[global::ResourceStrings.Strings.GetString(86406)];
-                this.column11 = base.Columns[global::ResourceStrings.Strings.GetString(86424)];
-                this.column12 = base.Columns[global::ResourceStrings.Strings.GetString(86448)];
-                this.column13 = base.Columns[global::ResourceStrings.Strings.GetString(9240)];
-                this.column14 = base.Columns[global::ResourceStrings.Strings.GetString(86466)];
-                this.column15 = base.Columns[global::ResourceStrings.Strings.GetString(86480)];
-                this.column16 = base.Columns[global::ResourceStrings.Strings.GetString(86496)];
-                this.column17 = base.Columns[global::ResourceStrings.Strings.GetString(86512)];
-                this.column18 = base.Columns[global::ResourceStrings.Strings.GetString(86528)];
-                this.column19 = base.Columns[global::ResourceStrings.Strings.GetString(86548)];
-                this.column20 = base.Columns[global::ResourceStrings.Strings.GetString(86564)];
-                this.column21 = base.Columns[global::ResourceStrings.Strings.GetString(86576)];
-                this.column22 = base.Columns[global::ResourceStrings.Strings.GetString(86596)];
-                this.column23 = base.Columns[global::ResourceStrings.Strings.GetString(86614)];
-                this.column24 = base.Columns[global::ResourceStrings.Strings.GetString(86626)];
-                this.column25 = base.Columns[global::ResourceStrings.Strings.GetString(86646)];
-                this.column26 = base.Columns[global::ResourceStrings.Strings.GetString(86658)];
-                this.column27 = base.Columns[global::ResourceStrings.Strings.GetString(86674)];
-                this.column28 = base.Columns[global::ResourceStrings.Strings.GetString(86694)];
-                this.column29 = base.Columns[global::ResourceStrings.Strings.GetString(86718)];
-                this.column30 = base.Columns[global::ResourceStrings.Strings.GetString(86740)];
-                this.column31 = base.Columns[global::ResourceStrings.Strings.GetString(86752)];
-                this.column32 = base.Columns[global::ResourceStrings.Strings.GetString(86764)];
-                this.column33 = base.Columns[global::ResourceStrings.Strings.GetString(86782)];
-                this.column34 = base.Columns[global::ResourceStrings.Strings.GetString(86802)];
-                this.column35 = base.Columns[global::ResourceStrings.Strings.GetString(86818)];
-                this.column36 = base.Columns[global::ResourceStrings.Strings.GetString(4630)];
-                this.column37 = base.Columns[global::ResourceStrings.Strings.GetString(86834)];
-                this.column38 = base.Columns[global::ResourceStrings.Strings.GetString(86850)];
-                this.column39 = base.Columns[global::ResourceStrings.Strings.GetString(86868)];
-                this.column40 = base.Columns[global::ResourceStrings.Strings.GetString(86880)];
-                this.column41 = base.Columns[global::ResourceStrings.Strings.GetString(86898)];
-                this.column42 = base.Columns[global::ResourceStrings.Strings.GetString(86918)];
-                this.column43 = base.Columns[global::ResourceStrings.Strings.GetString(86930)];
-                this.column44 = base.Columns[global::ResourceStrings.Strings.GetString(86944)];
-                this.column45 = base.Columns[global::ResourceStrings.Strings.GetString(86956)];
-                this.column46 = base.Columns[global::ResourceStrings.Strings.GetString(86968)];
-                this.column47 = base.Columns[global::ResourceStrings.Strings.GetString(86986)];
-                this.column48 = base.Columns[global::ResourceStrings.Strings.GetString(87002)];
-                this.column49 = base.Columns[global::ResourceStrings.Strings.GetString(87018)];
-                this.column50 = base.Columns[global::ResourceStrings.Strings.GetString(87030)];
-                this.column51 = base.Columns[global::ResourceStrings.Strings.GetString(87050)];
-                this.column52 = base.Columns[global::ResourceStrings.Strings.GetString(4578)];
-                this.column53 = base.Columns[global::ResourceStrings.Strings.GetString(4596)];
-                this.column54 = base.Columns[global::ResourceStrings.Strings.GetString(4640)];
-                this.column55 = base.Columns[global::ResourceStrings.Strings.GetString(466)];
-                this.column56 = base.Columns[global::ResourceStrings.Strings.GetString(478)];
+                this.columnrdxx_ID = base.Columns[global::ResourceStrings.Strings.GetString(330022)];
+                this.columnsb_ym = base.Columns[global::ResourceStrings.Strings.GetString(16074)];
+                this.columnsq_date = base.Columns[global::ResourceStrings.Strings.GetString(24258)];
+                this.columnshxy_no = base.Columns[global::ResourceStrings.Strings.GetString(306)];
+                this.columnnsrdj_no = base.Columns[global::ResourceStrings.Strings.GetString(86322)];
+                this.columnname = base.Columns[global::ResourceStrings.Strings.GetString(86340)];
+                this.columneg_name = base.Columns[global::ResourceStrings.Strings.GetString(86352)];
+                this.columncode = base.Columns[global::ResourceStrings.Strings.GetString(86362)];
+                this.columntel = base.Columns[global::ResourceStrings.Strings.GetString(86372)];
+                this.columnfax = base.Columns[global::ResourceStrings.Strings.GetString(86392)];
+                this.columnpostcode = base.Columns[global::ResourceStrings.Strings.GetString(86406)];
+                this.columnemail = base.Columns[global::ResourceStrings.Strings.GetString(86424)];
+                this.columnaddress = base.Columns[global::ResourceStrings.Strings.GetString(86448)];
+                this.columnjy_address = base.Columns[global::ResourceStrings.Strings.GetString(9240)];
+                this.columnnsrlb = base.Columns[global::ResourceStrings.Strings.GetString(86466)];
+                this.columnswcode = base.Columns[global::ResourceStrings.Strings.GetString(86480)];
+                this.columnsjname = base.Columns[global::ResourceStrings.Strings.GetString(86496)];
+                this.columnnsxydj = base.Columns[global::ResourceStrings.Strings.GetString(86512)];
+                this.columnzclxcode = base.Columns[global::ResourceStrings.Strings.GetString(86528)];
+                this.columnhycode = base.Columns[global::ResourceStrings.Strings.GetString(86548)];
+                this.columnlsgx = base.Columns[global::ResourceStrings.Strings.GetString(86564)];
+                this.columnjylxcode = base.Columns[global::ResourceStrings.Strings.GetString(86576)];
+                this.columnbadj_no = base.Columns[global::ResourceStrings.Strings.GetString(86596)];
+                this.columnqylx = base.Columns[global::ResourceStrings.Strings.GetString(86614)];
+                this.columnbkname = base.Columns[global::ResourceStrings.Strings.GetString(86626)];
+                this.columnacc_no = base.Columns[global::ResourceStrings.Strings.GetString(86646)];
+                this.columncktszhbltgdkywbz = base.Columns[global::ResourceStrings.Strings.GetString(86658)];
+                this.columngsdjz_no = base.Columns[global::ResourceStrings.Strings.GetString(86674)];
+                this.columngsdjz_fzrq = base.Columns[global::ResourceStrings.Strings.GetString(86694)];
+                this.columngsdjz_yxq = base.Columns[global::ResourceStrings.Strings.GetString(86718)];
+                this.columnzczj = base.Columns[global::ResourceStrings.Strings.GetString(86740)];
+                this.columnqyfr = base.Columns[global::ResourceStrings.Strings.GetString(86752)];
+                this.columnqyfr_no = base.Columns[global::ResourceStrings.Strings.GetString(86764)];
+                this.columnqyfr_tel = base.Columns[global::ResourceStrings.Strings.GetString(86782)];
+                this.columnbsy = base.Columns[global::ResourceStrings.Strings.GetString(86802)];
+                this.columnbsy_no = base.Columns[global::ResourceStrings.Strings.GetString(86818)];
+                this.columnbsy_tel = base.Columns[global::ResourceStrings.Strings.GetString(4630)];
+                this.columnbsy2 = base.Columns[global::ResourceStrings.Strings.GetString(86834)];
+                this.columnbsy2_no = base.Columns[global::ResourceStrings.Strings.GetString(86850)];
+                this.columnbsy2_tel = base.Columns[global::ResourceStrings.Strings.GetString(86868)];
+                this.columnjs_mode = base.Columns[global::ResourceStrings.Strings.GetString(86880)];
+                this.columnysfw = base.Columns[global::ResourceStrings.Strings.GetString(86898)];
+                this.columnysfwcode = base.Columns[global::ResourceStrings.Strings.GetString(86918)];
+                this.columnysfs = base.Columns[global::ResourceStrings.Strings.GetString(86930)];
+                this.columnyfsjfw = base.Columns[global::ResourceStrings.Strings.GetString(86944)];
+                this.columnzsqsdybnsrbz = base.Columns[global::ResourceStrings.Strings.GetString(86956)];
+                this.columnyhzc = base.Columns[global::ResourceStrings.Strings.GetString(86968)];
+                this.columnzgwgj = base.Columns[global::ResourceStrings.Strings.GetString(86986)];
+                this.columnkzlx = base.Columns[global::ResourceStrings.Strings.GetString(87002)];
+                this.columnfszl = base.Columns[global::ResourceStrings.Strings.GetString(87018)];
+                this.columnzzsbfs = base.Columns[global::ResourceStrings.Strings.GetString(87030)];
+                this.columnsjdwsb = base.Columns[global::ResourceStrings.Strings.GetString(87050)];
+                this.columnfbhs = base.Columns[global::ResourceStrings.Strings.GetString(4578)];
+                this.columnfbhscode = base.Columns[global::ResourceStrings.Strings.GetString(4596)];
+                this.columnsyscode = base.Columns[global::ResourceStrings.Strings.GetString(4640)];
+                this.columnewm = base.Columns[global::ResourceStrings.Strings.GetString(466)];
+                this.columnwzfqy = base.Columns[global::ResourceStrings.Strings.GetString(478)];
                 this.columnsb_flag = base.Columns["Field64"];
                 this.columnsh_flag = base.Columns["Field65"];
             }

@@ -23,7 +23,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnhtba_ID = base.Columns[global::IXTATIX.ConstValue.t_solrelia_info.solrelia_ID];
+                this.columnsolrelia_ID = base.Columns[global::IXTATIX.ConstValue.t_solrelia_info.solrelia_ID];
                 this.columnsb_no = base.Columns[global::IXTATIX.ConstValue.t_solrelia_info.sb_no];
                 this.columnht_no = base.Columns[global::IXTATIX.ConstValue.t_solrelia_info.ht_no];
                 this.columnitem_no = base.Columns[global::IXTATIX.ConstValue.t_solrelia_info.item_no];

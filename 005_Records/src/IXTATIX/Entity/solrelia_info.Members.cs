@@ -75,7 +75,7 @@ namespace IXTATIX.Entity {
         public delegate void t_solrelia_infoRowChangeEventHandler(object sender, t_solrelia_infoRowChangeEvent e);
 
         public partial class t_solrelia_infoDataTable : global::System.Data.TypedTableBase<t_solrelia_infoRow> {
-            private global::System.Data.DataColumn columnhtba_ID;
+            private global::System.Data.DataColumn columnsolrelia_ID;
             private global::System.Data.DataColumn columnsb_no;
             private global::System.Data.DataColumn columnht_no;
             private global::System.Data.DataColumn columnitem_no;
@@ -118,7 +118,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn solrelia_IDColumn {
                 get {
-                    return this.columnhtba_ID;
+                    return this.columnsolrelia_ID;
                 }
             }
 
@@ -375,8 +375,8 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
-                this.columnhtba_ID = new global::System.Data.DataColumn(global::IXTATIX.ConstValue.t_solrelia_info.solrelia_ID, typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnhtba_ID);
+                this.columnsolrelia_ID = new global::System.Data.DataColumn(global::IXTATIX.ConstValue.t_solrelia_info.solrelia_ID, typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsolrelia_ID);
                 this.columnsb_no = new global::System.Data.DataColumn(global::IXTATIX.ConstValue.t_solrelia_info.sb_no, typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsb_no);
                 this.columnht_no = new global::System.Data.DataColumn(global::IXTATIX.ConstValue.t_solrelia_info.ht_no, typeof(string), null, global::System.Data.MappingType.Element);
@@ -434,9 +434,9 @@ namespace IXTATIX.Entity {
                 this.columnUpdateTime = new global::System.Data.DataColumn(global::IXTATIX.ConstValue.t_solrelia_info.UpdateTime, typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUpdateTime);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnhtba_ID}, true));
-                this.columnhtba_ID.AllowDBNull = false;
-                this.columnhtba_ID.Unique = true;
+                                this.columnsolrelia_ID}, true));
+                this.columnsolrelia_ID.AllowDBNull = false;
+                this.columnsolrelia_ID.Unique = true;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -73,74 +73,74 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_syscfg_infoDataTable : global::System.Data.TypedTableBase<t_syscfg_infoRow> {
-            private global::System.Data.DataColumn columnId;
-            private global::System.Data.DataColumn columnFlag1;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnFlag2;
-            private global::System.Data.DataColumn columnFlag3;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnText4;
-            private global::System.Data.DataColumn columnNumber1;
-            private global::System.Data.DataColumn columnNumber2;
-            private global::System.Data.DataColumn columnNumber3;
-            private global::System.Data.DataColumn columnNumber4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnAmount1;
-            private global::System.Data.DataColumn columnAmount2;
-            private global::System.Data.DataColumn columnNumber5;
-            private global::System.Data.DataColumn columnNumber6;
-            private global::System.Data.DataColumn columnNumber7;
-            private global::System.Data.DataColumn columnFlag4;
-            private global::System.Data.DataColumn columnAmount3;
-            private global::System.Data.DataColumn columnAmount4;
-            private global::System.Data.DataColumn columnFlag5;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnNumber8;
-            private global::System.Data.DataColumn columnNumber9;
-            private global::System.Data.DataColumn columnNumber10;
-            private global::System.Data.DataColumn columnFlag6;
-            private global::System.Data.DataColumn columnText7;
-            private global::System.Data.DataColumn columnFlag7;
-            private global::System.Data.DataColumn columnFlag8;
-            private global::System.Data.DataColumn columnFlag9;
-            private global::System.Data.DataColumn columnText8;
-            private global::System.Data.DataColumn columnFlag10;
-            private global::System.Data.DataColumn columnText9;
-            private global::System.Data.DataColumn columnText10;
-            private global::System.Data.DataColumn columnText11;
-            private global::System.Data.DataColumn columnText12;
-            private global::System.Data.DataColumn columnText13;
-            private global::System.Data.DataColumn columnNumber11;
-            private global::System.Data.DataColumn columnNumber12;
-            private global::System.Data.DataColumn columnNumber13;
-            private global::System.Data.DataColumn columnFlag11;
-            private global::System.Data.DataColumn columnText14;
-            private global::System.Data.DataColumn columnText15;
-            private global::System.Data.DataColumn columnFlag12;
-            private global::System.Data.DataColumn columnFlag13;
-            private global::System.Data.DataColumn columnText16;
-            private global::System.Data.DataColumn columnFlag14;
-            private global::System.Data.DataColumn columnText17;
-            private global::System.Data.DataColumn columnText18;
-            private global::System.Data.DataColumn columnText19;
-            private global::System.Data.DataColumn columnFlag15;
-            private global::System.Data.DataColumn columnFlag16;
-            private global::System.Data.DataColumn columnFlag17;
-            private global::System.Data.DataColumn columnText20;
-            private global::System.Data.DataColumn columnText21;
-            private global::System.Data.DataColumn columnText22;
-            private global::System.Data.DataColumn columnFlag18;
-            private global::System.Data.DataColumn columnText23;
-            private global::System.Data.DataColumn columnFlag19;
-            private global::System.Data.DataColumn columnFlag20;
-            private global::System.Data.DataColumn columnFlag21;
-            private global::System.Data.DataColumn columnFlag22;
-            private global::System.Data.DataColumn columnFlag23;
-            private global::System.Data.DataColumn columnText24;
-            private global::System.Data.DataColumn columnText25;
-            private global::System.Data.DataColumn columnFlag24;
-            private global::System.Data.DataColumn columnFlag25;
+            private global::System.Data.DataColumn columnsyscfg_ID;
+            private global::System.Data.DataColumn columnbell_set;
+            private global::System.Data.DataColumn columncurrent_ym;
+            private global::System.Data.DataColumn columnhave_tooltip;
+            private global::System.Data.DataColumn columnchk_cmcode;
+            private global::System.Data.DataColumn columnnet_data_path;
+            private global::System.Data.DataColumn columnsb_path;
+            private global::System.Data.DataColumn columnsys_backup_path;
+            private global::System.Data.DataColumn columnqs_mode;
+            private global::System.Data.DataColumn columnjl_kj_mode;
+            private global::System.Data.DataColumn columnmdt_js_mode;
+            private global::System.Data.DataColumn columnmdt_js_mode_a;
+            private global::System.Data.DataColumn columntelenet_address;
+            private global::System.Data.DataColumn columncbjc_Max;
+            private global::System.Data.DataColumn columncbjc_Min;
+            private global::System.Data.DataColumn columnsb_month;
+            private global::System.Data.DataColumn columnhxd_month;
+            private global::System.Data.DataColumn columnset_zsl;
+            private global::System.Data.DataColumn columnycsb_set;
+            private global::System.Data.DataColumn columnbaqnt_fdbl;
+            private global::System.Data.DataColumn columnbaamt_fdbl;
+            private global::System.Data.DataColumn columnchk_notice;
+            private global::System.Data.DataColumn columnbgdtz_date;
+            private global::System.Data.DataColumn columncarry_bgd_no;
+            private global::System.Data.DataColumn columncq_month;
+            private global::System.Data.DataColumn columnixtatix_date;
+            private global::System.Data.DataColumn columnbackground;
+            private global::System.Data.DataColumn columnycsb_pass;
+            private global::System.Data.DataColumn columnchk_news;
+            private global::System.Data.DataColumn columnchk_ciftofob;
+            private global::System.Data.DataColumn columnchk_bl;
+            private global::System.Data.DataColumn columntxt_bl;
+            private global::System.Data.DataColumn columnchk_zsbl;
+            private global::System.Data.DataColumn columntxt_yf_bl;
+            private global::System.Data.DataColumn columntxt_bf_bl;
+            private global::System.Data.DataColumn columntxt_zf_bl;
+            private global::System.Data.DataColumn columndzkak_card;
+            private global::System.Data.DataColumn columndzkak_pwd;
+            private global::System.Data.DataColumn columnopt_yf_bl;
+            private global::System.Data.DataColumn columnopt_bf_bl;
+            private global::System.Data.DataColumn columnopt_zf_bl;
+            private global::System.Data.DataColumn columnread_dialog;
+            private global::System.Data.DataColumn columnlogin_port;
+            private global::System.Data.DataColumn columnhxdtz_date;
+            private global::System.Data.DataColumn columnflgl_d_mdt;
+            private global::System.Data.DataColumn columndjhz_have;
+            private global::System.Data.DataColumn columnsz_path;
+            private global::System.Data.DataColumn columnjl_have;
+            private global::System.Data.DataColumn columnwebsb_address;
+            private global::System.Data.DataColumn columnfk_path;
+            private global::System.Data.DataColumn columnUpdateTime;
+            private global::System.Data.DataColumn columnycfw_flag;
+            private global::System.Data.DataColumn columnis_firstlogin;
+            private global::System.Data.DataColumn columnvpdn_flag;
+            private global::System.Data.DataColumn columnvpdnPath;
+            private global::System.Data.DataColumn columnvpdnUser;
+            private global::System.Data.DataColumn columnvpdnPwd;
+            private global::System.Data.DataColumn columnsbcmcode_flag;
+            private global::System.Data.DataColumn columnca_pwd;
+            private global::System.Data.DataColumn columnqg_version;
+            private global::System.Data.DataColumn columnln_version;
+            private global::System.Data.DataColumn columnsd_version;
+            private global::System.Data.DataColumn columnchk_HX;
+            private global::System.Data.DataColumn columngz_version;
+            private global::System.Data.DataColumn columnAutoBackUpFlag;
+            private global::System.Data.DataColumn columnCloudPwd;
+            private global::System.Data.DataColumn columnisCAIgnoreSysinfo;
+            private global::System.Data.DataColumn columnsbAutoBackUp;
             private global::System.Data.DataColumn columntxt_bgd_pwd;
             private global::System.Data.DataColumn columnopt_ldlp_no;
             private global::System.Data.DataColumn columnpp_mode;
@@ -160,7 +160,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn syscfg_IDColumn {
                 get {
-                    return this.columnId;
+                    return this.columnsyscfg_ID;
                 }
             }
 
@@ -168,7 +168,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bell_setColumn {
                 get {
-                    return this.columnFlag1;
+                    return this.columnbell_set;
                 }
             }
 
@@ -176,7 +176,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn current_ymColumn {
                 get {
-                    return this.columnText1;
+                    return this.columncurrent_ym;
                 }
             }
 
@@ -184,7 +184,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn have_tooltipColumn {
                 get {
-                    return this.columnFlag2;
+                    return this.columnhave_tooltip;
                 }
             }
 
@@ -192,7 +192,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn chk_cmcodeColumn {
                 get {
-                    return this.columnFlag3;
+                    return this.columnchk_cmcode;
                 }
             }
 
@@ -200,7 +200,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn net_data_pathColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnnet_data_path;
                 }
             }
 
@@ -208,7 +208,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pathColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnsb_path;
                 }
             }
 
@@ -216,7 +216,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sys_backup_pathColumn {
                 get {
-                    return this.columnText4;
+                    return this.columnsys_backup_path;
                 }
             }
 
@@ -224,7 +224,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qs_modeColumn {
                 get {
-                    return this.columnNumber1;
+                    return this.columnqs_mode;
                 }
             }
 
@@ -232,7 +232,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jl_kj_modeColumn {
                 get {
-                    return this.columnNumber2;
+                    return this.columnjl_kj_mode;
                 }
             }
 
@@ -240,7 +240,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mdt_js_modeColumn {
                 get {
-                    return this.columnNumber3;
+                    return this.columnmdt_js_mode;
                 }
             }
 
@@ -248,7 +248,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mdt_js_mode_aColumn {
                 get {
-                    return this.columnNumber4;
+                    return this.columnmdt_js_mode_a;
                 }
             }
 
@@ -256,7 +256,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn telenet_addressColumn {
                 get {
-                    return this.columnText5;
+                    return this.columntelenet_address;
                 }
             }
 
@@ -264,7 +264,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cbjc_MaxColumn {
                 get {
-                    return this.columnAmount1;
+                    return this.columncbjc_Max;
                 }
             }
 
@@ -272,7 +272,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cbjc_MinColumn {
                 get {
-                    return this.columnAmount2;
+                    return this.columncbjc_Min;
                 }
             }
 
@@ -280,7 +280,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_monthColumn {
                 get {
-                    return this.columnNumber5;
+                    return this.columnsb_month;
                 }
             }
 
@@ -288,7 +288,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_monthColumn {
                 get {
-                    return this.columnNumber6;
+                    return this.columnhxd_month;
                 }
             }
 
@@ -296,7 +296,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn set_zslColumn {
                 get {
-                    return this.columnNumber7;
+                    return this.columnset_zsl;
                 }
             }
 
@@ -304,7 +304,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycsb_setColumn {
                 get {
-                    return this.columnFlag4;
+                    return this.columnycsb_set;
                 }
             }
 
@@ -312,7 +312,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn baqnt_fdblColumn {
                 get {
-                    return this.columnAmount3;
+                    return this.columnbaqnt_fdbl;
                 }
             }
 
@@ -320,7 +320,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn baamt_fdblColumn {
                 get {
-                    return this.columnAmount4;
+                    return this.columnbaamt_fdbl;
                 }
             }
 
@@ -328,7 +328,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn chk_noticeColumn {
                 get {
-                    return this.columnFlag5;
+                    return this.columnchk_notice;
                 }
             }
 
@@ -336,7 +336,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdtz_dateColumn {
                 get {
-                    return this.columnText6;
+                    return this.columnbgdtz_date;
                 }
             }
 
@@ -344,7 +344,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn carry_bgd_noColumn {
                 get {
-                    return this.columnNumber8;
+                    return this.columncarry_bgd_no;
                 }
             }
 
@@ -352,7 +352,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cq_monthColumn {
                 get {
-                    return this.columnNumber9;
+                    return this.columncq_month;
                 }
             }
 
@@ -360,7 +360,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ixtatix_dateColumn {
                 get {
-                    return this.columnNumber10;
+                    return this.columnixtatix_date;
                 }
             }
 
@@ -368,7 +368,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn backgroundColumn {
                 get {
-                    return this.columnFlag6;
+                    return this.columnbackground;
                 }
             }
 
@@ -376,7 +376,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycsb_passColumn {
                 get {
-                    return this.columnText7;
+                    return this.columnycsb_pass;
                 }
             }
 
@@ -384,7 +384,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn chk_newsColumn {
                 get {
-                    return this.columnFlag7;
+                    return this.columnchk_news;
                 }
             }
 
@@ -392,7 +392,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn chk_ciftofobColumn {
                 get {
-                    return this.columnFlag8;
+                    return this.columnchk_ciftofob;
                 }
             }
 
@@ -400,7 +400,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn chk_blColumn {
                 get {
-                    return this.columnFlag9;
+                    return this.columnchk_bl;
                 }
             }
 
@@ -408,7 +408,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn txt_blColumn {
                 get {
-                    return this.columnText8;
+                    return this.columntxt_bl;
                 }
             }
 
@@ -416,7 +416,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn chk_zsblColumn {
                 get {
-                    return this.columnFlag10;
+                    return this.columnchk_zsbl;
                 }
             }
 
@@ -424,7 +424,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn txt_yf_blColumn {
                 get {
-                    return this.columnText9;
+                    return this.columntxt_yf_bl;
                 }
             }
 
@@ -432,7 +432,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn txt_bf_blColumn {
                 get {
-                    return this.columnText10;
+                    return this.columntxt_bf_bl;
                 }
             }
 
@@ -440,7 +440,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn txt_zf_blColumn {
                 get {
-                    return this.columnText11;
+                    return this.columntxt_zf_bl;
                 }
             }
 
@@ -448,7 +448,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzkak_cardColumn {
                 get {
-                    return this.columnText12;
+                    return this.columndzkak_card;
                 }
             }
 
@@ -456,7 +456,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzkak_pwdColumn {
                 get {
-                    return this.columnText13;
+                    return this.columndzkak_pwd;
                 }
             }
 
@@ -464,7 +464,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn opt_yf_blColumn {
                 get {
-                    return this.columnNumber11;
+                    return this.columnopt_yf_bl;
                 }
             }
 
@@ -472,7 +472,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn opt_bf_blColumn {
                 get {
-                    return this.columnNumber12;
+                    return this.columnopt_bf_bl;
                 }
             }
 
@@ -480,7 +480,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn opt_zf_blColumn {
                 get {
-                    return this.columnNumber13;
+                    return this.columnopt_zf_bl;
                 }
             }
 
@@ -488,7 +488,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn read_dialogColumn {
                 get {
-                    return this.columnFlag11;
+                    return this.columnread_dialog;
                 }
             }
 
@@ -496,7 +496,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn login_portColumn {
                 get {
-                    return this.columnText14;
+                    return this.columnlogin_port;
                 }
             }
 
@@ -504,7 +504,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxdtz_dateColumn {
                 get {
-                    return this.columnText15;
+                    return this.columnhxdtz_date;
                 }
             }
 
@@ -512,7 +512,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flgl_d_mdtColumn {
                 get {
-                    return this.columnFlag12;
+                    return this.columnflgl_d_mdt;
                 }
             }
 
@@ -520,7 +520,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn djhz_haveColumn {
                 get {
-                    return this.columnFlag13;
+                    return this.columndjhz_have;
                 }
             }
 
@@ -528,7 +528,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sz_pathColumn {
                 get {
-                    return this.columnText16;
+                    return this.columnsz_path;
                 }
             }
 
@@ -536,7 +536,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jl_haveColumn {
                 get {
-                    return this.columnFlag14;
+                    return this.columnjl_have;
                 }
             }
 
@@ -544,7 +544,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn websb_addressColumn {
                 get {
-                    return this.columnText17;
+                    return this.columnwebsb_address;
                 }
             }
 
@@ -552,7 +552,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fk_pathColumn {
                 get {
-                    return this.columnText18;
+                    return this.columnfk_path;
                 }
             }
 
@@ -560,7 +560,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText19;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -568,7 +568,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycfw_flagColumn {
                 get {
-                    return this.columnFlag15;
+                    return this.columnycfw_flag;
                 }
             }
 
@@ -576,7 +576,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn is_firstloginColumn {
                 get {
-                    return this.columnFlag16;
+                    return this.columnis_firstlogin;
                 }
             }
 
@@ -584,7 +584,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn vpdn_flagColumn {
                 get {
-                    return this.columnFlag17;
+                    return this.columnvpdn_flag;
                 }
             }
 
@@ -592,7 +592,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn vpdnPathColumn {
                 get {
-                    return this.columnText20;
+                    return this.columnvpdnPath;
                 }
             }
 
@@ -600,7 +600,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn vpdnUserColumn {
                 get {
-                    return this.columnText21;
+                    return this.columnvpdnUser;
                 }
             }
 
@@ -608,7 +608,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn vpdnPwdColumn {
                 get {
-                    return this.columnText22;
+                    return this.columnvpdnPwd;
                 }
             }
 
@@ -616,7 +616,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbcmcode_flagColumn {
                 get {
-                    return this.columnFlag18;
+                    return this.columnsbcmcode_flag;
                 }
             }
 
@@ -624,7 +624,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ca_pwdColumn {
                 get {
-                    return this.columnText23;
+                    return this.columnca_pwd;
                 }
             }
 
@@ -632,7 +632,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qg_versionColumn {
                 get {
-                    return this.columnFlag19;
+                    return this.columnqg_version;
                 }
             }
 
@@ -640,7 +640,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ln_versionColumn {
                 get {
-                    return this.columnFlag20;
+                    return this.columnln_version;
                 }
             }
 
@@ -648,7 +648,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sd_versionColumn {
                 get {
-                    return this.columnFlag21;
+                    return this.columnsd_version;
                 }
             }
 
@@ -656,7 +656,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn chk_HXColumn {
                 get {
-                    return this.columnFlag22;
+                    return this.columnchk_HX;
                 }
             }
 
@@ -664,7 +664,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gz_versionColumn {
                 get {
-                    return this.columnFlag23;
+                    return this.columngz_version;
                 }
             }
 
@@ -672,7 +672,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AutoBackUpFlagColumn {
                 get {
-                    return this.columnText24;
+                    return this.columnAutoBackUpFlag;
                 }
             }
 
@@ -680,7 +680,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn CloudPwdColumn {
                 get {
-                    return this.columnText25;
+                    return this.columnCloudPwd;
                 }
             }
 
@@ -688,7 +688,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn isCAIgnoreSysinfoColumn {
                 get {
-                    return this.columnFlag24;
+                    return this.columnisCAIgnoreSysinfo;
                 }
             }
 
@@ -696,7 +696,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbAutoBackUpColumn {
                 get {
-                    return this.columnFlag25;
+                    return this.columnsbAutoBackUp;
                 }
             }
 
@@ -760,74 +760,74 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[GetResourceString(132622)];
-                this.columnFlag1 = base.Columns[GetResourceString(132644)];
-                this.columnText1 = base.Columns[GetResourceString(132664)];
-                this.columnFlag2 = base.Columns[GetResourceString(132688)];
-                this.columnFlag3 = base.Columns[GetResourceString(132716)];
-                this.columnText2 = base.Columns[GetResourceString(132740)];
-                this.columnText3 = base.Columns[GetResourceString(132770)];
-                this.columnText4 = base.Columns[GetResourceString(132788)];
-                this.columnNumber1 = base.Columns[GetResourceString(132822)];
-                this.columnNumber2 = base.Columns[GetResourceString(132840)];
-                this.columnNumber3 = base.Columns[GetResourceString(132864)];
-                this.columnNumber4 = base.Columns[GetResourceString(132890)];
-                this.columnText5 = base.Columns[GetResourceString(132920)];
-                this.columnAmount1 = base.Columns[GetResourceString(132954)];
-                this.columnAmount2 = base.Columns[GetResourceString(132974)];
-                this.columnNumber5 = base.Columns[GetResourceString(132994)];
-                this.columnNumber6 = base.Columns[GetResourceString(133014)];
-                this.columnNumber7 = base.Columns[GetResourceString(133036)];
-                this.columnFlag4 = base.Columns[GetResourceString(133054)];
-                this.columnAmount3 = base.Columns[GetResourceString(133074)];
-                this.columnAmount4 = base.Columns[GetResourceString(133098)];
-                this.columnFlag5 = base.Columns[GetResourceString(133122)];
-                this.columnText6 = base.Columns[GetResourceString(133146)];
-                this.columnNumber8 = base.Columns[GetResourceString(133170)];
-                this.columnNumber9 = base.Columns[GetResourceString(133198)];
-                this.columnNumber10 = base.Columns[GetResourceString(133218)];
-                this.columnFlag6 = base.Columns[GetResourceString(133240)];
-                this.columnText7 = base.Columns[GetResourceString(133264)];
-                this.columnFlag7 = base.Columns[GetResourceString(133286)];
-                this.columnFlag8 = base.Columns[GetResourceString(133306)];
-                this.columnFlag9 = base.Columns[GetResourceString(133334)];
-                this.columnText8 = base.Columns[GetResourceString(133350)];
-                this.columnFlag10 = base.Columns[GetResourceString(133366)];
-                this.columnText9 = base.Columns[GetResourceString(133386)];
-                this.columnText10 = base.Columns[GetResourceString(133408)];
-                this.columnText11 = base.Columns[GetResourceString(133430)];
-                this.columnText12 = base.Columns[GetResourceString(133452)];
-                this.columnText13 = base.Columns[GetResourceString(133476)];
-                this.columnNumber11 = base.Columns[GetResourceString(133498)];
-                this.columnNumber12 = base.Columns[GetResourceString(133520)];
-                this.columnNumber13 = base.Columns[GetResourceString(133542)];
-                this.columnFlag11 = base.Columns[GetResourceString(133564)];
-                this.columnText14 = base.Columns[GetResourceString(133590)];
-                this.columnText15 = base.Columns[GetResourceString(133614)];
-                this.columnFlag12 = base.Columns[GetResourceString(133638)];
-                this.columnFlag13 = base.Columns[GetResourceString(133662)];
-                this.columnText16 = base.Columns[GetResourceString(133684)];
-                this.columnFlag14 = base.Columns[GetResourceString(133702)];
-                this.columnText17 = base.Columns[GetResourceString(133720)];
-                this.columnText18 = base.Columns[GetResourceString(133750)];
-                this.columnText19 = base.Columns[GetResourceString(790)];
-                this.columnFlag15 = base.Columns[GetResourceString(133768)];
-                this.columnFlag16 = base.Columns[GetResourceString(133790)];
-                this.columnFlag17 = base.Columns[GetResourceString(133820)];
-                this.columnText20 = base.Columns[GetResourceString(133842)];
-                this.columnText21 = base.Columns[GetResourceString(133862)];
-                this.columnText22 = base.Columns[GetResourceString(133882)];
-                this.columnFlag18 = base.Columns[GetResourceString(133900)];
-                this.columnText23 = base.Columns[GetResourceString(133930)];
-                this.columnFlag19 = base.Columns[GetResourceString(133946)];
-                this.columnFlag20 = base.Columns[GetResourceString(133970)];
-                this.columnFlag21 = base.Columns[GetResourceString(133994)];
-                this.columnFlag22 = base.Columns[GetResourceString(134018)];
-                this.columnFlag23 = base.Columns[GetResourceString(134034)];
-                this.columnText24 = base.Columns[GetResourceString(134058)];
-                this.columnText25 = base.Columns[GetResourceString(134090)];
-                this.columnFlag24 = base.Columns[GetResourceString(134110)];
-                this.columnFlag25 = base.Columns[GetResourceString(134148)];
+                this.columnsyscfg_ID = base.Columns[GetResourceString(132622)];
+                this.columnbell_set = base.Columns[GetResourceString(132644)];
+                this.columncurrent_ym = base.Columns[GetResourceString(132664)];
+                this.columnhave_tooltip = base.Columns[GetResourceString(132688)];
+                this.columnchk_cmcode = base.Columns[GetResourceString(132716)];
+                this.columnnet_data_path = base.Columns[GetResourceString(132740)];
+                this.columnsb_path = base.Columns[GetResourceString(132770)];
+                this.columnsys_backup_path = base.Columns[GetResourceString(132788)];
+                this.columnqs_mode = base.Columns[GetResourceString(132822)];
+                this.columnjl_kj_mode = base.Columns[GetResourceString(132840)];
+                this.columnmdt_js_mode = base.Columns[GetResourceString(132864)];
+                this.columnmdt_js_mode_a = base.Columns[GetResourceString(132890)];
+                this.columntelenet_address = base.Columns[GetResourceString(132920)];
+                this.columncbjc_Max = base.Columns[GetResourceString(132954)];
+                this.columncbjc_Min = base.Columns[GetResourceString(132974)];
+                this.columnsb_month = base.Columns[GetResourceString(132994)];
+                this.columnhxd_month = base.Columns[GetResourceString(133014)];
+                this.columnset_zsl = base.Columns[GetResourceString(133036)];
+                this.columnycsb_set = base.Columns[GetResourceString(133054)];
+                this.columnbaqnt_fdbl = base.Columns[GetResourceString(133074)];
+                this.columnbaamt_fdbl = base.Columns[GetResourceString(133098)];
+                this.columnchk_notice = base.Columns[GetResourceString(133122)];
+                this.columnbgdtz_date = base.Columns[GetResourceString(133146)];
+                this.columncarry_bgd_no = base.Columns[GetResourceString(133170)];
+                this.columncq_month = base.Columns[GetResourceString(133198)];
+                this.columnixtatix_date = base.Columns[GetResourceString(133218)];
+                this.columnbackground = base.Columns[GetResourceString(133240)];
+                this.columnycsb_pass = base.Columns[GetResourceString(133264)];
+                this.columnchk_news = base.Columns[GetResourceString(133286)];
+                this.columnchk_ciftofob = base.Columns[GetResourceString(133306)];
+                this.columnchk_bl = base.Columns[GetResourceString(133334)];
+                this.columntxt_bl = base.Columns[GetResourceString(133350)];
+                this.columnchk_zsbl = base.Columns[GetResourceString(133366)];
+                this.columntxt_yf_bl = base.Columns[GetResourceString(133386)];
+                this.columntxt_bf_bl = base.Columns[GetResourceString(133408)];
+                this.columntxt_zf_bl = base.Columns[GetResourceString(133430)];
+                this.columndzkak_card = base.Columns[GetResourceString(133452)];
+                this.columndzkak_pwd = base.Columns[GetResourceString(133476)];
+                this.columnopt_yf_bl = base.Columns[GetResourceString(133498)];
+                this.columnopt_bf_bl = base.Columns[GetResourceString(133520)];
+                this.columnopt_zf_bl = base.Columns[GetResourceString(133542)];
+                this.columnread_dialog = base.Columns[GetResourceString(133564)];
+                this.columnlogin_port = base.Columns[GetResourceString(133590)];
+                this.columnhxdtz_date = base.Columns[GetResourceString(133614)];
+                this.columnflgl_d_mdt = base.Columns[GetResourceString(133638)];
+                this.columndjhz_have = base.Columns[GetResourceString(133662)];
+                this.columnsz_path = base.Columns[GetResourceString(133684)];
+                this.columnjl_have = base.Columns[GetResourceString(133702)];
+                this.columnwebsb_address = base.Columns[GetResourceString(133720)];
+                this.columnfk_path = base.Columns[GetResourceString(133750)];
+                this.columnUpdateTime = base.Columns[GetResourceString(790)];
+                this.columnycfw_flag = base.Columns[GetResourceString(133768)];
+                this.columnis_firstlogin = base.Columns[GetResourceString(133790)];
+                this.columnvpdn_flag = base.Columns[GetResourceString(133820)];
+                this.columnvpdnPath = base.Columns[GetResourceString(133842)];
+                this.columnvpdnUser = base.Columns[GetResourceString(133862)];
+                this.columnvpdnPwd = base.Columns[GetResourceString(133882)];
+                this.columnsbcmcode_flag = base.Columns[GetResourceString(133900)];
+                this.columnca_pwd = base.Columns[GetResourceString(133930)];
+                this.columnqg_version = base.Columns[GetResourceString(133946)];
+                this.columnln_version = base.Columns[GetResourceString(133970)];
+                this.columnsd_version = base.Columns[GetResourceString(133994)];
+                this.columnchk_HX = base.Columns[GetResourceString(134018)];
+                this.columngz_version = base.Columns[GetResourceString(134034)];
+                this.columnAutoBackUpFlag = base.Columns[GetResourceString(134058)];
+                this.columnCloudPwd = base.Columns[GetResourceString(134090)];
+                this.columnisCAIgnoreSysinfo = base.Columns[GetResourceString(134110)];
+                this.columnsbAutoBackUp = base.Columns[GetResourceString(134148)];
                 this.columntxt_bgd_pwd = base.Columns[this.GetResourceString(946)];
                 this.columnopt_ldlp_no = base.Columns[this.GetResourceString(1088)];
                 this.columnpp_mode = base.Columns[this.GetResourceString(1364)];

@@ -73,58 +73,58 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_sysinf_infoDataTable : global::System.Data.TypedTableBase<t_sysinf_infoRow> {
-            private global::System.Data.DataColumn column01;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
-            private global::System.Data.DataColumn column42;
-            private global::System.Data.DataColumn column43;
-            private global::System.Data.DataColumn column44;
-            private global::System.Data.DataColumn column45;
-            private global::System.Data.DataColumn column46;
-            private global::System.Data.DataColumn column47;
-            private global::System.Data.DataColumn column48;
-            private global::System.Data.DataColumn column49;
-            private global::System.Data.DataColumn column50;
-            private global::System.Data.DataColumn column51;
-            private global::System.Data.DataColumn column52;
+            private global::System.Data.DataColumn columnsys_ID;
+            private global::System.Data.DataColumn columncpcode;
+            private global::System.Data.DataColumn columnshxy_no;
+            private global::System.Data.DataColumn columnnsrdj_no;
+            private global::System.Data.DataColumn columnjsjdj_no;
+            private global::System.Data.DataColumn columncpname;
+            private global::System.Data.DataColumn columnaddress;
+            private global::System.Data.DataColumn columnpostcode;
+            private global::System.Data.DataColumn columncwfzr;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columntel;
+            private global::System.Data.DataColumn columnfax;
+            private global::System.Data.DataColumn columnemail;
+            private global::System.Data.DataColumn columntsdjz_no;
+            private global::System.Data.DataColumn columntsdjz_fzrq;
+            private global::System.Data.DataColumn columnbgd_mth;
+            private global::System.Data.DataColumn columnyqshts;
+            private global::System.Data.DataColumn columnts_mode;
+            private global::System.Data.DataColumn columnnsrlb;
+            private global::System.Data.DataColumn columnjs_mode;
+            private global::System.Data.DataColumn columnjl_mode;
+            private global::System.Data.DataColumn columnflglcd;
+            private global::System.Data.DataColumn columndzbq_mdt;
+            private global::System.Data.DataColumn columnxxbq_mdt;
+            private global::System.Data.DataColumn columnfqms_flag;
+            private global::System.Data.DataColumn columnfqms_date;
+            private global::System.Data.DataColumn columncksh_flag;
+            private global::System.Data.DataColumn columncksh_st;
+            private global::System.Data.DataColumn columncksh_end;
+            private global::System.Data.DataColumn columnfqlsl_flag;
+            private global::System.Data.DataColumn columnfqlsl_st;
+            private global::System.Data.DataColumn columnfqlsl_end;
+            private global::System.Data.DataColumn columngsl_set;
+            private global::System.Data.DataColumn columnbkcode;
+            private global::System.Data.DataColumn columnbkname;
+            private global::System.Data.DataColumn columnacc_no;
+            private global::System.Data.DataColumn columnfbhs;
+            private global::System.Data.DataColumn columnfbsb;
+            private global::System.Data.DataColumn columnsb_version;
+            private global::System.Data.DataColumn columnsh_version;
+            private global::System.Data.DataColumn columnsjcode;
+            private global::System.Data.DataColumn columnsjname;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnzssl;
+            private global::System.Data.DataColumn columnbgdtz_date;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnserial_no;
+            private global::System.Data.DataColumn columncm_version;
+            private global::System.Data.DataColumn columnis_regist;
+            private global::System.Data.DataColumn columnsbbz;
+            private global::System.Data.DataColumn columntsswjg_dm;
+            private global::System.Data.DataColumn columnwzhqy;
             private global::System.Data.DataColumn columncbjc;
             private global::System.Data.DataColumn columnjhjc;
             private global::System.Data.DataColumn columnysb;
@@ -142,7 +142,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sys_IDColumn {
                 get {
-                    return this.column01;
+                    return this.columnsys_ID;
                 }
             }
 
@@ -150,7 +150,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cpcodeColumn {
                 get {
-                    return this.column02;
+                    return this.columncpcode;
                 }
             }
 
@@ -158,7 +158,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn shxy_noColumn {
                 get {
-                    return this.column03;
+                    return this.columnshxy_no;
                 }
             }
 
@@ -166,7 +166,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrdj_noColumn {
                 get {
-                    return this.column04;
+                    return this.columnnsrdj_no;
                 }
             }
 
@@ -174,7 +174,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsjdj_noColumn {
                 get {
-                    return this.column05;
+                    return this.columnjsjdj_no;
                 }
             }
 
@@ -182,7 +182,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cpnameColumn {
                 get {
-                    return this.column06;
+                    return this.columncpname;
                 }
             }
 
@@ -190,7 +190,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn addressColumn {
                 get {
-                    return this.column07;
+                    return this.columnaddress;
                 }
             }
 
@@ -198,7 +198,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn postcodeColumn {
                 get {
-                    return this.column08;
+                    return this.columnpostcode;
                 }
             }
 
@@ -206,7 +206,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cwfzrColumn {
                 get {
-                    return this.column09;
+                    return this.columncwfzr;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column10;
+                    return this.columnbsy;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn telColumn {
                 get {
-                    return this.column11;
+                    return this.columntel;
                 }
             }
 
@@ -230,7 +230,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn faxColumn {
                 get {
-                    return this.column12;
+                    return this.columnfax;
                 }
             }
 
@@ -238,7 +238,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn emailColumn {
                 get {
-                    return this.column13;
+                    return this.columnemail;
                 }
             }
 
@@ -246,7 +246,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tsdjz_noColumn {
                 get {
-                    return this.column14;
+                    return this.columntsdjz_no;
                 }
             }
 
@@ -254,7 +254,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tsdjz_fzrqColumn {
                 get {
-                    return this.column15;
+                    return this.columntsdjz_fzrq;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_mthColumn {
                 get {
-                    return this.column16;
+                    return this.columnbgd_mth;
                 }
             }
 
@@ -270,7 +270,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yqshtsColumn {
                 get {
-                    return this.column17;
+                    return this.columnyqshts;
                 }
             }
 
@@ -278,7 +278,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_modeColumn {
                 get {
-                    return this.column18;
+                    return this.columnts_mode;
                 }
             }
 
@@ -286,7 +286,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrlbColumn {
                 get {
-                    return this.column19;
+                    return this.columnnsrlb;
                 }
             }
 
@@ -294,7 +294,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn js_modeColumn {
                 get {
-                    return this.column20;
+                    return this.columnjs_mode;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jl_modeColumn {
                 get {
-                    return this.column21;
+                    return this.columnjl_mode;
                 }
             }
 
@@ -310,7 +310,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flglcdColumn {
                 get {
-                    return this.column22;
+                    return this.columnflglcd;
                 }
             }
 
@@ -318,7 +318,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzbq_mdtColumn {
                 get {
-                    return this.column23;
+                    return this.columndzbq_mdt;
                 }
             }
 
@@ -326,7 +326,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xxbq_mdtColumn {
                 get {
-                    return this.column24;
+                    return this.columnxxbq_mdt;
                 }
             }
 
@@ -334,7 +334,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fqms_flagColumn {
                 get {
-                    return this.column25;
+                    return this.columnfqms_flag;
                 }
             }
 
@@ -342,7 +342,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fqms_dateColumn {
                 get {
-                    return this.column26;
+                    return this.columnfqms_date;
                 }
             }
 
@@ -350,7 +350,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cksh_flagColumn {
                 get {
-                    return this.column27;
+                    return this.columncksh_flag;
                 }
             }
 
@@ -358,7 +358,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cksh_stColumn {
                 get {
-                    return this.column28;
+                    return this.columncksh_st;
                 }
             }
 
@@ -366,7 +366,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cksh_endColumn {
                 get {
-                    return this.column29;
+                    return this.columncksh_end;
                 }
             }
 
@@ -374,7 +374,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fqlsl_flagColumn {
                 get {
-                    return this.column30;
+                    return this.columnfqlsl_flag;
                 }
             }
 
@@ -382,7 +382,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fqlsl_stColumn {
                 get {
-                    return this.column31;
+                    return this.columnfqlsl_st;
                 }
             }
 
@@ -390,7 +390,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fqlsl_endColumn {
                 get {
-                    return this.column32;
+                    return this.columnfqlsl_end;
                 }
             }
 
@@ -398,7 +398,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn gsl_setColumn {
                 get {
-                    return this.column33;
+                    return this.columngsl_set;
                 }
             }
 
@@ -406,7 +406,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bkcodeColumn {
                 get {
-                    return this.column34;
+                    return this.columnbkcode;
                 }
             }
 
@@ -414,7 +414,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bknameColumn {
                 get {
-                    return this.column35;
+                    return this.columnbkname;
                 }
             }
 
@@ -422,7 +422,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn acc_noColumn {
                 get {
-                    return this.column36;
+                    return this.columnacc_no;
                 }
             }
 
@@ -430,7 +430,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fbhsColumn {
                 get {
-                    return this.column37;
+                    return this.columnfbhs;
                 }
             }
 
@@ -438,7 +438,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fbsbColumn {
                 get {
-                    return this.column38;
+                    return this.columnfbsb;
                 }
             }
 
@@ -446,7 +446,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_versionColumn {
                 get {
-                    return this.column39;
+                    return this.columnsb_version;
                 }
             }
 
@@ -454,7 +454,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_versionColumn {
                 get {
-                    return this.column40;
+                    return this.columnsh_version;
                 }
             }
 
@@ -462,7 +462,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sjcodeColumn {
                 get {
-                    return this.column41;
+                    return this.columnsjcode;
                 }
             }
 
@@ -470,7 +470,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sjnameColumn {
                 get {
-                    return this.column42;
+                    return this.columnsjname;
                 }
             }
 
@@ -478,7 +478,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column43;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -486,7 +486,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zsslColumn {
                 get {
-                    return this.column44;
+                    return this.columnzssl;
                 }
             }
 
@@ -494,7 +494,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgdtz_dateColumn {
                 get {
-                    return this.column45;
+                    return this.columnbgdtz_date;
                 }
             }
 
@@ -502,7 +502,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column46;
+                    return this.columnnote;
                 }
             }
 
@@ -510,7 +510,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn serial_noColumn {
                 get {
-                    return this.column47;
+                    return this.columnserial_no;
                 }
             }
 
@@ -518,7 +518,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cm_versionColumn {
                 get {
-                    return this.column48;
+                    return this.columncm_version;
                 }
             }
 
@@ -526,7 +526,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn is_registColumn {
                 get {
-                    return this.column49;
+                    return this.columnis_regist;
                 }
             }
 
@@ -534,7 +534,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbbzColumn {
                 get {
-                    return this.column50;
+                    return this.columnsbbz;
                 }
             }
 
@@ -542,7 +542,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tsswjg_dmColumn {
                 get {
-                    return this.column51;
+                    return this.columntsswjg_dm;
                 }
             }
 
@@ -550,7 +550,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wzhqyColumn {
                 get {
-                    return this.column52;
+                    return this.columnwzhqy;
                 }
             }
 
@@ -618,58 +618,58 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column01 = base.Columns[global::ResourceStrings.StringTable.GetString(263568)];
-                this.column02 = base.Columns[global::ResourceStrings.StringTable.GetString(263584)];
-                this.column03 = base.Columns[global::ResourceStrings.StringTable.GetString(93198)];
-                this.column04 = base.Columns[global::ResourceStrings.StringTable.GetString(47834)];
-                this.column05 = base.Columns[global::ResourceStrings.StringTable.GetString(263596)];
-                this.column06 = base.Columns[global::ResourceStrings.StringTable.GetString(263616)];
-                this.column07 = base.Columns[global::ResourceStrings.StringTable.GetString(263632)];
-                this.column08 = base.Columns[global::ResourceStrings.StringTable.GetString(263650)];
-                this.column09 = base.Columns[global::ResourceStrings.StringTable.GetString(263670)];
-                this.column10 = base.Columns[global::ResourceStrings.StringTable.GetString(372)];
-                this.column11 = base.Columns[global::ResourceStrings.StringTable.GetString(263684)];
-                this.column12 = base.Columns[global::ResourceStrings.StringTable.GetString(263694)];
-                this.column13 = base.Columns[global::ResourceStrings.StringTable.GetString(263704)];
-                this.column14 = base.Columns[global::ResourceStrings.StringTable.GetString(263718)];
-                this.column15 = base.Columns[global::ResourceStrings.StringTable.GetString(263738)];
-                this.column16 = base.Columns[global::ResourceStrings.StringTable.GetString(263762)];
-                this.column17 = base.Columns[global::ResourceStrings.StringTable.GetString(263780)];
-                this.column18 = base.Columns[global::ResourceStrings.StringTable.GetString(263796)];
-                this.column19 = base.Columns[global::ResourceStrings.StringTable.GetString(263814)];
-                this.column20 = base.Columns[global::ResourceStrings.StringTable.GetString(263828)];
-                this.column21 = base.Columns[global::ResourceStrings.StringTable.GetString(263846)];
-                this.column22 = base.Columns[global::ResourceStrings.StringTable.GetString(263864)];
-                this.column23 = base.Columns[global::ResourceStrings.StringTable.GetString(263880)];
-                this.column24 = base.Columns[global::ResourceStrings.StringTable.GetString(263900)];
-                this.column25 = base.Columns[global::ResourceStrings.StringTable.GetString(263920)];
-                this.column26 = base.Columns[global::ResourceStrings.StringTable.GetString(263942)];
-                this.column27 = base.Columns[global::ResourceStrings.StringTable.GetString(263964)];
-                this.column28 = base.Columns[global::ResourceStrings.StringTable.GetString(263986)];
-                this.column29 = base.Columns[global::ResourceStrings.StringTable.GetString(264004)];
-                this.column30 = base.Columns[global::ResourceStrings.StringTable.GetString(264024)];
-                this.column31 = base.Columns[global::ResourceStrings.StringTable.GetString(264048)];
-                this.column32 = base.Columns[global::ResourceStrings.StringTable.GetString(264068)];
-                this.column33 = base.Columns[global::ResourceStrings.StringTable.GetString(264090)];
-                this.column34 = base.Columns[global::ResourceStrings.StringTable.GetString(30116)];
-                this.column35 = base.Columns[global::ResourceStrings.StringTable.GetString(264108)];
-                this.column36 = base.Columns[global::ResourceStrings.StringTable.GetString(264124)];
-                this.column37 = base.Columns[global::ResourceStrings.StringTable.GetString(264140)];
-                this.column38 = base.Columns[global::ResourceStrings.StringTable.GetString(264152)];
-                this.column39 = base.Columns[global::ResourceStrings.StringTable.GetString(264164)];
-                this.column40 = base.Columns[global::ResourceStrings.StringTable.GetString(264188)];
-                this.column41 = base.Columns[global::ResourceStrings.StringTable.GetString(264212)];
-                this.column42 = base.Columns[global::ResourceStrings.StringTable.GetString(264228)];
-                this.column43 = base.Columns[global::ResourceStrings.StringTable.GetString(150)];
-                this.column44 = base.Columns[global::ResourceStrings.StringTable.GetString(266)];
-                this.column45 = base.Columns[global::ResourceStrings.StringTable.GetString(264244)];
-                this.column46 = base.Columns[global::ResourceStrings.StringTable.GetString(324)];
-                this.column47 = base.Columns[global::ResourceStrings.StringTable.GetString(264268)];
-                this.column48 = base.Columns[global::ResourceStrings.StringTable.GetString(264290)];
-                this.column49 = base.Columns[global::ResourceStrings.StringTable.GetString(264314)];
-                this.column50 = base.Columns[global::ResourceStrings.StringTable.GetString(264336)];
-                this.column51 = base.Columns[global::ResourceStrings.StringTable.GetString(264348)];
-                this.column52 = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
+                this.columnsys_ID = base.Columns[global::ResourceStrings.StringTable.GetString(263568)];
+                this.columncpcode = base.Columns[global::ResourceStrings.StringTable.GetString(263584)];
+                this.columnshxy_no = base.Columns[global::ResourceStrings.StringTable.GetString(93198)];
+                this.columnnsrdj_no = base.Columns[global::ResourceStrings.StringTable.GetString(47834)];
+                this.columnjsjdj_no = base.Columns[global::ResourceStrings.StringTable.GetString(263596)];
+                this.columncpname = base.Columns[global::ResourceStrings.StringTable.GetString(263616)];
+                this.columnaddress = base.Columns[global::ResourceStrings.StringTable.GetString(263632)];
+                this.columnpostcode = base.Columns[global::ResourceStrings.StringTable.GetString(263650)];
+                this.columncwfzr = base.Columns[global::ResourceStrings.StringTable.GetString(263670)];
+                this.columnbsy = base.Columns[global::ResourceStrings.StringTable.GetString(372)];
+                this.columntel = base.Columns[global::ResourceStrings.StringTable.GetString(263684)];
+                this.columnfax = base.Columns[global::ResourceStrings.StringTable.GetString(263694)];
+                this.columnemail = base.Columns[global::ResourceStrings.StringTable.GetString(263704)];
+                this.columntsdjz_no = base.Columns[global::ResourceStrings.StringTable.GetString(263718)];
+                this.columntsdjz_fzrq = base.Columns[global::ResourceStrings.StringTable.GetString(263738)];
+                this.columnbgd_mth = base.Columns[global::ResourceStrings.StringTable.GetString(263762)];
+                this.columnyqshts = base.Columns[global::ResourceStrings.StringTable.GetString(263780)];
+                this.columnts_mode = base.Columns[global::ResourceStrings.StringTable.GetString(263796)];
+                this.columnnsrlb = base.Columns[global::ResourceStrings.StringTable.GetString(263814)];
+                this.columnjs_mode = base.Columns[global::ResourceStrings.StringTable.GetString(263828)];
+                this.columnjl_mode = base.Columns[global::ResourceStrings.StringTable.GetString(263846)];
+                this.columnflglcd = base.Columns[global::ResourceStrings.StringTable.GetString(263864)];
+                this.columndzbq_mdt = base.Columns[global::ResourceStrings.StringTable.GetString(263880)];
+                this.columnxxbq_mdt = base.Columns[global::ResourceStrings.StringTable.GetString(263900)];
+                this.columnfqms_flag = base.Columns[global::ResourceStrings.StringTable.GetString(263920)];
+                this.columnfqms_date = base.Columns[global::ResourceStrings.StringTable.GetString(263942)];
+                this.columncksh_flag = base.Columns[global::ResourceStrings.StringTable.GetString(263964)];
+                this.columncksh_st = base.Columns[global::ResourceStrings.StringTable.GetString(263986)];
+                this.columncksh_end = base.Columns[global::ResourceStrings.StringTable.GetString(264004)];
+                this.columnfqlsl_flag = base.Columns[global::ResourceStrings.StringTable.GetString(264024)];
+                this.columnfqlsl_st = base.Columns[global::ResourceStrings.StringTable.GetString(264048)];
+                this.columnfqlsl_end = base.Columns[global::ResourceStrings.StringTable.GetString(264068)];
+                this.columngsl_set = base.Columns[global::ResourceStrings.StringTable.GetString(264090)];
+                this.columnbkcode = base.Columns[global::ResourceStrings.StringTable.GetString(30116)];
+                this.columnbkname = base.Columns[global::ResourceStrings.StringTable.GetString(264108)];
+                this.columnacc_no = base.Columns[global::ResourceStrings.StringTable.GetString(264124)];
+                this.columnfbhs = base.Columns[global::ResourceStrings.StringTable.GetString(264140)];
+                this.columnfbsb = base.Columns[global::ResourceStrings.StringTable.GetString(264152)];
+                this.columnsb_version = base.Columns[global::ResourceStrings.StringTable.GetString(264164)];
+                this.columnsh_version = base.Columns[global::ResourceStrings.StringTable.GetString(264188)];
+                this.columnsjcode = base.Columns[global::ResourceStrings.StringTable.GetString(264212)];
+                this.columnsjname = base.Columns[global::ResourceStrings.StringTable.GetString(264228)];
+                this.columnsb_ym = base.Columns[global::ResourceStrings.StringTable.GetString(150)];
+                this.columnzssl = base.Columns[global::ResourceStrings.StringTable.GetString(266)];
+                this.columnbgdtz_date = base.Columns[global::ResourceStrings.StringTable.GetString(264244)];
+                this.columnnote = base.Columns[global::ResourceStrings.StringTable.GetString(324)];
+                this.columnserial_no = base.Columns[global::ResourceStrings.StringTable.GetString(264268)];
+                this.columncm_version = base.Columns[global::ResourceStrings.StringTable.GetString(264290)];
+                this.columnis_regist = base.Columns[global::ResourceStrings.StringTable.GetString(264314)];
+                this.columnsbbz = base.Columns[global::ResourceStrings.StringTable.GetString(264336)];
+                this.columntsswjg_dm = base.Columns[global::ResourceStrings.StringTable.GetString(264348)];
+                this.columnwzhqy = base.Columns[global::ResourceStrings.StringTable.GetString(412)];
                 this.columncbjc = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304066)];
                 this.columnjhjc = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304078)];
                 this.columnysb = base.Columns[global::Records.Entity.ColumnNameResources.ColumnNames.GetString(304090)];

@@ -73,53 +73,53 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_tgbs_infoDataTable : global::System.Data.TypedTableBase<t_tgbs_infoRow> {
-            private global::System.Data.DataColumn columnTG_ID;
-            private global::System.Data.DataColumn columnTGBM;
-            private global::System.Data.DataColumn columnTG_UniqueID;
-            private global::System.Data.DataColumn columnChildrenTGCount;
-            private global::System.Data.DataColumn columnFJText;
-            private global::System.Data.DataColumn columnFJCount;
-            private global::System.Data.DataColumn columnTGDBRecordID;
-            private global::System.Data.DataColumn columnFJTextDetails;
-            private global::System.Data.DataColumn columnTGBS_Color;
-            private global::System.Data.DataColumn columnTGJC_TaskID;
-            private global::System.Data.DataColumn columnTGJCTaskStatus;
-            private global::System.Data.DataColumn columnTGCheckDescription;
-            private global::System.Data.DataColumn columnTGFB_CPBM;
-            private global::System.Data.DataColumn columnTGFB_CPName;
-            private global::System.Data.DataColumn columnTGGY_SB;
-            private global::System.Data.DataColumn columnTGGY_SBName;
-            private global::System.Data.DataColumn columnTGGY_SBGD;
-            private global::System.Data.DataColumn columnTGGY_SBSoftPath;
-            private global::System.Data.DataColumn columnTGGY_SBGDPath;
-            private global::System.Data.DataColumn columnTGGY_SBManual;
-            private global::System.Data.DataColumn columnTGGY_Executor;
-            private global::System.Data.DataColumn columnTGGY_ExecuteDate;
-            private global::System.Data.DataColumn columnTGGY_Memo;
-            private global::System.Data.DataColumn columnTGSC_Executor;
-            private global::System.Data.DataColumn columnTGSC_ExecuteDate;
-            private global::System.Data.DataColumn columnTGSC_Status;
-            private global::System.Data.DataColumn columnTGSC_RongYu;
-            private global::System.Data.DataColumn columnTGSC_HasError;
-            private global::System.Data.DataColumn columnTGSC_ErrMemo;
-            private global::System.Data.DataColumn columnTGSC_ImageKind;
-            private global::System.Data.DataColumn columnTGSC_LW;
-            private global::System.Data.DataColumn columnTGSC_JW;
-            private global::System.Data.DataColumn columnTGGY_ExecuteDate2;
-            private global::System.Data.DataColumn columnTGGY_Executor2;
-            private global::System.Data.DataColumn columnTGGY_ExecuteDate3;
-            private global::System.Data.DataColumn columnTGGY_Executor3;
-            private global::System.Data.DataColumn columnTGLX;
-            private global::System.Data.DataColumn columnTGSCPC_Executor;
-            private global::System.Data.DataColumn columnTGSCPC_ExecuteDate;
-            private global::System.Data.DataColumn columnTGSCPC_Status;
-            private global::System.Data.DataColumn columnTGSCPC_RongYu;
-            private global::System.Data.DataColumn columnTGSCPC_HasError;
-            private global::System.Data.DataColumn columnTGSCPC_ErrMemo;
-            private global::System.Data.DataColumn columnTGSCPC_LW;
-            private global::System.Data.DataColumn columnTGSCPC_JW;
-            private global::System.Data.DataColumn columnTGSCCJ_Executor;
-            private global::System.Data.DataColumn columnTGSCCJ_ExecuteDate;
+            private global::System.Data.DataColumn columntgbs_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnhgcode_ID;
+            private global::System.Data.DataColumn columnhgDm;
+            private global::System.Data.DataColumn columnhgcode;
+            private global::System.Data.DataColumn columnhgname;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columndlzm_no;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columninv_no;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnhgcmname;
+            private global::System.Data.DataColumn columndwcode;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnbg_qnt;
+            private global::System.Data.DataColumn columnyckjh_amt;
+            private global::System.Data.DataColumn columnytse;
+            private global::System.Data.DataColumn columnytxfsse;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnts_ym;
+            private global::System.Data.DataColumn columnth_qnt;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnckjh_amt;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnmdtse;
+            private global::System.Data.DataColumn columnycjmdtse;
+            private global::System.Data.DataColumn columncj_ym;
+            private global::System.Data.DataColumn columnybse;
+            private global::System.Data.DataColumn columnybxfsse;
+            private global::System.Data.DataColumn columnjks_no;
+            private global::System.Data.DataColumn columnrk_date;
+            private global::System.Data.DataColumn columnhgqyDm;
+            private global::System.Data.DataColumn columnnsrmc;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnycj_no;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columndzsbh;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -134,7 +134,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tgbs_IDColumn {
                 get {
-                    return this.columnTG_ID;
+                    return this.columntgbs_ID;
                 }
             }
 
@@ -142,7 +142,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnTGBM;
+                    return this.columnss_ym;
                 }
             }
 
@@ -150,7 +150,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnTG_UniqueID;
+                    return this.columnsb_no;
                 }
             }
 
@@ -158,7 +158,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnChildrenTGCount;
+                    return this.columnno;
                 }
             }
 
@@ -166,7 +166,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcode_IDColumn {
                 get {
-                    return this.columnFJText;
+                    return this.columnhgcode_ID;
                 }
             }
 
@@ -174,7 +174,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgDmColumn {
                 get {
-                    return this.columnFJCount;
+                    return this.columnhgDm;
                 }
             }
 
@@ -182,7 +182,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcodeColumn {
                 get {
-                    return this.columnTGDBRecordID;
+                    return this.columnhgcode;
                 }
             }
 
@@ -190,7 +190,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgnameColumn {
                 get {
-                    return this.columnFJTextDetails;
+                    return this.columnhgname;
                 }
             }
 
@@ -198,7 +198,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columnTGBS_Color;
+                    return this.columnlj_date;
                 }
             }
 
@@ -206,7 +206,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnTGJC_TaskID;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_noColumn {
                 get {
-                    return this.columnTGJCTaskStatus;
+                    return this.columndlzm_no;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.columnTGCheckDescription;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -230,7 +230,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_noColumn {
                 get {
-                    return this.columnTGFB_CPBM;
+                    return this.columninv_no;
                 }
             }
 
@@ -238,7 +238,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.columnTGFB_CPName;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -246,7 +246,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnTGGY_SB;
+                    return this.columncmcode;
                 }
             }
 
@@ -254,7 +254,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnTGGY_SBName;
+                    return this.columncmname;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgcmnameColumn {
                 get {
-                    return this.columnTGGY_SBGD;
+                    return this.columnhgcmname;
                 }
             }
 
@@ -270,7 +270,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dwcodeColumn {
                 get {
-                    return this.columnTGGY_SBSoftPath;
+                    return this.columndwcode;
                 }
             }
 
@@ -278,7 +278,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnTGGY_SBGDPath;
+                    return this.columncmunit;
                 }
             }
 
@@ -286,7 +286,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bg_qntColumn {
                 get {
-                    return this.columnTGGY_SBManual;
+                    return this.columnbg_qnt;
                 }
             }
 
@@ -294,7 +294,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yckjh_amtColumn {
                 get {
-                    return this.columnTGGY_Executor;
+                    return this.columnyckjh_amt;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ytseColumn {
                 get {
-                    return this.columnTGGY_ExecuteDate;
+                    return this.columnytse;
                 }
             }
 
@@ -310,7 +310,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ytxfsseColumn {
                 get {
-                    return this.columnTGGY_Memo;
+                    return this.columnytxfsse;
                 }
             }
 
@@ -318,7 +318,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.columnTGSC_Executor;
+                    return this.columnts_amt;
                 }
             }
 
@@ -326,7 +326,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_ymColumn {
                 get {
-                    return this.columnTGSC_ExecuteDate;
+                    return this.columnts_ym;
                 }
             }
 
@@ -334,7 +334,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn th_qntColumn {
                 get {
-                    return this.columnTGSC_Status;
+                    return this.columnth_qnt;
                 }
             }
 
@@ -342,7 +342,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.columnTGSC_RongYu;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -350,7 +350,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckjh_amtColumn {
                 get {
-                    return this.columnTGSC_HasError;
+                    return this.columnckjh_amt;
                 }
             }
 
@@ -358,7 +358,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.columnTGSC_ErrMemo;
+                    return this.columntsl;
                 }
             }
 
@@ -366,7 +366,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn mdtseColumn {
                 get {
-                    return this.columnTGSC_ImageKind;
+                    return this.columnmdtse;
                 }
             }
 
@@ -374,7 +374,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycjmdtseColumn {
                 get {
-                    return this.columnTGSC_LW;
+                    return this.columnycjmdtse;
                 }
             }
 
@@ -382,7 +382,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cj_ymColumn {
                 get {
-                    return this.columnTGSC_JW;
+                    return this.columncj_ym;
                 }
             }
 
@@ -390,7 +390,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ybseColumn {
                 get {
-                    return this.columnTGGY_ExecuteDate2;
+                    return this.columnybse;
                 }
             }
 
@@ -398,7 +398,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ybxfsseColumn {
                 get {
-                    return this.columnTGGY_Executor2;
+                    return this.columnybxfsse;
                 }
             }
 
@@ -406,7 +406,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jks_noColumn {
                 get {
-                    return this.columnTGGY_ExecuteDate3;
+                    return this.columnjks_no;
                 }
             }
 
@@ -414,7 +414,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rk_dateColumn {
                 get {
-                    return this.columnTGGY_Executor3;
+                    return this.columnrk_date;
                 }
             }
 
@@ -422,7 +422,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hgqyDmColumn {
                 get {
-                    return this.columnTGLX;
+                    return this.columnhgqyDm;
                 }
             }
 
@@ -430,7 +430,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nsrmcColumn {
                 get {
-                    return this.columnTGSCPC_Executor;
+                    return this.columnnsrmc;
                 }
             }
 
@@ -438,7 +438,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnTGSCPC_ExecuteDate;
+                    return this.columnnote;
                 }
             }
 
@@ -446,7 +446,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycj_noColumn {
                 get {
-                    return this.columnTGSCPC_Status;
+                    return this.columnycj_no;
                 }
             }
 
@@ -454,7 +454,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnTGSCPC_RongYu;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -462,7 +462,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnTGSCPC_HasError;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -470,7 +470,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnTGSCPC_ErrMemo;
+                    return this.columnflag;
                 }
             }
 
@@ -478,7 +478,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzsbhColumn {
                 get {
-                    return this.columnTGSCPC_LW;
+                    return this.columndzsbh;
                 }
             }
 
@@ -486,7 +486,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnTGSCPC_JW;
+                    return this.columnbsy;
                 }
             }
 
@@ -494,7 +494,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnTGSCCJ_Executor;
+                    return this.columnAddTime;
                 }
             }
 
@@ -502,7 +502,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnTGSCCJ_ExecuteDate;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -552,104 +552,104 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
-                this.columnTG_ID = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164736), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTG_ID);
-                this.columnTGBM = new global::System.Data.DataColumn(StringResources.StringTable.GetString(44596), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGBM);
-                this.columnTG_UniqueID = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTG_UniqueID);
-                this.columnChildrenTGCount = new global::System.Data.DataColumn(StringResources.StringTable.GetString(35598), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnChildrenTGCount);
-                this.columnFJText = new global::System.Data.DataColumn(StringResources.StringTable.GetString(5544), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFJText);
-                this.columnFJCount = new global::System.Data.DataColumn(StringResources.StringTable.GetString(5566), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFJCount);
-                this.columnTGDBRecordID = new global::System.Data.DataColumn(StringResources.StringTable.GetString(5578), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGDBRecordID);
-                this.columnFJTextDetails = new global::System.Data.DataColumn(StringResources.StringTable.GetString(5594), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFJTextDetails);
-                this.columnTGBS_Color = new global::System.Data.DataColumn(StringResources.StringTable.GetString(216), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGBS_Color);
-                this.columnTGJC_TaskID = new global::System.Data.DataColumn(StringResources.StringTable.GetString(254), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGJC_TaskID);
-                this.columnTGJCTaskStatus = new global::System.Data.DataColumn(StringResources.StringTable.GetString(286), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGJCTaskStatus);
-                this.columnTGCheckDescription = new global::System.Data.DataColumn(StringResources.StringTable.GetString(270), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGCheckDescription);
-                this.columnTGFB_CPBM = new global::System.Data.DataColumn(StringResources.StringTable.GetString(592), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGFB_CPBM);
-                this.columnTGFB_CPName = new global::System.Data.DataColumn(StringResources.StringTable.GetString(76598), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGFB_CPName);
-                this.columnTGGY_SB = new global::System.Data.DataColumn(StringResources.StringTable.GetString(326), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_SB);
-                this.columnTGGY_SBName = new global::System.Data.DataColumn(StringResources.StringTable.GetString(342), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_SBName);
-                this.columnTGGY_SBGD = new global::System.Data.DataColumn(StringResources.StringTable.GetString(358), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_SBGD);
-                this.columnTGGY_SBSoftPath = new global::System.Data.DataColumn(StringResources.StringTable.GetString(49848), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_SBSoftPath);
-                this.columnTGGY_SBGDPath = new global::System.Data.DataColumn(StringResources.StringTable.GetString(378), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_SBGDPath);
-                this.columnTGGY_SBManual = new global::System.Data.DataColumn(StringResources.StringTable.GetString(63196), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_SBManual);
-                this.columnTGGY_Executor = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164754), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_Executor);
-                this.columnTGGY_ExecuteDate = new global::System.Data.DataColumn(StringResources.StringTable.GetString(60984), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_ExecuteDate);
-                this.columnTGGY_Memo = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164776), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_Memo);
-                this.columnTGSC_Executor = new global::System.Data.DataColumn(StringResources.StringTable.GetString(576), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_Executor);
-                this.columnTGSC_ExecuteDate = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164794), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_ExecuteDate);
-                this.columnTGSC_Status = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164808), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_Status);
-                this.columnTGSC_RongYu = new global::System.Data.DataColumn(StringResources.StringTable.GetString(522), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_RongYu);
-                this.columnTGSC_HasError = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164824), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_HasError);
-                this.columnTGSC_ErrMemo = new global::System.Data.DataColumn(StringResources.StringTable.GetString(552), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_ErrMemo);
-                this.columnTGSC_ImageKind = new global::System.Data.DataColumn(StringResources.StringTable.GetString(112476), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_ImageKind);
-                this.columnTGSC_LW = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164844), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_LW);
-                this.columnTGSC_JW = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164864), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSC_JW);
-                this.columnTGGY_ExecuteDate2 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164878), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_ExecuteDate2);
-                this.columnTGGY_Executor2 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164890), typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_Executor2);
-                this.columnTGGY_ExecuteDate3 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164908), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_ExecuteDate3);
-                this.columnTGGY_Executor3 = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164924), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGGY_Executor3);
-                this.columnTGLX = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164942), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGLX);
-                this.columnTGSCPC_Executor = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164958), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCPC_Executor);
-                this.columnTGSCPC_ExecuteDate = new global::System.Data.DataColumn(StringResources.StringTable.GetString(760), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCPC_ExecuteDate);
-                this.columnTGSCPC_Status = new global::System.Data.DataColumn(StringResources.StringTable.GetString(44750), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCPC_Status);
-                this.columnTGSCPC_RongYu = new global::System.Data.DataColumn(StringResources.StringTable.GetString(724), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCPC_RongYu);
-                this.columnTGSCPC_HasError = new global::System.Data.DataColumn(StringResources.StringTable.GetString(742), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCPC_HasError);
-                this.columnTGSCPC_ErrMemo = new global::System.Data.DataColumn(StringResources.StringTable.GetString(772), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCPC_ErrMemo);
-                this.columnTGSCPC_LW = new global::System.Data.DataColumn(StringResources.StringTable.GetString(63262), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCPC_LW);
-                this.columnTGSCPC_JW = new global::System.Data.DataColumn(StringResources.StringTable.GetString(14376), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCPC_JW);
-                this.columnTGSCCJ_Executor = new global::System.Data.DataColumn(StringResources.StringTable.GetString(23594), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCCJ_Executor);
-                this.columnTGSCCJ_ExecuteDate = new global::System.Data.DataColumn(StringResources.StringTable.GetString(784), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTGSCCJ_ExecuteDate);
+                this.columntgbs_ID = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164736), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntgbs_ID);
+                this.columnss_ym = new global::System.Data.DataColumn(StringResources.StringTable.GetString(44596), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnss_ym);
+                this.columnsb_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_no);
+                this.columnno = new global::System.Data.DataColumn(StringResources.StringTable.GetString(35598), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnno);
+                this.columnhgcode_ID = new global::System.Data.DataColumn(StringResources.StringTable.GetString(5544), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhgcode_ID);
+                this.columnhgDm = new global::System.Data.DataColumn(StringResources.StringTable.GetString(5566), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhgDm);
+                this.columnhgcode = new global::System.Data.DataColumn(StringResources.StringTable.GetString(5578), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhgcode);
+                this.columnhgname = new global::System.Data.DataColumn(StringResources.StringTable.GetString(5594), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhgname);
+                this.columnlj_date = new global::System.Data.DataColumn(StringResources.StringTable.GetString(216), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlj_date);
+                this.columnbgd_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(254), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbgd_no);
+                this.columndlzm_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(286), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndlzm_no);
+                this.columnhxd_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(270), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhxd_no);
+                this.columninv_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(592), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columninv_no);
+                this.columnzyfp_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(76598), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzyfp_no);
+                this.columncmcode = new global::System.Data.DataColumn(StringResources.StringTable.GetString(326), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncmcode);
+                this.columncmname = new global::System.Data.DataColumn(StringResources.StringTable.GetString(342), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncmname);
+                this.columnhgcmname = new global::System.Data.DataColumn(StringResources.StringTable.GetString(358), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhgcmname);
+                this.columndwcode = new global::System.Data.DataColumn(StringResources.StringTable.GetString(49848), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndwcode);
+                this.columncmunit = new global::System.Data.DataColumn(StringResources.StringTable.GetString(378), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncmunit);
+                this.columnbg_qnt = new global::System.Data.DataColumn(StringResources.StringTable.GetString(63196), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbg_qnt);
+                this.columnyckjh_amt = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164754), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyckjh_amt);
+                this.columnytse = new global::System.Data.DataColumn(StringResources.StringTable.GetString(60984), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnytse);
+                this.columnytxfsse = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164776), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnytxfsse);
+                this.columnts_amt = new global::System.Data.DataColumn(StringResources.StringTable.GetString(576), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnts_amt);
+                this.columnts_ym = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164794), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnts_ym);
+                this.columnth_qnt = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164808), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnth_qnt);
+                this.columnusd_amt = new global::System.Data.DataColumn(StringResources.StringTable.GetString(522), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnusd_amt);
+                this.columnckjh_amt = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164824), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnckjh_amt);
+                this.columntsl = new global::System.Data.DataColumn(StringResources.StringTable.GetString(552), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntsl);
+                this.columnmdtse = new global::System.Data.DataColumn(StringResources.StringTable.GetString(112476), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmdtse);
+                this.columnycjmdtse = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164844), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnycjmdtse);
+                this.columncj_ym = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164864), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncj_ym);
+                this.columnybse = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164878), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnybse);
+                this.columnybxfsse = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164890), typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnybxfsse);
+                this.columnjks_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164908), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjks_no);
+                this.columnrk_date = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164924), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrk_date);
+                this.columnhgqyDm = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164942), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhgqyDm);
+                this.columnnsrmc = new global::System.Data.DataColumn(StringResources.StringTable.GetString(164958), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnsrmc);
+                this.columnnote = new global::System.Data.DataColumn(StringResources.StringTable.GetString(760), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnote);
+                this.columnycj_no = new global::System.Data.DataColumn(StringResources.StringTable.GetString(44750), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnycj_no);
+                this.columnsb_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(724), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsb_flag);
+                this.columnsh_flag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(742), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsh_flag);
+                this.columnflag = new global::System.Data.DataColumn(StringResources.StringTable.GetString(772), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnflag);
+                this.columndzsbh = new global::System.Data.DataColumn(StringResources.StringTable.GetString(63262), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndzsbh);
+                this.columnbsy = new global::System.Data.DataColumn(StringResources.StringTable.GetString(14376), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbsy);
+                this.columnAddTime = new global::System.Data.DataColumn(StringResources.StringTable.GetString(23594), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddTime);
+                this.columnUpdateTime = new global::System.Data.DataColumn(StringResources.StringTable.GetString(784), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateTime);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnTG_ID}, true));
-                this.columnTG_ID.AllowDBNull = false;
-                this.columnTG_ID.Unique = true;
+                                this.columntgbs_ID}, true));
+                this.columntgbs_ID.AllowDBNull = false;
+                this.columntgbs_ID.Unique = true;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -73,86 +73,86 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_tshzb_infoDataTable : global::System.Data.TypedTableBase<t_tshzb_infoRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnValue01;
-            private global::System.Data.DataColumn columnValue02;
-            private global::System.Data.DataColumn columnValue03;
-            private global::System.Data.DataColumn columnValue04;
-            private global::System.Data.DataColumn columnValue05;
-            private global::System.Data.DataColumn columnValue06;
-            private global::System.Data.DataColumn columnValue07;
-            private global::System.Data.DataColumn columnValue08;
-            private global::System.Data.DataColumn columnValue09;
-            private global::System.Data.DataColumn columnValue10;
-            private global::System.Data.DataColumn columnValue11;
-            private global::System.Data.DataColumn columnValue12;
-            private global::System.Data.DataColumn columnValue13;
-            private global::System.Data.DataColumn columnValue14;
-            private global::System.Data.DataColumn columnValue15;
-            private global::System.Data.DataColumn columnValue16;
-            private global::System.Data.DataColumn columnValue17;
-            private global::System.Data.DataColumn columnValue18;
-            private global::System.Data.DataColumn columnValue19;
-            private global::System.Data.DataColumn columnValue20;
-            private global::System.Data.DataColumn columnValue21;
-            private global::System.Data.DataColumn columnValue22;
-            private global::System.Data.DataColumn columnValue23;
-            private global::System.Data.DataColumn columnValue24;
-            private global::System.Data.DataColumn columnValue25;
-            private global::System.Data.DataColumn columnValue26;
-            private global::System.Data.DataColumn columnValue27;
-            private global::System.Data.DataColumn columnValue28;
-            private global::System.Data.DataColumn columnValue29;
-            private global::System.Data.DataColumn columnValue30;
-            private global::System.Data.DataColumn columnValue31;
-            private global::System.Data.DataColumn columnValue32;
-            private global::System.Data.DataColumn columnValue33;
-            private global::System.Data.DataColumn columnValue34;
-            private global::System.Data.DataColumn columnValue35;
-            private global::System.Data.DataColumn columnValue36;
-            private global::System.Data.DataColumn columnValue37;
-            private global::System.Data.DataColumn columnValue38;
-            private global::System.Data.DataColumn columnValue39;
-            private global::System.Data.DataColumn columnValue40;
-            private global::System.Data.DataColumn columnValue41;
-            private global::System.Data.DataColumn columnValue42;
-            private global::System.Data.DataColumn columnValue43;
-            private global::System.Data.DataColumn columnValue44;
-            private global::System.Data.DataColumn columnValue45;
-            private global::System.Data.DataColumn columnValue46;
-            private global::System.Data.DataColumn columnValue47;
-            private global::System.Data.DataColumn columnValue48;
-            private global::System.Data.DataColumn columnValue49;
-            private global::System.Data.DataColumn columnValue50;
-            private global::System.Data.DataColumn columnValue51;
-            private global::System.Data.DataColumn columnValue52;
-            private global::System.Data.DataColumn columnValue53;
-            private global::System.Data.DataColumn columnValue54;
-            private global::System.Data.DataColumn columnValue55;
-            private global::System.Data.DataColumn columnValue56;
-            private global::System.Data.DataColumn columnValue57;
-            private global::System.Data.DataColumn columnValue58;
-            private global::System.Data.DataColumn columnValue59;
-            private global::System.Data.DataColumn columnValue60;
-            private global::System.Data.DataColumn columnValue61;
-            private global::System.Data.DataColumn columnValue62;
-            private global::System.Data.DataColumn columnValue63;
-            private global::System.Data.DataColumn columnValue64;
-            private global::System.Data.DataColumn columnValue65;
-            private global::System.Data.DataColumn columnValue66;
-            private global::System.Data.DataColumn columnValue67;
-            private global::System.Data.DataColumn columnValue68;
-            private global::System.Data.DataColumn columnValue69;
-            private global::System.Data.DataColumn columnValue70;
-            private global::System.Data.DataColumn columnValue71;
-            private global::System.Data.DataColumn columnValue72;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnText4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnText7;
+            private global::System.Data.DataColumn columntshzb_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columncksqb_num;
+            private global::System.Data.DataColumn columnckjl_num;
+            private global::System.Data.DataColumn columninv_num;
+            private global::System.Data.DataColumn columnck_amt;
+            private global::System.Data.DataColumn columnbgd_num;
+            private global::System.Data.DataColumn columndlzm_num;
+            private global::System.Data.DataColumn columnhxd_num;
+            private global::System.Data.DataColumn columnsh_amt;
+            private global::System.Data.DataColumn columnyq_num;
+            private global::System.Data.DataColumn columnqtck_num;
+            private global::System.Data.DataColumn columnjhsqb_num;
+            private global::System.Data.DataColumn columnjhjl_num;
+            private global::System.Data.DataColumn columnzyfp_num;
+            private global::System.Data.DataColumn columnzzjk_num;
+            private global::System.Data.DataColumn columnxfjk_num;
+            private global::System.Data.DataColumn columnfpd_num;
+            private global::System.Data.DataColumn columnfskfp_num;
+            private global::System.Data.DataColumn columnptfp_num;
+            private global::System.Data.DataColumn columnzysp_num;
+            private global::System.Data.DataColumn columnqtjh_num;
+            private global::System.Data.DataColumn columnamt_hw;
+            private global::System.Data.DataColumn columnamt_fw;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columnzzs_se_hw;
+            private global::System.Data.DataColumn columnzzs_se_fw;
+            private global::System.Data.DataColumn columnzzs_se;
+            private global::System.Data.DataColumn columnxfs_se;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnzzs_ts_hw;
+            private global::System.Data.DataColumn columnzzs_ts_fw;
+            private global::System.Data.DataColumn columnzzs_ts_amt;
+            private global::System.Data.DataColumn columnxfs_ts_amt;
+            private global::System.Data.DataColumn columnnxdkfp_num;
+            private global::System.Data.DataColumn columnbtsfp_num;
+            private global::System.Data.DataColumn columnbyzz_hw;
+            private global::System.Data.DataColumn columnbyzz_fw;
+            private global::System.Data.DataColumn columnbyzz_amt;
+            private global::System.Data.DataColumn columnbyxf_amt;
+            private global::System.Data.DataColumn columnbyss_amt;
+            private global::System.Data.DataColumn columnbnzz_hw;
+            private global::System.Data.DataColumn columnbnzz_fw;
+            private global::System.Data.DataColumn columnbnzz_amt;
+            private global::System.Data.DataColumn columnbnxf_amt;
+            private global::System.Data.DataColumn columnbnss_amt;
+            private global::System.Data.DataColumn columndlck_num;
+            private global::System.Data.DataColumn columndlck_rec;
+            private global::System.Data.DataColumn columndljk_num;
+            private global::System.Data.DataColumn columndljk_rec;
+            private global::System.Data.DataColumn columnjljg_num;
+            private global::System.Data.DataColumn columnjljg_rec;
+            private global::System.Data.DataColumn columnydk_amt;
+            private global::System.Data.DataColumn columnznx_num;
+            private global::System.Data.DataColumn columnznx_rec;
+            private global::System.Data.DataColumn columnlljg_num;
+            private global::System.Data.DataColumn columnlljg_rec;
+            private global::System.Data.DataColumn columnlljghx_num;
+            private global::System.Data.DataColumn columnlljghx_rec;
+            private global::System.Data.DataColumn columntgbs_num;
+            private global::System.Data.DataColumn columntgbs_rec;
+            private global::System.Data.DataColumn columnbbgd_num;
+            private global::System.Data.DataColumn columnbbgd_rec;
+            private global::System.Data.DataColumn columnbhxd_num;
+            private global::System.Data.DataColumn columnbhxd_rec;
+            private global::System.Data.DataColumn columnbdlzm_num;
+            private global::System.Data.DataColumn columnbdlzm_rec;
+            private global::System.Data.DataColumn columnhjcp_num;
+            private global::System.Data.DataColumn columnhjcp_rec;
+            private global::System.Data.DataColumn columndz1_num;
+            private global::System.Data.DataColumn columndz1_rec;
+            private global::System.Data.DataColumn columndz2_num;
+            private global::System.Data.DataColumn columndz2_rec;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -167,7 +167,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tshzb_IDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columntshzb_ID;
                 }
             }
 
@@ -175,7 +175,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnText1;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -183,7 +183,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -191,7 +191,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cksqb_numColumn {
                 get {
-                    return this.columnValue01;
+                    return this.columncksqb_num;
                 }
             }
 
@@ -199,7 +199,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ckjl_numColumn {
                 get {
-                    return this.columnValue02;
+                    return this.columnckjl_num;
                 }
             }
 
@@ -207,7 +207,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn inv_numColumn {
                 get {
-                    return this.columnValue03;
+                    return this.columninv_num;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ck_amtColumn {
                 get {
-                    return this.columnValue04;
+                    return this.columnck_amt;
                 }
             }
 
@@ -223,7 +223,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_numColumn {
                 get {
-                    return this.columnValue05;
+                    return this.columnbgd_num;
                 }
             }
 
@@ -231,7 +231,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_numColumn {
                 get {
-                    return this.columnValue06;
+                    return this.columndlzm_num;
                 }
             }
 
@@ -239,7 +239,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_numColumn {
                 get {
-                    return this.columnValue07;
+                    return this.columnhxd_num;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_amtColumn {
                 get {
-                    return this.columnValue08;
+                    return this.columnsh_amt;
                 }
             }
 
@@ -255,7 +255,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn yq_numColumn {
                 get {
-                    return this.columnValue09;
+                    return this.columnyq_num;
                 }
             }
 
@@ -263,7 +263,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qtck_numColumn {
                 get {
-                    return this.columnValue10;
+                    return this.columnqtck_num;
                 }
             }
 
@@ -271,7 +271,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jhsqb_numColumn {
                 get {
-                    return this.columnValue11;
+                    return this.columnjhsqb_num;
                 }
             }
 
@@ -279,7 +279,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jhjl_numColumn {
                 get {
-                    return this.columnValue12;
+                    return this.columnjhjl_num;
                 }
             }
 
@@ -287,7 +287,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_numColumn {
                 get {
-                    return this.columnValue13;
+                    return this.columnzyfp_num;
                 }
             }
 
@@ -295,7 +295,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzjk_numColumn {
                 get {
-                    return this.columnValue14;
+                    return this.columnzzjk_num;
                 }
             }
 
@@ -303,7 +303,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xfjk_numColumn {
                 get {
-                    return this.columnValue15;
+                    return this.columnxfjk_num;
                 }
             }
 
@@ -311,7 +311,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpd_numColumn {
                 get {
-                    return this.columnValue16;
+                    return this.columnfpd_num;
                 }
             }
 
@@ -319,7 +319,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fskfp_numColumn {
                 get {
-                    return this.columnValue17;
+                    return this.columnfskfp_num;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ptfp_numColumn {
                 get {
-                    return this.columnValue18;
+                    return this.columnptfp_num;
                 }
             }
 
@@ -335,7 +335,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zysp_numColumn {
                 get {
-                    return this.columnValue19;
+                    return this.columnzysp_num;
                 }
             }
 
@@ -343,7 +343,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qtjh_numColumn {
                 get {
-                    return this.columnValue20;
+                    return this.columnqtjh_num;
                 }
             }
 
@@ -351,7 +351,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amt_hwColumn {
                 get {
-                    return this.columnValue21;
+                    return this.columnamt_hw;
                 }
             }
 
@@ -359,7 +359,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amt_fwColumn {
                 get {
-                    return this.columnValue22;
+                    return this.columnamt_fw;
                 }
             }
 
@@ -367,7 +367,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.columnValue23;
+                    return this.columnamt;
                 }
             }
 
@@ -375,7 +375,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.columnValue24;
+                    return this.columnse;
                 }
             }
 
@@ -383,7 +383,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzs_se_hwColumn {
                 get {
-                    return this.columnValue25;
+                    return this.columnzzs_se_hw;
                 }
             }
 
@@ -391,7 +391,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzs_se_fwColumn {
                 get {
-                    return this.columnValue26;
+                    return this.columnzzs_se_fw;
                 }
             }
 
@@ -399,7 +399,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzs_seColumn {
                 get {
-                    return this.columnValue27;
+                    return this.columnzzs_se;
                 }
             }
 
@@ -407,7 +407,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xfs_seColumn {
                 get {
-                    return this.columnValue28;
+                    return this.columnxfs_se;
                 }
             }
 
@@ -415,7 +415,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.columnValue29;
+                    return this.columnts_amt;
                 }
             }
 
@@ -423,7 +423,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzs_ts_hwColumn {
                 get {
-                    return this.columnValue30;
+                    return this.columnzzs_ts_hw;
                 }
             }
 
@@ -431,7 +431,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzs_ts_fwColumn {
                 get {
-                    return this.columnValue31;
+                    return this.columnzzs_ts_fw;
                 }
             }
 
@@ -439,7 +439,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zzs_ts_amtColumn {
                 get {
-                    return this.columnValue32;
+                    return this.columnzzs_ts_amt;
                 }
             }
 
@@ -447,7 +447,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xfs_ts_amtColumn {
                 get {
-                    return this.columnValue33;
+                    return this.columnxfs_ts_amt;
                 }
             }
 
@@ -455,7 +455,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn nxdkfp_numColumn {
                 get {
-                    return this.columnValue34;
+                    return this.columnnxdkfp_num;
                 }
             }
 
@@ -463,7 +463,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn btsfp_numColumn {
                 get {
-                    return this.columnValue35;
+                    return this.columnbtsfp_num;
                 }
             }
 
@@ -471,7 +471,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn byzz_hwColumn {
                 get {
-                    return this.columnValue36;
+                    return this.columnbyzz_hw;
                 }
             }
 
@@ -479,7 +479,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn byzz_fwColumn {
                 get {
-                    return this.columnValue37;
+                    return this.columnbyzz_fw;
                 }
             }
 
@@ -487,7 +487,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn byzz_amtColumn {
                 get {
-                    return this.columnValue38;
+                    return this.columnbyzz_amt;
                 }
             }
 
@@ -495,7 +495,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn byxf_amtColumn {
                 get {
-                    return this.columnValue39;
+                    return this.columnbyxf_amt;
                 }
             }
 
@@ -503,7 +503,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn byss_amtColumn {
                 get {
-                    return this.columnValue40;
+                    return this.columnbyss_amt;
                 }
             }
 
@@ -511,7 +511,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnzz_hwColumn {
                 get {
-                    return this.columnValue41;
+                    return this.columnbnzz_hw;
                 }
             }
 
@@ -519,7 +519,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnzz_fwColumn {
                 get {
-                    return this.columnValue42;
+                    return this.columnbnzz_fw;
                 }
             }
 
@@ -527,7 +527,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnzz_amtColumn {
                 get {
-                    return this.columnValue43;
+                    return this.columnbnzz_amt;
                 }
             }
 
@@ -535,7 +535,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnxf_amtColumn {
                 get {
-                    return this.columnValue44;
+                    return this.columnbnxf_amt;
                 }
             }
 
@@ -543,7 +543,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bnss_amtColumn {
                 get {
-                    return this.columnValue45;
+                    return this.columnbnss_amt;
                 }
             }
 
@@ -551,7 +551,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlck_numColumn {
                 get {
-                    return this.columnValue46;
+                    return this.columndlck_num;
                 }
             }
 
@@ -559,7 +559,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlck_recColumn {
                 get {
-                    return this.columnValue47;
+                    return this.columndlck_rec;
                 }
             }
 
@@ -567,7 +567,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dljk_numColumn {
                 get {
-                    return this.columnValue48;
+                    return this.columndljk_num;
                 }
             }
 
@@ -575,7 +575,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dljk_recColumn {
                 get {
-                    return this.columnValue49;
+                    return this.columndljk_rec;
                 }
             }
 
@@ -583,7 +583,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jljg_numColumn {
                 get {
-                    return this.columnValue50;
+                    return this.columnjljg_num;
                 }
             }
 
@@ -591,7 +591,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jljg_recColumn {
                 get {
-                    return this.columnValue51;
+                    return this.columnjljg_rec;
                 }
             }
 
@@ -599,7 +599,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ydk_amtColumn {
                 get {
-                    return this.columnValue52;
+                    return this.columnydk_amt;
                 }
             }
 
@@ -607,7 +607,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn znx_numColumn {
                 get {
-                    return this.columnValue53;
+                    return this.columnznx_num;
                 }
             }
 
@@ -615,7 +615,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn znx_recColumn {
                 get {
-                    return this.columnValue54;
+                    return this.columnznx_rec;
                 }
             }
 
@@ -623,7 +623,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lljg_numColumn {
                 get {
-                    return this.columnValue55;
+                    return this.columnlljg_num;
                 }
             }
 
@@ -631,7 +631,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lljg_recColumn {
                 get {
-                    return this.columnValue56;
+                    return this.columnlljg_rec;
                 }
             }
 
@@ -639,7 +639,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lljghx_numColumn {
                 get {
-                    return this.columnValue57;
+                    return this.columnlljghx_num;
                 }
             }
 
@@ -647,7 +647,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lljghx_recColumn {
                 get {
-                    return this.columnValue58;
+                    return this.columnlljghx_rec;
                 }
             }
 
@@ -655,7 +655,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tgbs_numColumn {
                 get {
-                    return this.columnValue59;
+                    return this.columntgbs_num;
                 }
             }
 
@@ -663,7 +663,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tgbs_recColumn {
                 get {
-                    return this.columnValue60;
+                    return this.columntgbs_rec;
                 }
             }
 
@@ -671,7 +671,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bbgd_numColumn {
                 get {
-                    return this.columnValue61;
+                    return this.columnbbgd_num;
                 }
             }
 
@@ -679,7 +679,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bbgd_recColumn {
                 get {
-                    return this.columnValue62;
+                    return this.columnbbgd_rec;
                 }
             }
 
@@ -687,7 +687,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bhxd_numColumn {
                 get {
-                    return this.columnValue63;
+                    return this.columnbhxd_num;
                 }
             }
 
@@ -695,7 +695,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bhxd_recColumn {
                 get {
-                    return this.columnValue64;
+                    return this.columnbhxd_rec;
                 }
             }
 
@@ -703,7 +703,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bdlzm_numColumn {
                 get {
-                    return this.columnValue65;
+                    return this.columnbdlzm_num;
                 }
             }
 
@@ -711,7 +711,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bdlzm_recColumn {
                 get {
-                    return this.columnValue66;
+                    return this.columnbdlzm_rec;
                 }
             }
 
@@ -719,7 +719,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hjcp_numColumn {
                 get {
-                    return this.columnValue67;
+                    return this.columnhjcp_num;
                 }
             }
 
@@ -727,7 +727,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hjcp_recColumn {
                 get {
-                    return this.columnValue68;
+                    return this.columnhjcp_rec;
                 }
             }
 
@@ -735,7 +735,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dz1_numColumn {
                 get {
-                    return this.columnValue69;
+                    return this.columndz1_num;
                 }
             }
 
@@ -743,7 +743,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dz1_recColumn {
                 get {
-                    return this.columnValue70;
+                    return this.columndz1_rec;
                 }
             }
 
@@ -751,7 +751,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dz2_numColumn {
                 get {
-                    return this.columnValue71;
+                    return this.columndz2_num;
                 }
             }
 
@@ -759,7 +759,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dz2_recColumn {
                 get {
-                    return this.columnValue72;
+                    return this.columndz2_rec;
                 }
             }
 
@@ -767,7 +767,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnnote;
                 }
             }
 
@@ -775,7 +775,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnText4;
+                    return this.columnflag;
                 }
             }
 
@@ -783,7 +783,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText5;
+                    return this.columnbsy;
                 }
             }
 
@@ -791,7 +791,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnText6;
+                    return this.columnAddTime;
                 }
             }
 
@@ -799,7 +799,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText7;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -843,86 +843,86 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[ColumnNameResources.ColumnNames.GetString(186128)];
-                this.columnText1 = base.Columns[ColumnNameResources.ColumnNames.GetString(186148)];
-                this.columnText2 = base.Columns[ColumnNameResources.ColumnNames.GetString(186162)];
-                this.columnValue01 = base.Columns[ColumnNameResources.ColumnNames.GetString(186176)];
-                this.columnValue02 = base.Columns[ColumnNameResources.ColumnNames.GetString(186198)];
-                this.columnValue03 = base.Columns[ColumnNameResources.ColumnNames.GetString(186218)];
-                this.columnValue04 = base.Columns[ColumnNameResources.ColumnNames.GetString(186236)];
-                this.columnValue05 = base.Columns[ColumnNameResources.ColumnNames.GetString(186252)];
-                this.columnValue06 = base.Columns[ColumnNameResources.ColumnNames.GetString(186270)];
-                this.columnValue07 = base.Columns[ColumnNameResources.ColumnNames.GetString(186290)];
-                this.columnValue08 = base.Columns[ColumnNameResources.ColumnNames.GetString(186308)];
-                this.columnValue09 = base.Columns[ColumnNameResources.ColumnNames.GetString(186324)];
-                this.columnValue10 = base.Columns[ColumnNameResources.ColumnNames.GetString(186340)];
-                this.columnValue11 = base.Columns[ColumnNameResources.ColumnNames.GetString(186360)];
-                this.columnValue12 = base.Columns[ColumnNameResources.ColumnNames.GetString(186382)];
-                this.columnValue13 = base.Columns[ColumnNameResources.ColumnNames.GetString(186402)];
-                this.columnValue14 = base.Columns[ColumnNameResources.ColumnNames.GetString(186422)];
-                this.columnValue15 = base.Columns[ColumnNameResources.ColumnNames.GetString(186442)];
-                this.columnValue16 = base.Columns[ColumnNameResources.ColumnNames.GetString(186462)];
-                this.columnValue17 = base.Columns[ColumnNameResources.ColumnNames.GetString(186480)];
-                this.columnValue18 = base.Columns[ColumnNameResources.ColumnNames.GetString(186502)];
-                this.columnValue19 = base.Columns[ColumnNameResources.ColumnNames.GetString(186522)];
-                this.columnValue20 = base.Columns[ColumnNameResources.ColumnNames.GetString(186542)];
-                this.columnValue21 = base.Columns[ColumnNameResources.ColumnNames.GetString(186562)];
-                this.columnValue22 = base.Columns[ColumnNameResources.ColumnNames.GetString(186578)];
-                this.columnValue23 = base.Columns[ColumnNameResources.ColumnNames.GetString(186594)];
-                this.columnValue24 = base.Columns[ColumnNameResources.ColumnNames.GetString(186604)];
-                this.columnValue25 = base.Columns[ColumnNameResources.ColumnNames.GetString(186612)];
-                this.columnValue26 = base.Columns[ColumnNameResources.ColumnNames.GetString(186634)];
-                this.columnValue27 = base.Columns[ColumnNameResources.ColumnNames.GetString(186656)];
-                this.columnValue28 = base.Columns[ColumnNameResources.ColumnNames.GetString(186672)];
-                this.columnValue29 = base.Columns[ColumnNameResources.ColumnNames.GetString(186688)];
-                this.columnValue30 = base.Columns[ColumnNameResources.ColumnNames.GetString(186704)];
-                this.columnValue31 = base.Columns[ColumnNameResources.ColumnNames.GetString(186726)];
-                this.columnValue32 = base.Columns[ColumnNameResources.ColumnNames.GetString(186748)];
-                this.columnValue33 = base.Columns[ColumnNameResources.ColumnNames.GetString(186772)];
-                this.columnValue34 = base.Columns[ColumnNameResources.ColumnNames.GetString(186796)];
-                this.columnValue35 = base.Columns[ColumnNameResources.ColumnNames.GetString(186820)];
-                this.columnValue36 = base.Columns[ColumnNameResources.ColumnNames.GetString(186842)];
-                this.columnValue37 = base.Columns[ColumnNameResources.ColumnNames.GetString(186860)];
-                this.columnValue38 = base.Columns[ColumnNameResources.ColumnNames.GetString(186878)];
-                this.columnValue39 = base.Columns[ColumnNameResources.ColumnNames.GetString(186898)];
-                this.columnValue40 = base.Columns[ColumnNameResources.ColumnNames.GetString(186918)];
-                this.columnValue41 = base.Columns[ColumnNameResources.ColumnNames.GetString(186938)];
-                this.columnValue42 = base.Columns[ColumnNameResources.ColumnNames.GetString(186956)];
-                this.columnValue43 = base.Columns[ColumnNameResources.ColumnNames.GetString(186974)];
-                this.columnValue44 = base.Columns[ColumnNameResources.ColumnNames.GetString(186994)];
-                this.columnValue45 = base.Columns[ColumnNameResources.ColumnNames.GetString(187014)];
-                this.columnValue46 = base.Columns[ColumnNameResources.ColumnNames.GetString(187034)];
-                this.columnValue47 = base.Columns[ColumnNameResources.ColumnNames.GetString(187054)];
-                this.columnValue48 = base.Columns[ColumnNameResources.ColumnNames.GetString(187074)];
-                this.columnValue49 = base.Columns[ColumnNameResources.ColumnNames.GetString(187094)];
-                this.columnValue50 = base.Columns[ColumnNameResources.ColumnNames.GetString(187114)];
-                this.columnValue51 = base.Columns[ColumnNameResources.ColumnNames.GetString(187134)];
-                this.columnValue52 = base.Columns[ColumnNameResources.ColumnNames.GetString(187154)];
-                this.columnValue53 = base.Columns[ColumnNameResources.ColumnNames.GetString(187172)];
-                this.columnValue54 = base.Columns[ColumnNameResources.ColumnNames.GetString(187190)];
-                this.columnValue55 = base.Columns[ColumnNameResources.ColumnNames.GetString(187208)];
-                this.columnValue56 = base.Columns[ColumnNameResources.ColumnNames.GetString(187228)];
-                this.columnValue57 = base.Columns[ColumnNameResources.ColumnNames.GetString(187248)];
-                this.columnValue58 = base.Columns[ColumnNameResources.ColumnNames.GetString(187272)];
-                this.columnValue59 = base.Columns[ColumnNameResources.ColumnNames.GetString(187296)];
-                this.columnValue60 = base.Columns[ColumnNameResources.ColumnNames.GetString(187316)];
-                this.columnValue61 = base.Columns[ColumnNameResources.ColumnNames.GetString(187336)];
-                this.columnValue62 = base.Columns[ColumnNameResources.ColumnNames.GetString(187356)];
-                this.columnValue63 = base.Columns[ColumnNameResources.ColumnNames.GetString(187376)];
-                this.columnValue64 = base.Columns[ColumnNameResources.ColumnNames.GetString(187396)];
-                this.columnValue65 = base.Columns[ColumnNameResources.ColumnNames.GetString(187416)];
-                this.columnValue66 = base.Columns[ColumnNameResources.ColumnNames.GetString(187438)];
-                this.columnValue67 = base.Columns[ColumnNameResources.ColumnNames.GetString(187460)];
-                this.columnValue68 = base.Columns[ColumnNameResources.ColumnNames.GetString(187480)];
-                this.columnValue69 = base.Columns[ColumnNameResources.ColumnNames.GetString(187500)];
-                this.columnValue70 = base.Columns[ColumnNameResources.ColumnNames.GetString(187518)];
-                this.columnValue71 = base.Columns[ColumnNameResources.ColumnNames.GetString(187536)];
-                this.columnValue72 = base.Columns[ColumnNameResources.ColumnNames.GetString(187554)];
-                this.columnText3 = base.Columns[ColumnNameResources.ColumnNames.GetString(187572)];
-                this.columnText4 = base.Columns[ColumnNameResources.ColumnNames.GetString(187584)];
-                this.columnText5 = base.Columns[ColumnNameResources.ColumnNames.GetString(187596)];
-                this.columnText6 = base.Columns[ColumnNameResources.ColumnNames.GetString(187606)];
-                this.columnText7 = base.Columns[ColumnNameResources.ColumnNames.GetString(187624)];
+                this.columntshzb_ID = base.Columns[ColumnNameResources.ColumnNames.GetString(186128)];
+                this.columnsb_ym = base.Columns[ColumnNameResources.ColumnNames.GetString(186148)];
+                this.columnsb_pc = base.Columns[ColumnNameResources.ColumnNames.GetString(186162)];
+                this.columncksqb_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186176)];
+                this.columnckjl_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186198)];
+                this.columninv_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186218)];
+                this.columnck_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186236)];
+                this.columnbgd_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186252)];
+                this.columndlzm_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186270)];
+                this.columnhxd_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186290)];
+                this.columnsh_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186308)];
+                this.columnyq_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186324)];
+                this.columnqtck_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186340)];
+                this.columnjhsqb_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186360)];
+                this.columnjhjl_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186382)];
+                this.columnzyfp_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186402)];
+                this.columnzzjk_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186422)];
+                this.columnxfjk_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186442)];
+                this.columnfpd_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186462)];
+                this.columnfskfp_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186480)];
+                this.columnptfp_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186502)];
+                this.columnzysp_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186522)];
+                this.columnqtjh_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186542)];
+                this.columnamt_hw = base.Columns[ColumnNameResources.ColumnNames.GetString(186562)];
+                this.columnamt_fw = base.Columns[ColumnNameResources.ColumnNames.GetString(186578)];
+                this.columnamt = base.Columns[ColumnNameResources.ColumnNames.GetString(186594)];
+                this.columnse = base.Columns[ColumnNameResources.ColumnNames.GetString(186604)];
+                this.columnzzs_se_hw = base.Columns[ColumnNameResources.ColumnNames.GetString(186612)];
+                this.columnzzs_se_fw = base.Columns[ColumnNameResources.ColumnNames.GetString(186634)];
+                this.columnzzs_se = base.Columns[ColumnNameResources.ColumnNames.GetString(186656)];
+                this.columnxfs_se = base.Columns[ColumnNameResources.ColumnNames.GetString(186672)];
+                this.columnts_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186688)];
+                this.columnzzs_ts_hw = base.Columns[ColumnNameResources.ColumnNames.GetString(186704)];
+                this.columnzzs_ts_fw = base.Columns[ColumnNameResources.ColumnNames.GetString(186726)];
+                this.columnzzs_ts_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186748)];
+                this.columnxfs_ts_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186772)];
+                this.columnnxdkfp_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186796)];
+                this.columnbtsfp_num = base.Columns[ColumnNameResources.ColumnNames.GetString(186820)];
+                this.columnbyzz_hw = base.Columns[ColumnNameResources.ColumnNames.GetString(186842)];
+                this.columnbyzz_fw = base.Columns[ColumnNameResources.ColumnNames.GetString(186860)];
+                this.columnbyzz_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186878)];
+                this.columnbyxf_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186898)];
+                this.columnbyss_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186918)];
+                this.columnbnzz_hw = base.Columns[ColumnNameResources.ColumnNames.GetString(186938)];
+                this.columnbnzz_fw = base.Columns[ColumnNameResources.ColumnNames.GetString(186956)];
+                this.columnbnzz_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186974)];
+                this.columnbnxf_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(186994)];
+                this.columnbnss_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(187014)];
+                this.columndlck_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187034)];
+                this.columndlck_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187054)];
+                this.columndljk_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187074)];
+                this.columndljk_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187094)];
+                this.columnjljg_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187114)];
+                this.columnjljg_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187134)];
+                this.columnydk_amt = base.Columns[ColumnNameResources.ColumnNames.GetString(187154)];
+                this.columnznx_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187172)];
+                this.columnznx_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187190)];
+                this.columnlljg_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187208)];
+                this.columnlljg_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187228)];
+                this.columnlljghx_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187248)];
+                this.columnlljghx_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187272)];
+                this.columntgbs_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187296)];
+                this.columntgbs_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187316)];
+                this.columnbbgd_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187336)];
+                this.columnbbgd_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187356)];
+                this.columnbhxd_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187376)];
+                this.columnbhxd_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187396)];
+                this.columnbdlzm_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187416)];
+                this.columnbdlzm_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187438)];
+                this.columnhjcp_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187460)];
+                this.columnhjcp_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187480)];
+                this.columndz1_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187500)];
+                this.columndz1_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187518)];
+                this.columndz2_num = base.Columns[ColumnNameResources.ColumnNames.GetString(187536)];
+                this.columndz2_rec = base.Columns[ColumnNameResources.ColumnNames.GetString(187554)];
+                this.columnnote = base.Columns[ColumnNameResources.ColumnNames.GetString(187572)];
+                this.columnflag = base.Columns[ColumnNameResources.ColumnNames.GetString(187584)];
+                this.columnbsy = base.Columns[ColumnNameResources.ColumnNames.GetString(187596)];
+                this.columnAddTime = base.Columns[ColumnNameResources.ColumnNames.GetString(187606)];
+                this.columnUpdateTime = base.Columns[ColumnNameResources.ColumnNames.GetString(187624)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -72,47 +72,47 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_tsjh_fkDataTable : global::System.Data.TypedTableBase<t_tsjh_fkRow> {
-            private global::System.Data.DataColumn column1;
-            private global::System.Data.DataColumn column2;
-            private global::System.Data.DataColumn column3;
-            private global::System.Data.DataColumn column4;
-            private global::System.Data.DataColumn column5;
-            private global::System.Data.DataColumn column6;
-            private global::System.Data.DataColumn column7;
-            private global::System.Data.DataColumn column8;
-            private global::System.Data.DataColumn column9;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
-            private global::System.Data.DataColumn column31;
-            private global::System.Data.DataColumn column32;
-            private global::System.Data.DataColumn column33;
-            private global::System.Data.DataColumn column34;
-            private global::System.Data.DataColumn column35;
-            private global::System.Data.DataColumn column36;
-            private global::System.Data.DataColumn column37;
-            private global::System.Data.DataColumn column38;
-            private global::System.Data.DataColumn column39;
-            private global::System.Data.DataColumn column40;
-            private global::System.Data.DataColumn column41;
+            private global::System.Data.DataColumn columntsjh_ID;
+            private global::System.Data.DataColumn columnldlp_no;
+            private global::System.Data.DataColumn columnsz;
+            private global::System.Data.DataColumn columndpcode_ID;
+            private global::System.Data.DataColumn columndpcode;
+            private global::System.Data.DataColumn columndpname;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnfpcode_ID;
+            private global::System.Data.DataColumn columnfp_no;
+            private global::System.Data.DataColumn columnfp_dm;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnfp_flag;
+            private global::System.Data.DataColumn columnghfns_no;
+            private global::System.Data.DataColumn columnkpdate;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsl;
+            private global::System.Data.DataColumn columnzsl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnzysp_no;
+            private global::System.Data.DataColumn columnywlxcode;
+            private global::System.Data.DataColumn columnywlx;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnzh_flag;
+            private global::System.Data.DataColumn columnby_flag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columntz_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -127,7 +127,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tsjh_IDColumn {
                 get {
-                    return this.column1;
+                    return this.columntsjh_ID;
                 }
             }
 
@@ -135,7 +135,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.column2;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -143,7 +143,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn szColumn {
                 get {
-                    return this.column3;
+                    return this.columnsz;
                 }
             }
 
@@ -151,7 +151,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcode_IDColumn {
                 get {
-                    return this.column4;
+                    return this.columndpcode_ID;
                 }
             }
 
@@ -159,7 +159,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcodeColumn {
                 get {
-                    return this.column5;
+                    return this.columndpcode;
                 }
             }
 
@@ -167,7 +167,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpnameColumn {
                 get {
-                    return this.column6;
+                    return this.columndpname;
                 }
             }
 
@@ -175,7 +175,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column7;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -183,7 +183,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.column8;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -191,7 +191,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column9;
+                    return this.columnsb_no;
                 }
             }
 
@@ -199,7 +199,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpcode_IDColumn {
                 get {
-                    return this.column10;
+                    return this.columnfpcode_ID;
                 }
             }
 
@@ -207,7 +207,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_noColumn {
                 get {
-                    return this.column11;
+                    return this.columnfp_no;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_dmColumn {
                 get {
-                    return this.column12;
+                    return this.columnfp_dm;
                 }
             }
 
@@ -223,7 +223,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.column13;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -231,7 +231,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_flagColumn {
                 get {
-                    return this.column14;
+                    return this.columnfp_flag;
                 }
             }
 
@@ -239,7 +239,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghfns_noColumn {
                 get {
-                    return this.column15;
+                    return this.columnghfns_no;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpdateColumn {
                 get {
-                    return this.column16;
+                    return this.columnkpdate;
                 }
             }
 
@@ -255,7 +255,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column17;
+                    return this.columncmcode;
                 }
             }
 
@@ -263,7 +263,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column18;
+                    return this.columncmname;
                 }
             }
 
@@ -271,7 +271,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.column19;
+                    return this.columncmunit;
                 }
             }
 
@@ -279,7 +279,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.column20;
+                    return this.columnqnt;
                 }
             }
 
@@ -287,7 +287,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.column21;
+                    return this.columnamt;
                 }
             }
 
@@ -295,7 +295,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slColumn {
                 get {
-                    return this.column22;
+                    return this.columnsl;
                 }
             }
 
@@ -303,7 +303,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zslColumn {
                 get {
-                    return this.column23;
+                    return this.columnzsl;
                 }
             }
 
@@ -311,7 +311,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.column24;
+                    return this.columnse;
                 }
             }
 
@@ -319,7 +319,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.column25;
+                    return this.columntsl;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.column26;
+                    return this.columnts_amt;
                 }
             }
 
@@ -335,7 +335,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zysp_noColumn {
                 get {
-                    return this.column27;
+                    return this.columnzysp_no;
                 }
             }
 
@@ -343,7 +343,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxcodeColumn {
                 get {
-                    return this.column28;
+                    return this.columnywlxcode;
                 }
             }
 
@@ -351,7 +351,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxColumn {
                 get {
-                    return this.column29;
+                    return this.columnywlx;
                 }
             }
 
@@ -359,7 +359,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column30;
+                    return this.columnnote;
                 }
             }
 
@@ -367,7 +367,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.column31;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -375,7 +375,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.column32;
+                    return this.columnby_flag;
                 }
             }
 
@@ -383,7 +383,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column33;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -391,7 +391,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column34;
+                    return this.columnflag;
                 }
             }
 
@@ -399,7 +399,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column35;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -407,7 +407,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.column36;
+                    return this.columntz_flag;
                 }
             }
 
@@ -415,7 +415,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column37;
+                    return this.columnbsy;
                 }
             }
 
@@ -423,7 +423,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column38;
+                    return this.columnAddTime;
                 }
             }
 
@@ -431,7 +431,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column39;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -439,7 +439,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.column40;
+                    return this.columnsh_time;
                 }
             }
 
@@ -447,7 +447,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column41;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -491,47 +491,47 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17646)];
-                this.column2 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17664)];
-                this.column3 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17682)];
-                this.column4 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17690)];
-                this.column5 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17712)];
-                this.column6 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17728)];
-                this.column7 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(15966)];
-                this.column8 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(15980)];
-                this.column9 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4044)];
-                this.column10 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13316)];
-                this.column11 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13338)];
-                this.column12 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13352)];
-                this.column13 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4216)];
-                this.column14 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17744)];
-                this.column15 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17762)];
-                this.column16 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17782)];
-                this.column17 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(188)];
-                this.column18 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(222)];
-                this.column19 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(238)];
-                this.column20 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4254)];
-                this.column21 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17798)];
-                this.column22 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13374)];
-                this.column23 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17808)];
-                this.column24 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13382)];
-                this.column25 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4280)];
-                this.column26 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4264)];
-                this.column27 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17818)];
-                this.column28 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17836)];
-                this.column29 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17856)];
-                this.column30 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4550)];
-                this.column31 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17868)];
-                this.column32 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17886)];
-                this.column33 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4614)];
-                this.column34 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(466)];
-                this.column35 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4578)];
-                this.column36 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17904)];
-                this.column37 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4630)];
-                this.column38 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4640)];
-                this.column39 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4596)];
-                this.column40 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17922)];
-                this.column41 = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(478)];
+                this.columntsjh_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17646)];
+                this.columnldlp_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17664)];
+                this.columnsz = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17682)];
+                this.columndpcode_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17690)];
+                this.columndpcode = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17712)];
+                this.columndpname = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17728)];
+                this.columnsb_ym = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(15966)];
+                this.columnsb_pc = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(15980)];
+                this.columnsb_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4044)];
+                this.columnfpcode_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13316)];
+                this.columnfp_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13338)];
+                this.columnfp_dm = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13352)];
+                this.columnzyfp_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4216)];
+                this.columnfp_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17744)];
+                this.columnghfns_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17762)];
+                this.columnkpdate = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17782)];
+                this.columncmcode = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(188)];
+                this.columncmname = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(222)];
+                this.columncmunit = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(238)];
+                this.columnqnt = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4254)];
+                this.columnamt = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17798)];
+                this.columnsl = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13374)];
+                this.columnzsl = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17808)];
+                this.columnse = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(13382)];
+                this.columntsl = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4280)];
+                this.columnts_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4264)];
+                this.columnzysp_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17818)];
+                this.columnywlxcode = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17836)];
+                this.columnywlx = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17856)];
+                this.columnnote = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4550)];
+                this.columnzh_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17868)];
+                this.columnby_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17886)];
+                this.columnsb_rsv = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4614)];
+                this.columnflag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(466)];
+                this.columnsb_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4578)];
+                this.columntz_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17904)];
+                this.columnbsy = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4630)];
+                this.columnAddTime = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4640)];
+                this.columnsh_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(4596)];
+                this.columnsh_time = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(17922)];
+                this.columnUpdateTime = base.Columns[global::vuqGNWKcFDn4uk1HR0.ResourceStrings.DecryptResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

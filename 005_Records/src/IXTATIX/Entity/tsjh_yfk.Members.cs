@@ -72,47 +72,47 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_tsjh_yfkDataTable : global::System.Data.TypedTableBase<t_tsjh_yfkRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnText4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnText7;
-            private global::System.Data.DataColumn columnText8;
-            private global::System.Data.DataColumn columnText9;
-            private global::System.Data.DataColumn columnText10;
-            private global::System.Data.DataColumn columnText11;
-            private global::System.Data.DataColumn columnText12;
-            private global::System.Data.DataColumn columnText13;
-            private global::System.Data.DataColumn columnText14;
-            private global::System.Data.DataColumn columnDate1;
-            private global::System.Data.DataColumn columnText15;
-            private global::System.Data.DataColumn columnText16;
-            private global::System.Data.DataColumn columnText17;
-            private global::System.Data.DataColumn columnNumber1;
-            private global::System.Data.DataColumn columnNumber2;
-            private global::System.Data.DataColumn columnNumber3;
-            private global::System.Data.DataColumn columnNumber4;
-            private global::System.Data.DataColumn columnNumber5;
-            private global::System.Data.DataColumn columnNumber6;
-            private global::System.Data.DataColumn columnNumber7;
-            private global::System.Data.DataColumn columnText18;
-            private global::System.Data.DataColumn columnText19;
-            private global::System.Data.DataColumn columnText20;
-            private global::System.Data.DataColumn columnText21;
-            private global::System.Data.DataColumn columnText22;
-            private global::System.Data.DataColumn columnText23;
-            private global::System.Data.DataColumn columnText24;
-            private global::System.Data.DataColumn columnText25;
-            private global::System.Data.DataColumn columnText26;
-            private global::System.Data.DataColumn columnText27;
-            private global::System.Data.DataColumn columnText28;
-            private global::System.Data.DataColumn columnText29;
-            private global::System.Data.DataColumn columnText30;
-            private global::System.Data.DataColumn columnDate2;
-            private global::System.Data.DataColumn columnText31;
+            private global::System.Data.DataColumn columntsjh_ID;
+            private global::System.Data.DataColumn columnldlp_no;
+            private global::System.Data.DataColumn columnsz;
+            private global::System.Data.DataColumn columndpcode_ID;
+            private global::System.Data.DataColumn columndpcode;
+            private global::System.Data.DataColumn columndpname;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_pc;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnfpcode_ID;
+            private global::System.Data.DataColumn columnfp_no;
+            private global::System.Data.DataColumn columnfp_dm;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnfp_flag;
+            private global::System.Data.DataColumn columnghfns_no;
+            private global::System.Data.DataColumn columnkpdate;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columncmunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsl;
+            private global::System.Data.DataColumn columnzsl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnzysp_no;
+            private global::System.Data.DataColumn columnywlxcode;
+            private global::System.Data.DataColumn columnywlx;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnzh_flag;
+            private global::System.Data.DataColumn columnby_flag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columntz_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnsh_time;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -127,7 +127,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tsjh_IDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columntsjh_ID;
                 }
             }
 
@@ -135,7 +135,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ldlp_noColumn {
                 get {
-                    return this.columnText1;
+                    return this.columnldlp_no;
                 }
             }
 
@@ -143,7 +143,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn szColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnsz;
                 }
             }
 
@@ -151,7 +151,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcode_IDColumn {
                 get {
-                    return this.columnText3;
+                    return this.columndpcode_ID;
                 }
             }
 
@@ -159,7 +159,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpcodeColumn {
                 get {
-                    return this.columnText4;
+                    return this.columndpcode;
                 }
             }
 
@@ -167,7 +167,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dpnameColumn {
                 get {
-                    return this.columnText5;
+                    return this.columndpname;
                 }
             }
 
@@ -175,7 +175,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnText6;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -183,7 +183,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_pcColumn {
                 get {
-                    return this.columnText7;
+                    return this.columnsb_pc;
                 }
             }
 
@@ -191,7 +191,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnText8;
+                    return this.columnsb_no;
                 }
             }
 
@@ -199,7 +199,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fpcode_IDColumn {
                 get {
-                    return this.columnText9;
+                    return this.columnfpcode_ID;
                 }
             }
 
@@ -207,7 +207,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_noColumn {
                 get {
-                    return this.columnText10;
+                    return this.columnfp_no;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_dmColumn {
                 get {
-                    return this.columnText11;
+                    return this.columnfp_dm;
                 }
             }
 
@@ -223,7 +223,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.columnText12;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -231,7 +231,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_flagColumn {
                 get {
-                    return this.columnText13;
+                    return this.columnfp_flag;
                 }
             }
 
@@ -239,7 +239,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghfns_noColumn {
                 get {
-                    return this.columnText14;
+                    return this.columnghfns_no;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kpdateColumn {
                 get {
-                    return this.columnDate1;
+                    return this.columnkpdate;
                 }
             }
 
@@ -255,7 +255,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnText15;
+                    return this.columncmcode;
                 }
             }
 
@@ -263,7 +263,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnText16;
+                    return this.columncmname;
                 }
             }
 
@@ -271,7 +271,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmunitColumn {
                 get {
-                    return this.columnText17;
+                    return this.columncmunit;
                 }
             }
 
@@ -279,7 +279,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnNumber1;
+                    return this.columnqnt;
                 }
             }
 
@@ -287,7 +287,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.columnNumber2;
+                    return this.columnamt;
                 }
             }
 
@@ -295,7 +295,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn slColumn {
                 get {
-                    return this.columnNumber3;
+                    return this.columnsl;
                 }
             }
 
@@ -303,7 +303,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zslColumn {
                 get {
-                    return this.columnNumber4;
+                    return this.columnzsl;
                 }
             }
 
@@ -311,7 +311,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.columnNumber5;
+                    return this.columnse;
                 }
             }
 
@@ -319,7 +319,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.columnNumber6;
+                    return this.columntsl;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.columnNumber7;
+                    return this.columnts_amt;
                 }
             }
 
@@ -335,7 +335,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zysp_noColumn {
                 get {
-                    return this.columnText18;
+                    return this.columnzysp_no;
                 }
             }
 
@@ -343,7 +343,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxcodeColumn {
                 get {
-                    return this.columnText19;
+                    return this.columnywlxcode;
                 }
             }
 
@@ -351,7 +351,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxColumn {
                 get {
-                    return this.columnText20;
+                    return this.columnywlx;
                 }
             }
 
@@ -359,7 +359,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText21;
+                    return this.columnnote;
                 }
             }
 
@@ -367,7 +367,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.columnText22;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -375,7 +375,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.columnText23;
+                    return this.columnby_flag;
                 }
             }
 
@@ -383,7 +383,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columnText24;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -391,7 +391,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnText25;
+                    return this.columnflag;
                 }
             }
 
@@ -399,7 +399,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnText26;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -407,7 +407,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tz_flagColumn {
                 get {
-                    return this.columnText27;
+                    return this.columntz_flag;
                 }
             }
 
@@ -415,7 +415,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText28;
+                    return this.columnbsy;
                 }
             }
 
@@ -423,7 +423,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnText29;
+                    return this.columnAddTime;
                 }
             }
 
@@ -431,7 +431,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnText30;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -439,7 +439,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_timeColumn {
                 get {
-                    return this.columnDate2;
+                    return this.columnsh_time;
                 }
             }
 
@@ -447,7 +447,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText31;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -491,47 +491,47 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[global::ResourceStrings.StringTable.GetString(13582)];
-                this.columnText1 = base.Columns[global::ResourceStrings.StringTable.GetString(13600)];
-                this.columnText2 = base.Columns[global::ResourceStrings.StringTable.GetString(13618)];
-                this.columnText3 = base.Columns[global::ResourceStrings.StringTable.GetString(13626)];
-                this.columnText4 = base.Columns[global::ResourceStrings.StringTable.GetString(13648)];
-                this.columnText5 = base.Columns[global::ResourceStrings.StringTable.GetString(13664)];
-                this.columnText6 = base.Columns[global::ResourceStrings.StringTable.GetString(11902)];
-                this.columnText7 = base.Columns[global::ResourceStrings.StringTable.GetString(11916)];
-                this.columnText8 = base.Columns[global::ResourceStrings.StringTable.GetString(170)];
-                this.columnText9 = base.Columns[global::ResourceStrings.StringTable.GetString(9236)];
-                this.columnText10 = base.Columns[global::ResourceStrings.StringTable.GetString(9258)];
-                this.columnText11 = base.Columns[global::ResourceStrings.StringTable.GetString(9272)];
-                this.columnText12 = base.Columns[global::ResourceStrings.StringTable.GetString(13680)];
-                this.columnText13 = base.Columns[global::ResourceStrings.StringTable.GetString(13698)];
-                this.columnText14 = base.Columns[global::ResourceStrings.StringTable.GetString(13716)];
-                this.columnDate1 = base.Columns[global::ResourceStrings.StringTable.GetString(13736)];
-                this.columnText15 = base.Columns[global::ResourceStrings.StringTable.GetString(324)];
-                this.columnText16 = base.Columns[global::ResourceStrings.StringTable.GetString(340)];
-                this.columnText17 = base.Columns[global::ResourceStrings.StringTable.GetString(376)];
-                this.columnNumber1 = base.Columns[global::ResourceStrings.StringTable.GetString(392)];
-                this.columnNumber2 = base.Columns[global::ResourceStrings.StringTable.GetString(13752)];
-                this.columnNumber3 = base.Columns[global::ResourceStrings.StringTable.GetString(9294)];
-                this.columnNumber4 = base.Columns[global::ResourceStrings.StringTable.GetString(13762)];
-                this.columnNumber5 = base.Columns[global::ResourceStrings.StringTable.GetString(9302)];
-                this.columnNumber6 = base.Columns[global::ResourceStrings.StringTable.GetString(418)];
-                this.columnNumber7 = base.Columns[global::ResourceStrings.StringTable.GetString(402)];
-                this.columnText18 = base.Columns[global::ResourceStrings.StringTable.GetString(13772)];
-                this.columnText19 = base.Columns[global::ResourceStrings.StringTable.GetString(13790)];
-                this.columnText20 = base.Columns[global::ResourceStrings.StringTable.GetString(13810)];
-                this.columnText21 = base.Columns[global::ResourceStrings.StringTable.GetString(686)];
-                this.columnText22 = base.Columns[global::ResourceStrings.StringTable.GetString(13822)];
-                this.columnText23 = base.Columns[global::ResourceStrings.StringTable.GetString(13840)];
-                this.columnText24 = base.Columns[global::ResourceStrings.StringTable.GetString(762)];
-                this.columnText25 = base.Columns[global::ResourceStrings.StringTable.GetString(750)];
-                this.columnText26 = base.Columns[global::ResourceStrings.StringTable.GetString(714)];
-                this.columnText27 = base.Columns[global::ResourceStrings.StringTable.GetString(13858)];
-                this.columnText28 = base.Columns[global::ResourceStrings.StringTable.GetString(778)];
-                this.columnText29 = base.Columns[global::ResourceStrings.StringTable.GetString(788)];
-                this.columnText30 = base.Columns[global::ResourceStrings.StringTable.GetString(732)];
-                this.columnDate2 = base.Columns[global::ResourceStrings.StringTable.GetString(13876)];
-                this.columnText31 = base.Columns[global::ResourceStrings.StringTable.GetString(806)];
+                this.columntsjh_ID = base.Columns[global::ResourceStrings.StringTable.GetString(13582)];
+                this.columnldlp_no = base.Columns[global::ResourceStrings.StringTable.GetString(13600)];
+                this.columnsz = base.Columns[global::ResourceStrings.StringTable.GetString(13618)];
+                this.columndpcode_ID = base.Columns[global::ResourceStrings.StringTable.GetString(13626)];
+                this.columndpcode = base.Columns[global::ResourceStrings.StringTable.GetString(13648)];
+                this.columndpname = base.Columns[global::ResourceStrings.StringTable.GetString(13664)];
+                this.columnsb_ym = base.Columns[global::ResourceStrings.StringTable.GetString(11902)];
+                this.columnsb_pc = base.Columns[global::ResourceStrings.StringTable.GetString(11916)];
+                this.columnsb_no = base.Columns[global::ResourceStrings.StringTable.GetString(170)];
+                this.columnfpcode_ID = base.Columns[global::ResourceStrings.StringTable.GetString(9236)];
+                this.columnfp_no = base.Columns[global::ResourceStrings.StringTable.GetString(9258)];
+                this.columnfp_dm = base.Columns[global::ResourceStrings.StringTable.GetString(9272)];
+                this.columnzyfp_no = base.Columns[global::ResourceStrings.StringTable.GetString(13680)];
+                this.columnfp_flag = base.Columns[global::ResourceStrings.StringTable.GetString(13698)];
+                this.columnghfns_no = base.Columns[global::ResourceStrings.StringTable.GetString(13716)];
+                this.columnkpdate = base.Columns[global::ResourceStrings.StringTable.GetString(13736)];
+                this.columncmcode = base.Columns[global::ResourceStrings.StringTable.GetString(324)];
+                this.columncmname = base.Columns[global::ResourceStrings.StringTable.GetString(340)];
+                this.columncmunit = base.Columns[global::ResourceStrings.StringTable.GetString(376)];
+                this.columnqnt = base.Columns[global::ResourceStrings.StringTable.GetString(392)];
+                this.columnamt = base.Columns[global::ResourceStrings.StringTable.GetString(13752)];
+                this.columnsl = base.Columns[global::ResourceStrings.StringTable.GetString(9294)];
+                this.columnzsl = base.Columns[global::ResourceStrings.StringTable.GetString(13762)];
+                this.columnse = base.Columns[global::ResourceStrings.StringTable.GetString(9302)];
+                this.columntsl = base.Columns[global::ResourceStrings.StringTable.GetString(418)];
+                this.columnts_amt = base.Columns[global::ResourceStrings.StringTable.GetString(402)];
+                this.columnzysp_no = base.Columns[global::ResourceStrings.StringTable.GetString(13772)];
+                this.columnywlxcode = base.Columns[global::ResourceStrings.StringTable.GetString(13790)];
+                this.columnywlx = base.Columns[global::ResourceStrings.StringTable.GetString(13810)];
+                this.columnnote = base.Columns[global::ResourceStrings.StringTable.GetString(686)];
+                this.columnzh_flag = base.Columns[global::ResourceStrings.StringTable.GetString(13822)];
+                this.columnby_flag = base.Columns[global::ResourceStrings.StringTable.GetString(13840)];
+                this.columnsb_rsv = base.Columns[global::ResourceStrings.StringTable.GetString(762)];
+                this.columnflag = base.Columns[global::ResourceStrings.StringTable.GetString(750)];
+                this.columnsb_flag = base.Columns[global::ResourceStrings.StringTable.GetString(714)];
+                this.columntz_flag = base.Columns[global::ResourceStrings.StringTable.GetString(13858)];
+                this.columnbsy = base.Columns[global::ResourceStrings.StringTable.GetString(778)];
+                this.columnAddTime = base.Columns[global::ResourceStrings.StringTable.GetString(788)];
+                this.columnsh_flag = base.Columns[global::ResourceStrings.StringTable.GetString(732)];
+                this.columnsh_time = base.Columns[global::ResourceStrings.StringTable.GetString(13876)];
+                this.columnUpdateTime = base.Columns[global::ResourceStrings.StringTable.GetString(806)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

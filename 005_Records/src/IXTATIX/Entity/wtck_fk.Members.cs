@@ -72,35 +72,35 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_wtck_fkDataTable : global::System.Data.TypedTableBase<t_wtck_fkRow> {
-            private global::System.Data.DataColumn columnwtck_fk;
-            private global::System.Data.DataColumn columnwth;
-            private global::System.Data.DataColumn columnbh;
-            private global::System.Data.DataColumn columnst;
-            private global::System.Data.DataColumn columngg;
-            private global::System.Data.DataColumn columnph;
-            private global::System.Data.DataColumn columnrq;
-            private global::System.Data.DataColumn columnczy;
-            private global::System.Data.DataColumn columndh;
-            private global::System.Data.DataColumn columnjljbr;
-            private global::System.Data.DataColumn columngys;
-            private global::System.Data.DataColumn columndw;
-            private global::System.Data.DataColumn columncj;
-            private global::System.Data.DataColumn columnycbh;
-            private global::System.Data.DataColumn columnjhsj;
-            private global::System.Data.DataColumn columngzdw;
-            private global::System.Data.DataColumn columngzbm;
-            private global::System.Data.DataColumn columnzt;
-            private global::System.Data.DataColumn columnxh;
-            private global::System.Data.DataColumn columnwcbz;
-            private global::System.Data.DataColumn columnsj;
-            private global::System.Data.DataColumn columncpyt;
-            private global::System.Data.DataColumn columncpdj;
-            private global::System.Data.DataColumn columncpzh;
-            private global::System.Data.DataColumn columnshqk;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
+            private global::System.Data.DataColumn columnwtck_fk_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnst_nsrdj;
+            private global::System.Data.DataColumn columnst_cpname;
+            private global::System.Data.DataColumn columnst_cpcode;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columndlxy_no;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnbicode_ID;
+            private global::System.Data.DataColumn columnbicode;
+            private global::System.Data.DataColumn columnbiname;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnsb_swname;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnycj_no;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnrsv_str;
+            private global::System.Data.DataColumn columndzsbh;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -115,7 +115,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wtck_fk_IDColumn {
                 get {
-                    return this.columnwtck_fk;
+                    return this.columnwtck_fk_ID;
                 }
             }
 
@@ -123,7 +123,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnwth;
+                    return this.columnss_ym;
                 }
             }
 
@@ -131,7 +131,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnbh;
+                    return this.columnsb_no;
                 }
             }
 
@@ -139,7 +139,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnst;
+                    return this.columnno;
                 }
             }
 
@@ -147,7 +147,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn st_nsrdjColumn {
                 get {
-                    return this.columngg;
+                    return this.columnst_nsrdj;
                 }
             }
 
@@ -155,7 +155,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn st_cpnameColumn {
                 get {
-                    return this.columnph;
+                    return this.columnst_cpname;
                 }
             }
 
@@ -163,7 +163,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn st_cpcodeColumn {
                 get {
-                    return this.columnrq;
+                    return this.columnst_cpcode;
                 }
             }
 
@@ -171,7 +171,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.columnczy;
+                    return this.columnitem_no;
                 }
             }
 
@@ -179,7 +179,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlxy_noColumn {
                 get {
-                    return this.columndh;
+                    return this.columndlxy_no;
                 }
             }
 
@@ -187,7 +187,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnjljbr;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -195,7 +195,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columngys;
+                    return this.columnlj_date;
                 }
             }
 
@@ -203,7 +203,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columndw;
+                    return this.columncmcode;
                 }
             }
 
@@ -211,7 +211,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columncj;
+                    return this.columncmname;
                 }
             }
 
@@ -219,7 +219,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicode_IDColumn {
                 get {
-                    return this.columnycbh;
+                    return this.columnbicode_ID;
                 }
             }
 
@@ -227,7 +227,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bicodeColumn {
                 get {
-                    return this.columnjhsj;
+                    return this.columnbicode;
                 }
             }
 
@@ -235,7 +235,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn binameColumn {
                 get {
-                    return this.columngzdw;
+                    return this.columnbiname;
                 }
             }
 
@@ -243,7 +243,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.columngzbm;
+                    return this.columnamt;
                 }
             }
 
@@ -251,7 +251,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_swnameColumn {
                 get {
-                    return this.columnzt;
+                    return this.columnsb_swname;
                 }
             }
 
@@ -259,7 +259,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnxh;
+                    return this.columnnote;
                 }
             }
 
@@ -267,7 +267,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycj_noColumn {
                 get {
-                    return this.columnwcbz;
+                    return this.columnycj_no;
                 }
             }
 
@@ -275,7 +275,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnsj;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -283,7 +283,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columncpyt;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -291,7 +291,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columncpdj;
+                    return this.columnflag;
                 }
             }
 
@@ -299,7 +299,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columncpzh;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -307,7 +307,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rsv_strColumn {
                 get {
-                    return this.columnshqk;
+                    return this.columnrsv_str;
                 }
             }
 
@@ -315,7 +315,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dzsbhColumn {
                 get {
-                    return this.column26;
+                    return this.columndzsbh;
                 }
             }
 
@@ -323,7 +323,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column27;
+                    return this.columnbsy;
                 }
             }
 
@@ -331,7 +331,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column28;
+                    return this.columnAddTime;
                 }
             }
 
@@ -339,7 +339,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column29;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -383,35 +383,35 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnwtck_fk = base.Columns[ResourceStrings.StringTable.GetString(418262)];
-                this.columnwth = base.Columns[ResourceStrings.StringTable.GetString(44596)];
-                this.columnbh = base.Columns[ResourceStrings.StringTable.GetString(164)];
-                this.columnst = base.Columns[ResourceStrings.StringTable.GetString(35598)];
-                this.columngg = base.Columns[ResourceStrings.StringTable.GetString(392840)];
-                this.columnph = base.Columns[ResourceStrings.StringTable.GetString(392860)];
-                this.columnrq = base.Columns[ResourceStrings.StringTable.GetString(392882)];
-                this.columnczy = base.Columns[ResourceStrings.StringTable.GetString(35606)];
-                this.columndh = base.Columns[ResourceStrings.StringTable.GetString(93186)];
-                this.columnjljbr = base.Columns[ResourceStrings.StringTable.GetString(254)];
-                this.columngys = base.Columns[ResourceStrings.StringTable.GetString(216)];
-                this.columndw = base.Columns[ResourceStrings.StringTable.GetString(326)];
-                this.columncj = base.Columns[ResourceStrings.StringTable.GetString(342)];
-                this.columnycbh = base.Columns[ResourceStrings.StringTable.GetString(404)];
-                this.columnjhsj = base.Columns[ResourceStrings.StringTable.GetString(426)];
-                this.columngzdw = base.Columns[ResourceStrings.StringTable.GetString(442)];
-                this.columngzbm = base.Columns[ResourceStrings.StringTable.GetString(124420)];
-                this.columnzt = base.Columns[ResourceStrings.StringTable.GetString(63224)];
-                this.columnxh = base.Columns[ResourceStrings.StringTable.GetString(760)];
-                this.columnwcbz = base.Columns[ResourceStrings.StringTable.GetString(44750)];
-                this.columnsj = base.Columns[ResourceStrings.StringTable.GetString(724)];
-                this.columncpyt = base.Columns[ResourceStrings.StringTable.GetString(742)];
-                this.columncpdj = base.Columns[ResourceStrings.StringTable.GetString(772)];
-                this.columncpzh = base.Columns[ResourceStrings.StringTable.GetString(63246)];
-                this.columnshqk = base.Columns[ResourceStrings.StringTable.GetString(32126)];
-                this.column26 = base.Columns[ResourceStrings.StringTable.GetString(63262)];
-                this.column27 = base.Columns[ResourceStrings.StringTable.GetString(14376)];
-                this.column28 = base.Columns[ResourceStrings.StringTable.GetString(23594)];
-                this.column29 = base.Columns[ResourceStrings.StringTable.GetString(784)];
+                this.columnwtck_fk_ID = base.Columns[ResourceStrings.StringTable.GetString(418262)];
+                this.columnss_ym = base.Columns[ResourceStrings.StringTable.GetString(44596)];
+                this.columnsb_no = base.Columns[ResourceStrings.StringTable.GetString(164)];
+                this.columnno = base.Columns[ResourceStrings.StringTable.GetString(35598)];
+                this.columnst_nsrdj = base.Columns[ResourceStrings.StringTable.GetString(392840)];
+                this.columnst_cpname = base.Columns[ResourceStrings.StringTable.GetString(392860)];
+                this.columnst_cpcode = base.Columns[ResourceStrings.StringTable.GetString(392882)];
+                this.columnitem_no = base.Columns[ResourceStrings.StringTable.GetString(35606)];
+                this.columndlxy_no = base.Columns[ResourceStrings.StringTable.GetString(93186)];
+                this.columnbgd_no = base.Columns[ResourceStrings.StringTable.GetString(254)];
+                this.columnlj_date = base.Columns[ResourceStrings.StringTable.GetString(216)];
+                this.columncmcode = base.Columns[ResourceStrings.StringTable.GetString(326)];
+                this.columncmname = base.Columns[ResourceStrings.StringTable.GetString(342)];
+                this.columnbicode_ID = base.Columns[ResourceStrings.StringTable.GetString(404)];
+                this.columnbicode = base.Columns[ResourceStrings.StringTable.GetString(426)];
+                this.columnbiname = base.Columns[ResourceStrings.StringTable.GetString(442)];
+                this.columnamt = base.Columns[ResourceStrings.StringTable.GetString(124420)];
+                this.columnsb_swname = base.Columns[ResourceStrings.StringTable.GetString(63224)];
+                this.columnnote = base.Columns[ResourceStrings.StringTable.GetString(760)];
+                this.columnycj_no = base.Columns[ResourceStrings.StringTable.GetString(44750)];
+                this.columnsb_flag = base.Columns[ResourceStrings.StringTable.GetString(724)];
+                this.columnsh_flag = base.Columns[ResourceStrings.StringTable.GetString(742)];
+                this.columnflag = base.Columns[ResourceStrings.StringTable.GetString(772)];
+                this.columnsb_rsv = base.Columns[ResourceStrings.StringTable.GetString(63246)];
+                this.columnrsv_str = base.Columns[ResourceStrings.StringTable.GetString(32126)];
+                this.columndzsbh = base.Columns[ResourceStrings.StringTable.GetString(63262)];
+                this.columnbsy = base.Columns[ResourceStrings.StringTable.GetString(14376)];
+                this.columnAddTime = base.Columns[ResourceStrings.StringTable.GetString(23594)];
+                this.columnUpdateTime = base.Columns[ResourceStrings.StringTable.GetString(784)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

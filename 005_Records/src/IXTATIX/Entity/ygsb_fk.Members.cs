@@ -72,34 +72,34 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_ygsb_fkDataTable : global::System.Data.TypedTableBase<t_ygsb_fkRow> {
-            private global::System.Data.DataColumn columnKey;
-            private global::System.Data.DataColumn columnText1;
-            private global::System.Data.DataColumn columnText2;
-            private global::System.Data.DataColumn columnText3;
-            private global::System.Data.DataColumn columnDate1;
-            private global::System.Data.DataColumn columnText4;
-            private global::System.Data.DataColumn columnText5;
-            private global::System.Data.DataColumn columnText6;
-            private global::System.Data.DataColumn columnText7;
-            private global::System.Data.DataColumn columnText8;
-            private global::System.Data.DataColumn columnNumber1;
-            private global::System.Data.DataColumn columnText9;
-            private global::System.Data.DataColumn columnDate2;
-            private global::System.Data.DataColumn columnNumber2;
-            private global::System.Data.DataColumn columnNumber3;
-            private global::System.Data.DataColumn columnNumber4;
-            private global::System.Data.DataColumn columnNumber5;
-            private global::System.Data.DataColumn columnNumber6;
-            private global::System.Data.DataColumn columnText10;
-            private global::System.Data.DataColumn columnFlag1;
-            private global::System.Data.DataColumn columnFlag2;
-            private global::System.Data.DataColumn columnFlag3;
-            private global::System.Data.DataColumn columnFlag4;
-            private global::System.Data.DataColumn columnText11;
-            private global::System.Data.DataColumn columnText12;
-            private global::System.Data.DataColumn columnText13;
-            private global::System.Data.DataColumn columnFlag5;
-            private global::System.Data.DataColumn columnText14;
+            private global::System.Data.DataColumn columnygsbsb_fk_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnsb_cmname;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columndlzm_no;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnsbpz_no;
+            private global::System.Data.DataColumn columnkp_date;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnzssl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columnzy_amt;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnzh_flag;
+            private global::System.Data.DataColumn columnby_flag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnsbrq1;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -114,7 +114,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ygsbsb_fk_IDColumn {
                 get {
-                    return this.columnKey;
+                    return this.columnygsbsb_fk_ID;
                 }
             }
 
@@ -122,7 +122,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.columnText1;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -130,7 +130,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnText2;
+                    return this.columnsb_no;
                 }
             }
 
@@ -138,7 +138,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_cmnameColumn {
                 get {
-                    return this.columnText3;
+                    return this.columnsb_cmname;
                 }
             }
 
@@ -146,7 +146,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.columnDate1;
+                    return this.columnlj_date;
                 }
             }
 
@@ -154,7 +154,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.columnText4;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -162,7 +162,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_noColumn {
                 get {
-                    return this.columnText5;
+                    return this.columndlzm_no;
                 }
             }
 
@@ -170,7 +170,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.columnText6;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -178,7 +178,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnText7;
+                    return this.columncmcode;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnText8;
+                    return this.columncmname;
                 }
             }
 
@@ -194,7 +194,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.columnNumber1;
+                    return this.columntsl;
                 }
             }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbpz_noColumn {
                 get {
-                    return this.columnText9;
+                    return this.columnsbpz_no;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kp_dateColumn {
                 get {
-                    return this.columnDate2;
+                    return this.columnkp_date;
                 }
             }
 
@@ -218,7 +218,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.columnNumber2;
+                    return this.columnamt;
                 }
             }
 
@@ -226,7 +226,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zsslColumn {
                 get {
-                    return this.columnNumber3;
+                    return this.columnzssl;
                 }
             }
 
@@ -234,7 +234,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.columnNumber4;
+                    return this.columnse;
                 }
             }
 
@@ -242,7 +242,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zy_amtColumn {
                 get {
-                    return this.columnNumber5;
+                    return this.columnzy_amt;
                 }
             }
 
@@ -250,7 +250,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.columnNumber6;
+                    return this.columnts_amt;
                 }
             }
 
@@ -258,7 +258,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnText10;
+                    return this.columnnote;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.columnFlag1;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -274,7 +274,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.columnFlag2;
+                    return this.columnby_flag;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnFlag3;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -290,7 +290,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnFlag4;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnText11;
+                    return this.columnbsy;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.columnText12;
+                    return this.columnAddTime;
                 }
             }
 
@@ -314,7 +314,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbrq1Column {
                 get {
-                    return this.columnText13;
+                    return this.columnsbrq1;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnFlag5;
+                    return this.columnflag;
                 }
             }
 
@@ -330,7 +330,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnText14;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -374,34 +374,34 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnKey = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(432042)];
-                this.columnText1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(15966)];
-                this.columnText2 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4044)];
-                this.columnText3 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(393956)];
-                this.columnDate1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4132)];
-                this.columnText4 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4150)];
-                this.columnText5 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4166)];
-                this.columnText6 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4184)];
-                this.columnText7 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(188)];
-                this.columnText8 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(222)];
-                this.columnNumber1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4280)];
-                this.columnText9 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(393978)];
-                this.columnDate2 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(373512)];
-                this.columnNumber2 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(17798)];
-                this.columnNumber3 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(47154)];
-                this.columnNumber4 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(13382)];
-                this.columnNumber5 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(393996)];
-                this.columnNumber6 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4264)];
-                this.columnText10 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4550)];
-                this.columnFlag1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(17868)];
-                this.columnFlag2 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(17886)];
-                this.columnFlag3 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4578)];
-                this.columnFlag4 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4596)];
-                this.columnText11 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4630)];
-                this.columnText12 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4640)];
-                this.columnText13 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(394012)];
-                this.columnFlag5 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(466)];
-                this.columnText14 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(478)];
+                this.columnygsbsb_fk_ID = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(432042)];
+                this.columnsb_ym = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(15966)];
+                this.columnsb_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4044)];
+                this.columnsb_cmname = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(393956)];
+                this.columnlj_date = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4132)];
+                this.columnbgd_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4150)];
+                this.columndlzm_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4166)];
+                this.columnhxd_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4184)];
+                this.columncmcode = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(188)];
+                this.columncmname = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(222)];
+                this.columntsl = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4280)];
+                this.columnsbpz_no = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(393978)];
+                this.columnkp_date = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(373512)];
+                this.columnamt = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(17798)];
+                this.columnzssl = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(47154)];
+                this.columnse = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(13382)];
+                this.columnzy_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(393996)];
+                this.columnts_amt = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4264)];
+                this.columnnote = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4550)];
+                this.columnzh_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(17868)];
+                this.columnby_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(17886)];
+                this.columnsb_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4578)];
+                this.columnsh_flag = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4596)];
+                this.columnbsy = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4630)];
+                this.columnAddTime = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(4640)];
+                this.columnsbrq1 = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(394012)];
+                this.columnflag = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(466)];
+                this.columnUpdateTime = base.Columns[global::vuqGNWKcFDn4uk1HR0.StringDecoder.DecryptResourceString(478)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

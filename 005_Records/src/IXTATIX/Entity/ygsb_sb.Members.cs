@@ -72,34 +72,34 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_ygsb_sbDataTable : global::System.Data.TypedTableBase<t_ygsb_sbRow> {
-            private global::System.Data.DataColumn columnId;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
+            private global::System.Data.DataColumn columnygsbsb_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnsb_cmname;
+            private global::System.Data.DataColumn columnlj_date;
+            private global::System.Data.DataColumn columnbgd_no;
+            private global::System.Data.DataColumn columndlzm_no;
+            private global::System.Data.DataColumn columnhxd_no;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columntsl;
+            private global::System.Data.DataColumn columnsbpz_no;
+            private global::System.Data.DataColumn columnkp_date;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnzssl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columnzy_amt;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnzh_flag;
+            private global::System.Data.DataColumn columnby_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnsbrq1;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -114,7 +114,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ygsbsb_IDColumn {
                 get {
-                    return this.columnId;
+                    return this.columnygsbsb_ID;
                 }
             }
 
@@ -122,7 +122,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column02;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -130,7 +130,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column03;
+                    return this.columnsb_no;
                 }
             }
 
@@ -138,7 +138,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_cmnameColumn {
                 get {
-                    return this.column04;
+                    return this.columnsb_cmname;
                 }
             }
 
@@ -146,7 +146,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn lj_dateColumn {
                 get {
-                    return this.column05;
+                    return this.columnlj_date;
                 }
             }
 
@@ -154,7 +154,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bgd_noColumn {
                 get {
-                    return this.column06;
+                    return this.columnbgd_no;
                 }
             }
 
@@ -162,7 +162,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn dlzm_noColumn {
                 get {
-                    return this.column07;
+                    return this.columndlzm_no;
                 }
             }
 
@@ -170,7 +170,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn hxd_noColumn {
                 get {
-                    return this.column08;
+                    return this.columnhxd_no;
                 }
             }
 
@@ -178,7 +178,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column09;
+                    return this.columncmcode;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column10;
+                    return this.columncmname;
                 }
             }
 
@@ -194,7 +194,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn tslColumn {
                 get {
-                    return this.column11;
+                    return this.columntsl;
                 }
             }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbpz_noColumn {
                 get {
-                    return this.column12;
+                    return this.columnsbpz_no;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kp_dateColumn {
                 get {
-                    return this.column13;
+                    return this.columnkp_date;
                 }
             }
 
@@ -218,7 +218,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.column14;
+                    return this.columnamt;
                 }
             }
 
@@ -226,7 +226,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zsslColumn {
                 get {
-                    return this.column15;
+                    return this.columnzssl;
                 }
             }
 
@@ -234,7 +234,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.column16;
+                    return this.columnse;
                 }
             }
 
@@ -242,7 +242,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zy_amtColumn {
                 get {
-                    return this.column17;
+                    return this.columnzy_amt;
                 }
             }
 
@@ -250,7 +250,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.column18;
+                    return this.columnts_amt;
                 }
             }
 
@@ -258,7 +258,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column19;
+                    return this.columnnote;
                 }
             }
 
@@ -266,7 +266,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.column20;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -274,7 +274,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.column21;
+                    return this.columnby_flag;
                 }
             }
 
@@ -282,7 +282,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column22;
+                    return this.columnflag;
                 }
             }
 
@@ -290,7 +290,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column23;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column24;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -306,7 +306,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column25;
+                    return this.columnbsy;
                 }
             }
 
@@ -314,7 +314,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column26;
+                    return this.columnAddTime;
                 }
             }
 
@@ -322,7 +322,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sbrq1Column {
                 get {
-                    return this.column27;
+                    return this.columnsbrq1;
                 }
             }
 
@@ -330,7 +330,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column28;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -374,34 +374,34 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnId = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110890)];
-                this.column02 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(182)];
-                this.column03 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(3326)];
-                this.column04 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110912)];
-                this.column05 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(11048)];
-                this.column06 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(248)];
-                this.column07 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(12810)];
-                this.column08 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(12794)];
-                this.column09 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(264)];
-                this.column10 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(280)];
-                this.column11 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(400)];
-                this.column12 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110934)];
-                this.column13 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(31698)];
-                this.column14 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110952)];
-                this.column15 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(388)];
-                this.column16 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110962)];
-                this.column17 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110970)];
-                this.column18 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(12998)];
-                this.column19 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(482)];
-                this.column20 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(56436)];
-                this.column21 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(56454)];
-                this.column22 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(446)];
-                this.column23 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(464)];
-                this.column24 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(494)];
-                this.column25 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(504)];
-                this.column26 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110986)];
-                this.column27 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(522)];
-                this.column28 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(534)];
+                this.columnygsbsb_ID = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110890)];
+                this.columnsb_ym = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(182)];
+                this.columnsb_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(3326)];
+                this.columnsb_cmname = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110912)];
+                this.columnlj_date = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(11048)];
+                this.columnbgd_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(248)];
+                this.columndlzm_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(12810)];
+                this.columnhxd_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(12794)];
+                this.columncmcode = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(264)];
+                this.columncmname = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(280)];
+                this.columntsl = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(400)];
+                this.columnsbpz_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110934)];
+                this.columnkp_date = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(31698)];
+                this.columnamt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110952)];
+                this.columnzssl = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(388)];
+                this.columnse = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110962)];
+                this.columnzy_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110970)];
+                this.columnts_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(12998)];
+                this.columnnote = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(482)];
+                this.columnzh_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(56436)];
+                this.columnby_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(56454)];
+                this.columnflag = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(446)];
+                this.columnsb_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(464)];
+                this.columnsh_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(494)];
+                this.columnbsy = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(504)];
+                this.columnAddTime = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(110986)];
+                this.columnsbrq1 = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(522)];
+                this.columnUpdateTime = base.Columns[global::Records.Entity.StringResources.ColumnNames.qt12F3voMLO(534)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

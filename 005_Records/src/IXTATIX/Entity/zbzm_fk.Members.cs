@@ -72,38 +72,38 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_zbzm_fkDataTable : global::System.Data.TypedTableBase<t_zbzm_fkRow> {
-            private global::System.Data.DataColumn columnzb36;
-            private global::System.Data.DataColumn columnzb03;
-            private global::System.Data.DataColumn columnzb23;
-            private global::System.Data.DataColumn columnzb01;
-            private global::System.Data.DataColumn columnzb101;
-            private global::System.Data.DataColumn columnzb88;
-            private global::System.Data.DataColumn columnzb12;
-            private global::System.Data.DataColumn columnzb82;
-            private global::System.Data.DataColumn columnzb09;
-            private global::System.Data.DataColumn columnzb17;
-            private global::System.Data.DataColumn columnzb79;
-            private global::System.Data.DataColumn columnzb85;
-            private global::System.Data.DataColumn columnzb05;
-            private global::System.Data.DataColumn columnzb63;
-            private global::System.Data.DataColumn columnzb61;
-            private global::System.Data.DataColumn columnzb19;
-            private global::System.Data.DataColumn columnzb75;
-            private global::System.Data.DataColumn columnzb13;
-            private global::System.Data.DataColumn columnzb33;
-            private global::System.Data.DataColumn columnzb72;
-            private global::System.Data.DataColumn columnzb67;
-            private global::System.Data.DataColumn columnzb70;
-            private global::System.Data.DataColumn columnzb68;
-            private global::System.Data.DataColumn columnzb116;
-            private global::System.Data.DataColumn columnzb117;
-            private global::System.Data.DataColumn columnzb29;
-            private global::System.Data.DataColumn columnzb25;
-            private global::System.Data.DataColumn columnzb26;
-            private global::System.Data.DataColumn columnzb118;
-            private global::System.Data.DataColumn columnzb18;
-            private global::System.Data.DataColumn columnzb119;
-            private global::System.Data.DataColumn columnzb32;
+            private global::System.Data.DataColumn columnzbzm_fk_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnxm_name;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnjkgjj;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columnwjbh;
+            private global::System.Data.DataColumn columnzbsbmc;
+            private global::System.Data.DataColumn columnzbsbgg;
+            private global::System.Data.DataColumn columnqd_qnt;
+            private global::System.Data.DataColumn columnqd_pri;
+            private global::System.Data.DataColumn columnqd_rmb_amt;
+            private global::System.Data.DataColumn columnqd_usd_amt;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnbyts_flag;
+            private global::System.Data.DataColumn columnzb_nsrno;
+            private global::System.Data.DataColumn columnzb_cpcode;
+            private global::System.Data.DataColumn columnzb_cpname;
+            private global::System.Data.DataColumn columnzb_swcode;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnycj_no;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -118,7 +118,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zbzm_fk_IDColumn {
                 get {
-                    return this.columnzb36;
+                    return this.columnzbzm_fk_ID;
                 }
             }
 
@@ -126,7 +126,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.columnzb03;
+                    return this.columnss_ym;
                 }
             }
 
@@ -134,7 +134,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.columnzb23;
+                    return this.columnsb_no;
                 }
             }
 
@@ -142,7 +142,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.columnzb01;
+                    return this.columnno;
                 }
             }
 
@@ -150,7 +150,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xm_nameColumn {
                 get {
-                    return this.columnzb101;
+                    return this.columnxm_name;
                 }
             }
 
@@ -158,7 +158,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.columnzb88;
+                    return this.columnqnt;
                 }
             }
 
@@ -166,7 +166,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.columnzb12;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -174,7 +174,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jkgjjColumn {
                 get {
-                    return this.columnzb82;
+                    return this.columnjkgjj;
                 }
             }
 
@@ -182,7 +182,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.columnzb09;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -190,7 +190,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.columnzb17;
+                    return this.columnitem_no;
                 }
             }
 
@@ -198,7 +198,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wjbhColumn {
                 get {
-                    return this.columnzb79;
+                    return this.columnwjbh;
                 }
             }
 
@@ -206,7 +206,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zbsbmcColumn {
                 get {
-                    return this.columnzb85;
+                    return this.columnzbsbmc;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zbsbggColumn {
                 get {
-                    return this.columnzb05;
+                    return this.columnzbsbgg;
                 }
             }
 
@@ -222,7 +222,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qd_qntColumn {
                 get {
-                    return this.columnzb63;
+                    return this.columnqd_qnt;
                 }
             }
 
@@ -230,7 +230,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qd_priColumn {
                 get {
-                    return this.columnzb61;
+                    return this.columnqd_pri;
                 }
             }
 
@@ -238,7 +238,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qd_rmb_amtColumn {
                 get {
-                    return this.columnzb19;
+                    return this.columnqd_rmb_amt;
                 }
             }
 
@@ -246,7 +246,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qd_usd_amtColumn {
                 get {
-                    return this.columnzb75;
+                    return this.columnqd_usd_amt;
                 }
             }
 
@@ -254,7 +254,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.columnzb13;
+                    return this.columncmcode;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.columnzb33;
+                    return this.columncmname;
                 }
             }
 
@@ -270,7 +270,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn byts_flagColumn {
                 get {
-                    return this.columnzb72;
+                    return this.columnbyts_flag;
                 }
             }
 
@@ -278,7 +278,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zb_nsrnoColumn {
                 get {
-                    return this.columnzb67;
+                    return this.columnzb_nsrno;
                 }
             }
 
@@ -286,7 +286,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zb_cpcodeColumn {
                 get {
-                    return this.columnzb70;
+                    return this.columnzb_cpcode;
                 }
             }
 
@@ -294,7 +294,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zb_cpnameColumn {
                 get {
-                    return this.columnzb68;
+                    return this.columnzb_cpname;
                 }
             }
 
@@ -302,7 +302,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zb_swcodeColumn {
                 get {
-                    return this.columnzb116;
+                    return this.columnzb_swcode;
                 }
             }
 
@@ -310,7 +310,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.columnzb117;
+                    return this.columnnote;
                 }
             }
 
@@ -318,7 +318,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ycj_noColumn {
                 get {
-                    return this.columnzb29;
+                    return this.columnycj_no;
                 }
             }
 
@@ -326,7 +326,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.columnzb25;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -334,7 +334,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.columnzb26;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -342,7 +342,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.columnzb118;
+                    return this.columnflag;
                 }
             }
 
@@ -350,7 +350,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.columnzb18;
+                    return this.columnbsy;
                 }
             }
 
@@ -358,7 +358,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.columnzb119;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -366,7 +366,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.columnzb32;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -410,38 +410,38 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.columnzb36 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353802)];
-                this.columnzb03 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(22072)];
-                this.columnzb23 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(3326)];
-                this.columnzb01 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(156)];
-                this.columnzb101 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353826)];
-                this.columnzb88 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(9072)];
-                this.columnzb12 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(320)];
-                this.columnzb82 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353844)];
-                this.columnzb09 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(9082)];
-                this.columnzb17 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(8940)];
-                this.columnzb79 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353858)];
-                this.columnzb85 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353870)];
-                this.columnzb05 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353886)];
-                this.columnzb63 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353902)];
-                this.columnzb61 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353918)];
-                this.columnzb19 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353934)];
-                this.columnzb75 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353958)];
-                this.columnzb13 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(264)];
-                this.columnzb33 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(280)];
-                this.columnzb72 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353982)];
-                this.columnzb67 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(354004)];
-                this.columnzb70 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(354024)];
-                this.columnzb68 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(354046)];
-                this.columnzb116 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(354068)];
-                this.columnzb117 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(482)];
-                this.columnzb29 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(119096)];
-                this.columnzb25 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(446)];
-                this.columnzb26 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(464)];
-                this.columnzb118 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(522)];
-                this.columnzb18 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(494)];
-                this.columnzb119 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(22182)];
-                this.columnzb32 = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(534)];
+                this.columnzbzm_fk_ID = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353802)];
+                this.columnss_ym = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(22072)];
+                this.columnsb_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(3326)];
+                this.columnno = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(156)];
+                this.columnxm_name = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353826)];
+                this.columnqnt = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(9072)];
+                this.columnrmb_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(320)];
+                this.columnjkgjj = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353844)];
+                this.columnusd_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(9082)];
+                this.columnitem_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(8940)];
+                this.columnwjbh = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353858)];
+                this.columnzbsbmc = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353870)];
+                this.columnzbsbgg = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353886)];
+                this.columnqd_qnt = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353902)];
+                this.columnqd_pri = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353918)];
+                this.columnqd_rmb_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353934)];
+                this.columnqd_usd_amt = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353958)];
+                this.columncmcode = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(264)];
+                this.columncmname = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(280)];
+                this.columnbyts_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(353982)];
+                this.columnzb_nsrno = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(354004)];
+                this.columnzb_cpcode = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(354024)];
+                this.columnzb_cpname = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(354046)];
+                this.columnzb_swcode = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(354068)];
+                this.columnnote = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(482)];
+                this.columnycj_no = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(119096)];
+                this.columnsb_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(446)];
+                this.columnsh_flag = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(464)];
+                this.columnflag = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(522)];
+                this.columnbsy = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(494)];
+                this.columnsb_rsv = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(22182)];
+                this.columnUpdateTime = base.Columns[global::Records.Entity.StringResources.ColumnNames.GetString(534)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

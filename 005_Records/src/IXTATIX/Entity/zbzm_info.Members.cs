@@ -73,36 +73,36 @@ namespace IXTATIX.Entity {
         }
 
         public partial class t_zbzm_infoDataTable : global::System.Data.TypedTableBase<t_zbzm_infoRow> {
-            private global::System.Data.DataColumn column01;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
+            private global::System.Data.DataColumn columnzbzm_ID;
+            private global::System.Data.DataColumn columnss_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnno;
+            private global::System.Data.DataColumn columnxm_name;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnrmb_amt;
+            private global::System.Data.DataColumn columnjkgjj;
+            private global::System.Data.DataColumn columnusd_amt;
+            private global::System.Data.DataColumn columnitem_no;
+            private global::System.Data.DataColumn columnwjbh;
+            private global::System.Data.DataColumn columnzbsbmc;
+            private global::System.Data.DataColumn columnzbsbgg;
+            private global::System.Data.DataColumn columnqd_qnt;
+            private global::System.Data.DataColumn columnqd_pri;
+            private global::System.Data.DataColumn columnqd_rmb_amt;
+            private global::System.Data.DataColumn columnqd_usd_amt;
+            private global::System.Data.DataColumn columncmcode;
+            private global::System.Data.DataColumn columncmname;
+            private global::System.Data.DataColumn columnzb_nsrno;
+            private global::System.Data.DataColumn columnzb_cpcode;
+            private global::System.Data.DataColumn columnzb_cpname;
+            private global::System.Data.DataColumn columnzb_swcode;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnsb_rsv;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -117,7 +117,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zbzm_IDColumn {
                 get {
-                    return this.column01;
+                    return this.columnzbzm_ID;
                 }
             }
 
@@ -125,7 +125,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ss_ymColumn {
                 get {
-                    return this.column02;
+                    return this.columnss_ym;
                 }
             }
 
@@ -133,7 +133,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column03;
+                    return this.columnsb_no;
                 }
             }
 
@@ -141,7 +141,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noColumn {
                 get {
-                    return this.column04;
+                    return this.columnno;
                 }
             }
 
@@ -149,7 +149,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn xm_nameColumn {
                 get {
-                    return this.column05;
+                    return this.columnxm_name;
                 }
             }
 
@@ -157,7 +157,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.column06;
+                    return this.columnqnt;
                 }
             }
 
@@ -165,7 +165,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn rmb_amtColumn {
                 get {
-                    return this.column07;
+                    return this.columnrmb_amt;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jkgjjColumn {
                 get {
-                    return this.column08;
+                    return this.columnjkgjj;
                 }
             }
 
@@ -181,7 +181,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn usd_amtColumn {
                 get {
-                    return this.column09;
+                    return this.columnusd_amt;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn item_noColumn {
                 get {
-                    return this.column10;
+                    return this.columnitem_no;
                 }
             }
 
@@ -197,7 +197,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn wjbhColumn {
                 get {
-                    return this.column11;
+                    return this.columnwjbh;
                 }
             }
 
@@ -205,7 +205,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zbsbmcColumn {
                 get {
-                    return this.column12;
+                    return this.columnzbsbmc;
                 }
             }
 
@@ -213,7 +213,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zbsbggColumn {
                 get {
-                    return this.column13;
+                    return this.columnzbsbgg;
                 }
             }
 
@@ -221,7 +221,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qd_qntColumn {
                 get {
-                    return this.column14;
+                    return this.columnqd_qnt;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qd_priColumn {
                 get {
-                    return this.column15;
+                    return this.columnqd_pri;
                 }
             }
 
@@ -237,7 +237,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qd_rmb_amtColumn {
                 get {
-                    return this.column16;
+                    return this.columnqd_rmb_amt;
                 }
             }
 
@@ -245,7 +245,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qd_usd_amtColumn {
                 get {
-                    return this.column17;
+                    return this.columnqd_usd_amt;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmcodeColumn {
                 get {
-                    return this.column18;
+                    return this.columncmcode;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn cmnameColumn {
                 get {
-                    return this.column19;
+                    return this.columncmname;
                 }
             }
 
@@ -269,7 +269,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zb_nsrnoColumn {
                 get {
-                    return this.column20;
+                    return this.columnzb_nsrno;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zb_cpcodeColumn {
                 get {
-                    return this.column21;
+                    return this.columnzb_cpcode;
                 }
             }
 
@@ -285,7 +285,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zb_cpnameColumn {
                 get {
-                    return this.column22;
+                    return this.columnzb_cpname;
                 }
             }
 
@@ -293,7 +293,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zb_swcodeColumn {
                 get {
-                    return this.column23;
+                    return this.columnzb_swcode;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column24;
+                    return this.columnnote;
                 }
             }
 
@@ -309,7 +309,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column25;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -317,7 +317,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column26;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column27;
+                    return this.columnflag;
                 }
             }
 
@@ -333,7 +333,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column28;
+                    return this.columnbsy;
                 }
             }
 
@@ -341,7 +341,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_rsvColumn {
                 get {
-                    return this.column29;
+                    return this.columnsb_rsv;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column30;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -393,36 +393,36 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column01 = base.Columns[global::ResourceStrings.StringLookup.GetString(378110)];
-                this.column02 = base.Columns[global::ResourceStrings.StringLookup.GetString(378128)];
-                this.column03 = base.Columns[global::ResourceStrings.StringLookup.GetString(378142)];
-                this.column04 = base.Columns[global::ResourceStrings.StringLookup.GetString(378156)];
-                this.column05 = base.Columns[global::ResourceStrings.StringLookup.GetString(378164)];
-                this.column06 = base.Columns[global::ResourceStrings.StringLookup.GetString(378182)];
-                this.column07 = base.Columns[global::ResourceStrings.StringLookup.GetString(378192)];
-                this.column08 = base.Columns[global::ResourceStrings.StringLookup.GetString(378210)];
-                this.column09 = base.Columns[global::ResourceStrings.StringLookup.GetString(378224)];
-                this.column10 = base.Columns[global::ResourceStrings.StringLookup.GetString(378242)];
-                this.column11 = base.Columns[global::ResourceStrings.StringLookup.GetString(378260)];
-                this.column12 = base.Columns[global::ResourceStrings.StringLookup.GetString(378272)];
-                this.column13 = base.Columns[global::ResourceStrings.StringLookup.GetString(378288)];
-                this.column14 = base.Columns[global::ResourceStrings.StringLookup.GetString(378304)];
-                this.column15 = base.Columns[global::ResourceStrings.StringLookup.GetString(378320)];
-                this.column16 = base.Columns[global::ResourceStrings.StringLookup.GetString(378336)];
-                this.column17 = base.Columns[global::ResourceStrings.StringLookup.GetString(378360)];
-                this.column18 = base.Columns[global::ResourceStrings.StringLookup.GetString(378384)];
-                this.column19 = base.Columns[global::ResourceStrings.StringLookup.GetString(378400)];
-                this.column20 = base.Columns[global::ResourceStrings.StringLookup.GetString(378416)];
-                this.column21 = base.Columns[global::ResourceStrings.StringLookup.GetString(378436)];
-                this.column22 = base.Columns[global::ResourceStrings.StringLookup.GetString(378458)];
-                this.column23 = base.Columns[global::ResourceStrings.StringLookup.GetString(378480)];
-                this.column24 = base.Columns[global::ResourceStrings.StringLookup.GetString(378502)];
-                this.column25 = base.Columns[global::ResourceStrings.StringLookup.GetString(378514)];
-                this.column26 = base.Columns[global::ResourceStrings.StringLookup.GetString(378532)];
-                this.column27 = base.Columns[global::ResourceStrings.StringLookup.GetString(378550)];
-                this.column28 = base.Columns[global::ResourceStrings.StringLookup.GetString(378562)];
-                this.column29 = base.Columns[global::ResourceStrings.StringLookup.GetString(378572)];
-                this.column30 = base.Columns[global::ResourceStrings.StringLookup.GetString(378588)];
+                this.columnzbzm_ID = base.Columns[global::ResourceStrings.StringLookup.GetString(378110)];
+                this.columnss_ym = base.Columns[global::ResourceStrings.StringLookup.GetString(378128)];
+                this.columnsb_no = base.Columns[global::ResourceStrings.StringLookup.GetString(378142)];
+                this.columnno = base.Columns[global::ResourceStrings.StringLookup.GetString(378156)];
+                this.columnxm_name = base.Columns[global::ResourceStrings.StringLookup.GetString(378164)];
+                this.columnqnt = base.Columns[global::ResourceStrings.StringLookup.GetString(378182)];
+                this.columnrmb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(378192)];
+                this.columnjkgjj = base.Columns[global::ResourceStrings.StringLookup.GetString(378210)];
+                this.columnusd_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(378224)];
+                this.columnitem_no = base.Columns[global::ResourceStrings.StringLookup.GetString(378242)];
+                this.columnwjbh = base.Columns[global::ResourceStrings.StringLookup.GetString(378260)];
+                this.columnzbsbmc = base.Columns[global::ResourceStrings.StringLookup.GetString(378272)];
+                this.columnzbsbgg = base.Columns[global::ResourceStrings.StringLookup.GetString(378288)];
+                this.columnqd_qnt = base.Columns[global::ResourceStrings.StringLookup.GetString(378304)];
+                this.columnqd_pri = base.Columns[global::ResourceStrings.StringLookup.GetString(378320)];
+                this.columnqd_rmb_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(378336)];
+                this.columnqd_usd_amt = base.Columns[global::ResourceStrings.StringLookup.GetString(378360)];
+                this.columncmcode = base.Columns[global::ResourceStrings.StringLookup.GetString(378384)];
+                this.columncmname = base.Columns[global::ResourceStrings.StringLookup.GetString(378400)];
+                this.columnzb_nsrno = base.Columns[global::ResourceStrings.StringLookup.GetString(378416)];
+                this.columnzb_cpcode = base.Columns[global::ResourceStrings.StringLookup.GetString(378436)];
+                this.columnzb_cpname = base.Columns[global::ResourceStrings.StringLookup.GetString(378458)];
+                this.columnzb_swcode = base.Columns[global::ResourceStrings.StringLookup.GetString(378480)];
+                this.columnnote = base.Columns[global::ResourceStrings.StringLookup.GetString(378502)];
+                this.columnsb_flag = base.Columns[global::ResourceStrings.StringLookup.GetString(378514)];
+                this.columnsh_flag = base.Columns[global::ResourceStrings.StringLookup.GetString(378532)];
+                this.columnflag = base.Columns[global::ResourceStrings.StringLookup.GetString(378550)];
+                this.columnbsy = base.Columns[global::ResourceStrings.StringLookup.GetString(378562)];
+                this.columnsb_rsv = base.Columns[global::ResourceStrings.StringLookup.GetString(378572)];
+                this.columnUpdateTime = base.Columns[global::ResourceStrings.StringLookup.GetString(378588)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

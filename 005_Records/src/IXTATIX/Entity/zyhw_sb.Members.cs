@@ -75,36 +75,36 @@ namespace IXTATIX.Entity {
         public delegate void t_zyhw_sbRowChangeEventHandler(object sender, t_zyhw_sbRowChangeEvent e);
 
         public partial class t_zyhw_sbDataTable : global::System.Data.TypedTableBase<t_zyhw_sbRow> {
-            private global::System.Data.DataColumn column01;
-            private global::System.Data.DataColumn column02;
-            private global::System.Data.DataColumn column03;
-            private global::System.Data.DataColumn column04;
-            private global::System.Data.DataColumn column05;
-            private global::System.Data.DataColumn column06;
-            private global::System.Data.DataColumn column07;
-            private global::System.Data.DataColumn column08;
-            private global::System.Data.DataColumn column09;
-            private global::System.Data.DataColumn column10;
-            private global::System.Data.DataColumn column11;
-            private global::System.Data.DataColumn column12;
-            private global::System.Data.DataColumn column13;
-            private global::System.Data.DataColumn column14;
-            private global::System.Data.DataColumn column15;
-            private global::System.Data.DataColumn column16;
-            private global::System.Data.DataColumn column17;
-            private global::System.Data.DataColumn column18;
-            private global::System.Data.DataColumn column19;
-            private global::System.Data.DataColumn column20;
-            private global::System.Data.DataColumn column21;
-            private global::System.Data.DataColumn column22;
-            private global::System.Data.DataColumn column23;
-            private global::System.Data.DataColumn column24;
-            private global::System.Data.DataColumn column25;
-            private global::System.Data.DataColumn column26;
-            private global::System.Data.DataColumn column27;
-            private global::System.Data.DataColumn column28;
-            private global::System.Data.DataColumn column29;
-            private global::System.Data.DataColumn column30;
+            private global::System.Data.DataColumn columnzyhwsb_ID;
+            private global::System.Data.DataColumn columnsb_ym;
+            private global::System.Data.DataColumn columnsb_no;
+            private global::System.Data.DataColumn columnzy_cmname;
+            private global::System.Data.DataColumn columnfp_flag;
+            private global::System.Data.DataColumn columnzyfp_no;
+            private global::System.Data.DataColumn columnghfns_no;
+            private global::System.Data.DataColumn columnkp_date;
+            private global::System.Data.DataColumn columnunit;
+            private global::System.Data.DataColumn columnqnt;
+            private global::System.Data.DataColumn columnpri;
+            private global::System.Data.DataColumn columnamt;
+            private global::System.Data.DataColumn columnzssl;
+            private global::System.Data.DataColumn columnse;
+            private global::System.Data.DataColumn columnts_amt;
+            private global::System.Data.DataColumn columnfkpz_no;
+            private global::System.Data.DataColumn columnywlxcode;
+            private global::System.Data.DataColumn columnywlx;
+            private global::System.Data.DataColumn columnjsjehj;
+            private global::System.Data.DataColumn columnsehj;
+            private global::System.Data.DataColumn columnsqtsehj;
+            private global::System.Data.DataColumn columnnote;
+            private global::System.Data.DataColumn columnzh_flag;
+            private global::System.Data.DataColumn columnby_flag;
+            private global::System.Data.DataColumn columnsb_flag;
+            private global::System.Data.DataColumn columnsh_flag;
+            private global::System.Data.DataColumn columnflag;
+            private global::System.Data.DataColumn columnbsy;
+            private global::System.Data.DataColumn columnAddTime;
+            private global::System.Data.DataColumn columnUpdateTime;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -119,7 +119,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyhwsb_IDColumn {
                 get {
-                    return this.column01;
+                    return this.columnzyhwsb_ID;
                 }
             }
 
@@ -127,7 +127,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_ymColumn {
                 get {
-                    return this.column02;
+                    return this.columnsb_ym;
                 }
             }
 
@@ -135,7 +135,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_noColumn {
                 get {
-                    return this.column03;
+                    return this.columnsb_no;
                 }
             }
 
@@ -143,7 +143,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zy_cmnameColumn {
                 get {
-                    return this.column04;
+                    return this.columnzy_cmname;
                 }
             }
 
@@ -151,7 +151,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fp_flagColumn {
                 get {
-                    return this.column05;
+                    return this.columnfp_flag;
                 }
             }
 
@@ -159,7 +159,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zyfp_noColumn {
                 get {
-                    return this.column06;
+                    return this.columnzyfp_no;
                 }
             }
 
@@ -167,7 +167,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ghfns_noColumn {
                 get {
-                    return this.column07;
+                    return this.columnghfns_no;
                 }
             }
 
@@ -175,7 +175,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn kp_dateColumn {
                 get {
-                    return this.column08;
+                    return this.columnkp_date;
                 }
             }
 
@@ -183,7 +183,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn unitColumn {
                 get {
-                    return this.column09;
+                    return this.columnunit;
                 }
             }
 
@@ -191,7 +191,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn qntColumn {
                 get {
-                    return this.column10;
+                    return this.columnqnt;
                 }
             }
 
@@ -199,7 +199,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn priColumn {
                 get {
-                    return this.column11;
+                    return this.columnpri;
                 }
             }
 
@@ -207,7 +207,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn amtColumn {
                 get {
-                    return this.column12;
+                    return this.columnamt;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zsslColumn {
                 get {
-                    return this.column13;
+                    return this.columnzssl;
                 }
             }
 
@@ -223,7 +223,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn seColumn {
                 get {
-                    return this.column14;
+                    return this.columnse;
                 }
             }
 
@@ -231,7 +231,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ts_amtColumn {
                 get {
-                    return this.column15;
+                    return this.columnts_amt;
                 }
             }
 
@@ -239,7 +239,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn fkpz_noColumn {
                 get {
-                    return this.column16;
+                    return this.columnfkpz_no;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxcodeColumn {
                 get {
-                    return this.column17;
+                    return this.columnywlxcode;
                 }
             }
 
@@ -255,7 +255,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn ywlxColumn {
                 get {
-                    return this.column18;
+                    return this.columnywlx;
                 }
             }
 
@@ -263,7 +263,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn jsjehjColumn {
                 get {
-                    return this.column19;
+                    return this.columnjsjehj;
                 }
             }
 
@@ -271,7 +271,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sehjColumn {
                 get {
-                    return this.column20;
+                    return this.columnsehj;
                 }
             }
 
@@ -279,7 +279,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sqtsehjColumn {
                 get {
-                    return this.column21;
+                    return this.columnsqtsehj;
                 }
             }
 
@@ -287,7 +287,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn noteColumn {
                 get {
-                    return this.column22;
+                    return this.columnnote;
                 }
             }
 
@@ -295,7 +295,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn zh_flagColumn {
                 get {
-                    return this.column23;
+                    return this.columnzh_flag;
                 }
             }
 
@@ -303,7 +303,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn by_flagColumn {
                 get {
-                    return this.column24;
+                    return this.columnby_flag;
                 }
             }
 
@@ -311,7 +311,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sb_flagColumn {
                 get {
-                    return this.column25;
+                    return this.columnsb_flag;
                 }
             }
 
@@ -319,7 +319,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn sh_flagColumn {
                 get {
-                    return this.column26;
+                    return this.columnsh_flag;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn flagColumn {
                 get {
-                    return this.column27;
+                    return this.columnflag;
                 }
             }
 
@@ -335,7 +335,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn bsyColumn {
                 get {
-                    return this.column28;
+                    return this.columnbsy;
                 }
             }
 
@@ -343,7 +343,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn AddTimeColumn {
                 get {
-                    return this.column29;
+                    return this.columnAddTime;
                 }
             }
 
@@ -351,7 +351,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn UpdateTimeColumn {
                 get {
-                    return this.column30;
+                    return this.columnUpdateTime;
                 }
             }
 
@@ -407,36 +407,36 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
-                this.column01 = base.Columns[LookupString(381966)];
-                this.column02 = base.Columns[LookupString(156)];
-                this.column03 = base.Columns[LookupString(170)];
-                this.column04 = base.Columns[LookupString(381988)];
-                this.column05 = base.Columns[LookupString(382010)];
-                this.column06 = base.Columns[LookupString(100168)];
-                this.column07 = base.Columns[LookupString(382028)];
-                this.column08 = base.Columns[LookupString(97752)];
-                this.column09 = base.Columns[LookupString(31900)];
-                this.column10 = base.Columns[LookupString(400)];
-                this.column11 = base.Columns[LookupString(24824)];
-                this.column12 = base.Columns[LookupString(24834)];
-                this.column13 = base.Columns[LookupString(546)];
-                this.column14 = base.Columns[LookupString(97770)];
-                this.column15 = base.Columns[LookupString(582)];
-                this.column16 = base.Columns[LookupString(382048)];
-                this.column17 = base.Columns[LookupString(6638)];
-                this.column18 = base.Columns[LookupString(6658)];
-                this.column19 = base.Columns[LookupString(382066)];
-                this.column20 = base.Columns[LookupString(382082)];
-                this.column21 = base.Columns[LookupString(382094)];
-                this.column22 = base.Columns[LookupString(766)];
-                this.column23 = base.Columns[LookupString(97794)];
-                this.column24 = base.Columns[LookupString(97812)];
-                this.column25 = base.Columns[LookupString(730)];
-                this.column26 = base.Columns[LookupString(748)];
-                this.column27 = base.Columns[LookupString(778)];
-                this.column28 = base.Columns[LookupString(6670)];
-                this.column29 = base.Columns[LookupString(13468)];
-                this.column30 = base.Columns[LookupString(790)];
+                this.columnzyhwsb_ID = base.Columns[LookupString(381966)];
+                this.columnsb_ym = base.Columns[LookupString(156)];
+                this.columnsb_no = base.Columns[LookupString(170)];
+                this.columnzy_cmname = base.Columns[LookupString(381988)];
+                this.columnfp_flag = base.Columns[LookupString(382010)];
+                this.columnzyfp_no = base.Columns[LookupString(100168)];
+                this.columnghfns_no = base.Columns[LookupString(382028)];
+                this.columnkp_date = base.Columns[LookupString(97752)];
+                this.columnunit = base.Columns[LookupString(31900)];
+                this.columnqnt = base.Columns[LookupString(400)];
+                this.columnpri = base.Columns[LookupString(24824)];
+                this.columnamt = base.Columns[LookupString(24834)];
+                this.columnzssl = base.Columns[LookupString(546)];
+                this.columnse = base.Columns[LookupString(97770)];
+                this.columnts_amt = base.Columns[LookupString(582)];
+                this.columnfkpz_no = base.Columns[LookupString(382048)];
+                this.columnywlxcode = base.Columns[LookupString(6638)];
+                this.columnywlx = base.Columns[LookupString(6658)];
+                this.columnjsjehj = base.Columns[LookupString(382066)];
+                this.columnsehj = base.Columns[LookupString(382082)];
+                this.columnsqtsehj = base.Columns[LookupString(382094)];
+                this.columnnote = base.Columns[LookupString(766)];
+                this.columnzh_flag = base.Columns[LookupString(97794)];
+                this.columnby_flag = base.Columns[LookupString(97812)];
+                this.columnsb_flag = base.Columns[LookupString(730)];
+                this.columnsh_flag = base.Columns[LookupString(748)];
+                this.columnflag = base.Columns[LookupString(778)];
+                this.columnbsy = base.Columns[LookupString(6670)];
+                this.columnAddTime = base.Columns[LookupString(13468)];
+                this.columnUpdateTime = base.Columns[LookupString(790)];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
