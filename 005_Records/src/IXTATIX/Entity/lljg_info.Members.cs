@@ -1,5 +1,5 @@
 // Members of the typed DataSet lljg_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from lljg.info.Designer.cs, the rest from the callers).
+// the pieces (column names from lljg_info.t_lljg_infoDataTable.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

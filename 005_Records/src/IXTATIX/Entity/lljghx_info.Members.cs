@@ -1,5 +1,5 @@
 // Members of the typed DataSet lljghx_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from lljghx_info1.cs, the rest from the callers).
+// the pieces (column names from lljghx_info.t_lljghx_infoDataTable.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     
