@@ -276,8 +276,8 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public t_xxcx_fkRow FindByxxcx_fk_ID(string xxcx_fk_ID) {
-                return ((t_xxcx_fkRow)(FindRow(GetRows(this),(object[])(new object[] {
-                            xxcx_fk_ID}))));
+                return ((t_xxcx_fkRow)(FindRow(GetRows(this), new object[] {
+                            xxcx_fk_ID})));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -359,7 +359,7 @@ namespace IXTATIX.Entity {
                 AddColumn(GetColumns(this), this.columnUpdateTime);
                 global::System.Data.DataColumn[] keyColumns = new global::System.Data.DataColumn[] {
                         this.columnxxcx_fk_ID};
-                AddConstraint(GetConstraints(this), new global::System.Data.UniqueConstraint(StringResources.StringTable.GetString(808), (global::System.Data.DataColumn[])(keyColumns), true));
+                AddConstraint(GetConstraints(this), new global::System.Data.UniqueConstraint(StringResources.StringTable.GetString(808), keyColumns, true));
                 columnxxcx_fk_ID.AllowDBNull = false;
                 columnxxcx_fk_ID.Unique = true;
                 SetCaption(columnxxcx_fk_ID, StringResources.StringTable.GetString(186606));
