@@ -33,18 +33,18 @@ namespace IXTATIX.Entity {
             /// handing it to IsColumnNull or to the row indexer.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetYfjxBlColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).yfjx_blColumn;
+            internal static object GetYfjxBlColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).yfjx_blColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNcjxljAmountColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ncjxlj_amtColumn;
+            internal static object GetNcjxljAmountColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ncjxlj_amtColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNcjxtjAmountColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ncjxtj_amtColumn;
+            internal static object GetNcjxtjAmountColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ncjxtj_amtColumn;
             }
             
             /// <summary>
@@ -52,23 +52,23 @@ namespace IXTATIX.Entity {
             /// others. Keep the pair together when renaming either one.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNameColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).zync_nameColumn;
+            internal static object GetNameColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).zync_nameColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNcjxBlColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ncjx_blColumn;
+            internal static object GetNcjxBlColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ncjx_blColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetZzsljYnseColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).zzslj_ynseColumn;
+            internal static object GetZzsljYnseColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).zzslj_ynseColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetYnljBlColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ynlj_blColumn;
+            internal static object GetYnljBlColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ynlj_blColumn;
             }
             
             /// <summary>
@@ -77,58 +77,58 @@ namespace IXTATIX.Entity {
             /// well.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetYdfpFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ydfp_flagColumn;
+            internal static object GetYdfpFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ydfp_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetYdfpAmountColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ydfp_amtColumn;
+            internal static object GetYdfpAmountColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ydfp_amtColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetYdfpJxseColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ydfp_jxseColumn;
+            internal static object GetYdfpJxseColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ydfp_jxseColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetCpclFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).cpcl_flagColumn;
+            internal static object GetCpclFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).cpcl_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetSgdjFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).sgdj_flagColumn;
+            internal static object GetSgdjFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).sgdj_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetSgslFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).sgsl_flagColumn;
+            internal static object GetSgslFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).sgsl_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetLjqzzsAmountColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ljqzzs_amtColumn;
+            internal static object GetLjqzzsAmountColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ljqzzs_amtColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetLjqxfsAmountColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ljqxfs_amtColumn;
+            internal static object GetLjqxfsAmountColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ljqxfs_amtColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetSsyhFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).ssyh_flagColumn;
+            internal static object GetSsyhFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).ssyh_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetYhzcFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).yhzc_flagColumn;
+            internal static object GetYhzcFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).yhzc_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetXkfpFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).xkfp_flagColumn;
+            internal static object GetXkfpFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).xkfp_flagColumn;
             }
             
             /// <summary>
@@ -136,68 +136,68 @@ namespace IXTATIX.Entity {
             /// columns, not here.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetXkfpQuantityColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).xkfp_qntColumn;
+            internal static object GetXkfpQuantityColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).xkfp_qntColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetSjqyQuantityColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).sjqy_qntColumn;
+            internal static object GetSjqyQuantityColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).sjqy_qntColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetXkfpAmountColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).xkfp_amtColumn;
+            internal static object GetXkfpAmountColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).xkfp_amtColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetXkfpSeColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).xkfp_seColumn;
+            internal static object GetXkfpSeColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).xkfp_seColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetJsxkFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).jsxk_flagColumn;
+            internal static object GetJsxkFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).jsxk_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetJsxkAmountColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).jsxk_amtColumn;
+            internal static object GetJsxkAmountColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).jsxk_amtColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetJsxkSeColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).jsxk_seColumn;
+            internal static object GetJsxkSeColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).jsxk_seColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetTsxwFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).tsxw_flagColumn;
+            internal static object GetTsxwFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).tsxw_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetXstsFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).xsts_flagColumn;
+            internal static object GetXstsFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).xsts_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetXstsTseColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).xsts_tseColumn;
+            internal static object GetXstsTseColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).xsts_tseColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetDktsFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).dkts_flagColumn;
+            internal static object GetDktsFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).dkts_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetJxdkTseColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).jxdk_tseColumn;
+            internal static object GetJxdkTseColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).jxdk_tseColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetSwdcFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).swdc_flagColumn;
+            internal static object GetSwdcFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).swdc_flagColumn;
             }
             
             /// <summary>
@@ -205,23 +205,23 @@ namespace IXTATIX.Entity {
             /// same thing. Only a missing value counts as null in IsColumnNull.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetSwdcNoteColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).swdc_noteColumn;
+            internal static object GetSwdcNoteColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).swdc_noteColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetZcbcFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).zcbc_flagColumn;
+            internal static object GetZcbcFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).zcbc_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetZcbcQuantityColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).zcbc_qntColumn;
+            internal static object GetZcbcQuantityColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).zcbc_qntColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetBzNoteColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).bz_noteColumn;
+            internal static object GetBzNoteColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).bz_noteColumn;
             }
             
             /// <summary>
@@ -229,18 +229,18 @@ namespace IXTATIX.Entity {
             /// columns. Do not swap it for one of them.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).flagColumn;
+            internal static object GetFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetSbFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).sb_flagColumn;
+            internal static object GetSbFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).sb_flagColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetShFlagColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).sh_flagColumn;
+            internal static object GetShFlagColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).sh_flagColumn;
             }
             
             /// <summary>
@@ -249,33 +249,33 @@ namespace IXTATIX.Entity {
             /// them exactly when looking them up.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetOperatorColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).op_userColumn;
+            internal static object GetOperatorColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).op_userColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetOperationDateColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).op_dateColumn;
+            internal static object GetOperationDateColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).op_dateColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetAddUserIdColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).AddUserIDColumn;
+            internal static object GetAddUserIdColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).AddUserIDColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetAddTimeColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).AddTimeColumn;
+            internal static object GetAddTimeColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).AddTimeColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetUpdateUserIdColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).UpdateUserIDColumn;
+            internal static object GetUpdateUserIdColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).UpdateUserIDColumn;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetUpdateTimeColumn(object e) {
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).UpdateTimeColumn;
+            internal static object GetUpdateTimeColumn(object table) {
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).UpdateTimeColumn;
             }
             
             /// <summary>

@@ -8,17 +8,17 @@ namespace IXTATIX.Entity {
         ///</summary>
         public partial class daltatra_sb_wmqyckywzcbRow : global::System.Data.DataRow {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNoteColumn(object e) => ((daltatra_sb_wmqyckywzcbDataTable)e).noteColumn;
+            internal static object GetNoteColumn(object table) => ((daltatra_sb_wmqyckywzcbDataTable)table).noteColumn;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetAddUserIdColumn(object e) => ((daltatra_sb_wmqyckywzcbDataTable)e).AddUserIDColumn;
+            internal static object GetAddUserIdColumn(object table) => ((daltatra_sb_wmqyckywzcbDataTable)table).AddUserIDColumn;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetAddTimeColumn(object e) => ((daltatra_sb_wmqyckywzcbDataTable)e).AddTimeColumn;
+            internal static object GetAddTimeColumn(object table) => ((daltatra_sb_wmqyckywzcbDataTable)table).AddTimeColumn;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetUpdateUserIdColumn(object e) => ((daltatra_sb_wmqyckywzcbDataTable)e).UpdateUserIDColumn;
+            internal static object GetUpdateUserIdColumn(object table) => ((daltatra_sb_wmqyckywzcbDataTable)table).UpdateUserIDColumn;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetUpdateTimeColumn(object e) => ((daltatra_sb_wmqyckywzcbDataTable)e).UpdateTimeColumn;
+            internal static object GetUpdateTimeColumn(object table) => ((daltatra_sb_wmqyckywzcbDataTable)table).UpdateTimeColumn;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static bool IsColumnNull(object e, object o) => ((global::System.Data.DataRow)e).IsNull((global::System.Data.DataColumn)o);
+            internal static bool IsColumnNull(object row, object column) => ((global::System.Data.DataRow)row).IsNull((global::System.Data.DataColumn)column);
         }
     }
 }

@@ -11,32 +11,32 @@ namespace IXTATIX.Entity {
         ///</summary>
         public partial class t_dbts_fkRow : global::System.Data.DataRow {
 
-            internal static object GetBytsnyColumn(object e) {
-                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).bytsnyColumn;
+            internal static object GetBytsnyColumn(object table) {
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(table)).bytsnyColumn;
             }
             
-            internal static object GetZbblbzColumn(object e) {
-                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).zbblbzColumn;
+            internal static object GetZbblbzColumn(object table) {
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(table)).zbblbzColumn;
             }
             
-            internal static object GetSbFlagColumn(object e) {
-                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).sb_flagColumn;
+            internal static object GetSbFlagColumn(object table) {
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(table)).sb_flagColumn;
             }
             
-            internal static object GetShFlagColumn(object e) {
-                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).sh_flagColumn;
+            internal static object GetShFlagColumn(object table) {
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(table)).sh_flagColumn;
             }
             
-            internal static object GetAddTimeColumn(object e) {
-                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).AddTimeColumn;
+            internal static object GetAddTimeColumn(object table) {
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(table)).AddTimeColumn;
             }
             
-            internal static object GetUpdateTimeColumn(object e) {
-                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(e)).UpdateTimeColumn;
+            internal static object GetUpdateTimeColumn(object table) {
+                return ((global::IXTATIX.Entity.dbts_fk.t_dbts_fkDataTable)(table)).UpdateTimeColumn;
             }
             
-            internal static bool IsColumnNull(object e, object o) {
-                return ((global::System.Data.DataRow)(e)).IsNull(((global::System.Data.DataColumn)(o)));
+            internal static bool IsColumnNull(object row, object column) {
+                return ((global::System.Data.DataRow)(row)).IsNull(((global::System.Data.DataColumn)(column)));
             }
         }
     }

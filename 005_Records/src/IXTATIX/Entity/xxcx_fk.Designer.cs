@@ -1215,8 +1215,8 @@ namespace IXTATIX.Entity {
             }
             
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetIdColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).xxcx_fk_IDColumn;
+            internal static object GetIdColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).xxcx_fk_IDColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetRowValue(object e, object o) {
@@ -1227,72 +1227,72 @@ namespace IXTATIX.Entity {
                 ((global::System.Data.DataRow)(e))[((global::System.Data.DataColumn)(o))] = t;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetYmColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).sb_ymColumn;
+            internal static object GetYmColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).sb_ymColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetPcColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).sb_pcColumn;
+            internal static object GetPcColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).sb_pcColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNoColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).sb_noColumn;
+            internal static object GetNoColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).sb_noColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetTypeColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).dzxx_typeColumn;
+            internal static object GetTypeColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).dzxx_typeColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNameColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).dzxx_nameColumn;
+            internal static object GetNameColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).dzxx_nameColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetCodeColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).dzxx_noColumn;
+            internal static object GetCodeColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).dzxx_noColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetDateColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).dzxx_dateColumn;
+            internal static object GetDateColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).dzxx_dateColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetQrFlagColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).qr_flagColumn;
+            internal static object GetQrFlagColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).qr_flagColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetXxFlagColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).xx_flagColumn;
+            internal static object GetXxFlagColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).xx_flagColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNoteColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).noteColumn;
+            internal static object GetNoteColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).noteColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetSbFlagColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).sb_flagColumn;
+            internal static object GetSbFlagColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).sb_flagColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetShFlagColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).sh_flagColumn;
+            internal static object GetShFlagColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).sh_flagColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetFlagColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).flagColumn;
+            internal static object GetFlagColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).flagColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetRsvFlagColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).rsv_flagColumn;
+            internal static object GetRsvFlagColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).rsv_flagColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetBsyColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).bsyColumn;
+            internal static object GetBsyColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).bsyColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetUpdateTimeColumn(object e) {
-                return ((t_xxcx_fkDataTable)(e)).UpdateTimeColumn;
+            internal static object GetUpdateTimeColumn(object table) {
+                return ((t_xxcx_fkDataTable)(table)).UpdateTimeColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static bool IsColumnNull(object e, object o) {
-                return ((global::System.Data.DataRow)(e)).IsNull(((global::System.Data.DataColumn)(o)));
+            internal static bool IsColumnNull(object row, object column) {
+                return ((global::System.Data.DataRow)(row)).IsNull(((global::System.Data.DataColumn)(column)));
             }
         }
     }
