@@ -11,88 +11,88 @@ namespace IXTATIX.Entity {
         public partial class daltatra_sb_wgspdcmxbzcbcjRow : global::System.Data.DataRow {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetTelColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).zjr_telColumn;
+            GetTelColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).zjr_telColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetHtqdFlagColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).htqd_flagColumn;
+            GetHtqdFlagColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).htqd_flagColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetHkfcFlagColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).hkfc_flagColumn;
+            GetHkfcFlagColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).hkfc_flagColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetSpckFlagColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).spck_flagColumn;
+            GetSpckFlagColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).spck_flagColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetBcsmColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).bcsmColumn;
+            GetBcsmColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).bcsmColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetNoteColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).bz_noteColumn;
+            GetNoteColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).bz_noteColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetFlagColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).flagColumn;
+            GetFlagColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).flagColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetSbFlagColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).sb_flagColumn;
+            GetSbFlagColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).sb_flagColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetShFlagColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).sh_flagColumn;
+            GetShFlagColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).sh_flagColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetOpUserColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).op_userColumn;
+            GetOpUserColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).op_userColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetOpDateColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).op_dateColumn;
+            GetOpDateColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).op_dateColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetFhfhbzColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).fhfhbzColumn;
+            GetFhfhbzColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).fhfhbzColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetAddUserIdColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).AddUserIDColumn;
+            GetAddUserIdColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).AddUserIDColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetAddTimeColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).AddTimeColumn;
+            GetAddTimeColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).AddTimeColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetUpdateUserIdColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).UpdateUserIDColumn;
+            GetUpdateUserIdColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).UpdateUserIDColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object
-            GetUpdateTimeColumn(object e) {
-                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(e)).UpdateTimeColumn;
+            GetUpdateTimeColumn(object table) {
+                return ((daltatra_sb_wgspdcmxbzcbcjDataTable)(table)).UpdateTimeColumn;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static bool
-            IsColumnNull(object e, object o) {
-                return ((global::System.Data.DataRow)(e)).IsNull((global::System.Data.DataColumn)(o));
+            IsColumnNull(object row, object column) {
+                return ((global::System.Data.DataRow)(row)).IsNull((global::System.Data.DataColumn)(column));
             }
         }
     }
