@@ -7,7 +7,7 @@ using IXTATIX.Common;
 namespace IXTATIX.BusinessObject
 {
     /// <content>
-    /// The one-line helpers bgd_fpcode_pp (MenuBusiness.12) calls.
+    /// The one-line helpers bgd_fpcode_pp (MenuBusiness.BgdFpcodePp.cs) calls.
     /// </content>
     public partial class MenuBusiness : BaseMenuBusiness
     {

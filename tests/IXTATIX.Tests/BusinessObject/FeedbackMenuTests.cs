@@ -12,7 +12,7 @@ using Xunit;
 
 namespace IXTATIX.Tests.BusinessObject
 {
-    // The menu command FK_NewRead (MenuBusiness.9) on feedback folders the test makes. Under the hidden-strings stand-in
+    // The menu command FK_NewRead (MenuBusiness.FkNewRead.cs) on feedback folders the test makes. Under the hidden-strings stand-in
     // FKReadBusiness finds no feedback grid (its XPath is made of hidden texts), so the test covers what the command
     // decides before it reads the tables: the folder it keeps, and the feedbacks it refuses.
     [Collection("SQLite database")]
