@@ -36,17 +36,17 @@ namespace IXTATIX.BusinessObject
             int ict, ict_fv, ict_sb_fv;
 
             CheckFunction.h filter = new CheckFunction.h();
-            filter.qnt = rqcpngYjjyEdkFZ8C1A(Ms5YLQY3GUthrbIkhhM(Col));
-            filter.amt_sb = rqcpngYjjyEdkFZ8C1A(FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(8274)));
-            filter.zyfp_no = (string)FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(3438));
-            filter.fp_flag = (string)FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(3456));
+            filter.qnt = CallToDecimal(Ms5YLQY3GUthrbIkhhM(Col));
+            filter.amt_sb = CallToDecimal(CallGetFieldValue(BC, GetResourceString(8274)));
+            filter.zyfp_no = (string)CallGetFieldValue(BC, GetResourceString(3438));
+            filter.fp_flag = (string)CallGetFieldValue(BC, GetResourceString(3456));
 
             si = new string[5];
-            si[0] = (string)TpkhN8YbYBfYf2XJhTS(3536);
-            si[1] = (string)TpkhN8YbYBfYf2XJhTS(3562);
-            si[2] = (string)TpkhN8YbYBfYf2XJhTS(8462);
-            si[3] = (string)TpkhN8YbYBfYf2XJhTS(3612);
-            si[4] = (string)TpkhN8YbYBfYf2XJhTS(3584);
+            si[0] = (string)GetResourceString(3536);
+            si[1] = (string)GetResourceString(3562);
+            si[2] = (string)GetResourceString(8462);
+            si[3] = (string)GetResourceString(3612);
+            si[4] = (string)GetResourceString(3584);
 
             // Sources are tried in the order of si, and the first source that settles the check
             // wins.
@@ -79,7 +79,7 @@ namespace IXTATIX.BusinessObject
                     ict = 0;
                     // The last entry of si uses a different set of row filters from the other four
                     // sources.
-                    if (!rVLOahYWqFfIjryf8Vg(srctype, TpkhN8YbYBfYf2XJhTS(3584)))
+                    if (!rVLOahYWqFfIjryf8Vg(srctype, GetResourceString(3584)))
                     {
                         ict += table.AsEnumerable().Where(filter.jc).Count();
                     }
@@ -98,7 +98,7 @@ namespace IXTATIX.BusinessObject
                 }
 
                 ict_fv = 0;
-                if (!rVLOahYWqFfIjryf8Vg(srctype, TpkhN8YbYBfYf2XJhTS(3584)))
+                if (!rVLOahYWqFfIjryf8Vg(srctype, GetResourceString(3584)))
                 {
                     ict_fv += table.AsEnumerable().Where(filter.jf).Count();
                 }
@@ -118,7 +118,7 @@ namespace IXTATIX.BusinessObject
                 // done is set before the sb count, so this source ends the search even when that
                 // count is zero.
                 done = true;
-                if (!rVLOahYWqFfIjryf8Vg(srctype, TpkhN8YbYBfYf2XJhTS(3584)))
+                if (!rVLOahYWqFfIjryf8Vg(srctype, GetResourceString(3584)))
                 {
                     ict_sb_fv += table.AsEnumerable().Where(filter.jj).Count();
                 }
@@ -142,19 +142,19 @@ namespace IXTATIX.BusinessObject
             // successful match, leaves the field without one.
             if (found && qntMatched && !done)
             {
-                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), TpkhN8YbYBfYf2XJhTS(8486));
+                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), GetResourceString(8486));
             }
             else if (found && !qntMatched && done)
             {
-                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), TpkhN8YbYBfYf2XJhTS(8516));
+                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), GetResourceString(8516));
             }
             else if (found && !qntMatched && !done)
             {
-                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), TpkhN8YbYBfYf2XJhTS(8556));
+                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), GetResourceString(8556));
             }
             else if (!found && !qntMatched && !done)
             {
-                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), TpkhN8YbYBfYf2XJhTS(8596));
+                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), GetResourceString(8596));
             }
         }
 
@@ -172,41 +172,41 @@ namespace IXTATIX.BusinessObject
             object value;
 
             // A zero value is not checked against the lookup data.
-            if (r6kqKTtTkSa1eYuT5AY(rqcpngYjjyEdkFZ8C1A(FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(4942))), new decimal(0)))
+            if (r6kqKTtTkSa1eYuT5AY(CallToDecimal(CallGetFieldValue(BC, GetResourceString(4942))), new decimal(0)))
             {
                 return;
             }
 
-            if (rVLOahYWqFfIjryf8Vg(FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(4986)), TpkhN8YbYBfYf2XJhTS(4994)))
+            if (rVLOahYWqFfIjryf8Vg(CallGetFieldValue(BC, GetResourceString(4986)), GetResourceString(4994)))
             {
                 return;
             }
 
             // The lookup runs only when this same field passes the shown string test.
-            if (!qw4qcyt82Kr4hkGdFUV(FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(4942)), ""))
+            if (!qw4qcyt82Kr4hkGdFUV(CallGetFieldValue(BC, GetResourceString(4942)), ""))
             {
                 return;
             }
 
-            dr_qnt = (DataSet)InWfqe80KcgZFdCmB27(TpkhN8YbYBfYf2XJhTS(746));
+            dr_qnt = (DataSet)InWfqe80KcgZFdCmB27(GetResourceString(746));
 
             // The loop walks the rows of the first table in the returned set.
             for (int i = 0; i < glmmTMYLFtqTPavutKZ(a8BL2mYAjsTcZFrQXFs(eLXlN9YBoGHalIynlXC(Q6RFwRY0LUy2uCvcL4d(dr_qnt), 0))); i++)
             {
-                value = rdIVDIt1NlnK2WLsKNe(Sro3Txtmgk2RQJnmiiF(a8BL2mYAjsTcZFrQXFs(eLXlN9YBoGHalIynlXC(Q6RFwRY0LUy2uCvcL4d(dr_qnt), 0)), i), TpkhN8YbYBfYf2XJhTS(4942));
+                value = rdIVDIt1NlnK2WLsKNe(Sro3Txtmgk2RQJnmiiF(a8BL2mYAjsTcZFrQXFs(eLXlN9YBoGHalIynlXC(Q6RFwRY0LUy2uCvcL4d(dr_qnt), 0)), i), GetResourceString(4942));
                 // One matching row ends the check with no message.
-                if (r6kqKTtTkSa1eYuT5AY(rqcpngYjjyEdkFZ8C1A(FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(4942))), rqcpngYjjyEdkFZ8C1A(value.ToString())))
+                if (r6kqKTtTkSa1eYuT5AY(CallToDecimal(CallGetFieldValue(BC, GetResourceString(4942))), CallToDecimal(value.ToString())))
                 {
                     return;
                 }
 
                 // The separator goes in front of each value, so str starts with it.
-                str = (string)lL56ceY7kX4TjjNYaxT(str, TpkhN8YbYBfYf2XJhTS(630), value.ToString());
+                str = (string)lL56ceY7kX4TjjNYaxT(str, GetResourceString(630), value.ToString());
             }
 
             // Trims the first character of str, which is the leading separator, and then wraps the
             // list in the message text.
-            OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), lL56ceY7kX4TjjNYaxT(TpkhN8YbYBfYf2XJhTS(8622), iRna9e8BW3xOukSajJB(str, 1), TpkhN8YbYBfYf2XJhTS(8644)));
+            OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), lL56ceY7kX4TjjNYaxT(GetResourceString(8622), iRna9e8BW3xOukSajJB(str, 1), GetResourceString(8644)));
         }
 
         #endregion
@@ -220,15 +220,15 @@ namespace IXTATIX.BusinessObject
         {
             int len;
 
-            len = LtCCOvtIMjbxNqksv0d(FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(2010)));
+            len = LtCCOvtIMjbxNqksv0d(CallGetFieldValue(BC, GetResourceString(2010)));
 
             // An empty item number is reported, but the code still goes on to the padding check.
             if (len <= 0)
             {
-                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), TpkhN8YbYBfYf2XJhTS(8652));
+                OS5w9XYrIjpZ2uZbyuO(BC, k4pfJJYe148WkOC9omG(Col), GetResourceString(8652));
             }
 
-            if (!AaqZCtt5LMA8qPDNUc6(bb0xQEtaLEhxrLg8GIy(BC)))
+            if (!CallToBoolean(CallGetCalculateFlag(BC)))
             {
                 return;
             }
@@ -240,7 +240,7 @@ namespace IXTATIX.BusinessObject
                 return;
             }
 
-            k6bmeZYqHSoQMX8cTTP(BC, TpkhN8YbYBfYf2XJhTS(2010), m5LbN5YvAp05midxfhO(TpkhN8YbYBfYf2XJhTS(102), len.ToString()));
+            CallSetFieldValue(BC, GetResourceString(2010), m5LbN5YvAp05midxfhO(GetResourceString(102), len.ToString()));
         }
 
         #endregion

@@ -213,43 +213,43 @@ namespace IXTATIX.BusinessObject
         #region 代理
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object TpkhN8YbYBfYf2XJhTS(int id)
+        internal static object GetResourceString(int id)
         {
             return GetText(id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object FSWI3UYDDC6UmXwYPjr(object context, object field)
+        internal static object CallGetFieldValue(object context, object field)
         {
             return GetFieldValue(context, field);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void k6bmeZYqHSoQMX8cTTP(object context, object field, object value)
+        internal static void CallSetFieldValue(object context, object field, object value)
         {
             SetFieldValue(context, field, value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal rqcpngYjjyEdkFZ8C1A(object value)
+        internal static decimal CallToDecimal(object value)
         {
             return ToDecimal(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal YD3nAKSdtRnsYKDx9Z3(decimal value, int decimals, MidpointRounding mode)
+        internal static decimal CallRoundDecimal(decimal value, int decimals, MidpointRounding mode)
         {
             return RoundDecimal(value, decimals, mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool AaqZCtt5LMA8qPDNUc6(object value)
+        internal static bool CallToBoolean(object value)
         {
             return ToBoolean(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object bb0xQEtaLEhxrLg8GIy(object context)
+        internal static object CallGetCalculateFlag(object context)
         {
             return GetCalculateFlag(context);
         }

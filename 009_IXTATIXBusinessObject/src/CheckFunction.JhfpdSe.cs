@@ -23,14 +23,14 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void jhfpd_se_fv()
         {
-            if (!AaqZCtt5LMA8qPDNUc6(bb0xQEtaLEhxrLg8GIy(BC)))
+            if (!CallToBoolean(CallGetCalculateFlag(BC)))
             {
                 return;
             }
 
             // Rounds half away from zero to two places, so 2.345 gives 2.35 and -2.345 gives
             // -2.35, where banker's rounding would give 2.34 and -2.34.
-            k6bmeZYqHSoQMX8cTTP(BC, TpkhN8YbYBfYf2XJhTS(8096), YD3nAKSdtRnsYKDx9Z3(rqcpngYjjyEdkFZ8C1A(FSWI3UYDDC6UmXwYPjr(BC, TpkhN8YbYBfYf2XJhTS(5022))), 2, MidpointRounding.AwayFromZero).ToString());
+            CallSetFieldValue(BC, GetResourceString(8096), CallRoundDecimal(CallToDecimal(CallGetFieldValue(BC, GetResourceString(5022))), 2, MidpointRounding.AwayFromZero).ToString());
         }
 
         #endregion

@@ -57,7 +57,7 @@ namespace IXTATIX.BusinessObject
 
             // Rows from the fifth table that IsPendingRow accepts; the delegate is cached in the
             // field on first use. The query runs again on each Count() call.
-            var data = ((DataTable)paras[4]).AsEnumerable().Where(E7whCB1YKB ?? (E7whCB1YKB = IsPendingRow));
+            var data = ((DataTable)paras[4]).AsEnumerable().Where(pendingRowFilter ?? (pendingRowFilter = IsPendingRow));
             if (data.Count() > 0)
             {
                 // If the user answers No, nothing is uploaded.

@@ -14,7 +14,7 @@ namespace IXTATIX.BusinessObject
         /// <summary>
         /// The invoice rows that wait for matching (see IsPendingRow); cached on first use.
         /// </summary>
-        private static Func<DataRow, bool> E7whCB1YKB;
+        private static Func<DataRow, bool> pendingRowFilter;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string GetText(int id)
