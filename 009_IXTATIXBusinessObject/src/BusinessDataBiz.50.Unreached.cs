@@ -59,18 +59,18 @@ namespace IXTATIX.BusinessObject
 
     private static string GetTypeKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(14032)));
 
-    private static cs<DataRow, t_hlcode_infoRow> JoinRowInfo(object c, object e) => new cs<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
+    private static JoinedRows<DataRow, t_hlcode_infoRow> JoinRowInfo(object c, object e) => new JoinedRows<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
 
     /// <summary>
     /// Matches on the first six characters of the formatted date, so the format string must put the
     /// period parts first; a shorter format makes Substring throw.
     /// </summary>
-    private static bool IsSamePeriodInfo(cs<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(1790)) == System.Data.DataRowExtensions.Field<System.DateTime>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6);
+    private static bool IsSamePeriodInfo(JoinedRows<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(1790)) == System.Data.DataRowExtensions.Field<System.DateTime>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6);
 
     /// <summary>
     /// Trimmed so that the bill ids compare equal to the keys produced by GetBillKey.
     /// </summary>
-    private static cq<string> ToBillId(cs<DataRow, t_hlcode_infoRow> c) => new cq<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(119350)).Trim());
+    private static BillIdKey<string> ToBillId(JoinedRows<DataRow, t_hlcode_infoRow> c) => new BillIdKey<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(119350)).Trim());
 
     private static string GetBillKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(119350)));
 
@@ -82,15 +82,15 @@ namespace IXTATIX.BusinessObject
 
     private static string GetPeriodField(object c) => System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(1790));
 
-    private static cs<DataRow, t_hlcode_infoRow> JoinRowInfoByType(object c, object e) => new cs<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
+    private static JoinedRows<DataRow, t_hlcode_infoRow> JoinRowInfoByType(object c, object e) => new JoinedRows<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
 
     /// <summary>
     /// Unlike the period filter, this matches a fixed type value and ignores the period field
     /// entirely.
     /// </summary>
-    private static bool IsTypeMatchInfo(cs<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(14032)).Trim() == PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(14304);
+    private static bool IsTypeMatchInfo(JoinedRows<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(14032)).Trim() == PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(14304);
 
-    private static cq<string> ToTypeBillId(cs<DataRow, t_hlcode_infoRow> c) => new cq<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(119350)).Trim());
+    private static BillIdKey<string> ToTypeBillId(JoinedRows<DataRow, t_hlcode_infoRow> c) => new BillIdKey<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(119350)).Trim());
 
     private static string GetTypeBillKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(119350)));
 
@@ -98,17 +98,17 @@ namespace IXTATIX.BusinessObject
 
     private static string GetDeptTypeKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(14032)));
 
-    private static cs<DataRow, t_hlcode_infoRow> JoinRowReportInfo(object c, object e) => new cs<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
+    private static JoinedRows<DataRow, t_hlcode_infoRow> JoinRowReportInfo(object c, object e) => new JoinedRows<DataRow, t_hlcode_infoRow>((DataRow)c, (t_hlcode_infoRow)e);
 
     /// <summary>
     /// Copies the period rule of IsSamePeriodInfo; both filters must cut the date the same way.
     /// </summary>
-    private static bool IsSamePeriodReportInfo(cs<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(1790)) == System.Data.DataRowExtensions.Field<System.DateTime>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6);
+    private static bool IsSamePeriodReportInfo(JoinedRows<DataRow, t_hlcode_infoRow> c) => System.Data.DataRowExtensions.Field<decimal>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(10580)) != new decimal(0) && System.Data.DataRowExtensions.Field<string>((DataRow)c.dt3, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(1790)) == System.Data.DataRowExtensions.Field<System.DateTime>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6);
 
     /// <summary>
     /// Report id is trimmed to line up with GetReportKey for the group join.
     /// </summary>
-    private static cj<string> ToReportId(cs<DataRow, t_hlcode_infoRow> c) => new cj<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(62028)).Trim());
+    private static ReportIdKey<string> ToReportId(JoinedRows<DataRow, t_hlcode_infoRow> c) => new ReportIdKey<string>(System.Data.DataRowExtensions.Field<string>(c.dt2, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(62028)).Trim());
 
     private static string GetReportKey(object c) => (string)bI6F34vewM8kWr1cCyn(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, (string)wxLcsRx9PfF9O2r6xCL(62028)));
   }

@@ -12,23 +12,23 @@ namespace IXTATIX.BusinessObject
   public partial class BusinessDataBiz
 {
 
-    private static cp<string, string, string> ToPendingResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141468));
+    private static AnonymousTriple<string, string, string> ToPendingResult(object c) => new AnonymousTriple<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141468));
 
 
 
 
-    private static cp<string, string, string> ToFirstCategoryResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141510));
+    private static AnonymousTriple<string, string, string> ToFirstCategoryResult(object c) => new AnonymousTriple<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141510));
 
-    private static cp<string, string, string> ToSecondCategoryResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141548));
-
-
+    private static AnonymousTriple<string, string, string> ToSecondCategoryResult(object c) => new AnonymousTriple<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141548));
 
 
 
-    private static cp<string, string, string> ToThirdCategoryResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141586));
 
 
-    private static cp<string, string, string> ToFourthCategoryResult(object c) => new cp<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141634));
+    private static AnonymousTriple<string, string, string> ToThirdCategoryResult(object c) => new AnonymousTriple<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141586));
+
+
+    private static AnonymousTriple<string, string, string> ToFourthCategoryResult(object c) => new AnonymousTriple<string, string, string>(System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2766)), System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)c, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(27992)), PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141634));
 
 
 
@@ -43,14 +43,14 @@ namespace IXTATIX.BusinessObject
 
 
 
-    private static string GetBillId(cq<string> c) => c.ckbgd_id;
+    private static string GetBillId(BillIdKey<string> c) => c.ckbgd_id;
 
-    private static cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>> ToRowBills(object c, System.Collections.Generic.IEnumerable<cq<string>> e) => new cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>>((System.Data.DataRow)c, e);
+    private static RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<BillIdKey<string>>> ToRowBills(object c, System.Collections.Generic.IEnumerable<BillIdKey<string>> e) => new RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<BillIdKey<string>>>((System.Data.DataRow)c, e);
 
     /// <summary>
     /// True only for rows with a non-blank group that end up with no bills joined to them.
     /// </summary>
-    private static bool HasNoBillsForGroup(cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>> c)
+    private static bool HasNoBillsForGroup(RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<BillIdKey<string>>> c)
     {
         bool e;
         // Field<string> returns null for DBNull, so Trim throws on a null group value; only a
@@ -60,7 +60,7 @@ namespace IXTATIX.BusinessObject
             // The result is discarded; the read still makes Field<DateTime> throw on a null date,
             // so only rows with a date reach the count below.
             System.Data.DataRowExtensions.Field<System.DateTime>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618));
-            e = System.Linq.Enumerable.Count<cq<string>>(c.tt) == 0;
+            e = System.Linq.Enumerable.Count<BillIdKey<string>>(c.tt) == 0;
         }
         else
         {
@@ -74,7 +74,7 @@ namespace IXTATIX.BusinessObject
     /// Drug code and prescription stay empty because this message describes a whole period and
     /// group, not one record.
     /// </summary>
-    private static cp<string, string, string> ToMissingBillMessage(cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>> c) => new cp<string, string, string>("", "", PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141654) + System.Data.DataRowExtensions.Field<System.DateTime>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141696) + System.Data.DataRowExtensions.Field<string>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(13484)) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141706));
+    private static AnonymousTriple<string, string, string> ToMissingBillMessage(RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<BillIdKey<string>>> c) => new AnonymousTriple<string, string, string>("", "", PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141654) + System.Data.DataRowExtensions.Field<System.DateTime>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141696) + System.Data.DataRowExtensions.Field<string>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(13484)) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141706));
 
 
 
@@ -82,26 +82,26 @@ namespace IXTATIX.BusinessObject
 
 
 
-    private static string GetTypeBillId(cq<string> c) => c.ckbgd_id;
+    private static string GetTypeBillId(BillIdKey<string> c) => c.ckbgd_id;
 
-    private static cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>> ToRowTypeBills(object c, System.Collections.Generic.IEnumerable<cq<string>> e) => new cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>>((System.Data.DataRow)c, e);
+    private static RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<BillIdKey<string>>> ToRowTypeBills(object c, System.Collections.Generic.IEnumerable<BillIdKey<string>> e) => new RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<BillIdKey<string>>>((System.Data.DataRow)c, e);
 
     /// <summary>
     /// No group test here, so every row without a joined bill yields a message.
     /// </summary>
-    private static bool HasNoBills(cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>> c)
+    private static bool HasNoBills(RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<BillIdKey<string>>> c)
     {
         // The DateTime field read has no use for its value, but Field<DateTime> throws when that
         // column is DBNull, so a row with no date fails here instead of being counted as having no
         // bills.
         System.Data.DataRowExtensions.Field<System.DateTime>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618));
-        return System.Linq.Enumerable.Count<cq<string>>(c.tt) == 0;
+        return System.Linq.Enumerable.Count<BillIdKey<string>>(c.tt) == 0;
     }
 
     /// <summary>
     /// Period-only message; the group is left out because this path pairs by type.
     /// </summary>
-    private static cp<string, string, string> ToMissingTypeBillMessage(cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cq<string>>> c) => new cp<string, string, string>("", "", PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141654) + System.Data.DataRowExtensions.Field<System.DateTime>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141720));
+    private static AnonymousTriple<string, string, string> ToMissingTypeBillMessage(RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<BillIdKey<string>>> c) => new AnonymousTriple<string, string, string>("", "", PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141654) + System.Data.DataRowExtensions.Field<System.DateTime>(c.dt1, PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(2618)).ToString(PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(83582)).Substring(0, 6) + PjiWgMYKur84rDO2WD.UBgey4KVxMtnPsBCgs.QsZ0ENvpAH(141720));
 
 
 
@@ -109,9 +109,9 @@ namespace IXTATIX.BusinessObject
 
 
 
-    private static string GetReportId(cj<string> c) => c.ckbgd_ID;
+    private static string GetReportId(ReportIdKey<string> c) => c.ckbgd_ID;
 
-    private static cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cj<string>>> ToRowReports(object c, System.Collections.Generic.IEnumerable<cj<string>> e) => new cf<System.Data.DataRow, System.Collections.Generic.IEnumerable<cj<string>>>((System.Data.DataRow)c, e);
+    private static RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<ReportIdKey<string>>> ToRowReports(object c, System.Collections.Generic.IEnumerable<ReportIdKey<string>> e) => new RowWithJoined<System.Data.DataRow, System.Collections.Generic.IEnumerable<ReportIdKey<string>>>((System.Data.DataRow)c, e);
 
 }
 }

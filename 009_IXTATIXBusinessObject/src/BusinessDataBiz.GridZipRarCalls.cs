@@ -173,7 +173,7 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetBgdTypeTable(object dataSet) => ((IXTATIX.Entity.bgdtype_mb)dataSet).t_bgd_type;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetPairListCount(object list) => ((List<cg<string, string>>)list).Count;
+        internal static int GetPairListCount(object list) => ((List<AnonymousPair<string, string>>)list).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetCmcodeTable(object dataSet) => ((IXTATIX.Entity.cmcode_info)dataSet).t_cmcode_info;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -181,9 +181,9 @@ namespace IXTATIX.BusinessObject
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CheckBgdRows(object service, object rows, object table) => ((CheckBgdSevice)service).ChkBgdService((DataRow[])rows, (DataTable)table);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetRowDateListCount(object list) => ((List<cn<DataRow, string, string, System.DateTime, System.DateTime>>)list).Count;
+        internal static int GetRowDateListCount(object list) => ((List<AnonymousQuintuple<DataRow, string, string, System.DateTime, System.DateTime>>)list).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetTripleListCount(object list) => ((List<cp<string, string, string>>)list).Count;
+        internal static int GetTripleListCount(object list) => ((List<AnonymousTriple<string, string, string>>)list).Count;
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetCmdyTable(object dataSet) => ((IXTATIX.Entity.cmdy_info)dataSet).t_cmdy_info;
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,14 +1,14 @@
 using System.Collections.Generic;
-// The anonymous types the compiler made for the LINQ queries of BusinessDataBiz (.50, .55), under the
-// names the obfuscator gave them. Where no query reads a value, its name is not known and it is
+// The anonymous types the compiler made for the LINQ queries of BusinessDataBiz (BillGroupQueries.cs,
+// GridZipRarCalls.cs), named by what they hold. Where no query reads a value, its name is not known and it is
 // called ItemN. Each compares by value, as GroupBy and Join keys need.
 
-internal sealed class cf<Tdt1, Ttt>
+internal sealed class RowWithJoined<Tdt1, Ttt>
 {
     private readonly Tdt1 _dt1;
     private readonly Ttt _tt;
 
-    public cf(Tdt1 dt1, Ttt tt)
+    public RowWithJoined(Tdt1 dt1, Ttt tt)
     {
         _dt1 = dt1;
         _tt = tt;
@@ -26,7 +26,7 @@ internal sealed class cf<Tdt1, Ttt>
 
     public override bool Equals(object obj)
     {
-        cf<Tdt1, Ttt> other = obj as cf<Tdt1, Ttt>;
+        RowWithJoined<Tdt1, Ttt> other = obj as RowWithJoined<Tdt1, Ttt>;
         return other != null
             && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
             && EqualityComparer<Ttt>.Default.Equals(_tt, other._tt);
@@ -41,12 +41,12 @@ internal sealed class cf<Tdt1, Ttt>
     }
 }
 
-internal sealed class cg<TItem1, TItem2>
+internal sealed class AnonymousPair<TItem1, TItem2>
 {
     private readonly TItem1 _Item1;
     private readonly TItem2 _Item2;
 
-    public cg(TItem1 Item1, TItem2 Item2)
+    public AnonymousPair(TItem1 Item1, TItem2 Item2)
     {
         _Item1 = Item1;
         _Item2 = Item2;
@@ -64,7 +64,7 @@ internal sealed class cg<TItem1, TItem2>
 
     public override bool Equals(object obj)
     {
-        cg<TItem1, TItem2> other = obj as cg<TItem1, TItem2>;
+        AnonymousPair<TItem1, TItem2> other = obj as AnonymousPair<TItem1, TItem2>;
         return other != null
             && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
             && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2);
@@ -79,11 +79,11 @@ internal sealed class cg<TItem1, TItem2>
     }
 }
 
-internal sealed class cj<Tckbgd_ID>
+internal sealed class ReportIdKey<Tckbgd_ID>
 {
     private readonly Tckbgd_ID _ckbgd_ID;
 
-    public cj(Tckbgd_ID ckbgd_ID)
+    public ReportIdKey(Tckbgd_ID ckbgd_ID)
     {
         _ckbgd_ID = ckbgd_ID;
     }
@@ -95,7 +95,7 @@ internal sealed class cj<Tckbgd_ID>
 
     public override bool Equals(object obj)
     {
-        cj<Tckbgd_ID> other = obj as cj<Tckbgd_ID>;
+        ReportIdKey<Tckbgd_ID> other = obj as ReportIdKey<Tckbgd_ID>;
         return other != null
             && EqualityComparer<Tckbgd_ID>.Default.Equals(_ckbgd_ID, other._ckbgd_ID);
     }
@@ -108,7 +108,7 @@ internal sealed class cj<Tckbgd_ID>
     }
 }
 
-internal sealed class cn<TItem1, TItem2, TItem3, TItem4, TItem5>
+internal sealed class AnonymousQuintuple<TItem1, TItem2, TItem3, TItem4, TItem5>
 {
     private readonly TItem1 _Item1;
     private readonly TItem2 _Item2;
@@ -116,7 +116,7 @@ internal sealed class cn<TItem1, TItem2, TItem3, TItem4, TItem5>
     private readonly TItem4 _Item4;
     private readonly TItem5 _Item5;
 
-    public cn(TItem1 Item1, TItem2 Item2, TItem3 Item3, TItem4 Item4, TItem5 Item5)
+    public AnonymousQuintuple(TItem1 Item1, TItem2 Item2, TItem3 Item3, TItem4 Item4, TItem5 Item5)
     {
         _Item1 = Item1;
         _Item2 = Item2;
@@ -152,7 +152,7 @@ internal sealed class cn<TItem1, TItem2, TItem3, TItem4, TItem5>
 
     public override bool Equals(object obj)
     {
-        cn<TItem1, TItem2, TItem3, TItem4, TItem5> other = obj as cn<TItem1, TItem2, TItem3, TItem4, TItem5>;
+        AnonymousQuintuple<TItem1, TItem2, TItem3, TItem4, TItem5> other = obj as AnonymousQuintuple<TItem1, TItem2, TItem3, TItem4, TItem5>;
         return other != null
             && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
             && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2)
@@ -173,13 +173,13 @@ internal sealed class cn<TItem1, TItem2, TItem3, TItem4, TItem5>
     }
 }
 
-internal sealed class cp<TItem1, TItem2, TItem3>
+internal sealed class AnonymousTriple<TItem1, TItem2, TItem3>
 {
     private readonly TItem1 _Item1;
     private readonly TItem2 _Item2;
     private readonly TItem3 _Item3;
 
-    public cp(TItem1 Item1, TItem2 Item2, TItem3 Item3)
+    public AnonymousTriple(TItem1 Item1, TItem2 Item2, TItem3 Item3)
     {
         _Item1 = Item1;
         _Item2 = Item2;
@@ -203,7 +203,7 @@ internal sealed class cp<TItem1, TItem2, TItem3>
 
     public override bool Equals(object obj)
     {
-        cp<TItem1, TItem2, TItem3> other = obj as cp<TItem1, TItem2, TItem3>;
+        AnonymousTriple<TItem1, TItem2, TItem3> other = obj as AnonymousTriple<TItem1, TItem2, TItem3>;
         return other != null
             && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
             && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2)
@@ -220,11 +220,11 @@ internal sealed class cp<TItem1, TItem2, TItem3>
     }
 }
 
-internal sealed class cq<Tckbgd_id>
+internal sealed class BillIdKey<Tckbgd_id>
 {
     private readonly Tckbgd_id _ckbgd_id;
 
-    public cq(Tckbgd_id ckbgd_id)
+    public BillIdKey(Tckbgd_id ckbgd_id)
     {
         _ckbgd_id = ckbgd_id;
     }
@@ -236,7 +236,7 @@ internal sealed class cq<Tckbgd_id>
 
     public override bool Equals(object obj)
     {
-        cq<Tckbgd_id> other = obj as cq<Tckbgd_id>;
+        BillIdKey<Tckbgd_id> other = obj as BillIdKey<Tckbgd_id>;
         return other != null
             && EqualityComparer<Tckbgd_id>.Default.Equals(_ckbgd_id, other._ckbgd_id);
     }
@@ -249,12 +249,12 @@ internal sealed class cq<Tckbgd_id>
     }
 }
 
-internal sealed class cs<Tdt2, Tdt3>
+internal sealed class JoinedRows<Tdt2, Tdt3>
 {
     private readonly Tdt2 _dt2;
     private readonly Tdt3 _dt3;
 
-    public cs(Tdt2 dt2, Tdt3 dt3)
+    public JoinedRows(Tdt2 dt2, Tdt3 dt3)
     {
         _dt2 = dt2;
         _dt3 = dt3;
@@ -272,7 +272,7 @@ internal sealed class cs<Tdt2, Tdt3>
 
     public override bool Equals(object obj)
     {
-        cs<Tdt2, Tdt3> other = obj as cs<Tdt2, Tdt3>;
+        JoinedRows<Tdt2, Tdt3> other = obj as JoinedRows<Tdt2, Tdt3>;
         return other != null
             && EqualityComparer<Tdt2>.Default.Equals(_dt2, other._dt2)
             && EqualityComparer<Tdt3>.Default.Equals(_dt3, other._dt3);
