@@ -49,7 +49,7 @@ namespace IXTATIX.BusinessObject
                 }
             }
 
-            def_sub = (DataSet)DataBiz.GetSub_byPass("tsjh_info", ldlp_no);
+            def_sub = DataBiz.GetSub_byPass("tsjh_info", ldlp_no);
             if (def_sub == null || def_sub.Tables.Count == 0 || def_sub.Tables[0].Rows.Count == 0)
             {
                 //没有评审数据
@@ -59,7 +59,7 @@ namespace IXTATIX.BusinessObject
                 jzmj = def_sub.Tables[0].Rows[0]["bzjy_jzmj"].ToString();
             }
 
-            subList = (DataSet)DataBiz.GetSub_byPass("ixtatix_info", ldlp_no);
+            subList = DataBiz.GetSub_byPass("ixtatix_info", ldlp_no);
             if (subList == null || subList.Tables.Count == 0 || subList.Tables[0].Rows.Count == 0)
             {
                 //没有用户上报数据

@@ -63,7 +63,7 @@ namespace IXTATIX.BusinessObject
                 // joined by the separator.
                 paths[4] = UIBackStatus.txtsb_pc;
                 paths[5] = separator;
-                paths[6] = (string)UIBackStatus.sbType.ToString().ToLower();
+                paths[6] = UIBackStatus.sbType.ToString().ToLower();
                 xmlName = string.Concat(paths);
             }
             else if (FrameworkInfomation.YSB_DZYSB == MethodRef.QsZ0ENvpAH(0x8CC4))
@@ -77,7 +77,7 @@ namespace IXTATIX.BusinessObject
                 paths[1] = separator;
                 paths[2] = ym;
                 paths[3] = separator;
-                paths[4] = (string)UIBackStatus.sbType.ToString().ToLower();
+                paths[4] = UIBackStatus.sbType.ToString().ToLower();
                 xmlName = string.Concat(paths);
             }
             return xmlName;

@@ -112,7 +112,7 @@ namespace IXTATIX.BusinessObject
 
             if (UIBackStatus.Print_ZSSBflag != PrintZSSBFlag.施工单位反馈报告)
             {
-                using (DataSet ds = (DataSet)GetDataSet(SysService.GetSqlstr(printName, " where " + whereStr), metdName, new object[0]))
+                using (DataSet ds = GetDataSet(SysService.GetSqlstr(printName, " where " + whereStr), metdName, new object[0]))
                 {
                     if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                     {
@@ -133,7 +133,7 @@ namespace IXTATIX.BusinessObject
             }
             else
             {
-                using (DataSet ds = (DataSet)GetDataSet(SysService.GetSqlstr(printName), metdName, new object[0]))
+                using (DataSet ds = GetDataSet(SysService.GetSqlstr(printName), metdName, new object[0]))
                 {
                     if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                     {
@@ -173,11 +173,11 @@ namespace IXTATIX.BusinessObject
                 parameters = new List<ReportParameter>();
 
                 parameters = List_Parameter(parameters, "vw_跨区块关联报告");
-                using (DataSet dt = (DataSet)GetDataSet(SysService.GetSqlstr("dtFkxbzxbgninfo.info.getprint", printName), "SysService.GetSqlstr", new object[0]))
+                using (DataSet dt = GetDataSet(SysService.GetSqlstr("dtFkxbzxbgninfo.info.getprint", printName), "SysService.GetSqlstr", new object[0]))
                 {
                     if (dt != null && dt.Tables.Count != 0 && dt.Tables[0].Rows.Count != 0)
                     {
-                        printData = (DataTable)dt.Tables[0];
+                        printData = dt.Tables[0];
                     }
                     else
                     {

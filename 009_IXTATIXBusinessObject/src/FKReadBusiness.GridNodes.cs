@@ -23,9 +23,9 @@ namespace IXTATIX.BusinessObject
             XmlNode gridNodes;
             XmlNamespaceManager manager;
             manager = new XmlNamespaceManager(xmlDoc.NameTable);
-            manager.AddNamespace((string)LookupText(96266), (string)LookupText(93052));
+            manager.AddNamespace(LookupText(96266), LookupText(93052));
 
-            gridNodes = xmlDoc.SelectSingleNode((string)LookupText(96350) + gridNodeName, manager);
+            gridNodes = xmlDoc.SelectSingleNode(LookupText(96350) + gridNodeName, manager);
 
 
             return gridNodes;
@@ -56,9 +56,9 @@ namespace IXTATIX.BusinessObject
                 // Each child element is mapped to a column name in three steps: field name for
                 // this table, then column key, then resolved column name. The checks below compare
                 // against the field name, not the column name.
-                nodename = (string)GetNodeFieldName(node.Name, table.TableName);
-                columnName = (string)ToColumnKey(nodename);
-                columnName = (string)ResolveColumnName(columnName, table.TableName);
+                nodename = GetNodeFieldName(node.Name, table.TableName);
+                columnName = ToColumnKey(nodename);
+                columnName = ResolveColumnName(columnName, table.TableName);
 
                 // Blank values are skipped and leave the column at its default. Later values for
                 // the same column would overwrite earlier ones.
@@ -66,31 +66,31 @@ namespace IXTATIX.BusinessObject
                 {
                     continue;
                 }
-                if (node.InnerText == (string)LookupText(94004)
-                    && nodename != (string)LookupText(167762) && nodename != (string)LookupText(167746) && nodename != (string)LookupText(167778))
+                if (node.InnerText == LookupText(94004)
+                    && nodename != LookupText(167762) && nodename != LookupText(167746) && nodename != LookupText(167778))
                 {
                     continue;
                 }
 
                 //处理日期类型
-                if (node.InnerText.Contains((string)LookupText(6982)) && node.InnerText.Contains((string)LookupText(75864)))
+                if (node.InnerText.Contains(LookupText(6982)) && node.InnerText.Contains(LookupText(75864)))
                 {
                     if (DateTime.TryParse(node.InnerText, out d))
                     {
-                        node.InnerText = d.ToString((string)LookupText(62));
+                        node.InnerText = d.ToString(LookupText(62));
                     }
                 }
 
                 // Placeholder values are replaced with today's date only for the three listed
                 // fields. Every other field with a placeholder is skipped, and one field is also
                 // skipped for one data set.
-                if (node.InnerText == (string)LookupText(94004) || node.InnerText == (string)LookupText(167722))
+                if (node.InnerText == LookupText(94004) || node.InnerText == LookupText(167722))
                 {
-                    if (nodename == (string)LookupText(167746) && ds.DataSetName == (string)LookupText(70346))
+                    if (nodename == LookupText(167746) && ds.DataSetName == LookupText(70346))
                     {
                         continue;
                     }
-                    if (nodename != (string)LookupText(167762) && nodename != (string)LookupText(167746) && nodename != (string)LookupText(167778))
+                    if (nodename != LookupText(167762) && nodename != LookupText(167746) && nodename != LookupText(167778))
                     {
                         continue;
                     }
@@ -115,31 +115,31 @@ namespace IXTATIX.BusinessObject
                         dr[columnName] = node.InnerText.Trim().Substring(0, column.MaxLength);
                     }
                 }
-                else if (nodename == (string)LookupText(96364) || nodename == (string)LookupText(34180) || nodename == (string)LookupText(42644))
+                else if (nodename == LookupText(96364) || nodename == LookupText(34180) || nodename == LookupText(42644))
                 {
-                    if (table.Columns.Contains((string)LookupText(140)))
+                    if (table.Columns.Contains(LookupText(140)))
                     {
-                        dr[(string)LookupText(140)] = node.InnerText.Trim();
+                        dr[LookupText(140)] = node.InnerText.Trim();
                     }
-                    else if (table.Columns.Contains((string)LookupText(622)))
+                    else if (table.Columns.Contains(LookupText(622)))
                     {
-                        dr[(string)LookupText(622)] = node.InnerText.Trim();
+                        dr[LookupText(622)] = node.InnerText.Trim();
                     }
                 }
 
-                if (sbbs == (string)LookupText(330)
-                    && (ds.DataSetName == (string)LookupText(167794) || ds.DataSetName == (string)LookupText(167812))
-                    && columnName == (string)LookupText(113166))
+                if (sbbs == LookupText(330)
+                    && (ds.DataSetName == LookupText(167794) || ds.DataSetName == LookupText(167812))
+                    && columnName == LookupText(113166))
                 {
                     // The mapped value depends on another column already being filled, so it only
                     // takes effect when that element comes earlier in the row node. If the code is
                     // not found in the map, the existing value is left unchanged.
-                    if (!string.IsNullOrEmpty(dr[(string)LookupText(167838)].ToString()))
+                    if (!string.IsNullOrEmpty(dr[LookupText(167838)].ToString()))
                     {
-                        tempValues = (string)GetMappedValue(GetCodeNameMap(), dr[(string)LookupText(167838)].ToString().Trim());
+                        tempValues = GetMappedValue(GetCodeNameMap(), dr[(string)LookupText(167838)].ToString().Trim());
                         if (tempValues != null)
                         {
-                            dr[(string)LookupText(113166)] = tempValues;
+                            dr[LookupText(113166)] = tempValues;
                         }
                     }
                 }
@@ -147,13 +147,13 @@ namespace IXTATIX.BusinessObject
             //记录行号
             dr[table.PrimaryKey[0].ColumnName] = Guid.NewGuid().ToString();
 
-            if (table.Columns.Contains((string)LookupText(4076)))
+            if (table.Columns.Contains(LookupText(4076)))
             {
-                dr[(string)LookupText(4076)] = LookupText(2960);
+                dr[LookupText(4076)] = LookupText(2960);
             }
-            if (table.Columns.Contains((string)LookupText(71874)))
+            if (table.Columns.Contains(LookupText(71874)))
             {
-                dr[(string)LookupText(71874)] = LookupText(2960);
+                dr[LookupText(71874)] = LookupText(2960);
             }
 
             return dr;

@@ -32,7 +32,7 @@ namespace IXTATIX.BusinessObject
                 string syscpcode = (string)TrimText(GetRowCpcode(GetSysinfRow(GetSysinfTable(SysInformation.dsSysInf), 0)).ToString());
                 string sysnsrdjh = (string)TrimText(GetRowNsrdjNo(GetSysinfRow(GetSysinfTable(SysInformation.dsSysInf), 0)).ToString());
                 string sysshxydm = (string)TrimText(GetRowShxyNo(GetSysinfRow(GetSysinfTable(SysInformation.dsSysInf), 0)).ToString());
-                string sysjsfs = (string)GetRowJsMode(GetSysinfRow(GetSysinfTable(SysInformation.dsSysInf), 0));
+                string sysjsfs = GetRowJsMode(GetSysinfRow(GetSysinfTable(SysInformation.dsSysInf), 0));
                 string[] messageArray;
 
                 // A product code mismatch is only checked when both sides are non-empty, and it is
@@ -40,11 +40,11 @@ namespace IXTATIX.BusinessObject
                 if (!IsEmptyText(cpcode) && !IsEmptyText(syscpcode) && StringsDiffer(cpcode, syscpcode))
                 {
                     messageArray = new string[5];
-                    messageArray[0] = (string)LookupText(165878);
+                    messageArray[0] = LookupText(165878);
                     messageArray[1] = cpcode;
-                    messageArray[2] = (string)LookupText(165994);
+                    messageArray[2] = LookupText(165994);
                     messageArray[3] = (string)(StringsEqual(syscpcode, "") ? LookupText(34624) : syscpcode);
-                    messageArray[4] = (string)LookupText(42480);
+                    messageArray[4] = LookupText(42480);
                     ShowErrorMessage(ConcatStrings(messageArray), "", null);
                     return false;
                 }
@@ -62,11 +62,11 @@ namespace IXTATIX.BusinessObject
                 if (!IsEmptyText(sysshxydm) && StringsDiffer(shxydm, sysshxydm))
                 {
                     messageArray = new string[5];
-                    messageArray[0] = (string)LookupText(166026);
+                    messageArray[0] = LookupText(166026);
                     messageArray[1] = (string)(StringsEqual(shxydm, "") ? LookupText(34624) : shxydm);
-                    messageArray[2] = (string)LookupText(166100);
+                    messageArray[2] = LookupText(166100);
                     messageArray[3] = (string)(StringsEqual(sysshxydm, "") ? LookupText(34624) : sysshxydm);
-                    messageArray[4] = (string)LookupText(42480);
+                    messageArray[4] = LookupText(42480);
                     ShowErrorMessage(ConcatStrings(messageArray), "", null);
                     return false;
                 }
@@ -76,11 +76,11 @@ namespace IXTATIX.BusinessObject
                 if (StringsDiffer(nsrdjh, sysnsrdjh))
                 {
                     messageArray = new string[5];
-                    messageArray[0] = (string)LookupText(95216);
+                    messageArray[0] = LookupText(95216);
                     messageArray[1] = nsrdjh;
-                    messageArray[2] = (string)LookupText(95184);
+                    messageArray[2] = LookupText(95184);
                     messageArray[3] = (string)(StringsEqual(sysnsrdjh, "") ? LookupText(34624) : sysnsrdjh);
-                    messageArray[4] = (string)LookupText(95292);
+                    messageArray[4] = LookupText(95292);
                     if (!ShowQuestionMessage(ConcatStrings(messageArray), SysMsgButtons.YesNo))
                     {
                         return false;
@@ -91,15 +91,15 @@ namespace IXTATIX.BusinessObject
                 // The stored settlement mode can be replaced by a value read through GetRdxxValue
                 // before the comparison, so the prompt may show a value that differs from the raw
                 // table column.
-                BusinessDataBiz.GetRdxxValue((string)LookupText(12560), ref sysjsfs);
+                BusinessDataBiz.GetRdxxValue(LookupText(12560), ref sysjsfs);
                 if (StringsDiffer(jsfs, sysjsfs))
                 {
                     messageArray = new string[5];
-                    messageArray[0] = (string)LookupText(166132);
+                    messageArray[0] = LookupText(166132);
                     messageArray[1] = jsfs;
-                    messageArray[2] = (string)LookupText(166198);
+                    messageArray[2] = LookupText(166198);
                     messageArray[3] = (string)(StringsEqual(sysjsfs, "") ? LookupText(34624) : sysjsfs);
-                    messageArray[4] = (string)LookupText(95292);
+                    messageArray[4] = LookupText(95292);
                     if (!ShowQuestionMessage(ConcatStrings(messageArray), SysMsgButtons.YesNo))
                     {
                         return false;
@@ -180,7 +180,7 @@ namespace IXTATIX.BusinessObject
                 List<string> ArrUpdate = new List<string>();
                 // The reset statement is added first, so every later statement runs after the
                 // flags have been cleared.
-                ArrUpdate.Add((string)BuildResetSql());
+                ArrUpdate.Add(BuildResetSql());
                 foreach (string strFlag in list_pinpoint)
                 {
                     // These listed flags get no per-flag statement; some are still handled by the
@@ -189,48 +189,48 @@ namespace IXTATIX.BusinessObject
                         continue;
                     if (StringsEqual(strFlag, LookupText(79714)) || StringsEqual(strFlag, LookupText(166230)) || StringsEqual(strFlag, LookupText(82884)) || StringsEqual(strFlag, LookupText(34332)))
                         continue;
-                    ArrUpdate.Add((string)BuildFlagSql(strFlag, dqyfh));
+                    ArrUpdate.Add(BuildFlagSql(strFlag, dqyfh));
                 }
 
-                if (list_pinpoint.Contains((string)LookupText(42116))) ArrUpdate.Add((string)BuildFirstOptionSql());
-                if (list_pinpoint.Contains((string)LookupText(42186))) ArrUpdate.Add((string)BuildSecondOptionSql());
-                if (list_pinpoint.Contains((string)LookupText(70224))) ArrUpdate.Add((string)BuildFieldSql(LookupText(11690), LookupText(70224)));
-                if (list_pinpoint.Contains((string)LookupText(147878))) ArrUpdate.Add((string)BuildFieldSql(LookupText(14998), LookupText(147878)));
-                if (list_pinpoint.Contains((string)LookupText(147946))) ArrUpdate.Add((string)BuildFieldSql(LookupText(11664), LookupText(147946)));
+                if (list_pinpoint.Contains(LookupText(42116))) ArrUpdate.Add(BuildFirstOptionSql());
+                if (list_pinpoint.Contains(LookupText(42186))) ArrUpdate.Add(BuildSecondOptionSql());
+                if (list_pinpoint.Contains(LookupText(70224))) ArrUpdate.Add(BuildFieldSql(LookupText(11690), LookupText(70224)));
+                if (list_pinpoint.Contains(LookupText(147878))) ArrUpdate.Add(BuildFieldSql(LookupText(14998), LookupText(147878)));
+                if (list_pinpoint.Contains(LookupText(147946))) ArrUpdate.Add(BuildFieldSql(LookupText(11664), LookupText(147946)));
 
                 // Either of the two paired flags resets both flags in both linked tables, which
                 // keeps each pair in step.
-                if (list_pinpoint.Contains((string)LookupText(41236)) || list_pinpoint.Contains((string)LookupText(41364)))
+                if (list_pinpoint.Contains(LookupText(41236)) || list_pinpoint.Contains(LookupText(41364)))
                 {
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(7888), LookupText(41236)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(7888), LookupText(41364)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(63656), LookupText(41236)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(63656), LookupText(41364)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(7888), LookupText(41236)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(7888), LookupText(41364)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(63656), LookupText(41236)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(63656), LookupText(41364)));
                 }
-                if (list_pinpoint.Contains((string)LookupText(41300)) || list_pinpoint.Contains((string)LookupText(41434)))
+                if (list_pinpoint.Contains(LookupText(41300)) || list_pinpoint.Contains(LookupText(41434)))
                 {
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(14632), LookupText(41300)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(14632), LookupText(41434)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(63632), LookupText(41300)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(63632), LookupText(41434)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(14632), LookupText(41300)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(14632), LookupText(41434)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(63632), LookupText(41300)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(63632), LookupText(41434)));
                 }
-                if (list_pinpoint.Contains((string)LookupText(146624)) || list_pinpoint.Contains((string)LookupText(42306)))
+                if (list_pinpoint.Contains(LookupText(146624)) || list_pinpoint.Contains(LookupText(42306)))
                 {
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(45148), LookupText(146624)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(45148), LookupText(42306)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(166252), LookupText(146624)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(166252), LookupText(42306)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(45148), LookupText(146624)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(45148), LookupText(42306)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(166252), LookupText(146624)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(166252), LookupText(42306)));
                 }
-                if (list_pinpoint.Contains((string)LookupText(146552)) || list_pinpoint.Contains((string)LookupText(42230)))
+                if (list_pinpoint.Contains(LookupText(146552)) || list_pinpoint.Contains(LookupText(42230)))
                 {
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(45218), LookupText(146552)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(45218), LookupText(42230)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(166276), LookupText(146552)));
-                    ArrUpdate.Add((string)BuildLinkSql(LookupText(166276), LookupText(42230)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(45218), LookupText(146552)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(45218), LookupText(42230)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(166276), LookupText(146552)));
+                    ArrUpdate.Add(BuildLinkSql(LookupText(166276), LookupText(42230)));
                 }
 
-                if (list_pinpoint.Contains((string)LookupText(146308))) ArrUpdate.Add((string)BuildFieldSql(LookupText(45522), LookupText(146308)));
-                if (list_pinpoint.Contains((string)LookupText(147144))) ArrUpdate.Add((string)BuildLastOptionSql());
+                if (list_pinpoint.Contains(LookupText(146308))) ArrUpdate.Add(BuildFieldSql(LookupText(45522), LookupText(146308)));
+                if (list_pinpoint.Contains(LookupText(147144))) ArrUpdate.Add(BuildLastOptionSql());
 
                 // All statements go out as one batch, so the order in which they are added is the
                 // order in which they run.

@@ -65,13 +65,13 @@ namespace IXTATIX.BusinessObject
                 foreach (XmlNode xn in HeadNode)
                 {
                     temDataTableName = xn.Attributes["DataTableName"].Value;
-                    temFileName = xn.Attributes[(string)LookupText(94180)].Value;
-                    string temFilePath = String.Format("{0}{1}{2}", fjPath, (string)LookupText(32692), temFileName);
+                    temFileName = xn.Attributes[LookupText(94180)].Value;
+                    string temFilePath = String.Format("{0}{1}{2}", fjPath, LookupText(32692), temFileName);
                     // A missing file is reported to the user and skipped, and the remaining tables
                     // still load.
                     if (!File.Exists(temFilePath))
                     {
-                        ShowMessage((string)LookupText(75188) + temFileName);
+                        ShowMessage(LookupText(75188) + temFileName);
                         continue;
                     }
 
@@ -81,7 +81,7 @@ namespace IXTATIX.BusinessObject
                     {
                         continue;
                     }
-                    temXmlDataTableName = (string)GetDtoName(tempBzdsDmDictionaryForXmlName[temDataTableName]);
+                    temXmlDataTableName = GetDtoName(tempBzdsDmDictionaryForXmlName[temDataTableName]);
                     if (!temDeclares.Keys.Contains(temXmlDataTableName))
                     {
                         continue;
@@ -96,10 +96,10 @@ namespace IXTATIX.BusinessObject
                         temFormNos.Add((string)GetTabName(declare));
                     }
                     DataSet declareDataSet = (DataSet)GetDeclareDataSet(declare);
-                    LoadXmlRowsIntoDataSet(temXmlDoc, declareDataSet, temDataTableName, declare, isSave, (string)GetSbbs(fkSysInfo));
+                    LoadXmlRowsIntoDataSet(temXmlDoc, declareDataSet, temDataTableName, declare, isSave, GetSbbs(fkSysInfo));
                     if (isSave)
                     {
-                        Ins_fk_new(declare, (string)GetFklx(fkSysInfo));
+                        Ins_fk_new(declare, GetFklx(fkSysInfo));
                     }
                     // The data set is cleared and disposed after each table, so rows from one file
                     // never carry over to the next.
@@ -110,33 +110,33 @@ namespace IXTATIX.BusinessObject
                 // This extra file is read separately, after the grid loop, and is keyed by a fixed
                 // table name and declare key. If that declare key is missing, the dictionary
                 // lookup throws KeyNotFoundException.
-                if (File.Exists(fjPath + (string)LookupText(165752)))
+                if (File.Exists(fjPath + LookupText(165752)))
                 {
-                    temDataTableName = (string)LookupText(165792);
-                    declare = temDeclares[(string)LookupText(4710)];
-                    temXmlDoc = (XmlDocument)LoadXmlDocument(fjPath + (string)LookupText(165752));
+                    temDataTableName = LookupText(165792);
+                    declare = temDeclares[LookupText(4710)];
+                    temXmlDoc = (XmlDocument)LoadXmlDocument(fjPath + LookupText(165752));
                     // It is passed an empty form remark, unlike the grid tables, which are given
                     // the value from GetSbbs.
                     LoadXmlRowsIntoDataSet(temXmlDoc, (DataSet)GetDeclareDataSet(declare), temDataTableName, declare, isSave, "");
                     if (isSave)
                     {
-                        Ins_fk_new(declare, (string)GetFklx(fkSysInfo));
+                        Ins_fk_new(declare, GetFklx(fkSysInfo));
                     }
                 }
 
                 if (isSave)
                 {
-                    processDataAfterReadFk((string)GetFklx(fkSysInfo), temFormNos);
+                    processDataAfterReadFk(GetFklx(fkSysInfo), temFormNos);
                     // The batch number is pushed to all records only for the main/sub form type,
                     // and only when C0102 was among the forms read.
-                    if (UIBackStatus.fkType == FkType.主子表 && !string.IsNullOrEmpty((string)GetSbPc(fkSysInfo)))
+                    if (UIBackStatus.fkType == FkType.主子表 && !string.IsNullOrEmpty(GetSbPc(fkSysInfo)))
                     {
                         if (temFormNos.Contains("C0102"))
                         {
                             UpdateAllSbPc(GetSbPc(fkSysInfo));
                         }
                     }
-                    if (FrameworkInfomation.pluVerType == "TK-ELLANO" && !string.IsNullOrEmpty((string)GetFklx(fkSysInfo)))
+                    if (FrameworkInfomation.pluVerType == "TK-ELLANO" && !string.IsNullOrEmpty(GetFklx(fkSysInfo)))
                     {
                         if (temFormNos.Contains("C0102") || temFormNos.Contains("C0300"))
                         {
@@ -149,7 +149,7 @@ namespace IXTATIX.BusinessObject
                             {
                                 typenames = "出口报关";
                             }
-                            else if (((string)LookupText(165814)).Contains((string)LookupText(1014) + GetFklx(fkSysInfo) + (string)LookupText(1014)))
+                            else if (LookupText(165814).Contains(LookupText(1014) + GetFklx(fkSysInfo) + LookupText(1014)))
                             {
                                 typenames = "工厂放行";
                             }
@@ -183,7 +183,7 @@ namespace IXTATIX.BusinessObject
                             }
                         }
                     }
-                    if (temFormNos.Count > 0 && temFormNos.Contains((string)LookupText(70394)))
+                    if (temFormNos.Count > 0 && temFormNos.Contains(LookupText(70394)))
                     {
                         RefreshSysCache(LookupText(70394));
                     }
@@ -225,7 +225,7 @@ namespace IXTATIX.BusinessObject
                 Dictionary<string, BzdsDmDto> tempBzdsDmDictionaryForXmlName = BusinessDataBiz.getNewbzdsDmDictionaryForXmlName();
                 if (tempBzdsDmDictionaryForXmlName.Keys.Contains(temDataTableName))
                 {
-                    tempXmlDataTableName = (string)GetNodeName(tempBzdsDmDictionaryForXmlName[temDataTableName]);
+                    tempXmlDataTableName = GetNodeName(tempBzdsDmDictionaryForXmlName[temDataTableName]);
                 }
                 XmlNode temFkGridNode = getFkGridNodeData(String.Format("{0}{1}{2}", "FKChildDataGridView", tempXmlDataTableName, "DataGridView"), xmlDocument);
                 if (temFkGridNode == null)
@@ -269,7 +269,7 @@ namespace IXTATIX.BusinessObject
                 WriteExceptionLog(ex);
                 // The original exception is logged here and replaced by a JSException that names
                 // the tab. Read_NewXML shows that message to the user.
-                throw new JSException(GetTabMean(d) + (string)LookupText(96374));
+                throw new JSException(GetTabMean(d) + LookupText(96374));
             }
         }
 
