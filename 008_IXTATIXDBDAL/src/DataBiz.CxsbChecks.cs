@@ -65,8 +65,7 @@ namespace IXTATIX.DBDAL
             + string.Format("'{0}'", SqlEscape(dr["shbz"])) + ")";
             // The return value is passed through from ExecuteNonQuery; a successful single insert
             // is expected to give 1.
-            int val = SysDataBiz.ExecuteNonQuery(sqlString);
-            return val;
+            return SysDataBiz.ExecuteNonQuery(sqlString);
         }
 
         /// <summary>Get Of 结论数据
@@ -139,8 +138,7 @@ namespace IXTATIX.DBDAL
 
             // count(*) always returns one row, so ExecuteScalar is not expected to give null here;
             // an empty match gives 0.
-            int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString, parameters).ToString());
-            return val;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString, parameters).ToString());
         }
 
         /// <summary>Check Of 送测单信息
@@ -154,8 +152,7 @@ namespace IXTATIX.DBDAL
                 SysDataBiz.MakeOutParam("@sb_ym", DbType.String, 20, ParameterDirection.Input, sb_ym)
             };
 
-            int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString, parameters).ToString());
-            return val;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString, parameters).ToString());
         }
 
         /// <summary>Check Of 表
@@ -173,8 +170,7 @@ namespace IXTATIX.DBDAL
                 SysDataBiz.MakeOutParam("@sb_ym", DbType.String, 20, ParameterDirection.Input, sb_ym)
             };
 
-            int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString, parameters).ToString());
-            return val;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString, parameters).ToString());
         }
 
         /// <summary>R Check Of 送测样数
@@ -189,8 +185,7 @@ namespace IXTATIX.DBDAL
                     + " and shbz = '存速通过板' and jljgsc_jljgrc.dzff_mc <> '冷轧低碳钢板' and  jljgsc_jljgrc.dzff_mc <> '冷轧低碳钢板' ) "
                     + " group by jljg_id,jljgsc_jljgrc.dzff_no,"
                     + " substr(jljgsc_jljgrc.dqsj,1,4)||substr(jljgsc_jljgrc.dqsj,6,2)||substr(jljgsc_jljgrc.dqsj,9,2), jljgsc_jljgrc.bhd)";
-            int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
-            return val;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
         }
 
         /// <summary>R Check Of 送测样数=核心样数
@@ -202,8 +197,7 @@ namespace IXTATIX.DBDAL
                     + " and shbz = '存速通过板' ) group by jljg_id,jljgsc_jljghx.dzyf_no, "
                     + " substr(jljgsc_jljghx.dqsj,1,4)||substr(jljgsc_jljghx.dqsj,6,2)||substr(jljgsc_jljghx.dqsj,9,2), bhd)";
 
-            int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
-            return val;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
         }
 
         /// <summary>R Check Of 表样数
@@ -214,8 +208,7 @@ namespace IXTATIX.DBDAL
                     + " (select id from jljgsc_jljg where bg_bh like '%" + SqlEscape(sb_ym) + "%' and jcjl_qlma = '齐备' and jcjg_yhma = '优' "
                                 + " and shbz = '存速通过板') group by jljg_id,jq_gymc, "
                                 + " substr(aparr_dqsj,1,4)||substr(aparr_dqsj,6,2)||substr(aparr_dqsj,9,2), bhd)";
-            int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
-            return val;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
         }
 
         /// <summary>R Check Of 表样数
@@ -227,8 +220,7 @@ namespace IXTATIX.DBDAL
             string sqlString = @"select count(*) from (select count(*) from " + tabname + " where jljg_id in "
                     + " (select id from jljgsc_jljg where bg_bh like '%" + SqlEscape(sb_ym) + "%' and jcjl_qlma = '齐备' and jcjg_yhma = '优' "
                                 + " and shbz = '存速通过板') group by jljg_id,jq_gymc,  jyys, fskssj, fsjssj, bhd)";
-            int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
-            return val;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
         }
 
         /// <summary>R Check Of 表样数
@@ -241,8 +233,7 @@ namespace IXTATIX.DBDAL
                     + " (select id from jljgsc_jljg where bg_bh like '%" + SqlEscape(mdts_ym) + "%' and shbz = '存速通过板' and " + tabname + ".lx_mc <> '非测量样') "
                                 + " group by jljg_id, dzyf_no, mfj_gymc, "
                                 + " substr(" + tabname + ".dqsj,1,2)||'-'||substr(" + tabname + ".dqsj,4,2)||'-'||substr(" + tabname + ".dqsj,7,2), bhd)";
-            int val = Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
-            return val;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(sqlString).ToString());
         }
     }
 }

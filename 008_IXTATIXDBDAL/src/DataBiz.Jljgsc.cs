@@ -23,8 +23,7 @@ namespace IXTATIX.DBDAL
         {
             string SqlStr = "SELECT count(*) as cnt FROM [jljgsc_scdj] where sb_ym='" + EscapeSqlLiteral(sb_ym) + "' and available=0";
             // ExecuteScalar's result is turned into text and then into a number by StrToNum.
-            int rtn = CommonFun.StrToNum(SysDataBiz.ExecuteScalar(SqlStr).ToString());
-            return rtn;
+            return CommonFun.StrToNum(SysDataBiz.ExecuteScalar(SqlStr).ToString());
         }
 
         public static int Check_jljgsc_tab(string sb_ym, string tabname)
@@ -34,8 +33,7 @@ namespace IXTATIX.DBDAL
             // <sb_ym>__jqdj.
             string SqlStr = "IF NOT EXISTS(select * from sys.columns where Name = N'" + EscapeSqlLiteral(tabname) + "' and Object_ID = Object_ID(N'" + EscapeSqlLiteral(sb_ym) + "__jqdj'))" +
                 "  select cast(0 as int) else select cast(1 as int)";
-            int rtn = CommonFun.StrToNum(SysDataBiz.ExecuteScalar(SqlStr).ToString());
-            return rtn;
+            return CommonFun.StrToNum(SysDataBiz.ExecuteScalar(SqlStr).ToString());
         }
 
 
@@ -120,8 +118,7 @@ namespace IXTATIX.DBDAL
         public static int Check_jljgsc_jljg(string sb_ym, string sb_no)
         {
             string SqlStr = "SELECT count(*) as cnt FROM [jljgsc_jljg] where sb_ym='" + EscapeSqlLiteral(sb_ym) + "' and sb_no='" + EscapeSqlLiteral(sb_no) + "' and available=0";
-            int rtn = CommonFun.StrToNum(SysDataBiz.ExecuteScalar(SqlStr).ToString());
-            return rtn;
+            return CommonFun.StrToNum(SysDataBiz.ExecuteScalar(SqlStr).ToString());
         }
 
 
@@ -133,8 +130,7 @@ namespace IXTATIX.DBDAL
             // The same month and declaration number go both to the function argument and to the
             // WHERE clause, so code_nos_concat is rebuilt only for that one declaration's rows.
             string SqlStr = "update [jljgsc_jljgzm] set code_nos_concat=dbo.FUN_GET_jljgsc_jljgzm_codenos_concat('" + EscapeSqlLiteral(sb_ym) + "', '" + EscapeSqlLiteral(sb_no) + "') where sb_ym='" + EscapeSqlLiteral(sb_ym) + "' and sb_no='" + EscapeSqlLiteral(sb_no) + "' and available=0";
-            int rtn = SysDataBiz.ExecuteNonQuery(SqlStr);
-            return rtn;
+            return SysDataBiz.ExecuteNonQuery(SqlStr);
         }
 
 

@@ -9,8 +9,7 @@ namespace IXTATIX.DBDAL
     {
         public static string BuildForeignKeySql(string sb_ym, string sbtab, string fktab)
         {
-            string sql = "SELECT '" + sbtab + "' AS sbtab,o.*,f.id AS fkid,f.jkjg FROM " + fktab + " f LEFT JOIN " + sbtab + " o ON ";
-            return sql;
+            return "SELECT '" + sbtab + "' AS sbtab,o.*,f.id AS fkid,f.jkjg FROM " + fktab + " f LEFT JOIN " + sbtab + " o ON ";
         }
         public static void UpdateNumberRecords(string sb_ym, string sbtab, string sqtab)
         {

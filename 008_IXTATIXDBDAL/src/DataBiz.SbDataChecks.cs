@@ -358,8 +358,7 @@ namespace IXTATIX.DBDAL
 				IXTATIX.Common.FrameworkInfomation.DepartId, 
 				"') "
 			});
-            DataSet result = SysDataBiz.ExecuteDataSet(strSql);
-            return result;
+            return SysDataBiz.ExecuteDataSet(strSql);
         }
 
         /// <summary>

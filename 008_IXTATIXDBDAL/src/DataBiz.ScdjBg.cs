@@ -34,8 +34,7 @@ namespace IXTATIX.DBDAL
             }
             else
             {
-                int r = Safe.setInt(o.ToString());
-                return r;
+                return Safe.setInt(o.ToString());
             }
 
 
@@ -63,8 +62,7 @@ namespace IXTATIX.DBDAL
             }
             else
             {
-                int r = Safe.setInt(o.ToString());
-                return r;
+                return Safe.setInt(o.ToString());
             }
 
 
@@ -91,8 +89,7 @@ namespace IXTATIX.DBDAL
             }
             else
             {
-                int r = Safe.setInt(o.ToString());
-                return r;
+                return Safe.setInt(o.ToString());
             }
 
 
@@ -119,8 +116,7 @@ namespace IXTATIX.DBDAL
             }
             else
             {
-                int r = Safe.setInt(o.ToString());
-                return r;
+                return Safe.setInt(o.ToString());
             }
         }
 
@@ -135,8 +131,7 @@ namespace IXTATIX.DBDAL
 
             object[] parameters = new object[1];
             parameters[0] = Safe.setNVC("sb_ym", sb_ym);
-            DataSet ds = SysDataBiz.ExecuteDataSet(strSQL.ToString(), parameters);
-            return ds;
+            return SysDataBiz.ExecuteDataSet(strSQL.ToString(), parameters);
             
         }
 

@@ -46,7 +46,6 @@ namespace IXTATIX.DBDAL
         #region 查询出所有被审核数据,这些数据将被取消审核
         public static DataSet Get_cksh_cancel_ds(string sb_ym)
         {
-            DataSet ret_ds;
             StringBuilder sbSql = new StringBuilder();
             object[] sqlParamValues = null;
 
@@ -63,8 +62,7 @@ namespace IXTATIX.DBDAL
 
             sbSql.Append(" (sb_no||dsc_tax_no) not in  (select distinct sb_no||dsc_tax_no from t_zb_cksh_mx)");
 
-            ret_ds = SysDataBiz.ExecuteDataSet(sbSql.ToString(), sqlParamValues);
-            return ret_ds;
+            return SysDataBiz.ExecuteDataSet(sbSql.ToString(), sqlParamValues);
         }
         #endregion
 
@@ -78,7 +76,6 @@ namespace IXTATIX.DBDAL
         public static string Update_hwck_sb_dzbq_flag_w(string bgd_no, string sb_ym)
         {
             StringBuilder sb = new StringBuilder();
-            string ret_str;
 
             // Single quotes are doubled because both values go inside quoted SQL literals. A null
             // value stays null and is concatenated as empty text.
@@ -95,9 +92,7 @@ namespace IXTATIX.DBDAL
             // null. Rows last written by SJS_DATIMP stay unchanged.
             sb.Append("and (updt_optr is null or updt_optr<>'SJS_DATIMP') ");
             sb.Append("and sb_ck_manifest_data_t.id in (select main_data_id from sb_ck_log_head_t where main_no ='" + bgd_no + "') \n");
-            ret_str = sb.ToString();
-
-            return ret_str;
+            return sb.ToString();
         }
         #endregion
 
