@@ -60,8 +60,7 @@ namespace IXTATIX.BusinessObject
        /// <returns></returns>
         public static DataSet Sel_DataSet(string tableName)
         {
-            DataSet ds = DataBiz.Sel_DataSet(tableName, new string[0]);
-            return ds;
+            return DataBiz.Sel_DataSet(tableName, new string[0]);
         }
 
        /// <summary>
@@ -72,8 +71,7 @@ namespace IXTATIX.BusinessObject
        /// <returns></returns>
         public static DataSet Sel_DataSet(string tableName, string[] args)
         {
-            DataSet ds = DataBiz.Sel_DataSet(tableName, args);
-            return ds;
+            return DataBiz.Sel_DataSet(tableName, args);
         }
 
 
