@@ -7,7 +7,7 @@ using IXTATIX.Plugin;
 namespace IXTATIX.BusinessObject
 {
     /// <summary>
-    /// The settings form's business members (issue 17): the area code, the menu flags, the area functions
+    /// The settings form's business members: the area code, the menu flags, the area functions
     /// and the CA lock.
     /// </summary>
     public partial class BusinessDataBiz
