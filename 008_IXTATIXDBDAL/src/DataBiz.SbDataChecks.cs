@@ -253,7 +253,7 @@ namespace IXTATIX.DBDAL
 
 
                 }
-                else if (IXTATIX.Common.FrameworkInfomation.pluVerType == "湖南专版")
+                else if (IXTATIX.Common.FrameworkInfomation.pluVerType == PluPackNameController.PLU_PACK_NAME_HUNAN)
                 {
                     strSql = "SELECT '" + tabName + "' AS tab_name,"
                         + "so.swjg_dm,so.name_ AS swjgzzjgmc," + sq_ym
