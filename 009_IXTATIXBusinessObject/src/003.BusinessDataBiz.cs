@@ -54,10 +54,10 @@ namespace IXTATIX.BusinessObject
         /// Runs the UpdDBSX delegate at once on the caller's thread. A null ud throws
         /// NullReferenceException, and any exception from the delegate reaches the caller.
         /// </summary>
-        internal static void Call_UpdDBSX_Invoke(object ud)
+        internal static void Call_UpdDBSX_Invoke(object updDbsx)
         {
 
-            ((UpdDBSX)ud).Invoke();
+            ((UpdDBSX)updDbsx).Invoke();
 
         }
 
@@ -199,10 +199,10 @@ namespace IXTATIX.BusinessObject
 
         }
 
-        internal static object Call_solrelia_info_Tables(object ti)
+        internal static object Call_solrelia_info_Tables(object solreliaInfo)
         {
 
-            return ((solrelia_info)ti).Tables;
+            return ((solrelia_info)solreliaInfo).Tables;
 
         }
 
