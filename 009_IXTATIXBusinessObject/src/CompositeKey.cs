@@ -37,39 +37,39 @@ internal sealed class CompositeKey<TFirst, TSecond, TThird>
     [DebuggerHidden]
     public override string ToString()
     {
-        StringBuilder a = new StringBuilder();
+        StringBuilder builder = new StringBuilder();
         // Literal separators come from StringLookup; each part is appended with its own ToString,
         // and a null part appends nothing.
-        a.Append(StringLookup.NDbp1HwVUB(225240));
-        a.Append((object)first);
-        a.Append(StringLookup.NDbp1HwVUB(225260));
-        a.Append((object)second);
-        a.Append(StringLookup.NDbp1HwVUB(225280));
-        a.Append((object)third);
-        a.Append(StringLookup.NDbp1HwVUB(225232));
-        return a.ToString();
+        builder.Append(StringLookup.NDbp1HwVUB(225240));
+        builder.Append((object)first);
+        builder.Append(StringLookup.NDbp1HwVUB(225260));
+        builder.Append((object)second);
+        builder.Append(StringLookup.NDbp1HwVUB(225280));
+        builder.Append((object)third);
+        builder.Append(StringLookup.NDbp1HwVUB(225232));
+        return builder.ToString();
     }
     [DebuggerHidden]
-    public override bool Equals(object a)
+    public override bool Equals(object obj)
     {
         // An instance of any other type or other generic arguments is never equal, since the "as"
         // cast yields null.
-        CompositeKey<TFirst, TSecond, TThird> b = a as CompositeKey<TFirst, TSecond, TThird>;
-        if (b == null)
+        CompositeKey<TFirst, TSecond, TThird> other = obj as CompositeKey<TFirst, TSecond, TThird>;
+        if (other == null)
         {
             return false;
         }
         // Parts are compared in order and the first mismatch stops the check; the default comparer
         // treats two nulls as equal.
-        if (!EqualityComparer<TFirst>.Default.Equals(first, b.first))
+        if (!EqualityComparer<TFirst>.Default.Equals(first, other.first))
         {
             return false;
         }
-        if (!EqualityComparer<TSecond>.Default.Equals(second, b.second))
+        if (!EqualityComparer<TSecond>.Default.Equals(second, other.second))
         {
             return false;
         }
-        return EqualityComparer<TThird>.Default.Equals(third, b.third);
+        return EqualityComparer<TThird>.Default.Equals(third, other.third);
     }
     [DebuggerHidden]
     public override int GetHashCode()
@@ -77,10 +77,10 @@ internal sealed class CompositeKey<TFirst, TSecond, TThird>
         // Mixes each part's hash into a running seed, so equal keys always hash alike. Arithmetic
         // is unchecked by default, so overflow wraps instead of throwing. Swapping two parts
         // changes the result.
-        int a = 931161616;
-        a = -1521134295 * a + EqualityComparer<TFirst>.Default.GetHashCode(first);
-        a = -1521134295 * a + EqualityComparer<TSecond>.Default.GetHashCode(second);
-        a = -1521134295 * a + EqualityComparer<TThird>.Default.GetHashCode(third);
-        return a;
+        int hash = 931161616;
+        hash = -1521134295 * hash + EqualityComparer<TFirst>.Default.GetHashCode(first);
+        hash = -1521134295 * hash + EqualityComparer<TSecond>.Default.GetHashCode(second);
+        hash = -1521134295 * hash + EqualityComparer<TThird>.Default.GetHashCode(third);
+        return hash;
     }
 }

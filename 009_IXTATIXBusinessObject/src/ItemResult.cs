@@ -48,47 +48,47 @@ internal sealed class ItemResult<TCode, TItemNo, TErrMsg>
     [DebuggerHidden]
     public override string ToString()
     {
-        StringBuilder a = new StringBuilder();
+        StringBuilder builder = new StringBuilder();
         // Text framing comes from StringLookup; each part uses its own ToString, and a null part
         // appends nothing.
-        a.Append(StringLookup.NDbp1HwVUB(227302));
-        a.Append((object)code);
-        a.Append(StringLookup.NDbp1HwVUB(227328));
-        a.Append((object)itemNo);
-        a.Append(StringLookup.NDbp1HwVUB(227356));
-        a.Append((object)errMsg);
-        a.Append(StringLookup.NDbp1HwVUB(225232));
-        return a.ToString();
+        builder.Append(StringLookup.NDbp1HwVUB(227302));
+        builder.Append((object)code);
+        builder.Append(StringLookup.NDbp1HwVUB(227328));
+        builder.Append((object)itemNo);
+        builder.Append(StringLookup.NDbp1HwVUB(227356));
+        builder.Append((object)errMsg);
+        builder.Append(StringLookup.NDbp1HwVUB(225232));
+        return builder.ToString();
     }
     [DebuggerHidden]
-    public override bool Equals(object a)
+    public override bool Equals(object obj)
     {
-        ItemResult<TCode, TItemNo, TErrMsg> b = a as ItemResult<TCode, TItemNo, TErrMsg>;
-        if (b == null)
+        ItemResult<TCode, TItemNo, TErrMsg> other = obj as ItemResult<TCode, TItemNo, TErrMsg>;
+        if (other == null)
         {
             return false;
         }
         // All three parts must match, the error message included, so one item with two different
         // messages yields two distinct results.
-        if (!EqualityComparer<TCode>.Default.Equals(code, b.code))
+        if (!EqualityComparer<TCode>.Default.Equals(code, other.code))
         {
             return false;
         }
-        if (!EqualityComparer<TItemNo>.Default.Equals(itemNo, b.itemNo))
+        if (!EqualityComparer<TItemNo>.Default.Equals(itemNo, other.itemNo))
         {
             return false;
         }
-        return EqualityComparer<TErrMsg>.Default.Equals(errMsg, b.errMsg);
+        return EqualityComparer<TErrMsg>.Default.Equals(errMsg, other.errMsg);
     }
     [DebuggerHidden]
     public override int GetHashCode()
     {
         // Seeded field-by-field mix kept consistent with Equals; overflow wraps silently, and
         // order matters because each step multiplies the previous total.
-        int a = -586881164;
-        a = -1521134295 * a + EqualityComparer<TCode>.Default.GetHashCode(code);
-        a = -1521134295 * a + EqualityComparer<TItemNo>.Default.GetHashCode(itemNo);
-        a = -1521134295 * a + EqualityComparer<TErrMsg>.Default.GetHashCode(errMsg);
-        return a;
+        int hash = -586881164;
+        hash = -1521134295 * hash + EqualityComparer<TCode>.Default.GetHashCode(code);
+        hash = -1521134295 * hash + EqualityComparer<TItemNo>.Default.GetHashCode(itemNo);
+        hash = -1521134295 * hash + EqualityComparer<TErrMsg>.Default.GetHashCode(errMsg);
+        return hash;
     }
 }

@@ -31,38 +31,38 @@ internal sealed class Pair<TFirst, TSecond>
     [DebuggerHidden]
     public override string ToString()
     {
-        StringBuilder a = new StringBuilder();
+        StringBuilder builder = new StringBuilder();
         // Separators come from StringLookup; a null part adds nothing to the text.
-        a.Append(StringLookup.NDbp1HwVUB(226058));
-        a.Append((object)first);
-        a.Append(StringLookup.NDbp1HwVUB(226128));
-        a.Append((object)second);
-        a.Append(StringLookup.NDbp1HwVUB(225232));
-        return a.ToString();
+        builder.Append(StringLookup.NDbp1HwVUB(226058));
+        builder.Append((object)first);
+        builder.Append(StringLookup.NDbp1HwVUB(226128));
+        builder.Append((object)second);
+        builder.Append(StringLookup.NDbp1HwVUB(225232));
+        return builder.ToString();
     }
     [DebuggerHidden]
-    public override bool Equals(object a)
+    public override bool Equals(object obj)
     {
         // Only a Pair with identical type arguments can be equal; null or other types give false.
-        Pair<TFirst, TSecond> b = a as Pair<TFirst, TSecond>;
-        if (b == null)
+        Pair<TFirst, TSecond> other = obj as Pair<TFirst, TSecond>;
+        if (other == null)
         {
             return false;
         }
-        if (!EqualityComparer<TFirst>.Default.Equals(first, b.first))
+        if (!EqualityComparer<TFirst>.Default.Equals(first, other.first))
         {
             return false;
         }
-        return EqualityComparer<TSecond>.Default.Equals(second, b.second);
+        return EqualityComparer<TSecond>.Default.Equals(second, other.second);
     }
     [DebuggerHidden]
     public override int GetHashCode()
     {
         // Same mixing as the three-part key with a different seed; the default comparer gives a
         // null part a hash of zero, so nulls are allowed.
-        int a = 805307834;
-        a = -1521134295 * a + EqualityComparer<TFirst>.Default.GetHashCode(first);
-        a = -1521134295 * a + EqualityComparer<TSecond>.Default.GetHashCode(second);
-        return a;
+        int hash = 805307834;
+        hash = -1521134295 * hash + EqualityComparer<TFirst>.Default.GetHashCode(first);
+        hash = -1521134295 * hash + EqualityComparer<TSecond>.Default.GetHashCode(second);
+        return hash;
     }
 }
