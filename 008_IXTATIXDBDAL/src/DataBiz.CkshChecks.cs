@@ -22,7 +22,6 @@ namespace IXTATIX.DBDAL
 
             StringBuilder xsql = new StringBuilder();
             StringBuilder lxsql = new StringBuilder();
-            int rint = 0;
 
             xsql.Append(@"SELECT count(b18_id) as cnt, ROUND(sum(b18_4),2) as sum_433, ROUND(sum(b18_9),2) as sum_999 ");
             xsql.Append(XXfromSql);
@@ -94,14 +93,12 @@ namespace IXTATIX.DBDAL
             object[] parms = new object[1];
             parms[0] = MySqlHelper.GetParameter("?w2aab001", sb_ym);
 
-            rint = Convert.ToInt32(SysDataBiz.ExecuteScalar(lxsql.ToString(), parms).ToString());
-            return rint;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(lxsql.ToString(), parms).ToString());
         }
 
         public static int CountCheckedRecords(string sb_ym)
         {
             StringBuilder xsql = new StringBuilder();
-            int rint = 0;
 
             // right(...,2) compares only the last two characters. The result is '2' when the
             // stored month is later than the given one, and '0' otherwise.
@@ -122,8 +119,7 @@ namespace IXTATIX.DBDAL
             object[] parms = new object[1];
             parms[0] = MySqlHelper.GetParameter("?w2aab001", sb_ym);
 
-            rint = Convert.ToInt32(SysDataBiz.ExecuteScalar(xsql.ToString(), parms));
-            return rint;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(xsql.ToString(), parms));
         }
 
         public static DataSet GetCheckResultSet(string sb_ym)
@@ -131,7 +127,6 @@ namespace IXTATIX.DBDAL
 
             StringBuilder XXfromSql = new StringBuilder();
             StringBuilder lxsql = new StringBuilder();
-            DataSet p;
             XXfromSql.Append("from b18");
             XXfromSql.Append(" where aab001 = ?w1aab001");
             XXfromSql.Append(" and b18_ym <= ?w2b18_ym");
@@ -147,8 +142,7 @@ namespace IXTATIX.DBDAL
             //执行SQL
             object[] parms = new object[1];
             parms[0] = MySqlHelper.GetParameter("?w2aab001", sb_ym);
-            p = SysDataBiz.ExecuteDataSet(lxsql.ToString(), parms);
-            return p;
+            return SysDataBiz.ExecuteDataSet(lxsql.ToString(), parms);
         }
         #endregion
     }

@@ -13,14 +13,12 @@ namespace IXTATIX.DBDAL
         public static int UpdateCxsbByYm(string sb_ym)
         {
             string sql = null;
-            int res = 0;
             sql = "update cxsb_mxsb";
             sql = sql + " set cxbz='X'";
             // Only rows with fhbz '1' in the given month get the resubmission mark.
             sql = sql + " WHERE fhbz='1'";
             sql = sql + "  and sb_ym=@sb_ym";
-            res = SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
-            return res;
+            return SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
         }
 
         /// <summary>
@@ -31,11 +29,9 @@ namespace IXTATIX.DBDAL
         /// <returns></returns>
         public static string RUpd_cxsb_tabnameflag(string sb_ym, string tabname)
         {
-            string sql = null;
             // Only builds the statement; the caller runs it. The month is quoted inline here
             // rather than passed as a parameter.
-            sql = "update " + tabname + " set cxbz='X' where sb_ym='" + QuoteLiteral(sb_ym) + "'";
-            return sql;
+            return "update " + tabname + " set cxbz='X' where sb_ym='" + QuoteLiteral(sb_ym) + "'";
         }
 
         /// <summary>
@@ -46,20 +42,16 @@ namespace IXTATIX.DBDAL
         /// <returns></returns>
         public static string RUpd_cxsb_msckflag(string sb_ym, string tabname)
         {
-            string sql = null;
             // Uses the same conditions as Upd_cxsb_msckflag but returns the text instead of
             // running it. It sets zlkz2, not cxbz.
-            sql = "update " + tabname + " set zlkz2='X' where rybh is not null and rylb is not null and zt='1' and fhbz='0' and sb_ym='" + QuoteLiteral(sb_ym) + "'";
-            return sql;
+            return "update " + tabname + " set zlkz2='X' where rybh is not null and rylb is not null and zt='1' and fhbz='0' and sb_ym='" + QuoteLiteral(sb_ym) + "'";
         }
 
         public static string RUpd_cxsb_tabnamehxflag(string sb_ym, string tabname)
         {
-            string sql = null;
             // Limits the flag to rows whose sb_rychx_flag is 2, which is the same filter as
             // Upd_cxsb_tabnamehxflag.
-            sql = "update " + tabname + " set cxbz='X' where sb_ym='" + QuoteLiteral(sb_ym) + "' and sb_rychx_flag=2";
-            return sql;
+            return "update " + tabname + " set cxbz='X' where sb_ym='" + QuoteLiteral(sb_ym) + "' and sb_rychx_flag=2";
         }
 
         /// <summary>
@@ -70,7 +62,6 @@ namespace IXTATIX.DBDAL
         public static int UpdateCxsbDzsq(string sb_ym, string updtab, string seltab)
         {
             string sql = null;
-            int res = 0;
             // In SQLite, if several rows of seltab match, the scalar subquery takes the first one.
             // If none match, sqid is set to NULL.
             sql = "update " + updtab + " set sqid=(";
@@ -106,8 +97,7 @@ namespace IXTATIX.DBDAL
             // Only rows that are not yet linked are touched, so a rerun keeps existing sqid
             // values. Rows left NULL because nothing matched are tried again on the next run.
             sql = sql + " and sqid is null";
-            res = SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
-            return res;
+            return SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
         }
 
         /// <summary>
@@ -118,11 +108,9 @@ namespace IXTATIX.DBDAL
         public static int UpdateHwckmdts(string sb_ym)
         {
             string sql = null;
-            int res = 0;
             // Flags only this month's cxsb_ghzl rows whose jzlsh appears in cxsb_ghzl_ck_mdts.
             sql = "update cxsb_ghzl SET cxbz='X' where exists ( select 1 from cxsb_ghzl_ck_mdts b where cxsb_ghzl.jzlsh=b.jzlsh ) and cxsb_ghzl.sb_ym= @sb_ym";
-            res = SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
-            return res;
+            return SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
         }
         /// <summary>
         /// 更新门慢慢性病涉及门诊结算表中
@@ -132,11 +120,9 @@ namespace IXTATIX.DBDAL
         public static int UpdateMsckmdts(string sb_ym)
         {
             string sql = null;
-            int res = 0;
             // Here the join is on cxsb_msmxbjsb.jzlsq against the jzlsh column of the check table.
             sql = "update cxsb_msmxbjsb SET cxbz='X' where exists ( select 1 from cxsb_ghzl_ck_mdts b where cxsb_msmxbjsb.jzlsq=b.jzlsh ) and cxsb_msmxbjsb.sb_ym= @sb_ym";
-            res = SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
-            return res;
+            return SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
         }
 
         /// <summary>
@@ -147,11 +133,9 @@ namespace IXTATIX.DBDAL
         public static int Upd_cxsb_tabnameflag(string sb_ym,string tabname)
         {           
             string sql = null;
-            int res = 0;
             sql = "update " + tabname + " set cxbz='X'";
             sql=sql+" where sb_ym=@sb_ym";
-            res = SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
-            return res;
+            return SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
         }
 
         /// <summary>
@@ -163,19 +147,15 @@ namespace IXTATIX.DBDAL
         public static int Upd_cxsb_tabnamehxflag(string sb_ym, string tabname)
         {
             string sql = null;
-            int res = 0;
             sql = "update " + tabname + " set cxbz='X'";
             sql = sql + " where sb_ym=@sb_ym and sb_rychx_flag=2";
-            res = SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
-            return res;
+            return SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
         }
 
         public static string BuildCxsbZcsbFlagQuery(string ss_ym,string tabname)
         {
-            string sql = null;
             // Selects only rows whose bz column holds the fixed text 原始数据.
-            sql = "select * from " + tabname + " where ss_ym='" + QuoteLiteral(ss_ym) + "' and bz='原始数据'";
-            return sql;
+            return "select * from " + tabname + " where ss_ym='" + QuoteLiteral(ss_ym) + "' and bz='原始数据'";
         }
 
         private static string QuoteLiteral(string value)
@@ -194,39 +174,33 @@ namespace IXTATIX.DBDAL
         public static int Upd_cxsb_msckflag(string sb_ym,string tabname)
         {
             string sql = null;
-            int res = 0;
             // Requires rybh and rylb to be non-null, zt to be '1' and fhbz to be '0'. Other rows
             // of the month keep their zlkz2 value.
             sql = "update " + tabname + " set zlkz2='X' where rybh is not null and rylb is not null and zt='1' and fhbz='0'";
             sql = sql + "and sb_ym=@sb_ym";
-            res = SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
-            return res;
+            return SysDataBiz.ExecuteNonQuery(sql, new SQLiteParameter("@sb_ym", sb_ym));
         }
 
         public static int Get_sqjd(string sb_ym, string tabname)
         {
             string sql = null;
             string sql1;
-            int res;
             // Rows already marked 'X' are not counted. Rows whose cxbz is NULL are also left out,
             // because a comparison with NULL is never true.
             sql = "select count(*) from " + tabname + " where sb_ym=@sb_ym and cxbz!='X'";
             sql1 = sql;
             // count(*) always returns one row, so ExecuteScalar gives a value here and ToString
             // does not hit null.
-            res = Utils.ParseInt(SysDataBiz.ExecuteScalar(sql1, new SQLiteParameter("@sb_ym", sb_ym)).ToString());
-            return res;
+            return Utils.ParseInt(SysDataBiz.ExecuteScalar(sql1, new SQLiteParameter("@sb_ym", sb_ym)).ToString());
         }
         //重传判断申报内容是否有数据
         public static int QueryScalarBySbym(string sb_ym)
         {
-            int resinc =0;
             string sql;
             // Counts every row of the month, including ones already flagged, so any value above 0
             // means the month has data.
             sql = "select count(1) from  cxsb_mxsb where sb_ym = @sb_ym ";
-            resinc = Utils.ParseInt(SysDataBiz.ExecuteScalar(sql, new SQLiteParameter("@sb_ym", sb_ym)).ToString());
-            return resinc;
+            return Utils.ParseInt(SysDataBiz.ExecuteScalar(sql, new SQLiteParameter("@sb_ym", sb_ym)).ToString());
         }
         /// <summary>
         /// 按照结本表判断是否需求申表时替换回rylb
@@ -238,15 +212,13 @@ namespace IXTATIX.DBDAL
         public static int SelectHgdjcCount(string sb_ym)
         {
             string sql = null;
-            int res;
             // The month is matched against the first six characters of zyh, so sb_ym must use the
             // same six-character form as that prefix.
             sql = " select count(1) from  cxsb_grzhjzjsb where substr(zyh,1,6) = @sb_ym";
             //判断护工人员信息表中是否存在指定人员信息
             sql = sql + " and  exists (select 1 from  cxsb_ryxx where cxsb_grzhjzjsb.rybh=cxsb_ryxx.rybh and  cxsb_ryxx.xm = '李四')";
 
-            res = Utils.ParseInt(SysDataBiz.ExecuteScalar(sql, new SQLiteParameter("@sb_ym", sb_ym)).ToString());
-            return res;
+            return Utils.ParseInt(SysDataBiz.ExecuteScalar(sql, new SQLiteParameter("@sb_ym", sb_ym)).ToString());
         }
 
     }

@@ -60,14 +60,12 @@ namespace IXTATIX.DBDAL
         /// </summary>
         public static bool Del_jljgsc_jljgzm(string sb_ym)
         {
-            bool rtn;
             List<string> sqllist = new List<string>();
             // Both deletes are sent through ExecuteSqlTran, so the jljg rows and the jljgzm rows
             // for the month are removed together as one unit.
             sqllist.Add("delete from jljgsc_jljg where sb_ym='" + EscapeSqlLiteral(sb_ym) + "' and available=0");
             sqllist.Add("DELETE FROM [jljgsc_jljgzm] WHERE sb_ym='" + EscapeSqlLiteral(sb_ym) + "' and available=0");
-            rtn = SysDataBiz.ExecuteSqlTran(sqllist);
-            return rtn;
+            return SysDataBiz.ExecuteSqlTran(sqllist);
         }
 
         /// <summary>
@@ -184,7 +182,6 @@ namespace IXTATIX.DBDAL
         public static bool Inser_jljgsc_jljg(DataTable dtjljg
     )
         {
-            bool rtn;
             List<string> sqllist = new List<string>();
 
             // One INSERT string is built per row and all of them go to a single ExecuteSqlTran
@@ -224,8 +221,7 @@ namespace IXTATIX.DBDAL
                        + ")");
             }
 
-            rtn = SysDataBiz.ExecuteSqlTran(sqllist);
-            return rtn;
+            return SysDataBiz.ExecuteSqlTran(sqllist);
         }
 
         /// <summary>

@@ -28,11 +28,9 @@ namespace IXTATIX.DBDAL
         }
         public static DataSet Sel_Rest_Num(string sb_ym)
         {
-            DataSet ds;
             string sql;
             sql = "SELECT 15-h+1 AS rest_h,20-j+1 AS rest_j FROM " + sb_ym + "_z WHERE zt=1";
-            ds = SysDataBiz.ExecuteDataSet(sql);
-            return ds;
+            return SysDataBiz.ExecuteDataSet(sql);
         }
     }
 }

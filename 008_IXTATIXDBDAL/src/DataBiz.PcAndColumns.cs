@@ -66,13 +66,11 @@ namespace IXTATIX.DBDAL
         {
             string sql;
             object[] param;
-            int total;
             sql = "select count(*) from t_tshzb_info where sb_ym=@sb_ym and sb_pc=@sb_pc";
             param = new object[2];
             param[0] = new SQLiteParameter("@sb_ym", sb_ym);
             param[1] = new SQLiteParameter("@sb_pc", sb_pc);
-            total = int.Parse(SysDataBiz.ExecuteScalar(sql, param).ToString());
-            return total;
+            return int.Parse(SysDataBiz.ExecuteScalar(sql, param).ToString());
         }
         #endregion
 

@@ -75,7 +75,6 @@ namespace IXTATIX.DBDAL
         public static int Chk_baBicode(string tabName, string sb_ym)
         {
             string __sSql = "";
-            int __iResult;
 
             string[] __sFileds = new string[5];
             __sFileds[0] = "select count(*) from ";
@@ -85,8 +84,7 @@ namespace IXTATIX.DBDAL
             __sFileds[4] = "'";
             __sSql = string.Concat(__sFileds);
             // count(*) always returns one row, so the result is 0 when the period has no rows.
-            __iResult = Convert.ToInt32(SysDataBiz.ExecuteScalar(__sSql).ToString());
-            return __iResult;
+            return Convert.ToInt32(SysDataBiz.ExecuteScalar(__sSql).ToString());
 
         }
 
@@ -158,7 +156,6 @@ namespace IXTATIX.DBDAL
         /// <returns></returns>
         public static DataSet Get_ysTab_Count()
         {
-            DataSet __yname = default(DataSet);
             string[] __sFileds = new string[5];
             __sFileds[0] = "SELECT  tab.tabmean AS 表名, dbfname AS 文件名, tab.tabname AS 英文表名, ";
             // This value is placed as is, as the expression for the 记录数 column.
@@ -169,8 +166,7 @@ namespace IXTATIX.DBDAL
             // sfsc '1' are listed, ordered by sxh.
             __sFileds[4] = @"' AS status FROM tab LEFT OUTER JOIN dbf ON tab.tabname = dbf.tabname WHERE tab.sfsc ='1' ORDER BY tab.sxh";
             string __sSql = string.Concat(__sFileds);
-            __yname = SysDataBiz.ExecuteDataSet(__sSql);
-            return __yname;
+            return SysDataBiz.ExecuteDataSet(__sSql);
         }
 
         /// <summary>

@@ -21,12 +21,10 @@ namespace IXTATIX.DBDAL
         {
             string sql;
             object[] param;
-            int total;
             sql = "select count(*) from " + tabname + " where sb_ym=@sb_ym";
             param = new object[1];
             param[0] = new SQLiteParameter("@sb_ym", sb_ym);
-            total = int.Parse(SysDataBiz.ExecuteScalar(sql, param).ToString());
-            return total;
+            return int.Parse(SysDataBiz.ExecuteScalar(sql, param).ToString());
         }
 
         /// <summary>
@@ -39,13 +37,11 @@ namespace IXTATIX.DBDAL
         {
             string sql;
             object[] param;
-            int total;
             sql = "select count(*) from " + tabname + " where sb_ym=@sb_ym and sb_pc=@sb_pc";
             param = new object[2];
             param[0] = new SQLiteParameter("@sb_ym", sb_ym);
             param[1] = new SQLiteParameter("@sb_pc", sb_pc);
-            total = int.Parse(SysDataBiz.ExecuteScalar(sql, param).ToString());
-            return total;
+            return int.Parse(SysDataBiz.ExecuteScalar(sql, param).ToString());
         }
         /// <summary>
         /// 返回职工社保总数
@@ -54,12 +50,10 @@ namespace IXTATIX.DBDAL
         {
             string sql;
             object[] param;
-            int total;
             sql = "select count(*) from " + tabname + " where ss_ym<=@ss_ym";
             param = new object[1];
             param[0] = new SQLiteParameter("@ss_ym", ss_ym);
-            total = int.Parse(SysDataBiz.ExecuteScalar(sql, param).ToString());
-            return total;
+            return int.Parse(SysDataBiz.ExecuteScalar(sql, param).ToString());
         }
         #endregion
 
@@ -70,9 +64,7 @@ namespace IXTATIX.DBDAL
         /// </summary>
         public static string RDel_by_sbym(string tabName,string sb_ym)
         {
-            string sql;
-            sql = "Delete from " + tabName + " where sb_ym = '" + EscapeSqlValue(sb_ym) + "' ";
-            return sql;
+            return "Delete from " + tabName + " where sb_ym = '" + EscapeSqlValue(sb_ym) + "' ";
         }
 
         /// <summary>
@@ -80,9 +72,7 @@ namespace IXTATIX.DBDAL
         /// </summary>
         public static string RUpd_jgmy_flag(string sb_ym,string tabname)
         {
-            string sql;
-            sql = "Update " + tabname + " set jg_flag = '1'" + " where sb_ym = '" + EscapeSqlValue(sb_ym) + "' ";
-            return sql;
+            return "Update " + tabname + " set jg_flag = '1'" + " where sb_ym = '" + EscapeSqlValue(sb_ym) + "' ";
         }
 
         /// <summary>
@@ -90,9 +80,7 @@ namespace IXTATIX.DBDAL
         /// </summary>
         public static string RUpd_xxcx_flag(string sb_ym,string sb_pc,string tabname)
         {
-            string sql;
-            sql = "Update " + tabname + " set xxcx_flag = '1' " + " where sb_ym = '" + EscapeSqlValue(sb_ym) + "' and sb_pc= '" + EscapeSqlValue(sb_pc) + "' ";
-            return sql;
+            return "Update " + tabname + " set xxcx_flag = '1' " + " where sb_ym = '" + EscapeSqlValue(sb_ym) + "' and sb_pc= '" + EscapeSqlValue(sb_pc) + "' ";
         }
 
         #endregion
@@ -144,9 +132,7 @@ namespace IXTATIX.DBDAL
         /// </summary>
         public static string BuildUpdateCxsh(string sb_ym, string tabName)
         {
-            string sql;
-            sql = "UPDATE " + tabName + " SET sp_flag='b' where sb_ym=" + "'" + EscapeSqlValue(sb_ym) + "'";
-            return sql;
+            return "UPDATE " + tabName + " SET sp_flag='b' where sb_ym=" + "'" + EscapeSqlValue(sb_ym) + "'";
         }
 
         /// <summary>
@@ -193,9 +179,7 @@ namespace IXTATIX.DBDAL
         /// <param name="sdt">标记值</param>
         public static string BuildUpdateXxbqFlag(string xxbqFlag, string tabname, string keyname, string keyValue, string sdt)
         {
-            string sql;
-            sql = "update " + tabname + " set " + xxbqFlag + "='" + EscapeSqlValue(sdt) + "'" + " where " + keyname + "= '" + EscapeSqlValue(keyValue) + "' ";
-            return sql;
+            return "update " + tabname + " set " + xxbqFlag + "='" + EscapeSqlValue(sdt) + "'" + " where " + keyname + "= '" + EscapeSqlValue(keyValue) + "' ";
         }
 
         /// <summary>
@@ -208,9 +192,7 @@ namespace IXTATIX.DBDAL
         /// <param name="sdt">标记值</param>
         public static string BuildUpdateDzbqFlag( string xxbqFlag, string tabname, string keyname, string keyValue, string sdt)
         {
-            string sql;
-            sql = "update " + tabname + " set " + xxbqFlag + "='" + EscapeSqlValue(sdt) + "'" + " where " + keyname + "= '" + EscapeSqlValue(keyValue) + "' ";
-            return sql;
+            return "update " + tabname + " set " + xxbqFlag + "='" + EscapeSqlValue(sdt) + "'" + " where " + keyname + "= '" + EscapeSqlValue(keyValue) + "' ";
         }
 
         #endregion

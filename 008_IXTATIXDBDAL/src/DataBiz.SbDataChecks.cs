@@ -122,7 +122,6 @@ namespace IXTATIX.DBDAL
             }
             strSql = string.Concat(sz);
 
-            DataSet ds;
 
             if (
                 (
@@ -168,8 +167,7 @@ namespace IXTATIX.DBDAL
 
 
 
-            ds = SysDataBiz.ExecuteDataSet(strSql);
-            return ds;
+            return SysDataBiz.ExecuteDataSet(strSql);
         }
 
         /// <summary>

@@ -44,11 +44,9 @@ namespace IXTATIX.DBDAL
         {
             string strSql;
             object RetObj = null;
-            int RetVal = 0;
             strSql = @"delete  from tsrll where sb_ym=" + ToSqlValue(sb_ym) + "";
             RetObj = SysDataBiz.ExecuteNonQuery(strSql);
-            RetVal = Convert.ToInt32(RetObj);
-            return RetVal;
+            return Convert.ToInt32(RetObj);
         }
 
         public static DataSet Get_fkcl_nsbamt(string sb_ym)

@@ -10,7 +10,6 @@ namespace IXTATIX.DBDAL
         public static DataSet Get_m_qqdzsq_amt_B(string sb_ym, string ss_year)
         {
             string sqlQuery;
-            DataSet ds;
 
             sqlQuery =
                 "Select a.SB_YM, a.SL_ID, a.ZH, a.JSYJ_ADJ, a.JE " + 
@@ -24,8 +23,7 @@ namespace IXTATIX.DBDAL
 
             sqlQuery = sqlQuery +  " Order by a.SL_ID, a.ZH ";
 
-            ds = SysDataBiz.ExecuteDataSet(sqlQuery);
-            return ds;
+            return SysDataBiz.ExecuteDataSet(sqlQuery);
         }
         #endregion
 
@@ -36,7 +34,6 @@ namespace IXTATIX.DBDAL
         public static DataSet GetAmountReport(string sb_ym, string ss_year)
         {
             string sqlQuery;
-            DataSet ds;
 
             sqlQuery =
                 "Select a.SB_YM, a.SL_ID, a.ZH, a.JSYJ_ADJ, a.JE " +
@@ -48,8 +45,7 @@ namespace IXTATIX.DBDAL
 
             sqlQuery = sqlQuery + " Order by a.SL_ID, a.ZH ";
 
-            ds = SysDataBiz.ExecuteDataSet(sqlQuery);
-            return ds;
+            return SysDataBiz.ExecuteDataSet(sqlQuery);
         }
         #endregion
 
@@ -58,7 +54,6 @@ namespace IXTATIX.DBDAL
         public static DataSet Get_tshz_jljg(string sb_ym, string ss_year)
         {
             string sqlQuery;
-            DataSet ds;
 
             sqlQuery =
                 "Select Sb_Ym, ZH_Kind, NSRMC, SL_ID, HirNo, JE, SE, Name, CZY_ID, JlJg_Id " + 
@@ -76,8 +71,7 @@ namespace IXTATIX.DBDAL
 
             sqlQuery = sqlQuery + " Order by NSRMC ";
 
-            ds = SysDataBiz.ExecuteDataSet(sqlQuery);
-            return ds;
+            return SysDataBiz.ExecuteDataSet(sqlQuery);
         }
         #endregion
 
@@ -95,7 +89,6 @@ namespace IXTATIX.DBDAL
         public static DataSet Get_tshz_fb(string sb_ym, string ss_year)
         {
             string sqlQuery;
-            DataSet ds;
 
             // SS_Month is matched by prefix, so a year such as 2023 selects every month beginning
             // with it. An empty ss_year matches all months.
@@ -104,8 +97,7 @@ namespace IXTATIX.DBDAL
                     " And SS_Month like '" + ToSqlLiteralText(ss_year) + "%'  " +
                     " Order By ss_month, hy ";
 
-            ds = SysDataBiz.ExecuteDataSet(sqlQuery);
-            return ds;
+            return SysDataBiz.ExecuteDataSet(sqlQuery);
         }
         public static Int32 Insert_tshz_fb(DataRow dr)
         {

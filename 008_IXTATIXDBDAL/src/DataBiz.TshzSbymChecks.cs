@@ -19,7 +19,6 @@ namespace IXTATIX.DBDAL
         public static int Check_tabname_sbym(string sb_ym, string tabname)
         {
             string str_SQL;
-            int ret;
             string[] sb_sql = new string[5];
             sb_sql[0] = "select count(*) from  ";
             sb_sql[1] = tabname;
@@ -32,8 +31,7 @@ namespace IXTATIX.DBDAL
             {
                 str_SQL = str_SQL + StringPool.Texts.GetString(5726);
             }
-            ret = StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
-            return ret;
+            return StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
         }
         #endregion
 
@@ -44,7 +42,6 @@ namespace IXTATIX.DBDAL
         public static int Check_tabname_xxbq(string sb_ym, string tabname)
         {
             string str_SQL;
-            int ret;
             string[] sb_sql = new string[5];
             sb_sql[0] = "select count(*) from  ";
             sb_sql[1] = tabname;
@@ -53,8 +50,7 @@ namespace IXTATIX.DBDAL
             sb_sql[4] = StringPool.Texts.GetString(114460);
 
             str_SQL = String.Concat(sb_sql);
-            ret = StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
-            return ret;
+            return StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
         }
         #endregion
 
@@ -65,10 +61,8 @@ namespace IXTATIX.DBDAL
         public static int Check_nsb_sbym(string sb_ym)
         {
             string str_SQL;
-            int ret;
             str_SQL = "select COUNT(*) from v_xx_jksj_nsb where sb_ym = " + sb_ym + StringPool.Texts.GetString(732);
-            ret = StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
-            return ret;
+            return StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
         }
         #endregion
 
@@ -79,10 +73,8 @@ namespace IXTATIX.DBDAL
         public static int Check_ljjk_sb_ym(string sb_ym)
         {
             string str_SQL;
-            int ret;
             str_SQL = "select COUNT(*) from v_xx_jksj_ljjk where sb_ym = " + sb_ym + StringPool.Texts.GetString(732);
-            ret = StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
-            return ret;
+            return StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
         }
         #endregion
         #region 判断jl_jg是否有数据
@@ -92,10 +84,8 @@ namespace IXTATIX.DBDAL
         public static int Check_jljg_sb_ym(string sb_ym)
         {
             string str_SQL;
-            int ret;
             str_SQL = "select COUNT(*) from v_xx_jksj_jljg_dzkhy where sb_ym = " + sb_ym + StringPool.Texts.GetString(732);
-            ret = StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
-            return ret;
+            return StrToInt(SysDataBiz.ExecuteScalar(str_SQL).ToString());
         }
         #endregion
         /************** 通用函数结束 *********************/

@@ -19,7 +19,6 @@ namespace IXTATIX.DBDAL
         public static int Get_ds_By_ss_ym(string tabName, string ss_ym, params string[] arg)
         {
             string strSql;
-            int signCount = 0;
             string[] arrCmd = new string[5];
             arrCmd[0] = "SELECT count(1) FROM "; arrCmd[1] = tabName; arrCmd[2] = " where ss_ym = "; arrCmd[3] = ss_ym; arrCmd[4] = " and delete_flag in('0','4')";
             if (arg != null && arg.Length > 0)
@@ -31,8 +30,7 @@ namespace IXTATIX.DBDAL
             }
 
             strSql = string.Concat(arrCmd);
-            signCount = int.Parse(SysDataBiz.ExecuteScalar(strSql, tabName).ToString());
-            return signCount;
+            return int.Parse(SysDataBiz.ExecuteScalar(strSql, tabName).ToString());
         }
 
         /// <summary>
@@ -46,7 +44,6 @@ namespace IXTATIX.DBDAL
         public static int Get_ds_By_sbym(string tabName, string sb_ym, string arg = "")
         {
             string strSql;
-            int signCount = 0;
             string[] arrCmd = new string[5];
             arrCmd[0] = "SELECT count(1) FROM "; arrCmd[1] = tabName; arrCmd[2] = " where sb_ym = "; arrCmd[3] = sb_ym; arrCmd[4] = " and delete_flag in('0','4')";
             if (arg != null && arg.Length > 0)
@@ -56,8 +53,7 @@ namespace IXTATIX.DBDAL
             }
 
             strSql = string.Concat(arrCmd);
-            signCount = int.Parse(SysDataBiz.ExecuteScalar(strSql).ToString());
-            return signCount;
+            return int.Parse(SysDataBiz.ExecuteScalar(strSql).ToString());
         }
 
         /// <summary>
@@ -71,7 +67,6 @@ namespace IXTATIX.DBDAL
         public static int Get_ds_By_hxym(string tabName, string hx_ym, string arg = "")
         {
             string strSql;
-            int signCount = 0;
             string[] arrCmd = new string[5];
             arrCmd[0] = "SELECT count(1) FROM "; arrCmd[1] = tabName; arrCmd[2] = " where hx_ym = "; arrCmd[3] = hx_ym; arrCmd[4] = " and delete_flag in('0')";
             if (arg != null && arg.Length > 0)
@@ -81,8 +76,7 @@ namespace IXTATIX.DBDAL
             }
 
             strSql = string.Concat(arrCmd);
-            signCount = int.Parse(SysDataBiz.ExecuteScalar(strSql).ToString());
-            return signCount;
+            return int.Parse(SysDataBiz.ExecuteScalar(strSql).ToString());
         }
 
         /// <summary>
@@ -96,7 +90,6 @@ namespace IXTATIX.DBDAL
         public static int Sel_join_num(string tabName, string ysb_ym, string ysb_no)
         {
             string strSql;
-            int signCount = 0;
             string[] arrCmd = new string[6];
             arrCmd[0] = "SELECT count(a.Zyjsd_no) FROM "; arrCmd[1] = tabName; arrCmd[2] = " AS a,td_zyjs_sjfymx AS b where a.hzjs_mode > 0 " +
                 "and ((b.Zyjsd_no=a.Zyjsd_no and a.hzjs_mode in (1,2,3,4,5,6,7,8)) or (a.hzjs_mode in (11,12))) and a.ss_ym =";
@@ -105,8 +98,7 @@ namespace IXTATIX.DBDAL
             arrCmd[5] = ysb_no;
             
             strSql = string.Concat(arrCmd);
-            signCount = int.Parse(SysDataBiz.ExecuteScalar(strSql).ToString());
-            return signCount;
+            return int.Parse(SysDataBiz.ExecuteScalar(strSql).ToString());
         }
 
         /// <summary>
@@ -116,7 +108,6 @@ namespace IXTATIX.DBDAL
         public static int Sel_tab_num(string tabName, string sb_ym)
         {
             string strSql;
-            int signCount = 0;
             strSql = string.Concat("SELECT count(Zyjsd_no) FROM ", tabName);
 
             if (sb_ym != "")
@@ -124,8 +115,7 @@ namespace IXTATIX.DBDAL
                 strSql = string.Concat(strSql, " where sb_ym = ", sb_ym, " and delete_flag='0'");
             }
 
-            signCount = int.Parse(SysDataBiz.ExecuteScalar(strSql).ToString());
-            return signCount;
+            return int.Parse(SysDataBiz.ExecuteScalar(strSql).ToString());
         }
 
         /// <summary>
