@@ -89,7 +89,6 @@ namespace IXTATIX.BusinessObject
 
         public static DataSet bgd_down_temp(string lj)
         {
-            DataSet ds = null;
             // The table is created on first use so the SELECT below does not fail. The check
             // matches by name only.
             bool exists = SqlHelper.GetCount("SELECT COUNT(*) FROM sysobjects WHERE name='bgd_down_temp'") != 0;
@@ -99,8 +98,7 @@ namespace IXTATIX.BusinessObject
             }
 
             string _sql = "SELECT * FROM bgd_down_temp WHERE  lj=N'" + (lj ?? "").Replace("'", "''") + "'";
-            ds = SqlHelper.ExecuteDataset(_sql);
-            return ds;
+            return SqlHelper.ExecuteDataset(_sql);
         }
     }
 }
