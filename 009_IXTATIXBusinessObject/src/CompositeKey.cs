@@ -41,11 +41,11 @@ internal sealed class CompositeKey<TFirst, TSecond, TThird>
         // Literal separators come from StringLookup; each part is appended with its own ToString,
         // and a null part appends nothing.
         builder.Append(StringLookup.NDbp1HwVUB(225240));
-        builder.Append((object)first);
+        builder.Append(first);
         builder.Append(StringLookup.NDbp1HwVUB(225260));
-        builder.Append((object)second);
+        builder.Append(second);
         builder.Append(StringLookup.NDbp1HwVUB(225280));
-        builder.Append((object)third);
+        builder.Append(third);
         builder.Append(StringLookup.NDbp1HwVUB(225232));
         return builder.ToString();
     }

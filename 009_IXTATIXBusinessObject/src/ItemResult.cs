@@ -52,11 +52,11 @@ internal sealed class ItemResult<TCode, TItemNo, TErrMsg>
         // Text framing comes from StringLookup; each part uses its own ToString, and a null part
         // appends nothing.
         builder.Append(StringLookup.NDbp1HwVUB(227302));
-        builder.Append((object)code);
+        builder.Append(code);
         builder.Append(StringLookup.NDbp1HwVUB(227328));
-        builder.Append((object)itemNo);
+        builder.Append(itemNo);
         builder.Append(StringLookup.NDbp1HwVUB(227356));
-        builder.Append((object)errMsg);
+        builder.Append(errMsg);
         builder.Append(StringLookup.NDbp1HwVUB(225232));
         return builder.ToString();
     }

@@ -34,9 +34,9 @@ internal sealed class Pair<TFirst, TSecond>
         StringBuilder builder = new StringBuilder();
         // Separators come from StringLookup; a null part adds nothing to the text.
         builder.Append(StringLookup.NDbp1HwVUB(226058));
-        builder.Append((object)first);
+        builder.Append(first);
         builder.Append(StringLookup.NDbp1HwVUB(226128));
-        builder.Append((object)second);
+        builder.Append(second);
         builder.Append(StringLookup.NDbp1HwVUB(225232));
         return builder.ToString();
     }
