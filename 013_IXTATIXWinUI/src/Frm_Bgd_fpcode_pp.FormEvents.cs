@@ -20,64 +20,64 @@ namespace IXTATIX.WinUI
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void CodeInput_TextChanged(object sender, EventArgs e)
     {
-      FO2JubIwY44s1NeZecj(this.M8fBP2Ygh0, Brq68kz4ercGj8Xm70E(VE2sIxTIW7plr1i8Mnv(this.M8fBP2Ygh0)));
+      SetText(this.M8fBP2Ygh0, TrimText(GetText(this.M8fBP2Ygh0)));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void CodeInput_KeyPress(object sender, KeyPressEventArgs e)
     {
-      if (DGwwAgz551aluDXErSB(e) >= '0' && DGwwAgz551aluDXErSB(e) <= '9')
+      if (GetKeyChar(e) >= '0' && GetKeyChar(e) <= '9')
         return;
-      if (DGwwAgz551aluDXErSB(e) >= 'A' && DGwwAgz551aluDXErSB(e) <= 'Z')
+      if (GetKeyChar(e) >= 'A' && GetKeyChar(e) <= 'Z')
         return;
-      if (DGwwAgz551aluDXErSB(e) == '\b')
+      if (GetKeyChar(e) == '\b')
         return;
-      if (DGwwAgz551aluDXErSB(e) < 'a' || DGwwAgz551aluDXErSB(e) > 'z')
+      if (GetKeyChar(e) < 'a' || GetKeyChar(e) > 'z')
       {
-        G40sbLzrml58goZamyI(e, true);
+        SetHandled(e, true);
         return;
       }
       // A lower-case letter is not rejected but swapped for the first character of the converted
       // string, so "a" is entered as its upper-case form. Any other key outside digits, A to Z and
       // backspace is swallowed above.
-      BvjqOVzpNo4NQCKpXhe(e, nsvOyZzwtJPN5VmlGhZ(BDAMAVzkgMBnL2iD7vK(DGwwAgz551aluDXErSB(e).ToString()), 0));
+      SetKeyChar(e, CharAt(ToUpper(GetKeyChar(e).ToString()), 0));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void BgdFilter_KeyPress(object sender, KeyPressEventArgs e)
     {
       // Only Enter applies the filter; other keys type normally.
-      if (DGwwAgz551aluDXErSB(e) != '\r')
+      if (GetKeyChar(e) != '\r')
         return;
       // Empty filter text resets the view to its unfiltered expression; otherwise the typed text
       // is placed between two fixed pieces to build the filter and a sort is set.
-      if (s6bb8bTg3Edxkr6TERo(VE2sIxTIW7plr1i8Mnv(this.Fi8BF1A41Z)) <= 0)
+      if (GetLength(GetText(this.Fi8BF1A41Z)) <= 0)
       {
-        mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(this.JfRT0gJn5u), IVm26bIjQSYpsEW1rVa(35866));
+        SetRowFilter(GetDefaultView(this.JfRT0gJn5u), GetResourceString(35866));
       }
       else
       {
-        mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(this.JfRT0gJn5u), QwGvQ5zt2RTovh0C4f3(IVm26bIjQSYpsEW1rVa(36854), ((string) VE2sIxTIW7plr1i8Mnv(this.Fi8BF1A41Z)).Replace("'", "''"), IVm26bIjQSYpsEW1rVa(36972)));
-        oOGd27zfhHIQoPdWGhS(ySyTCYTbFs3NvT48joN(this.JfRT0gJn5u), IVm26bIjQSYpsEW1rVa(36982));
+        SetRowFilter(GetDefaultView(this.JfRT0gJn5u), Concat(GetResourceString(36854), ((string) GetText(this.Fi8BF1A41Z)).Replace("'", "''"), GetResourceString(36972)));
+        SetSort(GetDefaultView(this.JfRT0gJn5u), GetResourceString(36982));
       }
-      xXKwVuTmIxwbwdOxfrR(this.Grid_bgd);
+      RefreshControl(this.Grid_bgd);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void FpcodeFilter_KeyPress(object sender, KeyPressEventArgs e)
     {
-      if (DGwwAgz551aluDXErSB(e) != '\r')
+      if (GetKeyChar(e) != '\r')
         return;
-      if (s6bb8bTg3Edxkr6TERo(VE2sIxTIW7plr1i8Mnv(this.jHBBRy53RP)) <= 0)
+      if (GetLength(GetText(this.jHBBRy53RP)) <= 0)
       {
-        mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(this.oHMTrOayk9), IVm26bIjQSYpsEW1rVa(35866));
+        SetRowFilter(GetDefaultView(this.oHMTrOayk9), GetResourceString(35866));
       }
       else
       {
-        mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(this.oHMTrOayk9), QwGvQ5zt2RTovh0C4f3(IVm26bIjQSYpsEW1rVa(37006), ((string) VE2sIxTIW7plr1i8Mnv(this.jHBBRy53RP)).Replace("'", "''"), IVm26bIjQSYpsEW1rVa(36972)));
-        oOGd27zfhHIQoPdWGhS(ySyTCYTbFs3NvT48joN(this.oHMTrOayk9), IVm26bIjQSYpsEW1rVa(36982));
+        SetRowFilter(GetDefaultView(this.oHMTrOayk9), Concat(GetResourceString(37006), ((string) GetText(this.jHBBRy53RP)).Replace("'", "''"), GetResourceString(36972)));
+        SetSort(GetDefaultView(this.oHMTrOayk9), GetResourceString(36982));
       }
-      xXKwVuTmIxwbwdOxfrR(this.Grid_bgd);
+      RefreshControl(this.Grid_bgd);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -86,21 +86,21 @@ namespace IXTATIX.WinUI
       // Keeps the settings set that is saved back when the form closes. Reading row 0 assumes the
       // settings table holds at least one row.
       this.d1GTQM3lkE = SysInformation.dsSysCfg;
-      string mode = (string) qeeU2VzMhwyoKBREANf(r8Z0syTX90yPjIpYy7A(lyeJVnT4C62GKwgxycn(SysInformation.dsSysCfg), 0));
-      if (T2nB3qzcCbGnTur0bfD(mode, IVm26bIjQSYpsEW1rVa(2338)))
-        t59uj1qXru69OGALOCV(this.zjIBvkAWtZ, true);
-      if (T2nB3qzcCbGnTur0bfD(mode, IVm26bIjQSYpsEW1rVa(2344)))
-        t59uj1qXru69OGALOCV(this.lMjBTTsaFG, true);
-      if (T2nB3qzcCbGnTur0bfD(mode, IVm26bIjQSYpsEW1rVa(2350)))
-        t59uj1qXru69OGALOCV(this.yqtBhY4feM, true);
-      string grouping = (string) btmxVQzdBNtfOttcqwW(r8Z0syTX90yPjIpYy7A(lyeJVnT4C62GKwgxycn(SysInformation.dsSysCfg), 0));
-      if (T2nB3qzcCbGnTur0bfD(grouping, IVm26bIjQSYpsEW1rVa(2338)))
-        t59uj1qXru69OGALOCV(this.fW4BiBX0UU, true);
-      if (T2nB3qzcCbGnTur0bfD(grouping, IVm26bIjQSYpsEW1rVa(2344)))
-        t59uj1qXru69OGALOCV(this.EAbBg4dOaw, true);
+      string mode = (string) GetPpBhMode(GetSyscfgRow(GetSyscfgInfoTable(SysInformation.dsSysCfg), 0));
+      if (StringEquals(mode, GetResourceString(2338)))
+        SetChecked(this.zjIBvkAWtZ, true);
+      if (StringEquals(mode, GetResourceString(2344)))
+        SetChecked(this.lMjBTTsaFG, true);
+      if (StringEquals(mode, GetResourceString(2350)))
+        SetChecked(this.yqtBhY4feM, true);
+      string grouping = (string) GetPpGroup(GetSyscfgRow(GetSyscfgInfoTable(SysInformation.dsSysCfg), 0));
+      if (StringEquals(grouping, GetResourceString(2338)))
+        SetChecked(this.fW4BiBX0UU, true);
+      if (StringEquals(grouping, GetResourceString(2344)))
+        SetChecked(this.EAbBg4dOaw, true);
       // Loading runs on a separate thread so the form can show before the data arrives.
       Thread thread = new Thread(new ThreadStart(this.DataLoading));
-      zYyVVazHj5xZRqoJMZ0(thread);
+      StartThread(thread);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -109,40 +109,40 @@ namespace IXTATIX.WinUI
       // This option enables the three mode choices when it is checked; the grouping handler below
       // does the opposite and enables them when its box is unchecked. The third choice is enabled
       // only while the extra condition holds.
-      if (JMFTTwTqlrEGQNMdJBd(this.fW4BiBX0UU))
+      if (IsChecked(this.fW4BiBX0UU))
       {
-        xO0Jj4T07LdjBOpNUaC(this.zjIBvkAWtZ, true);
-        xO0Jj4T07LdjBOpNUaC(this.lMjBTTsaFG, true);
-        if (IyQvs9TOkXJ6sauWRm4(this.o4NBVyHeb8))
-          xO0Jj4T07LdjBOpNUaC(this.yqtBhY4feM, true);
+        SetEnabled(this.zjIBvkAWtZ, true);
+        SetEnabled(this.lMjBTTsaFG, true);
+        if (IsEnabled(this.o4NBVyHeb8))
+          SetEnabled(this.yqtBhY4feM, true);
         else
-          xO0Jj4T07LdjBOpNUaC(this.yqtBhY4feM, false);
+          SetEnabled(this.yqtBhY4feM, false);
       }
       else
       {
-        xO0Jj4T07LdjBOpNUaC(this.zjIBvkAWtZ, false);
-        xO0Jj4T07LdjBOpNUaC(this.lMjBTTsaFG, false);
-        xO0Jj4T07LdjBOpNUaC(this.yqtBhY4feM, false);
+        SetEnabled(this.zjIBvkAWtZ, false);
+        SetEnabled(this.lMjBTTsaFG, false);
+        SetEnabled(this.yqtBhY4feM, false);
       }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void GroupOption_CheckedChanged(object sender, EventArgs e)
     {
-      if (!JMFTTwTqlrEGQNMdJBd(this.EAbBg4dOaw))
+      if (!IsChecked(this.EAbBg4dOaw))
       {
-        xO0Jj4T07LdjBOpNUaC(this.zjIBvkAWtZ, true);
-        xO0Jj4T07LdjBOpNUaC(this.lMjBTTsaFG, true);
-        if (IyQvs9TOkXJ6sauWRm4(this.o4NBVyHeb8))
-          xO0Jj4T07LdjBOpNUaC(this.yqtBhY4feM, true);
+        SetEnabled(this.zjIBvkAWtZ, true);
+        SetEnabled(this.lMjBTTsaFG, true);
+        if (IsEnabled(this.o4NBVyHeb8))
+          SetEnabled(this.yqtBhY4feM, true);
         else
-          xO0Jj4T07LdjBOpNUaC(this.yqtBhY4feM, false);
+          SetEnabled(this.yqtBhY4feM, false);
       }
       else
       {
-        xO0Jj4T07LdjBOpNUaC(this.zjIBvkAWtZ, false);
-        xO0Jj4T07LdjBOpNUaC(this.lMjBTTsaFG, false);
-        xO0Jj4T07LdjBOpNUaC(this.yqtBhY4feM, false);
+        SetEnabled(this.zjIBvkAWtZ, false);
+        SetEnabled(this.lMjBTTsaFG, false);
+        SetEnabled(this.yqtBhY4feM, false);
       }
     }
 
@@ -158,22 +158,22 @@ namespace IXTATIX.WinUI
         string mode = string.Empty;
         // The checks run in order and each overwrites the last, so if several boxes are checked
         // the last one wins; with none checked an empty string is saved.
-        if (JMFTTwTqlrEGQNMdJBd(this.zjIBvkAWtZ))
-          mode = (string) IVm26bIjQSYpsEW1rVa(2338);
-        if (JMFTTwTqlrEGQNMdJBd(this.lMjBTTsaFG))
-          mode = (string) IVm26bIjQSYpsEW1rVa(2344);
-        if (JMFTTwTqlrEGQNMdJBd(this.yqtBhY4feM))
-          mode = (string) IVm26bIjQSYpsEW1rVa(2350);
+        if (IsChecked(this.zjIBvkAWtZ))
+          mode = (string) GetResourceString(2338);
+        if (IsChecked(this.lMjBTTsaFG))
+          mode = (string) GetResourceString(2344);
+        if (IsChecked(this.yqtBhY4feM))
+          mode = (string) GetResourceString(2350);
         string grouping = string.Empty;
-        if (JMFTTwTqlrEGQNMdJBd(this.fW4BiBX0UU))
-          grouping = (string) IVm26bIjQSYpsEW1rVa(2338);
-        if (JMFTTwTqlrEGQNMdJBd(this.EAbBg4dOaw))
-          grouping = (string) IVm26bIjQSYpsEW1rVa(2344);
-        xwTvX7zQkCDD56QFGAn(r8Z0syTX90yPjIpYy7A(lyeJVnT4C62GKwgxycn(this.d1GTQM3lkE), 0), mode);
-        aPyTuXzjUnKCgpi7Rvm(r8Z0syTX90yPjIpYy7A(lyeJVnT4C62GKwgxycn(this.d1GTQM3lkE), 0), grouping);
+        if (IsChecked(this.fW4BiBX0UU))
+          grouping = (string) GetResourceString(2338);
+        if (IsChecked(this.EAbBg4dOaw))
+          grouping = (string) GetResourceString(2344);
+        SetPpBhMode(GetSyscfgRow(GetSyscfgInfoTable(this.d1GTQM3lkE), 0), mode);
+        SetPpGroup(GetSyscfgRow(GetSyscfgInfoTable(this.d1GTQM3lkE), 0), grouping);
         // Everything is inside a try with an empty catch, so a failure while saving never stops
         // the form from closing, and the options are then silently not stored.
-        KS9tGqT7Ghp4JVg5xnr(lyeJVnT4C62GKwgxycn(this.d1GTQM3lkE), XXdBhfzi7cm27o8HKeT(lyeJVnT4C62GKwgxycn(this.d1GTQM3lkE)));
+        UpdateTable(GetSyscfgInfoTable(this.d1GTQM3lkE), GetTableName(GetSyscfgInfoTable(this.d1GTQM3lkE)));
       }
       catch
       {
@@ -185,12 +185,12 @@ namespace IXTATIX.WinUI
     {
       // Both views get their initial filter before they are bound, so the grids never show
       // unfiltered rows first.
-      mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(this.JfRT0gJn5u), IVm26bIjQSYpsEW1rVa(35918));
-      mDq0aiTJXHXFpLD03dB(ySyTCYTbFs3NvT48joN(this.oHMTrOayk9), IVm26bIjQSYpsEW1rVa(35918));
-      Qpyj5szXL7C40yKsGOo(this.Grid_bgd, ySyTCYTbFs3NvT48joN(this.JfRT0gJn5u));
-      Qpyj5szXL7C40yKsGOo(this.Grid_fpcode, ySyTCYTbFs3NvT48joN(this.oHMTrOayk9));
-      xXKwVuTmIxwbwdOxfrR(this.Grid_bgd);
-      xXKwVuTmIxwbwdOxfrR(this.Grid_fpcode);
+      SetRowFilter(GetDefaultView(this.JfRT0gJn5u), GetResourceString(35918));
+      SetRowFilter(GetDefaultView(this.oHMTrOayk9), GetResourceString(35918));
+      SetGridDataSource(this.Grid_bgd, GetDefaultView(this.JfRT0gJn5u));
+      SetGridDataSource(this.Grid_fpcode, GetDefaultView(this.oHMTrOayk9));
+      RefreshControl(this.Grid_bgd);
+      RefreshControl(this.Grid_fpcode);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -284,19 +284,19 @@ namespace IXTATIX.WinUI
     private static DataRow OuterRow(object outer, object inner) => (DataRow) outer;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static string OuterJoinKey(object row) => DataRowExtensions.Field<string>((DataRow) row, (string) IVm26bIjQSYpsEW1rVa(25292));
+    private static string OuterJoinKey(object row) => DataRowExtensions.Field<string>((DataRow) row, (string) GetResourceString(25292));
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static string InnerJoinKey(object row) => DataRowExtensions.Field<string>((DataRow) row, (string) IVm26bIjQSYpsEW1rVa(25292));
+    private static string InnerJoinKey(object row) => DataRowExtensions.Field<string>((DataRow) row, (string) GetResourceString(25292));
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static decimal RowAmount(object row) => DataRowExtensions.Field<decimal>((DataRow) row, (string) IVm26bIjQSYpsEW1rVa(35706));
+    private static decimal RowAmount(object row) => DataRowExtensions.Field<decimal>((DataRow) row, (string) GetResourceString(35706));
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private static bool IsOpenRow(object row)
     {
       // A row counts only when the flag is true and both text fields measure zero.
-      return DataRowExtensions.Field<bool>((DataRow) row, (string) IVm26bIjQSYpsEW1rVa(34044)) && s6bb8bTg3Edxkr6TERo(DataRowExtensions.Field<string>((DataRow) row, (string) IVm26bIjQSYpsEW1rVa(36188))) == 0 && s6bb8bTg3Edxkr6TERo(DataRowExtensions.Field<string>((DataRow) row, (string) IVm26bIjQSYpsEW1rVa(36720))) == 0;
+      return DataRowExtensions.Field<bool>((DataRow) row, (string) GetResourceString(34044)) && GetLength(DataRowExtensions.Field<string>((DataRow) row, (string) GetResourceString(36188))) == 0 && GetLength(DataRowExtensions.Field<string>((DataRow) row, (string) GetResourceString(36720))) == 0;
     }
   }
 }

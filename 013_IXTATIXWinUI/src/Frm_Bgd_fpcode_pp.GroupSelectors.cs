@@ -95,19 +95,19 @@ namespace IXTATIX.WinUI
         }
 
         private static string DetailString35716(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35716));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35716));
         }
 
         private static string DetailString5944(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(5944));
+            return ((DataRow)row).Field<string>((string)GetResourceString(5944));
         }
 
         private static string DetailString6346(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(6346));
+            return ((DataRow)row).Field<string>((string)GetResourceString(6346));
         }
 
         private static string DetailString35638(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35638));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35638));
         }
 
         /// <summary>
@@ -115,43 +115,43 @@ namespace IXTATIX.WinUI
         /// here.
         /// </summary>
         private static DateTime DetailDate35276(object row) {
-            return ((DataRow)row).Field<DateTime>((string)IVm26bIjQSYpsEW1rVa(35276));
+            return ((DataRow)row).Field<DateTime>((string)GetResourceString(35276));
         }
 
         private static string DetailString9116(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(9116));
+            return ((DataRow)row).Field<string>((string)GetResourceString(9116));
         }
 
         private static string DetailString25292(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(25292));
+            return ((DataRow)row).Field<string>((string)GetResourceString(25292));
         }
 
         private static string DetailString33086(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(33086));
+            return ((DataRow)row).Field<string>((string)GetResourceString(33086));
         }
 
         private static string DetailString35772(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35772));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35772));
         }
 
         private static string DetailString36762(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(36762));
+            return ((DataRow)row).Field<string>((string)GetResourceString(36762));
         }
 
         private static string DetailString35752(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35752));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35752));
         }
 
         private static string DetailString35850(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35850));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35850));
         }
 
         private static string DetailString33102(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(33102));
+            return ((DataRow)row).Field<string>((string)GetResourceString(33102));
         }
 
         private static string DetailString2678(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(2678));
+            return ((DataRow)row).Field<string>((string)GetResourceString(2678));
         }
 
         /// <summary>
@@ -159,47 +159,47 @@ namespace IXTATIX.WinUI
         /// in this column.
         /// </summary>
         private static decimal DetailDecimal35680(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(35680));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(35680));
         }
 
         private static decimal DetailDecimal33430(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(33430));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(33430));
         }
 
         private static decimal DetailDecimal33448(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(33448));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(33448));
         }
 
         private static string GroupString35654(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35654));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35654));
         }
 
         private static string GroupString35716(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35716));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35716));
         }
 
         private static string GroupString5944(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(5944));
+            return ((DataRow)row).Field<string>((string)GetResourceString(5944));
         }
 
         private static string GroupString6346(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(6346));
+            return ((DataRow)row).Field<string>((string)GetResourceString(6346));
         }
 
         private static string GroupString35516(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35516));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35516));
         }
 
         private static string GroupString34124(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(34124));
+            return ((DataRow)row).Field<string>((string)GetResourceString(34124));
         }
 
         private static string GroupString35662(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35662));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35662));
         }
 
         private static string GroupString35792(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35792));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35792));
         }
 
         private static DateTime? GroupDate35812(object row) {
@@ -207,54 +207,54 @@ namespace IXTATIX.WinUI
         }
 
         private static string GroupString25292(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(25292));
+            return ((DataRow)row).Field<string>((string)GetResourceString(25292));
         }
 
         private static string GroupString33086(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(33086));
+            return ((DataRow)row).Field<string>((string)GetResourceString(33086));
         }
 
         private static string GroupString35850(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35850));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35850));
         }
 
         private static decimal GroupDecimal34328(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(34328));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(34328));
         }
 
         private static string GroupString35838(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(35838));
+            return ((DataRow)row).Field<string>((string)GetResourceString(35838));
         }
 
         private static string GroupString33102(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(33102));
+            return ((DataRow)row).Field<string>((string)GetResourceString(33102));
         }
 
         private static string GroupString2678(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(2678));
+            return ((DataRow)row).Field<string>((string)GetResourceString(2678));
         }
 
         private static decimal GroupDecimal33490(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(33490));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(33490));
         }
 
         /// <summary>
         /// Summed per group. A single row with no value in this column makes the whole Sum throw.
         /// </summary>
         private static decimal GroupDecimal35696(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(35696));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(35696));
         }
 
         private static decimal GroupDecimal35706(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(35706));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(35706));
         }
 
         private static decimal GroupDecimal34402(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(34402));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(34402));
         }
 
         private static decimal GroupDecimal33500(object row) {
-            return ((DataRow)row).Field<decimal>((string)IVm26bIjQSYpsEW1rVa(33500));
+            return ((DataRow)row).Field<decimal>((string)GetResourceString(33500));
         }
 
         /// <summary>
@@ -263,11 +263,11 @@ namespace IXTATIX.WinUI
         /// rows whose comparison result is zero or above.
         /// </summary>
         private bool MatchesCodeFilter(DataRow ow) {
-            return T2nB3qzcCbGnTur0bfD(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36188)), "") && T2nB3qzcCbGnTur0bfD(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36720)), "") && !(hCLDNFz9FxM3v2rpKQp(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(9116)), AAsvCsT6duImMdpAmRc(VE2sIxTIW7plr1i8Mnv(Fi8BF1A41Z))) < 0);
+            return StringEquals(ow.Field<string>((string)GetResourceString(36188)), "") && StringEquals(ow.Field<string>((string)GetResourceString(36720)), "") && !(IndexOf(ow.Field<string>((string)GetResourceString(9116)), Trim(GetText(Fi8BF1A41Z))) < 0);
         }
 
         private static string CodeOf(object row) {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(9116));
+            return ((DataRow)row).Field<string>((string)GetResourceString(9116));
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace IXTATIX.WinUI
         /// number column and a different bound.
         /// </summary>
         private bool MatchesNumberFilter(DataRow ow) {
-            return T2nB3qzcCbGnTur0bfD(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36188)), "") && T2nB3qzcCbGnTur0bfD(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(36720)), "") && !(hCLDNFz9FxM3v2rpKQp(ow.Field<string>((string)IVm26bIjQSYpsEW1rVa(34194)), AAsvCsT6duImMdpAmRc(VE2sIxTIW7plr1i8Mnv(jHBBRy53RP))) < 0);
+            return StringEquals(ow.Field<string>((string)GetResourceString(36188)), "") && StringEquals(ow.Field<string>((string)GetResourceString(36720)), "") && !(IndexOf(ow.Field<string>((string)GetResourceString(34194)), Trim(GetText(jHBBRy53RP))) < 0);
         }
     }
 }

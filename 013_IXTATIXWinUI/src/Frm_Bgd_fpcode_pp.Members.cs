@@ -113,15 +113,15 @@ namespace IXTATIX.WinUI
             _pp_table_tmp = new DataTable();
             foreach (int id in new int[] { 21084, 9116, 25292, 33086, 35732, 35752, 35772, 35662, 35638, 35654, 5944, 6346, 35716, 33102, 2678, 35516, 34124, 34194, 35792, 35850, 35838 })
             {
-                _pp_table_tmp.Columns.Add((string)IVm26bIjQSYpsEW1rVa(id), typeof(string));
+                _pp_table_tmp.Columns.Add((string)GetResourceString(id), typeof(string));
             }
             foreach (int id in new int[] { 35696, 35680, 33430, 33448, 35706, 34328, 33490, 34402, 33500 })
             {
-                _pp_table_tmp.Columns.Add((string)IVm26bIjQSYpsEW1rVa(id), typeof(decimal));
+                _pp_table_tmp.Columns.Add((string)GetResourceString(id), typeof(decimal));
             }
             foreach (int id in new int[] { 35276, 35812 })
             {
-                _pp_table_tmp.Columns.Add((string)IVm26bIjQSYpsEW1rVa(id), typeof(DateTime));
+                _pp_table_tmp.Columns.Add((string)GetResourceString(id), typeof(DateTime));
             }
         }
 
@@ -136,12 +136,12 @@ namespace IXTATIX.WinUI
 
             internal bool ez(DataRow row)
             {
-                return row[(string)IVm26bIjQSYpsEW1rVa(9116)].ToString() == str_bgd;
+                return row[(string)GetResourceString(9116)].ToString() == str_bgd;
             }
 
             internal bool fa(DataRow row)
             {
-                return row[(string)IVm26bIjQSYpsEW1rVa(9116)].ToString() == str_bgd;
+                return row[(string)GetResourceString(9116)].ToString() == str_bgd;
             }
         }
 
@@ -155,8 +155,8 @@ namespace IXTATIX.WinUI
             internal IEnumerable<bt<string, decimal>> eu(DataRow row)
             {
                 return from t in dt_tsjh.AsEnumerable()
-                       group t by t.Field<string>((string)IVm26bIjQSYpsEW1rVa(35662)) into g
-                       select new bt<string, decimal>(g.Key, g.Sum(p => p.Field<decimal>((string)IVm26bIjQSYpsEW1rVa(35706))));
+                       group t by t.Field<string>((string)GetResourceString(35662)) into g
+                       select new bt<string, decimal>(g.Key, g.Sum(p => p.Field<decimal>((string)GetResourceString(35706))));
             }
         }
 
@@ -169,7 +169,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         private static bool hoLmQHCjdZ(DataRow row)
         {
-            return row.Field<decimal>((string)IVm26bIjQSYpsEW1rVa(34264)) <= row.Field<decimal>((string)IVm26bIjQSYpsEW1rVa(36234));
+            return row.Field<decimal>((string)GetResourceString(34264)) <= row.Field<decimal>((string)GetResourceString(36234));
         }
 
         private IEnumerable<DataRow> BmVmdaHxiq(DataRow row)
@@ -187,7 +187,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         private static bool ugNmMPgDZ6(af<DataRow, DataRow> pair)
         {
-            return pair.dt1.Field<string>((string)IVm26bIjQSYpsEW1rVa(9116)) == (string)QwGvQ5zt2RTovh0C4f3(pair.dt2.Field<string>((string)IVm26bIjQSYpsEW1rVa(9116)), IVm26bIjQSYpsEW1rVa(1394), iWyXIGTzQImFmHnniP6(AAsvCsT6duImMdpAmRc(pair.dt2.Field<string>((string)IVm26bIjQSYpsEW1rVa(35238))), 2, '0'));
+            return pair.dt1.Field<string>((string)GetResourceString(9116)) == (string)Concat(pair.dt2.Field<string>((string)GetResourceString(9116)), GetResourceString(1394), PadLeft(Trim(pair.dt2.Field<string>((string)GetResourceString(35238))), 2, '0'));
         }
 
         private static af<DataRow, DataRow> d5fmLTC3EN(af<DataRow, DataRow> pair)
@@ -210,7 +210,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         private static bool t86mSeIAmS(af<DataRow, DataRow> pair)
         {
-            return pair.dt1.Field<string>((string)IVm26bIjQSYpsEW1rVa(35662)) == (string)YguRWXTTqi45R2cZ13e(pair.dt2.Field<string>((string)IVm26bIjQSYpsEW1rVa(34124)), pair.dt2.Field<string>((string)IVm26bIjQSYpsEW1rVa(34194)));
+            return pair.dt1.Field<string>((string)GetResourceString(35662)) == (string)Concat(pair.dt2.Field<string>((string)GetResourceString(34124)), pair.dt2.Field<string>((string)GetResourceString(34194)));
         }
 
         private static af<DataRow, DataRow> TbxmxYqQLJ(af<DataRow, DataRow> pair)
@@ -220,7 +220,7 @@ namespace IXTATIX.WinUI
 
         private static string vfdme7pLXZ(DataRow row)
         {
-            return row.Field<string>((string)IVm26bIjQSYpsEW1rVa(36762));
+            return row.Field<string>((string)GetResourceString(36762));
         }
 
         private static string C2omuSFeLa(cmdy_info.t_cmdy_infoRow row)
@@ -245,12 +245,12 @@ namespace IXTATIX.WinUI
 
         private static string YCImT1hMXf(DataRow row)
         {
-            return row.Field<string>((string)IVm26bIjQSYpsEW1rVa(36762));
+            return row.Field<string>((string)GetResourceString(36762));
         }
 
         private static string zsGBxvc8i5(object row)
         {
-            return ((DataRow)row).Field<string>((string)IVm26bIjQSYpsEW1rVa(34194));
+            return ((DataRow)row).Field<string>((string)GetResourceString(34194));
         }
 
         /// <summary>
@@ -286,275 +286,275 @@ namespace IXTATIX.WinUI
         /// 编号方式与配票方式：系统配置表中没有这两项，保存在配置表的扩展属性中（本次运行有效）
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object qeeU2VzMhwyoKBREANf(object a) { return ((DataRow)a).Table.ExtendedProperties["pp_bh_mode"]; }
+        internal static object GetPpBhMode(object a) { return ((DataRow)a).Table.ExtendedProperties["pp_bh_mode"]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object btmxVQzdBNtfOttcqwW(object a) { return ((DataRow)a).Table.ExtendedProperties["pp_group"]; }
+        internal static object GetPpGroup(object a) { return ((DataRow)a).Table.ExtendedProperties["pp_group"]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void xwTvX7zQkCDD56QFGAn(object a, object b) { ((DataRow)a).Table.ExtendedProperties["pp_bh_mode"] = b; }
+        internal static void SetPpBhMode(object a, object b) { ((DataRow)a).Table.ExtendedProperties["pp_bh_mode"] = b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void aPyTuXzjUnKCgpi7Rvm(object a, object b) { ((DataRow)a).Table.ExtendedProperties["pp_group"] = b; }
+        internal static void SetPpGroup(object a, object b) { ((DataRow)a).Table.ExtendedProperties["pp_group"] = b; }
 
         #endregion
 
         #region 调用
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object IVm26bIjQSYpsEW1rVa(int a) { return KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(a); }
+        internal static object GetResourceString(int a) { return KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(a); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object VE2sIxTIW7plr1i8Mnv(object a) { return ((Control)a).Text; }
+        internal static object GetText(object a) { return ((Control)a).Text; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object p6tt9mTn9sDhLbvSrCo(object a) { return ((Control)a).Text; }
+        internal static object GetControlText(object a) { return ((Control)a).Text; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void FO2JubIwY44s1NeZecj(object a, object b) { ((Control)a).Text = (string)b; }
+        internal static void SetText(object a, object b) { ((Control)a).Text = (string)b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object tqxWmFzxEhlCltr1KlE(object a) { return ((ComboBox)a).SelectedValue; }
+        internal static object GetSelectedValue(object a) { return ((ComboBox)a).SelectedValue; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void tPeQd7TGITtFyW5eeag(object a, object b) { ((ListControl)a).DataSource = b; }
+        internal static void SetListDataSource(object a, object b) { ((ListControl)a).DataSource = b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void xXKwVuTmIxwbwdOxfrR(object a) { ((Control)a).Refresh(); }
+        internal static void RefreshControl(object a) { ((Control)a).Refresh(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void xO0Jj4T07LdjBOpNUaC(object a, bool b) { ((Control)a).Enabled = b; }
+        internal static void SetEnabled(object a, bool b) { ((Control)a).Enabled = b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IyQvs9TOkXJ6sauWRm4(object a) { return ((Control)a).Enabled; }
+        internal static bool IsEnabled(object a) { return ((Control)a).Enabled; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void gKtvabzB5MKoZSt7t6n(object a) { ((Control)a).Focus(); }
+        internal static void FocusControl(object a) { ((Control)a).Focus(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RW4FiQTUidxNScFtxq0(object a, object b) { ((Control)a).Invoke((Delegate)b); }
+        internal static void InvokeOnControl(object a, object b) { ((Control)a).Invoke((Delegate)b); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool JMFTTwTqlrEGQNMdJBd(object a) { return ((RadioButton)a).Checked; }
+        internal static bool IsChecked(object a) { return ((RadioButton)a).Checked; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void t59uj1qXru69OGALOCV(object a, bool b) { ((RadioButton)a).Checked = b; }
+        internal static void SetChecked(object a, bool b) { ((RadioButton)a).Checked = b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void Qpyj5szXL7C40yKsGOo(object a, object b) { ((DataGridView)a).DataSource = b; }
+        internal static void SetGridDataSource(object a, object b) { ((DataGridView)a).DataSource = b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void p14bT3zJ8OJ5nwYsqVk(object a) { ((DataGridView)a).EndEdit(); }
+        internal static void EndGridEdit(object a) { ((DataGridView)a).EndEdit(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int EsH9TSzUqHPOpW3ZHcS(object a) { return ((DataGridViewCellEventArgs)a).ColumnIndex; }
+        internal static int GetColumnIndex(object a) { return ((DataGridViewCellEventArgs)a).ColumnIndex; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int zsXEHKzbtssp1Ig23dj(object a) { return ((DataGridViewCellEventArgs)a).RowIndex; }
+        internal static int GetRowIndex(object a) { return ((DataGridViewCellEventArgs)a).RowIndex; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static char DGwwAgz551aluDXErSB(object a) { return ((KeyPressEventArgs)a).KeyChar; }
+        internal static char GetKeyChar(object a) { return ((KeyPressEventArgs)a).KeyChar; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void BvjqOVzpNo4NQCKpXhe(object a, char b) { ((KeyPressEventArgs)a).KeyChar = b; }
+        internal static void SetKeyChar(object a, char b) { ((KeyPressEventArgs)a).KeyChar = b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void G40sbLzrml58goZamyI(object a, bool b) { ((KeyPressEventArgs)a).Handled = b; }
+        internal static void SetHandled(object a, bool b) { ((KeyPressEventArgs)a).Handled = b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static DialogResult DpRThtz32wxQb9i7992(object a) { return ((Form)a).ShowDialog(); }
+        internal static DialogResult ShowFormDialog(object a) { return ((Form)a).ShowDialog(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static DialogResult wj2ndazSTs7Z1UckgKH(object a) { return ((Form)a).DialogResult; }
+        internal static DialogResult GetDialogResult(object a) { return ((Form)a).DialogResult; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void zYyVVazHj5xZRqoJMZ0(object a) { ((Thread)a).Start(); }
+        internal static void StartThread(object a) { ((Thread)a).Start(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int s6bb8bTg3Edxkr6TERo(object a) { return ((string)a).Length; }
+        internal static int GetLength(object a) { return ((string)a).Length; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool T2nB3qzcCbGnTur0bfD(object a, object b) { return (string)a == (string)b; }
+        internal static bool StringEquals(object a, object b) { return (string)a == (string)b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object AAsvCsT6duImMdpAmRc(object a) { return ((string)a).Trim(); }
+        internal static object Trim(object a) { return ((string)a).Trim(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Brq68kz4ercGj8Xm70E(object a) { return ((string)a).Trim(); }
+        internal static object TrimText(object a) { return ((string)a).Trim(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object BDAMAVzkgMBnL2iD7vK(object a) { return ((string)a).ToUpper(); }
+        internal static object ToUpper(object a) { return ((string)a).ToUpper(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static char nsvOyZzwtJPN5VmlGhZ(object a, int b) { return ((string)a)[b]; }
+        internal static char CharAt(object a, int b) { return ((string)a)[b]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object iWyXIGTzQImFmHnniP6(object a, int b, char c) { return ((string)a).PadLeft(b, c); }
+        internal static object PadLeft(object a, int b, char c) { return ((string)a).PadLeft(b, c); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Hkf9SezovEQfmcktBEb(object a, int b, int c) { return ((string)a).Substring(b, c); }
+        internal static object Substring(object a, int b, int c) { return ((string)a).Substring(b, c); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int hCLDNFz9FxM3v2rpKQp(object a, object b) { return ((string)a).IndexOf((string)b); }
+        internal static int IndexOf(object a, object b) { return ((string)a).IndexOf((string)b); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object jjGV8BzamAystPuvYKI(object a, char[] b) { return ((string)a).Split(b); }
+        internal static object Split(object a, char[] b) { return ((string)a).Split(b); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object QwGvQ5zt2RTovh0C4f3(object a, object b, object c) { return string.Concat(a, b, c); }
+        internal static object Concat(object a, object b, object c) { return string.Concat(a, b, c); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object BfX6prTA64bXji15tHv(object a, object b, object c) { return string.Concat(a, b, c); }
+        internal static object ConcatStrings(object a, object b, object c) { return string.Concat(a, b, c); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object YguRWXTTqi45R2cZ13e(object a, object b) { return string.Concat(a, b); }
+        internal static object Concat(object a, object b) { return string.Concat(a, b); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object qfKvPpzLrfxmeUXEEL7(object a, int b) { return BizFunction.CutByteString((string)a, b); }
+        internal static object CutByteString(object a, int b) { return BizFunction.CutByteString((string)a, b); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int eEx1s9zCg25unoAaEHp(object a) { return Convert.ToInt32((string)a); }
+        internal static int ToInt32(object a) { return Convert.ToInt32((string)a); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool G8J9ILToXsHKFCa0nDM(object a) { return Convert.ToBoolean(a); }
+        internal static bool ToBoolean(object a) { return Convert.ToBoolean(a); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal ApQ39fzsXnpCyGSjxW5(object a) { return Convert.ToDecimal(a); }
+        internal static decimal ToDecimal(object a) { return Convert.ToDecimal(a); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal Dd43p1THqtsoUZ70olM(object a) { return Convert.ToDecimal((string)a); }
+        internal static decimal StringToDecimal(object a) { return Convert.ToDecimal((string)a); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal AMHtWvT8dqdCnQHCMTI(decimal a, decimal b) { return a + b; }
+        internal static decimal Add(decimal a, decimal b) { return a + b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal PIen67TjCS8Tbh8bhGA(decimal a, decimal b) { return a * b; }
+        internal static decimal Multiply(decimal a, decimal b) { return a * b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal WbNoCoTiwOqloMnx0KC(decimal a, decimal b) { return a / b; }
+        internal static decimal Divide(decimal a, decimal b) { return a / b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool MiU0qlTdvaOC5UlMSr8(decimal a, decimal b) { return a == b; }
+        internal static bool AreEqual(decimal a, decimal b) { return a == b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool FdI09cTQiFdPJ881LAn(decimal a, decimal b) { return a > b; }
+        internal static bool IsGreater(decimal a, decimal b) { return a > b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool I3lshmTeK6Ywu3KsHki(decimal a, decimal b) { return a >= b; }
+        internal static bool IsGreaterOrEqual(decimal a, decimal b) { return a >= b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool V8rVbCT5hK9xuNng1Bb(DateTime a, DateTime b) { return a >= b; }
+        internal static bool IsOnOrAfter(DateTime a, DateTime b) { return a >= b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool vYmW3OTMijDDqqBFBZv(DateTime a, DateTime b) { return a <= b; }
+        internal static bool IsOnOrBefore(DateTime a, DateTime b) { return a <= b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static DateTime fEX6LcTcTJRx1s0HU7v() { return DateTime.Now; }
+        internal static DateTime GetNow() { return DateTime.Now; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static Guid GL4Ln6TrKkgnnKP29Ny() { return Guid.NewGuid(); }
+        internal static Guid NewGuid() { return Guid.NewGuid(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ySyTCYTbFs3NvT48joN(object a) { return ((DataTable)a).DefaultView; }
+        internal static object GetDefaultView(object a) { return ((DataTable)a).DefaultView; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void mDq0aiTJXHXFpLD03dB(object a, object b) { ((DataView)a).RowFilter = (string)b; }
+        internal static void SetRowFilter(object a, object b) { ((DataView)a).RowFilter = (string)b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void oOGd27zfhHIQoPdWGhS(object a, object b) { ((DataView)a).Sort = (string)b; }
+        internal static void SetSort(object a, object b) { ((DataView)a).Sort = (string)b; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object pKMYDlTawYgRRg6gM3y(object a) { return ((DataTable)a).Rows; }
+        internal static object GetRows(object a) { return ((DataTable)a).Rows; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int eahJVDTvkE7g686i02X(object a) { return ((DataRowCollection)a).Count; }
+        internal static int GetRowCount(object a) { return ((DataRowCollection)a).Count; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object JndfH8TB2CFLI7OgVk3(object a, int b) { return ((DataRowCollection)a)[b]; }
+        internal static object GetRowAt(object a, int b) { return ((DataRowCollection)a)[b]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object e9AKWFTPDe5qFDjSiR6(object a, object b) { return ((DataRow)a)[(string)b]; }
+        internal static object GetRowValue(object a, object b) { return ((DataRow)a)[(string)b]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void Fh6Jr1TYFHkbV3Qw3Na(object a, object b, object c) { ((DataRow)a)[(string)b] = c; }
+        internal static void SetRowValue(object a, object b, object c) { ((DataRow)a)[(string)b] = c; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void oOlbBYTFdhZ21e6lDOk(object a) { ((DataRow)a).AcceptChanges(); }
+        internal static void AcceptRowChanges(object a) { ((DataRow)a).AcceptChanges(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void J2ZQIMzOLGxfWeqpdos(object a) { ((DataTable)a).AcceptChanges(); }
+        internal static void AcceptTableChanges(object a) { ((DataTable)a).AcceptChanges(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void UbNldMzKjh0YIGd8r2w(object a) { ((DataTable)a).Clear(); }
+        internal static void ClearTable(object a) { ((DataTable)a).Clear(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object pJ9gxmzPCEnda2phcnN(object a, object b) { return ((DataTable)a).Select((string)b); }
+        internal static object SelectRows(object a, object b) { return ((DataTable)a).Select((string)b); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object EkKJJZzAHq9GUyZdJ3G(object a, object b, object c) { return ((DataTable)a).Compute((string)b, (string)c); }
+        internal static object Compute(object a, object b, object c) { return ((DataTable)a).Compute((string)b, (string)c); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Pj193TzNi9ajKpvpDC6(object a) { return ((DataTable)a).Copy(); }
+        internal static object CopyTable(object a) { return ((DataTable)a).Copy(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object XXdBhfzi7cm27o8HKeT(object a) { return ((DataTable)a).TableName; }
+        internal static object GetTableName(object a) { return ((DataTable)a).TableName; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object mcwRmGzY4HSTQ6aUknB(object a) { return ((DataSet)a).Tables; }
+        internal static object GetTables(object a) { return ((DataSet)a).Tables; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object nJ2OZizFMekqkbP9PDC(object a, int b) { return ((DataTableCollection)a)[b]; }
+        internal static object GetTableAt(object a, int b) { return ((DataTableCollection)a)[b]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void WS9RtgzugkvlD8bYh8t(object a, object b, bool c, MissingSchemaAction d) { ((DataSet)a).Merge((DataSet)b, c, d); }
+        internal static void MergeDataSet(object a, object b, bool c, MissingSchemaAction d) { ((DataSet)a).Merge((DataSet)b, c, d); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object npC8AvzWEapbqSBUrEE(object a) { return ((cmdy_info)a).t_cmdy_info; }
+        internal static object GetCmdyInfoTable(object a) { return ((cmdy_info)a).t_cmdy_info; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object lyeJVnT4C62GKwgxycn(object a) { return ((syscfg_info)a).t_syscfg_info; }
+        internal static object GetSyscfgInfoTable(object a) { return ((syscfg_info)a).t_syscfg_info; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object r8Z0syTX90yPjIpYy7A(object a, int b) { return ((syscfg_info.t_syscfg_infoDataTable)a)[b]; }
+        internal static object GetSyscfgRow(object a, int b) { return ((syscfg_info.t_syscfg_infoDataTable)a)[b]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool TlXD6JT9CYPOBvatSZb(object a) { return ((syscfg_info.t_syscfg_infoRow)a).sbcmcode_flag; }
+        internal static bool GetSbcmcodeFlag(object a) { return ((syscfg_info.t_syscfg_infoRow)a).sbcmcode_flag; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool w2k0g3TwpQLbMbsjXGs(object a) { return ((IEnumerator)a).MoveNext(); }
+        internal static bool MoveNext(object a) { return ((IEnumerator)a).MoveNext(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void TDaVetIBuEdYmJgQy2W(object a) { ((IDisposable)a).Dispose(); }
+        internal static void DisposeObject(object a) { ((IDisposable)a).Dispose(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void YWSGqGThYnIPgGolqQE(object a, string b, Exception c) { MessageShow.ErrMsg((string)a, b, c); }
+        internal static void ShowErrMsg(object a, string b, Exception c) { MessageShow.ErrMsg((string)a, b, c); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void YnKd9XTl8kvxk6esIRY(object a) { MessageShow.Message((string)a); }
+        internal static void ShowMessage(object a) { MessageShow.Message((string)a); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool z1SXx9Tux97IrVloUwZ(object a) { return BizFunction.StrToBool((string)a); }
+        internal static bool StrToBool(object a) { return BizFunction.StrToBool((string)a); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object xBUaw3TDEGl5DjoMfcX(object a) { return BusinessDataBiz.Get_rdxx_col((string)a); }
+        internal static object GetRdxxCol(object a) { return BusinessDataBiz.Get_rdxx_col((string)a); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object aYBvLFzmhiaMvnQ1cET(object a, object b) { return BusinessDataBiz.Get_max_ldlp((string)a, (string)b); }
+        internal static object GetMaxLdlp(object a, object b) { return BusinessDataBiz.Get_max_ldlp((string)a, (string)b); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object pJhjJKzvPcB85Laet9s(object a, object b, object c) { return BusinessDataBiz.Get_max_ldlp((string)a, (string)b, (string)c); }
+        internal static object GetMaxLdlp(object a, object b, object c) { return BusinessDataBiz.Get_max_ldlp((string)a, (string)b, (string)c); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object DJe7S4zDHIDTv9AuEb5() { return DBHelper.Query("select * from t_cmdy_info", new string[] { "t_cmdy_info" }); }
+        internal static object QueryCmdyInfo() { return DBHelper.Query("select * from t_cmdy_info", new string[] { "t_cmdy_info" }); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void KS9tGqT7Ghp4JVg5xnr(object a, object b) { SysBusinessLogic.Update((DataTable)a, (string)b); }
+        internal static void UpdateTable(object a, object b) { SysBusinessLogic.Update((DataTable)a, (string)b); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object VRx1M4TVOBUpNyh70hU() { return SysService.uiFactory; }
+        internal static object GetUIFactory() { return SysService.uiFactory; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void j3TJrZT2vb3wQZuqSdB(object a, object b) { ((IUIFactory)a).Frm_ref((string)b); }
+        internal static void RefreshFrm(object a, object b) { ((IUIFactory)a).Frm_ref((string)b); }
 
         #endregion
     }
