@@ -38,7 +38,7 @@ namespace IXTATIX.WinUI
             // left-padded with '0' to at least three characters, equals its item_code; for example
             // "A12" with "7" gives "A12007". A longer ser_cattle is kept whole.
             return from dt1 in rows
-                   from dt2 in JfRT0gJn5u.AsEnumerable()
+                   from dt2 in dtBgdDetail.AsEnumerable()
                    where dt1.Field<string>("item_code") == dt2.Field<string>("item_code") + dt2.Field<string>("ser_cattle").Trim().PadLeft(3, '0')
                    select new { dt1, dt2 };
         }
@@ -51,7 +51,7 @@ namespace IXTATIX.WinUI
             // Unlike the cattle join, ser_sheep is neither trimmed nor padded, so the match needs
             // the exact concatenated text in tree_node.
             return from dt1 in rows
-                   from dt2 in oHMTrOayk9.AsEnumerable()
+                   from dt2 in dtInvoice.AsEnumerable()
                    where dt1.Field<string>("tree_node") == dt2.Field<string>("cqcod_no") + dt2.Field<string>("ser_sheep")
                    select new { dt1, dt2 };
         }

@@ -36,13 +36,13 @@ namespace IXTATIX.WinUI
 			}
 			// Both row sets are deferred LINQ queries, so each Count() or foreach below re-runs
 			// the filter against the current table contents.
-			EnumerableRowCollection<DataRow> bgdRows = JfRT0gJn5u.AsEnumerable().Where(IsOpenRow);
+			EnumerableRowCollection<DataRow> bgdRows = dtBgdDetail.AsEnumerable().Where(IsOpenRow);
 			if (bgdRows.Count() == 0)
 			{
 				ShowErrMsg(GetResourceString(36524), "", null);
 				return;
 			}
-			EnumerableRowCollection<DataRow> fpRows = oHMTrOayk9.AsEnumerable().Where(IsOpenRow);
+			EnumerableRowCollection<DataRow> fpRows = dtInvoice.AsEnumerable().Where(IsOpenRow);
 			if (fpRows.Count() == 0)
 			{
 				ShowErrMsg(GetResourceString(36546), "", null);
@@ -52,7 +52,7 @@ namespace IXTATIX.WinUI
 			// carries on as if no invalid rows were found.
 			try
 			{
-				IEnumerable<DataRow> invalidRows = fpRows.AsEnumerable().Where(hoLmQHCjdZ);
+				IEnumerable<DataRow> invalidRows = fpRows.AsEnumerable().Where(HasNoAmountLeft);
 				if (invalidRows.Count() > 0)
 				{
 					ShowErrMsg(GetResourceString(36566), "", null);
@@ -141,7 +141,7 @@ namespace IXTATIX.WinUI
 					newRow.SetField((string)GetResourceString(6346), Trim(GetText(M8fBP2Ygh0)));
 					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(o4NBVyHeb8));
 					newRow.SetField((string)GetResourceString(33102), Trim(GetText(VwcBYaFUlV)));
-					newRow.SetField((string)GetResourceString(2678), u43TGNsB2E);
+					newRow.SetField((string)GetResourceString(2678), businessTypeCodes);
 					newRow.SetField((string)GetResourceString(35516), fpcodeId);
 					newRow.SetField((string)GetResourceString(34124), fpDm);
 					newRow.SetField((string)GetResourceString(34194), fpNo);
@@ -162,9 +162,9 @@ namespace IXTATIX.WinUI
 				// Rows are deleted while iterating by index. Delete() on a row that already
 				// existed only marks it as deleted and leaves it in Rows, so the indexes stay
 				// valid.
-				for (int index = 0; index < JfRT0gJn5u.Rows.Count; index++)
+				for (int index = 0; index < dtBgdDetail.Rows.Count; index++)
 				{
-					DataRow row = JfRT0gJn5u.Rows[index];
+					DataRow row = dtBgdDetail.Rows[index];
 					if (ToBoolean(row[(string)GetResourceString(34044)]) && StringEquals(row[(string)GetResourceString(36188)].ToString(), ""))
 					{
 						// The field is set before Delete(), because a deleted row can no longer be
@@ -173,9 +173,9 @@ namespace IXTATIX.WinUI
 						row.Delete();
 					}
 				}
-				for (int index = 0; index < oHMTrOayk9.Rows.Count; index++)
+				for (int index = 0; index < dtInvoice.Rows.Count; index++)
 				{
-					DataRow row = oHMTrOayk9.Rows[index];
+					DataRow row = dtInvoice.Rows[index];
 					if (ToBoolean(row[(string)GetResourceString(34044)]) && StringEquals(row[(string)GetResourceString(36188)].ToString(), ""))
 					{
 						row.SetField((string)GetResourceString(36720), GetResourceString(2338));
@@ -184,13 +184,13 @@ namespace IXTATIX.WinUI
 				}
 				SetText(Fi8BF1A41Z, "");
 				SetText(jHBBRy53RP, "");
-				SetRowFilter(GetDefaultView(JfRT0gJn5u), GetResourceString(35866));
-				SetRowFilter(GetDefaultView(oHMTrOayk9), GetResourceString(35918));
+				SetRowFilter(GetDefaultView(dtBgdDetail), GetResourceString(35866));
+				SetRowFilter(GetDefaultView(dtInvoice), GetResourceString(35918));
 				RefreshControl(Grid_bgd);
 				RefreshControl(Grid_fpcode);
 				// The counter counts matches held in this mode and feeds the status message below.
-				dHcT7Mymqm++;
-				ShowMessage(ConcatStrings(GetResourceString(36734), (object)dHcT7Mymqm, GetResourceString(36756)));
+				matchedBgdCount++;
+				ShowMessage(ConcatStrings(GetResourceString(36734), (object)matchedBgdCount, GetResourceString(36756)));
 				return;
 			}
 			// Clearing _pp_table_tmp is why the normal path starts from an empty table, unlike the
@@ -246,7 +246,7 @@ namespace IXTATIX.WinUI
 					newRow.SetField((string)GetResourceString(6346), Trim(GetText(M8fBP2Ygh0)));
 					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(o4NBVyHeb8));
 					newRow.SetField((string)GetResourceString(33102), Trim(GetText(VwcBYaFUlV)));
-					newRow.SetField((string)GetResourceString(2678), u43TGNsB2E);
+					newRow.SetField((string)GetResourceString(2678), businessTypeCodes);
 					_pp_table_tmp.Rows.Add(newRow);
 				}
 			}
@@ -290,7 +290,7 @@ namespace IXTATIX.WinUI
 					newRow.SetField((string)GetResourceString(6346), Trim(GetText(M8fBP2Ygh0)));
 					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(o4NBVyHeb8));
 					newRow.SetField((string)GetResourceString(33102), Trim(GetText(VwcBYaFUlV)));
-					newRow.SetField((string)GetResourceString(2678), u43TGNsB2E);
+					newRow.SetField((string)GetResourceString(2678), businessTypeCodes);
 					_pp_table_tmp.Rows.Add(newRow);
 				}
 			}
@@ -305,7 +305,7 @@ namespace IXTATIX.WinUI
 			}
 			// After confirmation, each row takes its goods name and date from the matching
 			// declaration row, and its code is copied into the second code field.
-			foreach (var pair in _pp_table_tmp.AsEnumerable().SelectMany(BmVmdaHxiq, NSgm2etTpm).Where(ugNmMPgDZ6).Select(d5fmLTC3EN))
+			foreach (var pair in _pp_table_tmp.AsEnumerable().SelectMany(BgdDetailRows, PairWithBgdRow).Where(MatchesBgdLine).Select(CopyBgdPair))
 			{
 				pair.dt1.SetField((string)GetResourceString(35772), pair.dt2.Field<string>((string)GetResourceString(35772)));
 				pair.dt1.SetField((string)GetResourceString(35732), pair.dt1.Field<string>((string)GetResourceString(25292)));
@@ -313,7 +313,7 @@ namespace IXTATIX.WinUI
 			}
 			// Each row then takes its invoice identity, supplier number, issue date and rate from
 			// the matching invoice row. A null issue date is written as DBNull.
-			foreach (var pair in _pp_table_tmp.AsEnumerable().SelectMany(vmZmbuh3rM, zTWm9Qkucs).Where(t86mSeIAmS).Select(TbxmxYqQLJ))
+			foreach (var pair in _pp_table_tmp.AsEnumerable().SelectMany(InvoiceRows, PairWithInvoiceRow).Where(MatchesInvoiceNumber).Select(CopyInvoicePair))
 			{
 				pair.dt1.SetField((string)GetResourceString(35516), pair.dt2.Field<string>((string)GetResourceString(35516)));
 				pair.dt1.SetField((string)GetResourceString(34124), pair.dt2.Field<string>((string)GetResourceString(34124)));
@@ -344,7 +344,7 @@ namespace IXTATIX.WinUI
 			}
 			// When the goods info table holds a non-empty replacement code, it overwrites the
 			// copied one.
-			foreach (var match in _pp_table_tmp.AsEnumerable().Join((IEnumerable<IXTATIX.Entity.cmdy_info.t_cmdy_infoRow>)GetCmdyInfoTable(cmdyInfo), vfdme7pLXZ, C2omuSFeLa, JdemDPxq4i).Where(fVnmmcpT83).Select(HmNmBcoW86))
+			foreach (var match in _pp_table_tmp.AsEnumerable().Join((IEnumerable<IXTATIX.Entity.cmdy_info.t_cmdy_infoRow>)GetCmdyInfoTable(cmdyInfo), CmcodeOf, CmdyCodeOf, PairWithCmdyRow).Where(HasCmdyCode).Select(WithCmdyCode))
 			{
 				if (match.tz_cmcode != null && GetLength(match.tz_cmcode) > 0)
 				{
@@ -353,10 +353,10 @@ namespace IXTATIX.WinUI
 			}
 			try
 			{
-				// Each row is paired with its goods-code rows from VQLTakGtwa. Only codes whose
+				// Each row is paired with its goods-code rows from dtCommodityCode. Only codes whose
 				// validity window contains the row's date update name, unit, refund rate and the
 				// amounts.
-				var pairs = _pp_table_tmp.AsEnumerable().GroupJoin(VQLTakGtwa.AsEnumerable(), YCImT1hMXf, InnerJoinKey, ToGroupJoin).SelectMany(JoinedRowsOrDefault, ToLeftJoin);
+				var pairs = _pp_table_tmp.AsEnumerable().GroupJoin(dtCommodityCode.AsEnumerable(), CmcodeKey, InnerJoinKey, ToGroupJoin).SelectMany(JoinedRowsOrDefault, ToLeftJoin);
 				foreach (var pair in pairs)
 				{
 					DataRow row = pair.dt1;
@@ -400,7 +400,7 @@ namespace IXTATIX.WinUI
 			// Declaration records are grouped from the matched rows and take the first value of
 			// each field, except the summed amount and quantity. All records in one commit share a
 			// single new serial number.
-			var ixtatixGroups = _pp_table_tmp.AsEnumerable().GroupBy(CodeKey).Select(VrJmqM4Xts);
+			var ixtatixGroups = _pp_table_tmp.AsEnumerable().GroupBy(CodeKey).Select(SummarizeDetailGroup);
 			serialNo = GetNextCode(UIBackStatus.tmp, UIBackStatus.tmp1);
 			foreach (var group in ixtatixGroups)
 			{
@@ -479,22 +479,22 @@ namespace IXTATIX.WinUI
 				ClearTable(_pp_table_tmp);
 				return;
 			}
-			af closure = new af();
+			TsjhTotalsClosure closure = new TsjhTotalsClosure();
 			// Declaration rows matched to a saved record are marked as used and unchecked, and
 			// only then written back.
-			foreach (DataRow bgdRow in JfRT0gJn5u.AsEnumerable().Join(ixtatixTable.AsEnumerable(), ComposedCodeKey, CodeKey, OuterRow))
+			foreach (DataRow bgdRow in dtBgdDetail.AsEnumerable().Join(ixtatixTable.AsEnumerable(), ComposedCodeKey, CodeKey, OuterRow))
 			{
 				bgdRow.SetField((string)GetResourceString(36188), GetResourceString(25830));
 				bgdRow.SetField((string)GetResourceString(34044), 0);
 			}
-			UpdateTable(JfRT0gJn5u, GetResourceString(36206));
+			UpdateTable(dtBgdDetail, GetResourceString(36206));
 			try
 			{
 				closure.dt_tsjh = (DataTable)CopyTable(tsjhTable);
 				// An invoice is marked as used only when the used amount plus the newly matched
 				// amount reaches its full amount, so a partly matched invoice stays selectable.
 				// Every matched row is unchecked either way.
-				foreach (var pair in oHMTrOayk9.AsEnumerable().SelectMany(closure.eu, PairRows).Where(MatchesCombinedNumber).Select(CopyPair))
+				foreach (var pair in dtInvoice.AsEnumerable().SelectMany(closure.InvoiceTotals, PairRows).Where(MatchesCombinedNumber).Select(CopyPair))
 				{
 					if (IsGreaterOrEqual(Add(pair.dt1.Field<decimal>((string)GetResourceString(36234)), pair.dt4.amt), pair.dt1.Field<decimal>((string)GetResourceString(34264))))
 					{
@@ -511,7 +511,7 @@ namespace IXTATIX.WinUI
 			{
 				closure.dt_tsjh = null;
 			}
-			UpdateTable(oHMTrOayk9, GetResourceString(36254));
+			UpdateTable(dtInvoice, GetResourceString(36254));
 			RefreshFrm(GetUIFactory(), GetResourceString(36284));
 			RefreshFrm(GetUIFactory(), GetResourceString(36312));
 			RefreshFrm(GetUIFactory(), GetResourceString(36348));

@@ -13,24 +13,24 @@ namespace IXTATIX.WinUI
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void nbIDCfiVAB(object a, EventArgs b)
+        private void btnBgdAll_Click(object sender, EventArgs e)
         {
             SetText(this.Fi8BF1A41Z, "");
-            SetRowFilter(GetDefaultView(this.JfRT0gJn5u), GetResourceString(35866));
+            SetRowFilter(GetDefaultView(this.dtBgdDetail), GetResourceString(35866));
             // Unticking depends on the option checked here. When it is off, the reset clears only
             // the search box and the view.
             if (IsEnabled(this.fW4BiBX0UU))
             {
-                for (int i = 0; i < GetRowCount(GetRows(this.JfRT0gJn5u)); i++)
+                for (int i = 0; i < GetRowCount(GetRows(this.dtBgdDetail)); i++)
                 {
                     // The same column key is read here and written on the next line, so only rows
                     // that test as ticked are set to 0. Rows already unticked are left untouched.
-                    if (ToBoolean(GetRowValue(GetRowAt(GetRows(this.JfRT0gJn5u), i), GetResourceString(34044))))
+                    if (ToBoolean(GetRowValue(GetRowAt(GetRows(this.dtBgdDetail), i), GetResourceString(34044))))
                     {
-                        SetRowValue(GetRowAt(GetRows(this.JfRT0gJn5u), i), GetResourceString(34044), (object)0);
+                        SetRowValue(GetRowAt(GetRows(this.dtBgdDetail), i), GetResourceString(34044), (object)0);
                         // Each row that was changed is passed on right after its value is set.
                         // This call runs once per unticked row, not once per list.
-                        AcceptRowChanges(GetRowAt(GetRows(this.JfRT0gJn5u), i));
+                        AcceptRowChanges(GetRowAt(GetRows(this.dtBgdDetail), i));
                     }
                 }
             }
@@ -40,20 +40,20 @@ namespace IXTATIX.WinUI
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void mZ6DwuZgQK(object a, EventArgs b)
+        private void btnFpcodeAll_Click(object sender, EventArgs e)
         {
             SetText(this.jHBBRy53RP, "");
-            SetRowFilter(GetDefaultView(this.oHMTrOayk9), GetResourceString(35918));
+            SetRowFilter(GetDefaultView(this.dtInvoice), GetResourceString(35918));
             // This handler follows the same steps as the one above, but for the second list and
             // its grid.
             if (IsEnabled(this.fW4BiBX0UU))
             {
-                for (int i = 0; i < GetRowCount(GetRows(this.oHMTrOayk9)); i++)
+                for (int i = 0; i < GetRowCount(GetRows(this.dtInvoice)); i++)
                 {
-                    if (ToBoolean(GetRowValue(GetRowAt(GetRows(this.oHMTrOayk9), i), GetResourceString(34044))))
+                    if (ToBoolean(GetRowValue(GetRowAt(GetRows(this.dtInvoice), i), GetResourceString(34044))))
                     {
-                        SetRowValue(GetRowAt(GetRows(this.oHMTrOayk9), i), GetResourceString(34044), (object)0);
-                        AcceptRowChanges(GetRowAt(GetRows(this.oHMTrOayk9), i));
+                        SetRowValue(GetRowAt(GetRows(this.dtInvoice), i), GetResourceString(34044), (object)0);
+                        AcceptRowChanges(GetRowAt(GetRows(this.dtInvoice), i));
                     }
                 }
             }

@@ -156,7 +156,7 @@ namespace IXTATIX.WinUI
             this.btnBgdAll.TabIndex = 2;
             this.btnBgdAll.Text = "全部";
             this.btnBgdAll.UseVisualStyleBackColor = true;
-            this.btnBgdAll.Click += new System.EventHandler(this.nbIDCfiVAB);
+            this.btnBgdAll.Click += new System.EventHandler(this.btnBgdAll_Click);
             // 
             // grpFpcode
             // 
@@ -220,7 +220,7 @@ namespace IXTATIX.WinUI
             this.btnFpcodeAll.TabIndex = 2;
             this.btnFpcodeAll.Text = "全部";
             this.btnFpcodeAll.UseVisualStyleBackColor = true;
-            this.btnFpcodeAll.Click += new System.EventHandler(this.mZ6DwuZgQK);
+            this.btnFpcodeAll.Click += new System.EventHandler(this.btnFpcodeAll_Click);
             // 
             // grpInput
             // 

@@ -53,12 +53,12 @@ namespace IXTATIX.WinUI
       // is placed between two fixed pieces to build the filter and a sort is set.
       if (GetLength(GetText(this.Fi8BF1A41Z)) <= 0)
       {
-        SetRowFilter(GetDefaultView(this.JfRT0gJn5u), GetResourceString(35866));
+        SetRowFilter(GetDefaultView(this.dtBgdDetail), GetResourceString(35866));
       }
       else
       {
-        SetRowFilter(GetDefaultView(this.JfRT0gJn5u), Concat(GetResourceString(36854), ((string) GetText(this.Fi8BF1A41Z)).Replace("'", "''"), GetResourceString(36972)));
-        SetSort(GetDefaultView(this.JfRT0gJn5u), GetResourceString(36982));
+        SetRowFilter(GetDefaultView(this.dtBgdDetail), Concat(GetResourceString(36854), ((string) GetText(this.Fi8BF1A41Z)).Replace("'", "''"), GetResourceString(36972)));
+        SetSort(GetDefaultView(this.dtBgdDetail), GetResourceString(36982));
       }
       RefreshControl(this.Grid_bgd);
     }
@@ -70,12 +70,12 @@ namespace IXTATIX.WinUI
         return;
       if (GetLength(GetText(this.jHBBRy53RP)) <= 0)
       {
-        SetRowFilter(GetDefaultView(this.oHMTrOayk9), GetResourceString(35866));
+        SetRowFilter(GetDefaultView(this.dtInvoice), GetResourceString(35866));
       }
       else
       {
-        SetRowFilter(GetDefaultView(this.oHMTrOayk9), Concat(GetResourceString(37006), ((string) GetText(this.jHBBRy53RP)).Replace("'", "''"), GetResourceString(36972)));
-        SetSort(GetDefaultView(this.oHMTrOayk9), GetResourceString(36982));
+        SetRowFilter(GetDefaultView(this.dtInvoice), Concat(GetResourceString(37006), ((string) GetText(this.jHBBRy53RP)).Replace("'", "''"), GetResourceString(36972)));
+        SetSort(GetDefaultView(this.dtInvoice), GetResourceString(36982));
       }
       RefreshControl(this.Grid_bgd);
     }
@@ -85,7 +85,7 @@ namespace IXTATIX.WinUI
     {
       // Keeps the settings set that is saved back when the form closes. Reading row 0 assumes the
       // settings table holds at least one row.
-      this.d1GTQM3lkE = SysInformation.dsSysCfg;
+      this.sysCfg = SysInformation.dsSysCfg;
       string mode = (string) GetPpBhMode(GetSyscfgRow(GetSyscfgInfoTable(SysInformation.dsSysCfg), 0));
       if (StringEquals(mode, GetResourceString(2338)))
         SetChecked(this.zjIBvkAWtZ, true);
@@ -169,11 +169,11 @@ namespace IXTATIX.WinUI
           grouping = (string) GetResourceString(2338);
         if (IsChecked(this.EAbBg4dOaw))
           grouping = (string) GetResourceString(2344);
-        SetPpBhMode(GetSyscfgRow(GetSyscfgInfoTable(this.d1GTQM3lkE), 0), mode);
-        SetPpGroup(GetSyscfgRow(GetSyscfgInfoTable(this.d1GTQM3lkE), 0), grouping);
+        SetPpBhMode(GetSyscfgRow(GetSyscfgInfoTable(this.sysCfg), 0), mode);
+        SetPpGroup(GetSyscfgRow(GetSyscfgInfoTable(this.sysCfg), 0), grouping);
         // Everything is inside a try with an empty catch, so a failure while saving never stops
         // the form from closing, and the options are then silently not stored.
-        UpdateTable(GetSyscfgInfoTable(this.d1GTQM3lkE), GetTableName(GetSyscfgInfoTable(this.d1GTQM3lkE)));
+        UpdateTable(GetSyscfgInfoTable(this.sysCfg), GetTableName(GetSyscfgInfoTable(this.sysCfg)));
       }
       catch
       {
@@ -185,10 +185,10 @@ namespace IXTATIX.WinUI
     {
       // Both views get their initial filter before they are bound, so the grids never show
       // unfiltered rows first.
-      SetRowFilter(GetDefaultView(this.JfRT0gJn5u), GetResourceString(35918));
-      SetRowFilter(GetDefaultView(this.oHMTrOayk9), GetResourceString(35918));
-      SetGridDataSource(this.Grid_bgd, GetDefaultView(this.JfRT0gJn5u));
-      SetGridDataSource(this.Grid_fpcode, GetDefaultView(this.oHMTrOayk9));
+      SetRowFilter(GetDefaultView(this.dtBgdDetail), GetResourceString(35918));
+      SetRowFilter(GetDefaultView(this.dtInvoice), GetResourceString(35918));
+      SetGridDataSource(this.Grid_bgd, GetDefaultView(this.dtBgdDetail));
+      SetGridDataSource(this.Grid_fpcode, GetDefaultView(this.dtInvoice));
       RefreshControl(this.Grid_bgd);
       RefreshControl(this.Grid_fpcode);
     }
@@ -240,10 +240,10 @@ namespace IXTATIX.WinUI
       string str2 = DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194));
       IGrouping<br<string, string>, DataRow> source = group;
       // The sum delegate is created once and cached in a static field for every later group.
-      if (Frm_Bgd_fpcode_pp.G0ZTvRutRf == null)
-        Frm_Bgd_fpcode_pp.G0ZTvRutRf = new Func<DataRow, decimal>(Frm_Bgd_fpcode_pp.RowAmount);
+      if (Frm_Bgd_fpcode_pp.rowAmountSelector == null)
+        Frm_Bgd_fpcode_pp.rowAmountSelector = new Func<DataRow, decimal>(Frm_Bgd_fpcode_pp.RowAmount);
       // Field<decimal> throws on a null amount, so each row in the group needs a value.
-      decimal num = Enumerable.Sum<DataRow>(source, Frm_Bgd_fpcode_pp.G0ZTvRutRf);
+      decimal num = Enumerable.Sum<DataRow>(source, Frm_Bgd_fpcode_pp.rowAmountSelector);
       return new bs<string, string, decimal>(str1, str2, num);
     }
 

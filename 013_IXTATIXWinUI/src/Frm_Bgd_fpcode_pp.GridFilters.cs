@@ -23,8 +23,8 @@ namespace IXTATIX.WinUI
             {
                 return;
             }
-            SetRowFilter(GetDefaultView(JfRT0gJn5u), Concat(GetResourceString(36854), ((string)GetText(Fi8BF1A41Z)).Replace("'", "''"), GetResourceString(36972)));
-            SetSort(GetDefaultView(JfRT0gJn5u), GetResourceString(36982));
+            SetRowFilter(GetDefaultView(dtBgdDetail), Concat(GetResourceString(36854), ((string)GetText(Fi8BF1A41Z)).Replace("'", "''"), GetResourceString(36972)));
+            SetSort(GetDefaultView(dtBgdDetail), GetResourceString(36982));
             RefreshControl(Grid_bgd);
         }
 
@@ -36,8 +36,8 @@ namespace IXTATIX.WinUI
             {
                 return;
             }
-            SetRowFilter(GetDefaultView(oHMTrOayk9), Concat(GetResourceString(37006), ((string)GetText(jHBBRy53RP)).Replace("'", "''"), GetResourceString(36972)));
-            SetSort(GetDefaultView(oHMTrOayk9), GetResourceString(36982));
+            SetRowFilter(GetDefaultView(dtInvoice), Concat(GetResourceString(37006), ((string)GetText(jHBBRy53RP)).Replace("'", "''"), GetResourceString(36972)));
+            SetSort(GetDefaultView(dtInvoice), GetResourceString(36982));
             RefreshControl(Grid_fpcode);
         }
 
@@ -56,10 +56,10 @@ namespace IXTATIX.WinUI
             bool notSelected = !ToBoolean(GetRowValue(clickedRow, GetResourceString(34044)));
             if (!notSelected)
             {
-                Frm_Bgd_fpcode_pp.ag filter = new Frm_Bgd_fpcode_pp.ag();
+                Frm_Bgd_fpcode_pp.SameBgdNoFilter filter = new Frm_Bgd_fpcode_pp.SameBgdNoFilter();
                 filter.str_bgd = GetRowValue(clickedRow, GetResourceString(9116)).ToString();
-                EnumerableRowCollection<DataRow> matchedRows = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(filter.ez));
-                EnumerableRowCollection<DataRow> relatedRows = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(filter.fa));
+                EnumerableRowCollection<DataRow> matchedRows = dtBgdDetail.AsEnumerable().Where(new Func<DataRow, bool>(filter.MatchesRow));
+                EnumerableRowCollection<DataRow> relatedRows = dtBgdDetail.AsEnumerable().Where(new Func<DataRow, bool>(filter.MatchesRelatedRow));
                 // Related rows are marked only when exactly one row matches the clicked row's
                 // value. With zero or several matches, nothing is ticked, so an ambiguous value
                 // never spreads the mark to unrelated rows.
@@ -91,7 +91,7 @@ namespace IXTATIX.WinUI
             // clicked row was not ticked.
             EndGridEdit(Grid_bgd);
             RefreshControl(Grid_bgd);
-            AcceptTableChanges(JfRT0gJn5u);
+            AcceptTableChanges(dtBgdDetail);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -104,7 +104,7 @@ namespace IXTATIX.WinUI
             }
             // The result is cleared before parsing, so a value from an earlier run never survives
             // a new entry.
-            u43TGNsB2E = string.Empty;
+            businessTypeCodes = string.Empty;
             string[] names = (string[])Split(GetText(VwcBYaFUlV), new char[]
             {
                 ','
@@ -119,7 +119,7 @@ namespace IXTATIX.WinUI
             }
             for (int index = 0; index < names.Length; index++)
             {
-                DataRow[] rows = (DataRow[])SelectRows(JHoTH4vD1f, Concat(GetResourceString(37156), names[index], GetResourceString(764)));
+                DataRow[] rows = (DataRow[])SelectRows(dtBusinessType, Concat(GetResourceString(37156), names[index], GetResourceString(764)));
                 // Each entry must match exactly one row. A missing or duplicated entry takes the
                 // same reject path as too many entries.
                 if (rows.Length != 1)
@@ -128,16 +128,16 @@ namespace IXTATIX.WinUI
                     FocusControl(VwcBYaFUlV);
                     return;
                 }
-                u43TGNsB2E = (string)Concat(u43TGNsB2E, GetRowValue(rows[0], GetResourceString(37180)).ToString(), GetResourceString(37200));
+                businessTypeCodes = (string)Concat(businessTypeCodes, GetRowValue(rows[0], GetResourceString(37180)).ToString(), GetResourceString(37200));
             }
-            if (GetLength(u43TGNsB2E) <= 0)
+            if (GetLength(businessTypeCodes) <= 0)
             {
                 return;
             }
             // Every pass appends a separator after the value, so the last character is dropped
             // once the loop ends. An empty result is left as it is, which avoids a negative
             // length.
-            u43TGNsB2E = (string)Substring(u43TGNsB2E, 0, GetLength(u43TGNsB2E) - 1);
+            businessTypeCodes = (string)Substring(businessTypeCodes, 0, GetLength(businessTypeCodes) - 1);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -148,12 +148,12 @@ namespace IXTATIX.WinUI
             // The sort code is looked up only when it is still empty and this kind needs it. The
             // lookup is the same as in LoadSortCode, so both fill the field with a two-character,
             // zero-padded value.
-            if (StringEquals(kind, GetResourceString(2350)) && GetLength(Js3TpXAL8d) <= 0)
+            if (StringEquals(kind, GetResourceString(2350)) && GetLength(unitSortCode) <= 0)
             {
-                DataRow[] rows = (DataRow[])SelectRows(GetTableAt(GetTables(WavTs2gYp9), 0), ConcatStrings(GetResourceString(37206), GetSelectedValue(o4NBVyHeb8), GetResourceString(764)));
+                DataRow[] rows = (DataRow[])SelectRows(GetTableAt(GetTables(dsUnitShortName), 0), ConcatStrings(GetResourceString(37206), GetSelectedValue(o4NBVyHeb8), GetResourceString(764)));
                 if (rows.Count<DataRow>() > 0)
                 {
-                    Js3TpXAL8d = (string)PadLeft(Trim(GetRowValue(rows[0], GetResourceString(35716)).ToString()), 2, '0');
+                    unitSortCode = (string)PadLeft(Trim(GetRowValue(rows[0], GetResourceString(35716)).ToString()), 2, '0');
                 }
             }
             // The maximum from the temporary table is used only while that table has rows and the
@@ -169,7 +169,7 @@ namespace IXTATIX.WinUI
             }
             else
             {
-                maxCode = (string)GetMaxLdlp(Trim(GetText(oOcB1Ef1UJ)), Trim(GetText(M8fBP2Ygh0)), Js3TpXAL8d);
+                maxCode = (string)GetMaxLdlp(Trim(GetText(oOcB1Ef1UJ)), Trim(GetText(M8fBP2Ygh0)), unitSortCode);
             }
             // A maximum of ten or more characters is taken as an existing code, so its numeric
             // tail is incremented and zero-padded. Anything shorter means there is no earlier
@@ -186,7 +186,7 @@ namespace IXTATIX.WinUI
                 }
                 else if (StringEquals(kind, GetResourceString(2350)))
                 {
-                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), Js3TpXAL8d, PadLeft((ToInt32(Substring(maxCode, 6, 4)) + 1).ToString(), 4, '0'));
+                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), unitSortCode, PadLeft((ToInt32(Substring(maxCode, 6, 4)) + 1).ToString(), 4, '0'));
                 }
                 else if (StringEquals(kind, GetResourceString(37274)))
                 {
@@ -207,7 +207,7 @@ namespace IXTATIX.WinUI
                 }
                 else if (StringEquals(kind, GetResourceString(2350)))
                 {
-                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), Js3TpXAL8d, GetResourceString(36842));
+                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), unitSortCode, GetResourceString(36842));
                 }
                 else if (StringEquals(kind, GetResourceString(37274)))
                 {
@@ -220,40 +220,40 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadSortCode(object sender, EventArgs e)
         {
-            DataRow[] rows = (DataRow[])SelectRows(GetTableAt(GetTables(WavTs2gYp9), 0), ConcatStrings(GetResourceString(37206), GetSelectedValue(o4NBVyHeb8), GetResourceString(764)));
+            DataRow[] rows = (DataRow[])SelectRows(GetTableAt(GetTables(dsUnitShortName), 0), ConcatStrings(GetResourceString(37206), GetSelectedValue(o4NBVyHeb8), GetResourceString(764)));
             // When no row matches, the existing sort code is kept unchanged.
             if (rows.Count<DataRow>() <= 0)
             {
                 return;
             }
-            Js3TpXAL8d = (string)PadLeft(Trim(GetRowValue(rows[0], GetResourceString(35716)).ToString()), 2, '0');
+            unitSortCode = (string)PadLeft(Trim(GetRowValue(rows[0], GetResourceString(35716)).ToString()), 2, '0');
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FillBgdFpcodeList(object sender, EventArgs e)
         {
-            EnumerableRowCollection<DataRow> source = JfRT0gJn5u.AsEnumerable().Where(new Func<DataRow, bool>(MatchesCodeFilter));
+            EnumerableRowCollection<DataRow> source = dtBgdDetail.AsEnumerable().Where(new Func<DataRow, bool>(MatchesCodeFilter));
             // The selector delegate is created on first use and cached in a field, so later calls
             // reuse the same instance.
-            if (wcavPCj4VX == null)
+            if (codeSelector == null)
             {
-                wcavPCj4VX = new Func<DataRow, string>(CodeOf);
+                codeSelector = new Func<DataRow, string>(CodeOf);
             }
             // Distinct removes repeated codes so each one appears once in the list.
-            IEnumerable<string> codes = source.Select(wcavPCj4VX).Distinct<string>();
+            IEnumerable<string> codes = source.Select(codeSelector).Distinct<string>();
             SetListDataSource(Fi8BF1A41Z, codes.ToList<string>());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FillFpcodeList(object sender, EventArgs e)
         {
-            EnumerableRowCollection<DataRow> source = oHMTrOayk9.AsEnumerable().Where(new Func<DataRow, bool>(MatchesNumberFilter));
+            EnumerableRowCollection<DataRow> source = dtInvoice.AsEnumerable().Where(new Func<DataRow, bool>(MatchesNumberFilter));
             // The selector is cached the same way as in FillBgdFpcodeList.
-            if (U3hvKXdgk2 == null)
+            if (invoiceNoSelector == null)
             {
-                U3hvKXdgk2 = new Func<DataRow, string>(zsGBxvc8i5);
+                invoiceNoSelector = new Func<DataRow, string>(InvoiceNoOf);
             }
-            IEnumerable<string> codes = source.Select(U3hvKXdgk2).Distinct<string>();
+            IEnumerable<string> codes = source.Select(invoiceNoSelector).Distinct<string>();
             SetListDataSource(jHBBRy53RP, codes.ToList<string>());
         }
     }

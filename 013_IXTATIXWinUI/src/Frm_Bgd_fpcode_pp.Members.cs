@@ -23,27 +23,27 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 报关单明细
         /// </summary>
-        private DataTable JfRT0gJn5u;
+        private DataTable dtBgdDetail;
 
         /// <summary>
         /// 发票
         /// </summary>
-        private DataTable oHMTrOayk9;
+        private DataTable dtInvoice;
 
         /// <summary>
         /// 业务类型
         /// </summary>
-        private DataTable JHoTH4vD1f;
+        private DataTable dtBusinessType;
 
         /// <summary>
         /// 商品代码（有效期、退税率）
         /// </summary>
-        private DataTable VQLTakGtwa;
+        private DataTable dtCommodityCode;
 
         /// <summary>
         /// 单位简称
         /// </summary>
-        private DataSet WavTs2gYp9;
+        private DataSet dsUnitShortName;
 
         /// <summary>
         /// 配票临时表
@@ -53,27 +53,27 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 业务类型代码（逗号分隔）
         /// </summary>
-        private string u43TGNsB2E = string.Empty;
+        private string businessTypeCodes = string.Empty;
 
         /// <summary>
         /// 单位排序码
         /// </summary>
-        private string Js3TpXAL8d = string.Empty;
+        private string unitSortCode = string.Empty;
 
         /// <summary>
         /// 系统配置
         /// </summary>
-        private syscfg_info d1GTQM3lkE;
+        private syscfg_info sysCfg;
 
         /// <summary>
         /// 一票多单时已配的单数
         /// </summary>
-        private int dHcT7Mymqm;
+        private int matchedBgdCount;
 
-        private Func<DataRow, string> wcavPCj4VX;
-        private Func<DataRow, string> U3hvKXdgk2;
+        private Func<DataRow, string> codeSelector;
+        private Func<DataRow, string> invoiceNoSelector;
 
-        private static Func<DataRow, decimal> G0ZTvRutRf;
+        private static Func<DataRow, decimal> rowAmountSelector;
         private static Func<DataRow, string> IDHvQ4ZnOa;
         private static Func<DataRow, string> A1rvdxpmSl;
         private static Func<DataRow, string> h5Xv2LSEAk;
@@ -104,12 +104,12 @@ namespace IXTATIX.WinUI
         public Frm_Bgd_fpcode_pp(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4, DataTable dt5)
         {
             InitializeComponent();
-            JfRT0gJn5u = dt1;
-            oHMTrOayk9 = dt2;
-            JHoTH4vD1f = dt3;
-            VQLTakGtwa = dt4;
-            WavTs2gYp9 = new DataSet();
-            WavTs2gYp9.Tables.Add(dt5.Copy());
+            dtBgdDetail = dt1;
+            dtInvoice = dt2;
+            dtBusinessType = dt3;
+            dtCommodityCode = dt4;
+            dsUnitShortName = new DataSet();
+            dsUnitShortName.Tables.Add(dt5.Copy());
             _pp_table_tmp = new DataTable();
             foreach (int id in new int[] { 21084, 9116, 25292, 33086, 35732, 35752, 35772, 35662, 35638, 35654, 5944, 6346, 35716, 33102, 2678, 35516, 34124, 34194, 35792, 35850, 35838 })
             {
@@ -130,16 +130,16 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 点选报关单行时：同一报关单号的行
         /// </summary>
-        private sealed class ag
+        private sealed class SameBgdNoFilter
         {
             public string str_bgd;
 
-            internal bool ez(DataRow row)
+            internal bool MatchesRow(DataRow row)
             {
                 return row[(string)GetResourceString(9116)].ToString() == str_bgd;
             }
 
-            internal bool fa(DataRow row)
+            internal bool MatchesRelatedRow(DataRow row)
             {
                 return row[(string)GetResourceString(9116)].ToString() == str_bgd;
             }
@@ -148,11 +148,11 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 提交后标记发票时：按进货明细的发票号汇总的金额
         /// </summary>
-        private sealed class af
+        private sealed class TsjhTotalsClosure
         {
             public DataTable dt_tsjh;
 
-            internal IEnumerable<bt<string, decimal>> eu(DataRow row)
+            internal IEnumerable<bt<string, decimal>> InvoiceTotals(DataRow row)
             {
                 return from t in dt_tsjh.AsEnumerable()
                        group t by t.Field<string>((string)GetResourceString(35662)) into g
@@ -167,17 +167,17 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 发票已无可配金额
         /// </summary>
-        private static bool hoLmQHCjdZ(DataRow row)
+        private static bool HasNoAmountLeft(DataRow row)
         {
             return row.Field<decimal>((string)GetResourceString(34264)) <= row.Field<decimal>((string)GetResourceString(36234));
         }
 
-        private IEnumerable<DataRow> BmVmdaHxiq(DataRow row)
+        private IEnumerable<DataRow> BgdDetailRows(DataRow row)
         {
-            return JfRT0gJn5u.AsEnumerable();
+            return dtBgdDetail.AsEnumerable();
         }
 
-        private static af<DataRow, DataRow> NSgm2etTpm(DataRow row, DataRow bgdRow)
+        private static af<DataRow, DataRow> PairWithBgdRow(DataRow row, DataRow bgdRow)
         {
             return new af<DataRow, DataRow>(row, bgdRow);
         }
@@ -185,22 +185,22 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 配票行的报关单号等于报关单行的“单号+分隔+项号”
         /// </summary>
-        private static bool ugNmMPgDZ6(af<DataRow, DataRow> pair)
+        private static bool MatchesBgdLine(af<DataRow, DataRow> pair)
         {
             return pair.dt1.Field<string>((string)GetResourceString(9116)) == (string)Concat(pair.dt2.Field<string>((string)GetResourceString(9116)), GetResourceString(1394), PadLeft(Trim(pair.dt2.Field<string>((string)GetResourceString(35238))), 2, '0'));
         }
 
-        private static af<DataRow, DataRow> d5fmLTC3EN(af<DataRow, DataRow> pair)
+        private static af<DataRow, DataRow> CopyBgdPair(af<DataRow, DataRow> pair)
         {
             return new af<DataRow, DataRow>(pair.dt1, pair.dt2);
         }
 
-        private IEnumerable<DataRow> vmZmbuh3rM(DataRow row)
+        private IEnumerable<DataRow> InvoiceRows(DataRow row)
         {
-            return oHMTrOayk9.AsEnumerable();
+            return dtInvoice.AsEnumerable();
         }
 
-        private static af<DataRow, DataRow> zTWm9Qkucs(DataRow row, DataRow fpRow)
+        private static af<DataRow, DataRow> PairWithInvoiceRow(DataRow row, DataRow fpRow)
         {
             return new af<DataRow, DataRow>(row, fpRow);
         }
@@ -208,47 +208,47 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 配票行的发票号等于发票行的“发票代码+发票号码”
         /// </summary>
-        private static bool t86mSeIAmS(af<DataRow, DataRow> pair)
+        private static bool MatchesInvoiceNumber(af<DataRow, DataRow> pair)
         {
             return pair.dt1.Field<string>((string)GetResourceString(35662)) == (string)Concat(pair.dt2.Field<string>((string)GetResourceString(34124)), pair.dt2.Field<string>((string)GetResourceString(34194)));
         }
 
-        private static af<DataRow, DataRow> TbxmxYqQLJ(af<DataRow, DataRow> pair)
+        private static af<DataRow, DataRow> CopyInvoicePair(af<DataRow, DataRow> pair)
         {
             return new af<DataRow, DataRow>(pair.dt1, pair.dt2);
         }
 
-        private static string vfdme7pLXZ(DataRow row)
+        private static string CmcodeOf(DataRow row)
         {
             return row.Field<string>((string)GetResourceString(36762));
         }
 
-        private static string C2omuSFeLa(cmdy_info.t_cmdy_infoRow row)
+        private static string CmdyCodeOf(cmdy_info.t_cmdy_infoRow row)
         {
             return row.tz_cmcode;
         }
 
-        private static af<DataRow, cmdy_info.t_cmdy_infoRow> JdemDPxq4i(DataRow row, cmdy_info.t_cmdy_infoRow cmdyRow)
+        private static af<DataRow, cmdy_info.t_cmdy_infoRow> PairWithCmdyRow(DataRow row, cmdy_info.t_cmdy_infoRow cmdyRow)
         {
             return new af<DataRow, cmdy_info.t_cmdy_infoRow>(row, cmdyRow);
         }
 
-        private static bool fVnmmcpT83(af<DataRow, cmdy_info.t_cmdy_infoRow> pair)
+        private static bool HasCmdyCode(af<DataRow, cmdy_info.t_cmdy_infoRow> pair)
         {
             return pair.dt2.tz_cmcode.Trim().Length > 0;
         }
 
-        private static ag<DataRow, string> HmNmBcoW86(af<DataRow, cmdy_info.t_cmdy_infoRow> pair)
+        private static ag<DataRow, string> WithCmdyCode(af<DataRow, cmdy_info.t_cmdy_infoRow> pair)
         {
             return new ag<DataRow, string>(pair.dt1, pair.dt2.tz_cmcode);
         }
 
-        private static string YCImT1hMXf(DataRow row)
+        private static string CmcodeKey(DataRow row)
         {
             return row.Field<string>((string)GetResourceString(36762));
         }
 
-        private static string zsGBxvc8i5(object row)
+        private static string InvoiceNoOf(object row)
         {
             return ((DataRow)row).Field<string>((string)GetResourceString(34194));
         }
@@ -256,7 +256,7 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 出口明细按报关单号汇总：金额与数量求和，其余取第一行
         /// </summary>
-        private static bu<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime>, IEnumerable<string>, decimal, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, decimal, IEnumerable<string>, IEnumerable<string>> VrJmqM4Xts(IGrouping<bq<string>, DataRow> group)
+        private static bu<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime>, IEnumerable<string>, decimal, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, decimal, IEnumerable<string>, IEnumerable<string>> SummarizeDetailGroup(IGrouping<bq<string>, DataRow> group)
         {
             return new bu<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime>, IEnumerable<string>, decimal, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, decimal, IEnumerable<string>, IEnumerable<string>>(
                 group.Select(DetailString35716),
