@@ -190,7 +190,7 @@ namespace IXTATIX.WinUI
 				RefreshControl(Grid_fpcode);
 				// The counter counts matches held in this mode and feeds the status message below.
 				matchedBgdCount++;
-				ShowMessage(ConcatStrings(GetResourceString(36734), (object)matchedBgdCount, GetResourceString(36756)));
+				ShowMessage(ConcatStrings(GetResourceString(36734), matchedBgdCount, GetResourceString(36756)));
 				return;
 			}
 			// Clearing _pp_table_tmp is why the normal path starts from an empty table, unlike the

@@ -27,7 +27,7 @@ namespace IXTATIX.WinUI
                     // that test as ticked are set to 0. Rows already unticked are left untouched.
                     if (ToBoolean(GetRowValue(GetRowAt(GetRows(this.dtBgdDetail), i), GetResourceString(34044))))
                     {
-                        SetRowValue(GetRowAt(GetRows(this.dtBgdDetail), i), GetResourceString(34044), (object)0);
+                        SetRowValue(GetRowAt(GetRows(this.dtBgdDetail), i), GetResourceString(34044), 0);
                         // Each row that was changed is passed on right after its value is set.
                         // This call runs once per unticked row, not once per list.
                         AcceptRowChanges(GetRowAt(GetRows(this.dtBgdDetail), i));
@@ -52,7 +52,7 @@ namespace IXTATIX.WinUI
                 {
                     if (ToBoolean(GetRowValue(GetRowAt(GetRows(this.dtInvoice), i), GetResourceString(34044))))
                     {
-                        SetRowValue(GetRowAt(GetRows(this.dtInvoice), i), GetResourceString(34044), (object)0);
+                        SetRowValue(GetRowAt(GetRows(this.dtInvoice), i), GetResourceString(34044), 0);
                         AcceptRowChanges(GetRowAt(GetRows(this.dtInvoice), i));
                     }
                 }

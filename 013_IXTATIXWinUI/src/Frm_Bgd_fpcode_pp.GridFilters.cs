@@ -71,7 +71,7 @@ namespace IXTATIX.WinUI
                         while (MoveNext(enumerator))
                         {
                             DataRow current = enumerator.Current;
-                            SetRowValue(current, GetResourceString(34044), (object)true);
+                            SetRowValue(current, GetResourceString(34044), true);
                             AcceptRowChanges(current);
                         }
                     }
