@@ -27,13 +27,13 @@ namespace IXTATIX.WinUI.WinFrm
 
 //----------------------------------------
             // 检索记录
-            this.qycrenLtRq.DefaultView.RowFilter = string.Format(
+            this.dtMatchResult.DefaultView.RowFilter = string.Format(
                 "c_rec_bank='{0}' and c_fukuan is not null",
                 this.QW0rVYouYi.SelectedRows[0].Cells["f_xiaofei"].Value
                 );
 
 //----------------------------------------
-            this.lAlrGmsNK3.DataSource = this.qycrenLtRq.DefaultView;
+            this.lAlrGmsNK3.DataSource = this.dtMatchResult.DefaultView;
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace IXTATIX.WinUI.WinFrm
         /// </summary>
         private System.Collections.Generic.IEnumerable<System.Data.DataRow> GetResultRows(System.Data.DataRow row)
         {
-            return System.Data.DataTableExtensions.AsEnumerable(this.qycrenLtRq);
+            return System.Data.DataTableExtensions.AsEnumerable(this.dtMatchResult);
         }
 
         private static af<System.Data.DataRow, System.Data.DataRow> PairRows(object first, object second)

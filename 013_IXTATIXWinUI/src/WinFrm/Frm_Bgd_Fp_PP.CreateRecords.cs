@@ -19,20 +19,20 @@ namespace IXTATIX.WinUI.WinFrm
         {
             Func<int, string> str = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR;
 
-            // Checks each main row's quantity against the summed quantity of the qycrenLtRq rows
+            // Checks each main row's quantity against the summed quantity of the dtMatchResult rows
             // with the same code. A Yes answer accepts the mismatch and skips checking the
             // remaining rows. A No answer cancels before anything is built.
-            for (int i = 0; i < xd5rkIEhQb.Rows.Count; i++)
+            for (int i = 0; i < dtBusiness.Rows.Count; i++)
             {
-                var qntQuery = from r in qycrenLtRq.AsEnumerable()
-                               where r.Field<string>(str(2510)) == xd5rkIEhQb.Rows[i].Field<string>(str(2510))
+                var qntQuery = from r in dtMatchResult.AsEnumerable()
+                               where r.Field<string>(str(2510)) == dtBusiness.Rows[i].Field<string>(str(2510))
                                group r by r.Field<string>(str(2510)) into g
                                select new { g, qnt = g.Sum(t => t.Field<decimal>(str(10426))) };
 
                 // No matching rows at all is treated as a mismatch and asked about once.
                 if (qntQuery.Count() == 0)
                 {
-                    if (!BnT6Xa1o02ZFVHNAYIk(str(22388), IXTATIX.Common.SysMsgButtons.YesNo))
+                    if (!Asked(str(22388), IXTATIX.Common.SysMsgButtons.YesNo))
                     {
                         return;
                     }
@@ -41,12 +41,12 @@ namespace IXTATIX.WinUI.WinFrm
 
                 foreach (var item in qntQuery)
                 {
-                    decimal? sl = (decimal?)xd5rkIEhQb.Rows[i][str(10426)];
+                    decimal? sl = (decimal?)dtBusiness.Rows[i][str(10426)];
                     // The quantity is read as nullable, so a DBNull quantity throws here instead
                     // of being compared.
                     if (item.qnt != sl)
                     {
-                        if (!BnT6Xa1o02ZFVHNAYIk(string.Concat(str(22460), xd5rkIEhQb.Rows[i][str(10226)], str(22472)), IXTATIX.Common.SysMsgButtons.YesNo))
+                        if (!Asked(string.Concat(str(22460), dtBusiness.Rows[i][str(10226)], str(22472)), IXTATIX.Common.SysMsgButtons.YesNo))
                         {
                             return;
                         }
@@ -55,9 +55,9 @@ namespace IXTATIX.WinUI.WinFrm
                 }
             }
 
-            // Compares the per-code totals of the two amount columns with every hjKr6Ln8og row of
+            // Compares the per-code totals of the two amount columns with every dtInvoiceDetail row of
             // that code. Each difference prompts separately, and only a No answer stops.
-            var sumQuery = from r in qycrenLtRq.AsEnumerable()
+            var sumQuery = from r in dtMatchResult.AsEnumerable()
                            group r by r.Field<string>(str(2510)) into g
                            select new
                            {
@@ -67,7 +67,7 @@ namespace IXTATIX.WinUI.WinFrm
                            };
             foreach (var item in sumQuery)
             {
-                var detailQuery = from r in hjKr6Ln8og.AsEnumerable()
+                var detailQuery = from r in dtInvoiceDetail.AsEnumerable()
                                   where r.Field<string>(str(2510)) == item.g.Key
                                   select new
                                   {
@@ -79,14 +79,14 @@ namespace IXTATIX.WinUI.WinFrm
                 {
                     if (item.je != detail.je)
                     {
-                        if (!BnT6Xa1o02ZFVHNAYIk(string.Concat(str(22514), detail.fp, str(22528)), IXTATIX.Common.SysMsgButtons.YesNo))
+                        if (!Asked(string.Concat(str(22514), detail.fp, str(22528)), IXTATIX.Common.SysMsgButtons.YesNo))
                         {
                             return;
                         }
                     }
                     if (item.se != detail.se)
                     {
-                        if (!BnT6Xa1o02ZFVHNAYIk(string.Concat(str(22514), detail.fp, str(22570)), IXTATIX.Common.SysMsgButtons.YesNo))
+                        if (!Asked(string.Concat(str(22514), detail.fp, str(22570)), IXTATIX.Common.SysMsgButtons.YesNo))
                         {
                             return;
                         }
@@ -96,17 +96,17 @@ namespace IXTATIX.WinUI.WinFrm
 
             // This is a cross product filtered on code. A code repeated in both tables gives one
             // row for each pair, for example 2 main rows × 3 detail rows = 6 new rows.
-            var matchQuery = from dt1 in xd5rkIEhQb.AsEnumerable()
-                             from dt2 in hjKr6Ln8og.AsEnumerable()
+            var matchQuery = from dt1 in dtBusiness.AsEnumerable()
+                             from dt2 in dtInvoiceDetail.AsEnumerable()
                              where dt1.Field<string>(str(2510)) == dt2.Field<string>(str(2510))
                              select new { dt1, dt2 };
             foreach (var aa in matchQuery)
             {
-                System.Data.DataRow newIOProRow = hsxr72qfLo.NewRow();
-                newIOProRow[str(2492)] = FRtrgwWSV6;
+                System.Data.DataRow newIOProRow = dtTsjhDetail.NewRow();
+                newIOProRow[str(2492)] = _fpdm;
                 // The suffix is padded to 2 digits here but to 3 digits for dt rows, so the same
                 // source row yields different composed numbers in the two tables.
-                newIOProRow[str(10226)] = string.Concat(aa.dt1.Field<string>(str(10226)), str(4278), ftdZN11brReG7jChw0a(aa.dt1.Field<string>(str(10272))).PadLeft(2, '0'));
+                newIOProRow[str(10226)] = string.Concat(aa.dt1.Field<string>(str(10226)), str(4278), Trim(aa.dt1.Field<string>(str(10272))).PadLeft(2, '0'));
                 newIOProRow[str(2510)] = aa.dt1.Field<string>(str(2510));
                 newIOProRow[str(2416)] = aa.dt1.Field<string>(str(2416));
                 newIOProRow[str(12236)] = aa.dt1.Field<string>(str(2510));
@@ -127,13 +127,13 @@ namespace IXTATIX.WinUI.WinFrm
                 newIOProRow[str(12296)] = aa.dt1.Field<decimal>(str(12296));
                 newIOProRow[str(12090)] = aa.dt2.Field<string>(str(10564)) + aa.dt2.Field<string>(str(10646));
                 newIOProRow[str(12134)] = aa.dt2.Field<decimal>(str(10728));
-                newIOProRow[str(12066)] = VF0ru6cUPy;
+                newIOProRow[str(12066)] = _fphm;
                 newIOProRow[str(12082)] = str(12774);
-                newIOProRow[str(12144)] = r5Kr5qeHpr;
-                newIOProRow[str(12158)] = OQCrRekuy9;
-                newIOProRow[str(12172)] = Oyfr8RAtG8;
-                newIOProRow[str(12204)] = qCCrTSGLCB;
-                newIOProRow[str(12224)] = USMrzcSHYh;
+                newIOProRow[str(12144)] = _num;
+                newIOProRow[str(12158)] = _ywlx;
+                newIOProRow[str(12172)] = _ywlxName;
+                newIOProRow[str(12204)] = _pc;
+                newIOProRow[str(12224)] = _sInv;
                 newIOProRow[str(11956)] = aa.dt2.Field<string>(str(11956));
                 newIOProRow[str(10564)] = aa.dt2.Field<string>(str(10564));
                 newIOProRow[str(10646)] = aa.dt2.Field<string>(str(10646));
@@ -147,26 +147,26 @@ namespace IXTATIX.WinUI.WinFrm
                 {
                     newIOProRow[str(10804)] = 0;
                 }
-                hsxr72qfLo.Rows.Add(newIOProRow);
+                dtTsjhDetail.Rows.Add(newIOProRow);
             }
 
             IXTATIX.Entity.cmdy_info cmdyInfo = new IXTATIX.Entity.cmdy_info();
-            cmdyInfo.Merge(XaCTeB1d54Z4aPwepyX(), false, MissingSchemaAction.Ignore);
+            cmdyInfo.Merge(QueryCmdyInfo(), false, MissingSchemaAction.Ignore);
 
-            // The extra column holds the code used to join with eptrweV1CO. It starts as the row's
+            // The extra column holds the code used to join with dtCommodityCode. It starts as the row's
             // own code, and the next join replaces it with tz_cmcode from cmdy_info where one
             // exists.
-            if (!hsxr72qfLo.Columns.Contains(str(12560)))
+            if (!dtTsjhDetail.Columns.Contains(str(12560)))
             {
-                hsxr72qfLo.Columns.Add(str(12560));
+                dtTsjhDetail.Columns.Add(str(12560));
             }
-            foreach (System.Data.DataRow row in hsxr72qfLo.Rows)
+            foreach (System.Data.DataRow row in dtTsjhDetail.Rows)
             {
                 row[str(12560)] = row[str(2510)];
             }
 
             //默认执行inner join  on用于写连接条件
-            var OView = from t_tz in hsxr72qfLo.AsEnumerable()
+            var OView = from t_tz in dtTsjhDetail.AsEnumerable()
                         join t_cm_base in cmdyInfo.t_cmdy_info
                         on t_tz.Field<string>("tz_cmcode") equals t_cm_base.tz_cmcode
                         where t_cm_base.tz_cmcode.Trim().Length > 0
@@ -188,19 +188,19 @@ namespace IXTATIX.WinUI.WinFrm
 
             try
             {
-                var cx = from dt1 in hsxr72qfLo.AsEnumerable()
-                         join t in eptrweV1CO.AsEnumerable()
+                var cx = from dt1 in dtTsjhDetail.AsEnumerable()
+                         join t in dtCommodityCode.AsEnumerable()
                          on dt1.Field<string>(str(12560)) equals t.Field<string>(str(2510)) into tmp
                          from dt4 in tmp.DefaultIfEmpty()
                          select new { dt1, dt4 };
                 foreach (var cy in cx)
                 {
-                    // A detail row whose date falls outside the range in the matched eptrweV1CO
+                    // A detail row whose date falls outside the range in the matched dtCommodityCode
                     // row is skipped and keeps the values copied earlier. A row with no match gets
                     // a null dt4 from DefaultIfEmpty; reading its fields throws, the catch below
                     // shows a message, and the whole click ends before anything is saved.
-                    if (!UG4rLK233NmWRL44bfK(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12582)))
-                        || !MJflUg2v6Up5XRtTjTD(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12600))))
+                    if (!IsOnOrAfter(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12582)))
+                        || !IsOnOrBefore(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12600))))
                     {
                         continue;
                     }
@@ -209,15 +209,15 @@ namespace IXTATIX.WinUI.WinFrm
                     cy.dt1[str(12396)] = cy.dt4.Field<string>(str(12396));
                     cy.dt1[str(12256)] = cy.dt4.Field<string>(str(2416));
                     cy.dt1[str(12358)] = cy.dt4.Field<decimal>(str(12620));
-                    // A zero value is replaced from the eptrweV1CO string column.
+                    // A zero value is replaced from the dtCommodityCode string column.
                     // Convert.ToDecimal throws if that text is not numeric, which is caught below.
-                    if (wiMfM92twUCAp5tw0jD(cy.dt1.Field<decimal>(str(10804)), 0m))
+                    if (AreEqual(cy.dt1.Field<decimal>(str(10804)), 0m))
                     {
                         cy.dt1[str(10804)] = Convert.ToDecimal(cy.dt4.Field<string>(str(12634)));
                     }
                     // The copied limit is replaced by this row's value when the helper's
                     // comparison holds.
-                    if (xXGcDY28MqBCl98XGBv(cy.dt1.Field<decimal>(str(10804)), cy.dt1.Field<decimal>(str(12358))))
+                    if (IsGreater(cy.dt1.Field<decimal>(str(10804)), cy.dt1.Field<decimal>(str(12358))))
                     {
                         cy.dt1[str(12358)] = cy.dt1[str(10804)];
                     }
@@ -226,7 +226,7 @@ namespace IXTATIX.WinUI.WinFrm
                     // 100 = 12.5, rounded to 12.50 with midpoints away from zero.
                     cy.dt1[str(10878)] = Math.Round(cy.dt1.Field<decimal>(str(12134)) / cy.dt1.Field<decimal>(str(10804)) * 100, 2, MidpointRounding.AwayFromZero);
                     cy.dt1[str(12368)] = Math.Round(cy.dt1.Field<decimal>(str(12134)) / cy.dt1.Field<decimal>(str(12358)) * 100, 2, MidpointRounding.AwayFromZero);
-                    if (wiMfM92twUCAp5tw0jD(cy.dt1.Field<decimal>(str(12124)), 0m))
+                    if (AreEqual(cy.dt1.Field<decimal>(str(12124)), 0m))
                     {
                         cy.dt1[str(12384)] = str(12654);
                     }
@@ -235,21 +235,21 @@ namespace IXTATIX.WinUI.WinFrm
             catch (Exception)
             {
                 // Every exception in this block ends the click here, so dt, fp and the source
-                // tables are never written. The rows already added to hsxr72qfLo stay in memory.
-                VnKuoo2XVEJquUkc91Q(str(12662), "", null);
+                // tables are never written. The rows already added to dtTsjhDetail stay in memory.
+                ShowErrMsg(str(12662), "", null);
                 return;
             }
 
-            if (!xd5rkIEhQb.Columns.Contains(str(12560)))
+            if (!dtBusiness.Columns.Contains(str(12560)))
             {
-                xd5rkIEhQb.Columns.Add(str(12560));
+                dtBusiness.Columns.Add(str(12560));
             }
-            foreach (System.Data.DataRow row in xd5rkIEhQb.Rows)
+            foreach (System.Data.DataRow row in dtBusiness.Rows)
             {
                 row[str(12560)] = row[str(2510)];
             }
 
-            var mainView = from t_tz in xd5rkIEhQb.AsEnumerable()
+            var mainView = from t_tz in dtBusiness.AsEnumerable()
                            join t_cm_base in cmdyInfo.t_cmdy_info
                            on t_tz.Field<string>("tz_cmcode") equals t_cm_base.tz_cmcode
                            where t_cm_base.tz_cmcode.Trim().Length > 0
@@ -267,8 +267,8 @@ namespace IXTATIX.WinUI.WinFrm
                 OItem.dt1[str(12560)] = OItem.tz_cmcode;
             }
 
-            var ds = from dt1 in xd5rkIEhQb.AsEnumerable()
-                     join t in eptrweV1CO.AsEnumerable()
+            var ds = from dt1 in dtBusiness.AsEnumerable()
+                     join t in dtCommodityCode.AsEnumerable()
                      on dt1.Field<string>(str(12560)) equals t.Field<string>(str(2510)) into tmp
                      from dt4 in tmp.DefaultIfEmpty()
                      select new { dt1, dt4 };
@@ -279,8 +279,8 @@ namespace IXTATIX.WinUI.WinFrm
                 {
                     continue;
                 }
-                if (!UG4rLK233NmWRL44bfK(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12582)))
-                    || !MJflUg2v6Up5XRtTjTD(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12600))))
+                if (!IsOnOrAfter(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12582)))
+                    || !IsOnOrBefore(cy.dt1.Field<DateTime>(str(10310)), cy.dt4.Field<DateTime>(str(12600))))
                 {
                     continue;
                 }
@@ -290,17 +290,17 @@ namespace IXTATIX.WinUI.WinFrm
             System.Data.DataTable dt = new IXTATIX.Entity.ixtatix_info.t_ixtatix_infoDataTable();
             System.Data.DataTable fp = new IXTATIX.Entity.tsjh_info.t_tsjh_infoDataTable();
 
-            foreach (System.Data.DataRow hv in xd5rkIEhQb.Rows)
+            foreach (System.Data.DataRow hv in dtBusiness.Rows)
             {
                 System.Data.DataRow Mrow = dt.NewRow();
                 Mrow[str(12720)] = Guid.NewGuid().ToString();
-                Mrow[str(2492)] = FRtrgwWSV6;
-                Mrow[str(12172)] = Oyfr8RAtG8;
-                Mrow[str(12144)] = r5Kr5qeHpr;
-                Mrow[str(12158)] = OQCrRekuy9;
-                Mrow[str(12066)] = VF0ru6cUPy;
+                Mrow[str(2492)] = _fpdm;
+                Mrow[str(12172)] = _ywlxName;
+                Mrow[str(12144)] = _num;
+                Mrow[str(12158)] = _ywlx;
+                Mrow[str(12066)] = _fphm;
                 Mrow[str(10310)] = hv[str(10310)];
-                Mrow[str(10226)] = hv[str(10226)].ToString() + ftdZN11brReG7jChw0a(hv[str(10272)].ToString()).PadLeft(3, '0');
+                Mrow[str(10226)] = hv[str(10226)].ToString() + Trim(hv[str(10272)].ToString()).PadLeft(3, '0');
                 Mrow[str(10346)] = hv[str(10346)];
                 Mrow[str(12296)] = hv[str(12296)];
                 Mrow[str(2510)] = hv[str(2510)];
@@ -308,25 +308,25 @@ namespace IXTATIX.WinUI.WinFrm
                 Mrow[str(12276)] = hv[str(12276)];
                 // The code and name from cmdy_info are copied only when the system setting read
                 // from dsSysCfg passes this check.
-                if (FDqodf20CB67nVIXHjD(SZe1HD2f1O2pu9Isrfv(ejkOef25KGNyocDpbEX(IXTATIX.Common.SysInformation.dsSysCfg), 0)))
+                if (GetSbcmcodeFlag(GetSyscfgRow(GetSyscfgInfoTable(IXTATIX.Common.SysInformation.dsSysCfg), 0)))
                 {
                     Mrow[str(12236)] = hv[str(12560)];
                     Mrow[str(12256)] = hv[str(2416)];
                 }
                 Mrow[str(12396)] = hv[str(12384)];
                 Mrow[str(12124)] = hv[str(10426)];
-                Mrow[str(12204)] = qCCrTSGLCB;
-                Mrow[str(12224)] = USMrzcSHYh;
+                Mrow[str(12204)] = _pc;
+                Mrow[str(12224)] = _sInv;
                 // Throws if the divisor column is zero or DBNull. Example: 30 / 240 × 100 = 12.50.
                 Mrow[str(12738)] = Math.Round(Convert.ToDecimal(Mrow[str(10346)]) / Convert.ToDecimal(Mrow[str(12296)]) * 100, 2, MidpointRounding.AwayFromZero);
                 dt.Rows.Add(Mrow);
             }
 
-            // Each ledger row is a field copy of one hsxr72qfLo row built above, including the
+            // Each ledger row is a field copy of one dtTsjhDetail row built above, including the
             // values recomputed in the rate loop.
-            for (int j = 0; j < hsxr72qfLo.Rows.Count; j++)
+            for (int j = 0; j < dtTsjhDetail.Rows.Count; j++)
             {
-                System.Data.DataRow srcRow = hsxr72qfLo.Rows[j];
+                System.Data.DataRow srcRow = dtTsjhDetail.Rows[j];
                 System.Data.DataRow newLOG_IO_GoodsRow = fp.NewRow();       //商品台帐data row
                 newLOG_IO_GoodsRow[str(12756)] = Guid.NewGuid().ToString();
                 newLOG_IO_GoodsRow[str(2492)] = srcRow[str(2492)];
@@ -363,13 +363,13 @@ namespace IXTATIX.WinUI.WinFrm
             // A failed save returns before any source row is marked or updated.
             if (!ln_jh_info || !ln_tsjh_info)
             {
-                VnKuoo2XVEJquUkc91Q(str(13064), "", null);
+                ShowErrMsg(str(13064), "", null);
                 return;
             }
 
             // Only main rows whose code appears in dt are marked and reset. Every main row
             // produces one dt row, so in practice this covers all of them.
-            var savedRows = from a in xd5rkIEhQb.AsEnumerable()
+            var savedRows = from a in dtBusiness.AsEnumerable()
                             join b in dt.AsEnumerable()
                             on new { code = a.Field<string>(str(2510)) } equals new { code = b.Field<string>(str(2510)) }
                             select a;
@@ -381,23 +381,23 @@ namespace IXTATIX.WinUI.WinFrm
 
             // The helper column is dropped before New_Update, because the saved table has no such
             // field.
-            if (xd5rkIEhQb.Columns.Contains(str(12560)))
+            if (dtBusiness.Columns.Contains(str(12560)))
             {
-                xd5rkIEhQb.Columns.Remove(str(12560));
+                dtBusiness.Columns.Remove(str(12560));
             }
 
             bool pp_blnSqlRet = false;
-            IXTATIX.DBDAL.DataRenew.New_Update(xd5rkIEhQb, str(7738), ref pp_blnSqlRet);
+            IXTATIX.DBDAL.DataRenew.New_Update(dtBusiness, str(7738), ref pp_blnSqlRet);
             if (!pp_blnSqlRet)
             {
-                VnKuoo2XVEJquUkc91Q(str(13064), "", null);
+                ShowErrMsg(str(13064), "", null);
                 return;
             }
 
             // For each code the amount is combined with the code's total from all its rows. A code
             // with n rows is therefore added into each of those rows.
-            var dt1Info = from dt1 in hjKr6Ln8og.AsEnumerable()
-                          from dt2 in (from t in hjKr6Ln8og.AsEnumerable()
+            var dt1Info = from dt1 in dtInvoiceDetail.AsEnumerable()
+                          from dt2 in (from t in dtInvoiceDetail.AsEnumerable()
                                        group t by t.Field<string>(str(2510)) into g
                                        select new
                                        {
@@ -409,13 +409,13 @@ namespace IXTATIX.WinUI.WinFrm
                           select new { dt1, dt2 };
             foreach (var item_dt1Info in dt1Info)
             {
-                item_dt1Info.dt1[str(12804)] = oJKcKG2csoDMiy9yojF(item_dt1Info.dt1.Field<decimal>(str(12804)), item_dt1Info.dt2.sum_je);
+                item_dt1Info.dt1[str(12804)] = Add(item_dt1Info.dt1.Field<decimal>(str(12804)), item_dt1Info.dt2.sum_je);
             }
 
             // Each pair is reset. It is marked only when the helper finds the remaining difference
             // between the two amount columns equal to zero, that is, fully matched.
-            var diffView = from dt1 in hjKr6Ln8og.AsEnumerable()
-                           join dt4 in (from r in hsxr72qfLo.AsEnumerable()
+            var diffView = from dt1 in dtInvoiceDetail.AsEnumerable()
+                           join dt4 in (from r in dtTsjhDetail.AsEnumerable()
                                         group r by new { code = r.Field<string>(str(2510)), kdh = r.Field<string>(str(10226)) } into g
                                         from t in g
                                         select new { g.Key.code, g.Key.kdh, sl = t.Field<decimal>(str(10804)) })
@@ -424,7 +424,7 @@ namespace IXTATIX.WinUI.WinFrm
             foreach (var ig in diffView)
             {
                 ig.dt1[str(10186)] = 0;
-                if (!arKwRO2CDr5HYhUjIMT(IAc6ea1iER4skgV7b2L(ig.dt1.Field<decimal>(str(10728)), ig.dt1.Field<decimal>(str(12804))), 0m))
+                if (!AmountsEqual(Subtract(ig.dt1.Field<decimal>(str(10728)), ig.dt1.Field<decimal>(str(12804))), 0m))
                 {
                     continue;
                 }
@@ -434,28 +434,28 @@ namespace IXTATIX.WinUI.WinFrm
             // These columns are dropped before the update, so the table written back has only
             // stored fields. Remove throws if a column is absent, so the method cannot be run
             // twice on the same table.
-            hjKr6Ln8og.Columns.Remove(str(22252));
-            hjKr6Ln8og.Columns.Remove(str(10426));
+            dtInvoiceDetail.Columns.Remove(str(22252));
+            dtInvoiceDetail.Columns.Remove(str(10426));
             // The result of this update and of New_Update is checked before the success
             // message is shown.
-            IXTATIX.BusinessObject.SysBusinessLogic.Update(hjKr6Ln8og, str(12824), ref pp_blnSqlRet);
+            IXTATIX.BusinessObject.SysBusinessLogic.Update(dtInvoiceDetail, str(12824), ref pp_blnSqlRet);
             if (!pp_blnSqlRet)
             {
-                VnKuoo2XVEJquUkc91Q(str(13064), "", null);
+                ShowErrMsg(str(13064), "", null);
                 return;
             }
 
             // These calls run only after all saves and refresh the named views on the parent form.
-            J7jtAt2lucykoJ7p1J5(QoV8hp2YtsaZ7kZ5lHe(), str(22608));
-            J7jtAt2lucykoJ7p1J5(QoV8hp2YtsaZ7kZ5lHe(), str(22642));
-            J7jtAt2lucykoJ7p1J5(QoV8hp2YtsaZ7kZ5lHe(), str(2432));
-            J7jtAt2lucykoJ7p1J5(QoV8hp2YtsaZ7kZ5lHe(), str(2462));
-            J7jtAt2lucykoJ7p1J5(QoV8hp2YtsaZ7kZ5lHe(), str(22672));
-            J7jtAt2lucykoJ7p1J5(QoV8hp2YtsaZ7kZ5lHe(), str(22706));
-            zaAFel2IsdnqRnsiMyI(str(13046));
+            RefreshFrm(GetUIFactory(), str(22608));
+            RefreshFrm(GetUIFactory(), str(22642));
+            RefreshFrm(GetUIFactory(), str(2432));
+            RefreshFrm(GetUIFactory(), str(2462));
+            RefreshFrm(GetUIFactory(), str(22672));
+            RefreshFrm(GetUIFactory(), str(22706));
+            ShowMessage(str(13046));
             // Set last so the caller sees success only after this whole path has run.
             pp_iRet = true;
-            ihucGs1PmUIynPqy4Gu(this);
+            CloseForm(this);
         }
     }
 

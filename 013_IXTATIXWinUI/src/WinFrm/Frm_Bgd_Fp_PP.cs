@@ -17,8 +17,8 @@ namespace IXTATIX.WinUI.WinFrm
         /// </summary>
         private void EH_F5(object sender, EventArgs e)
         {
-            hjKr6Ln8og.Columns.Remove("KPHZD_ID");
-            hjKr6Ln8og.Columns.Remove("KPHZD_HJJE");
+            dtInvoiceDetail.Columns.Remove("KPHZD_ID");
+            dtInvoiceDetail.Columns.Remove("KPHZD_HJJE");
 
             Close();
         }
@@ -28,7 +28,7 @@ namespace IXTATIX.WinUI.WinFrm
         /// </summary>
         private void EH_F9(object sender, EventArgs e)
         {
-            var sal = from s in hjKr6Ln8og.AsEnumerable()
+            var sal = from s in dtInvoiceDetail.AsEnumerable()
                       where s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
                       select new
                       {
@@ -37,14 +37,14 @@ namespace IXTATIX.WinUI.WinFrm
 
             // These queries are read once before the loop below, so rows added in it do not
             // count as matched for the next invoice line.
-            var matched = (from s in qycrenLtRq.AsEnumerable()
+            var matched = (from s in dtMatchResult.AsEnumerable()
                           where s["KPHZD_ID"].ToString() == ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"].ToString()
                           select new
                           {
                               dt1 = s
                           }).ToList();
 
-            var exist = from s in qycrenLtRq.AsEnumerable()
+            var exist = from s in dtMatchResult.AsEnumerable()
                         where s["KPHZD_ID"].ToString() == ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"].ToString()
                               && s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
                         select new
@@ -52,7 +52,7 @@ namespace IXTATIX.WinUI.WinFrm
                             dt1 = s
                         };
 
-            var used = (from s in qycrenLtRq.AsEnumerable()
+            var used = (from s in dtMatchResult.AsEnumerable()
                        where s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
                        select new
                        {
@@ -65,7 +65,7 @@ namespace IXTATIX.WinUI.WinFrm
 
             // Filtered to one invoice code and grouped by that code, this gives at most one group,
             // or none when the invoice has no matches yet.
-            var tax_rate = (from s in qycrenLtRq.AsEnumerable()
+            var tax_rate = (from s in dtMatchResult.AsEnumerable()
                            where s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
                            group s by s.Field<string>("KFP_FPDM") into g
                            select new
@@ -76,7 +76,7 @@ namespace IXTATIX.WinUI.WinFrm
 
             foreach (var s in sal)
             {
-                DataRow dr = qycrenLtRq.NewRow();
+                DataRow dr = dtMatchResult.NewRow();
                 dr["KFP_XF_NSRSBH"] = s.dt1.Field<string>("KFP_XF_NSRSBH");
                 dr["KFP_GF_NSRSBH"] = s.dt1.Field<string>("KFP_GF_NSRSBH");
                 dr["KFP_GF_DWMC"] = s.dt1.Field<string>("KFP_GF_DWMC");
@@ -121,14 +121,14 @@ namespace IXTATIX.WinUI.WinFrm
                     dr["KFP_KPRQ"] = DBNull.Value;
                 }
 
-                qycrenLtRq.Rows.Add(dr);
+                dtMatchResult.Rows.Add(dr);
             }
 
             // Only show matches for the selected declaration, with its id compared as quoted text.
-            qycrenLtRq.DefaultView.RowFilter = "KPHZD_ID = '" + ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"] + "'";
+            dtMatchResult.DefaultView.RowFilter = "KPHZD_ID = '" + ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"] + "'";
             // Clearing the source first makes the grid bind again to the same view.
             lAlrGmsNK3.DataSource = null;
-            lAlrGmsNK3.DataSource = qycrenLtRq.DefaultView;
+            lAlrGmsNK3.DataSource = dtMatchResult.DefaultView;
         }
 
         /// <summary>

@@ -19,9 +19,9 @@ namespace IXTATIX.WinUI.WinFrm {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static ai<DataRow, DataRow> CreateJoinedPair(ah<DataRow, IEnumerable<DataRow>> pair, object a) => new ai<DataRow, DataRow>(pair.dt1, (DataRow)a);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetOuterKey(object a) => (String)ftdZN11brReG7jChw0a(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
+        private static String GetOuterKey(object a) => (String)Trim(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetInnerKey(object a) => (String)ftdZN11brReG7jChw0a(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
+        private static String GetInnerKey(object a) => (String)Trim(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static af<DataRow, cmdy_info.t_cmdy_infoRow> CreateCommodityPair(object a, object b) => new af<DataRow, cmdy_info.t_cmdy_infoRow>((DataRow)a, (cmdy_info.t_cmdy_infoRow)b);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -47,15 +47,15 @@ namespace IXTATIX.WinUI.WinFrm {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private IEnumerable<ba<IEnumerable<String>, decimal, decimal>> GetInvoiceTotals(DataRow a) {
-            EnumerableRowCollection<DataRow> dt = qycrenLtRq.AsEnumerable();
+            EnumerableRowCollection<DataRow> dt = dtMatchResult.AsEnumerable();
             // The delegate is created once and cached in a static field, so later calls reuse it.
             // Without the null check a new delegate would be allocated on every call.
-            if(Frm_Bgd_Fp_PP.gngW7Tfphw == null)
-                Frm_Bgd_Fp_PP.gngW7Tfphw = Frm_Bgd_Fp_PP.GetInvoiceNo;
-            IEnumerable<IGrouping<String, DataRow>> dt1 = dt.GroupBy(Frm_Bgd_Fp_PP.gngW7Tfphw);
-            if(Frm_Bgd_Fp_PP.BdvWUCTqhL == null)
-                Frm_Bgd_Fp_PP.BdvWUCTqhL = Frm_Bgd_Fp_PP.SumInvoiceGroup;
-            return dt1.Select(Frm_Bgd_Fp_PP.BdvWUCTqhL);
+            if(Frm_Bgd_Fp_PP.invoiceNoSelector == null)
+                Frm_Bgd_Fp_PP.invoiceNoSelector = Frm_Bgd_Fp_PP.GetInvoiceNo;
+            IEnumerable<IGrouping<String, DataRow>> dt1 = dt.GroupBy(Frm_Bgd_Fp_PP.invoiceNoSelector);
+            if(Frm_Bgd_Fp_PP.invoiceGroupSummarizer == null)
+                Frm_Bgd_Fp_PP.invoiceGroupSummarizer = Frm_Bgd_Fp_PP.SumInvoiceGroup;
+            return dt1.Select(Frm_Bgd_Fp_PP.invoiceGroupSummarizer);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -73,9 +73,9 @@ namespace IXTATIX.WinUI.WinFrm {
             String dt = ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564));
             String dt1 = ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
             IGrouping<ak<String, String>, DataRow> dt2 = group;
-            if(Frm_Bgd_Fp_PP.vryW5LxvT5 == null)
-                Frm_Bgd_Fp_PP.vryW5LxvT5 = Frm_Bgd_Fp_PP.GetFourthAmount;
-            return new al<String, String, decimal>(dt, dt1, dt2.Sum(Frm_Bgd_Fp_PP.vryW5LxvT5));
+            if(Frm_Bgd_Fp_PP.fourthAmountSelector == null)
+                Frm_Bgd_Fp_PP.fourthAmountSelector = Frm_Bgd_Fp_PP.GetFourthAmount;
+            return new al<String, String, decimal>(dt, dt1, dt2.Sum(Frm_Bgd_Fp_PP.fourthAmountSelector));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -96,21 +96,21 @@ namespace IXTATIX.WinUI.WinFrm {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static ba<IEnumerable<String>, decimal, decimal> SumInvoiceGroup(IGrouping<String, DataRow> group) {
             IGrouping<String, DataRow> dt = group;
-            if(Frm_Bgd_Fp_PP.CcUWelNEqw == null)
-                Frm_Bgd_Fp_PP.CcUWelNEqw = Frm_Bgd_Fp_PP.GetInvoiceNoOfGroupRow;
+            if(Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector == null)
+                Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector = Frm_Bgd_Fp_PP.GetInvoiceNoOfGroupRow;
             // Select is deferred, so the invoice-number list is read again from the group each
             // time it is enumerated.
-            IEnumerable<String> dt1 = dt.Select(Frm_Bgd_Fp_PP.CcUWelNEqw);
+            IEnumerable<String> dt1 = dt.Select(Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector);
             IGrouping<String, DataRow> dt2 = group;
-            if(Frm_Bgd_Fp_PP.iwUWu1CDvh == null)
-                Frm_Bgd_Fp_PP.iwUWu1CDvh = Frm_Bgd_Fp_PP.GetSecondAmountOfGroupRow;
+            if(Frm_Bgd_Fp_PP.groupRowSecondAmountSelector == null)
+                Frm_Bgd_Fp_PP.groupRowSecondAmountSelector = Frm_Bgd_Fp_PP.GetSecondAmountOfGroupRow;
             // Field<decimal> throws on a DBNull cell, so a null amount in any row makes the whole
             // sum fail, not count as zero.
-            decimal dt3 = dt2.Sum(Frm_Bgd_Fp_PP.iwUWu1CDvh);
+            decimal dt3 = dt2.Sum(Frm_Bgd_Fp_PP.groupRowSecondAmountSelector);
             IGrouping<String, DataRow> dt4 = group;
-            if(Frm_Bgd_Fp_PP.s0lWg0EVbn == null)
-                Frm_Bgd_Fp_PP.s0lWg0EVbn = Frm_Bgd_Fp_PP.GetThirdAmountOfGroupRow;
-            return new ba<IEnumerable<String>, decimal, decimal>(dt1, dt3, dt4.Sum(Frm_Bgd_Fp_PP.s0lWg0EVbn));
+            if(Frm_Bgd_Fp_PP.groupRowThirdAmountSelector == null)
+                Frm_Bgd_Fp_PP.groupRowThirdAmountSelector = Frm_Bgd_Fp_PP.GetThirdAmountOfGroupRow;
+            return new ba<IEnumerable<String>, decimal, decimal>(dt1, dt3, dt4.Sum(Frm_Bgd_Fp_PP.groupRowThirdAmountSelector));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -178,7 +178,7 @@ namespace IXTATIX.Tests.WinUI
                 frm.Controls.Find("WMQr1RYI8g", true)[0].Text = "3100";
                 ((Button)frm.Controls.Find("btnAdd", true)[0]).PerformClick();
 
-                DataTable matched = (DataTable)typeof(IXTATIX.WinUI.WinFrm.Frm_Bgd_Fp_PP).GetField("qycrenLtRq", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                DataTable matched = (DataTable)typeof(IXTATIX.WinUI.WinFrm.Frm_Bgd_Fp_PP).GetField("dtMatchResult", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
                 Assert.Equal(new decimal[] { 400, 300 }, matched.AsEnumerable().Select(r => r.Field<decimal>("KCE_HS1_JE")));
                 Assert.Equal(new decimal[] { 52, 39 }, matched.AsEnumerable().Select(r => r.Field<decimal>("KCE_HS1_SE")));
             }
