@@ -19,9 +19,9 @@ namespace IXTATIX.WinUI.WinFrm {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static ai<DataRow, DataRow> CreateJoinedPair(ah<DataRow, IEnumerable<DataRow>> pair, object a) => new ai<DataRow, DataRow>(pair.dt1, (DataRow)a);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetOuterKey(object a) => (String)Trim(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
+        private static String GetOuterKey(object a) => Trim(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetInnerKey(object a) => (String)Trim(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
+        private static String GetInnerKey(object a) => Trim(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static af<DataRow, cmdy_info.t_cmdy_infoRow> CreateCommodityPair(object a, object b) => new af<DataRow, cmdy_info.t_cmdy_infoRow>((DataRow)a, (cmdy_info.t_cmdy_infoRow)b);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
