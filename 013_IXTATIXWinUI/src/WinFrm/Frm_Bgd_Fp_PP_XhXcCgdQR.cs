@@ -47,15 +47,15 @@ namespace IXTATIX.WinUI.WinFrm {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private IEnumerable<ba<IEnumerable<String>, decimal, decimal>> GetInvoiceTotals(DataRow a) {
-            EnumerableRowCollection<DataRow> dt = dtMatchResult.AsEnumerable();
+            EnumerableRowCollection<DataRow> rows = dtMatchResult.AsEnumerable();
             // The delegate is created once and cached in a static field, so later calls reuse it.
             // Without the null check a new delegate would be allocated on every call.
             if(Frm_Bgd_Fp_PP.invoiceNoSelector == null)
                 Frm_Bgd_Fp_PP.invoiceNoSelector = Frm_Bgd_Fp_PP.GetInvoiceNo;
-            IEnumerable<IGrouping<String, DataRow>> dt1 = dt.GroupBy(Frm_Bgd_Fp_PP.invoiceNoSelector);
+            IEnumerable<IGrouping<String, DataRow>> groups = rows.GroupBy(Frm_Bgd_Fp_PP.invoiceNoSelector);
             if(Frm_Bgd_Fp_PP.invoiceGroupSummarizer == null)
                 Frm_Bgd_Fp_PP.invoiceGroupSummarizer = Frm_Bgd_Fp_PP.SumInvoiceGroup;
-            return dt1.Select(Frm_Bgd_Fp_PP.invoiceGroupSummarizer);
+            return groups.Select(Frm_Bgd_Fp_PP.invoiceGroupSummarizer);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -70,12 +70,11 @@ namespace IXTATIX.WinUI.WinFrm {
         private static IEnumerable<DataRow> GetGroupRows(IGrouping<ak<String, String>, DataRow> group) => group;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static al<String, String, decimal> CreateInvoiceSum(IGrouping<ak<String, String>, DataRow> group, object a) {
-            String dt = ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564));
-            String dt1 = ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
-            IGrouping<ak<String, String>, DataRow> dt2 = group;
+            String fpDm = ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564));
+            String fpNo = ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
             if(Frm_Bgd_Fp_PP.fourthAmountSelector == null)
                 Frm_Bgd_Fp_PP.fourthAmountSelector = Frm_Bgd_Fp_PP.GetFourthAmount;
-            return new al<String, String, decimal>(dt, dt1, dt2.Sum(Frm_Bgd_Fp_PP.fourthAmountSelector));
+            return new al<String, String, decimal>(fpDm, fpNo, group.Sum(Frm_Bgd_Fp_PP.fourthAmountSelector));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -95,22 +94,19 @@ namespace IXTATIX.WinUI.WinFrm {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static ba<IEnumerable<String>, decimal, decimal> SumInvoiceGroup(IGrouping<String, DataRow> group) {
-            IGrouping<String, DataRow> dt = group;
             if(Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector == null)
                 Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector = Frm_Bgd_Fp_PP.GetInvoiceNoOfGroupRow;
             // Select is deferred, so the invoice-number list is read again from the group each
             // time it is enumerated.
-            IEnumerable<String> dt1 = dt.Select(Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector);
-            IGrouping<String, DataRow> dt2 = group;
+            IEnumerable<String> invoiceNos = group.Select(Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector);
             if(Frm_Bgd_Fp_PP.groupRowSecondAmountSelector == null)
                 Frm_Bgd_Fp_PP.groupRowSecondAmountSelector = Frm_Bgd_Fp_PP.GetSecondAmountOfGroupRow;
             // Field<decimal> throws on a DBNull cell, so a null amount in any row makes the whole
             // sum fail, not count as zero.
-            decimal dt3 = dt2.Sum(Frm_Bgd_Fp_PP.groupRowSecondAmountSelector);
-            IGrouping<String, DataRow> dt4 = group;
+            decimal secondAmountSum = group.Sum(Frm_Bgd_Fp_PP.groupRowSecondAmountSelector);
             if(Frm_Bgd_Fp_PP.groupRowThirdAmountSelector == null)
                 Frm_Bgd_Fp_PP.groupRowThirdAmountSelector = Frm_Bgd_Fp_PP.GetThirdAmountOfGroupRow;
-            return new ba<IEnumerable<String>, decimal, decimal>(dt1, dt3, dt4.Sum(Frm_Bgd_Fp_PP.groupRowThirdAmountSelector));
+            return new ba<IEnumerable<String>, decimal, decimal>(invoiceNos, secondAmountSum, group.Sum(Frm_Bgd_Fp_PP.groupRowThirdAmountSelector));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
