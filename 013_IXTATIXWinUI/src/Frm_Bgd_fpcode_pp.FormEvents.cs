@@ -236,15 +236,14 @@ namespace IXTATIX.WinUI
       IGrouping<br<string, string>, DataRow> group,
       object row)
     {
-      string str1 = DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124));
-      string str2 = DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194));
-      IGrouping<br<string, string>, DataRow> source = group;
+      string fpDm = DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124));
+      string fpNo = DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194));
       // The sum delegate is created once and cached in a static field for every later group.
       if (Frm_Bgd_fpcode_pp.rowAmountSelector == null)
         Frm_Bgd_fpcode_pp.rowAmountSelector = new Func<DataRow, decimal>(Frm_Bgd_fpcode_pp.RowAmount);
       // Field<decimal> throws on a null amount, so each row in the group needs a value.
-      decimal num = Enumerable.Sum<DataRow>(source, Frm_Bgd_fpcode_pp.rowAmountSelector);
-      return new bs<string, string, decimal>(str1, str2, num);
+      decimal amount = Enumerable.Sum<DataRow>(group, Frm_Bgd_fpcode_pp.rowAmountSelector);
+      return new bs<string, string, decimal>(fpDm, fpNo, amount);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -101,15 +101,15 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 表依次为：报关单明细、发票、业务类型、商品代码、单位简称
         /// </summary>
-        public Frm_Bgd_fpcode_pp(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4, DataTable dt5)
+        public Frm_Bgd_fpcode_pp(DataTable bgdDetail, DataTable invoices, DataTable businessTypes, DataTable commodityCodes, DataTable unitShortNames)
         {
             InitializeComponent();
-            dtBgdDetail = dt1;
-            dtInvoice = dt2;
-            dtBusinessType = dt3;
-            dtCommodityCode = dt4;
+            dtBgdDetail = bgdDetail;
+            dtInvoice = invoices;
+            dtBusinessType = businessTypes;
+            dtCommodityCode = commodityCodes;
             dsUnitShortName = new DataSet();
-            dsUnitShortName.Tables.Add(dt5.Copy());
+            dsUnitShortName.Tables.Add(unitShortNames.Copy());
             _pp_table_tmp = new DataTable();
             foreach (int id in new int[] { 21084, 9116, 25292, 33086, 35732, 35752, 35772, 35662, 35638, 35654, 5944, 6346, 35716, 33102, 2678, 35516, 34124, 34194, 35792, 35850, 35838 })
             {
