@@ -8,8 +8,7 @@ namespace IXTATIX.WinUI
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DataLoading()
         {
-            Action action = new Action(BindGrids);
-            InvokeOnControl(this, action);
+            InvokeOnControl(this, new Action(BindGrids));
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
