@@ -286,167 +286,167 @@ namespace IXTATIX.WinUI
         /// 编号方式与配票方式：系统配置表中没有这两项，保存在配置表的扩展属性中（本次运行有效）
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetPpBhMode(object a) { return ((DataRow)a).Table.ExtendedProperties["pp_bh_mode"]; }
+        internal static object GetPpBhMode(object row) { return ((DataRow)row).Table.ExtendedProperties["pp_bh_mode"]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetPpGroup(object a) { return ((DataRow)a).Table.ExtendedProperties["pp_group"]; }
+        internal static object GetPpGroup(object row) { return ((DataRow)row).Table.ExtendedProperties["pp_group"]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPpBhMode(object a, object b) { ((DataRow)a).Table.ExtendedProperties["pp_bh_mode"] = b; }
+        internal static void SetPpBhMode(object row, object value) { ((DataRow)row).Table.ExtendedProperties["pp_bh_mode"] = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPpGroup(object a, object b) { ((DataRow)a).Table.ExtendedProperties["pp_group"] = b; }
+        internal static void SetPpGroup(object row, object value) { ((DataRow)row).Table.ExtendedProperties["pp_group"] = value; }
 
         #endregion
 
         #region 调用
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetResourceString(int a) { return KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(a); }
+        internal static object GetResourceString(int id) { return KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(id); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetText(object a) { return ((Control)a).Text; }
+        internal static object GetText(object control) { return ((Control)control).Text; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetControlText(object a) { return ((Control)a).Text; }
+        internal static object GetControlText(object control) { return ((Control)control).Text; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetText(object a, object b) { ((Control)a).Text = (string)b; }
+        internal static void SetText(object control, object value) { ((Control)control).Text = (string)value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSelectedValue(object a) { return ((ComboBox)a).SelectedValue; }
+        internal static object GetSelectedValue(object comboBox) { return ((ComboBox)comboBox).SelectedValue; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetListDataSource(object a, object b) { ((ListControl)a).DataSource = b; }
+        internal static void SetListDataSource(object listControl, object value) { ((ListControl)listControl).DataSource = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RefreshControl(object a) { ((Control)a).Refresh(); }
+        internal static void RefreshControl(object control) { ((Control)control).Refresh(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetEnabled(object a, bool b) { ((Control)a).Enabled = b; }
+        internal static void SetEnabled(object control, bool value) { ((Control)control).Enabled = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsEnabled(object a) { return ((Control)a).Enabled; }
+        internal static bool IsEnabled(object control) { return ((Control)control).Enabled; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void FocusControl(object a) { ((Control)a).Focus(); }
+        internal static void FocusControl(object control) { ((Control)control).Focus(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InvokeOnControl(object a, object b) { ((Control)a).Invoke((Delegate)b); }
+        internal static void InvokeOnControl(object control, object method) { ((Control)control).Invoke((Delegate)method); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsChecked(object a) { return ((RadioButton)a).Checked; }
+        internal static bool IsChecked(object radioButton) { return ((RadioButton)radioButton).Checked; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetChecked(object a, bool b) { ((RadioButton)a).Checked = b; }
+        internal static void SetChecked(object radioButton, bool value) { ((RadioButton)radioButton).Checked = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetGridDataSource(object a, object b) { ((DataGridView)a).DataSource = b; }
+        internal static void SetGridDataSource(object grid, object value) { ((DataGridView)grid).DataSource = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void EndGridEdit(object a) { ((DataGridView)a).EndEdit(); }
+        internal static void EndGridEdit(object grid) { ((DataGridView)grid).EndEdit(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetColumnIndex(object a) { return ((DataGridViewCellEventArgs)a).ColumnIndex; }
+        internal static int GetColumnIndex(object e) { return ((DataGridViewCellEventArgs)e).ColumnIndex; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetRowIndex(object a) { return ((DataGridViewCellEventArgs)a).RowIndex; }
+        internal static int GetRowIndex(object e) { return ((DataGridViewCellEventArgs)e).RowIndex; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static char GetKeyChar(object a) { return ((KeyPressEventArgs)a).KeyChar; }
+        internal static char GetKeyChar(object e) { return ((KeyPressEventArgs)e).KeyChar; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetKeyChar(object a, char b) { ((KeyPressEventArgs)a).KeyChar = b; }
+        internal static void SetKeyChar(object e, char value) { ((KeyPressEventArgs)e).KeyChar = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetHandled(object a, bool b) { ((KeyPressEventArgs)a).Handled = b; }
+        internal static void SetHandled(object e, bool value) { ((KeyPressEventArgs)e).Handled = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static DialogResult ShowFormDialog(object a) { return ((Form)a).ShowDialog(); }
+        internal static DialogResult ShowFormDialog(object form) { return ((Form)form).ShowDialog(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static DialogResult GetDialogResult(object a) { return ((Form)a).DialogResult; }
+        internal static DialogResult GetDialogResult(object form) { return ((Form)form).DialogResult; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void StartThread(object a) { ((Thread)a).Start(); }
+        internal static void StartThread(object thread) { ((Thread)thread).Start(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetLength(object a) { return ((string)a).Length; }
+        internal static int GetLength(object text) { return ((string)text).Length; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool StringEquals(object a, object b) { return (string)a == (string)b; }
+        internal static bool StringEquals(object x, object y) { return (string)x == (string)y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Trim(object a) { return ((string)a).Trim(); }
+        internal static object Trim(object text) { return ((string)text).Trim(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object TrimText(object a) { return ((string)a).Trim(); }
+        internal static object TrimText(object text) { return ((string)text).Trim(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ToUpper(object a) { return ((string)a).ToUpper(); }
+        internal static object ToUpper(object text) { return ((string)text).ToUpper(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static char CharAt(object a, int b) { return ((string)a)[b]; }
+        internal static char CharAt(object text, int index) { return ((string)text)[index]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object PadLeft(object a, int b, char c) { return ((string)a).PadLeft(b, c); }
+        internal static object PadLeft(object text, int totalWidth, char paddingChar) { return ((string)text).PadLeft(totalWidth, paddingChar); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Substring(object a, int b, int c) { return ((string)a).Substring(b, c); }
+        internal static object Substring(object text, int startIndex, int length) { return ((string)text).Substring(startIndex, length); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int IndexOf(object a, object b) { return ((string)a).IndexOf((string)b); }
+        internal static int IndexOf(object text, object value) { return ((string)text).IndexOf((string)value); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Split(object a, char[] b) { return ((string)a).Split(b); }
+        internal static object Split(object text, char[] separator) { return ((string)text).Split(separator); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Concat(object a, object b, object c) { return string.Concat(a, b, c); }
+        internal static object Concat(object arg0, object arg1, object arg2) { return string.Concat(arg0, arg1, arg2); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ConcatStrings(object a, object b, object c) { return string.Concat(a, b, c); }
+        internal static object ConcatStrings(object arg0, object arg1, object arg2) { return string.Concat(arg0, arg1, arg2); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Concat(object a, object b) { return string.Concat(a, b); }
+        internal static object Concat(object arg0, object arg1) { return string.Concat(arg0, arg1); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CutByteString(object a, int b) { return BizFunction.CutByteString((string)a, b); }
+        internal static object CutByteString(object text, int length) { return BizFunction.CutByteString((string)text, length); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int ToInt32(object a) { return Convert.ToInt32((string)a); }
+        internal static int ToInt32(object text) { return Convert.ToInt32((string)text); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool ToBoolean(object a) { return Convert.ToBoolean(a); }
+        internal static bool ToBoolean(object value) { return Convert.ToBoolean(value); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal ToDecimal(object a) { return Convert.ToDecimal(a); }
+        internal static decimal ToDecimal(object value) { return Convert.ToDecimal(value); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal StringToDecimal(object a) { return Convert.ToDecimal((string)a); }
+        internal static decimal StringToDecimal(object text) { return Convert.ToDecimal((string)text); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal Add(decimal a, decimal b) { return a + b; }
+        internal static decimal Add(decimal x, decimal y) { return x + y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal Multiply(decimal a, decimal b) { return a * b; }
+        internal static decimal Multiply(decimal x, decimal y) { return x * y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal Divide(decimal a, decimal b) { return a / b; }
+        internal static decimal Divide(decimal x, decimal y) { return x / y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool AreEqual(decimal a, decimal b) { return a == b; }
+        internal static bool AreEqual(decimal x, decimal y) { return x == y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsGreater(decimal a, decimal b) { return a > b; }
+        internal static bool IsGreater(decimal x, decimal y) { return x > y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsGreaterOrEqual(decimal a, decimal b) { return a >= b; }
+        internal static bool IsGreaterOrEqual(decimal x, decimal y) { return x >= y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsOnOrAfter(DateTime a, DateTime b) { return a >= b; }
+        internal static bool IsOnOrAfter(DateTime x, DateTime y) { return x >= y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsOnOrBefore(DateTime a, DateTime b) { return a <= b; }
+        internal static bool IsOnOrBefore(DateTime x, DateTime y) { return x <= y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static DateTime GetNow() { return DateTime.Now; }
@@ -455,106 +455,106 @@ namespace IXTATIX.WinUI
         internal static Guid NewGuid() { return Guid.NewGuid(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetDefaultView(object a) { return ((DataTable)a).DefaultView; }
+        internal static object GetDefaultView(object table) { return ((DataTable)table).DefaultView; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetRowFilter(object a, object b) { ((DataView)a).RowFilter = (string)b; }
+        internal static void SetRowFilter(object view, object value) { ((DataView)view).RowFilter = (string)value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetSort(object a, object b) { ((DataView)a).Sort = (string)b; }
+        internal static void SetSort(object view, object value) { ((DataView)view).Sort = (string)value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetRows(object a) { return ((DataTable)a).Rows; }
+        internal static object GetRows(object table) { return ((DataTable)table).Rows; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetRowCount(object a) { return ((DataRowCollection)a).Count; }
+        internal static int GetRowCount(object rows) { return ((DataRowCollection)rows).Count; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetRowAt(object a, int b) { return ((DataRowCollection)a)[b]; }
+        internal static object GetRowAt(object rows, int index) { return ((DataRowCollection)rows)[index]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetRowValue(object a, object b) { return ((DataRow)a)[(string)b]; }
+        internal static object GetRowValue(object row, object columnName) { return ((DataRow)row)[(string)columnName]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetRowValue(object a, object b, object c) { ((DataRow)a)[(string)b] = c; }
+        internal static void SetRowValue(object row, object columnName, object value) { ((DataRow)row)[(string)columnName] = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AcceptRowChanges(object a) { ((DataRow)a).AcceptChanges(); }
+        internal static void AcceptRowChanges(object row) { ((DataRow)row).AcceptChanges(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AcceptTableChanges(object a) { ((DataTable)a).AcceptChanges(); }
+        internal static void AcceptTableChanges(object table) { ((DataTable)table).AcceptChanges(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ClearTable(object a) { ((DataTable)a).Clear(); }
+        internal static void ClearTable(object table) { ((DataTable)table).Clear(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object SelectRows(object a, object b) { return ((DataTable)a).Select((string)b); }
+        internal static object SelectRows(object table, object filterExpression) { return ((DataTable)table).Select((string)filterExpression); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object Compute(object a, object b, object c) { return ((DataTable)a).Compute((string)b, (string)c); }
+        internal static object Compute(object table, object expression, object filter) { return ((DataTable)table).Compute((string)expression, (string)filter); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CopyTable(object a) { return ((DataTable)a).Copy(); }
+        internal static object CopyTable(object table) { return ((DataTable)table).Copy(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetTableName(object a) { return ((DataTable)a).TableName; }
+        internal static object GetTableName(object table) { return ((DataTable)table).TableName; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetTables(object a) { return ((DataSet)a).Tables; }
+        internal static object GetTables(object dataSet) { return ((DataSet)dataSet).Tables; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetTableAt(object a, int b) { return ((DataTableCollection)a)[b]; }
+        internal static object GetTableAt(object tables, int index) { return ((DataTableCollection)tables)[index]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void MergeDataSet(object a, object b, bool c, MissingSchemaAction d) { ((DataSet)a).Merge((DataSet)b, c, d); }
+        internal static void MergeDataSet(object dataSet, object other, bool preserveChanges, MissingSchemaAction missingSchemaAction) { ((DataSet)dataSet).Merge((DataSet)other, preserveChanges, missingSchemaAction); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetCmdyInfoTable(object a) { return ((cmdy_info)a).t_cmdy_info; }
+        internal static object GetCmdyInfoTable(object cmdyInfo) { return ((cmdy_info)cmdyInfo).t_cmdy_info; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSyscfgInfoTable(object a) { return ((syscfg_info)a).t_syscfg_info; }
+        internal static object GetSyscfgInfoTable(object sysCfg) { return ((syscfg_info)sysCfg).t_syscfg_info; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSyscfgRow(object a, int b) { return ((syscfg_info.t_syscfg_infoDataTable)a)[b]; }
+        internal static object GetSyscfgRow(object table, int index) { return ((syscfg_info.t_syscfg_infoDataTable)table)[index]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool GetSbcmcodeFlag(object a) { return ((syscfg_info.t_syscfg_infoRow)a).sbcmcode_flag; }
+        internal static bool GetSbcmcodeFlag(object row) { return ((syscfg_info.t_syscfg_infoRow)row).sbcmcode_flag; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool MoveNext(object a) { return ((IEnumerator)a).MoveNext(); }
+        internal static bool MoveNext(object enumerator) { return ((IEnumerator)enumerator).MoveNext(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void DisposeObject(object a) { ((IDisposable)a).Dispose(); }
+        internal static void DisposeObject(object disposable) { ((IDisposable)disposable).Dispose(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ShowErrMsg(object a, string b, Exception c) { MessageShow.ErrMsg((string)a, b, c); }
+        internal static void ShowErrMsg(object strTxt, string strTitle, Exception ex) { MessageShow.ErrMsg((string)strTxt, strTitle, ex); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ShowMessage(object a) { MessageShow.Message((string)a); }
+        internal static void ShowMessage(object strTxt) { MessageShow.Message((string)strTxt); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool StrToBool(object a) { return BizFunction.StrToBool((string)a); }
+        internal static bool StrToBool(object text) { return BizFunction.StrToBool((string)text); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetRdxxCol(object a) { return BusinessDataBiz.Get_rdxx_col((string)a); }
+        internal static object GetRdxxCol(object col) { return BusinessDataBiz.Get_rdxx_col((string)col); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetMaxLdlp(object a, object b) { return BusinessDataBiz.Get_max_ldlp((string)a, (string)b); }
+        internal static object GetMaxLdlp(object sb_ym, object sb_pc) { return BusinessDataBiz.Get_max_ldlp((string)sb_ym, (string)sb_pc); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetMaxLdlp(object a, object b, object c) { return BusinessDataBiz.Get_max_ldlp((string)a, (string)b, (string)c); }
+        internal static object GetMaxLdlp(object sb_ym, object sb_pc, object dpcode) { return BusinessDataBiz.Get_max_ldlp((string)sb_ym, (string)sb_pc, (string)dpcode); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object QueryCmdyInfo() { return DBHelper.Query("select * from t_cmdy_info", new string[] { "t_cmdy_info" }); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void UpdateTable(object a, object b) { SysBusinessLogic.Update((DataTable)a, (string)b); }
+        internal static void UpdateTable(object dt, object tabName) { SysBusinessLogic.Update((DataTable)dt, (string)tabName); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetUIFactory() { return SysService.uiFactory; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RefreshFrm(object a, object b) { ((IUIFactory)a).Frm_ref((string)b); }
+        internal static void RefreshFrm(object factory, object frmName) { ((IUIFactory)factory).Frm_ref((string)frmName); }
 
         #endregion
     }

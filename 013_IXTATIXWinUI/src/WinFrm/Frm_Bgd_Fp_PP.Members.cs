@@ -100,58 +100,58 @@ namespace IXTATIX.WinUI.WinFrm
         #region 调用
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool Asked(string a, SysMsgButtons b) { return MessageShow.Asked(a, b); }
+        internal static bool Asked(string strTxt, SysMsgButtons msgbtn) { return MessageShow.Asked(strTxt, msgbtn); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ShowErrMsg(object a, string b, Exception c) { MessageShow.ErrMsg((string)a, b, c); }
+        internal static void ShowErrMsg(object strTxt, string strTitle, Exception ex) { MessageShow.ErrMsg((string)strTxt, strTitle, ex); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ShowMessage(object a) { MessageShow.Message((string)a); }
+        internal static void ShowMessage(object strTxt) { MessageShow.Message((string)strTxt); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void CloseForm(object a) { ((Form)a).Close(); }
+        internal static void CloseForm(object form) { ((Form)form).Close(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static string Trim(object a) { return ((string)a).Trim(); }
+        internal static string Trim(object text) { return ((string)text).Trim(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsOnOrAfter(DateTime a, DateTime b) { return a >= b; }
+        internal static bool IsOnOrAfter(DateTime x, DateTime y) { return x >= y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsOnOrBefore(DateTime a, DateTime b) { return a <= b; }
+        internal static bool IsOnOrBefore(DateTime x, DateTime y) { return x <= y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool AreEqual(decimal a, decimal b) { return a == b; }
+        internal static bool AreEqual(decimal x, decimal y) { return x == y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool AmountsEqual(decimal a, decimal b) { return a == b; }
+        internal static bool AmountsEqual(decimal x, decimal y) { return x == y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsGreater(decimal a, decimal b) { return a > b; }
+        internal static bool IsGreater(decimal x, decimal y) { return x > y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal Add(decimal a, decimal b) { return a + b; }
+        internal static decimal Add(decimal x, decimal y) { return x + y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static decimal Subtract(decimal a, decimal b) { return a - b; }
+        internal static decimal Subtract(decimal x, decimal y) { return x - y; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static DataSet QueryCmdyInfo() { return DBHelper.Query("select * from t_cmdy_info", new string[] { "t_cmdy_info" }); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSyscfgInfoTable(object a) { return ((syscfg_info)a).t_syscfg_info; }
+        internal static object GetSyscfgInfoTable(object sysCfg) { return ((syscfg_info)sysCfg).t_syscfg_info; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSyscfgRow(object a, int b) { return ((syscfg_info.t_syscfg_infoDataTable)a)[b]; }
+        internal static object GetSyscfgRow(object table, int index) { return ((syscfg_info.t_syscfg_infoDataTable)table)[index]; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool GetSbcmcodeFlag(object a) { return ((syscfg_info.t_syscfg_infoRow)a).sbcmcode_flag; }
+        internal static bool GetSbcmcodeFlag(object row) { return ((syscfg_info.t_syscfg_infoRow)row).sbcmcode_flag; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetUIFactory() { return SysService.uiFactory; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void RefreshFrm(object a, object b) { ((IUIFactory)a).Frm_ref((string)b); }
+        internal static void RefreshFrm(object factory, object frmName) { ((IUIFactory)factory).Frm_ref((string)frmName); }
 
         #endregion
     }
