@@ -13,40 +13,40 @@ namespace IXTATIX.WinUI.WinFrm {
     public partial class Frm_Bgd_Fp_PP : Frm_PopBase {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ah<DataRow, IEnumerable<DataRow>> CreateGroupJoinPair(object a, IEnumerable<DataRow> matches) => new ah<DataRow, IEnumerable<DataRow>>((DataRow)a, matches);
+        private static ah<DataRow, IEnumerable<DataRow>> CreateGroupJoinPair(object row, IEnumerable<DataRow> matches) => new ah<DataRow, IEnumerable<DataRow>>((DataRow)row, matches);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static IEnumerable<DataRow> GetMatchesOrDefault(ah<DataRow, IEnumerable<DataRow>> pair) => pair.dt3.DefaultIfEmpty();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ai<DataRow, DataRow> CreateJoinedPair(ah<DataRow, IEnumerable<DataRow>> pair, object a) => new ai<DataRow, DataRow>(pair.dt1, (DataRow)a);
+        private static ai<DataRow, DataRow> CreateJoinedPair(ah<DataRow, IEnumerable<DataRow>> pair, object row) => new ai<DataRow, DataRow>(pair.dt1, (DataRow)row);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetOuterKey(object a) => Trim(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
+        private static String GetOuterKey(object row) => Trim(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetInnerKey(object a) => Trim(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
+        private static String GetInnerKey(object row) => Trim(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static af<DataRow, cmdy_info.t_cmdy_infoRow> CreateCommodityPair(object a, object b) => new af<DataRow, cmdy_info.t_cmdy_infoRow>((DataRow)a, (cmdy_info.t_cmdy_infoRow)b);
+        private static af<DataRow, cmdy_info.t_cmdy_infoRow> CreateCommodityPair(object row, object cmdyRow) => new af<DataRow, cmdy_info.t_cmdy_infoRow>((DataRow)row, (cmdy_info.t_cmdy_infoRow)cmdyRow);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static bool IsCommodityCodeMatch(af<DataRow, cmdy_info.t_cmdy_infoRow> pair) => pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).PadLeft(3, '0') == pair.dt2.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static ag<DataRow, String> CreateRowWithCommodityName(af<DataRow, cmdy_info.t_cmdy_infoRow> pair) => new ag<DataRow, String>(pair.dt1, pair.dt2.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetCommodityName(object a) => ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560));
+        private static String GetCommodityName(object row) => ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetKey(object a) => ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510));
+        private static String GetKey(object row) => ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ah<DataRow, IEnumerable<DataRow>> CreateCommodityGroupJoinPair(object a, IEnumerable<DataRow> matches) => new ah<DataRow, IEnumerable<DataRow>>((DataRow)a, matches);
+        private static ah<DataRow, IEnumerable<DataRow>> CreateCommodityGroupJoinPair(object row, IEnumerable<DataRow> matches) => new ah<DataRow, IEnumerable<DataRow>>((DataRow)row, matches);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static IEnumerable<DataRow> GetCommodityMatchesOrDefault(ah<DataRow, IEnumerable<DataRow>> pair) => pair.dt3.DefaultIfEmpty();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ai<DataRow, DataRow> CreateCommodityJoinedPair(ah<DataRow, IEnumerable<DataRow>> pair, object a) => new ai<DataRow, DataRow>(pair.dt1, (DataRow)a);
+        private static ai<DataRow, DataRow> CreateCommodityJoinedPair(ah<DataRow, IEnumerable<DataRow>> pair, object row) => new ai<DataRow, DataRow>(pair.dt1, (DataRow)row);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static aj<String> GetPaddedCommodityCodeKey(object a) => new aj<String>(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).Trim().PadLeft(3, '0'));
+        private static aj<String> GetPaddedCommodityCodeKey(object row) => new aj<String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).Trim().PadLeft(3, '0'));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static aj<String> GetCommodityCodeKey(object a) => new aj<String>(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)));
+        private static aj<String> GetCommodityCodeKey(object row) => new aj<String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static DataRow SelectOuterRow(object a, object b) => (DataRow)a;
+        private static DataRow SelectOuterRow(object outer, object inner) => (DataRow)outer;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private IEnumerable<ba<IEnumerable<String>, decimal, decimal>> GetInvoiceTotals(DataRow a) {
+        private IEnumerable<ba<IEnumerable<String>, decimal, decimal>> GetInvoiceTotals(DataRow row) {
             EnumerableRowCollection<DataRow> rows = dtMatchResult.AsEnumerable();
             // The delegate is created once and cached in a static field, so later calls reuse it.
             // Without the null check a new delegate would be allocated on every call.
@@ -59,38 +59,38 @@ namespace IXTATIX.WinUI.WinFrm {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static af<DataRow, ba<IEnumerable<String>, decimal, decimal>> CreateInvoiceTotalPair(object a, ba<IEnumerable<String>, decimal, decimal> total) => new af<DataRow, ba<IEnumerable<String>, decimal, decimal>>((DataRow)a, total);
+        private static af<DataRow, ba<IEnumerable<String>, decimal, decimal>> CreateInvoiceTotalPair(object row, ba<IEnumerable<String>, decimal, decimal> total) => new af<DataRow, ba<IEnumerable<String>, decimal, decimal>>((DataRow)row, total);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static bool IsInvoiceNoMatch(af<DataRow, ba<IEnumerable<String>, decimal, decimal>> pair) => pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)) == pair.dt2.fp_no.FirstOrDefault();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static af<DataRow, ba<IEnumerable<String>, decimal, decimal>> CopyInvoiceTotalPair(af<DataRow, ba<IEnumerable<String>, decimal, decimal>> pair) => new af<DataRow, ba<IEnumerable<String>, decimal, decimal>>(pair.dt1, pair.dt2);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ak<String, String> GetInvoiceKey(object a) => new ak<String, String>(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
+        private static ak<String, String> GetInvoiceKey(object row) => new ak<String, String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static IEnumerable<DataRow> GetGroupRows(IGrouping<ak<String, String>, DataRow> group) => group;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static al<String, String, decimal> CreateInvoiceSum(IGrouping<ak<String, String>, DataRow> group, object a) {
-            String fpDm = ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564));
-            String fpNo = ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
+        private static al<String, String, decimal> CreateInvoiceSum(IGrouping<ak<String, String>, DataRow> group, object row) {
+            String fpDm = ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564));
+            String fpNo = ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
             if(Frm_Bgd_Fp_PP.fourthAmountSelector == null)
                 Frm_Bgd_Fp_PP.fourthAmountSelector = Frm_Bgd_Fp_PP.GetFourthAmount;
             return new al<String, String, decimal>(fpDm, fpNo, group.Sum(Frm_Bgd_Fp_PP.fourthAmountSelector));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ak<String, String> GetInvoiceKeyOfRow(object a) => new ak<String, String>(((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
+        private static ak<String, String> GetInvoiceKeyOfRow(object row) => new ak<String, String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static ak<String, String> GetInvoiceKeyOfSum(al<String, String, decimal> sum) => new ak<String, String>(sum.fp_dm, sum.fp_no);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ai<DataRow, al<String, String, decimal>> CreateRowWithInvoiceSum(object a, al<String, String, decimal> sum) => new ai<DataRow, al<String, String, decimal>>((DataRow)a, sum);
+        private static ai<DataRow, al<String, String, decimal>> CreateRowWithInvoiceSum(object row, al<String, String, decimal> sum) => new ai<DataRow, al<String, String, decimal>>((DataRow)row, sum);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static decimal GetFirstAmount(object a) => ((DataRow)a).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10426));
+        private static decimal GetFirstAmount(object row) => ((DataRow)row).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10426));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static decimal GetSecondAmount(object a) => ((DataRow)a).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10728));
+        private static decimal GetSecondAmount(object row) => ((DataRow)row).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10728));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static decimal GetThirdAmount(object a) => ((DataRow)a).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10878));
+        private static decimal GetThirdAmount(object row) => ((DataRow)row).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10878));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetInvoiceNo(object a) => ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
+        private static String GetInvoiceNo(object row) => ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static ba<IEnumerable<String>, decimal, decimal> SumInvoiceGroup(IGrouping<String, DataRow> group) {
@@ -110,82 +110,82 @@ namespace IXTATIX.WinUI.WinFrm {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static String GetInvoiceNoOfGroupRow(object a) => ((DataRow)a).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
+        private static String GetInvoiceNoOfGroupRow(object row) => ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static decimal GetSecondAmountOfGroupRow(object a) => ((DataRow)a).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10728));
+        private static decimal GetSecondAmountOfGroupRow(object row) => ((DataRow)row).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10728));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static decimal GetThirdAmountOfGroupRow(object a) => ((DataRow)a).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10878));
+        private static decimal GetThirdAmountOfGroupRow(object row) => ((DataRow)row).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10878));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static decimal GetFourthAmount(object a) => ((DataRow)a).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12134));
+        private static decimal GetFourthAmount(object row) => ((DataRow)row).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12134));
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void DisposeObject(object a) => ((IDisposable)a).Dispose();
+        internal static void DisposeObject(object disposable) => ((IDisposable)disposable).Dispose();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool ReturnTrue() => true;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool ReturnFalse() => false;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SuspendControlLayout(object a) => ((Control)a).SuspendLayout();
+        internal static void SuspendControlLayout(object control) => ((Control)control).SuspendLayout();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void BeginInitComponent(object a) => ((ISupportInitialize)a).BeginInit();
+        internal static void BeginInitComponent(object component) => ((ISupportInitialize)component).BeginInit();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SuspendChildLayout(object a) => ((Control)a).SuspendLayout();
+        internal static void SuspendChildLayout(object control) => ((Control)control).SuspendLayout();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetControls(object a) => ((Control)a).Controls;
+        internal static object GetControls(object control) => ((Control)control).Controls;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void AddControl(object a, object b) => ((Control.ControlCollection)a).Add((Control)b);
+        internal static void AddControl(object controls, object control) => ((Control.ControlCollection)controls).Add((Control)control);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetSize(object a, System.Drawing.Size b) => ((Control)a).Size = b;
+        internal static void SetSize(object control, System.Drawing.Size value) => ((Control)control).Size = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetChildIndex(object a, object b, int c) => ((Control.ControlCollection)a).SetChildIndex((Control)b, c);
+        internal static void SetChildIndex(object controls, object child, int index) => ((Control.ControlCollection)controls).SetChildIndex((Control)child, index);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Color GetTransparentColor() { return System.Drawing.Color.Transparent; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetBackColor(object a, System.Drawing.Color b) => ((Control)a).BackColor = b;
+        internal static void SetBackColor(object control, System.Drawing.Color value) => ((Control)control).BackColor = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetLocation(object a, System.Drawing.Point b) => ((Control)a).Location = b;
+        internal static void SetLocation(object control, System.Drawing.Point value) => ((Control)control).Location = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetName(object a, object b) => ((Control)a).Name = (System.String)b;
+        internal static void SetName(object control, object value) => ((Control)control).Name = (System.String)value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetTabIndex(object a, int b) => ((Control)a).TabIndex = b;
+        internal static void SetTabIndex(object control, int value) => ((Control)control).TabIndex = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetGroupBoxTabStop(object a, bool b) => ((GroupBox)a).TabStop = b;
+        internal static void SetGroupBoxTabStop(object groupBox, bool value) => ((GroupBox)groupBox).TabStop = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetText(object a, object b) => ((Control)a).Text = (System.String)b;
+        internal static void SetText(object control, object value) => ((Control)control).Text = (System.String)value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAllowUserToAddRows(object a, bool b) => ((DataGridView)a).AllowUserToAddRows = b;
+        internal static void SetAllowUserToAddRows(object grid, bool value) => ((DataGridView)grid).AllowUserToAddRows = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAllowUserToOrderColumns(object a, bool b) => ((DataGridView)a).AllowUserToOrderColumns = b;
+        internal static void SetAllowUserToOrderColumns(object grid, bool value) => ((DataGridView)grid).AllowUserToOrderColumns = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAllowUserToResizeRows(object a, bool b) => ((DataGridView)a).AllowUserToResizeRows = b;
+        internal static void SetAllowUserToResizeRows(object grid, bool value) => ((DataGridView)grid).AllowUserToResizeRows = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Color ColorFromRgb(int a, int b, int c) { return System.Drawing.Color.FromArgb(a, b, c); }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetCellStyleBackColor(object a, System.Drawing.Color b) => ((DataGridViewCellStyle)a).BackColor = b;
+        internal static void SetCellStyleBackColor(object style, System.Drawing.Color value) => ((DataGridViewCellStyle)style).BackColor = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetCellStyleSelectionBackColor(object a, System.Drawing.Color b) => ((DataGridViewCellStyle)a).SelectionBackColor = b;
+        internal static void SetCellStyleSelectionBackColor(object style, System.Drawing.Color value) => ((DataGridViewCellStyle)style).SelectionBackColor = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAlternatingRowsStyle(object a, object b) => ((DataGridView)a).AlternatingRowsDefaultCellStyle = (DataGridViewCellStyle)b;
+        internal static void SetAlternatingRowsStyle(object grid, object value) => ((DataGridView)grid).AlternatingRowsDefaultCellStyle = (DataGridViewCellStyle)value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Color GetControlLightLightColor() { return System.Drawing.SystemColors.ControlLightLight; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetGridBackgroundColor(object a, System.Drawing.Color b) => ((DataGridView)a).BackgroundColor = b;
+        internal static void SetGridBackgroundColor(object grid, System.Drawing.Color value) => ((DataGridView)grid).BackgroundColor = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetColumnHeadersHeightSizeMode(object a, System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode b) => ((DataGridView)a).ColumnHeadersHeightSizeMode = b;
+        internal static void SetColumnHeadersHeightSizeMode(object grid, System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode value) => ((DataGridView)grid).ColumnHeadersHeightSizeMode = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetGridColumns(object a) => ((DataGridView)a).Columns;
+        internal static object GetGridColumns(object grid) => ((DataGridView)grid).Columns;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void AddColumnRange(object a, object b) => ((DataGridViewColumnCollection)a).AddRange((DataGridViewColumn[])b);
+        internal static void AddColumnRange(object columns, object range) => ((DataGridViewColumnCollection)columns).AddRange((DataGridViewColumn[])range);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetDock(object a, System.Windows.Forms.DockStyle b) => ((Control)a).Dock = b;
+        internal static void SetDock(object control, System.Windows.Forms.DockStyle value) => ((Control)control).Dock = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetIsMultiSelect(object a, bool value) => ((BaseDataGridView)a).IsMultiSelect = value;
+        internal static void SetIsMultiSelect(object grid, bool value) => ((BaseDataGridView)grid).IsMultiSelect = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetMultiSelect(object a, bool b) => ((DataGridView)a).MultiSelect = b;
+        internal static void SetMultiSelect(object grid, bool value) => ((DataGridView)grid).MultiSelect = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetReadOnly(object a, bool b) => ((DataGridView)a).ReadOnly = b;
+        internal static void SetReadOnly(object grid, bool value) => ((DataGridView)grid).ReadOnly = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetRowHeadersVisible(object a, bool b) => ((DataGridView)a).RowHeadersVisible = b;
+        internal static void SetRowHeadersVisible(object grid, bool value) => ((DataGridView)grid).RowHeadersVisible = value;
 
     }
 }
