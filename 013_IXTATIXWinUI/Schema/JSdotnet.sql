@@ -2698,7 +2698,7 @@ CREATE TABLE sb_script_relation_info (
     "page_title" TEXT
 );
 
--- BusinessDataBiz.20, .21: the recognition record as the XML import writes it (the columns of rdxx_info).
+-- BusinessDataBiz.FkRdxx, .FkRdxxXml: the recognition record as the XML import writes it (the columns of rdxx_info).
 CREATE TABLE t_rdxx (
     "330022" TEXT PRIMARY KEY /* rdxx_ID */,
     "16074" TEXT /* sb_ym */,
@@ -2773,7 +2773,7 @@ CREATE TABLE t_hwcksb_info (
     "lj_date" DATETIME
 );
 
--- DataBiz.13.2: the invoices of an invoice plan.
+-- DataBiz.FpcksqdYsb: the invoices of an invoice plan.
 CREATE TABLE t_fpcksqd (
     "planid" TEXT,
     "IssueTime" TEXT,
@@ -2781,26 +2781,26 @@ CREATE TABLE t_fpcksqd (
     "fpzh" TEXT
 );
 
--- DataBiz.B.2 Set_fklx_fkym: the feedback kind and month read last.
+-- DataBiz.SysSettingsUpdates Set_fklx_fkym: the feedback kind and month read last.
 CREATE TABLE t_dzfk_sysinfo (
     "fklx" TEXT,
     "sb_ym" TEXT
 );
 
--- DataBiz.19 Get_cksh_cancel_ds.
+-- DataBiz.Shhx Get_cksh_cancel_ds.
 CREATE TABLE t_zb_sb_ck (
     "sb_no" TEXT,
     "dsc_tax_no" TEXT,
     "updt_time" DATETIME
 );
 
--- DataBiz.19 Get_cksh_cancel_ds.
+-- DataBiz.Shhx Get_cksh_cancel_ds.
 CREATE TABLE t_zb_cksh_mx (
     "sb_no" TEXT,
     "dsc_tax_no" TEXT
 );
 
--- BusinessDataBiz.46: the backed-up account.
+-- BusinessDataBiz.CloudBackupAccess: the backed-up account.
 CREATE TABLE t_qx_yh (
     "swjg_dm" TEXT,
     "acc_no" TEXT,
@@ -2808,7 +2808,7 @@ CREATE TABLE t_qx_yh (
     "sb_cjhyzd_mc" TEXT
 );
 
--- BusinessDataBiz.14, .Forms: currencies.
+-- BusinessDataBiz.WbsjReadXml, .Forms: currencies.
 CREATE TABLE t_bz_info (
     "code" TEXT,
     "name" TEXT
@@ -2840,7 +2840,7 @@ CREATE TABLE t_rutrform_info (
     "isfullprefix" BOOLEAN DEFAULT 0
 );
 
--- DataBiz.14.1: the units without a project number.
+-- DataBiz.SysInfShycBgd: the units without a project number.
 CREATE TABLE t_ldlpdydwno (
     "ldlp_no" TEXT
 );
