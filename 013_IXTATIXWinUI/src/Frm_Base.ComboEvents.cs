@@ -12,9 +12,9 @@ namespace IXTATIX.WinUI
 	public partial class Frm_Base : BaseMain, IFrmValue, IHelp
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void cmb_DropDown(object A_0, EventArgs A_1)
+		internal void cmb_DropDown(object sender, EventArgs e)
 		{
-			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)A_0;
+			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)sender;
 			if(!ContainsControlKey(GetControls(contentPanel),ConcatStrings(LoadString(774),GetControlName2(baseCheckComboBox))))
 			{
 				return;
@@ -113,9 +113,9 @@ namespace IXTATIX.WinUI
 			FocusControl(context.Grid);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void cmb_TextChanged(object A_0, EventArgs A_1)
+		internal void cmb_TextChanged(object sender, EventArgs e)
 		{
-			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)A_0;
+			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)sender;
 			if(GetDropDownStyle(baseCheckComboBox)==ComboBoxStyle.DropDownList)
 			{
 				return;
@@ -154,19 +154,19 @@ namespace IXTATIX.WinUI
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void cmb_KeyDown(object A_0, KeyEventArgs A_1)
+		internal void cmb_KeyDown(object sender, KeyEventArgs e)
 		{
 			if(Mode==OperatingMode.Search)
 			{
 				return;
 			}
-			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)A_0;
-			if(GetKeyCode(A_1)==Keys.Down)
+			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)sender;
+			if(GetKeyCode(e)==Keys.Down)
 			{
 				SendKeystrokes(LoadString(64150));
 				return;
 			}
-			if(GetKeyCode(A_1)==Keys.Up)
+			if(GetKeyCode(e)==Keys.Up)
 			{
 				// Up and Left never step back past the front field.
 				if(!IsControlFocused(GetControlByName(GetControls(contentPanel),strFrontFidle)))
@@ -175,7 +175,7 @@ namespace IXTATIX.WinUI
 				}
 				return;
 			}
-			if(GetKeyCode(A_1)==Keys.Left)
+			if(GetKeyCode(e)==Keys.Left)
 			{
 				if(IsControlFocused(GetControlByName(GetControls(contentPanel),strFrontFidle)))
 				{
@@ -189,7 +189,7 @@ namespace IXTATIX.WinUI
 				}
 				return;
 			}
-			if(GetKeyCode(A_1)==Keys.Right)
+			if(GetKeyCode(e)==Keys.Right)
 			{
 				if(AreStringsEqual(GetComboSelectedText(baseCheckComboBox),GetControlText(baseCheckComboBox)))
 				{
@@ -204,13 +204,13 @@ namespace IXTATIX.WinUI
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal void dt_TextChanged(object A_0, EventArgs A_1)
+		internal void dt_TextChanged(object sender, EventArgs e)
 		{
 			if(GetCurrentItem(bind)==null)
 			{
 				return;
 			}
-			BaseCheckDateTimePicker baseCheckDateTimePicker=(BaseCheckDateTimePicker)A_0;
+			BaseCheckDateTimePicker baseCheckDateTimePicker=(BaseCheckDateTimePicker)sender;
 			DataRowView dataRowView=(DataRowView)GetCurrentItem(bind);
 			// An empty picker, or one showing this placeholder text, stores DBNull rather than the
 			// text.

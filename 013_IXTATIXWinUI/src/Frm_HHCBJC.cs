@@ -122,7 +122,7 @@ namespace IXTATIX.WinUI
         /// Builds the grid's columns from the typed data set, adds the drill-down links and then
         /// loads the first result. Any exception is shown to the user rather than thrown.
         /// </summary>
-        private void Frm_Qcs_Load(object A_0, EventArgs A_1)
+        private void Frm_Qcs_Load(object sender, EventArgs e)
         {
             try
             {
