@@ -61,9 +61,9 @@ namespace IXTATIX.WinUI
             }
 
             DataRowView drv = (DataRowView)bind.Current;
-            // Rebinding is skipped when the record key has not changed, unless gTEwhNseaV2 is set.
+            // Rebinding is skipped when the record key has not changed, unless forceRebind is set.
             // This keeps the fields from being overwritten while the same record stays current.
-            if ((string)GetKeyValue(this.bc) == drv[(string)GetKeyName(this.bc)].ToString() && !gTEwhNseaV2)
+            if ((string)GetKeyValue(this.bc) == drv[(string)GetKeyName(this.bc)].ToString() && !forceRebind)
             {
                 return;
             }

@@ -66,7 +66,7 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 为 true 时记录的主键未变也重新显示到控件
         /// </summary>
-        private bool gTEwhNseaV2;
+        private bool forceRebind;
 
         /// <summary>
         /// 当前显示的记录的主键
@@ -349,9 +349,9 @@ namespace IXTATIX.WinUI
             }
             UpdateStatusLabel();
             isFiltered = false;
-            gTEwhNseaV2 = true;
+            forceRebind = true;
             BindControls();
-            gTEwhNseaV2 = false;
+            forceRebind = false;
             ApplyMenuState(GetResourceString(78786));
         }
 
@@ -521,9 +521,9 @@ namespace IXTATIX.WinUI
         /// </summary>
         private void RefreshFormState()
         {
-            gTEwhNseaV2 = true;
+            forceRebind = true;
             BindControls();
-            gTEwhNseaV2 = false;
+            forceRebind = false;
             UpdateStatusLabel();
         }
 

@@ -16,7 +16,7 @@ namespace IXTATIX.WinUI
             try {
                 // Only labels showing this exact text react; any other text leaves the tabs
                 // unchanged.
-                if (((Label)sender).Text == FN3ZuCfFBgsKJ93uURP(39452)) {
+                if (((Label)sender).Text == GetResourceString(39452)) {
                     mainTabs.SelectedTab = dataTab;
                     detailTabs.SelectedTab = detailTab;
                     // StatusLabel2 selects status view 0; every other sender selects view 1.
@@ -39,29 +39,29 @@ namespace IXTATIX.WinUI
 
                 // Clicks are ignored unless the label shows the expected text, matching
                 // ShowStatusDetail.
-                if (clickedLabel.Text != FN3ZuCfFBgsKJ93uURP(39452)) {
+                if (clickedLabel.Text != GetResourceString(39452)) {
                     return;
                 }
 
-                if (clickedLabel.Name == FN3ZuCfFBgsKJ93uURP(37760)) {
+                if (clickedLabel.Name == GetResourceString(37760)) {
                     // With no secondary data the grid keeps its current columns, because the
                     // return comes before Columns.Clear.
                     if (SecondaryData == null) {
                         return;
                     }
-                    statusMessageLabel.Text = FN3ZuCfFBgsKJ93uURP(42924);
+                    statusMessageLabel.Text = GetResourceString(42924);
                     // Old columns are cleared before DgvColFill so columns from the previous
                     // dataset do not remain.
                     resultGrid.Columns.Clear();
                     // The captions are set on the DataTable before DgvColFill, which receives the
                     // table; indexing a missing column name throws and ends in the catch.
-                    SecondaryData.Tables[0].Columns[FN3ZuCfFBgsKJ93uURP(5780)].Caption = FN3ZuCfFBgsKJ93uURP(42952);
-                    SecondaryData.Tables[0].Columns[FN3ZuCfFBgsKJ93uURP(42964)].Caption = FN3ZuCfFBgsKJ93uURP(42980);
-                    SecondaryData.Tables[0].Columns[FN3ZuCfFBgsKJ93uURP(43010)].Caption = FN3ZuCfFBgsKJ93uURP(43034);
+                    SecondaryData.Tables[0].Columns[GetResourceString(5780)].Caption = GetResourceString(42952);
+                    SecondaryData.Tables[0].Columns[GetResourceString(42964)].Caption = GetResourceString(42980);
+                    SecondaryData.Tables[0].Columns[GetResourceString(43010)].Caption = GetResourceString(43034);
                     BaseDGV.DgvColFill(resultGrid, SecondaryData.Tables[0], (string)GetControlKey(this), null);
                     resultGrid.DataSource = SecondaryData.Tables[0].DefaultView;
                 } else {
-                    statusMessageLabel.Text = FN3ZuCfFBgsKJ93uURP(43070);
+                    statusMessageLabel.Text = GetResourceString(43070);
                     resultGrid.Columns.Clear();
                     ds = (DataSet)GetYjpgYqsjData();
                     // Here the columns are already cleared, so a null dataset leaves an empty grid

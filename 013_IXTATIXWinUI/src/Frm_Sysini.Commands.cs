@@ -173,7 +173,7 @@ namespace IXTATIX.WinUI
             return HiddenStrings.ObfuscatorRuntime.Text(id);
         }
 
-        private static string FN3ZuCfFBgsKJ93uURP(int id)
+        private static string GetResourceString(int id)
         {
             return HiddenStrings.ObfuscatorRuntime.Text(id);
         }

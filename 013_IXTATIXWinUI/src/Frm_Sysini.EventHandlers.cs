@@ -42,11 +42,11 @@ namespace IXTATIX.WinUI {
                 string imageDir = "";
                 // The chart is saved to a temporary bitmap under the startup folder, and the file
                 // is deleted after the preview closes.
-                if (!FileExists(Application.StartupPath + FN3ZuCfFBgsKJ93uURP(42830))) {
-                    CreateDirectory(Application.StartupPath + FN3ZuCfFBgsKJ93uURP(42830));
+                if (!FileExists(Application.StartupPath + GetResourceString(42830))) {
+                    CreateDirectory(Application.StartupPath + GetResourceString(42830));
                 }
-                imageDir = Application.StartupPath + FN3ZuCfFBgsKJ93uURP(42830);
-                ResultChart.SaveImage(imageDir + FN3ZuCfFBgsKJ93uURP(42856), ImageFormat.Bmp);
+                imageDir = Application.StartupPath + GetResourceString(42830);
+                ResultChart.SaveImage(imageDir + GetResourceString(42856), ImageFormat.Bmp);
                 //打印对象
                 System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
                 //定义打印预览窗口对象，可作为窗口嵌入某个容器控件进行打印预览。这里使用对话框方式，是窗体.
@@ -63,7 +63,7 @@ namespace IXTATIX.WinUI {
                 }
                 // This delete is skipped when an exception is thrown above, so the temporary file
                 // can remain.
-                DeleteFile(imageDir + FN3ZuCfFBgsKJ93uURP(42856));
+                DeleteFile(imageDir + GetResourceString(42856));
 
             } catch (Exception ex) {
                 ShowExceptionMessage(ex);
@@ -80,8 +80,8 @@ namespace IXTATIX.WinUI {
 
                 SaveFileDialog dialog = new SaveFileDialog();
                 string filepath = null;
-                dialog.Filter = FN3ZuCfFBgsKJ93uURP(42886);
-                dialog.FileName = FN3ZuCfFBgsKJ93uURP(25300);
+                dialog.Filter = GetResourceString(42886);
+                dialog.FileName = GetResourceString(25300);
                 if (dialog.ShowDialog() == DialogResult.OK) {
 
                     filepath = dialog.FileName.ToString(); //获得文件路径

@@ -12,14 +12,14 @@ namespace Startup
         public Bootstrap()
             : base()
         {
-            ciFjs4yf2fxwFJUsvMdB(this);
+            HookRuntime(this);
         }
 
         static Bootstrap()
         {
         }
 
-        internal static void ciFjs4yf2fxwFJUsvMdB(object instance)
+        internal static void HookRuntime(object instance)
         {
             HiddenStrings.ObfuscatorRuntime.Hook(instance);
         }
