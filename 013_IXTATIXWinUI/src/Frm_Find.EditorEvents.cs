@@ -158,14 +158,14 @@ namespace IXTATIX.WinUI
 			try
 			{
 				BaseCheckComboBox baseCheckComboBox = (BaseCheckComboBox)a;
-				Control.ControlCollection panelControls = ((Control)GetBasePanel(UE0aAWPmus)).Controls;
+				Control.ControlCollection panelControls = ((Control)GetBasePanel(findContext)).Controls;
 				// The lookup grid is found on the base panel by a fixed prefix plus the combo's
 				// name; a missing match makes the casts fail into the catch.
 				editorBox.Name = ((BaseDataGridView)panelControls[ResolveById(774) + baseCheckComboBox.Name]).Name;
 				editorBox.DataSource = ((DataView)((BaseDataGridView)panelControls[ResolveById(774) + baseCheckComboBox.Name]).DataSource).Table.DefaultView;
 				DGV.Controls.Add(editorBox);
 				editorBox.Visible = false;
-				BaseDGV.MBBinding(JEvanI5etk, (string)GetViewName(baseCheckComboBox), editorBox, UE0aAWPmus);
+				BaseDGV.MBBinding(baseFormName, (string)GetViewName(baseCheckComboBox), editorBox, findContext);
 				editorBox.Tag = DGV.CurrentCell;
 			}
 			catch (Exception e)

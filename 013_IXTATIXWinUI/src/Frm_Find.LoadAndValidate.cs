@@ -16,12 +16,12 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 数据窗体的上下文（编辑面板、代码表）
         /// </summary>
-        private businessContext UE0aAWPmus;
+        private businessContext findContext;
 
         /// <summary>
         /// 数据窗体的名称
         /// </summary>
-        private string JEvanI5etk;
+        private string baseFormName;
 
         /// <summary>
         /// 条件：数据窗体的 dsFind
@@ -42,9 +42,9 @@ namespace IXTATIX.WinUI
         {
             Initialize();
             InitializeFindLayout();
-            UE0aAWPmus = bc;
+            findContext = bc;
             findDataSet = find;
-            JEvanI5etk = (string)GetControlName(GetBaseForm(bc));
+            baseFormName = (string)GetControlName(GetBaseForm(bc));
             resultSet = (DataSet)GetDsInfo(bc);
             editorBox = new BaseDataGridView();
             SetHeight(editorBox, 156);
@@ -157,7 +157,7 @@ namespace IXTATIX.WinUI
             string field = DGV.Rows[rowIndex].Cells[(string)ResolveById(71952)].Value.ToString();
             SetFormattingEnabled(comboBox, true);
             SetControlName(comboBox, field);
-            SetViewName(comboBox, ((object[])ReadComboSource(new CmbSource(UE0aAWPmus), field))[0]);
+            SetViewName(comboBox, ((object[])ReadComboSource(new CmbSource(findContext), field))[0]);
             SetDropDownHeight(comboBox, 1);
             AddDropDownHandler(comboBox, new EventHandler(ShowEditorBox));
             AddMouseMoveHandler(comboBox, new MouseEventHandler(ComboMouseDown));
@@ -183,7 +183,7 @@ namespace IXTATIX.WinUI
             {
                 DataGridViewCell valueCell = (DataGridViewCell)editorBox.Tag;
                 BaseCheckComboBox comboBox = (BaseCheckComboBox)valueCell.Tag;
-                SetText(comboBox, editorBox.Rows[e.RowIndex].Cells[UE0aAWPmus.GetlistMB[comboBox.ViewName].GetDisplayKey].Value.ToString());
+                SetText(comboBox, editorBox.Rows[e.RowIndex].Cells[findContext.GetlistMB[comboBox.ViewName].GetDisplayKey].Value.ToString());
                 FillCheckComboBox(comboBox, valueCell.RowIndex);
                 SetVisible(editorBox, false);
             }

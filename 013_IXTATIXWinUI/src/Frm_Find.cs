@@ -53,19 +53,19 @@ namespace IXTATIX.WinUI
         {
             // With an empty pick-list cache there is nothing to match against, so the row is left
             // unchanged.
-            if (GetCacheCount(UE0aAWPmus.GetlistMB) == 0)
+            if (GetCacheCount(findContext.GetlistMB) == 0)
             {
                 return;
             }
 
             var comboBox = (BaseCheckComboBox)sender;
-            string displayKey = (string)ReadDisplayKey(UE0aAWPmus.GetlistMB[(string)GetViewName(comboBox)]);
-            string valueKey = (string)ReadValueKey(UE0aAWPmus.GetlistMB[(string)GetViewName(comboBox)]);
+            string displayKey = (string)ReadDisplayKey(findContext.GetlistMB[(string)GetViewName(comboBox)]);
+            string valueKey = (string)ReadValueKey(findContext.GetlistMB[(string)GetViewName(comboBox)]);
 
             // The typed text is rewritten through ReplaceText before it is built into the select
             // expression, so characters in the text do not break the filter.
             DataRow[] rows = (DataRow[])SelectRows(
-                GetTableAt(GetTables(ReadDataSource(UE0aAWPmus.GetlistMB[(string)GetViewName(comboBox)])), 0),
+                GetTableAt(GetTables(ReadDataSource(findContext.GetlistMB[(string)GetViewName(comboBox)])), 0),
                 ConcatParts(displayKey, ResolveById(71982), ReplaceText(GetText(comboBox), ResolveById(2026), ResolveById(72014)), ResolveById(2026)));
             // No match leaves both the combo box and the cell untouched.
             if (rows == null || rows.Length <= 0)
@@ -89,12 +89,12 @@ namespace IXTATIX.WinUI
         {
             var comboBox = (BaseCheckComboBox)sender;
             var gridKey = ConcatStrings(ResolveById(774), GetControlName(comboBox));
-            if (!ContainsControlKey(GetControls(GetBasePanel(UE0aAWPmus)), gridKey))
+            if (!ContainsControlKey(GetControls(GetBasePanel(findContext)), gridKey))
             {
                 return;
             }
 
-            var sourceGrid = (BaseDataGridView)GetControlByName(GetControls(GetBasePanel(UE0aAWPmus)), gridKey);
+            var sourceGrid = (BaseDataGridView)GetControlByName(GetControls(GetBasePanel(findContext)), gridKey);
             SetControlName(editorBox, GetControlName(sourceGrid));
             var sourceTable = (DataTable)GetViewTable((DataView)GetDataSource(sourceGrid));
             // Columns are cleared before refilling so columns from a previous source grid do not

@@ -585,9 +585,9 @@ namespace IXTATIX.WinUI
         private IXTATIX.WinUI.BaseButton btnClose;
 
         // 业收现场的各项在取消业收现场时保存的勾选状态，重新选中时恢复
-        private bool M5GeYiC9uj;
-        private bool VpretKibqi;
-        private bool QY2eZGiwhs;
-        private bool t19ejD1YnM;
+        private bool savedJhckChecked;
+        private bool savedMsChecked;
+        private bool savedTszcChecked;
+        private bool savedJwlkChecked;
     }
 }

@@ -36,19 +36,19 @@ namespace IXTATIX.WinUI
                 {
                     // Restoring fires each box's own CheckedChanged handler, which re-fills or
                     // clears its period fields.
-                    this.m_jhck_chk.Checked = this.M5GeYiC9uj;
-                    this.m_ms_chk.Checked = this.VpretKibqi;
-                    this.m_tszc_chk.Checked = this.QY2eZGiwhs;
-                    this.m_jwlk_chk.Checked = this.t19ejD1YnM;
+                    this.m_jhck_chk.Checked = this.savedJhckChecked;
+                    this.m_ms_chk.Checked = this.savedMsChecked;
+                    this.m_tszc_chk.Checked = this.savedTszcChecked;
+                    this.m_jwlk_chk.Checked = this.savedJwlkChecked;
                 }
                 else
                 {
                     // The stored values must be taken before the boxes are cleared below,
                     // otherwise false would be saved and the choices lost.
-                    this.M5GeYiC9uj = this.m_jhck_chk.Checked;
-                    this.VpretKibqi = this.m_ms_chk.Checked;
-                    this.QY2eZGiwhs = this.m_tszc_chk.Checked;
-                    this.t19ejD1YnM = this.m_jwlk_chk.Checked;
+                    this.savedJhckChecked = this.m_jhck_chk.Checked;
+                    this.savedMsChecked = this.m_ms_chk.Checked;
+                    this.savedTszcChecked = this.m_tszc_chk.Checked;
+                    this.savedJwlkChecked = this.m_jwlk_chk.Checked;
                     this.m_jhck_chk.Checked = false;
                     this.m_ms_chk.Checked = false;
                     this.m_tszc_chk.Checked = false;

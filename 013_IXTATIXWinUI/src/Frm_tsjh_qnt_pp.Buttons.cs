@@ -72,12 +72,12 @@ namespace IXTATIX.WinUI
             // confirmation whatever type is picked.
             if (this.sourceTable.Select(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95752)).Count<System.Data.DataRow>() > 0)
             {
-                xIumrEKx7rpqFX9MkLl5(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95774), "", null);
+                ShowErrorMessage(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95774), "", null);
                 return;
             }
             if (this.sourceTable.Select(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95816)).Count<System.Data.DataRow>() > 0)
             {
-                xIumrEKx7rpqFX9MkLl5(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95840), "", null);
+                ShowErrorMessage(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95840), "", null);
                 return;
             }
 
@@ -106,7 +106,7 @@ namespace IXTATIX.WinUI
                 }
                 else
                 {
-                    xIumrEKx7rpqFX9MkLl5(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95884), "", null);
+                    ShowErrorMessage(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95884), "", null);
                     return;                                                        // 提示计划变更清单长度不够.
                 }
             }
@@ -128,7 +128,7 @@ namespace IXTATIX.WinUI
             // DialogResult is set.
             if (records.Count() > 0)
             {
-                xIumrEKx7rpqFX9MkLl5(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95910), "", null);
+                ShowErrorMessage(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(95910), "", null);
                 return;
             }
 
