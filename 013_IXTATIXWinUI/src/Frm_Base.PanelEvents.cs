@@ -84,9 +84,9 @@ namespace IXTATIX.WinUI
         /// <summary> 
         /// Calculate and seth the Height.
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void RefreshExplainPanel(object a, EventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void RefreshExplainPanel(object sender, EventArgs e)
         {
             try
             {
@@ -126,7 +126,7 @@ namespace IXTATIX.WinUI
             }
         }
 
-        private void UpdateIconVisibility(object a, EventArgs b)
+        private void UpdateIconVisibility(object sender, EventArgs e)
         {
             // The navigation icons follow DGV.Enabled, so they are disabled together while DGV is
             // disabled during loading.
@@ -139,9 +139,9 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Control of >>
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void AdvanceRow(object a, EventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void AdvanceRow(object sender, EventArgs e)
         {
             // currentRow is 1-based and may reach rowCount, so rowCount is the last valid page;
             // the refresh only runs when the value actually changes.
@@ -155,9 +155,9 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Control of <<
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void RetreatRow(object a, EventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void RetreatRow(object sender, EventArgs e)
         {
 
             // Stops at 1; a value of 0 is never produced by stepping back.
@@ -170,9 +170,9 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Trun to initial page
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void ResetRowAndRefresh(object a, EventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ResetRowAndRefresh(object sender, EventArgs e)
         {
             // Skips the refresh when already on page 1, avoiding a reload for a no-op click.
             if (currentRow != 1)
@@ -185,9 +185,9 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Trun to last page
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void SyncRowToCount(object a, EventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void SyncRowToCount(object sender, EventArgs e)
         {
             // If rowCount is 0 this never fires, so currentRow stays where it was (normally 1).
             if (currentRow < rowCount)
@@ -203,24 +203,24 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Manifestation of each mouse leave
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void ClearIconBorder(object a, EventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ClearIconBorder(object sender, EventArgs e)
         {
-            ((PictureBox)a).BorderStyle = BorderStyle.None;
+            ((PictureBox)sender).BorderStyle = BorderStyle.None;
         }
 
         /// <summary>
         /// Manifestation of each mouse enter
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void UpdateIconBorders(object a, EventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void UpdateIconBorders(object sender, EventArgs e)
         {
             PictureBox pb;
 
             //マウスのある画像だけ影をつける
-            pb = (PictureBox)a;
+            pb = (PictureBox)sender;
             // The hovered icon gets the border first; the checks below then clear every other
             // icon, so only one icon is highlighted even if a MouseLeave was missed. bottomIcon is
             // not part of this set.
@@ -246,7 +246,7 @@ namespace IXTATIX.WinUI
         }
         #endregion
 
-        private void PositionStatusPanel(object a, EventArgs b)
+        private void PositionStatusPanel(object sender, EventArgs e)
         {
             // The menu opens 2 pixels below bottomIcon, in statusPanel coordinates.
             contextMenu.Show(statusPanel, new Point(bottomIcon.Left, bottomIcon.Bottom + 2));
@@ -256,9 +256,9 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Adjusts the grid columns
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void FormatGridColumns(object a, EventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void FormatGridColumns(object sender, EventArgs e)
         {
             if (gridView.DataSource == null)
             {
@@ -323,16 +323,16 @@ namespace IXTATIX.WinUI
             ApplyMouseStyle(false);
         }
 
-        private static ErrorArray.ErrTabRow ToErrorRow(object a)
+        private static ErrorArray.ErrTabRow ToErrorRow(object row)
         {
-            return (ErrorArray.ErrTabRow)a;
+            return (ErrorArray.ErrTabRow)row;
         }
 
-        private static bool IsSpecialRow(object a)
+        private static bool IsSpecialRow(object row)
         {
             // A row counts as special when the first character of its error message compares equal
             // to the string given here.
-            return AreStringsEqual(ExtractSubstring(GetErrorMessage(a), 0, 1), "");
+            return AreStringsEqual(ExtractSubstring(GetErrorMessage(row), 0, 1), "");
         }
 
         #region Method Panel Border
@@ -340,13 +340,13 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Display outer frame with PictureBox1  pnl_HedMain
         /// </summary> 
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void PaintStatusBorder(object a, PaintEventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void PaintStatusBorder(object sender, PaintEventArgs e)
         {
             // Left and right edges use the window text color and top and bottom the control border
             // color, so stacked panels do not show doubled dark lines.
-            ControlPaint.DrawBorder(b.Graphics, statusPanel.ClientRectangle,
+            ControlPaint.DrawBorder(e.Graphics, statusPanel.ClientRectangle,
                 SystemColors.WindowText, 1, ButtonBorderStyle.Solid,// left
                 SysInformation.controlBorderColor, 1, ButtonBorderStyle.Solid,// top
                 SystemColors.WindowText, 1, ButtonBorderStyle.Solid,// right
@@ -356,22 +356,22 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Display outer frame with PictureBox1  pnl_MasterMain
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void PaintFilterBorder(object a, PaintEventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void PaintFilterBorder(object sender, PaintEventArgs e)
         {
-            ControlPaint.DrawBorder(b.Graphics, HeaderPanel.ClientRectangle,
+            ControlPaint.DrawBorder(e.Graphics, HeaderPanel.ClientRectangle,
                 SystemColors.WindowText, 1, ButtonBorderStyle.Solid,// left
                 SysInformation.controlBorderColor, 1, ButtonBorderStyle.Solid,// top
                 SystemColors.WindowText, 1, ButtonBorderStyle.Solid,// right
                 SysInformation.controlBorderColor, 1, ButtonBorderStyle.Solid);// bottom
         }
 
-        private void PaintExplainBorder(object a, PaintEventArgs b)
+        private void PaintExplainBorder(object sender, PaintEventArgs e)
         {
             // Unlike the other panels, the bottom edge here is also drawn in the window text
             // color.
-            ControlPaint.DrawBorder(b.Graphics, PanelExplain.ClientRectangle,
+            ControlPaint.DrawBorder(e.Graphics, PanelExplain.ClientRectangle,
                 SystemColors.WindowText, 1, ButtonBorderStyle.Solid,// left
                 SysInformation.controlBorderColor, 1, ButtonBorderStyle.Solid,// top
                 SystemColors.WindowText, 1, ButtonBorderStyle.Solid,// right
@@ -381,11 +381,11 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// Display outer frame with PictureBox1  pnl_DataGridView2
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        private void PaintContentBorder(object a, PaintEventArgs b)
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void PaintContentBorder(object sender, PaintEventArgs e)
         {
-            ControlPaint.DrawBorder(b.Graphics, contentPanel2.ClientRectangle,
+            ControlPaint.DrawBorder(e.Graphics, contentPanel2.ClientRectangle,
                 SystemColors.WindowText, 1, ButtonBorderStyle.Solid,// left
                 SysInformation.controlBorderColor, 1, ButtonBorderStyle.Solid,// top
                 SystemColors.WindowText, 1, ButtonBorderStyle.Solid,// right

@@ -11,18 +11,18 @@ namespace IXTATIX.WinUI
 	public partial class Frm_Find : Frm_PopBase
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void HandleCellClick(object a, DataGridViewCellEventArgs b)
+		private void HandleCellClick(object sender, DataGridViewCellEventArgs e)
 		{
 			try
 			{
 				// Only clicks in the type column are handled; any other column leaves the row's
 				// editor untouched.
-				if (DGV.Columns[b.ColumnIndex].Name != (string)ResolveById(71952))
+				if (DGV.Columns[e.ColumnIndex].Name != (string)ResolveById(71952))
 				{
 					return;
 				}
-				DataGridViewRow row = DGV.Rows[b.RowIndex];
-				string text = ((DataGridViewComboBoxCell)row.Cells[b.ColumnIndex]).Value.ToString();
+				DataGridViewRow row = DGV.Rows[e.RowIndex];
+				string text = ((DataGridViewComboBoxCell)row.Cells[e.ColumnIndex]).Value.ToString();
 				DataGridViewCell valueCell = row.Cells[(string)ResolveById(71990)];
 				// The value cell's Tag holds the editor currently placed over it, so the old
 				// editor is disposed and its value cleared before a new one is chosen for the new
@@ -41,7 +41,7 @@ namespace IXTATIX.WinUI
 				if (kind == 2)
 				{
 					BaseCheckComboBox baseCheckComboBox = new BaseCheckComboBox();
-					LoadComboItems(baseCheckComboBox, b.RowIndex);
+					LoadComboItems(baseCheckComboBox, e.RowIndex);
 					baseCheckComboBox.Text = "";
 				}
 				else if (kind == 1)
@@ -82,27 +82,27 @@ namespace IXTATIX.WinUI
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void PickerMouseClick(object a, MouseEventArgs b)
+		private void PickerMouseClick(object sender, MouseEventArgs e)
 		{
 			// Moving the mouse over the picker makes its cell current, which keeps later placement
 			// based on CurrentCell pointing at this row.
-			DGV.CurrentCell = (DataGridViewCell)((DateTimePicker)a).Tag;
+			DGV.CurrentCell = (DataGridViewCell)((DateTimePicker)sender).Tag;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void PickerValueChanged(object a, EventArgs b)
+		private void PickerValueChanged(object sender, EventArgs e)
 		{
-			DateTimePicker dateTimePicker = (DateTimePicker)a;
+			DateTimePicker dateTimePicker = (DateTimePicker)sender;
 			DataGridViewCell dataGridViewCell = (DataGridViewCell)dateTimePicker.Tag;
 			dataGridViewCell.Value = dateTimePicker.Text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ComboMouseDown(object a, MouseEventArgs b)
+		private void ComboMouseDown(object sender, MouseEventArgs e)
 		{
 			try
 			{
-				BaseCheckComboBox baseCheckComboBox = (BaseCheckComboBox)a;
+				BaseCheckComboBox baseCheckComboBox = (BaseCheckComboBox)sender;
 				DGV.CurrentCell = (DataGridViewCell)baseCheckComboBox.Tag;
 				// Skips refocusing and reselecting when the combo or the lookup list already has
 				// focus, so typing is not interrupted.
@@ -121,18 +121,18 @@ namespace IXTATIX.WinUI
 					baseCheckComboBox.SelectionLength = baseCheckComboBox.Text.Length;
 				}
 			}
-			catch (Exception e)
+			catch (Exception ex)
 			{
-				ShowException(e);
+				ShowException(ex);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ShowEditorBox(object a, EventArgs b)
+		private void ShowEditorBox(object sender, EventArgs e)
 		{
 			try
 			{
-				BaseCheckComboBox baseCheckComboBox = (BaseCheckComboBox)a;
+				BaseCheckComboBox baseCheckComboBox = (BaseCheckComboBox)sender;
 				editorBox.Tag = DGV.CurrentCell;
 				Rectangle rectangle = DGV.GetCellDisplayRectangle(DGV.CurrentCell.ColumnIndex, DGV.CurrentCell.RowIndex, false);
 				// The lookup list opens one row height below the current cell, shifted by the grid
@@ -142,9 +142,9 @@ namespace IXTATIX.WinUI
 				editorBox.Visible = true;
 				editorBox.Focus();
 			}
-			catch (IXTATIX.Common.JSException e)
+			catch (IXTATIX.Common.JSException ex)
 			{
-				MessageBox.Show(ResolveById(72306) + e.Message);
+				MessageBox.Show(ResolveById(72306) + ex.Message);
 			}
 			catch (Exception e2)
 			{
@@ -153,11 +153,11 @@ namespace IXTATIX.WinUI
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void BindComboBox(object a, EventArgs b)
+		private void BindComboBox(object sender, EventArgs e)
 		{
 			try
 			{
-				BaseCheckComboBox baseCheckComboBox = (BaseCheckComboBox)a;
+				BaseCheckComboBox baseCheckComboBox = (BaseCheckComboBox)sender;
 				Control.ControlCollection panelControls = ((Control)GetBasePanel(findContext)).Controls;
 				// The lookup grid is found on the base panel by a fixed prefix plus the combo's
 				// name; a missing match makes the casts fail into the catch.
@@ -168,9 +168,9 @@ namespace IXTATIX.WinUI
 				BaseDGV.MBBinding(baseFormName, (string)GetViewName(baseCheckComboBox), editorBox, findContext);
 				editorBox.Tag = DGV.CurrentCell;
 			}
-			catch (Exception e)
+			catch (Exception ex)
 			{
-				ShowException(e);
+				ShowException(ex);
 			}
 		}
 	}

@@ -8,26 +8,26 @@ namespace IXTATIX.WinUI
     public partial class Frm_SCYSB : Frm_PopBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void button1_Click(object a, EventArgs b)
+        private void button1_Click(object sender, EventArgs e)
         {
             this.Close();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkUpdate_KeyPress(object a, KeyPressEventArgs b)
+        private void chkUpdate_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (b.KeyChar >= '0' && b.KeyChar <= '9')
+            if (e.KeyChar >= '0' && e.KeyChar <= '9')
             {
                 return;
             }
-            if (b.KeyChar != '\b')
+            if (e.KeyChar != '\b')
             {
-                b.Handled = true;
+                e.Handled = true;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkUpdateClause_CheckedChanged(object a, EventArgs b)
+        private void chkUpdateClause_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
@@ -93,7 +93,7 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkWithBOM_CheckedChanged(object a, EventArgs b)
+        private void chkWithBOM_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.m_ms_chk.Checked)
             {
@@ -107,15 +107,15 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkMatUpdate_CheckedChanged(object a, EventArgs b)
+        private void chkMatUpdate_CheckedChanged(object sender, EventArgs e)
         {
             if (this.m_jhck_chk.Checked)
             {
-                this.textBox_ldlp_no.Text = ((CheckBox) a).Tag.ToString();
+                this.textBox_ldlp_no.Text = ((CheckBox) sender).Tag.ToString();
             }
             else
             {
-                ((CheckBox) a).Tag = this.textBox_ldlp_no.Text;
+                ((CheckBox) sender).Tag = this.textBox_ldlp_no.Text;
                 this.textBox_ldlp_no.Text = "";
             }
             this.textBox_ldlp_no.Enabled = this.m_jhck_chk.Checked;
@@ -129,7 +129,7 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void rbUse_CheckedChanged(object a, EventArgs b)
+        private void rbUse_CheckedChanged(object sender, EventArgs e)
         {
             this.videoTextBox2.Enabled = this.rb_type12.Checked;
             this.se8uOEZ4Fh.Enabled = this.rb_type12.Checked;
@@ -144,7 +144,7 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkAuxiliary_CheckedChanged(object a, EventArgs b)
+        private void chkAuxiliary_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.m_tszc_chk.Checked)
             {
@@ -161,7 +161,7 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkIsStart_CheckedChanged(object a, EventArgs b)
+        private void chkIsStart_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.m_jwlk_chk.Checked)
             {
@@ -175,7 +175,7 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkEightPart_CheckedChanged(object a, EventArgs b)
+        private void chkEightPart_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.m_cmdy_chk.Checked)
             {
@@ -190,7 +190,7 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void rbTimber_CheckedChanged(object a, EventArgs b)
+        private void rbTimber_CheckedChanged(object sender, EventArgs e)
         {
             this.videoTextBox5.Enabled = this.rb_type16.Checked;
             this.mJcuG9TTZ4.Enabled = this.rb_type16.Checked;
@@ -205,7 +205,7 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void rbUserNo_CheckedChanged(object a, EventArgs b)
+        private void rbUserNo_CheckedChanged(object sender, EventArgs e)
         {
             this.videoTextBox9.Enabled = this.rb_type17.Checked;
             this.VC9uriFBxA.Enabled = this.rb_type17.Checked;
@@ -220,7 +220,7 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkzdy_CheckedChanged(object a, EventArgs b)
+        private void chkzdy_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.m_cksh_chk.Checked)
             {
@@ -238,43 +238,43 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void chkUpdateClause_KeyPress(object a, KeyPressEventArgs b)
+        private void chkUpdateClause_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((b.KeyChar >= '0') && (b.KeyChar <= '9'))
+            if ((e.KeyChar >= '0') && (e.KeyChar <= '9'))
             {
                 return;
             }
-            if ((b.KeyChar >= 'A') && (b.KeyChar <= 'Z'))
+            if ((e.KeyChar >= 'A') && (e.KeyChar <= 'Z'))
             {
                 return;
             }
-            if (b.KeyChar == '\b')
+            if (e.KeyChar == '\b')
             {
                 return;
             }
-            if ((b.KeyChar < 'a') || (b.KeyChar > 'z'))
+            if ((e.KeyChar < 'a') || (e.KeyChar > 'z'))
             {
-                b.Handled = true;
+                e.Handled = true;
                 return;
             }
             // Assigning KeyChar replaces the typed character, so 'b' arrives in the box as 'B'.
-            b.KeyChar = b.KeyChar.ToString().ToUpper()[0];
+            e.KeyChar = e.KeyChar.ToString().ToUpper()[0];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void txtExchangeCount_Leave(object a, EventArgs b)
+        private void txtExchangeCount_Leave(object sender, EventArgs e)
         {
             this.textBox_tszc_pc.Text = this.textBox_tszc_pc.Text.Trim();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void txtReplaceMaterial_Leave(object a, EventArgs b)
+        private void txtReplaceMaterial_Leave(object sender, EventArgs e)
         {
             this.textBox_cksh_pc.Text = this.textBox_cksh_pc.Text.Trim();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void txtPlanPartName_Leave(object a, EventArgs b)
+        private void txtPlanPartName_Leave(object sender, EventArgs e)
         {
             this.textBox_cmdy_pc.Text = this.textBox_cmdy_pc.Text.Trim();
         }
