@@ -46,21 +46,21 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetString(int a) => Resources2.ResourceLookup.vUlweDttJ3o(a);
+        internal static object GetString(int id) => Resources2.ResourceLookup.vUlweDttJ3o(id);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static RuntimeTypeHandle ResolveTypeHandle(int a) => HiddenStrings.ObfuscatorRuntime.TypeHandle(a);
+        internal static RuntimeTypeHandle ResolveTypeHandle(int token) => HiddenStrings.ObfuscatorRuntime.TypeHandle(token);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static Type ToType(RuntimeTypeHandle a) => Type.GetTypeFromHandle(a);
+        internal static Type ToType(RuntimeTypeHandle handle) => Type.GetTypeFromHandle(handle);
 
         /// <summary>
         /// 资源中没有的图片（类型取不到时整个资源集都没有）为 null
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetResourceObject(object a, object b)
+        internal static object GetResourceObject(object resources, object name)
         {
             try
             {
-                return ((ComponentResourceManager)a).GetObject((string)b);
+                return ((ComponentResourceManager)resources).GetObject((string)name);
             }
             catch (MissingManifestResourceException)
             {
@@ -91,141 +91,141 @@ namespace IXTATIX.WinUI
         internal static Cursor GetLinkCursor() => Cursors.Hand;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SuspendPanelLayout(object a) => ((Control)a).SuspendLayout();
+        internal static void SuspendPanelLayout(object control) => ((Control)control).SuspendLayout();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SuspendLayoutOfControl(object a) => ((Control)a).SuspendLayout();
+        internal static void SuspendLayoutOfControl(object control) => ((Control)control).SuspendLayout();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ResumeControlLayout(object a, bool b) => ((Control)a).ResumeLayout(b);
+        internal static void ResumeControlLayout(object control, bool value) => ((Control)control).ResumeLayout(value);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ApplyLayout(object a) => ((Control)a).PerformLayout();
+        internal static void ApplyLayout(object control) => ((Control)control).PerformLayout();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ResumeFormLayout(object a, bool b) => ((Control)a).ResumeLayout(b);
+        internal static void ResumeFormLayout(object control, bool value) => ((Control)control).ResumeLayout(value);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void BeginInitialize(object a) => ((ISupportInitialize)a).BeginInit();
+        internal static void BeginInitialize(object control) => ((ISupportInitialize)control).BeginInit();
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void EndInitialize(object a) => ((ISupportInitialize)a).EndInit();
+        internal static void EndInitialize(object control) => ((ISupportInitialize)control).EndInit();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetControls(object a) => ((Control)a).Controls;
+        internal static object GetControls(object control) => ((Control)control).Controls;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddControl(object a, object b) => ((Control.ControlCollection)a).Add((Control)b);
+        internal static void AddControl(object controls, object control) => ((Control.ControlCollection)controls).Add((Control)control);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetControlIndex(object a, object b, int c) => ((Control.ControlCollection)a).SetChildIndex((Control)b, c);
+        internal static void SetControlIndex(object controls, object control, int index) => ((Control.ControlCollection)controls).SetChildIndex((Control)control, index);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBackColor(object a, Color b) => ((Control)a).BackColor = b;
+        internal static void SetBackColor(object control, Color value) => ((Control)control).BackColor = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetForeColor(object a, Color b) => ((Control)a).ForeColor = b;
+        internal static void SetForeColor(object control, Color value) => ((Control)control).ForeColor = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBackgroundImage(object a, object b) => ((Control)a).BackgroundImage = (Image)b;
+        internal static void SetBackgroundImage(object control, object value) => ((Control)control).BackgroundImage = (Image)value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBackgroundImageLayout(object a, ImageLayout b) => ((Control)a).BackgroundImageLayout = b;
+        internal static void SetBackgroundImageLayout(object control, ImageLayout value) => ((Control)control).BackgroundImageLayout = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetFont(object a, object b) => ((Control)a).Font = (Font)b;
+        internal static void SetFont(object control, object value) => ((Control)control).Font = (Font)value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLocation(object a, Point b) => ((Control)a).Location = b;
+        internal static void SetLocation(object control, Point value) => ((Control)control).Location = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetMargin(object a, Padding b) => ((Control)a).Margin = b;
+        internal static void SetMargin(object control, Padding value) => ((Control)control).Margin = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetSize(object a, Size b) => ((Control)a).Size = b;
+        internal static void SetSize(object control, Size value) => ((Control)control).Size = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetControlName(object a, object b) => ((Control)a).Name = (string)b;
+        internal static void SetControlName(object control, object value) => ((Control)control).Name = (string)value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetTabIndex(object a, int b) => ((Control)a).TabIndex = b;
+        internal static void SetTabIndex(object control, int value) => ((Control)control).TabIndex = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetControlTabStop(object a, bool b) => ((Control)a).TabStop = b;
+        internal static void SetControlTabStop(object control, bool value) => ((Control)control).TabStop = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetText(object a, object b) => ((Control)a).Text = (string)b;
+        internal static void SetText(object control, object value) => ((Control)control).Text = (string)value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetAutoSize(object a, bool b) => ((Control)a).AutoSize = b;
+        internal static void SetAutoSize(object control, bool value) => ((Control)control).AutoSize = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetCursor(object a, object b) => ((Control)a).Cursor = (Cursor)b;
+        internal static void SetCursor(object control, object value) => ((Control)control).Cursor = (Cursor)value;
 
         /// <summary>
         /// 设计器最后设的属性（Visible）：为 false 的标签先不显示
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLabelOption(object a, bool b) => ((Control)a).Visible = b;
+        internal static void SetLabelOption(object control, bool value) => ((Control)control).Visible = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddClickHandler(object a, object b) => ((Control)a).Click += (EventHandler)b;
+        internal static void AddClickHandler(object control, object handler) => ((Control)control).Click += (EventHandler)handler;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddMouseEnterHandler(object a, object b) => ((Control)a).MouseEnter += (EventHandler)b;
+        internal static void AddMouseEnterHandler(object control, object handler) => ((Control)control).MouseEnter += (EventHandler)handler;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddMouseLeaveHandler(object a, object b) => ((Control)a).MouseLeave += (EventHandler)b;
+        internal static void AddMouseLeaveHandler(object control, object handler) => ((Control)control).MouseLeave += (EventHandler)handler;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetStep(object a, int b) => ((ProgressBar)a).Step = b;
+        internal static void SetStep(object control, int value) => ((ProgressBar)control).Step = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonBaseColor(object a, Color b) => ((BaseButton)a).BaseColor = b;
+        internal static void SetButtonBaseColor(object control, Color value) => ((BaseButton)control).BaseColor = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetShowMouseOn(object a, bool b) => ((BaseButton)a).ShowMouseOn = b;
+        internal static void SetShowMouseOn(object control, bool value) => ((BaseButton)control).ShowMouseOn = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetStyleMode(object a, ButtonStyleMode b) => ((BaseButton)a).StyleMode = b;
+        internal static void SetStyleMode(object control, ButtonStyleMode value) => ((BaseButton)control).StyleMode = value;
 
         /// <summary>
         /// 标题栏按钮（SysButton）自己画，没有这个属性
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetUseVisualStyleBackColor(object a, bool b)
+        internal static void SetUseVisualStyleBackColor(object control, bool value)
         {
-            ButtonBase button = a as ButtonBase;
+            ButtonBase button = control as ButtonBase;
             if (button != null)
             {
-                button.UseVisualStyleBackColor = b;
+                button.UseVisualStyleBackColor = value;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPanelBaseColor(object a, Color b) => ((BasePanel)a).BaseColor = b;
+        internal static void SetPanelBaseColor(object control, Color value) => ((BasePanel)control).BaseColor = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPanelBorderColor(object a, Color b) => ((BasePanel)a).BorderColor = b;
+        internal static void SetPanelBorderColor(object control, Color value) => ((BasePanel)control).BorderColor = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPanelDrawBorder(object a, bool b) => ((BasePanel)a).DrawBorder = b;
+        internal static void SetPanelDrawBorder(object control, bool value) => ((BasePanel)control).DrawBorder = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetDisabledLinkColor(object a, Color b) => ((LinkLabel)a).DisabledLinkColor = b;
+        internal static void SetDisabledLinkColor(object control, Color value) => ((LinkLabel)control).DisabledLinkColor = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLinkColor(object a, Color b) => ((LinkLabel)a).LinkColor = b;
+        internal static void SetLinkColor(object control, Color value) => ((LinkLabel)control).LinkColor = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetLinkTabStop(object a, bool b) => ((LinkLabel)a).TabStop = b;
+        internal static void SetLinkTabStop(object control, bool value) => ((LinkLabel)control).TabStop = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddLinkClickedHandler(object a, object b) => ((LinkLabel)a).LinkClicked += (LinkLabelLinkClickedEventHandler)b;
+        internal static void AddLinkClickedHandler(object control, object handler) => ((LinkLabel)control).LinkClicked += (LinkLabelLinkClickedEventHandler)handler;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPictureImage(object a, object b) => ((PictureBox)a).Image = (Image)b;
+        internal static void SetPictureImage(object control, object value) => ((PictureBox)control).Image = (Image)value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPictureTabIndex(object a, int b) => ((PictureBox)a).TabIndex = b;
+        internal static void SetPictureTabIndex(object control, int value) => ((PictureBox)control).TabIndex = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetPictureTabStop(object a, bool b) => ((PictureBox)a).TabStop = b;
+        internal static void SetPictureTabStop(object control, bool value) => ((PictureBox)control).TabStop = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetButtonImage(object a, object b) => ((SysButton)a).BackImg = (Bitmap)b;
+        internal static void SetButtonImage(object control, object value) => ((SysButton)control).BackImg = (Bitmap)value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetBacklightBounds(object a, Rectangle b) => ((SysButton)a).BacklightLTRB = b;
+        internal static void SetBacklightBounds(object control, Rectangle value) => ((SysButton)control).BacklightLTRB = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetTabFocus(object a, bool b) => ((SysButton)a).IsTabFocus = b;
+        internal static void SetTabFocus(object control, bool value) => ((SysButton)control).IsTabFocus = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetAutoScaleDimensions(object a, SizeF b) => ((ContainerControl)a).AutoScaleDimensions = b;
+        internal static void SetAutoScaleDimensions(object control, SizeF value) => ((ContainerControl)control).AutoScaleDimensions = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetAutoScaleMode(object a, AutoScaleMode b) => ((ContainerControl)a).AutoScaleMode = b;
+        internal static void SetAutoScaleMode(object control, AutoScaleMode value) => ((ContainerControl)control).AutoScaleMode = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetClientSize(object a, Size b) => ((Form)a).ClientSize = b;
+        internal static void SetClientSize(object control, Size value) => ((Form)control).ClientSize = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetFormIcon(object a, object b) => ((Form)a).Icon = (Icon)b;
+        internal static void SetFormIcon(object control, object value) => ((Form)control).Icon = (Icon)value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetFormMargin(object a, Padding b) => ((Control)a).Margin = b;
+        internal static void SetFormMargin(object control, Padding value) => ((Control)control).Margin = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetFormName(object a, object b) => ((Control)a).Name = (string)b;
+        internal static void SetFormName(object control, object value) => ((Control)control).Name = (string)value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetShowInTaskbar(object a, bool b) => ((Form)a).ShowInTaskbar = b;
+        internal static void SetShowInTaskbar(object control, bool value) => ((Form)control).ShowInTaskbar = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetStartPosition(object a, FormStartPosition b) => ((Form)a).StartPosition = b;
+        internal static void SetStartPosition(object control, FormStartPosition value) => ((Form)control).StartPosition = value;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddFormClosedHandler(object a, object b) => ((Form)a).FormClosed += (FormClosedEventHandler)b;
+        internal static void AddFormClosedHandler(object control, object handler) => ((Form)control).FormClosed += (FormClosedEventHandler)handler;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AddLoadHandler(object a, object b) => ((Form)a).Load += (EventHandler)b;
+        internal static void AddLoadHandler(object control, object handler) => ((Form)control).Load += (EventHandler)handler;
     }
 }
