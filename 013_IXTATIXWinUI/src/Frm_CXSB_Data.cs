@@ -457,11 +457,11 @@ namespace IXTATIX.WinUI
         }
         #endregion
         
-        private void available(bool a)
+        private void available(bool enabled)
         {
-            txtsb_pc.Enabled = a;
+            txtsb_pc.Enabled = enabled;
 
-            if (a == false)
+            if (enabled == false)
             {
                 txtsb_pc.Text = "";
             }

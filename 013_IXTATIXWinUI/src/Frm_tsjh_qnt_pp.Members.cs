@@ -44,6 +44,6 @@ namespace IXTATIX.WinUI
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ShowErrorMessage(object a, string b, Exception c) { MessageShow.ErrMsg((string)a, b, c); }
+        internal static void ShowErrorMessage(object message, string title, Exception ex) { MessageShow.ErrMsg((string)message, title, ex); }
     }
 }
