@@ -109,7 +109,7 @@ namespace IXTATIX.WinUI
             this.MenuDzbqFlag.Visible = false;
             // Item availability is driven by which columns the current data table holds, so a
             // table change alters the menu without other code.
-            DataColumnCollection columns = ((DataSet) GetDataSetInfo(this.bc)).Tables[0].Columns;
+            DataColumnCollection columns = GetDataSetInfo(this.bc).Tables[0].Columns;
             bool hasKeyColumn = columns.Contains((string) DecryptString(56826)) || columns.Contains((string) DecryptString(98928));
             // Edit, View, Export and the unnamed item all require this toolbar button to exist and
             // be visible; ContainsKey is checked first so the indexer never fails on a missing
@@ -121,8 +121,8 @@ namespace IXTATIX.WinUI
                 && (this.DGV.RowCount != 0)
                 && this.MenuBar.Controls.ContainsKey(buttonKey)
                 && this.MenuBar.Controls[buttonKey].Visible
-                && ((string) ReadTabName(this.bc) != (string) DecryptString(56704))
-                && ((string) ReadTabName(this.bc) != (string) DecryptString(56756));
+                && (ReadTabName(this.bc) != (string) DecryptString(56704))
+                && (ReadTabName(this.bc) != (string) DecryptString(56756));
             this.MenuItem4.Enabled = columns.Contains((string) DecryptString(3690))
                 && columns.Contains((string) DecryptString(98960))
                 && (this.DGV.RowCount != 0)
@@ -135,7 +135,7 @@ namespace IXTATIX.WinUI
                 && this.MenuBar.Controls[buttonKey].Visible;
             this.MenuExport.Enabled = hasKeyColumn
                 && columns.Contains((string) DecryptString(6338))
-                && ((string) ReadTabName(this.bc) == (string) DecryptString(56730))
+                && (ReadTabName(this.bc) == (string) DecryptString(56730))
                 && (this.DGV.RowCount != 0)
                 && this.MenuBar.Controls.ContainsKey(buttonKey)
                 && this.MenuBar.Controls[buttonKey].Visible;

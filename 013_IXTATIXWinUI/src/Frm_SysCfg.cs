@@ -12,7 +12,7 @@ namespace IXTATIX.WinUI
             MailInfo=IXTATIX.Common.SysInformation.dsSysMail;
             // Reads row 0 of the configuration table; opening the form assumes this row exists, as
             // do the two flag captures below.
-            this.PreviousValue=(string)GetBgdtzDate(GetSysCfgInfoRowAt(GetSysCfgInfoTable(this.CfgInfo) ,0));
+            this.PreviousValue=GetBgdtzDate(GetSysCfgInfoRowAt(GetSysCfgInfoTable(this.CfgInfo) ,0));
             if (AreStringsEqual(IXTATIX.Common.FrameworkInfomation.pluVerType ,GetLookupValue(4642)))
             {
                 SetControlVisible(AdvancedGroup, false);

@@ -127,7 +127,7 @@ SetControlForeColor ( LabelTitle ,  GetControlForeColor ( LabelCount ) ) ;
  }
 else {
 SetControlText ( LabelTitle ,  DecodeString ( 34050 ) ) ;
-SetControlFont ( LabelTitle ,  new   System. Drawing. Font ( ( string ) DecodeString ( 636 ) ,  12F ,  System. Drawing. FontStyle. Bold ) ) ;
+SetControlFont ( LabelTitle ,  new   System. Drawing. Font ( DecodeString ( 636 ) ,  12F ,  System. Drawing. FontStyle. Bold ) ) ;
 SetControlForeColor ( LabelTitle ,  GetNoScoreColor ( ) ) ;
 // With no score, the title and footer move up 10 and 5 pixels from wherever they are, so each call
 // shifts them further.

@@ -90,18 +90,18 @@ namespace IXTATIX.WinUI
                 // Options are tested in order 0, 1, 2. If none is checked, the stored value is
                 // left as it was, but the result is still Yes.
                 if (rdoType0.Checked)
-                    UIBackStatus.xlxpLx = (XLXPYwlx)0;
+                    UIBackStatus.xlxpLx = XLXPYwlx.XLXP;
                 else if (rdoType1.Checked)
-                    UIBackStatus.xlxpLx = (XLXPYwlx)1;
+                    UIBackStatus.xlxpLx = XLXPYwlx.XLXP_01;
                 else if (rdoType2.Checked)
-                    UIBackStatus.xlxpLx = (XLXPYwlx)2;
+                    UIBackStatus.xlxpLx = XLXPYwlx.XLXP_02;
                 DialogResult = DialogResult.Yes;
             }
             catch
             {
                 // On any exception the choice falls back to option 0. DialogResult stays unset, so
                 // the caller doesn't get Yes.
-                UIBackStatus.xlxpLx = (XLXPYwlx)0;
+                UIBackStatus.xlxpLx = XLXPYwlx.XLXP;
                 Close();
             }
             Close();
