@@ -379,9 +379,8 @@ namespace IXTATIX.WinUI
                 return "";
             }
             startIndex += strArray[0].Length;
-            int num2 = source.IndexOf(strArray[1], startIndex) - startIndex;
-            string result = source.Substring(startIndex, num2);
-            return result;
+            int length = source.IndexOf(strArray[1], startIndex) - startIndex;
+            return source.Substring(startIndex, length);
         }
 
         public Frm_Ckbgd_sh_Down_New()

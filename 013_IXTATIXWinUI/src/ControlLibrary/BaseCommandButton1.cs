@@ -228,7 +228,7 @@ namespace IXTATIX.WinUI.ControlLibrary
                 // included. For example, a width of 985 with six children gives 162 per slot.
                 // Integer division drops the remainder, and the loop starts at x = 20 rather than
                 // 0.
-                int WidthBtn = (int)((this.Width - 10)/this.pnlButtons.Controls.Count);
+                int WidthBtn = (this.Width - 10)/this.pnlButtons.Controls.Count;
                 Point pStart = this.pnlButtons.Controls[0].Location;
                 int x = 20;
                 int y = pStart.Y;
