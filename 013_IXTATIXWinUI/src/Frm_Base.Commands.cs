@@ -80,7 +80,7 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 校验错误
         /// </summary>
-        private ErrorArray HilwheQhASV = new ErrorArray();
+        private ErrorArray dsErr = new ErrorArray();
 
         /// <summary>
         /// 编辑面板上的用户控件（派生窗体放入时）
@@ -196,7 +196,7 @@ namespace IXTATIX.WinUI
                 bc.GetPanelMenu = editContextMenu;
                 bc.Getds_info = ds_info;
                 bc.GetkeyName = sKey;
-                bc.GetBaseErr = HilwheQhASV;
+                bc.GetBaseErr = dsErr;
                 bc.GetBaseStat = baseState;
                 bc.TabSql = SysService.GetSqlstr(TabName);
                 currentKey = bc;
@@ -376,11 +376,11 @@ namespace IXTATIX.WinUI
             Validate();
             bind.EndEdit();
             CheckFormData(this);
-            if (HilwheQhASV.ErrTab.Rows.Count > 0)
+            if (dsErr.ErrTab.Rows.Count > 0)
             {
                 frmErr.ClearErr();
                 string focusName = "";
-                foreach (ErrorArray.ErrTabRow row in HilwheQhASV.ErrTab.Rows)
+                foreach (ErrorArray.ErrTabRow row in dsErr.ErrTab.Rows)
                 {
                     if (focusName == "")
                     {
@@ -428,7 +428,7 @@ namespace IXTATIX.WinUI
         {
             bind.CancelEdit();
             ds_info.RejectChanges();
-            HilwheQhASV.Clear();
+            dsErr.Clear();
             ApplyMenuState(GetResourceString(98276));
             if (msg)
             {
@@ -492,7 +492,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         private void CheckData()
         {
-            HilwheQhASV.Clear();
+            dsErr.Clear();
             foreach (Control c in contentPanel.Controls)
             {
                 if (c is TextBox || c is ComboBox || c is DateTimePicker)
@@ -512,7 +512,7 @@ namespace IXTATIX.WinUI
             baseState.IsOnlyLeave = !editing;
             if (!editing)
             {
-                HilwheQhASV.Clear();
+                dsErr.Clear();
             }
         }
 

@@ -180,12 +180,12 @@ namespace IXTATIX.WinUI
 
             // Check states are first reset for every control, so with no error table or no rows
             // all fields end up unflagged.
-            if (HilwheQhASV == null || HilwheQhASV.ErrTab.Rows.Count <= 0)
+            if (dsErr == null || dsErr.ErrTab.Rows.Count <= 0)
                 return;
 
             // Only rows whose Flag begins with the marker text mark a field; rows with an empty
             // name or a name not found among the panel's controls are skipped.
-            foreach (ErrorArray.ErrTabRow row in HilwheQhASV.ErrTab.Rows)
+            foreach (ErrorArray.ErrTabRow row in dsErr.ErrTab.Rows)
             {
                 if (row.Name == "")
                     continue;

@@ -46,11 +46,11 @@ namespace IXTATIX.WinUI
         {
             get
             {
-                return HilwheQhASV;
+                return dsErr;
             }
             set
             {
-                HilwheQhASV = value;
+                dsErr = value;
             }
         }
 
