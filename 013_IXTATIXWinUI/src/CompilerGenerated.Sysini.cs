@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-// The anonymous types the compiler made for the home page's grouping of its check items (Frm_Sysini.3 PopulateGroupedRows),
+// The anonymous types the compiler made for the home page's grouping of its check items (Frm_Sysini.PopulateGroupedRows, in Frm_Sysini.Scores.cs),
 // under the names its pieces give them: the group key and the group with its name and size. Each compares by value, as
 // GroupBy keys need.
 
