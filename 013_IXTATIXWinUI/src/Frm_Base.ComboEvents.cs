@@ -15,12 +15,12 @@ namespace IXTATIX.WinUI
 		internal void cmb_DropDown(object sender, EventArgs e)
 		{
 			BaseCheckComboBox baseCheckComboBox=(BaseCheckComboBox)sender;
-			if(!ContainsControlKey(GetControls(contentPanel),ConcatStrings(LoadString(774),GetControlName2(baseCheckComboBox))))
+			if(!ContainsControlKey(GetControls(contentPanel),ConcatStrings(LoadString(774),GetControlName(baseCheckComboBox))))
 			{
 				return;
 			}
 			Frm_Base.EditContext context=new Frm_Base.EditContext();
-			context.Grid=(BaseDataGridView)GetControlByName(GetControls(contentPanel),ConcatStrings(LoadString(774),GetControlName2(baseCheckComboBox)));
+			context.Grid=(BaseDataGridView)GetControlByName(GetControls(contentPanel),ConcatStrings(LoadString(774),GetControlName(baseCheckComboBox)));
 			SetSelectionBackColor(context.Grid,SysInformation.dgvSelectedBackColor);
 			SetGridDefault(context.Grid,GetGridDefault());
 			// An empty grid returns before the row lookup further down, which would otherwise
@@ -42,7 +42,7 @@ namespace IXTATIX.WinUI
 					Func<DataRow, bool> predicate=filter.Matches;
 					// Despite its name, ColumnIndex is the row being tested; the filter reads it
 					// to match the tag rows against this grid row.
-					for(filter.ColumnIndex=0;filter.ColumnIndex<GetGridRowCount2(context.Grid);filter.ColumnIndex++)
+					for(filter.ColumnIndex=0;filter.ColumnIndex<GetRowCount(context.Grid);filter.ColumnIndex++)
 					{
 						IEnumerable<DataRow> source=array.AsEnumerable().Where(predicate);
 						if(source!=null && source.Count()>0)
@@ -62,7 +62,7 @@ namespace IXTATIX.WinUI
 				{
 					// Multi-select with no row array in the tag clears every tick, so ticks from
 					// an earlier opening never persist.
-					for(int x=0;x<GetGridRowCount2(context.Grid);x++)
+					for(int x=0;x<GetRowCount(context.Grid);x++)
 					{
 						SetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),x)),LoadString(71904)),false);
 					}
@@ -82,7 +82,7 @@ namespace IXTATIX.WinUI
 				}
 				else
 				{
-					for(int y=0;y<GetGridRowCount2(context.Grid);y++)
+					for(int y=0;y<GetRowCount(context.Grid);y++)
 					{
 						if(AreStringsEqual(GetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),y)),context.ExpectedValue)).ToString(),GetControlTag(baseCheckComboBox).ToString()))
 						{
@@ -133,7 +133,7 @@ namespace IXTATIX.WinUI
 			if(GetCurrentItem(bind)!=null)
 			{
 				DataRowView dataRowView=(DataRowView)GetCurrentItem(bind);
-				SetRowValue(dataRowView,GetControlName2(baseCheckComboBox),DBNull.Value);
+				SetRowValue(dataRowView,GetControlName(baseCheckComboBox),DBNull.Value);
 			}
 			if(bc.GetlistMBRow.ContainsKey((string)GetComboViewName(baseCheckComboBox)))
 			{
@@ -141,7 +141,7 @@ namespace IXTATIX.WinUI
 			}
 			// Columns whose caption contains this marker force the text to trimmed upper case, and
 			// the caret is then moved to the end so typing continues there.
-			if(GetStringIndex(GetColumnCaption(GetColumnByName(GetTableColumns(GetDataTableAt(GetDataSetTables(ds_info),0)),GetControlName2(baseCheckComboBox))),LoadString(56064))>-1)
+			if(GetStringIndex(GetColumnCaption(GetColumnByName(GetTableColumns(GetDataTableAt(GetDataSetTables(ds_info),0)),GetControlName(baseCheckComboBox))),LoadString(56064))>-1)
 			{
 				SetControlText(baseCheckComboBox,ToUpperText(TrimText(GetControlText(baseCheckComboBox))));
 				SetComboSelectionStart(baseCheckComboBox,GetStringLength(GetControlText(baseCheckComboBox)));
@@ -150,7 +150,7 @@ namespace IXTATIX.WinUI
 			// view.
 			if(AreStringsEqual(GetControlText(baseCheckComboBox),""))
 			{
-				FillFormCombo(GetControlTag(baseCheckComboBox),GetComboViewName(baseCheckComboBox),GetControlName2(baseCheckComboBox),bc);
+				FillFormCombo(GetControlTag(baseCheckComboBox),GetComboViewName(baseCheckComboBox),GetControlName(baseCheckComboBox),bc);
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -216,11 +216,11 @@ namespace IXTATIX.WinUI
 			// text.
 			if(AreStringsEqual(GetPickerText(baseCheckDateTimePicker),"") || AreStringsEqual(GetPickerText(baseCheckDateTimePicker),LoadString(1860)))
 			{
-				SetRowValue(dataRowView,GetControlName2(baseCheckDateTimePicker),DBNull.Value);
+				SetRowValue(dataRowView,GetControlName(baseCheckDateTimePicker),DBNull.Value);
 			}
 			else
 			{
-				SetRowValue(dataRowView,GetControlName2(baseCheckDateTimePicker),GetPickerText(baseCheckDateTimePicker));
+				SetRowValue(dataRowView,GetControlName(baseCheckDateTimePicker),GetPickerText(baseCheckDateTimePicker));
 			}
 			// Focus moves on automatically once a full 10-character date has been typed and the
 			// caret sits at the maximum length.

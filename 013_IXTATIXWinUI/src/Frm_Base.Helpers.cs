@@ -946,7 +946,7 @@ namespace IXTATIX.WinUI
             return ((Control.ControlCollection)controls)[(string)name];
         }
 
-        private static object GetControlName2(object control)
+        private static object GetControlName(object control)
         {
             return ((Control)control).Name;
         }
@@ -1120,7 +1120,7 @@ namespace IXTATIX.WinUI
             return ((DataGridViewRowCollection)rows).Count;
         }
 
-        private static int GetGridRowCount2(object grid)
+        private static int GetRowCount(object grid)
         {
             return ((DataGridView)grid).RowCount;
         }

@@ -145,8 +145,8 @@ namespace IXTATIX.WinUI
 
             // The creator is not stamped when this form reports OK or ERROR.
             if (ds_info.Tables[0].Columns.Contains("CreateMan")
-                && (string)GetControlName2(GetBaseForm(bc)) != "OK"
-                && (string)GetControlName2(GetBaseForm(bc)) != "ERROR")
+                && (string)GetControlName(GetBaseForm(bc)) != "OK"
+                && (string)GetControlName(GetBaseForm(bc)) != "ERROR")
                 SetContextValue(bc, "CreateMan", SysInformation.UserName);
             if (ds_info.Tables[0].Columns.Contains("CreateDate"))
                 SetContextValue(bc, "CreateDate", GetCurrentTime().ToString("yyyy/MM/dd"));
