@@ -170,7 +170,7 @@ namespace IXTATIX.WinUI
             return ((DataGridViewColumnCollection)columns)[index];
         }
 
-        internal static object GetColumnName2(object column)
+        internal static object GetGridColumnName(object column)
         {
             return ((DataGridViewColumn)column).Name;
         }

@@ -344,7 +344,7 @@ namespace IXTATIX.WinUI
 
         private void InitOnlineService()
         {
-            SetLabelImage(this.statusLabel, GetAppResourceA());
+            SetLabelImage(this.statusLabel, GetOnlineServiceOnImage());
             if (this.onlineServiceForm == null || this.onlineServiceForm.IsDisposed)
             {
                 // A new popup is created only when none exists or the old one was disposed, and
@@ -368,7 +368,7 @@ namespace IXTATIX.WinUI
             if (this.onlineServiceForm != null && this.onlineServiceForm.Visible)
             {
                 this.onlineServiceForm.Hide();
-                SetLabelImage(this.statusLabel, GetDefaultResource2());
+                SetLabelImage(this.statusLabel, GetServiceOffImage());
             }
             else
             {

@@ -72,9 +72,9 @@ namespace IXTATIX.WinUI
             ((DockPanel)panel).Theme = new DockPanelTheme(((DockPanel)panel).Theme, (DockPanelSkin)value);
         }
 
-        internal static object GetUtilityResource()
+        internal static object GetTitleTaskImage()
         {
-            return Resources.GetUtilityResource();
+            return Resources.GetTitleTaskImage();
         }
 
         internal static void AddMouseDownHandler(object control, object handler)
@@ -127,9 +127,9 @@ namespace IXTATIX.WinUI
             return Cursors.Hand;
         }
 
-        internal static object GetAppResourceA()
+        internal static object GetOnlineServiceOnImage()
         {
-            return Resources.GetAppResourceA();
+            return Resources.GetOnlineServiceOnImage();
         }
 
         internal static void SetLabelImage(object label, object image)
@@ -142,19 +142,19 @@ namespace IXTATIX.WinUI
             ((Control)control).Click += (EventHandler)handler;
         }
 
-        internal static object GetAppResourceB()
+        internal static object GetOnlineServiceOffImage()
         {
-            return Resources.GetAppResourceB();
+            return Resources.GetOnlineServiceOffImage();
         }
 
-        internal static object GetAppResourceC()
+        internal static object GetTitleHelpImage()
         {
-            return Resources.GetAppResourceC();
+            return Resources.GetTitleHelpImage();
         }
 
-        internal static object GetAppResourceD()
+        internal static object GetTitleGuideImage()
         {
-            return Resources.GetAppResourceD();
+            return Resources.GetTitleGuideImage();
         }
 
         internal static object GetPluginManagerIcon()
@@ -162,9 +162,9 @@ namespace IXTATIX.WinUI
             return Resources.插件管理;
         }
 
-        internal static object GetAppResourceE()
+        internal static object GetTitleMenuImage()
         {
-            return Resources.GetAppResourceE();
+            return Resources.GetTitleMenuImage();
         }
 
         internal static void SetControlAutoSize(object control, bool value)

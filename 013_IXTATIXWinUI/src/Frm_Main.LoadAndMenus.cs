@@ -502,9 +502,9 @@ namespace IXTATIX.WinUI
             }
         }
 
-        private static object GetDefaultResource2()
+        private static object GetServiceOffImage()
         {
-            return IXTATIX.WinUI.Properties.Resources.GetAppResourceB();
+            return IXTATIX.WinUI.Properties.Resources.GetOnlineServiceOffImage();
         }
 
         #endregion

@@ -272,7 +272,7 @@ namespace IXTATIX.WinUI
             return ((ClassInfo.t_zbtxfx_infoRow)row).Caption;
         }
 
-        internal static int GetDictionaryCount2(object dictionary)
+        internal static int GetStringDictionaryCount(object dictionary)
         {
             return ((Dictionary<string, string>)dictionary).Count;
         }
@@ -576,7 +576,7 @@ namespace IXTATIX.WinUI
             return ((DataGridView)grid)[column, row];
         }
 
-        internal static void ClearSelection2(object grid)
+        internal static void ClearGridSelection(object grid)
         {
             ((DataGridView)grid).ClearSelection();
         }

@@ -158,7 +158,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         private void OnSelectionChanged()
         {
-            ClearSelection2(RecordGrid);
+            ClearGridSelection(RecordGrid);
         }
         #endregion
 

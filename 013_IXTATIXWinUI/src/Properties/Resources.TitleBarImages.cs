@@ -10,7 +10,7 @@ namespace IXTATIX.WinUI.Properties
         /// <summary>
         /// 在线客服（显示时）
         /// </summary>
-        internal static Bitmap GetAppResourceA()
+        internal static Bitmap GetOnlineServiceOnImage()
         {
             return ImageObject.GetResBitmap("online_service_on");
         }
@@ -18,27 +18,27 @@ namespace IXTATIX.WinUI.Properties
         /// <summary>
         /// 在线客服（隐藏时）
         /// </summary>
-        internal static Bitmap GetAppResourceB()
+        internal static Bitmap GetOnlineServiceOffImage()
         {
             return ImageObject.GetResBitmap("online_service_off");
         }
 
-        internal static Bitmap GetAppResourceC()
+        internal static Bitmap GetTitleHelpImage()
         {
             return ImageObject.GetResBitmap("title_help");
         }
 
-        internal static Bitmap GetAppResourceD()
+        internal static Bitmap GetTitleGuideImage()
         {
             return ImageObject.GetResBitmap("title_guide");
         }
 
-        internal static Bitmap GetAppResourceE()
+        internal static Bitmap GetTitleMenuImage()
         {
             return ImageObject.GetResBitmap("title_menu");
         }
 
-        internal static Bitmap GetUtilityResource()
+        internal static Bitmap GetTitleTaskImage()
         {
             return ImageObject.GetResBitmap("title_task");
         }
