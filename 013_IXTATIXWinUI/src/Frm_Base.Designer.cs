@@ -142,7 +142,7 @@ namespace IXTATIX.WinUI
             // 
             this.loadingProgress.Anchor = AnchorStyles.Left | AnchorStyles.Right;
             this.loadingProgress.BackColor = this.GetItemBackColor();
-            this.SetLoadingProgressOption(this.loadingProgress, true);
+            this.SetDisplayText(this.loadingProgress, true);
             this.loadingProgress.Location = new Point(67, 74);
             this.loadingProgress.Name = this.ResolveString(37422);
             this.loadingProgress.Size = new Size(100, 100);
@@ -166,10 +166,10 @@ namespace IXTATIX.WinUI
             this.DGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.DGV.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGV.ContextMenuStrip = this.contextMenu;
-            this.SetGridOptionA(this.DGV, true);
+            this.SetDisRowNumber(this.DGV, true);
             this.DGV.Dock = DockStyle.Fill;
             this.DGV.EnableHeadersVisualStyles = false;
-            this.SetGridOptionB(this.DGV, false);
+            this.SetEnterToNextCell(this.DGV, false);
             this.DGV.Location = new Point(0, 0);
             this.DGV.MultiSelect = false;
             this.DGV.Name = this.ResolveString(774);
@@ -184,7 +184,7 @@ namespace IXTATIX.WinUI
             this.DGV.Size = new Size(238, 495);
             this.DGV.TabIndex = 1;
             this.DGV.TabStop = false;
-            this.SetGridOptionD(this.DGV, true);
+            this.SetVirtualMode(this.DGV, true);
             this.AddGridCellHandler(this.DGV, new DataGridViewCellEventHandler(this.OnGridCellEvent));
             this.DGV.DataError += new DataGridViewDataErrorEventHandler(this.OnGridDataError);
             this.AddGridEventHandler(this.DGV, new EventHandler(this.UpdateIconVisibility));
@@ -299,7 +299,7 @@ namespace IXTATIX.WinUI
             // 
             // panel3
             // 
-            this.SetPanelAutoOption(this.panel3, true);
+            this.SetAutoScroll(this.panel3, true);
             this.panel3.BackgroundImageLayout = ImageLayout.Stretch;
             this.panel3.Controls.Add(this.EditPanel);
             this.panel3.Controls.Add(this.PanelExplain);
@@ -311,7 +311,7 @@ namespace IXTATIX.WinUI
             // 
             // EditPanel
             // 
-            this.SetPanelAutoOption(this.EditPanel, true);
+            this.SetAutoScroll(this.EditPanel, true);
             this.EditPanel.BackColor = Color.FromArgb(217, 227, 236);
             this.EditPanel.BackgroundImageLayout = ImageLayout.Stretch;
             this.SetPanelLineColor(this.EditPanel, this.GetItemBackColor());
@@ -435,7 +435,7 @@ namespace IXTATIX.WinUI
             // 
             // PanelExplain
             // 
-            this.SetPanelAutoOption(this.PanelExplain, true);
+            this.SetAutoScroll(this.PanelExplain, true);
             this.PanelExplain.BackColor = Color.FromArgb(236, 242, 247);
             this.PanelExplain.BackgroundImageLayout = ImageLayout.Stretch;
             this.PanelExplain.Controls.Add(this.gridView);
@@ -479,8 +479,8 @@ namespace IXTATIX.WinUI
             this.gridView.DefaultCellStyle = dataGridViewCellStyle5;
             this.gridView.Dock = DockStyle.Fill;
             this.gridView.EnableHeadersVisualStyles = false;
-            this.SetGridOptionB(this.gridView, false);
-            this.SetGridOptionC(this.gridView, false);
+            this.SetEnterToNextCell(this.gridView, false);
+            this.SetIsMultiSelect(this.gridView, false);
             this.gridView.Location = new Point(0, 37);
             this.gridView.MultiSelect = false;
             this.gridView.Name = this.ResolveString(97612);
@@ -502,7 +502,7 @@ namespace IXTATIX.WinUI
             this.gridView.Size = new Size(635, 141);
             this.gridView.TabIndex = 5;
             this.gridView.TabStop = false;
-            this.SetGridOptionD(this.gridView, true);
+            this.SetVirtualMode(this.gridView, true);
             this.gridView.SizeChanged += new EventHandler(this.FormatGridColumns);
             // 
             // explainDivider

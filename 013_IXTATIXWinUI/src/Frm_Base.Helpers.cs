@@ -157,22 +157,22 @@ namespace IXTATIX.WinUI
             grid.AllowUserToAddRows = allow;
         }
 
-        private void SetGridOptionA(BaseDataGridView grid, bool value)
+        private void SetDisRowNumber(BaseDataGridView grid, bool value)
         {
             grid.DisRowNumber = value;
         }
 
-        private void SetGridOptionB(BaseDataGridView grid, bool value)
+        private void SetEnterToNextCell(BaseDataGridView grid, bool value)
         {
             grid.EnterToNextCell = value;
         }
 
-        private void SetGridOptionC(BaseDataGridView grid, bool value)
+        private void SetIsMultiSelect(BaseDataGridView grid, bool value)
         {
             grid.IsMultiSelect = value;
         }
 
-        private void SetGridOptionD(BaseDataGridView grid, bool value)
+        private void SetVirtualMode(BaseDataGridView grid, bool value)
         {
             grid.VirtualMode = value;
         }
@@ -192,7 +192,7 @@ namespace IXTATIX.WinUI
             grid.EnabledChanged += handler;
         }
 
-        private void SetPanelAutoOption(Panel panel, bool autoScroll)
+        private void SetAutoScroll(Panel panel, bool autoScroll)
         {
             panel.AutoScroll = autoScroll;
         }
@@ -217,7 +217,7 @@ namespace IXTATIX.WinUI
             picture.MouseMove += new MouseEventHandler(delegate(object sender, MouseEventArgs e) { handler(sender, e); });
         }
 
-        private void SetLoadingProgressOption(LoadingProgress progress, bool displayText)
+        private void SetDisplayText(LoadingProgress progress, bool displayText)
         {
             progress.DisplayText = displayText;
         }
