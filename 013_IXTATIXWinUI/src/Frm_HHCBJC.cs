@@ -279,14 +279,12 @@ namespace IXTATIX.WinUI
         /// </summary>
         protected override void f_Print()
         {
-            bool flag = this.DGV.RowCount == 0;
-            if (flag)
+            if (this.DGV.RowCount == 0)
             {
                 MessageShow.Message("没有数据");
                 return;
             }
-            bool flag3 = this.DGV.Rows.Count <= 0;
-            if (flag3)
+            if (this.DGV.Rows.Count <= 0)
             {
                 return;
             }
@@ -294,8 +292,7 @@ namespace IXTATIX.WinUI
             this.saveFileDialog1.Filter = "Text files (*.txt)|*.txt";
             this.saveFileDialog1.FilterIndex = 0;
             this.saveFileDialog1.Title = "Save Text Files";
-            bool flag4 = this.saveFileDialog1.ShowDialog() == DialogResult.OK;
-            if (flag4)
+            if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // The export worker writes its outcome into this dictionary. A true "Front" entry
                 // is reported as a failed export.
@@ -313,11 +310,9 @@ namespace IXTATIX.WinUI
                     maxText + "-" + minText,
                     text
                 }, true);
-                bool flag5 = dictionary.Keys.Count > 0;
-                if (flag5)
+                if (dictionary.Keys.Count > 0)
                 {
-                    bool value2 = (bool)dictionary["Front"];
-                    if (value2)
+                    if ((bool)dictionary["Front"])
                     {
                         MessageShow.ErrMsg("导出失败", "", null);
                     }
@@ -331,8 +326,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         protected override void f_Save()
         {
-            bool value = this.DGV.RowCount != 0;
-            if (value)
+            if (this.DGV.RowCount != 0)
             {
                 IXTATIX.BusinessObject.BusinessDataBiz.HHCBJCprint(this.dsHHCBJC);
             }
