@@ -95,8 +95,8 @@ namespace IXTATIX.WinUI
                 }
                 else if (this.rdoTime.Checked)
                 {
-                    long num = BusinessDataBiz.ConvertDateTimeToInt(Convert.ToDateTime(this.dtpBeginDate.Text));
-                    long num2 = BusinessDataBiz.ConvertDateTimeToInt(Convert.ToDateTime(this.dtpEndDate.Text));
+                    long beginMs = BusinessDataBiz.ConvertDateTimeToInt(Convert.ToDateTime(this.dtpBeginDate.Text));
+                    long endMs = BusinessDataBiz.ConvertDateTimeToInt(Convert.ToDateTime(this.dtpEndDate.Text));
                     if ((this.beginDate == null) || (this.endDate == null))
                     {
                         MessageShow.Message(CryptoHelper.DecryptString(16878));
@@ -105,20 +105,20 @@ namespace IXTATIX.WinUI
                     // The difference is divided by 86400000, the number of milliseconds in a day,
                     // to get whole days. For example, the 1st to the 31st gives 30, which is
                     // accepted. More than 32 days, or an end date before the start, is rejected.
-                    long num3 = (num2 - num) / 86400000L;
-                    long num4 = BusinessDataBiz.ConvertDateTimeToInt(System.DateTime.Now);
+                    long days = (endMs - beginMs) / 86400000L;
+                    long nowMs = BusinessDataBiz.ConvertDateTimeToInt(System.DateTime.Now);
                     // Rejects ranges that reach past the current time.
-                    if ((num4 < num) || (num4 < num2))
+                    if ((nowMs < beginMs) || (nowMs < endMs))
                     {
                         MessageShow.Message(CryptoHelper.DecryptString(16914));
                         return;
                     }
-                    if (num3 < 0L)
+                    if (days < 0L)
                     {
                         MessageShow.Message(CryptoHelper.DecryptString(16940));
                         return;
                     }
-                    if (num3 > 32L)
+                    if (days > 32L)
                     {
                         MessageShow.Message(CryptoHelper.DecryptString(27168));
                         return;
