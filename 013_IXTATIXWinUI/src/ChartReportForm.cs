@@ -64,55 +64,55 @@ namespace IXTATIX.WinUI
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void LoadChartData()
     {
-      int num = 1;
-      double value = 0.0;
-      double num2 = 0.0;
-      double num3 = 0.0;
-      double num4 = 0.0;
+      int month = 1;
+      double quantity = 0.0;
+      double amount = 0.0;
+      double fee = 0.0;
+      double resultValue = 0.0;
       try
       {
-        string text = string.Empty;
+        string monthText = string.Empty;
         // The three plotted series are cleared so each load starts from empty.
         this.chart1.Series[0].Points.Clear();
         this.chart1.Series[1].Points.Clear();
         this.chart1.Series[2].Points.Clear();
-        while (num < 13)
+        while (month < 13)
         {
           // Reset each pass so a month with no matching row plots zero rather than the previous
           // month's figures.
-          value = 0.0;
-          num2 = 0.0;
-          num3 = 0.0;
-          num4 = 0.0;
+          quantity = 0.0;
+          amount = 0.0;
+          fee = 0.0;
+          resultValue = 0.0;
           // Months 1 to 9 get a leading zero so every key is six characters, matching the box's
           // MaxLength of 6.
-          if (num.ToString().Length == 1)
+          if (month.ToString().Length == 1)
           {
-            text = "0" + num.ToString();
+            monthText = "0" + month.ToString();
           }
           else
           {
-            text = num.ToString();
+            monthText = month.ToString();
           }
           // Each month's key is the text box value followed by the two-digit month, e.g. "2023"
           // and month 3 give ZZJGLB='202303'. The text is spliced into the filter, so a quote in
           // it breaks the expression.
-          DataRow[] array = this.dsDcjk.Tables[0].Select("ZZJGLB='" + this.txt_Sqbm.Text + text + "'");
-          if (array != null && array.Length != 0)
+          DataRow[] rows = this.dsDcjk.Tables[0].Select("ZZJGLB='" + this.txt_Sqbm.Text + monthText + "'");
+          if (rows != null && rows.Length != 0)
           {
-            value = Convert.ToDouble(array[0]["SS_SL"]);
-            num2 = Convert.ToDouble(array[0]["SS_JE"]);
-            num3 = Convert.ToDouble(array[0]["N_FEE"]);
+            quantity = Convert.ToDouble(rows[0]["SS_SL"]);
+            amount = Convert.ToDouble(rows[0]["SS_JE"]);
+            fee = Convert.ToDouble(rows[0]["N_FEE"]);
           }
-          this.chart1.Series[0].Points.AddXY(text, value);
-          this.chart1.Series[1].Points.AddXY(text, num2);
-          this.chart1.Series[2].Points.AddXY(text, num3);
-          DataRow[] array2 = this.dsDcjk.Tables["result"].Select("ZZJGLB='" + this.txt_Sqbm.Text + text + "'");
-          if (array2 != null && array2.Length != 0)
+          this.chart1.Series[0].Points.AddXY(monthText, quantity);
+          this.chart1.Series[1].Points.AddXY(monthText, amount);
+          this.chart1.Series[2].Points.AddXY(monthText, fee);
+          DataRow[] resultRows = this.dsDcjk.Tables["result"].Select("ZZJGLB='" + this.txt_Sqbm.Text + monthText + "'");
+          if (resultRows != null && resultRows.Length != 0)
           {
-            num4 = Convert.ToDouble(array2[0]["N_VALUE"]);
+            resultValue = Convert.ToDouble(resultRows[0]["N_VALUE"]);
           }
-          ++num;
+          ++month;
         }
       }
       catch (Exception ex)
