@@ -905,26 +905,26 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 截取字符串
         /// </summary>
-        /// <param name="a"></param>
-        /// <param name="b"></param>
-        /// <param name="c"></param>
+        /// <param name="source"></param>
+        /// <param name="pattern"></param>
+        /// <param name="separator"></param>
         /// <returns></returns>
-        private string ExtractBetween(string a, string b, string c = "%*")
+        private string ExtractBetween(string source, string pattern, string separator = "%*")
         {
             int num;
             string[] array;
             string text;
             num = 0;
-            if (a != "")
+            if (source != "")
             {
-                // If c does not occur in b, array has one element and array[1] throws when the
+                // If separator does not occur in pattern, array has one element and array[1] throws when the
                 // start marker is found.
-                array = b.Split(new string[] {
-                    c
+                array = pattern.Split(new string[] {
+                    separator
                 }, StringSplitOptions.None);
-                // The marker at b's first part must occur after position 0. A match at index 0 is
+                // The marker at pattern's first part must occur after position 0. A match at index 0 is
                 // treated like no match and gives an empty string.
-                num = a.IndexOf(array[0]);
+                num = source.IndexOf(array[0]);
                 if (num <= 0)
                 {
                     text = "";
@@ -932,11 +932,11 @@ namespace IXTATIX.WinUI
                 else
                 {
                     num = num + array[0].Length;
-                    // b holds a start and an end marker joined by c. For a = "x<b>5</b>", b =
-                    // "<b>%*</b>" and c = "%*", the result is "5". If the end marker is missing,
+                    // pattern holds a start and an end marker joined by separator. For source = "x<b>5</b>", pattern =
+                    // "<b>%*</b>" and separator = "%*", the result is "5". If the end marker is missing,
                     // IndexOf gives -1 and Substring throws. btnDownload_Click's outer catch then
                     // ends the run.
-                    text = a.Substring(num, a.IndexOf(array[1], num) - num);
+                    text = source.Substring(num, source.IndexOf(array[1], num) - num);
                 }
             }
             else
