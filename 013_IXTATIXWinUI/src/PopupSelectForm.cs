@@ -176,7 +176,7 @@ namespace IXTATIX.WinUI
             // Accepts only main-row digits (48-57), numeric-keypad digits (96-105) and Backspace
             // (8); every other key, including Delete and the arrow keys, is dropped. This same
             // handler is also attached to txtPc.
-            if ((e.KeyValue < 96 || e.KeyValue > 105) && (e.KeyValue < 48 || e.KeyValue > 57) && (e.KeyValue != 8))
+            if ((e.KeyValue < (int)Keys.NumPad0 || e.KeyValue > (int)Keys.NumPad9) && (e.KeyValue < (int)Keys.D0 || e.KeyValue > (int)Keys.D9) && (e.KeyValue != (int)Keys.Back))
                 e.SuppressKeyPress = true;
         }
 
