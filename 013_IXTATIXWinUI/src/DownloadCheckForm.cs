@@ -911,39 +911,39 @@ namespace IXTATIX.WinUI
         /// <returns></returns>
         private string ExtractBetween(string source, string pattern, string separator = "%*")
         {
-            int num;
-            string[] array;
-            string text;
-            num = 0;
+            int index;
+            string[] markers;
+            string result;
+            index = 0;
             if (source != "")
             {
-                // If separator does not occur in pattern, array has one element and array[1] throws when the
+                // If separator does not occur in pattern, markers has one element and markers[1] throws when the
                 // start marker is found.
-                array = pattern.Split(new string[] {
+                markers = pattern.Split(new string[] {
                     separator
                 }, StringSplitOptions.None);
                 // The marker at pattern's first part must occur after position 0. A match at index 0 is
                 // treated like no match and gives an empty string.
-                num = source.IndexOf(array[0]);
-                if (num <= 0)
+                index = source.IndexOf(markers[0]);
+                if (index <= 0)
                 {
-                    text = "";
+                    result = "";
                 }
                 else
                 {
-                    num = num + array[0].Length;
+                    index = index + markers[0].Length;
                     // pattern holds a start and an end marker joined by separator. For source = "x<b>5</b>", pattern =
                     // "<b>%*</b>" and separator = "%*", the result is "5". If the end marker is missing,
                     // IndexOf gives -1 and Substring throws. btnDownload_Click's outer catch then
                     // ends the run.
-                    text = source.Substring(num, source.IndexOf(array[1], num) - num);
+                    result = source.Substring(index, source.IndexOf(markers[1], index) - index);
                 }
             }
             else
             {
-                text = "";
+                result = "";
             }
-            return text;
+            return result;
         }
         private void webBrowser_NewWindow(object sender, CancelEventArgs e)
         {

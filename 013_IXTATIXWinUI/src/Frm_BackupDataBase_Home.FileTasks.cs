@@ -18,11 +18,11 @@ namespace IXTATIX.WinUI
             public Frm_BackupDataBase_Home ownerForm;
             public string progressText;
 
-            public void LayoutProgressBar(int num)
+            public void LayoutProgressBar(int value)
             {
                 ownerForm.progressPanel.Visible = true;
                 ownerForm.progressMessageLabel.Text = progressText;
-                ownerForm.progressBar.Value = num;
+                ownerForm.progressBar.Value = value;
                 // The tip appears only for the exact completion text, placed 41 pixels right of
                 // the measured message width, e.g. a 120-pixel message puts it at x 161.
                 if ("操作已完成".Equals(progressText))

@@ -151,9 +151,9 @@ namespace IXTATIX.WinUI
             DataSet dataSet = new DataSet();
             // The data set goes inside an object array so the worker run by Frm_WaitProcess can
             // fill it. After the call, this same reference is read back.
-            object[] array = new object[1];
-            array[0] = dataSet;
-            ((IXTATIX.BusinessObject.IUIFactory)IXTATIX.BusinessObject.SysService.uiFactory).Frm_WaitProcess(new Action<object[]>(IXTATIX.BusinessObject.BusinessDataBiz.HHCBJC), "正在准备数据...", array, true);
+            object[] args = new object[1];
+            args[0] = dataSet;
+            ((IXTATIX.BusinessObject.IUIFactory)IXTATIX.BusinessObject.SysService.uiFactory).Frm_WaitProcess(new Action<object[]>(IXTATIX.BusinessObject.BusinessDataBiz.HHCBJC), "正在准备数据...", args, true);
             // When there is no result, the shown data set is cleared so rows from an earlier query
             // do not stay on screen.
             if (dataSet == null || dataSet.Tables.Count <= 0 || dataSet.Tables[0].Rows.Count <= 0)
@@ -164,7 +164,7 @@ namespace IXTATIX.WinUI
             {
                 try
                 {
-                    DataRow[] array2 = dataSet.Tables[0].Select(string.Concat(new object[]
+                    DataRow[] matchedRows = dataSet.Tables[0].Select(string.Concat(new object[]
                     {
                         "CBJC>=",
                         IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Min,
@@ -175,9 +175,9 @@ namespace IXTATIX.WinUI
                     // merged when no row matches the filter. CopyToDataTable throws on an empty
                     // row array, which is why it is only called when rows exist.
                     DataTable dataTable = dataSet.Tables[0].Clone();
-                    if (array2.Length != 0)
+                    if (matchedRows.Length != 0)
                     {
-                        dataTable = array2.CopyToDataTable();
+                        dataTable = matchedRows.CopyToDataTable();
                     }
                     // The rows are replaced inside the existing dsHHCBJC rather than assigning a
                     // new data set. The grid and the jump columns stay tied to this instance.
