@@ -36,25 +36,25 @@ namespace IXTATIX.WinUI
 			{
 				if(GetControlTag(baseCheckComboBox)!=null && IsDifferentString(GetControlTag(baseCheckComboBox).ToString(),"") && GetControlTag(baseCheckComboBox) is DataRow[])
 				{
-					DataRow[] array=(DataRow[])GetControlTag(baseCheckComboBox);
+					DataRow[] tagRows=(DataRow[])GetControlTag(baseCheckComboBox);
 					Frm_Base.GridRowFilter filter=new Frm_Base.GridRowFilter();
 					filter.GridCapture=context;
 					Func<DataRow, bool> predicate=filter.Matches;
-					// Despite its name, ColumnIndex is the row being tested; the filter reads it
+					// RowIndex is the row being tested; the filter reads it
 					// to match the tag rows against this grid row.
-					for(filter.ColumnIndex=0;filter.ColumnIndex<GetRowCount(context.Grid);filter.ColumnIndex++)
+					for(filter.RowIndex=0;filter.RowIndex<GetRowCount(context.Grid);filter.RowIndex++)
 					{
-						IEnumerable<DataRow> source=array.AsEnumerable().Where(predicate);
+						IEnumerable<DataRow> source=tagRows.AsEnumerable().Where(predicate);
 						if(source!=null && source.Count()>0)
 						{
 							// Each matching row is ticked and becomes the current row, so the last
 							// ticked row in grid order is the one shown.
-							SetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),filter.ColumnIndex)),LoadString(71904)),true);
-							index=GetBandIndex(GetGridRowAt(GetGridRows(context.Grid),filter.ColumnIndex));
+							SetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),filter.RowIndex)),LoadString(71904)),true);
+							index=GetBandIndex(GetGridRowAt(GetGridRows(context.Grid),filter.RowIndex));
 						}
 						else
 						{
-							SetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),filter.ColumnIndex)),LoadString(71904)),false);
+							SetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),filter.RowIndex)),LoadString(71904)),false);
 						}
 					}
 				}

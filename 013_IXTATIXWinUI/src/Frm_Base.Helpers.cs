@@ -1228,16 +1228,16 @@ namespace IXTATIX.WinUI
         }
 
         /// <summary>
-        /// 多选下拉框：标记中的代码表行与表格第 ColumnIndex 行是同一项
+        /// 多选下拉框：标记中的代码表行与表格第 RowIndex 行是同一项
         /// </summary>
         private sealed class GridRowFilter
         {
             public EditContext GridCapture;
-            public int ColumnIndex;
+            public int RowIndex;
 
             public bool Matches(DataRow row)
             {
-                object value = GridCapture.Grid.Rows[ColumnIndex].Cells[GridCapture.ExpectedValue].Value;
+                object value = GridCapture.Grid.Rows[RowIndex].Cells[GridCapture.ExpectedValue].Value;
                 return row[GridCapture.ExpectedValue].ToString() == (value == null ? "" : value.ToString());
             }
         }
