@@ -29,8 +29,8 @@ namespace IXTATIX.WinUI
 			{
 				return;
 			}
-			context.ExpectedValue=(string)GetCacheValueKey(bc.GetlistMB[(string)GetComboViewName(baseCheckComboBox)]);
-			context.ColumnName=(string)GetCacheDisplayKey(bc.GetlistMB[(string)GetComboViewName(baseCheckComboBox)]);
+			context.ValueKey=(string)GetCacheValueKey(bc.GetlistMB[(string)GetComboViewName(baseCheckComboBox)]);
+			context.DisplayKey=(string)GetCacheDisplayKey(bc.GetlistMB[(string)GetComboViewName(baseCheckComboBox)]);
 			int index=0;
 			if(IsMultiSelect(baseCheckComboBox))
 			{
@@ -38,7 +38,7 @@ namespace IXTATIX.WinUI
 				{
 					DataRow[] tagRows=(DataRow[])GetControlTag(baseCheckComboBox);
 					Frm_Base.GridRowFilter filter=new Frm_Base.GridRowFilter();
-					filter.GridCapture=context;
+					filter.Context=context;
 					Func<DataRow, bool> predicate=filter.Matches;
 					// RowIndex is the row being tested; the filter reads it
 					// to match the tag rows against this grid row.
@@ -76,7 +76,7 @@ namespace IXTATIX.WinUI
 			{
 				// This is a reference comparison of two objects, so a boxed value equal to the tag
 				// may fail it; the string loop below catches that case.
-				if(GetCurrentRow(context.Grid)!=null && GetCellValue(GetCellByName(GetRowCells(GetCurrentRow(context.Grid)),context.ExpectedValue))==GetControlTag(baseCheckComboBox))
+				if(GetCurrentRow(context.Grid)!=null && GetCellValue(GetCellByName(GetRowCells(GetCurrentRow(context.Grid)),context.ValueKey))==GetControlTag(baseCheckComboBox))
 				{
 					index=GetBandIndex(GetCurrentRow(context.Grid));
 				}
@@ -84,7 +84,7 @@ namespace IXTATIX.WinUI
 				{
 					for(int y=0;y<GetRowCount(context.Grid);y++)
 					{
-						if(AreStringsEqual(GetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),y)),context.ExpectedValue)).ToString(),GetControlTag(baseCheckComboBox).ToString()))
+						if(AreStringsEqual(GetCellValue(GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),y)),context.ValueKey)).ToString(),GetControlTag(baseCheckComboBox).ToString()))
 						{
 							index=GetBandIndex(GetGridRowAt(GetGridRows(context.Grid),y));
 							break;
@@ -99,11 +99,11 @@ namespace IXTATIX.WinUI
 			SetControlVisible(context.Grid,true);
 			BringControlToFront(context.Grid);
 			// The display column must be visible before it can hold the current cell.
-			if(!IsBandVisible(GetGridColumnByName(GetGridColumns(context.Grid),context.ColumnName)))
+			if(!IsBandVisible(GetGridColumnByName(GetGridColumns(context.Grid),context.DisplayKey)))
 			{
-				SetBandVisible(GetGridColumnByName(GetGridColumns(context.Grid),context.ColumnName),true);
+				SetBandVisible(GetGridColumnByName(GetGridColumns(context.Grid),context.DisplayKey),true);
 			}
-			SetCurrentCell(context.Grid,GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),index)),context.ColumnName));
+			SetCurrentCell(context.Grid,GetCellByName(GetRowCells(GetGridRowAt(GetGridRows(context.Grid),index)),context.DisplayKey));
 			// Scrolling to the current cell's row keeps the highlighted entry in view when the
 			// grid opens.
 			SetFirstDisplayedRowIndex(context.Grid,GetCellRowIndex(GetCurrentCell(context.Grid)));

@@ -1223,8 +1223,8 @@ namespace IXTATIX.WinUI
         private sealed class EditContext
         {
             public BaseDataGridView Grid;
-            public string ExpectedValue;
-            public string ColumnName;
+            public string ValueKey;
+            public string DisplayKey;
         }
 
         /// <summary>
@@ -1232,13 +1232,13 @@ namespace IXTATIX.WinUI
         /// </summary>
         private sealed class GridRowFilter
         {
-            public EditContext GridCapture;
+            public EditContext Context;
             public int RowIndex;
 
             public bool Matches(DataRow row)
             {
-                object value = GridCapture.Grid.Rows[RowIndex].Cells[GridCapture.ExpectedValue].Value;
-                return row[GridCapture.ExpectedValue].ToString() == (value == null ? "" : value.ToString());
+                object value = Context.Grid.Rows[RowIndex].Cells[Context.ValueKey].Value;
+                return row[Context.ValueKey].ToString() == (value == null ? "" : value.ToString());
             }
         }
 
