@@ -1,4 +1,4 @@
-// Members of BusinessDataBiz.11.cs that nothing in the program reaches and that need code the first commit does not hold
+// Members of BusinessDataBiz.CkbaPrint.cs that nothing in the program reaches and that need code the first commit does not hold
 // (README, "Left out of the build"). This file stays out of the build.
 using System;
 using System.Collections.Generic;
