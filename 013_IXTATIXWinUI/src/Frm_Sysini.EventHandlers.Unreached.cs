@@ -5,7 +5,7 @@ using IXTATIX.BusinessObject;
 
 namespace IXTATIX.WinUI
 {
-    // Out of the build (README): nothing reaches these. ShowStatusDetail shows the status rows of Frm_Sysini.2.Unreached.cs; LoadGridData reads BusinessDataBiz.YJPG_YQSJ_data (written nowhere) and SecondaryData (filled by nothing); RefreshView calls GUZ7wKrh1s, written nowhere.
+    // Out of the build (README): nothing reaches these. ShowStatusDetail shows the status rows of Frm_Sysini.VersionChecks.Unreached.cs; LoadGridData reads BusinessDataBiz.YJPG_YQSJ_data (written nowhere) and SecondaryData (filled by nothing); RefreshView calls GUZ7wKrh1s, written nowhere.
     public partial class Frm_Sysini
     {
         private void RefreshView(object sender, EventArgs e) {

@@ -5,7 +5,7 @@ using IXTATIX.BusinessObject;
 namespace IXTATIX.WinUI
 {
     // Out of the build (README): the check's result is saved through BusinessDataBiz.SaveTjfs, written nowhere, by the check's completion, also written nowhere; the service
-    // reminder (Frm_Sysini.5.Unreached.cs) reads BusinessDataBiz.GetServiceApplicationRemind, written nowhere.
+    // reminder (Frm_Sysini.AnalysisAndStartPage.Unreached.cs) reads BusinessDataBiz.GetServiceApplicationRemind, written nowhere.
     public partial class Frm_Sysini
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
