@@ -57,13 +57,13 @@ namespace IXTATIX.WinUI
                     CheckBox checkbox = (CheckBox)sender;
                     // The name is read as field name, underscore, then a one-digit option code, so
                     // codes run 0 to 9.
-                    string str = checkbox.Name.Substring(0, checkbox.Name.LastIndexOf("_"));
-                    string str2 = checkbox.Name.Substring(checkbox.Name.Length - 1);
+                    string fieldName = checkbox.Name.Substring(0, checkbox.Name.LastIndexOf("_"));
+                    string optionCode = checkbox.Name.Substring(checkbox.Name.Length - 1);
                     //是否选中
                     if (checkbox.Checked == false)
                     {
                         // Unchecking removes every occurrence of this code from the field value.
-                        BC.GetbindCurrRow[str] = BC.GetbindCurrRow[str].ToString().Replace(str2, "");
+                        BC.GetbindCurrRow[fieldName] = BC.GetbindCurrRow[fieldName].ToString().Replace(optionCode, "");
                         return;
                     }
                     // Single choice: uncheck every sibling option so that only this one stays
@@ -72,17 +72,17 @@ namespace IXTATIX.WinUI
                     {
                         // Siblings are looked up by consecutive numbers from 0, so the first
                         // missing number ends the search.
-                        if (!this.EditPanel.Controls.ContainsKey(str + "_" + count.ToString()))
+                        if (!this.EditPanel.Controls.ContainsKey(fieldName + "_" + count.ToString()))
                             break;
-                        if (count == (string.IsNullOrEmpty(str2) ? -1 : Convert.ToInt32(str2)))
+                        if (count == (string.IsNullOrEmpty(optionCode) ? -1 : Convert.ToInt32(optionCode)))
                             continue;
-                        CheckBox cbox = (CheckBox)this.EditPanel.Controls[str + "_" + count.ToString()];
+                        CheckBox cbox = (CheckBox)this.EditPanel.Controls[fieldName + "_" + count.ToString()];
                         // Unchecking a sibling raises its own change event, which strips that
                         // sibling's code from the value before the assignment below.
                         cbox.Checked = false;
                     }
                     // The field ends up holding exactly this one code, whatever it held before.
-                    BC.GetbindCurrRow[str] = str2;
+                    BC.GetbindCurrRow[fieldName] = optionCode;
                 }
             }
             catch { }
@@ -98,19 +98,19 @@ namespace IXTATIX.WinUI
                 if (BC.GetBaseStat.Mode != BusinessObject.OperatingMode.View)
                 {
                     CheckBox cbox = (CheckBox)sender;
-                    string str = cbox.Name.Substring(0, cbox.Name.LastIndexOf("_"));
-                    string str2 = cbox.Name.Substring(cbox.Name.Length - 1);
+                    string fieldName = cbox.Name.Substring(0, cbox.Name.LastIndexOf("_"));
+                    string optionCode = cbox.Name.Substring(cbox.Name.Length - 1);
                     //是否选中
                     if (cbox.Checked == false)
                     {
-                        BC.GetbindCurrRow[str] = BC.GetbindCurrRow[str].ToString().Replace(str2, "");
+                        BC.GetbindCurrRow[fieldName] = BC.GetbindCurrRow[fieldName].ToString().Replace(optionCode, "");
                         return;
                     }
                     // Multi choice: codes are appended in the order they are checked, for example
                     // checking 2 and then 0 gives "20", and the check stops the same code being
                     // added twice.
-                    if (!BC.GetbindCurrRow[str].ToString().Contains(str2))
-                        BC.GetbindCurrRow[str] = BC.GetbindCurrRow[str] + str2;
+                    if (!BC.GetbindCurrRow[fieldName].ToString().Contains(optionCode))
+                        BC.GetbindCurrRow[fieldName] = BC.GetbindCurrRow[fieldName] + optionCode;
                 }
             }
             catch { }

@@ -42,13 +42,13 @@ namespace IXTATIX.WinUI
 
         private void Frm_PLXGRdbg_Shown(object sender, EventArgs e)
         {
-            Thread x;
+            Thread loadThread;
 
             panelMain.Size = new Size(874, 707);
             baseForm.splitContainer1.SplitterDistance = 0;
             baseForm.Dock = DockStyle.Fill;
-            x = new Thread(RunLoadThread);
-            x.Start();        //异步线程启动
+            loadThread = new Thread(RunLoadThread);
+            loadThread.Start();        //异步线程启动
             Application.DoEvents();
         }
         public DataSet ds;
@@ -505,9 +505,9 @@ namespace IXTATIX.WinUI
                 }
                 dsRdxx.AcceptChanges();
             }
-            catch (Exception w)
+            catch (Exception ex)
             {
-                MessageShow.ExceptionMsg(w);
+                MessageShow.ExceptionMsg(ex);
             }
         }
 

@@ -126,7 +126,7 @@ namespace IXTATIX.WinUI
                 port_url = txt_zxck_text.Text.Trim();
                 port_url_index = txt_zsckr_text.Text.Trim();
 
-                DateTime b4;
+                DateTime startTime;
                 int jkjc_Minute = 0;
                 try
                 {
@@ -193,12 +193,12 @@ namespace IXTATIX.WinUI
                     // Clicking the matched image starts the sign-in. The loop below then waits for
                     // the marker text that shows the portal accepted it.
                     checkImage.InvokeMember(CryptoHelper.DecryptString(1624));
-                    b4 = DateTime.Now;
+                    startTime = DateTime.Now;
 
                     while (web_ssyt.ReadyState < WebBrowserReadyState.Complete || web_ssyt.IsBusy
                         || !web_ssyt.DocumentText.Contains(CryptoHelper.DecryptString(1638)))
                     {
-                        TimeSpan ts = DateTime.Now - b4;
+                        TimeSpan ts = DateTime.Now - startTime;
                         if (ts.Minutes == jkjc_Minute)
                         {
                             MessageShow.ErrMsg(CryptoHelper.DecryptString(1492), "", null);
@@ -476,10 +476,10 @@ namespace IXTATIX.WinUI
         private bool WaitForBrowser(int jkjc_Minute)
         {
             // The clock starts here, so each wait gets its own full allowance.
-            DateTime b4 = DateTime.Now;
+            DateTime startTime = DateTime.Now;
             while (web_ssyt.ReadyState < WebBrowserReadyState.Complete || web_ssyt.IsBusy)
             {
-                TimeSpan ts = DateTime.Now - b4;
+                TimeSpan ts = DateTime.Now - startTime;
                 if (ts.Minutes == jkjc_Minute)
                     return false;
                 Application.DoEvents();
@@ -492,10 +492,10 @@ namespace IXTATIX.WinUI
         /// </summary>
         private void AddListNumbers(string responseText, int start)
         {
-            string list = GetMidString(responseText, CryptoHelper.DecryptString(20618), CryptoHelper.DecryptString(2476));
+            string listText = GetMidString(responseText, CryptoHelper.DecryptString(20618), CryptoHelper.DecryptString(2476));
             lb_ssyt_text.Text = CryptoHelper.DecryptString(2656) + start.ToString() + CryptoHelper.DecryptString(2686)
                 + (start + 20).ToString() + CryptoHelper.DecryptString(2692);
-            string[] rows = list.Split(new string[] { CryptoHelper.DecryptString(2698) }, StringSplitOptions.RemoveEmptyEntries);
+            string[] rows = listText.Split(new string[] { CryptoHelper.DecryptString(2698) }, StringSplitOptions.RemoveEmptyEntries);
             for (int j = 0; j < rows.Length; j++)
             {
                 // Blank rows were dropped by the split above. A row is reduced to its text before
@@ -504,23 +504,23 @@ namespace IXTATIX.WinUI
             }
         }
         /// <summary>
-        /// Returns the text between the two halves of a pattern, split at str. With the default
+        /// Returns the text between the two halves of a pattern, split at separator. With the default
         /// marker, pattern "id=%*;" applied to "x id=42;" gives "42". A prefix that is absent, or
         /// that starts at index 0, gives "".
         /// </summary>
-        string GetMidString(string get_str1, string get_str2, string str = "%*")
+        string GetMidString(string source, string pattern, string separator = "%*")
         {
             string tiqu;
             string[] fenge;
             int indexid = 0;
-            if (get_str1 != "")
+            if (source != "")
             {
-                fenge = get_str2.Split(new string[] { str }, StringSplitOptions.None);
-                indexid = get_str1.IndexOf(fenge[0]);
+                fenge = pattern.Split(new string[] { separator }, StringSplitOptions.None);
+                indexid = source.IndexOf(fenge[0]);
                 if (indexid > 0)
                 {
                     indexid = indexid + fenge[0].Length;
-                    tiqu = get_str1.Substring(indexid, get_str1.IndexOf(fenge[1], indexid) - indexid);
+                    tiqu = source.Substring(indexid, source.IndexOf(fenge[1], indexid) - indexid);
                 }
                 else
                 {

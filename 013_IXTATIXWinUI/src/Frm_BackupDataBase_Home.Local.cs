@@ -268,9 +268,9 @@ namespace IXTATIX.WinUI
             return Path.Combine(backupPath.TrimEnd('\\'), "DBBackUP");
         }
 
-        private static bool SameFolder(string a, string b)
+        private static bool SameFolder(string first, string second)
         {
-            return string.Equals(Path.GetFullPath(a).TrimEnd(Path.DirectorySeparatorChar), Path.GetFullPath(b).TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase);
+            return string.Equals(Path.GetFullPath(first).TrimEnd(Path.DirectorySeparatorChar), Path.GetFullPath(second).TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace IXTATIX.WinUI
     public partial class Frm_Base : BaseMain, IFrmValue, IHelp
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void FillComboFromGrid(System.Windows.Forms.DataGridView a)
+        private void FillComboFromGrid(System.Windows.Forms.DataGridView grid)
         {
             try
             {
@@ -28,7 +28,7 @@ namespace IXTATIX.WinUI
 
                 // A grid named "dgv_x" is paired with the content-panel control named "x". That
                 // control must be a BaseCheckComboBox.
-                scope.ColumnName = a.Name.Replace("dgv_", "");
+                scope.ColumnName = grid.Name.Replace("dgv_", "");
                 BaseCheckComboBox cb = (BaseCheckComboBox)contentPanel.Controls[scope.ColumnName];
 
                 // A combo that already has text keeps it, so an existing selection is not
@@ -131,13 +131,13 @@ namespace IXTATIX.WinUI
                 // InvalidCastException.
                 if ((c is System.Windows.Forms.TextBox))
                 {
-                    BaseCheckTextBox text = (BaseCheckTextBox)c;
-                    text.Enter += new EventHandler(text_Enter);
-                    text.Leave += new EventHandler(text_Leave);
-                    text.TextChanged += new EventHandler(text_TextChanged);
-                    text.KeyDown += new KeyEventHandler(text_KeyDown);
-                    text.Click += new EventHandler(text_Click);
-                    text.Enabled = false;
+                    BaseCheckTextBox textBox = (BaseCheckTextBox)c;
+                    textBox.Enter += new EventHandler(text_Enter);
+                    textBox.Leave += new EventHandler(text_Leave);
+                    textBox.TextChanged += new EventHandler(text_TextChanged);
+                    textBox.KeyDown += new KeyEventHandler(text_KeyDown);
+                    textBox.Click += new EventHandler(text_Click);
+                    textBox.Enabled = false;
                 }
                 else if ((c is System.Windows.Forms.ComboBox))
                 {
