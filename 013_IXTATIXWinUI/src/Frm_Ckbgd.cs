@@ -514,7 +514,7 @@ namespace IXTATIX.WinUI
                 this.strUrl = txt_name.Text.Trim();
                 this.strIndexUrl = txt_base64.Text.Trim();
 
-                DateTime a1 = DateTime.Now;
+                DateTime startTime = DateTime.Now;
                 int count = 0;
                 try
                 {
@@ -534,7 +534,7 @@ namespace IXTATIX.WinUI
                     return;
                 }
 
-                string text = string.Empty;
+                string responseText = string.Empty;
                 int total = 0;
                 string address;
                 string headers;
@@ -548,14 +548,14 @@ namespace IXTATIX.WinUI
                     // loads and is attached again only before the query requests.
                     this.webBrowser1.Navigated -= new WebBrowserNavigatedEventHandler(webBrowser1_Navigated);
                     this.webBrowser1.Navigate(new Uri(this.strIndexUrl));
-                    a1 = DateTime.Now;
+                    startTime = DateTime.Now;
 
                     // This busy-wait pumps the message loop with DoEvents so the browser can load
                     // and the window stays responsive. It gives up when the whole-minute part of
                     // the elapsed time equals count.
                     while (this.webBrowser1.ReadyState < WebBrowserReadyState.Complete || this.webBrowser1.IsBusy)
                     {
-                        if (DateTime.Now.Subtract(a1).Minutes == count)
+                        if (DateTime.Now.Subtract(startTime).Minutes == count)
                         {
                             MessageShow.ErrMsg(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(5928), "", null);
                             return;
@@ -568,7 +568,7 @@ namespace IXTATIX.WinUI
                     if (!blnLogin)
                     {
                         lbl_message.Text = "认证网站认证中....";
-                        text = this.webBrowser1.DocumentText;
+                        responseText = this.webBrowser1.DocumentText;
 
                         // The form "fm1" is redirected to the configured address before it is
                         // submitted. Its submit control is the image whose alt text ends in
@@ -590,11 +590,11 @@ namespace IXTATIX.WinUI
                         // The clock restarts for each wait. Here the page must be both finished
                         // loading and contain the expected marker, since a completed page alone
                         // may still be the sign-in page.
-                        a1 = DateTime.Now;
+                        startTime = DateTime.Now;
                         while (!(this.webBrowser1.ReadyState >= WebBrowserReadyState.Complete && !this.webBrowser1.IsBusy)
                             || !this.webBrowser1.DocumentText.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6074)))
                         {
-                            if (DateTime.Now.Subtract(a1).Minutes == count)
+                            if (DateTime.Now.Subtract(startTime).Minutes == count)
                             {
                                 MessageShow.ErrMsg(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(5928), "", null);
                                 return;
@@ -620,11 +620,11 @@ namespace IXTATIX.WinUI
                     postData = Encoding.UTF8.GetBytes(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6288));
                     this.webBrowser1.Navigate(address, string.Empty, postData, headers);
 
-                    a1 = DateTime.Now;
+                    startTime = DateTime.Now;
                     timedOut = false;
                     while (this.webBrowser1.ReadyState < WebBrowserReadyState.Complete || this.webBrowser1.IsBusy)
                     {
-                        if (DateTime.Now.Subtract(a1).Minutes == count)
+                        if (DateTime.Now.Subtract(startTime).Minutes == count)
                         {
                             timedOut = true;
                             break;
@@ -756,11 +756,11 @@ namespace IXTATIX.WinUI
                     while (true)
                     {
                         this.webBrowser1.Navigate(address, "", postData, headers);
-                        a1 = DateTime.Now;
+                        startTime = DateTime.Now;
                         timedOut = false;
                         while (this.webBrowser1.ReadyState < WebBrowserReadyState.Complete || this.webBrowser1.IsBusy)
                         {
-                            if (DateTime.Now.Subtract(a1).Minutes == count)
+                            if (DateTime.Now.Subtract(startTime).Minutes == count)
                             {
                                 timedOut = true;
                                 break;
@@ -782,8 +782,8 @@ namespace IXTATIX.WinUI
                         // The reply is read from DocumentStream with an explicit encoding rather
                         // than from DocumentText.
                         StreamReader streamReader = new StreamReader(this.webBrowser1.DocumentStream, Encoding.GetEncoding(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6920)));
-                        text = streamReader.ReadToEnd();
-                        if (text.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6936)))
+                        responseText = streamReader.ReadToEnd();
+                        if (responseText.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6936)))
                         {
                             // For this reply, month mode moves straight on to the next day.
                             // Outside month mode it is an error.
@@ -795,12 +795,12 @@ namespace IXTATIX.WinUI
                             MessageShow.ErrMsg(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6950), "", null);
                             return;
                         }
-                        if (text.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6986)))
+                        if (responseText.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6986)))
                         {
                             MessageShow.ErrMsg(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7006), "", null);
                             return;
                         }
-                        if (text.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7042)))
+                        if (responseText.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7042)))
                         {
                             // For these two replies, month mode with "all reports" steps day back
                             // and restarts, so the same day is queried again instead of being
@@ -814,7 +814,7 @@ namespace IXTATIX.WinUI
                             MessageShow.ErrMsg(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7054), "", null);
                             return;
                         }
-                        if (text.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7082)))
+                        if (responseText.Contains(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7082)))
                         {
                             if (byDay && baseCheckBoxAll.Checked)
                             {
@@ -827,7 +827,7 @@ namespace IXTATIX.WinUI
                         }
                         // nextFlag must be found for the page to count as valid. An empty value
                         // means the reply is incomplete and is retried or reported.
-                        nextFlag = GetMiddleString(text, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7196), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
+                        nextFlag = GetMiddleString(responseText, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7196), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
                         if (nextFlag != "")
                         {
                             break;
@@ -849,9 +849,9 @@ namespace IXTATIX.WinUI
                     //逐页读取报告单号
                     while (true)
                     {
-                        string list = GetMiddleString(text, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7272), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
-                        string pageInfo = GetMiddleString(text, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7342), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
-                        string totalInfo = GetMiddleString(text, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7416), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
+                        string listText = GetMiddleString(responseText, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7272), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
+                        string pageInfo = GetMiddleString(responseText, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7342), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
+                        string totalInfo = GetMiddleString(responseText, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7416), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
                         if (byDay)
                         {
                             lbl_message.Text = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7488) + year + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7500) + month + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7506) + (day - 1).ToString() + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7512) + pageInfo + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7536) + totalInfo + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7542);
@@ -860,7 +860,7 @@ namespace IXTATIX.WinUI
                         {
                             lbl_message.Text = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7548) + pageInfo + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7536) + totalInfo + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7542);
                         }
-                        string[] rows = list.Split(new string[]
+                        string[] rows = listText.Split(new string[]
                         {
                             XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7578)
                         }, StringSplitOptions.RemoveEmptyEntries);
@@ -887,11 +887,11 @@ namespace IXTATIX.WinUI
                         while (true)
                         {
                             this.webBrowser1.Navigate(address, "", postData, headers);
-                            a1 = DateTime.Now;
+                            startTime = DateTime.Now;
                             timedOut = false;
                             while (this.webBrowser1.ReadyState < WebBrowserReadyState.Complete || this.webBrowser1.IsBusy)
                             {
-                                if (DateTime.Now.Subtract(a1).Minutes == count)
+                                if (DateTime.Now.Subtract(startTime).Minutes == count)
                                 {
                                     timedOut = true;
                                     break;
@@ -910,8 +910,8 @@ namespace IXTATIX.WinUI
                                 return;
                             }
                             // Next pages are read through DocumentText, unlike the first page.
-                            text = this.webBrowser1.DocumentText;
-                            nextFlag = GetMiddleString(text, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7196), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
+                            responseText = this.webBrowser1.DocumentText;
+                            nextFlag = GetMiddleString(responseText, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7196), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
                             if (nextFlag != "")
                             {
                                 break;
@@ -953,11 +953,11 @@ namespace IXTATIX.WinUI
                         while (true)
                         {
                             this.webBrowser1.Navigate(address, "", postData, headers);
-                            a1 = DateTime.Now;
+                            startTime = DateTime.Now;
                             timedOut = false;
                             while (this.webBrowser1.ReadyState < WebBrowserReadyState.Complete || this.webBrowser1.IsBusy)
                             {
-                                if (DateTime.Now.Subtract(a1).Minutes == count)
+                                if (DateTime.Now.Subtract(startTime).Minutes == count)
                                 {
                                     timedOut = true;
                                     break;
@@ -980,9 +980,9 @@ namespace IXTATIX.WinUI
                         }
 
                         StreamReader detailReader = new StreamReader(this.webBrowser1.DocumentStream, Encoding.GetEncoding(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(6920)));
-                        text = detailReader.ReadToEnd();
-                        string prefix = GetMiddleString(text, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7878), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
-                        string items = GetMiddleString(text, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7946), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
+                        responseText = detailReader.ReadToEnd();
+                        string prefix = GetMiddleString(responseText, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7878), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
+                        string items = GetMiddleString(responseText, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7946), XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(7264));
                         // Unlike the row split, empty pieces are kept, so every piece becomes an
                         // entry, each prefixed with the header part and a field separator.
                         string[] parts = items.Split(new string[]
@@ -1139,11 +1139,11 @@ namespace IXTATIX.WinUI
             //获取IHTMLWindow2接口
             mshtml.IHTMLWindow2 iHTMLWindow2 = (mshtml.IHTMLWindow2)this.webBrowser1.Document.Window.DomWindow;
             // The script is run in each loaded page through the IHTMLWindow2 interface.
-            string text = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8220);
-            text = text + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8264);
-            text = text + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8292);
-            text = text + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8298);
-            iHTMLWindow2.execScript(text, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8344));
+            string script = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8220);
+            script = script + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8264);
+            script = script + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8292);
+            script = script + XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8298);
+            iHTMLWindow2.execScript(script, XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(8344));
             // This exposes the form to page scripts as window.external, which is why the class is
             // marked ComVisible.
             this.webBrowser1.ObjectForScripting = this;

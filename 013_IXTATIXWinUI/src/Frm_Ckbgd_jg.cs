@@ -359,9 +359,9 @@ namespace IXTATIX.WinUI
                         }
                         // The TRLIST body is split on "UploadFile(". In each piece, the text
                         // before the first "'," is a document number.
-                        string a = GetMiddleStr(returnStr, "<TRLIST>%*</TRLIST>");
+                        string trList = GetMiddleStr(returnStr, "<TRLIST>%*</TRLIST>");
                         label2.Text = "客户端状态：开始下载文件";
-                        string[] arr = a.Split(new string[] { "UploadFile(" }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] arr = trList.Split(new string[] { "UploadFile(" }, StringSplitOptions.RemoveEmptyEntries);
                         for (int x = 0; x < arr.Length; x++)
                         {
                             fylist.Add(arr[x].Split(new string[] { "'," }, StringSplitOptions.RemoveEmptyEntries)[0]);

@@ -387,7 +387,7 @@ namespace IXTATIX.WinUI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btn_sc_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.HtmlElement r;
+            System.Windows.Forms.HtmlElement loginButton;
 
             string begin_date, date1;
 
@@ -479,24 +479,24 @@ namespace IXTATIX.WinUI
 
                         HtmlElement from1 = hh_browser.Document.All["from1"];
 
-                        r = null;
+                        loginButton = null;
 
                         from1.SetAttribute("session_id", session_id);
 
-                        foreach (HtmlElement t in hh_browser.Document.Images)
+                        foreach (HtmlElement image in hh_browser.Document.Images)
                         {
                             // The login button is found by its image file name. If it is not
-                            // found, r stays null and the Click call below throws into the outer
+                            // found, loginButton stays null and the Click call below throws into the outer
                             // catch.
-                            if (t.GetAttribute("src").ToLower().EndsWith("login_r2_c2.jpg"))
+                            if (image.GetAttribute("src").ToLower().EndsWith("login_r2_c2.jpg"))
                             {
-                                r = t;
+                                loginButton = image;
                                 break;
                             }
                         }
                         lab_qrsm.Text = "登录";
 
-                        r.InvokeMember("Click");
+                        loginButton.InvokeMember("Click");
 
                         BeginTime = DateTime.Now;
                         // Login counts as done only once the page contains the valid_message_body
@@ -761,20 +761,20 @@ namespace IXTATIX.WinUI
         private void split_list_html(string html)
         {
             // Only the "list" table is split. The total and page count are just for display.
-            string list = GetSubString(html, "<table class=\"list\">%*</table>", "%*");
+            string listTable = GetSubString(html, "<table class=\"list\">%*</table>", "%*");
             string total = GetSubString(html, "共有<span class=\"blue\">%*</span>", "%*");
             string pages = GetSubString(html, "共<span class=\"blue\">%*</span>页", "%*");
 
             lab_qrsm.Text = "共有" + total + "条记录，共" + pages + "页";
 
-            String[] str2 = list.Split(new string[] { "</span>" }, StringSplitOptions.RemoveEmptyEntries);
+            String[] nameParts = listTable.Split(new string[] { "</span>" }, StringSplitOptions.RemoveEmptyEntries);
 
             // Starts at 1 because the piece before the first "</span>" is header markup, not a
             // name.
-            for (int i = 1; i < str2.Length; i++)
+            for (int i = 1; i < nameParts.Length; i++)
             {
                 // The name is the text before "条件清单" in each piece.
-                splitNames.Add(str2[i].Split(new string[] { "条件清单" }, StringSplitOptions.RemoveEmptyEntries)[0]);
+                splitNames.Add(nameParts[i].Split(new string[] { "条件清单" }, StringSplitOptions.RemoveEmptyEntries)[0]);
             }
         }
 
@@ -797,30 +797,30 @@ namespace IXTATIX.WinUI
         /// </summary>
         private String GetSubString(String all, String pattern, String end = "%*")
         {
-            String str = "";
+            String result = "";
             if (all != "")
             {
-                String[] aa = pattern.Split(new string[] { end }, StringSplitOptions.None);
+                String[] halves = pattern.Split(new string[] { end }, StringSplitOptions.None);
 
-                int begin = all.IndexOf(aa[0]);
+                int begin = all.IndexOf(halves[0]);
 
                 if (begin <= 0)
                 {
-                    str = "";
+                    result = "";
                 }
                 else
                 {
-                    begin += aa[0].Length;
+                    begin += halves[0].Length;
 
                     // The closing half is searched only after the opening one. If the closing half
                     // is absent, IndexOf gives -1 and Substring throws, which the caller's catch
                     // reports.
-                    str = all.Substring(begin, all.IndexOf(aa[1], begin) - begin);
+                    result = all.Substring(begin, all.IndexOf(halves[1], begin) - begin);
                 }
             }
-            else str = "";
+            else result = "";
 
-            return str;
+            return result;
         }
         #endregion
         #region 查询航信开票网页打开新页

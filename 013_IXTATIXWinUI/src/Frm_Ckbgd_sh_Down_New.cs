@@ -475,24 +475,24 @@ namespace IXTATIX.WinUI
                         }
                         this.txtLog.Text = this.txtLog.Text + System.DateTime.Now.ToLongTimeString() + CryptoHelper.DecryptString(17430);
                         documentText = this.webBrowser1.DocumentText;
-                        HtmlElement element = this.webBrowser1.Document.All["p"];
-                        if (element != null)
+                        HtmlElement passwordInput = this.webBrowser1.Document.All["p"];
+                        if (passwordInput != null)
                         {
-                            HtmlElement element2 = null;
-                            element.SetAttribute(CryptoHelper.DecryptString(1574), this.password);
-                            foreach (HtmlElement element3 in this.webBrowser1.Document.Images)
+                            HtmlElement loginButton = null;
+                            passwordInput.SetAttribute(CryptoHelper.DecryptString(1574), this.password);
+                            foreach (HtmlElement image in this.webBrowser1.Document.Images)
                             {
-                                if (element3.GetAttribute("CLASSID").ToLower().EndsWith("7e0f"))
+                                if (image.GetAttribute("CLASSID").ToLower().EndsWith("7e0f"))
                                 {
-                                    element2 = element3;
+                                    loginButton = image;
                                     break;
                                 }
                             }
                             this.txtLog.Text = this.txtLog.Text + System.DateTime.Now.ToLongTimeString() + CryptoHelper.DecryptString(17452);
-                            // If no image with the matching CLASSID was found, element2 is still
+                            // If no image with the matching CLASSID was found, loginButton is still
                             // null. The NullReferenceException is caught below, logged, and ends
                             // the run.
-                            element2.InvokeMember("click");
+                            loginButton.InvokeMember("click");
                             lastTime = DateTime.Now;
                             // A complete ready state alone is not enough here. The login counts as
                             // finished only once the returned page contains the "<easyui>" marker.
@@ -521,15 +521,15 @@ namespace IXTATIX.WinUI
                             }
                             documentText = this.webBrowser1.DocumentText;
                             documentText = BizFunction.RemoveHTMLTags(documentText);
-                            Dictionary<string, object> dictionary = JsonConvert.DeserializeObject<Dictionary<string, object>>(documentText);
-                            string str3 = dictionary["err_code"].ToString();
-                            if (str3 == CryptoHelper.DecryptString(17764))
+                            Dictionary<string, object> response = JsonConvert.DeserializeObject<Dictionary<string, object>>(documentText);
+                            string errCode = response["err_code"].ToString();
+                            if (errCode == CryptoHelper.DecryptString(17764))
                             {
-                                DataTable table = JsonConvert.DeserializeObject<DataTable>(dictionary[CryptoHelper.DecryptString(17776)].ToString());
-                                Frm_ChooseHGCode frm = new Frm_ChooseHGCode(table);
+                                DataTable hgCodeTable = JsonConvert.DeserializeObject<DataTable>(response[CryptoHelper.DecryptString(17776)].ToString());
+                                Frm_ChooseHGCode frm = new Frm_ChooseHGCode(hgCodeTable);
                                 // The first row's code is the default, used if the chooser dialog
                                 // is closed without OK.
-                                string hgCode = table.Rows[0][CryptoHelper.DecryptString(17788)].ToString();
+                                string hgCode = hgCodeTable.Rows[0][CryptoHelper.DecryptString(17788)].ToString();
                                 if (DialogResult.OK == frm.ShowDialog())
                                 {
                                     hgCode = UIBackStatus.tmp;
@@ -587,28 +587,28 @@ namespace IXTATIX.WinUI
                                 return;
                             }
                             this.txtLog.Text = this.txtLog.Text + System.DateTime.Now.ToLongTimeString() + CryptoHelper.DecryptString(18658);
-                            string str = BizFunction.RemoveHTMLTags(documentText);
-                            Dictionary<string, object> dictionary2 = JsonConvert.DeserializeObject<Dictionary<string, object>>(str);
-                            string str2 = dictionary2[CryptoHelper.DecryptString(28016)].ToString();
+                            string pageText = BizFunction.RemoveHTMLTags(documentText);
+                            Dictionary<string, object> pageResponse = JsonConvert.DeserializeObject<Dictionary<string, object>>(pageText);
+                            string billListJson = pageResponse[CryptoHelper.DecryptString(28016)].ToString();
                             // A list shorter than three characters (for example "[]", which is
                             // two) carries no bills, so the run stops here.
-                            if (str2.Length < 3)
+                            if (billListJson.Length < 3)
                             {
                                 this.txtLog.Text = this.txtLog.Text + System.DateTime.Now.ToLongTimeString() + CryptoHelper.DecryptString(18696);
                                 return;
                             }
                             this.txtLog.Text = this.txtLog.Text + System.DateTime.Now.ToLongTimeString() + CryptoHelper.DecryptString(18734);
-                            DataTable table2 = JsonConvert.DeserializeObject<DataTable>(str2);
-                            this.totCount = Convert.ToInt32(dictionary2[CryptoHelper.DecryptString(18786)]);
-                            int t_pcount = Convert.ToInt32(dictionary2[CryptoHelper.DecryptString(18824)]);
-                            string str4 = (string)BusinessDataBiz.get_ex_bgd_no(CryptoHelper.DecryptString(2798));
-                            foreach (DataRow row2 in table2.Rows)
+                            DataTable bills = JsonConvert.DeserializeObject<DataTable>(billListJson);
+                            this.totCount = Convert.ToInt32(pageResponse[CryptoHelper.DecryptString(18786)]);
+                            int t_pcount = Convert.ToInt32(pageResponse[CryptoHelper.DecryptString(18824)]);
+                            string importedBillNos = BusinessDataBiz.get_ex_bgd_no(CryptoHelper.DecryptString(2798));
+                            foreach (DataRow billRow in bills.Rows)
                             {
-                                string billNo = row2["sh_exno"].ToString();
+                                string billNo = billRow["sh_exno"].ToString();
                                 // The bill number is wrapped in the delimiter on both sides before
                                 // the lookup. This way one number does not match inside a longer
                                 // one already in the imported list.
-                                if (str4.Contains(CryptoHelper.DecryptString(2826) + billNo + CryptoHelper.DecryptString(2826)))
+                                if (importedBillNos.Contains(CryptoHelper.DecryptString(2826) + billNo + CryptoHelper.DecryptString(2826)))
                                 {
                                     this.txtLog.Text = string.Concat(new string[] { this.txtLog.Text, System.DateTime.Now.ToLongTimeString(), CryptoHelper.DecryptString(18866), billNo, CryptoHelper.DecryptString(18900) });
                                     continue;
@@ -632,19 +632,19 @@ namespace IXTATIX.WinUI
                                     }
                                 }
                                 while (!loaded);
-                                string str5 = this.webBrowser1.DocumentText;
-                                str5 = BizFunction.RemoveHTMLTags(str5);
-                                Dictionary<string, object> dictionary3 = JsonConvert.DeserializeObject<Dictionary<string, object>>(str5);
-                                Dictionary<string, string> dictionary4 = JsonConvert.DeserializeObject<Dictionary<string, string>>(dictionary3["head"].ToString());
-                                DataTable table3 = JsonConvert.DeserializeObject<DataTable>(dictionary3["body"].ToString());
+                                string detailText = this.webBrowser1.DocumentText;
+                                detailText = BizFunction.RemoveHTMLTags(detailText);
+                                Dictionary<string, object> detailResponse = JsonConvert.DeserializeObject<Dictionary<string, object>>(detailText);
+                                Dictionary<string, string> billHead = JsonConvert.DeserializeObject<Dictionary<string, string>>(detailResponse["head"].ToString());
+                                DataTable detailRows = JsonConvert.DeserializeObject<DataTable>(detailResponse["body"].ToString());
                                 // Each header field is copied onto every detail row, so each row
                                 // saved to the database carries its bill header.
-                                foreach (KeyValuePair<string, string> pair in dictionary4)
+                                foreach (KeyValuePair<string, string> pair in billHead)
                                 {
                                     bool renamed = false;
-                                    if (!table3.Columns.Contains(pair.Key))
+                                    if (!detailRows.Columns.Contains(pair.Key))
                                     {
-                                        table3.Columns.Add(pair.Key, typeof(string));
+                                        detailRows.Columns.Add(pair.Key, typeof(string));
                                     }
                                     else
                                     {
@@ -652,24 +652,24 @@ namespace IXTATIX.WinUI
                                         // the body value is first moved to a prefixed column. It
                                         // is then overwritten by the header value. Reversing these
                                         // two steps would lose the body value.
-                                        table3.Columns.Add(CryptoHelper.DecryptString(19298) + pair.Key, typeof(string));
+                                        detailRows.Columns.Add(CryptoHelper.DecryptString(19298) + pair.Key, typeof(string));
                                         renamed = true;
                                     }
-                                    foreach (DataRow row3 in table3.Rows)
+                                    foreach (DataRow detailRow in detailRows.Rows)
                                     {
                                         if (renamed)
                                         {
-                                            row3[CryptoHelper.DecryptString(19298) + pair.Key] = row3[pair.Key];
+                                            detailRow[CryptoHelper.DecryptString(19298) + pair.Key] = detailRow[pair.Key];
                                         }
-                                        row3[pair.Key] = pair.Value;
+                                        detailRow[pair.Key] = pair.Value;
                                     }
                                 }
                                 // Rows are counted only when the insert reports success. A failed
                                 // bill is not retried and is not counted.
-                                if (BusinessDataBiz.insert_ckbgd_sh(table3))
+                                if (BusinessDataBiz.insert_ckbgd_sh(detailRows))
                                 {
-                                    this.S_Count += table3.Rows.Count;
-                                    this.txtLog.Text = string.Concat(new object[] { this.txtLog.Text, System.DateTime.Now.ToLongTimeString(), CryptoHelper.DecryptString(19312), table3.Rows.Count, CryptoHelper.DecryptString(19330) });
+                                    this.S_Count += detailRows.Rows.Count;
+                                    this.txtLog.Text = string.Concat(new object[] { this.txtLog.Text, System.DateTime.Now.ToLongTimeString(), CryptoHelper.DecryptString(19312), detailRows.Rows.Count, CryptoHelper.DecryptString(19330) });
                                 }
                             }
                             // The loop fetches pages until the page count reported by the service
