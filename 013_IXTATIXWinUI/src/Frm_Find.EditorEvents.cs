@@ -22,7 +22,7 @@ namespace IXTATIX.WinUI
 					return;
 				}
 				DataGridViewRow row = DGV.Rows[e.RowIndex];
-				string text = ((DataGridViewComboBoxCell)row.Cells[e.ColumnIndex]).Value.ToString();
+				string columnName = ((DataGridViewComboBoxCell)row.Cells[e.ColumnIndex]).Value.ToString();
 				DataGridViewCell valueCell = row.Cells[(string)ResolveById(71990)];
 				// The value cell's Tag holds the editor currently placed over it, so the old
 				// editor is disposed and its value cleared before a new one is chosen for the new
@@ -37,7 +37,7 @@ namespace IXTATIX.WinUI
 						valueCell.Value = null;
 					}
 				}
-				int kind = FindRowMatch(text);
+				int kind = FindRowMatch(columnName);
 				if (kind == 2)
 				{
 					BaseCheckComboBox baseCheckComboBox = new BaseCheckComboBox();
@@ -146,9 +146,9 @@ namespace IXTATIX.WinUI
 			{
 				MessageBox.Show(ResolveById(72306) + ex.Message);
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ResolveById(72306) + e2.Message);
+				MessageBox.Show(ResolveById(72306) + ex.Message);
 			}
 		}
 

@@ -300,7 +300,7 @@ namespace IXTATIX.WinUI
                 string fileName = this.saveFileDialog1.FileName;
                 string maxText = Math.Round(IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Max, 3, MidpointRounding.AwayFromZero).ToString();
                 string minText = Math.Round(IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Min, 3, MidpointRounding.AwayFromZero).ToString();
-                string text = "~";
+                string separator = "~";
                 ((IXTATIX.BusinessObject.IUIFactory)IXTATIX.BusinessObject.SysService.uiFactory).Frm_WaitProcess(new Action<object[]>(IXTATIX.BusinessObject.BusinessDataBiz.Create_txt_hhcbjc), "正在准备数据...", new object[]
                 {
                     fileName,
@@ -308,7 +308,7 @@ namespace IXTATIX.WinUI
                     this.Text,
                     dictionary,
                     maxText + "-" + minText,
-                    text
+                    separator
                 }, true);
                 if (dictionary.Keys.Count > 0)
                 {
@@ -342,10 +342,9 @@ namespace IXTATIX.WinUI
         /// </summary>
         private void SetJumpColumns()
         {
-            List<JumpKeyword> list = null;
             BaseDGV baseDGV = new BaseDGV();
-            List<JumpKeyword> list2 = new List<JumpKeyword>();
-            list2.Add(new JumpKeyword
+            List<JumpKeyword> jumpKeywords = new List<JumpKeyword>();
+            jumpKeywords.Add(new JumpKeyword
             {
                 Mode = JumpMode.SJCJ_CKMX,
                 Keyword = new Dictionary<string, Type>
@@ -360,7 +359,7 @@ namespace IXTATIX.WinUI
                     }
                 }
             });
-            list2.Add(new JumpKeyword
+            jumpKeywords.Add(new JumpKeyword
             {
                 Mode = JumpMode.SJCJ_JHMX,
                 Keyword = new Dictionary<string, Type>
@@ -375,7 +374,7 @@ namespace IXTATIX.WinUI
                     }
                 }
             });
-            list2.Add(new JumpKeyword
+            jumpKeywords.Add(new JumpKeyword
             {
                 Mode = JumpMode.SJCJ_QKSM,
                 Keyword = new Dictionary<string, Type>
@@ -386,9 +385,8 @@ namespace IXTATIX.WinUI
                     }
                 }
             });
-            list = list2;
             // Binds the links to dsHHCBJC, so they follow the rows merged in f_Refresh.
-            baseDGV.DGV_JumpColAdd(this.DGV, list, this.dsHHCBJC, false);
+            baseDGV.DGV_JumpColAdd(this.DGV, jumpKeywords, this.dsHHCBJC, false);
         }
 
         #endregion

@@ -259,7 +259,7 @@ namespace IXTATIX.WinUI
                                 return;
                             }
                             this.textBox1.Text += DateTime.Now.ToLongTimeString() + CryptoHelper.DecryptString(18734);
-                            DataTable list = JsonConvert.DeserializeObject<DataTable>(rows);
+                            DataTable records = JsonConvert.DeserializeObject<DataTable>(rows);
                             int total = Convert.ToInt32(listObj[CryptoHelper.DecryptString(18764)]);
                             // The server's page size replaces the local value and is used in the
                             // next page's URL.
@@ -269,7 +269,7 @@ namespace IXTATIX.WinUI
                             // The list of stored numbers is fetched once per page, so records
                             // saved earlier on the same page are not in it.
                             string existing = BusinessDataBiz.get_ex_bgd_no(CryptoHelper.DecryptString(20686));
-                            foreach (DataRow row in list.Rows)
+                            foreach (DataRow row in records.Rows)
                             {
                                 // The number is wrapped in the delimiter on both sides, so one
                                 // number is not matched inside a longer one.

@@ -254,31 +254,31 @@ namespace IXTATIX.WinUI
         /// <returns></returns>
         public bool sb_no_dbts()
         {
-            int N = 0;
-            char a;
-            String str1 = txtnostart.Text;
-            for (int i = 0; i < str1.Length; i++)
+            int digitSum = 0;
+            char ch;
+            String enteredNo = txtnostart.Text;
+            for (int i = 0; i < enteredNo.Length; i++)
             {
-                a = str1[i];
-                if (char.IsNumber(a))
+                ch = enteredNo[i];
+                if (char.IsNumber(ch))
                 {
-                    N += int.Parse(a.ToString());
+                    digitSum += int.Parse(ch.ToString());
                 }
-                else if (char.IsLetter(a))
+                else if (char.IsLetter(ch))
                 {
                     continue;
                 }
                 else
                 {
-                    // The loop walks the copy in str1, so removing every occurrence of a symbol
+                    // The loop walks the copy in enteredNo, so removing every occurrence of a symbol
                     // from Text does not shift the index being read.
-                    txtnostart.Text = txtnostart.Text.Replace(a.ToString(), "");
+                    txtnostart.Text = txtnostart.Text.Replace(ch.ToString(), "");
                 }
             }
-            // N is the sum of the digits, so it is above zero only when at least one digit is
+            // digitSum is the sum of the digits, so it is above zero only when at least one digit is
             // nonzero. That also means Text is not empty, so indexing Text[0] is reached only when
             // it is safe. Text that starts with a letter is never padded.
-            if (N > 0 && char.IsNumber(txtnostart.Text[0]))
+            if (digitSum > 0 && char.IsNumber(txtnostart.Text[0]))
             {
                 // The four digits of the prefix are prepended once, and the input is first padded
                 // with zeros to four digits. For example, "1234" becomes "19371234" and "12"

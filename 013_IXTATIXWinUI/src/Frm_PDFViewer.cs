@@ -57,8 +57,8 @@ namespace IXTATIX.WinUI
             // The cast assumes every combo box item is a ListItem. GetPdfList is the only shown
             // code that adds items.
             ListItem item = (ListItem)cbb_Pdfs.SelectedItem;
-            string s = item.Value;
-            pdfVeiwer.FMSTPOpenPdfByPath(s, 0);
+            string path = item.Value;
+            pdfVeiwer.FMSTPOpenPdfByPath(path, 0);
         }
         /// <summary>  
         /// 添加事件处理程序,在关闭PDF窗口时关闭PDF  
@@ -107,10 +107,10 @@ namespace IXTATIX.WinUI
                 // Only the first category whose name occurs in the single file's path is used; if
                 // no category matches, the list stays empty and InitPdfList disables the combo
                 // box.
-                var text = items.FirstOrDefault(name => FilePaths.First().Contains(name));
-                if (text != null)
+                var category = items.FirstOrDefault(name => FilePaths.First().Contains(name));
+                if (category != null)
                 {
-                    ListItem item = new ListItem(text, FilePaths.First());
+                    ListItem item = new ListItem(category, FilePaths.First());
                     cbb_Pdfs.Items.Add(item);
                 }
             }
@@ -265,8 +265,8 @@ namespace IXTATIX.WinUI
                     // file, so the explicit open below runs a second time.
                     cbb_Pdfs.SelectedIndex = 0;
                     ListItem item = (ListItem)cbb_Pdfs.SelectedItem;
-                    string s = item.Value;
-                    pdfVeiwer.FMSTPOpenPdfByPath(s, 0);
+                    string path = item.Value;
+                    pdfVeiwer.FMSTPOpenPdfByPath(path, 0);
                     return;
                 }
             }

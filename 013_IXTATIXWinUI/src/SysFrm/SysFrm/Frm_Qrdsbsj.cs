@@ -89,9 +89,9 @@ namespace IXTATIX.WinUI.SysFrm.SysFrm
             {
                 JSException jSException = new JSException(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(43042) + jx);
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
-                MessageShow.ExceptionMsg(e2);
+                MessageShow.ExceptionMsg(ex);
             }
         }
 
