@@ -132,12 +132,12 @@ namespace IXTATIX.WinUI
     {
       this.txtYM.Text = IXTATIX.Common.SysInformation.sb_ym;
       UIBackStatus.isNext = FrmIsNext.No;
-      string str = (string) SysInformation.dsSysInf.t_sysinf_info[0].js_mode;
+      string jsMode = SysInformation.dsSysInf.t_sysinf_info[0].js_mode;
       // js_mode is only a default; the stored rdxx_key value, when present, overwrites it through
       // the ref argument.
-      BusinessDataBiz.GetRdxxValue("rdxx_key", ref str);
+      BusinessDataBiz.GetRdxxValue("rdxx_key", ref jsMode);
       // In mode "1" only 分割单位 may be printed, so it is forced on and 社区医院 is locked.
-      if (str == "1")
+      if (jsMode == "1")
       {
         this.rdo_YSFP.Checked = true;
         this.rdo_SQFP.Enabled = false;

@@ -27,14 +27,14 @@ namespace IXTATIX.WinUI
                 string pc = string.Empty;
                 // The segment must pass Sbymcheck and be non-blank; either failure shows the same
                 // message.
-                bool flag = BusinessDataBiz.Sbymcheck(txt_ym.Text) ? !(Convert.ToString(this.txt_ym.Text).Trim() == string.Empty) : false;
-                if (!flag)
+                bool isValid = BusinessDataBiz.Sbymcheck(txt_ym.Text) ? !(Convert.ToString(this.txt_ym.Text).Trim() == string.Empty) : false;
+                if (!isValid)
                 {
                     MessageShow.Message("不能输入码段为00的记录!");
                     return;
                 }
-                flag = !(Convert.ToString(this.txt_pc.Text).Trim() == string.Empty);
-                if (!flag)
+                isValid = !(Convert.ToString(this.txt_pc.Text).Trim() == string.Empty);
+                if (!isValid)
                 {
                     MessageShow.Message("请输入2位批次!");
                     return;

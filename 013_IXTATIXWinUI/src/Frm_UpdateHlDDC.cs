@@ -320,7 +320,7 @@ namespace IXTATIX.WinUI
                     }
                 }
                 table.PrimaryKey = new DataColumn[] { table.Columns[GetStringResource(6718)] };
-                List<string> list = new List<string>();
+                List<string> sqlList = new List<string>();
                 string sql = string.Empty;
                 foreach (DataRow dr in table.Rows)
                 {
@@ -356,9 +356,9 @@ namespace IXTATIX.WinUI
                                 {
                                     continue;
                                 }
-                                string text = value.ToString();
-                                if (GetStringResource(1906).Equals(text) || string.IsNullOrEmpty(text)
-                                    || GetStringResource(6976).Equals(text))
+                                string cellText = value.ToString();
+                                if (GetStringResource(1906).Equals(cellText) || string.IsNullOrEmpty(cellText)
+                                    || GetStringResource(6976).Equals(cellText))
                                 {
                                     this.dg.CurrentCell = this.dg[this.dg.Columns[GetStringResource(6806)].Index, x];
                                     this.dg.BeginEdit(true);
@@ -377,7 +377,7 @@ namespace IXTATIX.WinUI
                             GetStringResource(7130), ToSqlText(dr[GetStringResource(5780)]),
                             GetStringResource(7130), ToSqlText(dr[GetStringResource(6806)]),
                             GetStringResource(7140) });
-                        list.Add(sql);
+                        sqlList.Add(sql);
                     }
                     else if (dr.RowState == DataRowState.Modified)
                     {
@@ -388,17 +388,17 @@ namespace IXTATIX.WinUI
                             GetStringResource(7264), ToSqlText(dr[GetStringResource(6806)]),
                             GetStringResource(7280), ToSqlText(dr[GetStringResource(6718)]),
                             GetStringResource(2026) });
-                        list.Add(sql);
+                        sqlList.Add(sql);
                     }
                     else if (dr.RowState == DataRowState.Deleted)
                     {
                         sql = GetStringResource(7326) + ToSqlText(dr[GetStringResource(6718), DataRowVersion.Original]) + GetStringResource(2026);
-                        list.Add(sql);
+                        sqlList.Add(sql);
                     }
                 }
-                if (list.Count > 0)
+                if (sqlList.Count > 0)
                 {
-                    if (BusinessDataBiz.Insert_hlcode(list.ToArray()))
+                    if (BusinessDataBiz.Insert_hlcode(sqlList.ToArray()))
                     {
                         this.Close();
                     }
@@ -593,13 +593,13 @@ namespace IXTATIX.WinUI
 
         private void cboBatchNo_TextChanged(object sender, EventArgs e)
         {
-            string text = this.cboDDC.Text;
-            if (text.Length != 6)
+            string period = this.cboDDC.Text;
+            if (period.Length != 6)
             {
                 return;
             }
-            string year = text.Substring(0, 4);
-            string month = text.Substring(4, 2);
+            string year = period.Substring(0, 4);
+            string month = period.Substring(4, 2);
             if (BizFunction.ToDecimal(year) < 2000 || BizFunction.ToDecimal(month) > 12 || BizFunction.ToDecimal(month) < 1)
             {
                 this.cboDDC.Focus();
@@ -610,14 +610,14 @@ namespace IXTATIX.WinUI
                 this.cboDDC.Focus();
                 return;
             }
-            if ((GetStringResource(6934) + this.periods).Contains(text))
+            if ((GetStringResource(6934) + this.periods).Contains(period))
             {
                 return;
             }
-            this.periods = this.periods + text + GetStringResource(6934);
+            this.periods = this.periods + period + GetStringResource(6934);
             DataRow dr = this.dtDDC.NewRow();
             dr[GetStringResource(6902)] = Guid.NewGuid().ToString();
-            dr[GetStringResource(5780)] = text;
+            dr[GetStringResource(5780)] = period;
             this.dtDDC.Rows.Add(dr);
             this.dtDDC.DefaultView.Sort = GetStringResource(6910);
             this.dtDDC = this.dtDDC.DefaultView.ToTable();

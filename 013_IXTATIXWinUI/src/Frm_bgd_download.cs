@@ -281,14 +281,14 @@ namespace IXTATIX.WinUI
                 // The parameter is always three fields joined by "|": file name, start date, end
                 // date. In file mode the dates are empty, giving e.g. "ABC123||". In date mode the
                 // name is empty, giving "|2024-01-01|2024-01-31".
-                string[] str = new string[5];
-                str[0] = txtFile.Text.ToString();
-                str[1] = "|";
-                str[2] = dateK.Text.ToString();
-                str[3] = "|";
-                str[4] = dateJ.Text.ToString();
+                string[] parts = new string[5];
+                parts[0] = txtFile.Text.ToString();
+                parts[1] = "|";
+                parts[2] = dateK.Text.ToString();
+                parts[3] = "|";
+                parts[4] = dateJ.Text.ToString();
 
-                UIBackStatus.bgd_download_param = string.Concat(str);
+                UIBackStatus.bgd_download_param = string.Concat(parts);
                 // Only this path sets a result of Yes. Cancel sets Cancel, so callers should read
                 // the parameter only on Yes.
                 this.DialogResult = DialogResult.Yes;

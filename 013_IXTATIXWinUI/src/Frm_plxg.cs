@@ -196,14 +196,14 @@ namespace IXTATIX.WinUI
             return BizFunction.ToDecimal(dr[columnName].ToString());
         }
         /// <summary>
-        /// Runs under the wait-process dialog: a[1] is the combo index, mapped through aList_Column
-        /// to the column name, and a[2] is the entered text; a[0] (the column type) is not read
+        /// Runs under the wait-process dialog: args[1] is the combo index, mapped through aList_Column
+        /// to the column name, and args[2] is the entered text; args[0] (the column type) is not read
         /// here.
         /// </summary>
-        private void UploadTo(object[] a)
+        private void UploadTo(object[] args)
         {
-            int index = (int)a[1];
-            string updateText = (string)a[2];
+            int index = (int)args[1];
+            string updateText = (string)args[2];
             string columnName = aList_Column[index];
             DataColumnCollection cols = dt_src.Columns;
             for (int i = 0; i < dt_src.Rows.Count; i++)

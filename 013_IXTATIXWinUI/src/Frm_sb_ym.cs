@@ -31,20 +31,20 @@ namespace IXTATIX.WinUI
         {
             try
             {
-                string text = this.baseTextBox1.Text;
+                string sbYm = this.baseTextBox1.Text;
                 // MaxLength is 6, so typed text that passes this check is exactly six characters.
-                bool flag = (text != "") && (text.Length >= 6);
-                if (!flag)
+                bool isValid = (sbYm != "") && (sbYm.Length >= 6);
+                if (!isValid)
                 {
                     MessageShow.Message("请输入正确的申报年月");
                     return;
                 }
-                if (text.Length == 6)
+                if (sbYm.Length == 6)
                 {
                     // Period is YYYYMM. For "202403" the month is characters 4–5, giving 3, and
                     // the year is characters 0–3, giving 2024.
-                    int month = BizFunction.ToInt(text.Substring(4, 2));
-                    if ((month < 1) || (month > 12) || (BizFunction.ToInt(text.Substring(0, 4)) < 2000))
+                    int month = BizFunction.ToInt(sbYm.Substring(4, 2));
+                    if ((month < 1) || (month > 12) || (BizFunction.ToInt(sbYm.Substring(0, 4)) < 2000))
                     {
                         MessageShow.Message("请输入正确的申报年月");
                         return;
