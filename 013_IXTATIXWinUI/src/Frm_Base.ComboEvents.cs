@@ -132,8 +132,8 @@ namespace IXTATIX.WinUI
 			SetControlTag(baseCheckComboBox,"");
 			if(GetCurrentItem(bind)!=null)
 			{
-				DataRowView dataRowView=(DataRowView)GetCurrentItem(bind);
-				SetRowValue(dataRowView,GetControlName(baseCheckComboBox),DBNull.Value);
+				DataRowView currentRow=(DataRowView)GetCurrentItem(bind);
+				SetRowValue(currentRow,GetControlName(baseCheckComboBox),DBNull.Value);
 			}
 			if(bc.GetlistMBRow.ContainsKey((string)GetComboViewName(baseCheckComboBox)))
 			{
@@ -211,16 +211,16 @@ namespace IXTATIX.WinUI
 				return;
 			}
 			BaseCheckDateTimePicker baseCheckDateTimePicker=(BaseCheckDateTimePicker)sender;
-			DataRowView dataRowView=(DataRowView)GetCurrentItem(bind);
+			DataRowView currentRow=(DataRowView)GetCurrentItem(bind);
 			// An empty picker, or one showing this placeholder text, stores DBNull rather than the
 			// text.
 			if(AreStringsEqual(GetPickerText(baseCheckDateTimePicker),"") || AreStringsEqual(GetPickerText(baseCheckDateTimePicker),LoadString(1860)))
 			{
-				SetRowValue(dataRowView,GetControlName(baseCheckDateTimePicker),DBNull.Value);
+				SetRowValue(currentRow,GetControlName(baseCheckDateTimePicker),DBNull.Value);
 			}
 			else
 			{
-				SetRowValue(dataRowView,GetControlName(baseCheckDateTimePicker),GetPickerText(baseCheckDateTimePicker));
+				SetRowValue(currentRow,GetControlName(baseCheckDateTimePicker),GetPickerText(baseCheckDateTimePicker));
 			}
 			// Focus moves on automatically once a full 10-character date has been typed and the
 			// caret sits at the maximum length.

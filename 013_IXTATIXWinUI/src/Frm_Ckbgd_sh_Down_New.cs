@@ -372,14 +372,14 @@ namespace IXTATIX.WinUI
             {
                 return "";
             }
-            string[] strArray = pattern.Split(new string[] { separator }, StringSplitOptions.None);
-            int startIndex = source.IndexOf(strArray[0]);
+            string[] halves = pattern.Split(new string[] { separator }, StringSplitOptions.None);
+            int startIndex = source.IndexOf(halves[0]);
             if (startIndex <= 0)
             {
                 return "";
             }
-            startIndex += strArray[0].Length;
-            int length = source.IndexOf(strArray[1], startIndex) - startIndex;
+            startIndex += halves[0].Length;
+            int length = source.IndexOf(halves[1], startIndex) - startIndex;
             return source.Substring(startIndex, length);
         }
 

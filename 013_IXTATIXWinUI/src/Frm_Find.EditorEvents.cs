@@ -92,9 +92,9 @@ namespace IXTATIX.WinUI
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void PickerValueChanged(object sender, EventArgs e)
 		{
-			DateTimePicker dateTimePicker = (DateTimePicker)sender;
-			DataGridViewCell dataGridViewCell = (DataGridViewCell)dateTimePicker.Tag;
-			dataGridViewCell.Value = dateTimePicker.Text;
+			DateTimePicker picker = (DateTimePicker)sender;
+			DataGridViewCell cell = (DataGridViewCell)picker.Tag;
+			cell.Value = picker.Text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -174,15 +174,15 @@ namespace IXTATIX.WinUI
                     // Clone copies only the schema, so an empty table with the right columns is
                     // merged when no row matches the filter. CopyToDataTable throws on an empty
                     // row array, which is why it is only called when rows exist.
-                    DataTable dataTable = dataSet.Tables[0].Clone();
+                    DataTable matchedTable = dataSet.Tables[0].Clone();
                     if (matchedRows.Length != 0)
                     {
-                        dataTable = matchedRows.CopyToDataTable();
+                        matchedTable = matchedRows.CopyToDataTable();
                     }
                     // The rows are replaced inside the existing dsHHCBJC rather than assigning a
                     // new data set. The grid and the jump columns stay tied to this instance.
                     dsHHCBJC.Tables[0].Clear();
-                    dsHHCBJC.Tables[0].Merge(dataTable);
+                    dsHHCBJC.Tables[0].Merge(matchedTable);
                 }
                 catch (Exception ex)
                 {
@@ -294,9 +294,9 @@ namespace IXTATIX.WinUI
             this.saveFileDialog1.Title = "Save Text Files";
             if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // The export worker writes its outcome into this dictionary. A true "Front" entry
+                // The export worker writes its outcome into exportResult. A true "Front" entry
                 // is reported as a failed export.
-                Dictionary<string, object> dictionary = new Dictionary<string, object>();
+                Dictionary<string, object> exportResult = new Dictionary<string, object>();
                 string fileName = this.saveFileDialog1.FileName;
                 string maxText = Math.Round(IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Max, 3, MidpointRounding.AwayFromZero).ToString();
                 string minText = Math.Round(IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Min, 3, MidpointRounding.AwayFromZero).ToString();
@@ -306,13 +306,13 @@ namespace IXTATIX.WinUI
                     fileName,
                     this.DGV,
                     this.Text,
-                    dictionary,
+                    exportResult,
                     maxText + "-" + minText,
                     separator
                 }, true);
-                if (dictionary.Keys.Count > 0)
+                if (exportResult.Keys.Count > 0)
                 {
-                    if ((bool)dictionary["Front"])
+                    if ((bool)exportResult["Front"])
                     {
                         MessageShow.ErrMsg("导出失败", "", null);
                     }

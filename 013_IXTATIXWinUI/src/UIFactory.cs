@@ -513,8 +513,8 @@ namespace IXTATIX.WinUI
         /// </summary>
         public bool ProjectTableForm(string xm, string content, string date)
         {
-            string text = Regex.Replace(content.Replace("</div>", Environment.NewLine), "<[^>]+>", "");
-            return Frm_AffirmMsg(xm, text + Environment.NewLine + date, "");
+            string plainText = Regex.Replace(content.Replace("</div>", Environment.NewLine), "<[^>]+>", "");
+            return Frm_AffirmMsg(xm, plainText + Environment.NewLine + date, "");
         }
 
         /// <summary>

@@ -182,16 +182,16 @@ namespace LunarCalendar
             if( string.IsNullOrEmpty( yearNumeralText ) )
             {
                 StringBuilder sb = new StringBuilder();
-                int y = GetLunarYear();
+                int year = GetLunarYear();
                 // Do-while so year 0 still yields one digit; each digit is put in front, so 2024
                 // is built as 4, 24, 024, 2024.
                 do
                 {
-                    int digit = y % 10;
+                    int digit = year % 10;
                     sb.Insert( 0, LookupText( 82414 )[digit] );
-                    y /= 10;
+                    year /= 10;
                 }
-                while( y > 0 );
+                while( year > 0 );
                 yearNumeralText = sb.ToString();
             }
             return yearNumeralText;
@@ -272,11 +272,11 @@ namespace LunarCalendar
             int g_year = calendar.GetYear( dtBaseDate );
             int g_month = calendar.GetMonth( dtBaseDate );
             int iSum = 0;
-            int m = calendar.IsLeapYear( g_year ) ? 13 : 12;
+            int month = calendar.IsLeapYear( g_year ) ? 13 : 12;
 
-            while( m >= g_month )
+            while( month >= g_month )
             {
-                iSum += calendar.GetDaysInMonth( g_year, m-- );
+                iSum += calendar.GetDaysInMonth( g_year, month-- );
             }
 
             iSum = iSum - calendar.GetDayOfMonth( dtBaseDate ) + 1;
@@ -302,28 +302,28 @@ namespace LunarCalendar
                 throw new Exception( LookupText( 82522 ) );
 
             int iSum = 0;
-            int m;
+            int monthCount;
             // GetLeapMonth returns the 1-based position in the 13-month year, so a leap after
             // month 4 is returned as 5, and 0 means no leap month.
             int leapMonth = calendar.GetLeapMonth( t_year );
 
-            // m counts whole months before the target. The leap copy of month 4 (leap 5) gives m =
-            // 4, so months 1 to 4 are summed. Month 6 with leap 5 also gives m = 6, because the
+            // monthCount counts whole months before the target. The leap copy of month 4 (leap 5) gives monthCount =
+            // 4, so months 1 to 4 are summed. Month 6 with leap 5 also gives monthCount = 6, because the
             // leap month comes earlier.
             if( ( leapMonth == t_month + 1 ) && t_isLeapMonth )
-                m = t_month;
+                monthCount = t_month;
             else if( ( leapMonth > 0 ) && ( leapMonth <= t_month ) )
-                m = t_month;
+                monthCount = t_month;
             else
-                m = t_month - 1;
+                monthCount = t_month - 1;
 
-            // The day limit uses the target's position in the 13-month numbering, which is m + 1.
-            if( ( t_day < 1 ) || ( t_day > calendar.GetDaysInMonth( t_year, m + 1 ) ) )
+            // The day limit uses the target's position in the 13-month numbering, which is monthCount + 1.
+            if( ( t_day < 1 ) || ( t_day > calendar.GetDaysInMonth( t_year, monthCount + 1 ) ) )
                 throw new Exception( LookupText( 82558 ) );
 
-            while( m > 0 )
+            while( monthCount > 0 )
             {
-                iSum += calendar.GetDaysInMonth( t_year, m-- );
+                iSum += calendar.GetDaysInMonth( t_year, monthCount-- );
             }
 
             // The day offset counts from new year's day, which is lunar day 1, hence t_day - 1.
@@ -358,16 +358,16 @@ namespace LunarCalendar
         {
             // The cast throws for any non-string argument; the regex must match before Substring
             // runs, because Substring needs at least 8 characters.
-            string text = ( string ) dateTime;
+            string dateText = ( string ) dateTime;
             Regex lunarDtRegex = new Regex( LookupText( 82578 ) );
-            Match m = lunarDtRegex.Match( text );
+            Match match = lunarDtRegex.Match( dateText );
 
-            if( !m.Success )
+            if( !match.Success )
                 throw new Exception( LookupText( 82604 ) );
 
             // The date is rebuilt from the fixed yyyy, MM and dd slices as lunar values, so a date
             // that does not exist on the lunar calendar makes FromLunarDate throw.
-            return CreateLunarDate( int.Parse( text.Substring( 0, 4 ), CultureInfo.InvariantCulture ), int.Parse( text.Substring( 4, 2 ), CultureInfo.InvariantCulture ), int.Parse( text.Substring( 6, 2 ), CultureInfo.InvariantCulture ), isLeapMonth );
+            return CreateLunarDate( int.Parse( dateText.Substring( 0, 4 ), CultureInfo.InvariantCulture ), int.Parse( dateText.Substring( 4, 2 ), CultureInfo.InvariantCulture ), int.Parse( dateText.Substring( 6, 2 ), CultureInfo.InvariantCulture ), isLeapMonth );
         }
 
         private static string LookupText( int id )
