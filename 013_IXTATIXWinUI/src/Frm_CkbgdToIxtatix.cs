@@ -188,10 +188,10 @@ namespace IXTATIX.WinUI
         {
 
             int x = 0, y = 0;
-            Point p = new Point();
-            p = this.cbb_dpcode.PointToScreen(p);
-            y = p.Y;
-            x = p.X;
+            Point screenPoint = new Point();
+            screenPoint = this.cbb_dpcode.PointToScreen(screenPoint);
+            y = screenPoint.Y;
+            x = screenPoint.X;
             f.myevent += delegate (DataGridView gv)
             {
                 // A null grid means nothing was picked, so both fields keep their values.

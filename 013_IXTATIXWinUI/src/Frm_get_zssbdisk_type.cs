@@ -432,8 +432,8 @@ namespace IXTATIX.WinUI
 				// exactly as entered, matching how they were validated above.
 				UIBackStatus.txtsb_ym = (string)txtsb_ym.Text.Trim();
 				UIBackStatus.m_tszc_chk = chk_tszc_pc.Checked;
-				UIBackStatus.tszc_ym = (string)txt_tszc_ym.Text;
-				UIBackStatus.tszc_pc = (string)txt_pc.Text;
+				UIBackStatus.tszc_ym = txt_tszc_ym.Text;
+				UIBackStatus.tszc_pc = txt_pc.Text;
 				UIBackStatus.jwlk_chk = chk_sfzhxg.Checked;
 				UIBackStatus.tsdl_ym = (string)txtcheck_ym.Text.Trim();
 				#endregion

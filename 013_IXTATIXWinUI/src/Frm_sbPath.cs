@@ -28,7 +28,7 @@ namespace IXTATIX.WinUI {
 
         private void btOK_Click(object sender, EventArgs e) {
             try {
-                string path = (string)tbx_Path.Text ;
+                string path = tbx_Path.Text ;
                 // Choosing clearing discards the browsed folder, so an empty path is both saved
                 // and passed to file creation.
                 if (rbQJ.Checked) path = "";
