@@ -364,7 +364,7 @@ namespace IXTATIX.WinUI
                     postData = Encoding.UTF8.GetBytes(CryptoHelper.DecryptString(20316) + item + CryptoHelper.DecryptString(21632));
                     // The alternative request is sent only when the first request's reply has no
                     // head section.
-                    byte[] postData2 = Encoding.UTF8.GetBytes(CryptoHelper.DecryptString(20316) + item + CryptoHelper.DecryptString(20958));
+                    byte[] alternativePostData = Encoding.UTF8.GetBytes(CryptoHelper.DecryptString(20316) + item + CryptoHelper.DecryptString(20958));
                     while (true)
                     {
                         web_ssyt.Navigate(postURL, "", postData, headers);
@@ -386,7 +386,7 @@ namespace IXTATIX.WinUI
                     {
                         while (true)
                         {
-                            web_ssyt.Navigate(postURL, "", postData2, headers);
+                            web_ssyt.Navigate(postURL, "", alternativePostData, headers);
                             if (WaitForBrowser(jkjc_Minute))
                                 break;
                             if (!ch_bbdy_bgd.Checked)

@@ -573,19 +573,19 @@ namespace IXTATIX.WinUI
                         // The form "fm1" is redirected to the configured address before it is
                         // submitted. Its submit control is the image whose alt text ends in
                         // "check". If either is absent, a null reference reaches the outer catch.
-                        HtmlElement htmlElement = this.webBrowser1.Document.All["fm1"];
-                        HtmlElement htmlElement2 = null;
-                        htmlElement.SetAttribute("action", this.AuthWebUrlTGC);
-                        foreach (HtmlElement htmlElement3 in this.webBrowser1.Document.Images)
+                        HtmlElement signInForm = this.webBrowser1.Document.All["fm1"];
+                        HtmlElement submitImage = null;
+                        signInForm.SetAttribute("action", this.AuthWebUrlTGC);
+                        foreach (HtmlElement image in this.webBrowser1.Document.Images)
                         {
-                            if (htmlElement3.GetAttribute("alt").ToLower().EndsWith("check"))
+                            if (image.GetAttribute("alt").ToLower().EndsWith("check"))
                             {
-                                htmlElement2 = htmlElement3;
+                                submitImage = image;
                                 break;
                             }
                         }
                         lbl_message.Text = XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(5876);
-                        htmlElement2.InvokeMember("click");
+                        submitImage.InvokeMember("click");
 
                         // The clock restarts for each wait. Here the page must be both finished
                         // loading and contain the expected marker, since a completed page alone

@@ -151,10 +151,10 @@ namespace IXTATIX.WinUI
                     begintime = DateTime.Now;
                     while (webBrowser1.ReadyState < WebBrowserReadyState.Complete || webBrowser1.IsBusy)
                     {
-                        TimeSpan tt2 = DateTime.Now - begintime;
+                        TimeSpan elapsed = DateTime.Now - begintime;
                         // Each wait measures from begintime, which is reset before every
                         // navigation it times.
-                        if (tt2.Minutes == endtime)
+                        if (elapsed.Minutes == endtime)
                         {
                             MessageShow.ErrMsg("连接超时，请稍后重试", "", null);
                             return;
@@ -186,8 +186,8 @@ namespace IXTATIX.WinUI
                         // then the loop keeps pumping messages, bounded by the timeout.
                         while (webBrowser1.ReadyState < WebBrowserReadyState.Complete || webBrowser1.IsBusy || !webBrowser1.DocumentText.Contains("退出"))
                         {
-                            TimeSpan tt2 = DateTime.Now - begintime;
-                            if (tt2.Minutes == endtime)
+                            TimeSpan elapsed = DateTime.Now - begintime;
+                            if (elapsed.Minutes == endtime)
                             {
                                 MessageShow.ErrMsg("连接超时，请稍后重试", "", null);
                                 return;
@@ -211,8 +211,8 @@ namespace IXTATIX.WinUI
                     bool isTimeout = false;
                     while (webBrowser1.ReadyState < WebBrowserReadyState.Complete || webBrowser1.IsBusy)
                     {
-                        TimeSpan tt2 = DateTime.Now - begintime;
-                        if (tt2.Minutes == endtime)
+                        TimeSpan elapsed = DateTime.Now - begintime;
+                        if (elapsed.Minutes == endtime)
                         {
                             isTimeout = true;
                             break;
@@ -260,7 +260,7 @@ namespace IXTATIX.WinUI
                 while (true)
                 {
                     postUrl = url + "/Query.aspx";
-                    bool isDown1 = false;
+                    bool byDay = false;
                     if (this.cob_fpzt.SelectedValue.ToString() == "1")
                     {
                         // Worked example: "202402" gives year 2024, month 02 and DaysInMonth 29.
@@ -281,7 +281,7 @@ namespace IXTATIX.WinUI
                             break;
                         }
                         i++;
-                        isDown1 = true;
+                        byDay = true;
                         // When resuming, fylist already holds the unfinished numbers read from the
                         // temp table, so it is kept for the first day.
                         if (!isdown)
@@ -296,7 +296,7 @@ namespace IXTATIX.WinUI
                     // In month mode while resuming, the day query is skipped and the numbers
                     // restored from the temp table are downloaded directly. In number mode the
                     // query always runs.
-                    if (!(isDown1 && isdown))
+                    if (!(byDay && isdown))
                     {
                         buffer = System.Text.Encoding.UTF8.GetBytes("PostDataCode=" + this.cob_fpzt.SelectedValue + "&Lng=" + freq + "&bccs=");
                         bool isPageLoaded = false;
@@ -307,8 +307,8 @@ namespace IXTATIX.WinUI
                             bool isTimeout = false;
                             while (webBrowser1.ReadyState < WebBrowserReadyState.Complete || webBrowser1.IsBusy)
                             {
-                                TimeSpan tt2 = DateTime.Now - begintime;
-                                if (tt2.Minutes == endtime)
+                                TimeSpan elapsed = DateTime.Now - begintime;
+                                if (elapsed.Minutes == endtime)
                                 {
                                     isTimeout = true;
                                     break;
@@ -335,14 +335,14 @@ namespace IXTATIX.WinUI
                         // moves to the next day; in number mode it stops.
                         if (returnStr.Contains("清除数据成功"))
                         {
-                            if (isDown1)
+                            if (byDay)
                                 continue;
                             MessageShow.ErrMsg("未查询到数据", "", null);
                             return;
                         }
                         if (returnStr.Contains("成功导出当日数据"))
                         {
-                            if (isDown1)
+                            if (byDay)
                                 continue;
                             MessageShow.ErrMsg("未查询到数据", "", null);
                             return;
@@ -365,7 +365,7 @@ namespace IXTATIX.WinUI
                         for (int x = 0; x < arr.Length; x++)
                         {
                             fylist.Add(arr[x].Split(new string[] { "'," }, StringSplitOptions.RemoveEmptyEntries)[0]);
-                            if (isDown1)
+                            if (byDay)
                             {
                                 string no = arr[x].Split(new string[] { "'," }, StringSplitOptions.RemoveEmptyEntries)[0];
                                 // A temp row is written only for numbers the temp table does not
@@ -401,8 +401,8 @@ namespace IXTATIX.WinUI
                             bool isTimeout = false;
                             while (webBrowser1.ReadyState < WebBrowserReadyState.Complete || webBrowser1.IsBusy)
                             {
-                                TimeSpan tt2 = DateTime.Now - begintime;
-                                if (tt2.Minutes == endtime)
+                                TimeSpan elapsed = DateTime.Now - begintime;
+                                if (elapsed.Minutes == endtime)
                                 {
                                     isTimeout = true;
                                     break;
@@ -434,7 +434,7 @@ namespace IXTATIX.WinUI
                             namelist.Add(fileHead + "'," + fileArr[x]);
                             label2.Text = "客户端状态：已获取" + namelist.Count.ToString() + "条";
                         }
-                        if (!isDown1)
+                        if (!byDay)
                             continue;
                         CBSBHDowns.Clear();
                         // COUNT=1 marks this number as done, so a resume skips it when counting
@@ -446,7 +446,7 @@ namespace IXTATIX.WinUI
                         isdown = false;
                     }
                     isdown = false;
-                    if (!isDown1)
+                    if (!byDay)
                         break;
                     label2.Text = "客户端状态：写入数据库";
                     // In month mode each day is written separately. namelist is cleared at the

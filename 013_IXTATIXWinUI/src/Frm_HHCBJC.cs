@@ -244,31 +244,31 @@ namespace IXTATIX.WinUI
 
             // Read-only boxes show the configured upper limit (txtFind1) and lower limit
             // (txtFind). f_Refresh looks them up by these names.
-            BaseCheckTextBox tb1 = new BaseCheckTextBox();
-            tb1.Name = "txtFind1";
-            tb1.Text = Math.Round(Convert.ToDecimal(IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Max), 3, MidpointRounding.AwayFromZero).ToString();
-            tb1.Enabled = false;
-            this.MenuBar.Controls.Add(tb1);
-            tb1.Width = 105;
-            tb1.Location = this.MenuFind.Location;
+            BaseCheckTextBox txtMax = new BaseCheckTextBox();
+            txtMax.Name = "txtFind1";
+            txtMax.Text = Math.Round(IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Max, 3, MidpointRounding.AwayFromZero).ToString();
+            txtMax.Enabled = false;
+            this.MenuBar.Controls.Add(txtMax);
+            txtMax.Width = 105;
+            txtMax.Location = this.MenuFind.Location;
 
-            BaseCheckTextBox tb2 = new BaseCheckTextBox();
-            tb2.Name = "txtFind";
-            tb2.Text = Math.Round(Convert.ToDecimal(IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Min), 3, MidpointRounding.AwayFromZero).ToString();
-            tb2.Enabled = false;
-            this.MenuBar.Controls.Add(tb2);
-            tb2.Width = 105;
+            BaseCheckTextBox txtMin = new BaseCheckTextBox();
+            txtMin.Name = "txtFind";
+            txtMin.Text = Math.Round(IXTATIX.Common.SysInformation.dsSysCfg.t_syscfg_info[0].cbjc_Min, 3, MidpointRounding.AwayFromZero).ToString();
+            txtMin.Enabled = false;
+            this.MenuBar.Controls.Add(txtMin);
+            txtMin.Width = 105;
             // The lower-limit box is placed 15 pixels to the right of the upper-limit box, on the
             // same row.
-            tb2.Location = new Point(tb1.Location.X + tb1.Width + 15, tb1.Location.Y);
+            txtMin.Location = new Point(txtMax.Location.X + txtMax.Width + 15, txtMax.Location.Y);
 
-            BaseLabel tb0 = new BaseLabel();
-            tb0.Name = "lblFind";
-            tb0.Text = "~";
-            tb0.AutoSize = true;
-            tb0.BackColor = Color.Transparent;
-            this.MenuBar.Controls.Add(tb0);
-            tb0.Location = new Point(this.MenuClose.Location.X + this.MenuClose.Width + 15, this.MenuClose.Location.Y + 5);
+            BaseLabel lblSeparator = new BaseLabel();
+            lblSeparator.Name = "lblFind";
+            lblSeparator.Text = "~";
+            lblSeparator.AutoSize = true;
+            lblSeparator.BackColor = Color.Transparent;
+            this.MenuBar.Controls.Add(lblSeparator);
+            lblSeparator.Location = new Point(this.MenuClose.Location.X + this.MenuClose.Width + 15, this.MenuClose.Location.Y + 5);
         }
         #endregion
 
