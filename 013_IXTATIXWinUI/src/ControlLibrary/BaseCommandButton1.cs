@@ -237,7 +237,7 @@ namespace IXTATIX.WinUI.ControlLibrary
                 foreach (Control c in this.pnlButtons.Controls)
                 {
                     c.Location = new System.Drawing.Point(x, y);
-                    x = x + Convert.ToInt32(WidthBtn);
+                    x = x + WidthBtn;
                 }
             }
         }
