@@ -393,7 +393,7 @@ namespace IXTATIX.WinUI
 
             int timeout;
             int int_ck;
-            string Number = string.Empty;
+            string pageHtml = string.Empty;
             string urlm, headers, sh_date;
             byte[] postData;
             DateTime BeginTime;
@@ -587,16 +587,16 @@ namespace IXTATIX.WinUI
 
                     // The list is read as gb2312 bytes from DocumentStream. Later pages use
                     // DocumentText instead.
-                    StreamReader sr1 = new StreamReader(hh_browser.DocumentStream, System.Text.Encoding.GetEncoding("gb2312"));
+                    StreamReader listReader = new StreamReader(hh_browser.DocumentStream, System.Text.Encoding.GetEncoding("gb2312"));
 
-                    Number = sr1.ReadToEnd();
+                    pageHtml = listReader.ReadToEnd();
 
-                    if (Number.Contains("页面库内部错误"))
+                    if (pageHtml.Contains("页面库内部错误"))
                     {
                         MessageShow.ErrMsg("页面库内部错误", "", null);
                         return;
                     }
-                    if (Number.Contains("过期登录"))
+                    if (pageHtml.Contains("过期登录"))
                     {
                         MessageShow.ErrMsg("过期登录", "", null);
                         return;
@@ -605,7 +605,7 @@ namespace IXTATIX.WinUI
                     sh_date = "";
                     // next_page is "1" while more pages follow. An empty value means the marker is
                     // missing, which leads to a retry or an abort.
-                    sh_date = GetSubString(Number, "next_page=\"%*\"", "%*");
+                    sh_date = GetSubString(pageHtml, "next_page=\"%*\"", "%*");
                     if (sh_date != "")
                     {
                         break;
@@ -619,7 +619,7 @@ namespace IXTATIX.WinUI
                     lab_date.Text = "反复下载次数为：" + index.ToString() + "次";
                 }
                 // Each page's names are appended, so splitNames grows across all pages.
-                split_list_html(Number);
+                split_list_html(pageHtml);
 
                 while (sh_date == "1")
                 {
@@ -640,8 +640,8 @@ namespace IXTATIX.WinUI
                             return;
                         }
 
-                        Number = hh_browser.DocumentText;
-                        sh_date = GetSubString(Number, "next_page=\"%*\"", "%*");
+                        pageHtml = hh_browser.DocumentText;
+                        sh_date = GetSubString(pageHtml, "next_page=\"%*\"", "%*");
                         if (sh_date != "")
                         {
                             break;
@@ -654,7 +654,7 @@ namespace IXTATIX.WinUI
                         index++;
                         lab_date.Text = "反复下载次数为：" + index.ToString() + "次";
                     }
-                    split_list_html(Number);
+                    split_list_html(pageHtml);
                 }
                 #endregion
 
@@ -699,10 +699,10 @@ namespace IXTATIX.WinUI
                         lab_date.Text = "反复下载次数为：" + index.ToString() + "次";
                     }
 
-                    StreamReader sr2 = new StreamReader(hh_browser.DocumentStream, System.Text.Encoding.GetEncoding("gb2312"));
-                    Number = sr2.ReadToEnd();
+                    StreamReader detailReader = new StreamReader(hh_browser.DocumentStream, System.Text.Encoding.GetEncoding("gb2312"));
+                    pageHtml = detailReader.ReadToEnd();
 
-                    detail = GetSubString(Number, "<table class=\"list\">%*</table>", "%*");
+                    detail = GetSubString(pageHtml, "<table class=\"list\">%*</table>", "%*");
                     // head is the table markup before the first row. It is prefixed to every row
                     // so each entry can be parsed on its own. The "+ 4" skips the "<tr>" tag
                     // itself.
