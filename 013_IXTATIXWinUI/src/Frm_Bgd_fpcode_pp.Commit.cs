@@ -17,19 +17,19 @@ namespace IXTATIX.WinUI
 		/// </summary>
 		private void Toolbar_btnCommit_Click(object sender, EventArgs e)
 		{
-			if (StrToBool(GetRdxxCol(GetResourceString(35538))) && GetLength(Trim(GetControlText(o4NBVyHeb8))) == 0)
+			if (StrToBool(GetRdxxCol(GetResourceString(35538))) && GetLength(Trim(GetControlText(cmbDpcode))) == 0)
 			{
 				ShowErrMsg(GetResourceString(36450), "", null);
 				return;
 			}
-			if (GetLength(Trim(GetText(oOcB1Ef1UJ))) == 0)
+			if (GetLength(Trim(GetText(txtSbym))) == 0)
 			{
 				ShowErrMsg(GetResourceString(36472), "", null);
 				return;
 			}
 			// The checked value must be exactly two characters long; any other length stops the
 			// commit.
-			if (GetLength(Trim(GetText(M8fBP2Ygh0))) != 2)
+			if (GetLength(Trim(GetText(txtSbpc))) != 2)
 			{
 				ShowErrMsg(GetResourceString(36494), "", null);
 				return;
@@ -64,7 +64,7 @@ namespace IXTATIX.WinUI
 			}
 			// In this mode only a single invoice row may be selected, while any number of
 			// declaration rows may be matched against it.
-			if (IsChecked(fW4BiBX0UU) && fpRows.Count() > 1)
+			if (IsChecked(rbtnMultiBgdPerInvoice) && fpRows.Count() > 1)
 			{
 				ShowErrMsg(GetResourceString(36640), "", null);
 				return;
@@ -82,13 +82,13 @@ namespace IXTATIX.WinUI
 			// Branch for the single-invoice mode: rows are appended to _pp_table_tmp and the
 			// chosen source rows are removed, with nothing saved to the database here. The method
 			// returns at the end of this branch.
-			if (IsChecked(fW4BiBX0UU))
+			if (IsChecked(rbtnMultiBgdPerInvoice))
 			{
 				// Both flags are cleared before the loops, so later handling sees this mode as
 				// switched off.
-				SetEnabled(fW4BiBX0UU, false);
-				SetEnabled(EAbBg4dOaw, false);
-				serialNo = GetNextCode((string)(IsChecked(zjIBvkAWtZ) ? GetResourceString(2338) : IsChecked(lMjBTTsaFG) ? GetResourceString(2344) : IsChecked(yqtBhY4feM) ? GetResourceString(2350) : ""), "");
+				SetEnabled(rbtnMultiBgdPerInvoice, false);
+				SetEnabled(rbtnInvoicePerBgd, false);
+				serialNo = GetNextCode((string)(IsChecked(rbtnNumberByBatch) ? GetResourceString(2338) : IsChecked(rbtnNumberBySequence) ? GetResourceString(2344) : IsChecked(rbtnNumberByUnit) ? GetResourceString(2350) : ""), "");
 				// The earlier check leaves exactly one invoice row, so this loop takes its values
 				// once.
 				foreach (DataRow fpRow in fpRows)
@@ -135,12 +135,12 @@ namespace IXTATIX.WinUI
 						newRow.SetField((string)GetResourceString(35696), qntSum);
 						newRow.SetField((string)GetResourceString(35706), fpAmt);
 					}
-					newRow.SetField((string)GetResourceString(35638), Trim(GetText(gF0BEYm3qn)));
+					newRow.SetField((string)GetResourceString(35638), Trim(GetText(txtInvNo)));
 					newRow.SetField((string)GetResourceString(35654), GetResourceString(36130));
-					newRow.SetField((string)GetResourceString(5944), Trim(GetText(oOcB1Ef1UJ)));
-					newRow.SetField((string)GetResourceString(6346), Trim(GetText(M8fBP2Ygh0)));
-					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(o4NBVyHeb8));
-					newRow.SetField((string)GetResourceString(33102), Trim(GetText(VwcBYaFUlV)));
+					newRow.SetField((string)GetResourceString(5944), Trim(GetText(txtSbym)));
+					newRow.SetField((string)GetResourceString(6346), Trim(GetText(txtSbpc)));
+					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(cmbDpcode));
+					newRow.SetField((string)GetResourceString(33102), Trim(GetText(txtYwlx)));
 					newRow.SetField((string)GetResourceString(2678), businessTypeCodes);
 					newRow.SetField((string)GetResourceString(35516), fpcodeId);
 					newRow.SetField((string)GetResourceString(34124), fpDm);
@@ -182,8 +182,8 @@ namespace IXTATIX.WinUI
 						row.Delete();
 					}
 				}
-				SetText(Fi8BF1A41Z, "");
-				SetText(jHBBRy53RP, "");
+				SetText(cmbBgdFilter, "");
+				SetText(cmbFpcodeFilter, "");
 				SetRowFilter(GetDefaultView(dtBgdDetail), GetResourceString(35866));
 				SetRowFilter(GetDefaultView(dtInvoice), GetResourceString(35918));
 				RefreshControl(Grid_bgd);
@@ -240,12 +240,12 @@ namespace IXTATIX.WinUI
 						newRow.SetField((string)GetResourceString(33430), usdAmt);
 						newRow.SetField((string)GetResourceString(33448), usdHl);
 					}
-					newRow.SetField((string)GetResourceString(35638), Trim(GetText(gF0BEYm3qn)));
+					newRow.SetField((string)GetResourceString(35638), Trim(GetText(txtInvNo)));
 					newRow.SetField((string)GetResourceString(35654), GetResourceString(36130));
-					newRow.SetField((string)GetResourceString(5944), Trim(GetText(oOcB1Ef1UJ)));
-					newRow.SetField((string)GetResourceString(6346), Trim(GetText(M8fBP2Ygh0)));
-					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(o4NBVyHeb8));
-					newRow.SetField((string)GetResourceString(33102), Trim(GetText(VwcBYaFUlV)));
+					newRow.SetField((string)GetResourceString(5944), Trim(GetText(txtSbym)));
+					newRow.SetField((string)GetResourceString(6346), Trim(GetText(txtSbpc)));
+					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(cmbDpcode));
+					newRow.SetField((string)GetResourceString(33102), Trim(GetText(txtYwlx)));
 					newRow.SetField((string)GetResourceString(2678), businessTypeCodes);
 					_pp_table_tmp.Rows.Add(newRow);
 				}
@@ -284,12 +284,12 @@ namespace IXTATIX.WinUI
 					{
 						newRow.SetField((string)GetResourceString(35706), fpAmt);
 					}
-					newRow.SetField((string)GetResourceString(35638), Trim(GetText(gF0BEYm3qn)));
+					newRow.SetField((string)GetResourceString(35638), Trim(GetText(txtInvNo)));
 					newRow.SetField((string)GetResourceString(35654), GetResourceString(36130));
-					newRow.SetField((string)GetResourceString(5944), Trim(GetText(oOcB1Ef1UJ)));
-					newRow.SetField((string)GetResourceString(6346), Trim(GetText(M8fBP2Ygh0)));
-					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(o4NBVyHeb8));
-					newRow.SetField((string)GetResourceString(33102), Trim(GetText(VwcBYaFUlV)));
+					newRow.SetField((string)GetResourceString(5944), Trim(GetText(txtSbym)));
+					newRow.SetField((string)GetResourceString(6346), Trim(GetText(txtSbpc)));
+					newRow.SetField((string)GetResourceString(35716), GetSelectedValue(cmbDpcode));
+					newRow.SetField((string)GetResourceString(33102), Trim(GetText(txtYwlx)));
 					newRow.SetField((string)GetResourceString(2678), businessTypeCodes);
 					_pp_table_tmp.Rows.Add(newRow);
 				}

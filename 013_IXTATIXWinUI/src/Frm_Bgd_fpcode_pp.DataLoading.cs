@@ -14,11 +14,11 @@ namespace IXTATIX.WinUI
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnBgdAll_Click(object sender, EventArgs e)
         {
-            SetText(this.Fi8BF1A41Z, "");
+            SetText(this.cmbBgdFilter, "");
             SetRowFilter(GetDefaultView(this.dtBgdDetail), GetResourceString(35866));
             // Unticking depends on the option checked here. When it is off, the reset clears only
             // the search box and the view.
-            if (IsEnabled(this.fW4BiBX0UU))
+            if (IsEnabled(this.rbtnMultiBgdPerInvoice))
             {
                 for (int i = 0; i < GetRowCount(GetRows(this.dtBgdDetail)); i++)
                 {
@@ -41,11 +41,11 @@ namespace IXTATIX.WinUI
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnFpcodeAll_Click(object sender, EventArgs e)
         {
-            SetText(this.jHBBRy53RP, "");
+            SetText(this.cmbFpcodeFilter, "");
             SetRowFilter(GetDefaultView(this.dtInvoice), GetResourceString(35918));
             // This handler follows the same steps as the one above, but for the second list and
             // its grid.
-            if (IsEnabled(this.fW4BiBX0UU))
+            if (IsEnabled(this.rbtnMultiBgdPerInvoice))
             {
                 for (int i = 0; i < GetRowCount(GetRows(this.dtInvoice)); i++)
                 {

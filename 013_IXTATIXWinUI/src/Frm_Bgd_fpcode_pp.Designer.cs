@@ -33,31 +33,31 @@ namespace IXTATIX.WinUI
             this.grpBgd = new IXTATIX.WinUI.BaseGroupBox();
             this.Grid_bgd = new IXTATIX.WinUI.BaseDataGridView();
             this.lblBgdFilter = new IXTATIX.WinUI.BaseLabel();
-            this.Fi8BF1A41Z = new IXTATIX.WinUI.BaseCheckComboBox();
+            this.cmbBgdFilter = new IXTATIX.WinUI.BaseCheckComboBox();
             this.btnBgdAll = new IXTATIX.WinUI.BaseButton();
             this.grpFpcode = new IXTATIX.WinUI.BaseGroupBox();
             this.Grid_fpcode = new IXTATIX.WinUI.BaseDataGridView();
             this.lblFpcodeFilter = new IXTATIX.WinUI.BaseLabel();
-            this.jHBBRy53RP = new IXTATIX.WinUI.BaseCheckComboBox();
+            this.cmbFpcodeFilter = new IXTATIX.WinUI.BaseCheckComboBox();
             this.btnFpcodeAll = new IXTATIX.WinUI.BaseButton();
             this.grpInput = new IXTATIX.WinUI.BaseGroupBox();
             this.lblSbym = new IXTATIX.WinUI.BaseLabel();
-            this.oOcB1Ef1UJ = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtSbym = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblSbpc = new IXTATIX.WinUI.BaseLabel();
-            this.M8fBP2Ygh0 = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtSbpc = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblInvNo = new IXTATIX.WinUI.BaseLabel();
-            this.gF0BEYm3qn = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtInvNo = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblYwlx = new IXTATIX.WinUI.BaseLabel();
-            this.VwcBYaFUlV = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtYwlx = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblDpcode = new IXTATIX.WinUI.BaseLabel();
-            this.o4NBVyHeb8 = new IXTATIX.WinUI.BaseCheckComboBox();
+            this.cmbDpcode = new IXTATIX.WinUI.BaseCheckComboBox();
             this.grpMode = new IXTATIX.WinUI.BaseGroupBox();
-            this.zjIBvkAWtZ = new IXTATIX.WinUI.BaseRadioButton();
-            this.lMjBTTsaFG = new IXTATIX.WinUI.BaseRadioButton();
-            this.yqtBhY4feM = new IXTATIX.WinUI.BaseRadioButton();
+            this.rbtnNumberByBatch = new IXTATIX.WinUI.BaseRadioButton();
+            this.rbtnNumberBySequence = new IXTATIX.WinUI.BaseRadioButton();
+            this.rbtnNumberByUnit = new IXTATIX.WinUI.BaseRadioButton();
             this.grpGroup = new IXTATIX.WinUI.BaseGroupBox();
-            this.fW4BiBX0UU = new IXTATIX.WinUI.BaseRadioButton();
-            this.EAbBg4dOaw = new IXTATIX.WinUI.BaseRadioButton();
+            this.rbtnMultiBgdPerInvoice = new IXTATIX.WinUI.BaseRadioButton();
+            this.rbtnInvoicePerBgd = new IXTATIX.WinUI.BaseRadioButton();
             this.btnCommit = new IXTATIX.WinUI.BaseButton();
             this.btnClose = new IXTATIX.WinUI.BaseButton();
             this.panelFill.SuspendLayout();
@@ -97,7 +97,7 @@ namespace IXTATIX.WinUI
             // 
             this.grpBgd.BackColor = System.Drawing.Color.Transparent;
             this.grpBgd.Controls.Add(this.btnBgdAll);
-            this.grpBgd.Controls.Add(this.Fi8BF1A41Z);
+            this.grpBgd.Controls.Add(this.cmbBgdFilter);
             this.grpBgd.Controls.Add(this.lblBgdFilter);
             this.grpBgd.Controls.Add(this.Grid_bgd);
             this.grpBgd.Location = new System.Drawing.Point(12, 37);
@@ -135,16 +135,16 @@ namespace IXTATIX.WinUI
             this.lblBgdFilter.TabIndex = 0;
             this.lblBgdFilter.Text = "报关单号";
             // 
-            // Fi8BF1A41Z
+            // cmbBgdFilter
             // 
-            this.Fi8BF1A41Z.FormattingEnabled = true;
-            this.Fi8BF1A41Z.Location = new System.Drawing.Point(77, 18);
-            this.Fi8BF1A41Z.Name = "Fi8BF1A41Z";
-            this.Fi8BF1A41Z.Size = new System.Drawing.Size(180, 20);
-            this.Fi8BF1A41Z.TabIndex = 1;
-            this.Fi8BF1A41Z.DropDown += new System.EventHandler(this.FillBgdFpcodeList);
-            this.Fi8BF1A41Z.SelectedIndexChanged += new System.EventHandler(this.FilterBgdGrid);
-            this.Fi8BF1A41Z.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.BgdFilter_KeyPress);
+            this.cmbBgdFilter.FormattingEnabled = true;
+            this.cmbBgdFilter.Location = new System.Drawing.Point(77, 18);
+            this.cmbBgdFilter.Name = "Fi8BF1A41Z";
+            this.cmbBgdFilter.Size = new System.Drawing.Size(180, 20);
+            this.cmbBgdFilter.TabIndex = 1;
+            this.cmbBgdFilter.DropDown += new System.EventHandler(this.FillBgdFpcodeList);
+            this.cmbBgdFilter.SelectedIndexChanged += new System.EventHandler(this.FilterBgdGrid);
+            this.cmbBgdFilter.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.BgdFilter_KeyPress);
             // 
             // btnBgdAll
             // 
@@ -162,7 +162,7 @@ namespace IXTATIX.WinUI
             // 
             this.grpFpcode.BackColor = System.Drawing.Color.Transparent;
             this.grpFpcode.Controls.Add(this.btnFpcodeAll);
-            this.grpFpcode.Controls.Add(this.jHBBRy53RP);
+            this.grpFpcode.Controls.Add(this.cmbFpcodeFilter);
             this.grpFpcode.Controls.Add(this.lblFpcodeFilter);
             this.grpFpcode.Controls.Add(this.Grid_fpcode);
             this.grpFpcode.Location = new System.Drawing.Point(12, 273);
@@ -199,16 +199,16 @@ namespace IXTATIX.WinUI
             this.lblFpcodeFilter.TabIndex = 0;
             this.lblFpcodeFilter.Text = "发票号码";
             // 
-            // jHBBRy53RP
+            // cmbFpcodeFilter
             // 
-            this.jHBBRy53RP.FormattingEnabled = true;
-            this.jHBBRy53RP.Location = new System.Drawing.Point(77, 18);
-            this.jHBBRy53RP.Name = "jHBBRy53RP";
-            this.jHBBRy53RP.Size = new System.Drawing.Size(180, 20);
-            this.jHBBRy53RP.TabIndex = 1;
-            this.jHBBRy53RP.DropDown += new System.EventHandler(this.FillFpcodeList);
-            this.jHBBRy53RP.SelectedIndexChanged += new System.EventHandler(this.FilterFpcodeGrid);
-            this.jHBBRy53RP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FpcodeFilter_KeyPress);
+            this.cmbFpcodeFilter.FormattingEnabled = true;
+            this.cmbFpcodeFilter.Location = new System.Drawing.Point(77, 18);
+            this.cmbFpcodeFilter.Name = "jHBBRy53RP";
+            this.cmbFpcodeFilter.Size = new System.Drawing.Size(180, 20);
+            this.cmbFpcodeFilter.TabIndex = 1;
+            this.cmbFpcodeFilter.DropDown += new System.EventHandler(this.FillFpcodeList);
+            this.cmbFpcodeFilter.SelectedIndexChanged += new System.EventHandler(this.FilterFpcodeGrid);
+            this.cmbFpcodeFilter.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FpcodeFilter_KeyPress);
             // 
             // btnFpcodeAll
             // 
@@ -225,15 +225,15 @@ namespace IXTATIX.WinUI
             // grpInput
             // 
             this.grpInput.BackColor = System.Drawing.Color.Transparent;
-            this.grpInput.Controls.Add(this.o4NBVyHeb8);
+            this.grpInput.Controls.Add(this.cmbDpcode);
             this.grpInput.Controls.Add(this.lblDpcode);
-            this.grpInput.Controls.Add(this.VwcBYaFUlV);
+            this.grpInput.Controls.Add(this.txtYwlx);
             this.grpInput.Controls.Add(this.lblYwlx);
-            this.grpInput.Controls.Add(this.gF0BEYm3qn);
+            this.grpInput.Controls.Add(this.txtInvNo);
             this.grpInput.Controls.Add(this.lblInvNo);
-            this.grpInput.Controls.Add(this.M8fBP2Ygh0);
+            this.grpInput.Controls.Add(this.txtSbpc);
             this.grpInput.Controls.Add(this.lblSbpc);
-            this.grpInput.Controls.Add(this.oOcB1Ef1UJ);
+            this.grpInput.Controls.Add(this.txtSbym);
             this.grpInput.Controls.Add(this.lblSbym);
             this.grpInput.Location = new System.Drawing.Point(12, 509);
             this.grpInput.Name = "grpInput";
@@ -251,13 +251,13 @@ namespace IXTATIX.WinUI
             this.lblSbym.TabIndex = 0;
             this.lblSbym.Text = "申报年月";
             // 
-            // oOcB1Ef1UJ
+            // txtSbym
             // 
-            this.oOcB1Ef1UJ.Location = new System.Drawing.Point(65, 17);
-            this.oOcB1Ef1UJ.MaxLength = 6;
-            this.oOcB1Ef1UJ.Name = "oOcB1Ef1UJ";
-            this.oOcB1Ef1UJ.Size = new System.Drawing.Size(70, 21);
-            this.oOcB1Ef1UJ.TabIndex = 1;
+            this.txtSbym.Location = new System.Drawing.Point(65, 17);
+            this.txtSbym.MaxLength = 6;
+            this.txtSbym.Name = "oOcB1Ef1UJ";
+            this.txtSbym.Size = new System.Drawing.Size(70, 21);
+            this.txtSbym.TabIndex = 1;
             // 
             // lblSbpc
             // 
@@ -268,15 +268,15 @@ namespace IXTATIX.WinUI
             this.lblSbpc.TabIndex = 2;
             this.lblSbpc.Text = "批次";
             // 
-            // M8fBP2Ygh0
+            // txtSbpc
             // 
-            this.M8fBP2Ygh0.Location = new System.Drawing.Point(180, 17);
-            this.M8fBP2Ygh0.MaxLength = 2;
-            this.M8fBP2Ygh0.Name = "M8fBP2Ygh0";
-            this.M8fBP2Ygh0.Size = new System.Drawing.Size(40, 21);
-            this.M8fBP2Ygh0.TabIndex = 3;
-            this.M8fBP2Ygh0.TextChanged += new System.EventHandler(this.CodeInput_TextChanged);
-            this.M8fBP2Ygh0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CodeInput_KeyPress);
+            this.txtSbpc.Location = new System.Drawing.Point(180, 17);
+            this.txtSbpc.MaxLength = 2;
+            this.txtSbpc.Name = "M8fBP2Ygh0";
+            this.txtSbpc.Size = new System.Drawing.Size(40, 21);
+            this.txtSbpc.TabIndex = 3;
+            this.txtSbpc.TextChanged += new System.EventHandler(this.CodeInput_TextChanged);
+            this.txtSbpc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CodeInput_KeyPress);
             // 
             // lblInvNo
             // 
@@ -287,12 +287,12 @@ namespace IXTATIX.WinUI
             this.lblInvNo.TabIndex = 4;
             this.lblInvNo.Text = "出口发票";
             // 
-            // gF0BEYm3qn
+            // txtInvNo
             // 
-            this.gF0BEYm3qn.Location = new System.Drawing.Point(289, 17);
-            this.gF0BEYm3qn.Name = "gF0BEYm3qn";
-            this.gF0BEYm3qn.Size = new System.Drawing.Size(120, 21);
-            this.gF0BEYm3qn.TabIndex = 5;
+            this.txtInvNo.Location = new System.Drawing.Point(289, 17);
+            this.txtInvNo.Name = "gF0BEYm3qn";
+            this.txtInvNo.Size = new System.Drawing.Size(120, 21);
+            this.txtInvNo.TabIndex = 5;
             // 
             // lblYwlx
             // 
@@ -303,13 +303,13 @@ namespace IXTATIX.WinUI
             this.lblYwlx.TabIndex = 6;
             this.lblYwlx.Text = "业务类型";
             // 
-            // VwcBYaFUlV
+            // txtYwlx
             // 
-            this.VwcBYaFUlV.Location = new System.Drawing.Point(65, 46);
-            this.VwcBYaFUlV.Name = "VwcBYaFUlV";
-            this.VwcBYaFUlV.Size = new System.Drawing.Size(155, 21);
-            this.VwcBYaFUlV.TabIndex = 7;
-            this.VwcBYaFUlV.Leave += new System.EventHandler(this.CollectDaleiCodes);
+            this.txtYwlx.Location = new System.Drawing.Point(65, 46);
+            this.txtYwlx.Name = "VwcBYaFUlV";
+            this.txtYwlx.Size = new System.Drawing.Size(155, 21);
+            this.txtYwlx.TabIndex = 7;
+            this.txtYwlx.Leave += new System.EventHandler(this.CollectDaleiCodes);
             // 
             // lblDpcode
             // 
@@ -320,21 +320,21 @@ namespace IXTATIX.WinUI
             this.lblDpcode.TabIndex = 8;
             this.lblDpcode.Text = "单位";
             // 
-            // o4NBVyHeb8
+            // cmbDpcode
             // 
-            this.o4NBVyHeb8.FormattingEnabled = true;
-            this.o4NBVyHeb8.Location = new System.Drawing.Point(289, 46);
-            this.o4NBVyHeb8.Name = "o4NBVyHeb8";
-            this.o4NBVyHeb8.Size = new System.Drawing.Size(120, 20);
-            this.o4NBVyHeb8.TabIndex = 9;
-            this.o4NBVyHeb8.SelectedIndexChanged += new System.EventHandler(this.LoadSortCode);
+            this.cmbDpcode.FormattingEnabled = true;
+            this.cmbDpcode.Location = new System.Drawing.Point(289, 46);
+            this.cmbDpcode.Name = "o4NBVyHeb8";
+            this.cmbDpcode.Size = new System.Drawing.Size(120, 20);
+            this.cmbDpcode.TabIndex = 9;
+            this.cmbDpcode.SelectedIndexChanged += new System.EventHandler(this.LoadSortCode);
             // 
             // grpMode
             // 
             this.grpMode.BackColor = System.Drawing.Color.Transparent;
-            this.grpMode.Controls.Add(this.yqtBhY4feM);
-            this.grpMode.Controls.Add(this.lMjBTTsaFG);
-            this.grpMode.Controls.Add(this.zjIBvkAWtZ);
+            this.grpMode.Controls.Add(this.rbtnNumberByUnit);
+            this.grpMode.Controls.Add(this.rbtnNumberBySequence);
+            this.grpMode.Controls.Add(this.rbtnNumberByBatch);
             this.grpMode.Location = new System.Drawing.Point(538, 509);
             this.grpMode.Name = "grpMode";
             this.grpMode.Size = new System.Drawing.Size(200, 76);
@@ -342,46 +342,46 @@ namespace IXTATIX.WinUI
             this.grpMode.TabStop = false;
             this.grpMode.Text = "";
             // 
-            // zjIBvkAWtZ
+            // rbtnNumberByBatch
             // 
-            this.zjIBvkAWtZ.AutoSize = true;
-            this.zjIBvkAWtZ.Enabled = false;
-            this.zjIBvkAWtZ.Checked = true;
-            this.zjIBvkAWtZ.Location = new System.Drawing.Point(6, 14);
-            this.zjIBvkAWtZ.Name = "zjIBvkAWtZ";
-            this.zjIBvkAWtZ.Size = new System.Drawing.Size(120, 16);
-            this.zjIBvkAWtZ.TabIndex = 0;
-            this.zjIBvkAWtZ.TabStop = true;
-            this.zjIBvkAWtZ.Text = "按批次编号";
-            this.zjIBvkAWtZ.UseVisualStyleBackColor = true;
+            this.rbtnNumberByBatch.AutoSize = true;
+            this.rbtnNumberByBatch.Enabled = false;
+            this.rbtnNumberByBatch.Checked = true;
+            this.rbtnNumberByBatch.Location = new System.Drawing.Point(6, 14);
+            this.rbtnNumberByBatch.Name = "zjIBvkAWtZ";
+            this.rbtnNumberByBatch.Size = new System.Drawing.Size(120, 16);
+            this.rbtnNumberByBatch.TabIndex = 0;
+            this.rbtnNumberByBatch.TabStop = true;
+            this.rbtnNumberByBatch.Text = "按批次编号";
+            this.rbtnNumberByBatch.UseVisualStyleBackColor = true;
             // 
-            // lMjBTTsaFG
+            // rbtnNumberBySequence
             // 
-            this.lMjBTTsaFG.AutoSize = true;
-            this.lMjBTTsaFG.Enabled = false;
-            this.lMjBTTsaFG.Location = new System.Drawing.Point(6, 34);
-            this.lMjBTTsaFG.Name = "lMjBTTsaFG";
-            this.lMjBTTsaFG.Size = new System.Drawing.Size(120, 16);
-            this.lMjBTTsaFG.TabIndex = 1;
-            this.lMjBTTsaFG.Text = "按顺序编号";
-            this.lMjBTTsaFG.UseVisualStyleBackColor = true;
+            this.rbtnNumberBySequence.AutoSize = true;
+            this.rbtnNumberBySequence.Enabled = false;
+            this.rbtnNumberBySequence.Location = new System.Drawing.Point(6, 34);
+            this.rbtnNumberBySequence.Name = "lMjBTTsaFG";
+            this.rbtnNumberBySequence.Size = new System.Drawing.Size(120, 16);
+            this.rbtnNumberBySequence.TabIndex = 1;
+            this.rbtnNumberBySequence.Text = "按顺序编号";
+            this.rbtnNumberBySequence.UseVisualStyleBackColor = true;
             // 
-            // yqtBhY4feM
+            // rbtnNumberByUnit
             // 
-            this.yqtBhY4feM.AutoSize = true;
-            this.yqtBhY4feM.Enabled = false;
-            this.yqtBhY4feM.Location = new System.Drawing.Point(6, 54);
-            this.yqtBhY4feM.Name = "yqtBhY4feM";
-            this.yqtBhY4feM.Size = new System.Drawing.Size(120, 16);
-            this.yqtBhY4feM.TabIndex = 2;
-            this.yqtBhY4feM.Text = "按单位编号";
-            this.yqtBhY4feM.UseVisualStyleBackColor = true;
+            this.rbtnNumberByUnit.AutoSize = true;
+            this.rbtnNumberByUnit.Enabled = false;
+            this.rbtnNumberByUnit.Location = new System.Drawing.Point(6, 54);
+            this.rbtnNumberByUnit.Name = "yqtBhY4feM";
+            this.rbtnNumberByUnit.Size = new System.Drawing.Size(120, 16);
+            this.rbtnNumberByUnit.TabIndex = 2;
+            this.rbtnNumberByUnit.Text = "按单位编号";
+            this.rbtnNumberByUnit.UseVisualStyleBackColor = true;
             // 
             // grpGroup
             // 
             this.grpGroup.BackColor = System.Drawing.Color.Transparent;
-            this.grpGroup.Controls.Add(this.EAbBg4dOaw);
-            this.grpGroup.Controls.Add(this.fW4BiBX0UU);
+            this.grpGroup.Controls.Add(this.rbtnInvoicePerBgd);
+            this.grpGroup.Controls.Add(this.rbtnMultiBgdPerInvoice);
             this.grpGroup.Location = new System.Drawing.Point(744, 509);
             this.grpGroup.Name = "grpGroup";
             this.grpGroup.Size = new System.Drawing.Size(172, 76);
@@ -389,29 +389,29 @@ namespace IXTATIX.WinUI
             this.grpGroup.TabStop = false;
             this.grpGroup.Text = "";
             // 
-            // fW4BiBX0UU
+            // rbtnMultiBgdPerInvoice
             // 
-            this.fW4BiBX0UU.AutoSize = true;
-            this.fW4BiBX0UU.Location = new System.Drawing.Point(6, 20);
-            this.fW4BiBX0UU.Name = "fW4BiBX0UU";
-            this.fW4BiBX0UU.Size = new System.Drawing.Size(120, 16);
-            this.fW4BiBX0UU.TabIndex = 0;
-            this.fW4BiBX0UU.Text = "一票多单";
-            this.fW4BiBX0UU.UseVisualStyleBackColor = true;
-            this.fW4BiBX0UU.CheckedChanged += new System.EventHandler(this.CombinedOption_CheckedChanged);
+            this.rbtnMultiBgdPerInvoice.AutoSize = true;
+            this.rbtnMultiBgdPerInvoice.Location = new System.Drawing.Point(6, 20);
+            this.rbtnMultiBgdPerInvoice.Name = "fW4BiBX0UU";
+            this.rbtnMultiBgdPerInvoice.Size = new System.Drawing.Size(120, 16);
+            this.rbtnMultiBgdPerInvoice.TabIndex = 0;
+            this.rbtnMultiBgdPerInvoice.Text = "一票多单";
+            this.rbtnMultiBgdPerInvoice.UseVisualStyleBackColor = true;
+            this.rbtnMultiBgdPerInvoice.CheckedChanged += new System.EventHandler(this.CombinedOption_CheckedChanged);
             // 
-            // EAbBg4dOaw
+            // rbtnInvoicePerBgd
             // 
-            this.EAbBg4dOaw.AutoSize = true;
-            this.EAbBg4dOaw.Checked = true;
-            this.EAbBg4dOaw.Location = new System.Drawing.Point(6, 44);
-            this.EAbBg4dOaw.Name = "EAbBg4dOaw";
-            this.EAbBg4dOaw.Size = new System.Drawing.Size(120, 16);
-            this.EAbBg4dOaw.TabIndex = 1;
-            this.EAbBg4dOaw.TabStop = true;
-            this.EAbBg4dOaw.Text = "逐单配票";
-            this.EAbBg4dOaw.UseVisualStyleBackColor = true;
-            this.EAbBg4dOaw.CheckedChanged += new System.EventHandler(this.GroupOption_CheckedChanged);
+            this.rbtnInvoicePerBgd.AutoSize = true;
+            this.rbtnInvoicePerBgd.Checked = true;
+            this.rbtnInvoicePerBgd.Location = new System.Drawing.Point(6, 44);
+            this.rbtnInvoicePerBgd.Name = "EAbBg4dOaw";
+            this.rbtnInvoicePerBgd.Size = new System.Drawing.Size(120, 16);
+            this.rbtnInvoicePerBgd.TabIndex = 1;
+            this.rbtnInvoicePerBgd.TabStop = true;
+            this.rbtnInvoicePerBgd.Text = "逐单配票";
+            this.rbtnInvoicePerBgd.UseVisualStyleBackColor = true;
+            this.rbtnInvoicePerBgd.CheckedChanged += new System.EventHandler(this.GroupOption_CheckedChanged);
             // 
             // btnCommit
             // 
@@ -470,31 +470,31 @@ namespace IXTATIX.WinUI
         private BaseGroupBox grpBgd;
         public BaseDataGridView Grid_bgd;
         private BaseLabel lblBgdFilter;
-        private BaseCheckComboBox Fi8BF1A41Z;
+        private BaseCheckComboBox cmbBgdFilter;
         private BaseButton btnBgdAll;
         private BaseGroupBox grpFpcode;
         public BaseDataGridView Grid_fpcode;
         private BaseLabel lblFpcodeFilter;
-        private BaseCheckComboBox jHBBRy53RP;
+        private BaseCheckComboBox cmbFpcodeFilter;
         private BaseButton btnFpcodeAll;
         private BaseGroupBox grpInput;
         private BaseLabel lblSbym;
-        private BaseCheckTextBox oOcB1Ef1UJ;
+        private BaseCheckTextBox txtSbym;
         private BaseLabel lblSbpc;
-        private BaseCheckTextBox M8fBP2Ygh0;
+        private BaseCheckTextBox txtSbpc;
         private BaseLabel lblInvNo;
-        private BaseCheckTextBox gF0BEYm3qn;
+        private BaseCheckTextBox txtInvNo;
         private BaseLabel lblYwlx;
-        private BaseCheckTextBox VwcBYaFUlV;
+        private BaseCheckTextBox txtYwlx;
         private BaseLabel lblDpcode;
-        private BaseCheckComboBox o4NBVyHeb8;
+        private BaseCheckComboBox cmbDpcode;
         private BaseGroupBox grpMode;
-        private BaseRadioButton zjIBvkAWtZ;
-        private BaseRadioButton lMjBTTsaFG;
-        private BaseRadioButton yqtBhY4feM;
+        private BaseRadioButton rbtnNumberByBatch;
+        private BaseRadioButton rbtnNumberBySequence;
+        private BaseRadioButton rbtnNumberByUnit;
         private BaseGroupBox grpGroup;
-        private BaseRadioButton fW4BiBX0UU;
-        private BaseRadioButton EAbBg4dOaw;
+        private BaseRadioButton rbtnMultiBgdPerInvoice;
+        private BaseRadioButton rbtnInvoicePerBgd;
         private BaseButton btnCommit;
         private BaseButton btnClose;
     }

@@ -20,7 +20,7 @@ namespace IXTATIX.WinUI
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void CodeInput_TextChanged(object sender, EventArgs e)
     {
-      SetText(this.M8fBP2Ygh0, TrimText(GetText(this.M8fBP2Ygh0)));
+      SetText(this.txtSbpc, TrimText(GetText(this.txtSbpc)));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,13 +51,13 @@ namespace IXTATIX.WinUI
         return;
       // Empty filter text resets the view to its unfiltered expression; otherwise the typed text
       // is placed between two fixed pieces to build the filter and a sort is set.
-      if (GetLength(GetText(this.Fi8BF1A41Z)) <= 0)
+      if (GetLength(GetText(this.cmbBgdFilter)) <= 0)
       {
         SetRowFilter(GetDefaultView(this.dtBgdDetail), GetResourceString(35866));
       }
       else
       {
-        SetRowFilter(GetDefaultView(this.dtBgdDetail), Concat(GetResourceString(36854), ((string) GetText(this.Fi8BF1A41Z)).Replace("'", "''"), GetResourceString(36972)));
+        SetRowFilter(GetDefaultView(this.dtBgdDetail), Concat(GetResourceString(36854), ((string) GetText(this.cmbBgdFilter)).Replace("'", "''"), GetResourceString(36972)));
         SetSort(GetDefaultView(this.dtBgdDetail), GetResourceString(36982));
       }
       RefreshControl(this.Grid_bgd);
@@ -68,13 +68,13 @@ namespace IXTATIX.WinUI
     {
       if (GetKeyChar(e) != '\r')
         return;
-      if (GetLength(GetText(this.jHBBRy53RP)) <= 0)
+      if (GetLength(GetText(this.cmbFpcodeFilter)) <= 0)
       {
         SetRowFilter(GetDefaultView(this.dtInvoice), GetResourceString(35866));
       }
       else
       {
-        SetRowFilter(GetDefaultView(this.dtInvoice), Concat(GetResourceString(37006), ((string) GetText(this.jHBBRy53RP)).Replace("'", "''"), GetResourceString(36972)));
+        SetRowFilter(GetDefaultView(this.dtInvoice), Concat(GetResourceString(37006), ((string) GetText(this.cmbFpcodeFilter)).Replace("'", "''"), GetResourceString(36972)));
         SetSort(GetDefaultView(this.dtInvoice), GetResourceString(36982));
       }
       RefreshControl(this.Grid_bgd);
@@ -88,16 +88,16 @@ namespace IXTATIX.WinUI
       this.sysCfg = SysInformation.dsSysCfg;
       string mode = (string) GetPpBhMode(GetSyscfgRow(GetSyscfgInfoTable(SysInformation.dsSysCfg), 0));
       if (StringEquals(mode, GetResourceString(2338)))
-        SetChecked(this.zjIBvkAWtZ, true);
+        SetChecked(this.rbtnNumberByBatch, true);
       if (StringEquals(mode, GetResourceString(2344)))
-        SetChecked(this.lMjBTTsaFG, true);
+        SetChecked(this.rbtnNumberBySequence, true);
       if (StringEquals(mode, GetResourceString(2350)))
-        SetChecked(this.yqtBhY4feM, true);
+        SetChecked(this.rbtnNumberByUnit, true);
       string grouping = (string) GetPpGroup(GetSyscfgRow(GetSyscfgInfoTable(SysInformation.dsSysCfg), 0));
       if (StringEquals(grouping, GetResourceString(2338)))
-        SetChecked(this.fW4BiBX0UU, true);
+        SetChecked(this.rbtnMultiBgdPerInvoice, true);
       if (StringEquals(grouping, GetResourceString(2344)))
-        SetChecked(this.EAbBg4dOaw, true);
+        SetChecked(this.rbtnInvoicePerBgd, true);
       // Loading runs on a separate thread so the form can show before the data arrives.
       Thread thread = new Thread(new ThreadStart(this.DataLoading));
       StartThread(thread);
@@ -109,40 +109,40 @@ namespace IXTATIX.WinUI
       // This option enables the three mode choices when it is checked; the grouping handler below
       // does the opposite and enables them when its box is unchecked. The third choice is enabled
       // only while the extra condition holds.
-      if (IsChecked(this.fW4BiBX0UU))
+      if (IsChecked(this.rbtnMultiBgdPerInvoice))
       {
-        SetEnabled(this.zjIBvkAWtZ, true);
-        SetEnabled(this.lMjBTTsaFG, true);
-        if (IsEnabled(this.o4NBVyHeb8))
-          SetEnabled(this.yqtBhY4feM, true);
+        SetEnabled(this.rbtnNumberByBatch, true);
+        SetEnabled(this.rbtnNumberBySequence, true);
+        if (IsEnabled(this.cmbDpcode))
+          SetEnabled(this.rbtnNumberByUnit, true);
         else
-          SetEnabled(this.yqtBhY4feM, false);
+          SetEnabled(this.rbtnNumberByUnit, false);
       }
       else
       {
-        SetEnabled(this.zjIBvkAWtZ, false);
-        SetEnabled(this.lMjBTTsaFG, false);
-        SetEnabled(this.yqtBhY4feM, false);
+        SetEnabled(this.rbtnNumberByBatch, false);
+        SetEnabled(this.rbtnNumberBySequence, false);
+        SetEnabled(this.rbtnNumberByUnit, false);
       }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void GroupOption_CheckedChanged(object sender, EventArgs e)
     {
-      if (!IsChecked(this.EAbBg4dOaw))
+      if (!IsChecked(this.rbtnInvoicePerBgd))
       {
-        SetEnabled(this.zjIBvkAWtZ, true);
-        SetEnabled(this.lMjBTTsaFG, true);
-        if (IsEnabled(this.o4NBVyHeb8))
-          SetEnabled(this.yqtBhY4feM, true);
+        SetEnabled(this.rbtnNumberByBatch, true);
+        SetEnabled(this.rbtnNumberBySequence, true);
+        if (IsEnabled(this.cmbDpcode))
+          SetEnabled(this.rbtnNumberByUnit, true);
         else
-          SetEnabled(this.yqtBhY4feM, false);
+          SetEnabled(this.rbtnNumberByUnit, false);
       }
       else
       {
-        SetEnabled(this.zjIBvkAWtZ, false);
-        SetEnabled(this.lMjBTTsaFG, false);
-        SetEnabled(this.yqtBhY4feM, false);
+        SetEnabled(this.rbtnNumberByBatch, false);
+        SetEnabled(this.rbtnNumberBySequence, false);
+        SetEnabled(this.rbtnNumberByUnit, false);
       }
     }
 
@@ -158,16 +158,16 @@ namespace IXTATIX.WinUI
         string mode = string.Empty;
         // The checks run in order and each overwrites the last, so if several boxes are checked
         // the last one wins; with none checked an empty string is saved.
-        if (IsChecked(this.zjIBvkAWtZ))
+        if (IsChecked(this.rbtnNumberByBatch))
           mode = (string) GetResourceString(2338);
-        if (IsChecked(this.lMjBTTsaFG))
+        if (IsChecked(this.rbtnNumberBySequence))
           mode = (string) GetResourceString(2344);
-        if (IsChecked(this.yqtBhY4feM))
+        if (IsChecked(this.rbtnNumberByUnit))
           mode = (string) GetResourceString(2350);
         string grouping = string.Empty;
-        if (IsChecked(this.fW4BiBX0UU))
+        if (IsChecked(this.rbtnMultiBgdPerInvoice))
           grouping = (string) GetResourceString(2338);
-        if (IsChecked(this.EAbBg4dOaw))
+        if (IsChecked(this.rbtnInvoicePerBgd))
           grouping = (string) GetResourceString(2344);
         SetPpBhMode(GetSyscfgRow(GetSyscfgInfoTable(this.sysCfg), 0), mode);
         SetPpGroup(GetSyscfgRow(GetSyscfgInfoTable(this.sysCfg), 0), grouping);

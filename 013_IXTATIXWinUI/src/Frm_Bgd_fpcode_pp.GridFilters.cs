@@ -16,14 +16,14 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FilterBgdGrid(object sender, EventArgs e)
         {
-            bool noCode = GetLength(GetText(Fi8BF1A41Z)) <= 0;
+            bool noCode = GetLength(GetText(cmbBgdFilter)) <= 0;
             // When the selected code is empty, the method returns and the grid keeps whatever
             // filter it had before.
             if (noCode)
             {
                 return;
             }
-            SetRowFilter(GetDefaultView(dtBgdDetail), Concat(GetResourceString(36854), ((string)GetText(Fi8BF1A41Z)).Replace("'", "''"), GetResourceString(36972)));
+            SetRowFilter(GetDefaultView(dtBgdDetail), Concat(GetResourceString(36854), ((string)GetText(cmbBgdFilter)).Replace("'", "''"), GetResourceString(36972)));
             SetSort(GetDefaultView(dtBgdDetail), GetResourceString(36982));
             RefreshControl(Grid_bgd);
         }
@@ -31,12 +31,12 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FilterFpcodeGrid(object sender, EventArgs e)
         {
-            bool noCode = GetLength(GetText(jHBBRy53RP)) <= 0;
+            bool noCode = GetLength(GetText(cmbFpcodeFilter)) <= 0;
             if (noCode)
             {
                 return;
             }
-            SetRowFilter(GetDefaultView(dtInvoice), Concat(GetResourceString(37006), ((string)GetText(jHBBRy53RP)).Replace("'", "''"), GetResourceString(36972)));
+            SetRowFilter(GetDefaultView(dtInvoice), Concat(GetResourceString(37006), ((string)GetText(cmbFpcodeFilter)).Replace("'", "''"), GetResourceString(36972)));
             SetSort(GetDefaultView(dtInvoice), GetResourceString(36982));
             RefreshControl(Grid_fpcode);
         }
@@ -97,7 +97,7 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CollectDaleiCodes(object sender, EventArgs e)
         {
-            bool isEmpty = GetLength(Trim(GetText(VwcBYaFUlV))) <= 0;
+            bool isEmpty = GetLength(Trim(GetText(txtYwlx))) <= 0;
             if (isEmpty)
             {
                 return;
@@ -105,7 +105,7 @@ namespace IXTATIX.WinUI
             // The result is cleared before parsing, so a value from an earlier run never survives
             // a new entry.
             businessTypeCodes = string.Empty;
-            string[] names = (string[])Split(GetText(VwcBYaFUlV), new char[]
+            string[] names = (string[])Split(GetText(txtYwlx), new char[]
             {
                 ','
             });
@@ -114,7 +114,7 @@ namespace IXTATIX.WinUI
             if (names.Length > 3)
             {
                 ShowErrMsg(GetResourceString(37122), "", null);
-                FocusControl(VwcBYaFUlV);
+                FocusControl(txtYwlx);
                 return;
             }
             for (int index = 0; index < names.Length; index++)
@@ -125,7 +125,7 @@ namespace IXTATIX.WinUI
                 if (rows.Length != 1)
                 {
                     ShowErrMsg(GetResourceString(37122), "", null);
-                    FocusControl(VwcBYaFUlV);
+                    FocusControl(txtYwlx);
                     return;
                 }
                 businessTypeCodes = (string)Concat(businessTypeCodes, GetRowValue(rows[0], GetResourceString(37180)).ToString(), GetResourceString(37200));
@@ -150,7 +150,7 @@ namespace IXTATIX.WinUI
             // zero-padded value.
             if (StringEquals(kind, GetResourceString(2350)) && GetLength(unitSortCode) <= 0)
             {
-                DataRow[] rows = (DataRow[])SelectRows(GetTableAt(GetTables(dsUnitShortName), 0), ConcatStrings(GetResourceString(37206), GetSelectedValue(o4NBVyHeb8), GetResourceString(764)));
+                DataRow[] rows = (DataRow[])SelectRows(GetTableAt(GetTables(dsUnitShortName), 0), ConcatStrings(GetResourceString(37206), GetSelectedValue(cmbDpcode), GetResourceString(764)));
                 if (rows.Count<DataRow>() > 0)
                 {
                     unitSortCode = (string)PadLeft(Trim(GetRowValue(rows[0], GetResourceString(35716)).ToString()), 2, '0');
@@ -159,17 +159,17 @@ namespace IXTATIX.WinUI
             // The maximum from the temporary table is used only while that table has rows and the
             // flag is not set. Otherwise the maximum comes from the helpers, and only this kind
             // passes the sort code to them.
-            if (GetRowCount(GetRows(_pp_table_tmp)) != 0 && !IsChecked(EAbBg4dOaw))
+            if (GetRowCount(GetRows(_pp_table_tmp)) != 0 && !IsChecked(rbtnInvoicePerBgd))
             {
                 maxCode = Compute(_pp_table_tmp, GetResourceString(37226), "").ToString();
             }
             else if (!StringEquals(kind, GetResourceString(2350)))
             {
-                maxCode = (string)GetMaxLdlp(Trim(GetText(oOcB1Ef1UJ)), Trim(GetText(M8fBP2Ygh0)));
+                maxCode = (string)GetMaxLdlp(Trim(GetText(txtSbym)), Trim(GetText(txtSbpc)));
             }
             else
             {
-                maxCode = (string)GetMaxLdlp(Trim(GetText(oOcB1Ef1UJ)), Trim(GetText(M8fBP2Ygh0)), unitSortCode);
+                maxCode = (string)GetMaxLdlp(Trim(GetText(txtSbym)), Trim(GetText(txtSbpc)), unitSortCode);
             }
             // A maximum of ten or more characters is taken as an existing code, so its numeric
             // tail is incremented and zero-padded. Anything shorter means there is no earlier
@@ -178,15 +178,15 @@ namespace IXTATIX.WinUI
             {
                 if (StringEquals(kind, GetResourceString(2338)))
                 {
-                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), Trim(GetText(M8fBP2Ygh0)), PadLeft((ToInt32(Substring(maxCode, 6, 4)) + 1).ToString(), 4, '0'));
+                    result = (string)Concat(Substring(Trim(GetText(txtSbym)), 2, 4), Trim(GetText(txtSbpc)), PadLeft((ToInt32(Substring(maxCode, 6, 4)) + 1).ToString(), 4, '0'));
                 }
                 else if (StringEquals(kind, GetResourceString(2344)))
                 {
-                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), PadLeft((ToInt32(Substring(maxCode, 4, 6)) + 1).ToString(), 6, '0'));
+                    result = (string)Concat(Substring(Trim(GetText(txtSbym)), 2, 4), PadLeft((ToInt32(Substring(maxCode, 4, 6)) + 1).ToString(), 6, '0'));
                 }
                 else if (StringEquals(kind, GetResourceString(2350)))
                 {
-                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), unitSortCode, PadLeft((ToInt32(Substring(maxCode, 6, 4)) + 1).ToString(), 4, '0'));
+                    result = (string)Concat(Substring(Trim(GetText(txtSbym)), 2, 4), unitSortCode, PadLeft((ToInt32(Substring(maxCode, 6, 4)) + 1).ToString(), 4, '0'));
                 }
                 else if (StringEquals(kind, GetResourceString(37274)))
                 {
@@ -199,15 +199,15 @@ namespace IXTATIX.WinUI
             {
                 if (StringEquals(kind, GetResourceString(2338)))
                 {
-                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), Trim(GetText(M8fBP2Ygh0)), GetResourceString(36842));
+                    result = (string)Concat(Substring(Trim(GetText(txtSbym)), 2, 4), Trim(GetText(txtSbpc)), GetResourceString(36842));
                 }
                 else if (StringEquals(kind, GetResourceString(2344)))
                 {
-                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), GetResourceString(37258));
+                    result = (string)Concat(Substring(Trim(GetText(txtSbym)), 2, 4), GetResourceString(37258));
                 }
                 else if (StringEquals(kind, GetResourceString(2350)))
                 {
-                    result = (string)Concat(Substring(Trim(GetText(oOcB1Ef1UJ)), 2, 4), unitSortCode, GetResourceString(36842));
+                    result = (string)Concat(Substring(Trim(GetText(txtSbym)), 2, 4), unitSortCode, GetResourceString(36842));
                 }
                 else if (StringEquals(kind, GetResourceString(37274)))
                 {
@@ -220,7 +220,7 @@ namespace IXTATIX.WinUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadSortCode(object sender, EventArgs e)
         {
-            DataRow[] rows = (DataRow[])SelectRows(GetTableAt(GetTables(dsUnitShortName), 0), ConcatStrings(GetResourceString(37206), GetSelectedValue(o4NBVyHeb8), GetResourceString(764)));
+            DataRow[] rows = (DataRow[])SelectRows(GetTableAt(GetTables(dsUnitShortName), 0), ConcatStrings(GetResourceString(37206), GetSelectedValue(cmbDpcode), GetResourceString(764)));
             // When no row matches, the existing sort code is kept unchanged.
             if (rows.Count<DataRow>() <= 0)
             {
@@ -241,7 +241,7 @@ namespace IXTATIX.WinUI
             }
             // Distinct removes repeated codes so each one appears once in the list.
             IEnumerable<string> codes = source.Select(codeSelector).Distinct<string>();
-            SetListDataSource(Fi8BF1A41Z, codes.ToList<string>());
+            SetListDataSource(cmbBgdFilter, codes.ToList<string>());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -254,7 +254,7 @@ namespace IXTATIX.WinUI
                 invoiceNoSelector = new Func<DataRow, string>(InvoiceNoOf);
             }
             IEnumerable<string> codes = source.Select(invoiceNoSelector).Distinct<string>();
-            SetListDataSource(jHBBRy53RP, codes.ToList<string>());
+            SetListDataSource(cmbFpcodeFilter, codes.ToList<string>());
         }
     }
 }

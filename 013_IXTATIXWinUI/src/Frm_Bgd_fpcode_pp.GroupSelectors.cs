@@ -263,7 +263,7 @@ namespace IXTATIX.WinUI
         /// rows whose comparison result is zero or above.
         /// </summary>
         private bool MatchesCodeFilter(DataRow ow) {
-            return StringEquals(ow.Field<string>((string)GetResourceString(36188)), "") && StringEquals(ow.Field<string>((string)GetResourceString(36720)), "") && !(IndexOf(ow.Field<string>((string)GetResourceString(9116)), Trim(GetText(Fi8BF1A41Z))) < 0);
+            return StringEquals(ow.Field<string>((string)GetResourceString(36188)), "") && StringEquals(ow.Field<string>((string)GetResourceString(36720)), "") && !(IndexOf(ow.Field<string>((string)GetResourceString(9116)), Trim(GetText(cmbBgdFilter))) < 0);
         }
 
         private static string CodeOf(object row) {
@@ -275,7 +275,7 @@ namespace IXTATIX.WinUI
         /// number column and a different bound.
         /// </summary>
         private bool MatchesNumberFilter(DataRow ow) {
-            return StringEquals(ow.Field<string>((string)GetResourceString(36188)), "") && StringEquals(ow.Field<string>((string)GetResourceString(36720)), "") && !(IndexOf(ow.Field<string>((string)GetResourceString(34194)), Trim(GetText(jHBBRy53RP))) < 0);
+            return StringEquals(ow.Field<string>((string)GetResourceString(36188)), "") && StringEquals(ow.Field<string>((string)GetResourceString(36720)), "") && !(IndexOf(ow.Field<string>((string)GetResourceString(34194)), Trim(GetText(cmbFpcodeFilter))) < 0);
         }
     }
 }
