@@ -20,7 +20,7 @@ namespace IXTATIX.WinUI.WinFrm
         private void TypeSummaryGrid_SelectionChanged(object sender, EventArgs e)
         {
             // 未选择消费类型
-            if (this.QW0rVYouYi.SelectedRows.Count <= 0) return;
+            if (this.dgvBusiness.SelectedRows.Count <= 0) return;
 
 //----------------------------------------
             PQa3mANbfT();
@@ -29,11 +29,11 @@ namespace IXTATIX.WinUI.WinFrm
             // 检索记录
             this.dtMatchResult.DefaultView.RowFilter = string.Format(
                 "c_rec_bank='{0}' and c_fukuan is not null",
-                this.QW0rVYouYi.SelectedRows[0].Cells["f_xiaofei"].Value
+                this.dgvBusiness.SelectedRows[0].Cells["f_xiaofei"].Value
                 );
 
 //----------------------------------------
-            this.lAlrGmsNK3.DataSource = this.dtMatchResult.DefaultView;
+            this.dgvMatchResult.DataSource = this.dtMatchResult.DefaultView;
         }
 
         /// <summary>
@@ -48,10 +48,10 @@ namespace IXTATIX.WinUI.WinFrm
         {
             // The item list is rebuilt from scratch on every keystroke, so no entries from an
             // earlier filter remain.
-            this.WMQr1RYI8g.Items.Clear();
+            this.cmbFpdm.Items.Clear();
 
 //----------------------------------------
-            if (this.WMQr1RYI8g.Text.Trim().Length == 0)
+            if (this.cmbFpdm.Text.Trim().Length == 0)
             {
                 // 列出全部消费类型
                 for (int i = 0; i < this.Y4SrUkqEE1.Rows.Count; i++)
@@ -60,14 +60,14 @@ namespace IXTATIX.WinUI.WinFrm
                     // non-empty, yet the c_name text is what gets added.
                     if (this.Y4SrUkqEE1.Rows[i]["f_xiaofei"].ToString() != "")
                     {
-                        this.WMQr1RYI8g.Items.Add(this.Y4SrUkqEE1.Rows[i]["c_name"].ToString());
+                        this.cmbFpdm.Items.Add(this.Y4SrUkqEE1.Rows[i]["c_name"].ToString());
                     }
                 }
             }
             else
             {
                 // 按输入内容检索
-                this.Y4SrUkqEE1.DefaultView.RowFilter = "c_name='" + this.WMQr1RYI8g.Text.Trim().Replace("'", "''") + "'";
+                this.Y4SrUkqEE1.DefaultView.RowFilter = "c_name='" + this.cmbFpdm.Text.Trim().Replace("'", "''") + "'";
 
                 // The filter is an exact match on the trimmed text, so partial input lists nothing
                 // until the full name is typed.
@@ -77,7 +77,7 @@ namespace IXTATIX.WinUI.WinFrm
                     // once per test and once per add, so cost grows with rows times copies.
                     if (this.Y4SrUkqEE1.DefaultView.ToTable().Rows[i]["c_name"].ToString() != "")
                     {
-                        this.WMQr1RYI8g.Items.Add(this.Y4SrUkqEE1.DefaultView.ToTable().Rows[i]["c_name"].ToString());
+                        this.cmbFpdm.Items.Add(this.Y4SrUkqEE1.DefaultView.ToTable().Rows[i]["c_name"].ToString());
                     }
                 }
             }
@@ -87,7 +87,7 @@ namespace IXTATIX.WinUI.WinFrm
         {
             // Enter (character 13) starts the search only when the trimmed entry is exactly eight
             // characters; other lengths are ignored.
-            if (e.KeyChar == 13 && this.WMQr1RYI8g.Text.Trim().Length == 8)
+            if (e.KeyChar == 13 && this.cmbFpdm.Text.Trim().Length == 8)
             {
                 // The key event arguments are passed straight through as the event arguments of
                 // the search handler.
@@ -112,12 +112,12 @@ namespace IXTATIX.WinUI.WinFrm
 
 //------------------------------
             decimal chongzhi, rate;
-            if (!decimal.TryParse(Convert.ToString(this.lAlrGmsNK3.Rows[e.RowIndex].Cells["f_chongzhi"].Value), out chongzhi)
-                || !decimal.TryParse(Convert.ToString(this.lAlrGmsNK3.Rows[e.RowIndex].Cells["cmdy_hangfei_money"].Value), out rate))
+            if (!decimal.TryParse(Convert.ToString(this.dgvMatchResult.Rows[e.RowIndex].Cells["f_chongzhi"].Value), out chongzhi)
+                || !decimal.TryParse(Convert.ToString(this.dgvMatchResult.Rows[e.RowIndex].Cells["cmdy_hangfei_money"].Value), out rate))
             {
                 return;
             }
-            this.lAlrGmsNK3.Rows[e.RowIndex].Cells["f_fukuan"].Value = Math.Round
+            this.dgvMatchResult.Rows[e.RowIndex].Cells["f_fukuan"].Value = Math.Round
                 (
                     chongzhi
                     * rate
@@ -145,7 +145,7 @@ namespace IXTATIX.WinUI.WinFrm
             (
                 System.Data.DataRowExtensions.Field<string>(row, "c_name")
                 ==
-                this.WMQr1RYI8g.Text.Trim()
+                this.cmbFpdm.Text.Trim()
             );
         }
 
@@ -159,7 +159,7 @@ namespace IXTATIX.WinUI.WinFrm
             (
                 System.Data.DataRowExtensions.Field<string>(row, "c_rec_bank")
                 ==
-                this.QW0rVYouYi.SelectedRows[0].Cells["f_xiaofei"].Value.ToString()
+                this.dgvBusiness.SelectedRows[0].Cells["f_xiaofei"].Value.ToString()
             );
         }
 
@@ -178,13 +178,13 @@ namespace IXTATIX.WinUI.WinFrm
             (
                 System.Data.DataRowExtensions.Field<string>(row, "c_name")
                 ==
-                this.WMQr1RYI8g.Text.Trim()
+                this.cmbFpdm.Text.Trim()
             )
             &&
             (
                 System.Data.DataRowExtensions.Field<string>(row, "c_rec_bank")
                 ==
-                this.QW0rVYouYi.SelectedRows[0].Cells["f_xiaofei"].Value.ToString()
+                this.dgvBusiness.SelectedRows[0].Cells["f_xiaofei"].Value.ToString()
             );
         }
 
@@ -202,7 +202,7 @@ namespace IXTATIX.WinUI.WinFrm
             (
                 System.Data.DataRowExtensions.Field<string>(row, "c_name")
                 ==
-                this.WMQr1RYI8g.Text.Trim()
+                this.cmbFpdm.Text.Trim()
             );
         }
 
@@ -220,7 +220,7 @@ namespace IXTATIX.WinUI.WinFrm
             (
                 System.Data.DataRowExtensions.Field<string>(row, "c_name")
                 ==
-                this.WMQr1RYI8g.Text.Trim()
+                this.cmbFpdm.Text.Trim()
             );
         }
 

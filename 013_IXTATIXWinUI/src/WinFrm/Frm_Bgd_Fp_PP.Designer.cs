@@ -26,33 +26,33 @@ namespace IXTATIX.WinUI.WinFrm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.grpBgd = new IXTATIX.WinUI.BaseGroupBox();
-            this.QW0rVYouYi = new IXTATIX.WinUI.BaseDataGridView();
+            this.dgvBusiness = new IXTATIX.WinUI.BaseDataGridView();
             this.grpInfo = new IXTATIX.WinUI.BaseGroupBox();
             this.lblFphm = new IXTATIX.WinUI.BaseLabel();
-            this.mTdrsl7tgm = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtFphm = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblKprq = new IXTATIX.WinUI.BaseLabel();
-            this.CqpraISEQs = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtKprq = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblJe = new IXTATIX.WinUI.BaseLabel();
-            this.vSTrKT8Y7c = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtJe = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblSe = new IXTATIX.WinUI.BaseLabel();
-            this.AEor9FY9pp = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtSe = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblHjje = new IXTATIX.WinUI.BaseLabel();
-            this.uACrlBqQIJ = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtHjje = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblHzdId = new IXTATIX.WinUI.BaseLabel();
-            this.alJrL29GWt = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.txtHzdId = new IXTATIX.WinUI.BaseCheckTextBox();
             this.lblFpdm = new IXTATIX.WinUI.BaseLabel();
-            this.WMQr1RYI8g = new IXTATIX.WinUI.BaseCheckComboBox();
+            this.cmbFpdm = new IXTATIX.WinUI.BaseCheckComboBox();
             this.btnAdd = new IXTATIX.WinUI.BaseButton();
             this.grpPp = new IXTATIX.WinUI.BaseGroupBox();
-            this.lAlrGmsNK3 = new IXTATIX.WinUI.BaseDataGridView();
+            this.dgvMatchResult = new IXTATIX.WinUI.BaseDataGridView();
             this.btnCreate = new IXTATIX.WinUI.BaseButton();
             this.btnClose = new IXTATIX.WinUI.BaseButton();
             this.panelFill.SuspendLayout();
             this.grpBgd.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.QW0rVYouYi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBusiness)).BeginInit();
             this.grpInfo.SuspendLayout();
             this.grpPp.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.lAlrGmsNK3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMatchResult)).BeginInit();
             this.SuspendLayout();
             // 
             // panelFill
@@ -77,7 +77,7 @@ namespace IXTATIX.WinUI.WinFrm
             // grpBgd
             // 
             this.grpBgd.BackColor = System.Drawing.Color.Transparent;
-            this.grpBgd.Controls.Add(this.QW0rVYouYi);
+            this.grpBgd.Controls.Add(this.dgvBusiness);
             this.grpBgd.Location = new System.Drawing.Point(12, 37);
             this.grpBgd.Name = "grpBgd";
             this.grpBgd.Size = new System.Drawing.Size(300, 545);
@@ -85,42 +85,42 @@ namespace IXTATIX.WinUI.WinFrm
             this.grpBgd.TabStop = false;
             this.grpBgd.Text = "报关单";
             // 
-            // QW0rVYouYi
+            // dgvBusiness
             // 
-            this.QW0rVYouYi.AllowUserToAddRows = false;
-            this.QW0rVYouYi.AllowUserToDeleteRows = false;
-            this.QW0rVYouYi.AllowUserToResizeRows = false;
+            this.dgvBusiness.AllowUserToAddRows = false;
+            this.dgvBusiness.AllowUserToDeleteRows = false;
+            this.dgvBusiness.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.QW0rVYouYi.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.QW0rVYouYi.BackgroundColor = System.Drawing.Color.White;
-            this.QW0rVYouYi.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.QW0rVYouYi.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.QW0rVYouYi.MultiSelect = false;
-            this.QW0rVYouYi.Name = "QW0rVYouYi";
-            this.QW0rVYouYi.ReadOnly = true;
-            this.QW0rVYouYi.RowHeadersVisible = false;
-            this.QW0rVYouYi.RowTemplate.Height = 23;
-            this.QW0rVYouYi.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.QW0rVYouYi.TabIndex = 0;
-            this.QW0rVYouYi.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.EH_F8);
+            this.dgvBusiness.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvBusiness.BackgroundColor = System.Drawing.Color.White;
+            this.dgvBusiness.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvBusiness.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvBusiness.MultiSelect = false;
+            this.dgvBusiness.Name = "QW0rVYouYi";
+            this.dgvBusiness.ReadOnly = true;
+            this.dgvBusiness.RowHeadersVisible = false;
+            this.dgvBusiness.RowTemplate.Height = 23;
+            this.dgvBusiness.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvBusiness.TabIndex = 0;
+            this.dgvBusiness.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.EH_F8);
             // 
             // grpInfo
             // 
             this.grpInfo.BackColor = System.Drawing.Color.Transparent;
             this.grpInfo.Controls.Add(this.btnAdd);
-            this.grpInfo.Controls.Add(this.WMQr1RYI8g);
+            this.grpInfo.Controls.Add(this.cmbFpdm);
             this.grpInfo.Controls.Add(this.lblFpdm);
-            this.grpInfo.Controls.Add(this.alJrL29GWt);
+            this.grpInfo.Controls.Add(this.txtHzdId);
             this.grpInfo.Controls.Add(this.lblHzdId);
-            this.grpInfo.Controls.Add(this.uACrlBqQIJ);
+            this.grpInfo.Controls.Add(this.txtHjje);
             this.grpInfo.Controls.Add(this.lblHjje);
-            this.grpInfo.Controls.Add(this.AEor9FY9pp);
+            this.grpInfo.Controls.Add(this.txtSe);
             this.grpInfo.Controls.Add(this.lblSe);
-            this.grpInfo.Controls.Add(this.vSTrKT8Y7c);
+            this.grpInfo.Controls.Add(this.txtJe);
             this.grpInfo.Controls.Add(this.lblJe);
-            this.grpInfo.Controls.Add(this.CqpraISEQs);
+            this.grpInfo.Controls.Add(this.txtKprq);
             this.grpInfo.Controls.Add(this.lblKprq);
-            this.grpInfo.Controls.Add(this.mTdrsl7tgm);
+            this.grpInfo.Controls.Add(this.txtFphm);
             this.grpInfo.Controls.Add(this.lblFphm);
             this.grpInfo.Location = new System.Drawing.Point(318, 37);
             this.grpInfo.Name = "grpInfo";
@@ -136,13 +136,13 @@ namespace IXTATIX.WinUI.WinFrm
             this.lblFphm.Name = "lblFphm";
             this.lblFphm.Text = "发票号码";
             // 
-            // mTdrsl7tgm
+            // txtFphm
             // 
-            this.mTdrsl7tgm.Location = new System.Drawing.Point(65, 18);
-            this.mTdrsl7tgm.Name = "mTdrsl7tgm";
-            this.mTdrsl7tgm.ReadOnly = true;
-            this.mTdrsl7tgm.Size = new System.Drawing.Size(120, 21);
-            this.mTdrsl7tgm.TabIndex = 0;
+            this.txtFphm.Location = new System.Drawing.Point(65, 18);
+            this.txtFphm.Name = "mTdrsl7tgm";
+            this.txtFphm.ReadOnly = true;
+            this.txtFphm.Size = new System.Drawing.Size(120, 21);
+            this.txtFphm.TabIndex = 0;
             // 
             // lblKprq
             // 
@@ -151,13 +151,13 @@ namespace IXTATIX.WinUI.WinFrm
             this.lblKprq.Name = "lblKprq";
             this.lblKprq.Text = "开票日期";
             // 
-            // CqpraISEQs
+            // txtKprq
             // 
-            this.CqpraISEQs.Location = new System.Drawing.Point(259, 18);
-            this.CqpraISEQs.Name = "CqpraISEQs";
-            this.CqpraISEQs.ReadOnly = true;
-            this.CqpraISEQs.Size = new System.Drawing.Size(120, 21);
-            this.CqpraISEQs.TabIndex = 1;
+            this.txtKprq.Location = new System.Drawing.Point(259, 18);
+            this.txtKprq.Name = "CqpraISEQs";
+            this.txtKprq.ReadOnly = true;
+            this.txtKprq.Size = new System.Drawing.Size(120, 21);
+            this.txtKprq.TabIndex = 1;
             // 
             // lblJe
             // 
@@ -166,13 +166,13 @@ namespace IXTATIX.WinUI.WinFrm
             this.lblJe.Name = "lblJe";
             this.lblJe.Text = "金额";
             // 
-            // vSTrKT8Y7c
+            // txtJe
             // 
-            this.vSTrKT8Y7c.Location = new System.Drawing.Point(453, 18);
-            this.vSTrKT8Y7c.Name = "vSTrKT8Y7c";
-            this.vSTrKT8Y7c.ReadOnly = true;
-            this.vSTrKT8Y7c.Size = new System.Drawing.Size(120, 21);
-            this.vSTrKT8Y7c.TabIndex = 2;
+            this.txtJe.Location = new System.Drawing.Point(453, 18);
+            this.txtJe.Name = "vSTrKT8Y7c";
+            this.txtJe.ReadOnly = true;
+            this.txtJe.Size = new System.Drawing.Size(120, 21);
+            this.txtJe.TabIndex = 2;
             // 
             // lblSe
             // 
@@ -181,13 +181,13 @@ namespace IXTATIX.WinUI.WinFrm
             this.lblSe.Name = "lblSe";
             this.lblSe.Text = "税额";
             // 
-            // AEor9FY9pp
+            // txtSe
             // 
-            this.AEor9FY9pp.Location = new System.Drawing.Point(65, 46);
-            this.AEor9FY9pp.Name = "AEor9FY9pp";
-            this.AEor9FY9pp.ReadOnly = true;
-            this.AEor9FY9pp.Size = new System.Drawing.Size(120, 21);
-            this.AEor9FY9pp.TabIndex = 3;
+            this.txtSe.Location = new System.Drawing.Point(65, 46);
+            this.txtSe.Name = "AEor9FY9pp";
+            this.txtSe.ReadOnly = true;
+            this.txtSe.Size = new System.Drawing.Size(120, 21);
+            this.txtSe.TabIndex = 3;
             // 
             // lblHjje
             // 
@@ -196,13 +196,13 @@ namespace IXTATIX.WinUI.WinFrm
             this.lblHjje.Name = "lblHjje";
             this.lblHjje.Text = "合计金额";
             // 
-            // uACrlBqQIJ
+            // txtHjje
             // 
-            this.uACrlBqQIJ.Location = new System.Drawing.Point(259, 46);
-            this.uACrlBqQIJ.Name = "uACrlBqQIJ";
-            this.uACrlBqQIJ.ReadOnly = true;
-            this.uACrlBqQIJ.Size = new System.Drawing.Size(120, 21);
-            this.uACrlBqQIJ.TabIndex = 4;
+            this.txtHjje.Location = new System.Drawing.Point(259, 46);
+            this.txtHjje.Name = "uACrlBqQIJ";
+            this.txtHjje.ReadOnly = true;
+            this.txtHjje.Size = new System.Drawing.Size(120, 21);
+            this.txtHjje.TabIndex = 4;
             // 
             // lblHzdId
             // 
@@ -211,13 +211,13 @@ namespace IXTATIX.WinUI.WinFrm
             this.lblHzdId.Name = "lblHzdId";
             this.lblHzdId.Text = "汇总单号";
             // 
-            // alJrL29GWt
+            // txtHzdId
             // 
-            this.alJrL29GWt.Location = new System.Drawing.Point(453, 46);
-            this.alJrL29GWt.Name = "alJrL29GWt";
-            this.alJrL29GWt.ReadOnly = true;
-            this.alJrL29GWt.Size = new System.Drawing.Size(120, 21);
-            this.alJrL29GWt.TabIndex = 5;
+            this.txtHzdId.Location = new System.Drawing.Point(453, 46);
+            this.txtHzdId.Name = "alJrL29GWt";
+            this.txtHzdId.ReadOnly = true;
+            this.txtHzdId.Size = new System.Drawing.Size(120, 21);
+            this.txtHzdId.TabIndex = 5;
             // 
             // lblFpdm
             // 
@@ -226,13 +226,13 @@ namespace IXTATIX.WinUI.WinFrm
             this.lblFpdm.Name = "lblFpdm";
             this.lblFpdm.Text = "发票代码";
             // 
-            // WMQr1RYI8g
+            // cmbFpdm
             // 
-            this.WMQr1RYI8g.FormattingEnabled = true;
-            this.WMQr1RYI8g.Location = new System.Drawing.Point(65, 76);
-            this.WMQr1RYI8g.Name = "WMQr1RYI8g";
-            this.WMQr1RYI8g.Size = new System.Drawing.Size(120, 20);
-            this.WMQr1RYI8g.TabIndex = 6;
+            this.cmbFpdm.FormattingEnabled = true;
+            this.cmbFpdm.Location = new System.Drawing.Point(65, 76);
+            this.cmbFpdm.Name = "WMQr1RYI8g";
+            this.cmbFpdm.Size = new System.Drawing.Size(120, 20);
+            this.cmbFpdm.TabIndex = 6;
             // 
             // btnAdd
             // 
@@ -249,7 +249,7 @@ namespace IXTATIX.WinUI.WinFrm
             // grpPp
             // 
             this.grpPp.BackColor = System.Drawing.Color.Transparent;
-            this.grpPp.Controls.Add(this.lAlrGmsNK3);
+            this.grpPp.Controls.Add(this.dgvMatchResult);
             this.grpPp.Location = new System.Drawing.Point(318, 153);
             this.grpPp.Name = "grpPp";
             this.grpPp.Size = new System.Drawing.Size(598, 429);
@@ -257,23 +257,23 @@ namespace IXTATIX.WinUI.WinFrm
             this.grpPp.TabStop = false;
             this.grpPp.Text = "配票明细";
             // 
-            // lAlrGmsNK3
+            // dgvMatchResult
             // 
-            this.lAlrGmsNK3.AllowUserToAddRows = false;
-            this.lAlrGmsNK3.AllowUserToDeleteRows = false;
-            this.lAlrGmsNK3.AllowUserToResizeRows = false;
+            this.dgvMatchResult.AllowUserToAddRows = false;
+            this.dgvMatchResult.AllowUserToDeleteRows = false;
+            this.dgvMatchResult.AllowUserToResizeRows = false;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.lAlrGmsNK3.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle2;
-            this.lAlrGmsNK3.BackgroundColor = System.Drawing.Color.White;
-            this.lAlrGmsNK3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.lAlrGmsNK3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lAlrGmsNK3.MultiSelect = false;
-            this.lAlrGmsNK3.Name = "lAlrGmsNK3";
-            this.lAlrGmsNK3.RowHeadersVisible = false;
-            this.lAlrGmsNK3.RowTemplate.Height = 23;
-            this.lAlrGmsNK3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.lAlrGmsNK3.TabIndex = 0;
-            this.lAlrGmsNK3.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.EH_CellClick);
+            this.dgvMatchResult.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvMatchResult.BackgroundColor = System.Drawing.Color.White;
+            this.dgvMatchResult.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvMatchResult.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvMatchResult.MultiSelect = false;
+            this.dgvMatchResult.Name = "lAlrGmsNK3";
+            this.dgvMatchResult.RowHeadersVisible = false;
+            this.dgvMatchResult.RowTemplate.Height = 23;
+            this.dgvMatchResult.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvMatchResult.TabIndex = 0;
+            this.dgvMatchResult.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.EH_CellClick);
             // 
             // btnCreate
             // 
@@ -309,11 +309,11 @@ namespace IXTATIX.WinUI.WinFrm
             this.Text = "发票匹配";
             this.panelFill.ResumeLayout(false);
             this.grpBgd.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.QW0rVYouYi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBusiness)).EndInit();
             this.grpInfo.ResumeLayout(false);
             this.grpInfo.PerformLayout();
             this.grpPp.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.lAlrGmsNK3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMatchResult)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -321,25 +321,25 @@ namespace IXTATIX.WinUI.WinFrm
         #endregion
 
         private BaseGroupBox grpBgd;
-        private BaseDataGridView QW0rVYouYi;
+        private BaseDataGridView dgvBusiness;
         private BaseGroupBox grpInfo;
         private BaseLabel lblFphm;
-        private BaseCheckTextBox mTdrsl7tgm;
+        private BaseCheckTextBox txtFphm;
         private BaseLabel lblKprq;
-        private BaseCheckTextBox CqpraISEQs;
+        private BaseCheckTextBox txtKprq;
         private BaseLabel lblJe;
-        private BaseCheckTextBox vSTrKT8Y7c;
+        private BaseCheckTextBox txtJe;
         private BaseLabel lblSe;
-        private BaseCheckTextBox AEor9FY9pp;
+        private BaseCheckTextBox txtSe;
         private BaseLabel lblHjje;
-        private BaseCheckTextBox uACrlBqQIJ;
+        private BaseCheckTextBox txtHjje;
         private BaseLabel lblHzdId;
-        private BaseCheckTextBox alJrL29GWt;
+        private BaseCheckTextBox txtHzdId;
         private BaseLabel lblFpdm;
-        private BaseCheckComboBox WMQr1RYI8g;
+        private BaseCheckComboBox cmbFpdm;
         private BaseButton btnAdd;
         private BaseGroupBox grpPp;
-        private BaseDataGridView lAlrGmsNK3;
+        private BaseDataGridView dgvMatchResult;
         private BaseButton btnCreate;
         private BaseButton btnClose;
     }

@@ -93,8 +93,8 @@ namespace IXTATIX.WinUI.WinFrm
             {
                 dtTsjhDetail.Columns.Add(str(id), typeof(DateTime));
             }
-            QW0rVYouYi.DataSource = dtBusiness;
-            lAlrGmsNK3.DataSource = dtMatchResult.DefaultView;
+            dgvBusiness.DataSource = dtBusiness;
+            dgvMatchResult.DataSource = dtMatchResult.DefaultView;
         }
 
         #region 调用

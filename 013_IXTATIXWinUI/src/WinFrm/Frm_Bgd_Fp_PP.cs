@@ -29,7 +29,7 @@ namespace IXTATIX.WinUI.WinFrm
         private void EH_F9(object sender, EventArgs e)
         {
             var sal = from s in dtInvoiceDetail.AsEnumerable()
-                      where s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
+                      where s.Field<string>("KFP_FPDM") == cmbFpdm.Text
                       select new
                       {
                           dt1 = s
@@ -38,22 +38,22 @@ namespace IXTATIX.WinUI.WinFrm
             // These queries are read once before the loop below, so rows added in it do not
             // count as matched for the next invoice line.
             var matched = (from s in dtMatchResult.AsEnumerable()
-                          where s["KPHZD_ID"].ToString() == ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"].ToString()
+                          where s["KPHZD_ID"].ToString() == ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpd_id"].ToString()
                           select new
                           {
                               dt1 = s
                           }).ToList();
 
             var exist = from s in dtMatchResult.AsEnumerable()
-                        where s["KPHZD_ID"].ToString() == ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"].ToString()
-                              && s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
+                        where s["KPHZD_ID"].ToString() == ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpd_id"].ToString()
+                              && s.Field<string>("KFP_FPDM") == cmbFpdm.Text
                         select new
                         {
                             dt1 = s
                         };
 
             var used = (from s in dtMatchResult.AsEnumerable()
-                       where s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
+                       where s.Field<string>("KFP_FPDM") == cmbFpdm.Text
                        select new
                        {
                            dt1 = s
@@ -66,7 +66,7 @@ namespace IXTATIX.WinUI.WinFrm
             // Filtered to one invoice code and grouped by that code, this gives at most one group,
             // or none when the invoice has no matches yet.
             var tax_rate = (from s in dtMatchResult.AsEnumerable()
-                           where s.Field<string>("KFP_FPDM") == WMQr1RYI8g.Text
+                           where s.Field<string>("KFP_FPDM") == cmbFpdm.Text
                            group s by s.Field<string>("KFP_FPDM") into g
                            select new
                            {
@@ -82,13 +82,13 @@ namespace IXTATIX.WinUI.WinFrm
                 dr["KFP_GF_DWMC"] = s.dt1.Field<string>("KFP_GF_DWMC");
                 if (matched.Count() == 0)
                 {
-                    dr["KPHZD_HJJE"] = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["KPHZD_HJJE"];
+                    dr["KPHZD_HJJE"] = ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["KPHZD_HJJE"];
                 }
                 else
                 {
                     // The declaration amount still open is its total minus the amounts already
                     // matched to it, for example 1000 - 300 = 700.
-                    dr["KPHZD_HJJE"] = decimal.Parse(((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["KPHZD_HJJE"].ToString()) - matched.Sum(p => p.dt1.Field<decimal>("KCE_HS1_JE"));
+                    dr["KPHZD_HJJE"] = decimal.Parse(((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["KPHZD_HJJE"].ToString()) - matched.Sum(p => p.dt1.Field<decimal>("KCE_HS1_JE"));
                 }
                 if (used.Count() > 0)
                 {
@@ -109,7 +109,7 @@ namespace IXTATIX.WinUI.WinFrm
                     dr["KCE_HS1_SE"] = decimal.Round((s.dt1.Field<decimal>("KCE_HS1_JE") - s.dt1.Field<decimal>("KCE_HS1_YPPJE")) * s.dt1.Field<decimal>("KCE_HS1_SL") / 100, 2, MidpointRounding.AwayFromZero);
                 }
                 dr["KCE_HS1_SL"] = s.dt1.Field<decimal>("KCE_HS1_SL");
-                dr["KPHZD_ID"] = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"];
+                dr["KPHZD_ID"] = ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpd_id"];
                 dr["KFP_FPDM"] = s.dt1.Field<string>("KFP_FPDM");
                 // Field<DateTime> throws on a null date, so a missing date is copied as DBNull.
                 if (s.dt1.Field<DateTime?>("KFP_KPRQ").HasValue)
@@ -125,10 +125,10 @@ namespace IXTATIX.WinUI.WinFrm
             }
 
             // Only show matches for the selected declaration, with its id compared as quoted text.
-            dtMatchResult.DefaultView.RowFilter = "KPHZD_ID = '" + ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpd_id"] + "'";
+            dtMatchResult.DefaultView.RowFilter = "KPHZD_ID = '" + ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpd_id"] + "'";
             // Clearing the source first makes the grid bind again to the same view.
-            lAlrGmsNK3.DataSource = null;
-            lAlrGmsNK3.DataSource = dtMatchResult.DefaultView;
+            dgvMatchResult.DataSource = null;
+            dgvMatchResult.DataSource = dtMatchResult.DefaultView;
         }
 
         /// <summary>
@@ -139,14 +139,14 @@ namespace IXTATIX.WinUI.WinFrm
             // Only a click in column 5 removes the match row.
             if (e.ColumnIndex != 5 || e.RowIndex < 0) return;
 
-            lAlrGmsNK3.Rows.Remove(lAlrGmsNK3.Rows[e.RowIndex]);
+            dgvMatchResult.Rows.Remove(dgvMatchResult.Rows[e.RowIndex]);
         }
 
         private void EH_F8(object sender, EventArgs e)
         {
-            CqpraISEQs.Text = "";
-            CqpraISEQs.Text = ((DateTime)((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_kprq"]).ToString("yyyy-MM-dd");
-            WMQr1RYI8g.Focus();
+            txtKprq.Text = "";
+            txtKprq.Text = ((DateTime)((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpkj_kprq"]).ToString("yyyy-MM-dd");
+            cmbFpdm.Focus();
         }
         #endregion
 
@@ -154,12 +154,12 @@ namespace IXTATIX.WinUI.WinFrm
 
         private void SetSelectedInfo()
         {
-            vSTrKT8Y7c.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_je"].ToString();
-            uACrlBqQIJ.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["KPHZD_HJJE"].ToString();
-            CqpraISEQs.Text = ((DateTime)((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_kprq"]).ToString("yyyy-MM-dd");
-            alJrL29GWt.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kphzd_id"].ToString();
-            AEor9FY9pp.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_se"].ToString();
-            mTdrsl7tgm.Text = ((DataRowView)QW0rVYouYi.SelectedRows[0].DataBoundItem).Row["kpkj_fphm"].ToString();
+            txtJe.Text = ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpkj_je"].ToString();
+            txtHjje.Text = ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["KPHZD_HJJE"].ToString();
+            txtKprq.Text = ((DateTime)((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpkj_kprq"]).ToString("yyyy-MM-dd");
+            txtHzdId.Text = ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kphzd_id"].ToString();
+            txtSe.Text = ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpkj_se"].ToString();
+            txtFphm.Text = ((DataRowView)dgvBusiness.SelectedRows[0].DataBoundItem).Row["kpkj_fphm"].ToString();
         }
         #endregion
     }
