@@ -20,33 +20,33 @@ namespace IXTATIX.WinUI
             this.jhckLabel = new IXTATIX.WinUI.BaseLabel();
             this.textBox_ldlp_no = new IXTATIX.WinUI.BaseCheckTextBox();
             this.m_ms_chk = new IXTATIX.WinUI.BaseCheckBox();
-            this.qAeuQrwVFf = new IXTATIX.WinUI.BaseLabel();
+            this.msYmLabel = new IXTATIX.WinUI.BaseLabel();
             this.textBox_ms_ym = new IXTATIX.WinUI.BaseCheckTextBox();
             this.m_jwlk_chk = new IXTATIX.WinUI.BaseCheckBox();
-            this.TM1ubvNXwC = new IXTATIX.WinUI.BaseLabel();
+            this.tsdlYmLabel = new IXTATIX.WinUI.BaseLabel();
             this.textBox_tsdl_ym = new IXTATIX.WinUI.BaseCheckTextBox();
             this.m_tszc_chk = new IXTATIX.WinUI.BaseCheckBox();
-            this.qDwuvuHnbe = new IXTATIX.WinUI.BaseLabel();
+            this.tszcYmLabel = new IXTATIX.WinUI.BaseLabel();
             this.textBox_tszc_ym = new IXTATIX.WinUI.BaseCheckTextBox();
-            this.jfyuDRcSyU = new IXTATIX.WinUI.BaseLabel();
+            this.tszcPcLabel = new IXTATIX.WinUI.BaseLabel();
             this.textBox_tszc_pc = new IXTATIX.WinUI.BaseCheckTextBox();
             this.m_cksh_chk = new IXTATIX.WinUI.BaseCheckBox();
-            this.jlguCu8All = new IXTATIX.WinUI.BaseLabel();
+            this.ckshYmLabel = new IXTATIX.WinUI.BaseLabel();
             this.videoTextBox13 = new IXTATIX.WinUI.BaseCheckTextBox();
             this.textBox_cksh_pc = new IXTATIX.WinUI.BaseCheckTextBox();
             this.m_cmdy_chk = new IXTATIX.WinUI.BaseCheckBox();
-            this.S7ru9GVnqB = new IXTATIX.WinUI.BaseLabel();
+            this.cmdyYmLabel = new IXTATIX.WinUI.BaseLabel();
             this.textBox_cmdy_ym = new IXTATIX.WinUI.BaseCheckTextBox();
             this.textBox_cmdy_pc = new IXTATIX.WinUI.BaseCheckTextBox();
             this.rb_type12 = new IXTATIX.WinUI.BaseRadioButton();
-            this.se8uOEZ4Fh = new IXTATIX.WinUI.BaseLabel();
+            this.type12YmLabel = new IXTATIX.WinUI.BaseLabel();
             this.videoTextBox2 = new IXTATIX.WinUI.BaseCheckTextBox();
             this.rb_type1 = new IXTATIX.WinUI.BaseRadioButton();
             this.rb_type16 = new IXTATIX.WinUI.BaseRadioButton();
-            this.mJcuG9TTZ4 = new IXTATIX.WinUI.BaseLabel();
+            this.type16YmLabel = new IXTATIX.WinUI.BaseLabel();
             this.videoTextBox5 = new IXTATIX.WinUI.BaseCheckTextBox();
             this.rb_type17 = new IXTATIX.WinUI.BaseRadioButton();
-            this.VC9uriFBxA = new IXTATIX.WinUI.BaseLabel();
+            this.type17YmLabel = new IXTATIX.WinUI.BaseLabel();
             this.videoTextBox9 = new IXTATIX.WinUI.BaseCheckTextBox();
             this.btnOK = new IXTATIX.WinUI.BaseButton();
             this.btnClose = new IXTATIX.WinUI.BaseButton();
@@ -60,33 +60,33 @@ namespace IXTATIX.WinUI
             this.panelFill.Controls.Add(this.jhckLabel);
             this.panelFill.Controls.Add(this.textBox_ldlp_no);
             this.panelFill.Controls.Add(this.m_ms_chk);
-            this.panelFill.Controls.Add(this.qAeuQrwVFf);
+            this.panelFill.Controls.Add(this.msYmLabel);
             this.panelFill.Controls.Add(this.textBox_ms_ym);
             this.panelFill.Controls.Add(this.m_jwlk_chk);
-            this.panelFill.Controls.Add(this.TM1ubvNXwC);
+            this.panelFill.Controls.Add(this.tsdlYmLabel);
             this.panelFill.Controls.Add(this.textBox_tsdl_ym);
             this.panelFill.Controls.Add(this.m_tszc_chk);
-            this.panelFill.Controls.Add(this.qDwuvuHnbe);
+            this.panelFill.Controls.Add(this.tszcYmLabel);
             this.panelFill.Controls.Add(this.textBox_tszc_ym);
-            this.panelFill.Controls.Add(this.jfyuDRcSyU);
+            this.panelFill.Controls.Add(this.tszcPcLabel);
             this.panelFill.Controls.Add(this.textBox_tszc_pc);
             this.panelFill.Controls.Add(this.m_cksh_chk);
-            this.panelFill.Controls.Add(this.jlguCu8All);
+            this.panelFill.Controls.Add(this.ckshYmLabel);
             this.panelFill.Controls.Add(this.videoTextBox13);
             this.panelFill.Controls.Add(this.textBox_cksh_pc);
             this.panelFill.Controls.Add(this.m_cmdy_chk);
-            this.panelFill.Controls.Add(this.S7ru9GVnqB);
+            this.panelFill.Controls.Add(this.cmdyYmLabel);
             this.panelFill.Controls.Add(this.textBox_cmdy_ym);
             this.panelFill.Controls.Add(this.textBox_cmdy_pc);
             this.panelFill.Controls.Add(this.rb_type12);
-            this.panelFill.Controls.Add(this.se8uOEZ4Fh);
+            this.panelFill.Controls.Add(this.type12YmLabel);
             this.panelFill.Controls.Add(this.videoTextBox2);
             this.panelFill.Controls.Add(this.rb_type1);
             this.panelFill.Controls.Add(this.rb_type16);
-            this.panelFill.Controls.Add(this.mJcuG9TTZ4);
+            this.panelFill.Controls.Add(this.type16YmLabel);
             this.panelFill.Controls.Add(this.videoTextBox5);
             this.panelFill.Controls.Add(this.rb_type17);
-            this.panelFill.Controls.Add(this.VC9uriFBxA);
+            this.panelFill.Controls.Add(this.type17YmLabel);
             this.panelFill.Controls.Add(this.videoTextBox9);
             this.panelFill.Controls.Add(this.btnOK);
             this.panelFill.Controls.Add(this.btnClose);
@@ -157,15 +157,15 @@ namespace IXTATIX.WinUI
             this.m_ms_chk.UseVisualStyleBackColor = false;
             this.m_ms_chk.CheckedChanged += new System.EventHandler(this.chkWithBOM_CheckedChanged);
             // 
-            // qAeuQrwVFf
+            // msYmLabel
             // 
-            this.qAeuQrwVFf.AutoSize = true;
-            this.qAeuQrwVFf.BackColor = System.Drawing.Color.Transparent;
-            this.qAeuQrwVFf.Location = new System.Drawing.Point(150, 103);
-            this.qAeuQrwVFf.Name = "qAeuQrwVFf";
-            this.qAeuQrwVFf.Size = new System.Drawing.Size(50, 12);
-            this.qAeuQrwVFf.TabIndex = 5;
-            this.qAeuQrwVFf.Text = "年月";
+            this.msYmLabel.AutoSize = true;
+            this.msYmLabel.BackColor = System.Drawing.Color.Transparent;
+            this.msYmLabel.Location = new System.Drawing.Point(150, 103);
+            this.msYmLabel.Name = "qAeuQrwVFf";
+            this.msYmLabel.Size = new System.Drawing.Size(50, 12);
+            this.msYmLabel.TabIndex = 5;
+            this.msYmLabel.Text = "年月";
             // 
             // textBox_ms_ym
             // 
@@ -194,15 +194,15 @@ namespace IXTATIX.WinUI
             this.m_jwlk_chk.UseVisualStyleBackColor = false;
             this.m_jwlk_chk.CheckedChanged += new System.EventHandler(this.chkIsStart_CheckedChanged);
             // 
-            // TM1ubvNXwC
+            // tsdlYmLabel
             // 
-            this.TM1ubvNXwC.AutoSize = true;
-            this.TM1ubvNXwC.BackColor = System.Drawing.Color.Transparent;
-            this.TM1ubvNXwC.Location = new System.Drawing.Point(150, 130);
-            this.TM1ubvNXwC.Name = "TM1ubvNXwC";
-            this.TM1ubvNXwC.Size = new System.Drawing.Size(50, 12);
-            this.TM1ubvNXwC.TabIndex = 8;
-            this.TM1ubvNXwC.Text = "年月";
+            this.tsdlYmLabel.AutoSize = true;
+            this.tsdlYmLabel.BackColor = System.Drawing.Color.Transparent;
+            this.tsdlYmLabel.Location = new System.Drawing.Point(150, 130);
+            this.tsdlYmLabel.Name = "TM1ubvNXwC";
+            this.tsdlYmLabel.Size = new System.Drawing.Size(50, 12);
+            this.tsdlYmLabel.TabIndex = 8;
+            this.tsdlYmLabel.Text = "年月";
             // 
             // textBox_tsdl_ym
             // 
@@ -231,15 +231,15 @@ namespace IXTATIX.WinUI
             this.m_tszc_chk.UseVisualStyleBackColor = false;
             this.m_tszc_chk.CheckedChanged += new System.EventHandler(this.chkAuxiliary_CheckedChanged);
             // 
-            // qDwuvuHnbe
+            // tszcYmLabel
             // 
-            this.qDwuvuHnbe.AutoSize = true;
-            this.qDwuvuHnbe.BackColor = System.Drawing.Color.Transparent;
-            this.qDwuvuHnbe.Location = new System.Drawing.Point(150, 157);
-            this.qDwuvuHnbe.Name = "qDwuvuHnbe";
-            this.qDwuvuHnbe.Size = new System.Drawing.Size(50, 12);
-            this.qDwuvuHnbe.TabIndex = 11;
-            this.qDwuvuHnbe.Text = "年月";
+            this.tszcYmLabel.AutoSize = true;
+            this.tszcYmLabel.BackColor = System.Drawing.Color.Transparent;
+            this.tszcYmLabel.Location = new System.Drawing.Point(150, 157);
+            this.tszcYmLabel.Name = "qDwuvuHnbe";
+            this.tszcYmLabel.Size = new System.Drawing.Size(50, 12);
+            this.tszcYmLabel.TabIndex = 11;
+            this.tszcYmLabel.Text = "年月";
             // 
             // textBox_tszc_ym
             // 
@@ -255,15 +255,15 @@ namespace IXTATIX.WinUI
             this.textBox_tszc_ym.TopTitle = "";
             this.textBox_tszc_ym.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.chkUpdate_KeyPress);
             // 
-            // jfyuDRcSyU
+            // tszcPcLabel
             // 
-            this.jfyuDRcSyU.AutoSize = true;
-            this.jfyuDRcSyU.BackColor = System.Drawing.Color.Transparent;
-            this.jfyuDRcSyU.Location = new System.Drawing.Point(290, 157);
-            this.jfyuDRcSyU.Name = "jfyuDRcSyU";
-            this.jfyuDRcSyU.Size = new System.Drawing.Size(35, 12);
-            this.jfyuDRcSyU.TabIndex = 13;
-            this.jfyuDRcSyU.Text = "批次";
+            this.tszcPcLabel.AutoSize = true;
+            this.tszcPcLabel.BackColor = System.Drawing.Color.Transparent;
+            this.tszcPcLabel.Location = new System.Drawing.Point(290, 157);
+            this.tszcPcLabel.Name = "jfyuDRcSyU";
+            this.tszcPcLabel.Size = new System.Drawing.Size(35, 12);
+            this.tszcPcLabel.TabIndex = 13;
+            this.tszcPcLabel.Text = "批次";
             // 
             // textBox_tszc_pc
             // 
@@ -292,15 +292,15 @@ namespace IXTATIX.WinUI
             this.m_cksh_chk.UseVisualStyleBackColor = false;
             this.m_cksh_chk.CheckedChanged += new System.EventHandler(this.chkzdy_CheckedChanged);
             // 
-            // jlguCu8All
+            // ckshYmLabel
             // 
-            this.jlguCu8All.AutoSize = true;
-            this.jlguCu8All.BackColor = System.Drawing.Color.Transparent;
-            this.jlguCu8All.Location = new System.Drawing.Point(150, 184);
-            this.jlguCu8All.Name = "jlguCu8All";
-            this.jlguCu8All.Size = new System.Drawing.Size(55, 12);
-            this.jlguCu8All.TabIndex = 16;
-            this.jlguCu8All.Text = "出口年月";
+            this.ckshYmLabel.AutoSize = true;
+            this.ckshYmLabel.BackColor = System.Drawing.Color.Transparent;
+            this.ckshYmLabel.Location = new System.Drawing.Point(150, 184);
+            this.ckshYmLabel.Name = "jlguCu8All";
+            this.ckshYmLabel.Size = new System.Drawing.Size(55, 12);
+            this.ckshYmLabel.TabIndex = 16;
+            this.ckshYmLabel.Text = "出口年月";
             // 
             // videoTextBox13
             // 
@@ -343,15 +343,15 @@ namespace IXTATIX.WinUI
             this.m_cmdy_chk.UseVisualStyleBackColor = false;
             this.m_cmdy_chk.CheckedChanged += new System.EventHandler(this.chkEightPart_CheckedChanged);
             // 
-            // S7ru9GVnqB
+            // cmdyYmLabel
             // 
-            this.S7ru9GVnqB.AutoSize = true;
-            this.S7ru9GVnqB.BackColor = System.Drawing.Color.Transparent;
-            this.S7ru9GVnqB.Location = new System.Drawing.Point(150, 211);
-            this.S7ru9GVnqB.Name = "S7ru9GVnqB";
-            this.S7ru9GVnqB.Size = new System.Drawing.Size(55, 12);
-            this.S7ru9GVnqB.TabIndex = 20;
-            this.S7ru9GVnqB.Text = "单证年月";
+            this.cmdyYmLabel.AutoSize = true;
+            this.cmdyYmLabel.BackColor = System.Drawing.Color.Transparent;
+            this.cmdyYmLabel.Location = new System.Drawing.Point(150, 211);
+            this.cmdyYmLabel.Name = "S7ru9GVnqB";
+            this.cmdyYmLabel.Size = new System.Drawing.Size(55, 12);
+            this.cmdyYmLabel.TabIndex = 20;
+            this.cmdyYmLabel.Text = "单证年月";
             // 
             // textBox_cmdy_ym
             // 
@@ -394,15 +394,15 @@ namespace IXTATIX.WinUI
             this.rb_type12.UseVisualStyleBackColor = false;
             this.rb_type12.CheckedChanged += new System.EventHandler(this.rbUse_CheckedChanged);
             // 
-            // se8uOEZ4Fh
+            // type12YmLabel
             // 
-            this.se8uOEZ4Fh.AutoSize = true;
-            this.se8uOEZ4Fh.BackColor = System.Drawing.Color.Transparent;
-            this.se8uOEZ4Fh.Location = new System.Drawing.Point(150, 245);
-            this.se8uOEZ4Fh.Name = "se8uOEZ4Fh";
-            this.se8uOEZ4Fh.Size = new System.Drawing.Size(50, 12);
-            this.se8uOEZ4Fh.TabIndex = 24;
-            this.se8uOEZ4Fh.Text = "年月";
+            this.type12YmLabel.AutoSize = true;
+            this.type12YmLabel.BackColor = System.Drawing.Color.Transparent;
+            this.type12YmLabel.Location = new System.Drawing.Point(150, 245);
+            this.type12YmLabel.Name = "se8uOEZ4Fh";
+            this.type12YmLabel.Size = new System.Drawing.Size(50, 12);
+            this.type12YmLabel.TabIndex = 24;
+            this.type12YmLabel.Text = "年月";
             // 
             // videoTextBox2
             // 
@@ -443,15 +443,15 @@ namespace IXTATIX.WinUI
             this.rb_type16.UseVisualStyleBackColor = false;
             this.rb_type16.CheckedChanged += new System.EventHandler(this.rbTimber_CheckedChanged);
             // 
-            // mJcuG9TTZ4
+            // type16YmLabel
             // 
-            this.mJcuG9TTZ4.AutoSize = true;
-            this.mJcuG9TTZ4.BackColor = System.Drawing.Color.Transparent;
-            this.mJcuG9TTZ4.Location = new System.Drawing.Point(150, 299);
-            this.mJcuG9TTZ4.Name = "mJcuG9TTZ4";
-            this.mJcuG9TTZ4.Size = new System.Drawing.Size(50, 12);
-            this.mJcuG9TTZ4.TabIndex = 28;
-            this.mJcuG9TTZ4.Text = "年月";
+            this.type16YmLabel.AutoSize = true;
+            this.type16YmLabel.BackColor = System.Drawing.Color.Transparent;
+            this.type16YmLabel.Location = new System.Drawing.Point(150, 299);
+            this.type16YmLabel.Name = "mJcuG9TTZ4";
+            this.type16YmLabel.Size = new System.Drawing.Size(50, 12);
+            this.type16YmLabel.TabIndex = 28;
+            this.type16YmLabel.Text = "年月";
             // 
             // videoTextBox5
             // 
@@ -480,15 +480,15 @@ namespace IXTATIX.WinUI
             this.rb_type17.UseVisualStyleBackColor = false;
             this.rb_type17.CheckedChanged += new System.EventHandler(this.rbUserNo_CheckedChanged);
             // 
-            // VC9uriFBxA
+            // type17YmLabel
             // 
-            this.VC9uriFBxA.AutoSize = true;
-            this.VC9uriFBxA.BackColor = System.Drawing.Color.Transparent;
-            this.VC9uriFBxA.Location = new System.Drawing.Point(150, 326);
-            this.VC9uriFBxA.Name = "VC9uriFBxA";
-            this.VC9uriFBxA.Size = new System.Drawing.Size(50, 12);
-            this.VC9uriFBxA.TabIndex = 31;
-            this.VC9uriFBxA.Text = "年月";
+            this.type17YmLabel.AutoSize = true;
+            this.type17YmLabel.BackColor = System.Drawing.Color.Transparent;
+            this.type17YmLabel.Location = new System.Drawing.Point(150, 326);
+            this.type17YmLabel.Name = "VC9uriFBxA";
+            this.type17YmLabel.Size = new System.Drawing.Size(50, 12);
+            this.type17YmLabel.TabIndex = 31;
+            this.type17YmLabel.Text = "年月";
             // 
             // videoTextBox9
             // 
@@ -553,33 +553,33 @@ namespace IXTATIX.WinUI
         private IXTATIX.WinUI.BaseLabel jhckLabel;
         private IXTATIX.WinUI.BaseCheckTextBox textBox_ldlp_no;
         private IXTATIX.WinUI.BaseCheckBox m_ms_chk;
-        private IXTATIX.WinUI.BaseLabel qAeuQrwVFf;
+        private IXTATIX.WinUI.BaseLabel msYmLabel;
         private IXTATIX.WinUI.BaseCheckTextBox textBox_ms_ym;
         private IXTATIX.WinUI.BaseCheckBox m_jwlk_chk;
-        private IXTATIX.WinUI.BaseLabel TM1ubvNXwC;
+        private IXTATIX.WinUI.BaseLabel tsdlYmLabel;
         private IXTATIX.WinUI.BaseCheckTextBox textBox_tsdl_ym;
         private IXTATIX.WinUI.BaseCheckBox m_tszc_chk;
-        private IXTATIX.WinUI.BaseLabel qDwuvuHnbe;
+        private IXTATIX.WinUI.BaseLabel tszcYmLabel;
         private IXTATIX.WinUI.BaseCheckTextBox textBox_tszc_ym;
-        private IXTATIX.WinUI.BaseLabel jfyuDRcSyU;
+        private IXTATIX.WinUI.BaseLabel tszcPcLabel;
         private IXTATIX.WinUI.BaseCheckTextBox textBox_tszc_pc;
         private IXTATIX.WinUI.BaseCheckBox m_cksh_chk;
-        private IXTATIX.WinUI.BaseLabel jlguCu8All;
+        private IXTATIX.WinUI.BaseLabel ckshYmLabel;
         private IXTATIX.WinUI.BaseCheckTextBox videoTextBox13;
         private IXTATIX.WinUI.BaseCheckTextBox textBox_cksh_pc;
         private IXTATIX.WinUI.BaseCheckBox m_cmdy_chk;
-        private IXTATIX.WinUI.BaseLabel S7ru9GVnqB;
+        private IXTATIX.WinUI.BaseLabel cmdyYmLabel;
         private IXTATIX.WinUI.BaseCheckTextBox textBox_cmdy_ym;
         private IXTATIX.WinUI.BaseCheckTextBox textBox_cmdy_pc;
         private IXTATIX.WinUI.BaseRadioButton rb_type12;
-        private IXTATIX.WinUI.BaseLabel se8uOEZ4Fh;
+        private IXTATIX.WinUI.BaseLabel type12YmLabel;
         private IXTATIX.WinUI.BaseCheckTextBox videoTextBox2;
         private IXTATIX.WinUI.BaseRadioButton rb_type1;
         private IXTATIX.WinUI.BaseRadioButton rb_type16;
-        private IXTATIX.WinUI.BaseLabel mJcuG9TTZ4;
+        private IXTATIX.WinUI.BaseLabel type16YmLabel;
         private IXTATIX.WinUI.BaseCheckTextBox videoTextBox5;
         private IXTATIX.WinUI.BaseRadioButton rb_type17;
-        private IXTATIX.WinUI.BaseLabel VC9uriFBxA;
+        private IXTATIX.WinUI.BaseLabel type17YmLabel;
         private IXTATIX.WinUI.BaseCheckTextBox videoTextBox9;
         private IXTATIX.WinUI.BaseButton btnOK;
         private IXTATIX.WinUI.BaseButton btnClose;

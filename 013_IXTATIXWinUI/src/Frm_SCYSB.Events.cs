@@ -60,14 +60,14 @@ namespace IXTATIX.WinUI
 
                 this.m_jhck_chk.Enabled = this.rb_ysb.Checked;
                 this.m_ms_chk.Enabled = this.rb_ysb.Checked;
-                this.qAeuQrwVFf.Enabled = this.rb_ysb.Checked;
+                this.msYmLabel.Enabled = this.rb_ysb.Checked;
                 this.m_tszc_chk.Enabled = this.rb_ysb.Checked;
-                this.qDwuvuHnbe.Enabled = this.rb_ysb.Checked;
-                this.jfyuDRcSyU.Enabled = this.rb_ysb.Checked;
+                this.tszcYmLabel.Enabled = this.rb_ysb.Checked;
+                this.tszcPcLabel.Enabled = this.rb_ysb.Checked;
                 this.m_jwlk_chk.Enabled = this.rb_ysb.Checked;
-                this.TM1ubvNXwC.Enabled = this.rb_ysb.Checked;
+                this.tsdlYmLabel.Enabled = this.rb_ysb.Checked;
                 // These three follow m_cksh_chk rather than the master switch.
-                this.jlguCu8All.Enabled = this.m_cksh_chk.Checked;
+                this.ckshYmLabel.Enabled = this.m_cksh_chk.Checked;
                 this.videoTextBox13.Enabled = this.m_cksh_chk.Checked;
                 this.textBox_cksh_pc.Enabled = this.m_cksh_chk.Checked;
 
@@ -75,13 +75,13 @@ namespace IXTATIX.WinUI
                 // master switch is; they are enabled only when the period is empty.
                 if (!string.IsNullOrEmpty(SysInformation.sb_ym))
                 {
-                    this.S7ru9GVnqB.Enabled = false;
+                    this.cmdyYmLabel.Enabled = false;
                     this.textBox_cmdy_ym.Enabled = false;
                     this.textBox_cmdy_pc.Enabled = false;
                 }
                 else
                 {
-                    this.S7ru9GVnqB.Enabled = this.rb_ysb.Checked;
+                    this.cmdyYmLabel.Enabled = this.rb_ysb.Checked;
                     this.textBox_cmdy_ym.Enabled = this.rb_ysb.Checked;
                     this.textBox_cmdy_pc.Enabled = this.rb_ysb.Checked;
                 }
@@ -132,7 +132,7 @@ namespace IXTATIX.WinUI
         private void rbUse_CheckedChanged(object sender, EventArgs e)
         {
             this.videoTextBox2.Enabled = this.rb_type12.Checked;
-            this.se8uOEZ4Fh.Enabled = this.rb_type12.Checked;
+            this.type12YmLabel.Enabled = this.rb_type12.Checked;
             if (this.rb_type12.Checked)
             {
                 this.videoTextBox2.Text = SysInformation.sb_ym;
@@ -193,7 +193,7 @@ namespace IXTATIX.WinUI
         private void rbTimber_CheckedChanged(object sender, EventArgs e)
         {
             this.videoTextBox5.Enabled = this.rb_type16.Checked;
-            this.mJcuG9TTZ4.Enabled = this.rb_type16.Checked;
+            this.type16YmLabel.Enabled = this.rb_type16.Checked;
             if (this.rb_type16.Checked)
             {
                 this.videoTextBox5.Text = SysInformation.sb_ym;
@@ -208,7 +208,7 @@ namespace IXTATIX.WinUI
         private void rbUserNo_CheckedChanged(object sender, EventArgs e)
         {
             this.videoTextBox9.Enabled = this.rb_type17.Checked;
-            this.VC9uriFBxA.Enabled = this.rb_type17.Checked;
+            this.type17YmLabel.Enabled = this.rb_type17.Checked;
             if (this.rb_type17.Checked)
             {
                 this.videoTextBox9.Text = SysInformation.sb_ym;
@@ -232,7 +232,7 @@ namespace IXTATIX.WinUI
                 this.videoTextBox13.Text = SysInformation.sb_ym;
                 this.textBox_cksh_pc.Text = string.Empty;
             }
-            this.jlguCu8All.Enabled = this.m_cksh_chk.Checked;
+            this.ckshYmLabel.Enabled = this.m_cksh_chk.Checked;
             this.videoTextBox13.Enabled = this.m_cksh_chk.Checked;
             this.textBox_cksh_pc.Enabled = this.m_cksh_chk.Checked;
         }
