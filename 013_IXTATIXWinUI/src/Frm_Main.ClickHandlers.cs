@@ -131,7 +131,7 @@ namespace IXTATIX.WinUI
             // The width is set before Show so the menu opens at a fixed size below the button, 10
             // pixels lower.
             this.userMenu.Width = 130;
-            this.userMenu.Show(this.udp176p65L, this.menuButton.Left, this.menuButton.Bottom + 10);
+            this.userMenu.Show(this.titlePanel, this.menuButton.Left, this.menuButton.Bottom + 10);
         }
 
         private void OnTaskClick(object sender, EventArgs e)

@@ -548,7 +548,7 @@ namespace IXTATIX.WinUI
             DockPaneStripToolWindowGradient dockPaneStripToolWindowGradient1 = new DockPaneStripToolWindowGradient();
             TabGradient tabGradient1 = new TabGradient();
             TabGradient tabGradient2 = new TabGradient();
-            this.udp176p65L = new Panel();
+            this.titlePanel = new Panel();
             this.logoBox = new PictureBox();
             this.titleLabel = new Label();
             this.detailLabel = new Label();
@@ -586,42 +586,42 @@ namespace IXTATIX.WinUI
             this.serviceTimer = new Timer(this.components);
             this.maximizeImage = (Bitmap)LoadResourceBitmap("btn_max");
             this.restoreImage = (Bitmap)LoadResourceBitmap("btn_restore");
-            this.udp176p65L.SuspendLayout();
+            this.titlePanel.SuspendLayout();
             ((ISupportInitialize)(this.logoBox)).BeginInit();
             ((ISupportInitialize)(this.alertIcon)).BeginInit();
             ((ISupportInitialize)(this.pulseIcon)).BeginInit();
             this.userMenu.SuspendLayout();
             this.SuspendLayout();
             // 
-            // udp176p65L
+            // titlePanel
             // 
-            this.udp176p65L.BackColor = Color.FromArgb(51, 161, 224);
-            this.udp176p65L.Controls.Add(this.logoBox);
-            this.udp176p65L.Controls.Add(this.titleLabel);
-            this.udp176p65L.Controls.Add(this.detailLabel);
-            this.udp176p65L.Controls.Add(this.helpButton);
-            this.udp176p65L.Controls.Add(this.guideButton);
-            this.udp176p65L.Controls.Add(this.pluginButton);
-            this.udp176p65L.Controls.Add(this.taskButton);
-            this.udp176p65L.Controls.Add(this.statButton);
-            this.udp176p65L.Controls.Add(this.pageTwoButton);
-            this.udp176p65L.Controls.Add(this.pageThreeButton);
-            this.udp176p65L.Controls.Add(this.pageFourButton);
-            this.udp176p65L.Controls.Add(this.mainPageButton);
-            this.udp176p65L.Controls.Add(this.reloadButton);
-            this.udp176p65L.Controls.Add(this.menuButton);
-            this.udp176p65L.Controls.Add(this.statusLabel);
-            this.udp176p65L.Controls.Add(this.alertIcon);
-            this.udp176p65L.Controls.Add(this.pulseIcon);
-            this.udp176p65L.Controls.Add(this.minimizeButton);
-            this.udp176p65L.Controls.Add(this.maximizeButton);
-            this.udp176p65L.Controls.Add(this.exitButton);
-            this.udp176p65L.Dock = DockStyle.Top;
-            this.udp176p65L.Location = new Point(0, 0);
-            SetControlName(this.udp176p65L, "udp176p65L");
-            this.udp176p65L.Size = new Size(1200, 64);
-            this.udp176p65L.TabIndex = 0;
-            AddMouseDownHandler(this.udp176p65L, new MouseEventHandler(this.OnTitleMouseDown));
+            this.titlePanel.BackColor = Color.FromArgb(51, 161, 224);
+            this.titlePanel.Controls.Add(this.logoBox);
+            this.titlePanel.Controls.Add(this.titleLabel);
+            this.titlePanel.Controls.Add(this.detailLabel);
+            this.titlePanel.Controls.Add(this.helpButton);
+            this.titlePanel.Controls.Add(this.guideButton);
+            this.titlePanel.Controls.Add(this.pluginButton);
+            this.titlePanel.Controls.Add(this.taskButton);
+            this.titlePanel.Controls.Add(this.statButton);
+            this.titlePanel.Controls.Add(this.pageTwoButton);
+            this.titlePanel.Controls.Add(this.pageThreeButton);
+            this.titlePanel.Controls.Add(this.pageFourButton);
+            this.titlePanel.Controls.Add(this.mainPageButton);
+            this.titlePanel.Controls.Add(this.reloadButton);
+            this.titlePanel.Controls.Add(this.menuButton);
+            this.titlePanel.Controls.Add(this.statusLabel);
+            this.titlePanel.Controls.Add(this.alertIcon);
+            this.titlePanel.Controls.Add(this.pulseIcon);
+            this.titlePanel.Controls.Add(this.minimizeButton);
+            this.titlePanel.Controls.Add(this.maximizeButton);
+            this.titlePanel.Controls.Add(this.exitButton);
+            this.titlePanel.Dock = DockStyle.Top;
+            this.titlePanel.Location = new Point(0, 0);
+            SetControlName(this.titlePanel, "udp176p65L");
+            this.titlePanel.Size = new Size(1200, 64);
+            this.titlePanel.TabIndex = 0;
+            AddMouseDownHandler(this.titlePanel, new MouseEventHandler(this.OnTitleMouseDown));
             // 
             // logoBox
             // 
@@ -935,7 +935,7 @@ namespace IXTATIX.WinUI
             SetFormClientSize(this, new Size(1200, 800));
             this.Controls.Add(this.dockHost);
             this.Controls.Add(this.mainMenu);
-            this.Controls.Add(this.udp176p65L);
+            this.Controls.Add(this.titlePanel);
             this.FormBorderStyle = FormBorderStyle.None;
             SetFormIsMdiContainer(this, true);
             this.MainMenuStrip = this.mainMenu;
@@ -945,8 +945,8 @@ namespace IXTATIX.WinUI
             SetControlStyle(this, ControlStyles.OptimizedDoubleBuffer, true);
             AddFormLoadHandler(this, new EventHandler(this.Frm_Main_Load));
             AddLocationChangedHandler(this, new EventHandler(this.OnDockPositionChanged));
-            this.udp176p65L.ResumeLayout(false);
-            PerformControlLayout(this.udp176p65L);
+            this.titlePanel.ResumeLayout(false);
+            PerformControlLayout(this.titlePanel);
             ((ISupportInitialize)(this.logoBox)).EndInit();
             ((ISupportInitialize)(this.alertIcon)).EndInit();
             ((ISupportInitialize)(this.pulseIcon)).EndInit();
@@ -955,7 +955,7 @@ namespace IXTATIX.WinUI
             PerformControlLayout(this);
         }
 
-        private Panel udp176p65L;
+        private Panel titlePanel;
         private PictureBox logoBox;
         private Label titleLabel;
         private Label detailLabel;

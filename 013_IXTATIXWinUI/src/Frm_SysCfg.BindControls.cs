@@ -23,9 +23,9 @@ namespace IXTATIX.WinUI
 			// text boxes and the date picker share 49720; a new switch should reuse 49796 so it
 			// binds the same property as its siblings.
 			this.AddBinding(this.GetDataBindings(this.ConfigCheckBox1), new Binding((string)this.GetLookupValue(49796), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(49814), false, DataSourceUpdateMode.OnPropertyChanged));
-			// NbgmMequ49 takes the same property key as the check boxes and radio buttons around
+			// ConfigCheckBox17 takes the same property key as the check boxes and radio buttons around
 			// it, so it is bound like a switch.
-			this.AddBinding(this.GetDataBindings(this.NbgmMequ49), new Binding((string)this.GetLookupValue(49796), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(49838), false, DataSourceUpdateMode.OnPropertyChanged));
+			this.AddBinding(this.GetDataBindings(this.ConfigCheckBox17), new Binding((string)this.GetLookupValue(49796), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(49838), false, DataSourceUpdateMode.OnPropertyChanged));
 			this.AddBinding(this.GetDataBindings(this.ConfigRadio2), new Binding((string)this.GetLookupValue(49796), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(49858), false, DataSourceUpdateMode.OnPropertyChanged));
 			this.AddBinding(this.GetDataBindings(this.ConfigCheckBox6), new Binding((string)this.GetLookupValue(49796), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(49884), false, DataSourceUpdateMode.OnPropertyChanged));
 			this.AddBinding(this.GetDataBindings(this.ConfigCheckBox9), new Binding((string)this.GetLookupValue(49796), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(49904), false, DataSourceUpdateMode.OnPropertyChanged));
@@ -55,9 +55,9 @@ namespace IXTATIX.WinUI
 			// The date picker is bound with the text property key 49720, not a value key, so its
 			// record field is exchanged as text through that property.
 			this.AddBinding(this.GetDataBindings(this.ConfigDatePicker2), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50336), false, DataSourceUpdateMode.OnPropertyChanged));
-			// SummPDRtna, ycsbControl1 and ycsbControl2 are bound with the text property key 49720,
+			// ConfigTextBox15, ycsbControl1 and ycsbControl2 are bound with the text property key 49720,
 			// the same as the text boxes.
-			this.AddBinding(this.GetDataBindings(this.SummPDRtna), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50360), false, DataSourceUpdateMode.OnPropertyChanged));
+			this.AddBinding(this.GetDataBindings(this.ConfigTextBox15), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50360), false, DataSourceUpdateMode.OnPropertyChanged));
 			this.AddBinding(this.GetDataBindings(this.ycsbControl1), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50384), false, DataSourceUpdateMode.OnPropertyChanged));
 			this.AddBinding(this.GetDataBindings(this.ycsbControl2), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50418), false, DataSourceUpdateMode.OnPropertyChanged));
 			this.AddBinding(this.GetDataBindings(this.ConfigTextBox5), new Binding((string)this.GetLookupValue(49720), this.GetSysCfgInfoTable(this.CfgInfo), (string)this.GetLookupValue(50448), false, DataSourceUpdateMode.OnPropertyChanged));

@@ -60,7 +60,7 @@ namespace IXTATIX.WinUI
             this.ConfigCheckBox13 = new IXTATIX.WinUI.BaseCheckBox();
             this.ConfigCheckBox14 = new IXTATIX.WinUI.BaseCheckBox();
             this.ConfigCheckBox15 = new IXTATIX.WinUI.BaseCheckBox();
-            this.NbgmMequ49 = new IXTATIX.WinUI.BaseCheckBox();
+            this.ConfigCheckBox17 = new IXTATIX.WinUI.BaseCheckBox();
             this.restrictedControl1 = new IXTATIX.WinUI.BaseCheckBox();
             this.restrictedControl2 = new IXTATIX.WinUI.BaseCheckBox();
             this.readDialogPanel = new System.Windows.Forms.Panel();
@@ -82,7 +82,7 @@ namespace IXTATIX.WinUI
             this.ConfigTextBox2 = new IXTATIX.WinUI.BaseCheckTextBox();
             this.ConfigTextBox3 = new IXTATIX.WinUI.BaseCheckTextBox();
             this.ConfigTextBox4 = new IXTATIX.WinUI.BaseCheckTextBox();
-            this.SummPDRtna = new IXTATIX.WinUI.BaseCheckTextBox();
+            this.ConfigTextBox15 = new IXTATIX.WinUI.BaseCheckTextBox();
             this.ConfigDatePicker2 = new IXTATIX.WinUI.BaseCheckDateTimePicker();
             this.ConfigNumeric1 = new IXTATIX.WinUI.BaseNumericUpDown();
             this.ConfigNumeric2 = new IXTATIX.WinUI.BaseNumericUpDown();
@@ -210,7 +210,7 @@ namespace IXTATIX.WinUI
             this.tabDeclare.Controls.Add(this.ConfigCheckBox13);
             this.tabDeclare.Controls.Add(this.ConfigCheckBox14);
             this.tabDeclare.Controls.Add(this.ConfigCheckBox15);
-            this.tabDeclare.Controls.Add(this.NbgmMequ49);
+            this.tabDeclare.Controls.Add(this.ConfigCheckBox17);
             this.tabDeclare.Controls.Add(this.restrictedControl1);
             this.tabDeclare.Controls.Add(this.restrictedControl2);
             this.tabDeclare.Controls.Add(this.readDialogPanel);
@@ -221,7 +221,7 @@ namespace IXTATIX.WinUI
             this.tabDeclare.Controls.Add(this.ConfigTextBox2);
             this.tabDeclare.Controls.Add(this.ConfigTextBox3);
             this.tabDeclare.Controls.Add(this.ConfigTextBox4);
-            this.tabDeclare.Controls.Add(this.SummPDRtna);
+            this.tabDeclare.Controls.Add(this.ConfigTextBox15);
             this.tabDeclare.Controls.Add(this.ConfigDatePicker2);
             this.tabDeclare.Controls.Add(this.ConfigNumeric1);
             this.tabDeclare.Controls.Add(this.ConfigNumeric2);
@@ -472,12 +472,12 @@ namespace IXTATIX.WinUI
             this.ConfigCheckBox15.Size = new System.Drawing.Size(120, 20);
             this.ConfigCheckBox15.TabIndex = 31;
             // 
-            // NbgmMequ49
+            // ConfigCheckBox17
             // 
-            this.NbgmMequ49.Location = new System.Drawing.Point(260, 80);
-            this.NbgmMequ49.Name = "NbgmMequ49";
-            this.NbgmMequ49.Size = new System.Drawing.Size(120, 20);
-            this.NbgmMequ49.TabIndex = 32;
+            this.ConfigCheckBox17.Location = new System.Drawing.Point(260, 80);
+            this.ConfigCheckBox17.Name = "NbgmMequ49";
+            this.ConfigCheckBox17.Size = new System.Drawing.Size(120, 20);
+            this.ConfigCheckBox17.TabIndex = 32;
             // 
             // restrictedControl1
             // 
@@ -648,12 +648,12 @@ namespace IXTATIX.WinUI
             this.ConfigTextBox4.TabIndex = 53;
             this.ConfigTextBox4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.HandleDigitKeyPress);
             // 
-            // SummPDRtna
+            // ConfigTextBox15
             // 
-            this.SummPDRtna.Location = new System.Drawing.Point(200, 240);
-            this.SummPDRtna.Name = "SummPDRtna";
-            this.SummPDRtna.Size = new System.Drawing.Size(180, 21);
-            this.SummPDRtna.TabIndex = 54;
+            this.ConfigTextBox15.Location = new System.Drawing.Point(200, 240);
+            this.ConfigTextBox15.Name = "SummPDRtna";
+            this.ConfigTextBox15.Size = new System.Drawing.Size(180, 21);
+            this.ConfigTextBox15.TabIndex = 54;
             // 
             // ConfigDatePicker2
             // 
@@ -1186,7 +1186,7 @@ namespace IXTATIX.WinUI
         private IXTATIX.WinUI.BaseCheckBox ConfigCheckBox13;
         private IXTATIX.WinUI.BaseCheckBox ConfigCheckBox14;
         private IXTATIX.WinUI.BaseCheckBox ConfigCheckBox15;
-        private IXTATIX.WinUI.BaseCheckBox NbgmMequ49;
+        private IXTATIX.WinUI.BaseCheckBox ConfigCheckBox17;
         private IXTATIX.WinUI.BaseCheckBox restrictedControl1;
         private IXTATIX.WinUI.BaseCheckBox restrictedControl2;
         private System.Windows.Forms.Panel readDialogPanel;
@@ -1208,7 +1208,7 @@ namespace IXTATIX.WinUI
         private IXTATIX.WinUI.BaseCheckTextBox ConfigTextBox2;
         private IXTATIX.WinUI.BaseCheckTextBox ConfigTextBox3;
         private IXTATIX.WinUI.BaseCheckTextBox ConfigTextBox4;
-        private IXTATIX.WinUI.BaseCheckTextBox SummPDRtna;
+        private IXTATIX.WinUI.BaseCheckTextBox ConfigTextBox15;
         private IXTATIX.WinUI.BaseCheckDateTimePicker ConfigDatePicker2;
         private IXTATIX.WinUI.BaseNumericUpDown ConfigNumeric1;
         private IXTATIX.WinUI.BaseNumericUpDown ConfigNumeric2;

@@ -46,7 +46,7 @@ namespace IXTATIX.WinUI
             this.headerPanel = new System.Windows.Forms.Panel();
             this.topPanel = new System.Windows.Forms.Panel();
             this.bottomPanel = new System.Windows.Forms.Panel();
-            this.zYZ36INCES = new System.Windows.Forms.Label();
+            this.lblToday = new System.Windows.Forms.Label();
             this.lblDaysInfo = new System.Windows.Forms.Label();
             this.lblYearMonth = new System.Windows.Forms.Label();
             this.btnRefresh = new IXTATIX.WinUI.BaseButton();
@@ -65,13 +65,13 @@ namespace IXTATIX.WinUI
             this.LabelCount = new System.Windows.Forms.Label();
             this.LabelTitle = new System.Windows.Forms.Label();
             this.LabelFooter = new System.Windows.Forms.Label();
-            this.VS8IXGLeyl = new IXTATIX.WinUI.BasePanel();
+            this.versionInfoPanel = new IXTATIX.WinUI.BasePanel();
             this.summaryPanel = new System.Windows.Forms.Panel();
             this.layoutPanel = new System.Windows.Forms.Panel();
             this.lblSysVersion = new System.Windows.Forms.Label();
             this.picStatusOk = new System.Windows.Forms.PictureBox();
             this.lblSysVersionDetail = new System.Windows.Forms.Label();
-            this.FsQ3LGapPK = new System.Windows.Forms.Label();
+            this.lblCmcodeVersion = new System.Windows.Forms.Label();
             this.picStatusWarn = new System.Windows.Forms.PictureBox();
             this.lblDbStatus = new System.Windows.Forms.Label();
             this.LblHasNewCmCode = new System.Windows.Forms.Label();
@@ -125,7 +125,7 @@ namespace IXTATIX.WinUI
             this.footerPanel.SuspendLayout();
             this.ContentPanel.SuspendLayout();
             this.leftSplitPanel.SuspendLayout();
-            this.VS8IXGLeyl.SuspendLayout();
+            this.versionInfoPanel.SuspendLayout();
             this.summaryPanel.SuspendLayout();
             this.layoutPanel.SuspendLayout();
             this.ParentTabPage.SuspendLayout();
@@ -228,7 +228,7 @@ namespace IXTATIX.WinUI
             // 
             // bottomBarPanel
             // 
-            this.bottomBarPanel.Controls.Add(this.VS8IXGLeyl);
+            this.bottomBarPanel.Controls.Add(this.versionInfoPanel);
             this.bottomBarPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.bottomBarPanel.Location = new System.Drawing.Point(0, 428);
             this.bottomBarPanel.Name = "bottomBarPanel";
@@ -255,7 +255,7 @@ namespace IXTATIX.WinUI
             // 
             // topPanel
             // 
-            this.topPanel.Controls.Add(this.zYZ36INCES);
+            this.topPanel.Controls.Add(this.lblToday);
             this.topPanel.Controls.Add(this.lblDaysInfo);
             this.topPanel.Controls.Add(this.lblYearMonth);
             this.topPanel.Controls.Add(this.btnRefresh);
@@ -275,13 +275,13 @@ namespace IXTATIX.WinUI
             this.bottomPanel.Size = new System.Drawing.Size(300, 40);
             this.bottomPanel.TabIndex = 4;
             // 
-            // zYZ36INCES
+            // lblToday
             // 
-            this.zYZ36INCES.AutoSize = true;
-            this.zYZ36INCES.Location = new System.Drawing.Point(12, 12);
-            this.zYZ36INCES.Name = "zYZ36INCES";
-            this.zYZ36INCES.Size = new System.Drawing.Size(0, 12);
-            this.zYZ36INCES.TabIndex = 0;
+            this.lblToday.AutoSize = true;
+            this.lblToday.Location = new System.Drawing.Point(12, 12);
+            this.lblToday.Name = "zYZ36INCES";
+            this.lblToday.Size = new System.Drawing.Size(0, 12);
+            this.lblToday.TabIndex = 0;
             // 
             // lblDaysInfo
             // 
@@ -445,22 +445,22 @@ namespace IXTATIX.WinUI
             this.LabelFooter.Size = new System.Drawing.Size(0, 12);
             this.LabelFooter.TabIndex = 4;
             // 
-            // VS8IXGLeyl
+            // versionInfoPanel
             // 
-            this.VS8IXGLeyl.Controls.Add(this.summaryPanel);
-            this.VS8IXGLeyl.Controls.Add(this.layoutPanel);
-            this.VS8IXGLeyl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.VS8IXGLeyl.Location = new System.Drawing.Point(6, 5);
-            this.VS8IXGLeyl.Name = "VS8IXGLeyl";
-            this.VS8IXGLeyl.Size = new System.Drawing.Size(288, 162);
-            this.VS8IXGLeyl.TabIndex = 0;
+            this.versionInfoPanel.Controls.Add(this.summaryPanel);
+            this.versionInfoPanel.Controls.Add(this.layoutPanel);
+            this.versionInfoPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.versionInfoPanel.Location = new System.Drawing.Point(6, 5);
+            this.versionInfoPanel.Name = "VS8IXGLeyl";
+            this.versionInfoPanel.Size = new System.Drawing.Size(288, 162);
+            this.versionInfoPanel.TabIndex = 0;
             // 
             // summaryPanel
             // 
             this.summaryPanel.Controls.Add(this.lblSysVersion);
             this.summaryPanel.Controls.Add(this.picStatusOk);
             this.summaryPanel.Controls.Add(this.lblSysVersionDetail);
-            this.summaryPanel.Controls.Add(this.FsQ3LGapPK);
+            this.summaryPanel.Controls.Add(this.lblCmcodeVersion);
             this.summaryPanel.Controls.Add(this.picStatusWarn);
             this.summaryPanel.Controls.Add(this.lblDbStatus);
             this.summaryPanel.Location = new System.Drawing.Point(4, 26);
@@ -501,13 +501,13 @@ namespace IXTATIX.WinUI
             this.lblSysVersionDetail.Size = new System.Drawing.Size(0, 12);
             this.lblSysVersionDetail.TabIndex = 2;
             // 
-            // FsQ3LGapPK
+            // lblCmcodeVersion
             // 
-            this.FsQ3LGapPK.AutoSize = true;
-            this.FsQ3LGapPK.Location = new System.Drawing.Point(8, 64);
-            this.FsQ3LGapPK.Name = "FsQ3LGapPK";
-            this.FsQ3LGapPK.Size = new System.Drawing.Size(0, 12);
-            this.FsQ3LGapPK.TabIndex = 3;
+            this.lblCmcodeVersion.AutoSize = true;
+            this.lblCmcodeVersion.Location = new System.Drawing.Point(8, 64);
+            this.lblCmcodeVersion.Name = "FsQ3LGapPK";
+            this.lblCmcodeVersion.Size = new System.Drawing.Size(0, 12);
+            this.lblCmcodeVersion.TabIndex = 3;
             // 
             // picStatusWarn
             // 
@@ -902,7 +902,7 @@ namespace IXTATIX.WinUI
             this.ContentPanel.PerformLayout();
             this.leftSplitPanel.ResumeLayout(false);
             this.leftSplitPanel.PerformLayout();
-            this.VS8IXGLeyl.ResumeLayout(false);
+            this.versionInfoPanel.ResumeLayout(false);
             this.summaryPanel.ResumeLayout(false);
             this.summaryPanel.PerformLayout();
             this.layoutPanel.ResumeLayout(false);
@@ -934,7 +934,7 @@ namespace IXTATIX.WinUI
         private System.Windows.Forms.Panel headerPanel;
         private System.Windows.Forms.Panel topPanel;
         private System.Windows.Forms.Panel bottomPanel;
-        private System.Windows.Forms.Label zYZ36INCES;
+        private System.Windows.Forms.Label lblToday;
         private System.Windows.Forms.Label lblDaysInfo;
         private System.Windows.Forms.Label lblYearMonth;
         private IXTATIX.WinUI.BaseButton btnRefresh;
@@ -953,13 +953,13 @@ namespace IXTATIX.WinUI
         private System.Windows.Forms.Label LabelCount;
         private System.Windows.Forms.Label LabelTitle;
         private System.Windows.Forms.Label LabelFooter;
-        private IXTATIX.WinUI.BasePanel VS8IXGLeyl;
+        private IXTATIX.WinUI.BasePanel versionInfoPanel;
         private System.Windows.Forms.Panel summaryPanel;
         private System.Windows.Forms.Panel layoutPanel;
         private System.Windows.Forms.Label lblSysVersion;
         private System.Windows.Forms.PictureBox picStatusOk;
         private System.Windows.Forms.Label lblSysVersionDetail;
-        private System.Windows.Forms.Label FsQ3LGapPK;
+        private System.Windows.Forms.Label lblCmcodeVersion;
         private System.Windows.Forms.PictureBox picStatusWarn;
         private System.Windows.Forms.Label lblDbStatus;
         private System.Windows.Forms.Label LblHasNewCmCode;

@@ -138,9 +138,9 @@ namespace IXTATIX.WinUI {
                 // Footer and bottom bar are sized 10 px short of their parents, and inner panels
                 // stop 4 px above their parent's bottom edge.
                 footerPanel.Height = headerPanel.Height - 10;
-                VS8IXGLeyl.Height = bottomBarPanel.Height - 10;
+                versionInfoPanel.Height = bottomBarPanel.Height - 10;
                 ContentPanel.Height = footerPanel.Height - ContentPanel.Top - 4;
-                summaryPanel.Height = VS8IXGLeyl.Height - summaryPanel.Top - 4;
+                summaryPanel.Height = versionInfoPanel.Height - summaryPanel.Top - 4;
                 leftSplitPanel.Height = middlePanel.Height - leftSplitPanel.Top - 4;
                 layoutPanel.Height = summaryPanel.Height;
 

@@ -64,7 +64,7 @@ namespace IXTATIX.WinUI
 				IXTATIX.Common.FrameworkInfomation.CurrSysVersion = (String) GetSystemInfoVersion(GetSystemInfoRow(GetSystemInfoTable(IXTATIX.Common.SysInformation.dsSysInf), 0));
 				SetControlText(lblSysVersion, ConcatTwoStrings(DecryptString(38166), IXTATIX.Common.FrameworkInfomation.CurrSysVersion));
 				IXTATIX.Common.FrameworkInfomation.CurrCmCodeVesion = (String) GetCmcodeVersionFromBiz();
-				SetControlText(FsQ3LGapPK, ConcatTwoStrings(DecryptString(38070), IXTATIX.Common.FrameworkInfomation.CurrCmCodeVesion));
+				SetControlText(lblCmcodeVersion, ConcatTwoStrings(DecryptString(38070), IXTATIX.Common.FrameworkInfomation.CurrCmCodeVesion));
 				// UpdateConnectionState runs under the wait display and RefreshSystemInfo runs
 				// afterwards, reading the connection flag the first action set.
 				ShowWaitProcess(GetUiFactory(), new System.Action(UpdateConnectionState), DecryptString(39002), false,
@@ -142,7 +142,7 @@ namespace IXTATIX.WinUI
 				weekDays[6] = (String) DecryptString(39156);
 				// DayOfWeek runs from Sunday at 0 to Saturday at 6, which is the order the
 				// weekDays array must follow.
-				SetControlText(zYZ36INCES, ConcatFourStrings(DecryptString(39166), now.ToString((String) DecryptString(39178)),
+				SetControlText(lblToday, ConcatFourStrings(DecryptString(39166), now.ToString((String) DecryptString(39178)),
 					DecryptString(1860), weekDays[(int) now.DayOfWeek]));
 
 				System.DateTime deadline = now;
