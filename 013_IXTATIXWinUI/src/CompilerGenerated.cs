@@ -1,14 +1,16 @@
 using System.Collections.Generic;
-// The anonymous types the compiler made for the LINQ queries of the matching forms (Frm_Bgd_fpcode_pp.3, .5, .7, Frm_Bgd_fpcode_pp_Old.8,
-// WinFrm/Frm_Bgd_Fp_PP.3, WinFrm/Frm_Bgd_Fp_PP_XhXcCgdQR), under the names the obfuscator gave them. Where no query reads a
-// value, its name is not known and it is called ItemN. Each compares by value, as GroupBy and Join keys need.
+// The anonymous types the compiler made for the LINQ queries of the matching forms (Frm_Bgd_fpcode_pp.Commit.cs, with its
+// helpers in .FormEvents.cs, .GroupSelectors.cs and .Members.cs; Frm_Bgd_fpcode_pp_Old.8; WinFrm/Frm_Bgd_Fp_PP.3, .Members.cs,
+// WinFrm/Frm_Bgd_Fp_PP_XhXcCgdQR), named by what they hold; those only the out-of-build WinFrm/Frm_Bgd_Fp_PP.3 uses keep the
+// obfuscator's names. Where no query reads a value, its name is not known and it is called ItemN. Each compares by value, as
+// GroupBy and Join keys need.
 
-internal sealed class af<Tdt1, Tdt2>
+internal sealed class RowWithMatch<Tdt1, Tdt2>
 {
     private readonly Tdt1 _dt1;
     private readonly Tdt2 _dt2;
 
-    public af(Tdt1 dt1, Tdt2 dt2)
+    public RowWithMatch(Tdt1 dt1, Tdt2 dt2)
     {
         _dt1 = dt1;
         _dt2 = dt2;
@@ -26,7 +28,7 @@ internal sealed class af<Tdt1, Tdt2>
 
     public override bool Equals(object obj)
     {
-        af<Tdt1, Tdt2> other = obj as af<Tdt1, Tdt2>;
+        RowWithMatch<Tdt1, Tdt2> other = obj as RowWithMatch<Tdt1, Tdt2>;
         return other != null
             && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
             && EqualityComparer<Tdt2>.Default.Equals(_dt2, other._dt2);
@@ -41,12 +43,12 @@ internal sealed class af<Tdt1, Tdt2>
     }
 }
 
-internal sealed class ag<Tdt1, Ttz_cmcode>
+internal sealed class RowWithCmcode<Tdt1, Ttz_cmcode>
 {
     private readonly Tdt1 _dt1;
     private readonly Ttz_cmcode _tz_cmcode;
 
-    public ag(Tdt1 dt1, Ttz_cmcode tz_cmcode)
+    public RowWithCmcode(Tdt1 dt1, Ttz_cmcode tz_cmcode)
     {
         _dt1 = dt1;
         _tz_cmcode = tz_cmcode;
@@ -64,7 +66,7 @@ internal sealed class ag<Tdt1, Ttz_cmcode>
 
     public override bool Equals(object obj)
     {
-        ag<Tdt1, Ttz_cmcode> other = obj as ag<Tdt1, Ttz_cmcode>;
+        RowWithCmcode<Tdt1, Ttz_cmcode> other = obj as RowWithCmcode<Tdt1, Ttz_cmcode>;
         return other != null
             && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
             && EqualityComparer<Ttz_cmcode>.Default.Equals(_tz_cmcode, other._tz_cmcode);
@@ -79,12 +81,12 @@ internal sealed class ag<Tdt1, Ttz_cmcode>
     }
 }
 
-internal sealed class ah<Tdt1, Tdt3>
+internal sealed class GroupJoinResult<Tdt1, Tdt3>
 {
     private readonly Tdt1 _dt1;
     private readonly Tdt3 _dt3;
 
-    public ah(Tdt1 dt1, Tdt3 dt3)
+    public GroupJoinResult(Tdt1 dt1, Tdt3 dt3)
     {
         _dt1 = dt1;
         _dt3 = dt3;
@@ -102,7 +104,7 @@ internal sealed class ah<Tdt1, Tdt3>
 
     public override bool Equals(object obj)
     {
-        ah<Tdt1, Tdt3> other = obj as ah<Tdt1, Tdt3>;
+        GroupJoinResult<Tdt1, Tdt3> other = obj as GroupJoinResult<Tdt1, Tdt3>;
         return other != null
             && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
             && EqualityComparer<Tdt3>.Default.Equals(_dt3, other._dt3);
@@ -117,12 +119,12 @@ internal sealed class ah<Tdt1, Tdt3>
     }
 }
 
-internal sealed class ai<TItem1, TItem2>
+internal sealed class JoinResult<TItem1, TItem2>
 {
     private readonly TItem1 _Item1;
     private readonly TItem2 _Item2;
 
-    public ai(TItem1 Item1, TItem2 Item2)
+    public JoinResult(TItem1 Item1, TItem2 Item2)
     {
         _Item1 = Item1;
         _Item2 = Item2;
@@ -140,7 +142,7 @@ internal sealed class ai<TItem1, TItem2>
 
     public override bool Equals(object obj)
     {
-        ai<TItem1, TItem2> other = obj as ai<TItem1, TItem2>;
+        JoinResult<TItem1, TItem2> other = obj as JoinResult<TItem1, TItem2>;
         return other != null
             && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
             && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2);
@@ -155,11 +157,11 @@ internal sealed class ai<TItem1, TItem2>
     }
 }
 
-internal sealed class aj<TItem1>
+internal sealed class CommodityCodeKey<TItem1>
 {
     private readonly TItem1 _Item1;
 
-    public aj(TItem1 Item1)
+    public CommodityCodeKey(TItem1 Item1)
     {
         _Item1 = Item1;
     }
@@ -171,7 +173,7 @@ internal sealed class aj<TItem1>
 
     public override bool Equals(object obj)
     {
-        aj<TItem1> other = obj as aj<TItem1>;
+        CommodityCodeKey<TItem1> other = obj as CommodityCodeKey<TItem1>;
         return other != null
             && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1);
     }
@@ -184,12 +186,12 @@ internal sealed class aj<TItem1>
     }
 }
 
-internal sealed class ak<TItem1, TItem2>
+internal sealed class InvoiceKey<TItem1, TItem2>
 {
     private readonly TItem1 _Item1;
     private readonly TItem2 _Item2;
 
-    public ak(TItem1 Item1, TItem2 Item2)
+    public InvoiceKey(TItem1 Item1, TItem2 Item2)
     {
         _Item1 = Item1;
         _Item2 = Item2;
@@ -207,7 +209,7 @@ internal sealed class ak<TItem1, TItem2>
 
     public override bool Equals(object obj)
     {
-        ak<TItem1, TItem2> other = obj as ak<TItem1, TItem2>;
+        InvoiceKey<TItem1, TItem2> other = obj as InvoiceKey<TItem1, TItem2>;
         return other != null
             && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
             && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2);
@@ -222,13 +224,13 @@ internal sealed class ak<TItem1, TItem2>
     }
 }
 
-internal sealed class al<Tfp_dm, Tfp_no, TItem3>
+internal sealed class InvoiceAmountSum<Tfp_dm, Tfp_no, TItem3>
 {
     private readonly Tfp_dm _fp_dm;
     private readonly Tfp_no _fp_no;
     private readonly TItem3 _Item3;
 
-    public al(Tfp_dm fp_dm, Tfp_no fp_no, TItem3 Item3)
+    public InvoiceAmountSum(Tfp_dm fp_dm, Tfp_no fp_no, TItem3 Item3)
     {
         _fp_dm = fp_dm;
         _fp_no = fp_no;
@@ -252,7 +254,7 @@ internal sealed class al<Tfp_dm, Tfp_no, TItem3>
 
     public override bool Equals(object obj)
     {
-        al<Tfp_dm, Tfp_no, TItem3> other = obj as al<Tfp_dm, Tfp_no, TItem3>;
+        InvoiceAmountSum<Tfp_dm, Tfp_no, TItem3> other = obj as InvoiceAmountSum<Tfp_dm, Tfp_no, TItem3>;
         return other != null
             && EqualityComparer<Tfp_dm>.Default.Equals(_fp_dm, other._fp_dm)
             && EqualityComparer<Tfp_no>.Default.Equals(_fp_no, other._fp_no)
@@ -555,13 +557,13 @@ internal sealed class az<TItem1, TItem2, TItem3>
     }
 }
 
-internal sealed class ba<Tfp_no, TItem2, TItem3>
+internal sealed class InvoiceGroupTotals<Tfp_no, TItem2, TItem3>
 {
     private readonly Tfp_no _fp_no;
     private readonly TItem2 _Item2;
     private readonly TItem3 _Item3;
 
-    public ba(Tfp_no fp_no, TItem2 Item2, TItem3 Item3)
+    public InvoiceGroupTotals(Tfp_no fp_no, TItem2 Item2, TItem3 Item3)
     {
         _fp_no = fp_no;
         _Item2 = Item2;
@@ -585,7 +587,7 @@ internal sealed class ba<Tfp_no, TItem2, TItem3>
 
     public override bool Equals(object obj)
     {
-        ba<Tfp_no, TItem2, TItem3> other = obj as ba<Tfp_no, TItem2, TItem3>;
+        InvoiceGroupTotals<Tfp_no, TItem2, TItem3> other = obj as InvoiceGroupTotals<Tfp_no, TItem2, TItem3>;
         return other != null
             && EqualityComparer<Tfp_no>.Default.Equals(_fp_no, other._fp_no)
             && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2)
@@ -602,12 +604,12 @@ internal sealed class ba<Tfp_no, TItem2, TItem3>
     }
 }
 
-internal sealed class bo<Tdt1, Tdt3>
+internal sealed class RowWithMatches<Tdt1, Tdt3>
 {
     private readonly Tdt1 _dt1;
     private readonly Tdt3 _dt3;
 
-    public bo(Tdt1 dt1, Tdt3 dt3)
+    public RowWithMatches(Tdt1 dt1, Tdt3 dt3)
     {
         _dt1 = dt1;
         _dt3 = dt3;
@@ -625,7 +627,7 @@ internal sealed class bo<Tdt1, Tdt3>
 
     public override bool Equals(object obj)
     {
-        bo<Tdt1, Tdt3> other = obj as bo<Tdt1, Tdt3>;
+        RowWithMatches<Tdt1, Tdt3> other = obj as RowWithMatches<Tdt1, Tdt3>;
         return other != null
             && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
             && EqualityComparer<Tdt3>.Default.Equals(_dt3, other._dt3);
@@ -640,12 +642,12 @@ internal sealed class bo<Tdt1, Tdt3>
     }
 }
 
-internal sealed class bp<Tdt1, Tdt4>
+internal sealed class RowWithJoined<Tdt1, Tdt4>
 {
     private readonly Tdt1 _dt1;
     private readonly Tdt4 _dt4;
 
-    public bp(Tdt1 dt1, Tdt4 dt4)
+    public RowWithJoined(Tdt1 dt1, Tdt4 dt4)
     {
         _dt1 = dt1;
         _dt4 = dt4;
@@ -663,7 +665,7 @@ internal sealed class bp<Tdt1, Tdt4>
 
     public override bool Equals(object obj)
     {
-        bp<Tdt1, Tdt4> other = obj as bp<Tdt1, Tdt4>;
+        RowWithJoined<Tdt1, Tdt4> other = obj as RowWithJoined<Tdt1, Tdt4>;
         return other != null
             && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
             && EqualityComparer<Tdt4>.Default.Equals(_dt4, other._dt4);
@@ -678,11 +680,11 @@ internal sealed class bp<Tdt1, Tdt4>
     }
 }
 
-internal sealed class bq<TItem1>
+internal sealed class BgdNoKey<TItem1>
 {
     private readonly TItem1 _Item1;
 
-    public bq(TItem1 Item1)
+    public BgdNoKey(TItem1 Item1)
     {
         _Item1 = Item1;
     }
@@ -694,7 +696,7 @@ internal sealed class bq<TItem1>
 
     public override bool Equals(object obj)
     {
-        bq<TItem1> other = obj as bq<TItem1>;
+        BgdNoKey<TItem1> other = obj as BgdNoKey<TItem1>;
         return other != null
             && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1);
     }
@@ -707,12 +709,12 @@ internal sealed class bq<TItem1>
     }
 }
 
-internal sealed class br<TItem1, TItem2>
+internal sealed class InvoiceNoKey<TItem1, TItem2>
 {
     private readonly TItem1 _Item1;
     private readonly TItem2 _Item2;
 
-    public br(TItem1 Item1, TItem2 Item2)
+    public InvoiceNoKey(TItem1 Item1, TItem2 Item2)
     {
         _Item1 = Item1;
         _Item2 = Item2;
@@ -730,7 +732,7 @@ internal sealed class br<TItem1, TItem2>
 
     public override bool Equals(object obj)
     {
-        br<TItem1, TItem2> other = obj as br<TItem1, TItem2>;
+        InvoiceNoKey<TItem1, TItem2> other = obj as InvoiceNoKey<TItem1, TItem2>;
         return other != null
             && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
             && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2);
@@ -745,13 +747,13 @@ internal sealed class br<TItem1, TItem2>
     }
 }
 
-internal sealed class bs<Tfp_dm, Tfp_no, Tamt>
+internal sealed class InvoiceSum<Tfp_dm, Tfp_no, Tamt>
 {
     private readonly Tfp_dm _fp_dm;
     private readonly Tfp_no _fp_no;
     private readonly Tamt _amt;
 
-    public bs(Tfp_dm fp_dm, Tfp_no fp_no, Tamt amt)
+    public InvoiceSum(Tfp_dm fp_dm, Tfp_no fp_no, Tamt amt)
     {
         _fp_dm = fp_dm;
         _fp_no = fp_no;
@@ -775,7 +777,7 @@ internal sealed class bs<Tfp_dm, Tfp_no, Tamt>
 
     public override bool Equals(object obj)
     {
-        bs<Tfp_dm, Tfp_no, Tamt> other = obj as bs<Tfp_dm, Tfp_no, Tamt>;
+        InvoiceSum<Tfp_dm, Tfp_no, Tamt> other = obj as InvoiceSum<Tfp_dm, Tfp_no, Tamt>;
         return other != null
             && EqualityComparer<Tfp_dm>.Default.Equals(_fp_dm, other._fp_dm)
             && EqualityComparer<Tfp_no>.Default.Equals(_fp_no, other._fp_no)
@@ -792,12 +794,12 @@ internal sealed class bs<Tfp_dm, Tfp_no, Tamt>
     }
 }
 
-internal sealed class bt<Tzyfp_no, Tamt>
+internal sealed class InvoiceNoTotal<Tzyfp_no, Tamt>
 {
     private readonly Tzyfp_no _zyfp_no;
     private readonly Tamt _amt;
 
-    public bt(Tzyfp_no zyfp_no, Tamt amt)
+    public InvoiceNoTotal(Tzyfp_no zyfp_no, Tamt amt)
     {
         _zyfp_no = zyfp_no;
         _amt = amt;
@@ -815,7 +817,7 @@ internal sealed class bt<Tzyfp_no, Tamt>
 
     public override bool Equals(object obj)
     {
-        bt<Tzyfp_no, Tamt> other = obj as bt<Tzyfp_no, Tamt>;
+        InvoiceNoTotal<Tzyfp_no, Tamt> other = obj as InvoiceNoTotal<Tzyfp_no, Tamt>;
         return other != null
             && EqualityComparer<Tzyfp_no>.Default.Equals(_zyfp_no, other._zyfp_no)
             && EqualityComparer<Tamt>.Default.Equals(_amt, other._amt);
@@ -830,7 +832,7 @@ internal sealed class bt<Tzyfp_no, Tamt>
     }
 }
 
-internal sealed class bu<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tusd_amt, Tusd_hl, Tcmcode, Tcmname, Thgcmname, Tsbcmcode, Tsbcmname, Tcmunit, Tqnt, Tywlxcode, Tywlx>
+internal sealed class BgdGroupSummary<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tusd_amt, Tusd_hl, Tcmcode, Tcmname, Thgcmname, Tsbcmcode, Tsbcmname, Tcmunit, Tqnt, Tywlxcode, Tywlx>
 {
     private readonly Tdpcode _dpcode;
     private readonly Tsb_ym _sb_ym;
@@ -850,7 +852,7 @@ internal sealed class bu<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tu
     private readonly Tywlxcode _ywlxcode;
     private readonly Tywlx _ywlx;
 
-    public bu(Tdpcode dpcode, Tsb_ym sb_ym, Tsb_pc sb_pc, Tinv_no inv_no, Tlj_date lj_date, Tbgd_no bgd_no, Tusd_amt usd_amt, Tusd_hl usd_hl, Tcmcode cmcode, Tcmname cmname, Thgcmname hgcmname, Tsbcmcode sbcmcode, Tsbcmname sbcmname, Tcmunit cmunit, Tqnt qnt, Tywlxcode ywlxcode, Tywlx ywlx)
+    public BgdGroupSummary(Tdpcode dpcode, Tsb_ym sb_ym, Tsb_pc sb_pc, Tinv_no inv_no, Tlj_date lj_date, Tbgd_no bgd_no, Tusd_amt usd_amt, Tusd_hl usd_hl, Tcmcode cmcode, Tcmname cmname, Thgcmname hgcmname, Tsbcmcode sbcmcode, Tsbcmname sbcmname, Tcmunit cmunit, Tqnt qnt, Tywlxcode ywlxcode, Tywlx ywlx)
     {
         _dpcode = dpcode;
         _sb_ym = sb_ym;
@@ -958,7 +960,7 @@ internal sealed class bu<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tu
 
     public override bool Equals(object obj)
     {
-        bu<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tusd_amt, Tusd_hl, Tcmcode, Tcmname, Thgcmname, Tsbcmcode, Tsbcmname, Tcmunit, Tqnt, Tywlxcode, Tywlx> other = obj as bu<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tusd_amt, Tusd_hl, Tcmcode, Tcmname, Thgcmname, Tsbcmcode, Tsbcmname, Tcmunit, Tqnt, Tywlxcode, Tywlx>;
+        BgdGroupSummary<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tusd_amt, Tusd_hl, Tcmcode, Tcmname, Thgcmname, Tsbcmcode, Tsbcmname, Tcmunit, Tqnt, Tywlxcode, Tywlx> other = obj as BgdGroupSummary<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tusd_amt, Tusd_hl, Tcmcode, Tcmname, Thgcmname, Tsbcmcode, Tsbcmname, Tcmunit, Tqnt, Tywlxcode, Tywlx>;
         return other != null
             && EqualityComparer<Tdpcode>.Default.Equals(_dpcode, other._dpcode)
             && EqualityComparer<Tsb_ym>.Default.Equals(_sb_ym, other._sb_ym)
@@ -1003,7 +1005,7 @@ internal sealed class bu<Tdpcode, Tsb_ym, Tsb_pc, Tinv_no, Tlj_date, Tbgd_no, Tu
     }
 }
 
-internal sealed class bv<Tsz, Tdpcode, Tsb_ym, Tsb_pc, Tfpcode_ID, Tfp_dm, Tzyfp_no, Tghfns_no, Tkpdate, Tcmcode, Tcmname, Tcmunit, Tsl, Tnote, Tywlxcode, Tywlx, Ttsl, Tqnt, Tamt, Tse, Tts_amt>
+internal sealed class InvoiceGroupSummary<Tsz, Tdpcode, Tsb_ym, Tsb_pc, Tfpcode_ID, Tfp_dm, Tzyfp_no, Tghfns_no, Tkpdate, Tcmcode, Tcmname, Tcmunit, Tsl, Tnote, Tywlxcode, Tywlx, Ttsl, Tqnt, Tamt, Tse, Tts_amt>
 {
     private readonly Tsz _sz;
     private readonly Tdpcode _dpcode;
@@ -1027,7 +1029,7 @@ internal sealed class bv<Tsz, Tdpcode, Tsb_ym, Tsb_pc, Tfpcode_ID, Tfp_dm, Tzyfp
     private readonly Tse _se;
     private readonly Tts_amt _ts_amt;
 
-    public bv(Tsz sz, Tdpcode dpcode, Tsb_ym sb_ym, Tsb_pc sb_pc, Tfpcode_ID fpcode_ID, Tfp_dm fp_dm, Tzyfp_no zyfp_no, Tghfns_no ghfns_no, Tkpdate kpdate, Tcmcode cmcode, Tcmname cmname, Tcmunit cmunit, Tsl sl, Tnote note, Tywlxcode ywlxcode, Tywlx ywlx, Ttsl tsl, Tqnt qnt, Tamt amt, Tse se, Tts_amt ts_amt)
+    public InvoiceGroupSummary(Tsz sz, Tdpcode dpcode, Tsb_ym sb_ym, Tsb_pc sb_pc, Tfpcode_ID fpcode_ID, Tfp_dm fp_dm, Tzyfp_no zyfp_no, Tghfns_no ghfns_no, Tkpdate kpdate, Tcmcode cmcode, Tcmname cmname, Tcmunit cmunit, Tsl sl, Tnote note, Tywlxcode ywlxcode, Tywlx ywlx, Ttsl tsl, Tqnt qnt, Tamt amt, Tse se, Tts_amt ts_amt)
     {
         _sz = sz;
         _dpcode = dpcode;
@@ -1159,7 +1161,7 @@ internal sealed class bv<Tsz, Tdpcode, Tsb_ym, Tsb_pc, Tfpcode_ID, Tfp_dm, Tzyfp
 
     public override bool Equals(object obj)
     {
-        bv<Tsz, Tdpcode, Tsb_ym, Tsb_pc, Tfpcode_ID, Tfp_dm, Tzyfp_no, Tghfns_no, Tkpdate, Tcmcode, Tcmname, Tcmunit, Tsl, Tnote, Tywlxcode, Tywlx, Ttsl, Tqnt, Tamt, Tse, Tts_amt> other = obj as bv<Tsz, Tdpcode, Tsb_ym, Tsb_pc, Tfpcode_ID, Tfp_dm, Tzyfp_no, Tghfns_no, Tkpdate, Tcmcode, Tcmname, Tcmunit, Tsl, Tnote, Tywlxcode, Tywlx, Ttsl, Tqnt, Tamt, Tse, Tts_amt>;
+        InvoiceGroupSummary<Tsz, Tdpcode, Tsb_ym, Tsb_pc, Tfpcode_ID, Tfp_dm, Tzyfp_no, Tghfns_no, Tkpdate, Tcmcode, Tcmname, Tcmunit, Tsl, Tnote, Tywlxcode, Tywlx, Ttsl, Tqnt, Tamt, Tse, Tts_amt> other = obj as InvoiceGroupSummary<Tsz, Tdpcode, Tsb_ym, Tsb_pc, Tfpcode_ID, Tfp_dm, Tzyfp_no, Tghfns_no, Tkpdate, Tcmcode, Tcmname, Tcmunit, Tsl, Tnote, Tywlxcode, Tywlx, Ttsl, Tqnt, Tamt, Tse, Tts_amt>;
         return other != null
             && EqualityComparer<Tsz>.Default.Equals(_sz, other._sz)
             && EqualityComparer<Tdpcode>.Default.Equals(_dpcode, other._dpcode)

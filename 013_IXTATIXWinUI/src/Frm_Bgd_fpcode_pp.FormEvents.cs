@@ -194,46 +194,46 @@ namespace IXTATIX.WinUI
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static bp<DataRow, bs<string, string, decimal>> RowWithSummary(
+    private static RowWithJoined<DataRow, InvoiceSum<string, string, decimal>> RowWithSummary(
       object row,
-      bs<string, string, decimal> summary)
+      InvoiceSum<string, string, decimal> summary)
     {
-      return new bp<DataRow, bs<string, string, decimal>>((DataRow) row, summary);
+      return new RowWithJoined<DataRow, InvoiceSum<string, string, decimal>>((DataRow) row, summary);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static br<string, string> SummaryKey(bs<string, string, decimal> summary)
+    private static InvoiceNoKey<string, string> SummaryKey(InvoiceSum<string, string, decimal> summary)
     {
-      return new br<string, string>(summary.fp_dm, summary.fp_no);
+      return new InvoiceNoKey<string, string>(summary.fp_dm, summary.fp_no);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static bq<string> CodeKey(object row)
+    private static BgdNoKey<string> CodeKey(object row)
     {
-      return new bq<string>(DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(9116)));
+      return new BgdNoKey<string>(DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(9116)));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static bq<string> ComposedCodeKey(object row)
+    private static BgdNoKey<string> ComposedCodeKey(object row)
     {
       // Appends the second field, trimmed and padded with zeros to three characters: code "A1"
       // with " 7" becomes "A1007". Values longer than three stay as they are. A null second field
       // throws at Trim.
-      return new bq<string>(DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(9116)) + DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(35238)).Trim().PadLeft(3, '0'));
+      return new BgdNoKey<string>(DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(9116)) + DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(35238)).Trim().PadLeft(3, '0'));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static br<string, string> GroupKey(object row)
+    private static InvoiceNoKey<string, string> GroupKey(object row)
     {
-      return new br<string, string>(DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)), DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)));
+      return new InvoiceNoKey<string, string>(DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)), DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static IEnumerable<DataRow> GroupRows(IGrouping<br<string, string>, DataRow> group) => group;
+    private static IEnumerable<DataRow> GroupRows(IGrouping<InvoiceNoKey<string, string>, DataRow> group) => group;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static bs<string, string, decimal> SumGroup(
-      IGrouping<br<string, string>, DataRow> group,
+    private static InvoiceSum<string, string, decimal> SumGroup(
+      IGrouping<InvoiceNoKey<string, string>, DataRow> group,
       object row)
     {
       string fpDm = DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124));
@@ -243,26 +243,26 @@ namespace IXTATIX.WinUI
         Frm_Bgd_fpcode_pp.rowAmountSelector = new Func<DataRow, decimal>(Frm_Bgd_fpcode_pp.RowAmount);
       // Field<decimal> throws on a null amount, so each row in the group needs a value.
       decimal amount = Enumerable.Sum<DataRow>(group, Frm_Bgd_fpcode_pp.rowAmountSelector);
-      return new bs<string, string, decimal>(fpDm, fpNo, amount);
+      return new InvoiceSum<string, string, decimal>(fpDm, fpNo, amount);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static br<string, string> SummaryJoinKey(object row)
+    private static InvoiceNoKey<string, string> SummaryJoinKey(object row)
     {
-      return new br<string, string>(DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)), DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)));
+      return new InvoiceNoKey<string, string>(DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)), DataRowExtensions.Field<string>((DataRow) row, KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static bo<DataRow, IEnumerable<DataRow>> ToGroupJoin(
+    private static RowWithMatches<DataRow, IEnumerable<DataRow>> ToGroupJoin(
       object row,
       IEnumerable<DataRow> matches)
     {
-      return new bo<DataRow, IEnumerable<DataRow>>((DataRow) row, matches);
+      return new RowWithMatches<DataRow, IEnumerable<DataRow>>((DataRow) row, matches);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private static IEnumerable<DataRow> JoinedRowsOrDefault(
-      bo<DataRow, IEnumerable<DataRow>> joined)
+      RowWithMatches<DataRow, IEnumerable<DataRow>> joined)
     {
       // DefaultIfEmpty yields one null row for an outer row with no match, which turns the group
       // join into a left join.
@@ -270,13 +270,13 @@ namespace IXTATIX.WinUI
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private static bp<DataRow, DataRow> ToLeftJoin(
-      bo<DataRow, IEnumerable<DataRow>> joined,
+    private static RowWithJoined<DataRow, DataRow> ToLeftJoin(
+      RowWithMatches<DataRow, IEnumerable<DataRow>> joined,
       object match)
     {
       // The second row is null when the outer row had no match; code reading it must check for
       // that.
-      return new bp<DataRow, DataRow>(joined.dt1, (DataRow) match);
+      return new RowWithJoined<DataRow, DataRow>(joined.dt1, (DataRow) match);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,7 +18,7 @@ namespace IXTATIX.WinUI
         /// then reused for every later group. The null checks only fill empty fields, so a selector
         /// already stored is never replaced.
         /// </summary>
-        private static bv<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime?>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, decimal, decimal, decimal, decimal> SummarizeGroup<TKey>(IGrouping<TKey, DataRow> group) {
+        private static InvoiceGroupSummary<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime?>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, decimal, decimal, decimal, decimal> SummarizeGroup<TKey>(IGrouping<TKey, DataRow> group) {
             if (IDHvQ4ZnOa == null) IDHvQ4ZnOa = GroupString35654;
             if (A1rvdxpmSl == null) A1rvdxpmSl = GroupString35716;
             if (h5Xv2LSEAk == null) h5Xv2LSEAk = GroupString5944;
@@ -47,7 +47,7 @@ namespace IXTATIX.WinUI
             // group's rows again each time they are enumerated. The sum entries are computed here,
             // once per group. GroupBy never yields an empty group, so each sum covers at least one
             // row.
-            return new bv<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime?>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, decimal, decimal, decimal, decimal>(
+            return new InvoiceGroupSummary<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime?>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, decimal, decimal, decimal, decimal>(
                 group.Select(IDHvQ4ZnOa),
                 group.Select(A1rvdxpmSl),
                 group.Select(h5Xv2LSEAk),
@@ -71,15 +71,15 @@ namespace IXTATIX.WinUI
                 group.Sum(w0bvq74gQS));
         }
 
-        private static bp<DataRow, T> PairRows<T>(object row, T match) {
-            return new bp<DataRow, T>((DataRow)row, match);
+        private static RowWithJoined<DataRow, T> PairRows<T>(object row, T match) {
+            return new RowWithJoined<DataRow, T>((DataRow)row, match);
         }
 
         /// <summary>
         /// String + treats a null part as empty, so a null in either field still yields a
         /// comparable string.
         /// </summary>
-        private static bool MatchesCombinedNumber(bp<DataRow, bt<string, decimal>> pair) {
+        private static bool MatchesCombinedNumber(RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>> pair) {
             DataRow row = pair.dt1;
             // For example, parts "AB" and "001" match only a zyfp_no of exactly "AB001". There is
             // no trimming or padding on this side.
@@ -89,9 +89,9 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// This builds a fresh pair from the same row and dt4 value.
         /// </summary>
-        private static bp<DataRow, bt<string, decimal>> CopyPair(bp<DataRow, bt<string, decimal>> pair) {
+        private static RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>> CopyPair(RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>> pair) {
             DataRow row = pair.dt1;
-            return new bp<DataRow, bt<string, decimal>>(row, pair.dt4);
+            return new RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>>(row, pair.dt4);
         }
 
         private static string DetailString35716(object row) {

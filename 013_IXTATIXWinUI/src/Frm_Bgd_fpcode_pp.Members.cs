@@ -152,11 +152,11 @@ namespace IXTATIX.WinUI
         {
             public DataTable dt_tsjh;
 
-            internal IEnumerable<bt<string, decimal>> InvoiceTotals(DataRow row)
+            internal IEnumerable<InvoiceNoTotal<string, decimal>> InvoiceTotals(DataRow row)
             {
                 return from t in dt_tsjh.AsEnumerable()
                        group t by t.Field<string>((string)GetResourceString(35662)) into g
-                       select new bt<string, decimal>(g.Key, g.Sum(p => p.Field<decimal>((string)GetResourceString(35706))));
+                       select new InvoiceNoTotal<string, decimal>(g.Key, g.Sum(p => p.Field<decimal>((string)GetResourceString(35706))));
             }
         }
 
@@ -177,22 +177,22 @@ namespace IXTATIX.WinUI
             return dtBgdDetail.AsEnumerable();
         }
 
-        private static af<DataRow, DataRow> PairWithBgdRow(DataRow row, DataRow bgdRow)
+        private static RowWithMatch<DataRow, DataRow> PairWithBgdRow(DataRow row, DataRow bgdRow)
         {
-            return new af<DataRow, DataRow>(row, bgdRow);
+            return new RowWithMatch<DataRow, DataRow>(row, bgdRow);
         }
 
         /// <summary>
         /// 配票行的报关单号等于报关单行的“单号+分隔+项号”
         /// </summary>
-        private static bool MatchesBgdLine(af<DataRow, DataRow> pair)
+        private static bool MatchesBgdLine(RowWithMatch<DataRow, DataRow> pair)
         {
             return pair.dt1.Field<string>((string)GetResourceString(9116)) == (string)Concat(pair.dt2.Field<string>((string)GetResourceString(9116)), GetResourceString(1394), PadLeft(Trim(pair.dt2.Field<string>((string)GetResourceString(35238))), 2, '0'));
         }
 
-        private static af<DataRow, DataRow> CopyBgdPair(af<DataRow, DataRow> pair)
+        private static RowWithMatch<DataRow, DataRow> CopyBgdPair(RowWithMatch<DataRow, DataRow> pair)
         {
-            return new af<DataRow, DataRow>(pair.dt1, pair.dt2);
+            return new RowWithMatch<DataRow, DataRow>(pair.dt1, pair.dt2);
         }
 
         private IEnumerable<DataRow> InvoiceRows(DataRow row)
@@ -200,22 +200,22 @@ namespace IXTATIX.WinUI
             return dtInvoice.AsEnumerable();
         }
 
-        private static af<DataRow, DataRow> PairWithInvoiceRow(DataRow row, DataRow fpRow)
+        private static RowWithMatch<DataRow, DataRow> PairWithInvoiceRow(DataRow row, DataRow fpRow)
         {
-            return new af<DataRow, DataRow>(row, fpRow);
+            return new RowWithMatch<DataRow, DataRow>(row, fpRow);
         }
 
         /// <summary>
         /// 配票行的发票号等于发票行的“发票代码+发票号码”
         /// </summary>
-        private static bool MatchesInvoiceNumber(af<DataRow, DataRow> pair)
+        private static bool MatchesInvoiceNumber(RowWithMatch<DataRow, DataRow> pair)
         {
             return pair.dt1.Field<string>((string)GetResourceString(35662)) == (string)Concat(pair.dt2.Field<string>((string)GetResourceString(34124)), pair.dt2.Field<string>((string)GetResourceString(34194)));
         }
 
-        private static af<DataRow, DataRow> CopyInvoicePair(af<DataRow, DataRow> pair)
+        private static RowWithMatch<DataRow, DataRow> CopyInvoicePair(RowWithMatch<DataRow, DataRow> pair)
         {
-            return new af<DataRow, DataRow>(pair.dt1, pair.dt2);
+            return new RowWithMatch<DataRow, DataRow>(pair.dt1, pair.dt2);
         }
 
         private static string CmcodeOf(DataRow row)
@@ -228,19 +228,19 @@ namespace IXTATIX.WinUI
             return row.tz_cmcode;
         }
 
-        private static af<DataRow, cmdy_info.t_cmdy_infoRow> PairWithCmdyRow(DataRow row, cmdy_info.t_cmdy_infoRow cmdyRow)
+        private static RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> PairWithCmdyRow(DataRow row, cmdy_info.t_cmdy_infoRow cmdyRow)
         {
-            return new af<DataRow, cmdy_info.t_cmdy_infoRow>(row, cmdyRow);
+            return new RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow>(row, cmdyRow);
         }
 
-        private static bool HasCmdyCode(af<DataRow, cmdy_info.t_cmdy_infoRow> pair)
+        private static bool HasCmdyCode(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair)
         {
             return pair.dt2.tz_cmcode.Trim().Length > 0;
         }
 
-        private static ag<DataRow, string> WithCmdyCode(af<DataRow, cmdy_info.t_cmdy_infoRow> pair)
+        private static RowWithCmcode<DataRow, string> WithCmdyCode(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair)
         {
-            return new ag<DataRow, string>(pair.dt1, pair.dt2.tz_cmcode);
+            return new RowWithCmcode<DataRow, string>(pair.dt1, pair.dt2.tz_cmcode);
         }
 
         private static string CmcodeKey(DataRow row)
@@ -256,9 +256,9 @@ namespace IXTATIX.WinUI
         /// <summary>
         /// 出口明细按报关单号汇总：金额与数量求和，其余取第一行
         /// </summary>
-        private static bu<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime>, IEnumerable<string>, decimal, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, decimal, IEnumerable<string>, IEnumerable<string>> SummarizeDetailGroup(IGrouping<bq<string>, DataRow> group)
+        private static BgdGroupSummary<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime>, IEnumerable<string>, decimal, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, decimal, IEnumerable<string>, IEnumerable<string>> SummarizeDetailGroup(IGrouping<BgdNoKey<string>, DataRow> group)
         {
-            return new bu<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime>, IEnumerable<string>, decimal, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, decimal, IEnumerable<string>, IEnumerable<string>>(
+            return new BgdGroupSummary<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime>, IEnumerable<string>, decimal, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, decimal, IEnumerable<string>, IEnumerable<string>>(
                 group.Select(DetailString35716),
                 group.Select(DetailString5944),
                 group.Select(DetailString6346),

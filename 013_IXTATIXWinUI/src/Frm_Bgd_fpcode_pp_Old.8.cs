@@ -204,16 +204,16 @@ namespace IXTATIX.WinUI
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static ak<string, string> CreateKeyClass(object a)
+		private static InvoiceKey<string, string> CreateKeyClass(object a)
 		{
 			// The key is built from the same two fields that CreateResult reads back. Every row in
 			// a group therefore shares both values, and reading them from any one row gives the
 			// group's key.
-			return new ak<string, string>(((DataRow)a).Field<string>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)a).Field<string>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
+			return new InvoiceKey<string, string>(((DataRow)a).Field<string>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)a).Field<string>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static IEnumerable<DataRow> PassthroughFunc(IGrouping<ak<string, string>, DataRow> group)
+		private static IEnumerable<DataRow> PassthroughFunc(IGrouping<InvoiceKey<string, string>, DataRow> group)
 		{
 			// An IGrouping is already an IEnumerable of its rows, so this returns the group itself
 			// without copying.
@@ -221,13 +221,13 @@ namespace IXTATIX.WinUI
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static al<string, string, decimal> CreateResult(IGrouping<ak<string, string>, DataRow> group, object a)
+		private static InvoiceAmountSum<string, string, decimal> CreateResult(IGrouping<InvoiceKey<string, string>, DataRow> group, object a)
 		{
 			// The key fields come from the row passed in, not from group.Key. The caller must pass
 			// a row that belongs to this group.
 			string p1 = ((DataRow)a).Field<string>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564));
 			string p2 = ((DataRow)a).Field<string>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
-			IGrouping<ak<string, string>, DataRow> p3 = group;
+			IGrouping<InvoiceKey<string, string>, DataRow> p3 = group;
 			// The sum delegate is created on the first call and reused for every later group.
 			if ((object)fD2GcSJ77C == null)
 			{
@@ -235,7 +235,7 @@ namespace IXTATIX.WinUI
 			}
 			// Field<decimal> throws InvalidCastException on a DBNull value, so one null tax value
 			// in a group fails the whole total. For example, rows of 10.50, 4.25 and 0 give 14.75.
-			return new al<string, string, decimal>(p1, p2, Enumerable.Sum<DataRow>((IEnumerable<DataRow>)p3, fD2GcSJ77C));
+			return new InvoiceAmountSum<string, string, decimal>(p1, p2, Enumerable.Sum<DataRow>((IEnumerable<DataRow>)p3, fD2GcSJ77C));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -363,23 +363,23 @@ namespace IXTATIX.WinUI.WinFrm
             return System.Data.DataTableExtensions.AsEnumerable(this.dtMatchResult);
         }
 
-        private static af<System.Data.DataRow, System.Data.DataRow> PairRows(object first, object second)
+        private static RowWithMatch<System.Data.DataRow, System.Data.DataRow> PairRows(object first, object second)
         {
-            return new af<System.Data.DataRow, System.Data.DataRow>((System.Data.DataRow)first, (System.Data.DataRow)second);
+            return new RowWithMatch<System.Data.DataRow, System.Data.DataRow>((System.Data.DataRow)first, (System.Data.DataRow)second);
         }
 
         /// <summary>
         /// Joins a summary row to a result row when the category f_xiaofei equals the receiving
         /// bank c_rec_bank.
         /// </summary>
-        private static bool IsTypeBankMatch(af<System.Data.DataRow, System.Data.DataRow> pair)
+        private static bool IsTypeBankMatch(RowWithMatch<System.Data.DataRow, System.Data.DataRow> pair)
         {
             return System.Data.DataRowExtensions.Field<string>(pair.dt1, "f_xiaofei") == System.Data.DataRowExtensions.Field<string>(pair.dt2, "c_rec_bank");
         }
 
-        private static af<System.Data.DataRow, System.Data.DataRow> CopyPair(af<System.Data.DataRow, System.Data.DataRow> pair)
+        private static RowWithMatch<System.Data.DataRow, System.Data.DataRow> CopyPair(RowWithMatch<System.Data.DataRow, System.Data.DataRow> pair)
         {
-            return new af<System.Data.DataRow, System.Data.DataRow>
+            return new RowWithMatch<System.Data.DataRow, System.Data.DataRow>
                 (
                     pair.dt1,
                     pair.dt2
@@ -400,9 +400,9 @@ namespace IXTATIX.WinUI.WinFrm
             return System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)item, "f_folid").Trim();
         }
 
-        private static af<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow> PairCommodity(object row, object cmdyRow)
+        private static RowWithMatch<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow> PairCommodity(object row, object cmdyRow)
         {
-            return new af<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow>
+            return new RowWithMatch<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow>
             (
                 (System.Data.DataRow)row,
                 (IXTATIX.Entity.cmdy_info.t_cmdy_infoRow)cmdyRow
@@ -412,7 +412,7 @@ namespace IXTATIX.WinUI.WinFrm
         /// <summary>
         /// Matches a row to a commodity record by cmdy_name, exact and case-sensitive.
         /// </summary>
-        private static bool IsSameCommodity(af<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow> pair)
+        private static bool IsSameCommodity(RowWithMatch<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow> pair)
         {
             return System.Data.DataRowExtensions.Field<string>(pair.dt1, "cmdy_name") == System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)pair.dt2, "cmdy_name");
         }
@@ -420,9 +420,9 @@ namespace IXTATIX.WinUI.WinFrm
         /// <summary>
         /// Keeps the source row and replaces the commodity record with just its component name.
         /// </summary>
-        private static ag<System.Data.DataRow, string> ToCommodityComponent(af<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow> pair)
+        private static RowWithCmcode<System.Data.DataRow, string> ToCommodityComponent(RowWithMatch<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow> pair)
         {
-            return new ag<System.Data.DataRow, string>
+            return new RowWithCmcode<System.Data.DataRow, string>
                 (
                     pair.dt1,
                     System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)pair.dt2, "cmdy_cmpt_name")

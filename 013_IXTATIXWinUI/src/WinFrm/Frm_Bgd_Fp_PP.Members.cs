@@ -54,7 +54,7 @@ namespace IXTATIX.WinUI.WinFrm
         public bool pp_iRet;
 
         private static Func<DataRow, string> invoiceNoSelector;
-        private static Func<IGrouping<string, DataRow>, ba<IEnumerable<string>, decimal, decimal>> invoiceGroupSummarizer;
+        private static Func<IGrouping<string, DataRow>, InvoiceGroupTotals<IEnumerable<string>, decimal, decimal>> invoiceGroupSummarizer;
         private static Func<DataRow, decimal> fourthAmountSelector;
         private static Func<DataRow, string> groupRowInvoiceNoSelector;
         private static Func<DataRow, decimal> groupRowSecondAmountSelector;

@@ -13,40 +13,40 @@ namespace IXTATIX.WinUI.WinFrm {
     public partial class Frm_Bgd_Fp_PP : Frm_PopBase {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ah<DataRow, IEnumerable<DataRow>> CreateGroupJoinPair(object row, IEnumerable<DataRow> matches) => new ah<DataRow, IEnumerable<DataRow>>((DataRow)row, matches);
+        private static GroupJoinResult<DataRow, IEnumerable<DataRow>> CreateGroupJoinPair(object row, IEnumerable<DataRow> matches) => new GroupJoinResult<DataRow, IEnumerable<DataRow>>((DataRow)row, matches);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static IEnumerable<DataRow> GetMatchesOrDefault(ah<DataRow, IEnumerable<DataRow>> pair) => pair.dt3.DefaultIfEmpty();
+        private static IEnumerable<DataRow> GetMatchesOrDefault(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair) => pair.dt3.DefaultIfEmpty();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ai<DataRow, DataRow> CreateJoinedPair(ah<DataRow, IEnumerable<DataRow>> pair, object row) => new ai<DataRow, DataRow>(pair.dt1, (DataRow)row);
+        private static JoinResult<DataRow, DataRow> CreateJoinedPair(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair, object row) => new JoinResult<DataRow, DataRow>(pair.dt1, (DataRow)row);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static String GetOuterKey(object row) => Trim(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static String GetInnerKey(object row) => Trim(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static af<DataRow, cmdy_info.t_cmdy_infoRow> CreateCommodityPair(object row, object cmdyRow) => new af<DataRow, cmdy_info.t_cmdy_infoRow>((DataRow)row, (cmdy_info.t_cmdy_infoRow)cmdyRow);
+        private static RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> CreateCommodityPair(object row, object cmdyRow) => new RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow>((DataRow)row, (cmdy_info.t_cmdy_infoRow)cmdyRow);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static bool IsCommodityCodeMatch(af<DataRow, cmdy_info.t_cmdy_infoRow> pair) => pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).PadLeft(3, '0') == pair.dt2.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226));
+        private static bool IsCommodityCodeMatch(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair) => pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).PadLeft(3, '0') == pair.dt2.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ag<DataRow, String> CreateRowWithCommodityName(af<DataRow, cmdy_info.t_cmdy_infoRow> pair) => new ag<DataRow, String>(pair.dt1, pair.dt2.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560)));
+        private static RowWithCmcode<DataRow, String> CreateRowWithCommodityName(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair) => new RowWithCmcode<DataRow, String>(pair.dt1, pair.dt2.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static String GetCommodityName(object row) => ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static String GetKey(object row) => ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ah<DataRow, IEnumerable<DataRow>> CreateCommodityGroupJoinPair(object row, IEnumerable<DataRow> matches) => new ah<DataRow, IEnumerable<DataRow>>((DataRow)row, matches);
+        private static GroupJoinResult<DataRow, IEnumerable<DataRow>> CreateCommodityGroupJoinPair(object row, IEnumerable<DataRow> matches) => new GroupJoinResult<DataRow, IEnumerable<DataRow>>((DataRow)row, matches);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static IEnumerable<DataRow> GetCommodityMatchesOrDefault(ah<DataRow, IEnumerable<DataRow>> pair) => pair.dt3.DefaultIfEmpty();
+        private static IEnumerable<DataRow> GetCommodityMatchesOrDefault(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair) => pair.dt3.DefaultIfEmpty();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ai<DataRow, DataRow> CreateCommodityJoinedPair(ah<DataRow, IEnumerable<DataRow>> pair, object row) => new ai<DataRow, DataRow>(pair.dt1, (DataRow)row);
+        private static JoinResult<DataRow, DataRow> CreateCommodityJoinedPair(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair, object row) => new JoinResult<DataRow, DataRow>(pair.dt1, (DataRow)row);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static aj<String> GetPaddedCommodityCodeKey(object row) => new aj<String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).Trim().PadLeft(3, '0'));
+        private static CommodityCodeKey<String> GetPaddedCommodityCodeKey(object row) => new CommodityCodeKey<String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).Trim().PadLeft(3, '0'));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static aj<String> GetCommodityCodeKey(object row) => new aj<String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)));
+        private static CommodityCodeKey<String> GetCommodityCodeKey(object row) => new CommodityCodeKey<String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static DataRow SelectOuterRow(object outer, object inner) => (DataRow)outer;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private IEnumerable<ba<IEnumerable<String>, decimal, decimal>> GetInvoiceTotals(DataRow row) {
+        private IEnumerable<InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> GetInvoiceTotals(DataRow row) {
             EnumerableRowCollection<DataRow> rows = dtMatchResult.AsEnumerable();
             // The delegate is created once and cached in a static field, so later calls reuse it.
             // Without the null check a new delegate would be allocated on every call.
@@ -59,30 +59,30 @@ namespace IXTATIX.WinUI.WinFrm {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static af<DataRow, ba<IEnumerable<String>, decimal, decimal>> CreateInvoiceTotalPair(object row, ba<IEnumerable<String>, decimal, decimal> total) => new af<DataRow, ba<IEnumerable<String>, decimal, decimal>>((DataRow)row, total);
+        private static RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> CreateInvoiceTotalPair(object row, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal> total) => new RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>>((DataRow)row, total);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static bool IsInvoiceNoMatch(af<DataRow, ba<IEnumerable<String>, decimal, decimal>> pair) => pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)) == pair.dt2.fp_no.FirstOrDefault();
+        private static bool IsInvoiceNoMatch(RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> pair) => pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)) == pair.dt2.fp_no.FirstOrDefault();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static af<DataRow, ba<IEnumerable<String>, decimal, decimal>> CopyInvoiceTotalPair(af<DataRow, ba<IEnumerable<String>, decimal, decimal>> pair) => new af<DataRow, ba<IEnumerable<String>, decimal, decimal>>(pair.dt1, pair.dt2);
+        private static RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> CopyInvoiceTotalPair(RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> pair) => new RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>>(pair.dt1, pair.dt2);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ak<String, String> GetInvoiceKey(object row) => new ak<String, String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
+        private static InvoiceKey<String, String> GetInvoiceKey(object row) => new InvoiceKey<String, String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static IEnumerable<DataRow> GetGroupRows(IGrouping<ak<String, String>, DataRow> group) => group;
+        private static IEnumerable<DataRow> GetGroupRows(IGrouping<InvoiceKey<String, String>, DataRow> group) => group;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static al<String, String, decimal> CreateInvoiceSum(IGrouping<ak<String, String>, DataRow> group, object row) {
+        private static InvoiceAmountSum<String, String, decimal> CreateInvoiceSum(IGrouping<InvoiceKey<String, String>, DataRow> group, object row) {
             String fpDm = ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564));
             String fpNo = ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
             if(Frm_Bgd_Fp_PP.fourthAmountSelector == null)
                 Frm_Bgd_Fp_PP.fourthAmountSelector = Frm_Bgd_Fp_PP.GetFourthAmount;
-            return new al<String, String, decimal>(fpDm, fpNo, group.Sum(Frm_Bgd_Fp_PP.fourthAmountSelector));
+            return new InvoiceAmountSum<String, String, decimal>(fpDm, fpNo, group.Sum(Frm_Bgd_Fp_PP.fourthAmountSelector));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ak<String, String> GetInvoiceKeyOfRow(object row) => new ak<String, String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
+        private static InvoiceKey<String, String> GetInvoiceKeyOfRow(object row) => new InvoiceKey<String, String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ak<String, String> GetInvoiceKeyOfSum(al<String, String, decimal> sum) => new ak<String, String>(sum.fp_dm, sum.fp_no);
+        private static InvoiceKey<String, String> GetInvoiceKeyOfSum(InvoiceAmountSum<String, String, decimal> sum) => new InvoiceKey<String, String>(sum.fp_dm, sum.fp_no);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ai<DataRow, al<String, String, decimal>> CreateRowWithInvoiceSum(object row, al<String, String, decimal> sum) => new ai<DataRow, al<String, String, decimal>>((DataRow)row, sum);
+        private static JoinResult<DataRow, InvoiceAmountSum<String, String, decimal>> CreateRowWithInvoiceSum(object row, InvoiceAmountSum<String, String, decimal> sum) => new JoinResult<DataRow, InvoiceAmountSum<String, String, decimal>>((DataRow)row, sum);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static decimal GetFirstAmount(object row) => ((DataRow)row).Field<decimal>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10426));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -93,7 +93,7 @@ namespace IXTATIX.WinUI.WinFrm {
         private static String GetInvoiceNo(object row) => ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646));
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static ba<IEnumerable<String>, decimal, decimal> SumInvoiceGroup(IGrouping<String, DataRow> group) {
+        private static InvoiceGroupTotals<IEnumerable<String>, decimal, decimal> SumInvoiceGroup(IGrouping<String, DataRow> group) {
             if(Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector == null)
                 Frm_Bgd_Fp_PP.groupRowInvoiceNoSelector = Frm_Bgd_Fp_PP.GetInvoiceNoOfGroupRow;
             // Select is deferred, so the invoice-number list is read again from the group each
@@ -106,7 +106,7 @@ namespace IXTATIX.WinUI.WinFrm {
             decimal secondAmountSum = group.Sum(Frm_Bgd_Fp_PP.groupRowSecondAmountSelector);
             if(Frm_Bgd_Fp_PP.groupRowThirdAmountSelector == null)
                 Frm_Bgd_Fp_PP.groupRowThirdAmountSelector = Frm_Bgd_Fp_PP.GetThirdAmountOfGroupRow;
-            return new ba<IEnumerable<String>, decimal, decimal>(invoiceNos, secondAmountSum, group.Sum(Frm_Bgd_Fp_PP.groupRowThirdAmountSelector));
+            return new InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>(invoiceNos, secondAmountSum, group.Sum(Frm_Bgd_Fp_PP.groupRowThirdAmountSelector));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
