@@ -186,55 +186,15 @@ internal sealed class CommodityCodeKey<TItem1>
     }
 }
 
-internal sealed class InvoiceKey<TItem1, TItem2>
-{
-    private readonly TItem1 _Item1;
-    private readonly TItem2 _Item2;
-
-    public InvoiceKey(TItem1 Item1, TItem2 Item2)
-    {
-        _Item1 = Item1;
-        _Item2 = Item2;
-    }
-
-    public TItem1 Item1
-    {
-        get { return _Item1; }
-    }
-
-    public TItem2 Item2
-    {
-        get { return _Item2; }
-    }
-
-    public override bool Equals(object obj)
-    {
-        InvoiceKey<TItem1, TItem2> other = obj as InvoiceKey<TItem1, TItem2>;
-        return other != null
-            && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
-            && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2);
-    }
-
-    public override int GetHashCode()
-    {
-        int hash = 17;
-        hash = hash * -1521134295 + EqualityComparer<TItem1>.Default.GetHashCode(_Item1);
-        hash = hash * -1521134295 + EqualityComparer<TItem2>.Default.GetHashCode(_Item2);
-        return hash;
-    }
-}
-
-internal sealed class InvoiceAmountSum<Tfp_dm, Tfp_no, TItem3>
+internal sealed class InvoiceKey<Tfp_dm, Tfp_no>
 {
     private readonly Tfp_dm _fp_dm;
     private readonly Tfp_no _fp_no;
-    private readonly TItem3 _Item3;
 
-    public InvoiceAmountSum(Tfp_dm fp_dm, Tfp_no fp_no, TItem3 Item3)
+    public InvoiceKey(Tfp_dm fp_dm, Tfp_no fp_no)
     {
         _fp_dm = fp_dm;
         _fp_no = fp_no;
-        _Item3 = Item3;
     }
 
     public Tfp_dm fp_dm
@@ -247,18 +207,12 @@ internal sealed class InvoiceAmountSum<Tfp_dm, Tfp_no, TItem3>
         get { return _fp_no; }
     }
 
-    public TItem3 Item3
-    {
-        get { return _Item3; }
-    }
-
     public override bool Equals(object obj)
     {
-        InvoiceAmountSum<Tfp_dm, Tfp_no, TItem3> other = obj as InvoiceAmountSum<Tfp_dm, Tfp_no, TItem3>;
+        InvoiceKey<Tfp_dm, Tfp_no> other = obj as InvoiceKey<Tfp_dm, Tfp_no>;
         return other != null
             && EqualityComparer<Tfp_dm>.Default.Equals(_fp_dm, other._fp_dm)
-            && EqualityComparer<Tfp_no>.Default.Equals(_fp_no, other._fp_no)
-            && EqualityComparer<TItem3>.Default.Equals(_Item3, other._Item3);
+            && EqualityComparer<Tfp_no>.Default.Equals(_fp_no, other._fp_no);
     }
 
     public override int GetHashCode()
@@ -266,7 +220,53 @@ internal sealed class InvoiceAmountSum<Tfp_dm, Tfp_no, TItem3>
         int hash = 17;
         hash = hash * -1521134295 + EqualityComparer<Tfp_dm>.Default.GetHashCode(_fp_dm);
         hash = hash * -1521134295 + EqualityComparer<Tfp_no>.Default.GetHashCode(_fp_no);
-        hash = hash * -1521134295 + EqualityComparer<TItem3>.Default.GetHashCode(_Item3);
+        return hash;
+    }
+}
+
+internal sealed class InvoiceAmountSum<Tfp_dm, Tfp_no, Tamt>
+{
+    private readonly Tfp_dm _fp_dm;
+    private readonly Tfp_no _fp_no;
+    private readonly Tamt _amt;
+
+    public InvoiceAmountSum(Tfp_dm fp_dm, Tfp_no fp_no, Tamt amt)
+    {
+        _fp_dm = fp_dm;
+        _fp_no = fp_no;
+        _amt = amt;
+    }
+
+    public Tfp_dm fp_dm
+    {
+        get { return _fp_dm; }
+    }
+
+    public Tfp_no fp_no
+    {
+        get { return _fp_no; }
+    }
+
+    public Tamt amt
+    {
+        get { return _amt; }
+    }
+
+    public override bool Equals(object obj)
+    {
+        InvoiceAmountSum<Tfp_dm, Tfp_no, Tamt> other = obj as InvoiceAmountSum<Tfp_dm, Tfp_no, Tamt>;
+        return other != null
+            && EqualityComparer<Tfp_dm>.Default.Equals(_fp_dm, other._fp_dm)
+            && EqualityComparer<Tfp_no>.Default.Equals(_fp_no, other._fp_no)
+            && EqualityComparer<Tamt>.Default.Equals(_amt, other._amt);
+    }
+
+    public override int GetHashCode()
+    {
+        int hash = 17;
+        hash = hash * -1521134295 + EqualityComparer<Tfp_dm>.Default.GetHashCode(_fp_dm);
+        hash = hash * -1521134295 + EqualityComparer<Tfp_no>.Default.GetHashCode(_fp_no);
+        hash = hash * -1521134295 + EqualityComparer<Tamt>.Default.GetHashCode(_amt);
         return hash;
     }
 }
@@ -709,40 +709,40 @@ internal sealed class BgdNoKey<TItem1>
     }
 }
 
-internal sealed class InvoiceNoKey<TItem1, TItem2>
+internal sealed class InvoiceNoKey<Tfp_dm, Tfp_no>
 {
-    private readonly TItem1 _Item1;
-    private readonly TItem2 _Item2;
+    private readonly Tfp_dm _fp_dm;
+    private readonly Tfp_no _fp_no;
 
-    public InvoiceNoKey(TItem1 Item1, TItem2 Item2)
+    public InvoiceNoKey(Tfp_dm fp_dm, Tfp_no fp_no)
     {
-        _Item1 = Item1;
-        _Item2 = Item2;
+        _fp_dm = fp_dm;
+        _fp_no = fp_no;
     }
 
-    public TItem1 Item1
+    public Tfp_dm fp_dm
     {
-        get { return _Item1; }
+        get { return _fp_dm; }
     }
 
-    public TItem2 Item2
+    public Tfp_no fp_no
     {
-        get { return _Item2; }
+        get { return _fp_no; }
     }
 
     public override bool Equals(object obj)
     {
-        InvoiceNoKey<TItem1, TItem2> other = obj as InvoiceNoKey<TItem1, TItem2>;
+        InvoiceNoKey<Tfp_dm, Tfp_no> other = obj as InvoiceNoKey<Tfp_dm, Tfp_no>;
         return other != null
-            && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
-            && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2);
+            && EqualityComparer<Tfp_dm>.Default.Equals(_fp_dm, other._fp_dm)
+            && EqualityComparer<Tfp_no>.Default.Equals(_fp_no, other._fp_no);
     }
 
     public override int GetHashCode()
     {
         int hash = 17;
-        hash = hash * -1521134295 + EqualityComparer<TItem1>.Default.GetHashCode(_Item1);
-        hash = hash * -1521134295 + EqualityComparer<TItem2>.Default.GetHashCode(_Item2);
+        hash = hash * -1521134295 + EqualityComparer<Tfp_dm>.Default.GetHashCode(_fp_dm);
+        hash = hash * -1521134295 + EqualityComparer<Tfp_no>.Default.GetHashCode(_fp_no);
         return hash;
     }
 }
