@@ -19,56 +19,56 @@ namespace IXTATIX.WinUI
         /// already stored is never replaced.
         /// </summary>
         private static InvoiceGroupSummary<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime?>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, decimal, decimal, decimal, decimal> SummarizeGroup<TKey>(IGrouping<TKey, DataRow> group) {
-            if (IDHvQ4ZnOa == null) IDHvQ4ZnOa = GroupString35654;
-            if (A1rvdxpmSl == null) A1rvdxpmSl = GroupString35716;
-            if (h5Xv2LSEAk == null) h5Xv2LSEAk = GroupString5944;
-            if (lq9vM02j2c == null) lq9vM02j2c = GroupString6346;
-            if (XL0vLXoxWw == null) XL0vLXoxWw = GroupString35516;
-            if (cMDvbafAu5 == null) cMDvbafAu5 = GroupString34124;
-            if (XAmv9S8W3h == null) XAmv9S8W3h = GroupString35662;
-            if (U1EvS2qeoH == null) U1EvS2qeoH = GroupString35792;
+            if (groupString35654Selector == null) groupString35654Selector = GroupString35654;
+            if (groupString35716Selector == null) groupString35716Selector = GroupString35716;
+            if (groupString5944Selector == null) groupString5944Selector = GroupString5944;
+            if (groupString6346Selector == null) groupString6346Selector = GroupString6346;
+            if (groupString35516Selector == null) groupString35516Selector = GroupString35516;
+            if (groupString34124Selector == null) groupString34124Selector = GroupString34124;
+            if (groupString35662Selector == null) groupString35662Selector = GroupString35662;
+            if (groupString35792Selector == null) groupString35792Selector = GroupString35792;
             // This column is read as a nullable DateTime, so a row with no value here yields null
             // instead of throwing. The decimal columns summed below have no such guard.
-            if (G7NvxEw1xm == null) G7NvxEw1xm = GroupDate35812;
-            if (vy0veuEw94 == null) vy0veuEw94 = GroupString25292;
-            if (KAevu4Yk8g == null) KAevu4Yk8g = GroupString33086;
-            if (kQRvD01W5f == null) kQRvD01W5f = GroupString35850;
-            if (NbBvmERDfw == null) NbBvmERDfw = GroupDecimal34328;
-            if (UXXvBnQC63 == null) UXXvBnQC63 = GroupString35838;
-            if (MUuvTKjlxR == null) MUuvTKjlxR = GroupString33102;
-            if (RqAvvPLhii == null) RqAvvPLhii = GroupString2678;
-            if (oQrv4TVsYj == null) oQrv4TVsYj = GroupDecimal33490;
-            if (ui2vReCDvQ == null) ui2vReCDvQ = GroupDecimal35696;
-            if (gc8vAKLi3m == null) gc8vAKLi3m = GroupDecimal35706;
-            if (KT9vFlEPaZ == null) KT9vFlEPaZ = GroupDecimal34402;
-            if (w0bvq74gQS == null) w0bvq74gQS = GroupDecimal33500;
+            if (groupDate35812Selector == null) groupDate35812Selector = GroupDate35812;
+            if (groupString25292Selector == null) groupString25292Selector = GroupString25292;
+            if (groupString33086Selector == null) groupString33086Selector = GroupString33086;
+            if (groupString35850Selector == null) groupString35850Selector = GroupString35850;
+            if (groupDecimal34328Selector == null) groupDecimal34328Selector = GroupDecimal34328;
+            if (groupString35838Selector == null) groupString35838Selector = GroupString35838;
+            if (groupString33102Selector == null) groupString33102Selector = GroupString33102;
+            if (groupString2678Selector == null) groupString2678Selector = GroupString2678;
+            if (groupDecimal33490Selector == null) groupDecimal33490Selector = GroupDecimal33490;
+            if (groupDecimal35696Selector == null) groupDecimal35696Selector = GroupDecimal35696;
+            if (groupDecimal35706Selector == null) groupDecimal35706Selector = GroupDecimal35706;
+            if (groupDecimal34402Selector == null) groupDecimal34402Selector = GroupDecimal34402;
+            if (groupDecimal33500Selector == null) groupDecimal33500Selector = GroupDecimal33500;
 
             // The column entries are deferred Select queries, not copied lists. They read the
             // group's rows again each time they are enumerated. The sum entries are computed here,
             // once per group. GroupBy never yields an empty group, so each sum covers at least one
             // row.
             return new InvoiceGroupSummary<IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<DateTime?>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, IEnumerable<string>, IEnumerable<string>, IEnumerable<string>, IEnumerable<decimal>, decimal, decimal, decimal, decimal>(
-                group.Select(IDHvQ4ZnOa),
-                group.Select(A1rvdxpmSl),
-                group.Select(h5Xv2LSEAk),
-                group.Select(lq9vM02j2c),
-                group.Select(XL0vLXoxWw),
-                group.Select(cMDvbafAu5),
-                group.Select(XAmv9S8W3h),
-                group.Select(U1EvS2qeoH),
-                group.Select(G7NvxEw1xm),
-                group.Select(vy0veuEw94),
-                group.Select(KAevu4Yk8g),
-                group.Select(kQRvD01W5f),
-                group.Select(NbBvmERDfw),
-                group.Select(UXXvBnQC63),
-                group.Select(MUuvTKjlxR),
-                group.Select(RqAvvPLhii),
-                group.Select(oQrv4TVsYj),
-                group.Sum(ui2vReCDvQ),
-                group.Sum(gc8vAKLi3m),
-                group.Sum(KT9vFlEPaZ),
-                group.Sum(w0bvq74gQS));
+                group.Select(groupString35654Selector),
+                group.Select(groupString35716Selector),
+                group.Select(groupString5944Selector),
+                group.Select(groupString6346Selector),
+                group.Select(groupString35516Selector),
+                group.Select(groupString34124Selector),
+                group.Select(groupString35662Selector),
+                group.Select(groupString35792Selector),
+                group.Select(groupDate35812Selector),
+                group.Select(groupString25292Selector),
+                group.Select(groupString33086Selector),
+                group.Select(groupString35850Selector),
+                group.Select(groupDecimal34328Selector),
+                group.Select(groupString35838Selector),
+                group.Select(groupString33102Selector),
+                group.Select(groupString2678Selector),
+                group.Select(groupDecimal33490Selector),
+                group.Sum(groupDecimal35696Selector),
+                group.Sum(groupDecimal35706Selector),
+                group.Sum(groupDecimal34402Selector),
+                group.Sum(groupDecimal33500Selector));
         }
 
         private static RowWithJoined<DataRow, T> PairRows<T>(object row, T match) {

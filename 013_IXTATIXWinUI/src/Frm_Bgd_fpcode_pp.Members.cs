@@ -74,27 +74,27 @@ namespace IXTATIX.WinUI
         private Func<DataRow, string> invoiceNoSelector;
 
         private static Func<DataRow, decimal> rowAmountSelector;
-        private static Func<DataRow, string> IDHvQ4ZnOa;
-        private static Func<DataRow, string> A1rvdxpmSl;
-        private static Func<DataRow, string> h5Xv2LSEAk;
-        private static Func<DataRow, string> lq9vM02j2c;
-        private static Func<DataRow, string> XL0vLXoxWw;
-        private static Func<DataRow, string> cMDvbafAu5;
-        private static Func<DataRow, string> XAmv9S8W3h;
-        private static Func<DataRow, string> U1EvS2qeoH;
-        private static Func<DataRow, DateTime?> G7NvxEw1xm;
-        private static Func<DataRow, string> vy0veuEw94;
-        private static Func<DataRow, string> KAevu4Yk8g;
-        private static Func<DataRow, string> kQRvD01W5f;
-        private static Func<DataRow, decimal> NbBvmERDfw;
-        private static Func<DataRow, string> UXXvBnQC63;
-        private static Func<DataRow, string> MUuvTKjlxR;
-        private static Func<DataRow, string> RqAvvPLhii;
-        private static Func<DataRow, decimal> oQrv4TVsYj;
-        private static Func<DataRow, decimal> ui2vReCDvQ;
-        private static Func<DataRow, decimal> gc8vAKLi3m;
-        private static Func<DataRow, decimal> KT9vFlEPaZ;
-        private static Func<DataRow, decimal> w0bvq74gQS;
+        private static Func<DataRow, string> groupString35654Selector;
+        private static Func<DataRow, string> groupString35716Selector;
+        private static Func<DataRow, string> groupString5944Selector;
+        private static Func<DataRow, string> groupString6346Selector;
+        private static Func<DataRow, string> groupString35516Selector;
+        private static Func<DataRow, string> groupString34124Selector;
+        private static Func<DataRow, string> groupString35662Selector;
+        private static Func<DataRow, string> groupString35792Selector;
+        private static Func<DataRow, DateTime?> groupDate35812Selector;
+        private static Func<DataRow, string> groupString25292Selector;
+        private static Func<DataRow, string> groupString33086Selector;
+        private static Func<DataRow, string> groupString35850Selector;
+        private static Func<DataRow, decimal> groupDecimal34328Selector;
+        private static Func<DataRow, string> groupString35838Selector;
+        private static Func<DataRow, string> groupString33102Selector;
+        private static Func<DataRow, string> groupString2678Selector;
+        private static Func<DataRow, decimal> groupDecimal33490Selector;
+        private static Func<DataRow, decimal> groupDecimal35696Selector;
+        private static Func<DataRow, decimal> groupDecimal35706Selector;
+        private static Func<DataRow, decimal> groupDecimal34402Selector;
+        private static Func<DataRow, decimal> groupDecimal33500Selector;
 
         #endregion
 
