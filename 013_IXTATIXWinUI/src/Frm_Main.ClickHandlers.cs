@@ -316,25 +316,25 @@ namespace IXTATIX.WinUI
             }
             // The checks read the popup's old location, and each axis keeps its old value unless a
             // check overrides it.
-            Point a = this.onlineServiceForm.Location;
-            if (a.X + this.onlineServiceForm.Width > this.rightEdge)
+            Point oldLocation = this.onlineServiceForm.Location;
+            if (oldLocation.X + this.onlineServiceForm.Width > this.rightEdge)
             {
                 this.anchorX = this.rightEdge - this.onlineServiceForm.Width;
             }
-            if (a.Y + this.onlineServiceForm.Height > this.bottomEdge)
+            if (oldLocation.Y + this.onlineServiceForm.Height > this.bottomEdge)
             {
                 this.anchorY = this.bottomEdge - this.onlineServiceForm.Height;
             }
             // The top check runs after the bottom check, so the top edge wins when the popup is
             // taller than the allowed area. For example, with bottomEdge 700, height 200 and
             // savedTop 600, anchorY first becomes 500 and then 600.
-            if (a.Y < this.savedTop)
+            if (oldLocation.Y < this.savedTop)
             {
                 this.anchorY = this.savedTop;
             }
             // The left check comes after the right check for the same reason, so the left edge
             // wins on overflow.
-            if (a.X < this.leftEdge)
+            if (oldLocation.X < this.leftEdge)
             {
                 this.anchorX = this.leftEdge;
             }

@@ -25,21 +25,21 @@ namespace IXTATIX.WinUI
                 e.Handled = false;
                 return;
             }
-            string text = ((TextBox)(sender)).Text.Trim();
+            string currentText = ((TextBox)(sender)).Text.Trim();
             if (e.KeyChar >= '0' && e.KeyChar <= '9')
             {
-                if (text.IndexOf('.') > -1)
+                if (currentText.IndexOf('.') > -1)
                 {
                     // This limit checks only the whole text, not the caret position. With "12.345"
                     // a digit is refused even when typed before the dot.
-                    if (text.Substring(text.IndexOf('.') + 1).Length >= 3)   //保留小数点后位数
+                    if (currentText.Substring(currentText.IndexOf('.') + 1).Length >= 3)   //保留小数点后位数
                         e.Handled = true;
                 }
                 else
                 {
                     // Without a dot, at most two digits are accepted. With "12" a third digit is
                     // refused, but a dot may still follow.
-                    if (text.Length >= 2)   //保留小数点前位数
+                    if (currentText.Length >= 2)   //保留小数点前位数
                         e.Handled = true;
                 }
             }
@@ -50,7 +50,7 @@ namespace IXTATIX.WinUI
             else
             {
                 // A second dot is refused, so the text holds at most one dot.
-                if (text.IndexOf('.') > -1)
+                if (currentText.IndexOf('.') > -1)
                     e.Handled = true;
             }
         }

@@ -140,13 +140,13 @@ namespace IXTATIX.WinUI
         }
 
         /// <summary>
-        /// 体检一项的结果 (ClickHandler): the item in grid row num; a problem found (flag not 0) marks the row with the
+        /// 体检一项的结果 (ClickHandler): the item in grid row rowIndex; a problem found (problemFlag not 0) marks the row with the
         /// warning icon, and the rows found (ds) stay with the row's result cell.
         /// </summary>
-        private void OnRecordClick(int flag, int num, DataSet ds, int score)
+        private void OnRecordClick(int problemFlag, int rowIndex, DataSet ds, int score)
         {
-            DataGridViewRow row = RecordGrid.Rows[num];
-            if (flag != 0)
+            DataGridViewRow row = RecordGrid.Rows[rowIndex];
+            if (problemFlag != 0)
             {
                 SetCellValue(GetCellByName(GetRowCells(row), DecodeString(33694)), GetResourceIcon());
             }

@@ -11,8 +11,8 @@ namespace IXTATIX.WinUI
         private delegate void SelectionChangedHandler();
 
         /// <summary>
-        /// Parameters follow the click result's order: flag, number, data set, score.
+        /// Parameters follow the click result's order: problem flag, row index, data set, score.
         /// </summary>
-        private delegate void ClickEventHandler(int flag, int num, DataSet ds, int score);
+        private delegate void ClickEventHandler(int problemFlag, int rowIndex, DataSet ds, int score);
     }
 }
