@@ -425,8 +425,8 @@ namespace IXTATIX.WinUI.WinFrm
                          select row.Field<string>("serial_number")).Distinct();
                         this.CmcodeCombo.DataSource = CmbZzsx.ToArray();
 
-                        string str1 = this.dgvCmdy.Rows[rowIndex].Cells[columnIndex].Value.ToString();
-                        int intindex = this.CmcodeCombo.Items.IndexOf(str1);
+                        string cellValue = this.dgvCmdy.Rows[rowIndex].Cells[columnIndex].Value.ToString();
+                        int intindex = this.CmcodeCombo.Items.IndexOf(cellValue);
                         if (intindex >= 0)
                         {
                             this.CmcodeCombo.SelectedIndex = intindex;
@@ -533,25 +533,25 @@ namespace IXTATIX.WinUI.WinFrm
                     return;
                 }
 
-                string text = this.dgvCmdy.Rows[this.dgvCmdy.CurrentCell.RowIndex].Cells["tsl"].EditedFormattedValue.ToString();
+                string tslText = this.dgvCmdy.Rows[this.dgvCmdy.CurrentCell.RowIndex].Cells["tsl"].EditedFormattedValue.ToString();
                 if (e.KeyChar == 8)
                 {
                     e.Handled = false;
                     return;
                 }
                 // 整数部分最多两位
-                if (!text.Contains('.') && text.Length == 2 && isDigit)
+                if (!tslText.Contains('.') && tslText.Length == 2 && isDigit)
                 {
                     e.Handled = true;
                     return;
                 }
                 if (e.KeyChar == '.')
                 {
-                    e.Handled = text.Contains('.');
+                    e.Handled = tslText.Contains('.');
                     return;
                 }
                 // 小数点后最多两位
-                e.Handled = text.Contains('.') && text.Length == 5;
+                e.Handled = tslText.Contains('.') && tslText.Length == 5;
                 return;
             }
 

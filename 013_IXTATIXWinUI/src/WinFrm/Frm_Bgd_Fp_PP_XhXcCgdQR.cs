@@ -159,7 +159,7 @@ namespace IXTATIX.WinUI.WinFrm {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetAllowUserToResizeRows(object grid, bool value) => ((DataGridView)grid).AllowUserToResizeRows = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Color ColorFromRgb(int a, int b, int c) { return System.Drawing.Color.FromArgb(a, b, c); }
+        internal static System.Drawing.Color ColorFromRgb(int red, int green, int blue) { return System.Drawing.Color.FromArgb(red, green, blue); }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetCellStyleBackColor(object style, System.Drawing.Color value) => ((DataGridViewCellStyle)style).BackColor = value;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -195,13 +195,13 @@ namespace IXTATIX.WinUI.WinFrm {
             var q = from d in dt.AsEnumerable()
                     where d.Field<decimal>("check1") == 1
                     select new { dt1 = d };
-            foreach (var o in q) {
+            foreach (var ticked in q) {
                 // Count() runs the query again on every pass. With one tick, that name replaces
                 // ywlx_dgv. With more ticks, each name is appended after an apostrophe.
                 if (q.Count() <= 1) {
-                    ywlx_dgv = o.dt1.Field<string>("dt1");
+                    ywlx_dgv = ticked.dt1.Field<string>("dt1");
                 } else {
-                    ywlx_dgv += ("'" + o.dt1.Field<string>("dt1"));
+                    ywlx_dgv += ("'" + ticked.dt1.Field<string>("dt1"));
                 }
             }
             FrameworkInfomation.ywlx = ywlx_dgv.Trim(',').TrimStart('\'');

@@ -128,7 +128,7 @@ namespace IXTATIX.WinUI.WinFrm
 
         private BaseButton buttonCancel;
 
-        private void OnButtonOKClick(Object o, EventArgs arg)
+        private void OnButtonOKClick(Object sender, EventArgs e)
 		{
 			// The choice is read only on OK and stored in the shared setting: true means import,
 			// false means export. Import is preselected, so confirming without touching the radios
@@ -144,7 +144,7 @@ namespace IXTATIX.WinUI.WinFrm
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void OnButtonCancelClick(Object o, EventArgs arg)
+		private void OnButtonCancelClick(Object sender, EventArgs e)
 		{
 			// Cancel leaves the shared setting unchanged and sets no result, so the caller never
 			// sees DialogResult.Yes.
