@@ -70,9 +70,9 @@ namespace IXTATIX.WinUI
                     {
                         while (MoveNext(enumerator))
                         {
-                            DataRow current = enumerator.Current;
-                            SetRowValue(current, GetResourceString(34044), true);
-                            AcceptRowChanges(current);
+                            DataRow relatedRow = enumerator.Current;
+                            SetRowValue(relatedRow, GetResourceString(34044), true);
+                            AcceptRowChanges(relatedRow);
                         }
                     }
                     finally

@@ -412,9 +412,9 @@ namespace IXTATIX.WinUI
             return SysService.uiFactory;
         }
 
-        internal static void ShowWaitProcessWithAction(object factory, object work, object message, bool flag, object completed)
+        internal static void ShowWaitProcessWithAction(object factory, object work, object message, bool showDialog, object completed)
         {
-            ((IUIFactory)factory).Frm_WaitProcess((Action)work, (string)message, flag, (Action)completed);
+            ((IUIFactory)factory).Frm_WaitProcess((Action)work, (string)message, showDialog, (Action)completed);
         }
 
         internal static void ShowWaitProcess(object factory, object message)

@@ -428,9 +428,9 @@ namespace IXTATIX.WinUI
             return ((FileDialog)dialog).FileName;
         }
 
-        internal static bool ChartToExcel(object chart, bool flag, object fileName)
+        internal static bool ChartToExcel(object chart, bool withHeader, object fileName)
         {
-            return BusinessDataBiz.ChartToExcel((System.Windows.Forms.DataVisualization.Charting.Chart)chart, flag, (string)fileName);
+            return BusinessDataBiz.ChartToExcel((System.Windows.Forms.DataVisualization.Charting.Chart)chart, withHeader, (string)fileName);
         }
 
         internal static void CloseDropDown(object dropDown)

@@ -268,9 +268,9 @@ namespace IXTATIX.WinUI
 		/// completion step as the main work.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void ShowWaitProcess(object factory, object work, object message, bool flag, object completed)
+		internal static void ShowWaitProcess(object factory, object work, object message, bool showDialog, object completed)
 		{
-			((IUIFactory)factory).Frm_WaitProcess((Action)work, (string)message, flag, (Action)completed);
+			((IUIFactory)factory).Frm_WaitProcess((Action)work, (string)message, showDialog, (Action)completed);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -542,13 +542,13 @@ namespace IXTATIX.WinUI.WinFrm
         /// <summary>
         /// 表依次为：可选的业务记录（code、name、spec、field1～field3）、业务类型明细、类型、发票类型
         /// </summary>
-        public Frm_Bgd_Fpcode_PP_New(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4)
+        public Frm_Bgd_Fpcode_PP_New(DataTable dtYwlx, DataTable dtSubYwlx, DataTable dtType, DataTable dtInvType)
         {
             InitializeComponent();
-            this.pp_dsYwlx = dt1;
-            this.pp_dsSub_ywlx = dt2;
-            this.pp_dsType = dt3;
-            this.dt_inv_type = dt4;
+            this.pp_dsYwlx = dtYwlx;
+            this.pp_dsSub_ywlx = dtSubYwlx;
+            this.pp_dsType = dtType;
+            this.dt_inv_type = dtInvType;
             this.cmb_type.DataSource = this.pp_dsType;
             this.cmb_type.DisplayMember = "name";
             this.cmb_type.ValueMember = "code";
