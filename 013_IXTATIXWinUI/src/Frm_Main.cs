@@ -113,8 +113,8 @@ namespace IXTATIX.WinUI
 			catch (Exception ex)
 			{
 				// The original exception is not passed on, so its details are lost.
-				JSException set = new JSException("设置系统参数失败！");
-				throw set;
+				JSException failure = new JSException("设置系统参数失败！");
+				throw failure;
 			}
 		}
 		private void DeleteDirectoryRecursive(string path)

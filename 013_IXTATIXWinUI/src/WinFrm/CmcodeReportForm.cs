@@ -311,21 +311,21 @@ namespace IXTATIX.WinUI.WinFrm
                     }
                 case 6:
                     {
-                        string lstr = myCell.Value.ToString();
-                        if (string.IsNullOrEmpty(lstr))
+                        string cellText = myCell.Value.ToString();
+                        if (string.IsNullOrEmpty(cellText))
                         {
                             return;
                         }
                         //确保两位小数
-                        if (!lstr.Contains('.'))
+                        if (!cellText.Contains('.'))
                         {
-                            myCell.Value = lstr + ".00";
+                            myCell.Value = cellText + ".00";
                         }
                         else
                         {
-                            int position = lstr.IndexOf('.');
-                            string intPart = lstr.Substring(0, position);
-                            string decPart = lstr.Substring(position + 1);
+                            int position = cellText.IndexOf('.');
+                            string intPart = cellText.Substring(0, position);
+                            string decPart = cellText.Substring(position + 1);
                             myCell.Value = intPart + "." + decPart.PadRight(2, '0');
                         }
                         break;

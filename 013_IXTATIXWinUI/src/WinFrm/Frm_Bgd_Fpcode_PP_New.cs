@@ -636,10 +636,10 @@ namespace IXTATIX.WinUI.WinFrm
                 // Each chosen code is looked up in dt_inv_type and the first matching row is
                 // copied. Codes with no match there are dropped without a message. Single quotes
                 // are doubled so a code containing one still forms a valid filter expression.
-                DataRow[] arrs = this.dt_inv_type.Select("code = '" + this.pp_dsQuery.Rows[i]["code"].ToString().Replace("'", "''") + "' ");
-                if (arrs.Length != 0)
+                DataRow[] invTypeRows = this.dt_inv_type.Select("code = '" + this.pp_dsQuery.Rows[i]["code"].ToString().Replace("'", "''") + "' ");
+                if (invTypeRows.Length != 0)
                 {
-                    this.pp_dsBusiness.Rows.Add(arrs[0].ItemArray);
+                    this.pp_dsBusiness.Rows.Add(invTypeRows[0].ItemArray);
                 }
             }
 

@@ -177,23 +177,23 @@ namespace IXTATIX.WinUI.WinFrm
                 if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     string fileName = this.saveFileDialog1.FileName;
-                    Dictionary<string, object> dictionary = new Dictionary<string, object>();
-                    object[] parameterArray = new object[6];
-                    parameterArray[0] = fileName;
-                    parameterArray[1] = this.dataGridView;
-                    parameterArray[2] = this.strDefFileName;
-                    parameterArray[3] = dictionary;
+                    Dictionary<string, object> exportResult = new Dictionary<string, object>();
+                    object[] exportArgs = new object[6];
+                    exportArgs[0] = fileName;
+                    exportArgs[1] = this.dataGridView;
+                    exportArgs[2] = this.strDefFileName;
+                    exportArgs[3] = exportResult;
                     // The shared routine receives an array of six slots, of which only the first
                     // four are filled and the rest stay null; it reports back only through the
                     // dictionary, so the checks below must run after it returns.
-                    SysService.uiFactory.Frm_WaitProcess(new Action<object[]>(BizFunction.Create_Txt), "", parameterArray, true);
+                    SysService.uiFactory.Frm_WaitProcess(new Action<object[]>(BizFunction.Create_Txt), "", exportArgs, true);
                     // An empty dictionary means the routine never wrote a result; a "bl" entry set
                     // to true is treated as a failed export.
-                    if (dictionary.Keys.Count <= 0)
+                    if (exportResult.Keys.Count <= 0)
                     {
                         MessageShow.Message("");
                     }
-                    else if ((bool) dictionary["bl"])
+                    else if ((bool) exportResult["bl"])
                     {
                         MessageShow.ErrMsg("导出文件出现异常。", "", null);
                     }
