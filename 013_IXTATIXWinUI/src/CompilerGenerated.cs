@@ -5,58 +5,58 @@ using System.Collections.Generic;
 // obfuscator's names. Where no query reads a value, its name is not known and it is called ItemN. Each compares by value, as
 // GroupBy and Join keys need.
 
-internal sealed class RowWithMatch<Tdt1, Tdt2>
+internal sealed class RowWithMatch<TRow, TMatch>
 {
-    private readonly Tdt1 _dt1;
-    private readonly Tdt2 _dt2;
+    private readonly TRow _row;
+    private readonly TMatch _match;
 
-    public RowWithMatch(Tdt1 dt1, Tdt2 dt2)
+    public RowWithMatch(TRow row, TMatch match)
     {
-        _dt1 = dt1;
-        _dt2 = dt2;
+        _row = row;
+        _match = match;
     }
 
-    public Tdt1 dt1
+    public TRow Row
     {
-        get { return _dt1; }
+        get { return _row; }
     }
 
-    public Tdt2 dt2
+    public TMatch Match
     {
-        get { return _dt2; }
+        get { return _match; }
     }
 
     public override bool Equals(object obj)
     {
-        RowWithMatch<Tdt1, Tdt2> other = obj as RowWithMatch<Tdt1, Tdt2>;
+        RowWithMatch<TRow, TMatch> other = obj as RowWithMatch<TRow, TMatch>;
         return other != null
-            && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
-            && EqualityComparer<Tdt2>.Default.Equals(_dt2, other._dt2);
+            && EqualityComparer<TRow>.Default.Equals(_row, other._row)
+            && EqualityComparer<TMatch>.Default.Equals(_match, other._match);
     }
 
     public override int GetHashCode()
     {
         int hash = 17;
-        hash = hash * -1521134295 + EqualityComparer<Tdt1>.Default.GetHashCode(_dt1);
-        hash = hash * -1521134295 + EqualityComparer<Tdt2>.Default.GetHashCode(_dt2);
+        hash = hash * -1521134295 + EqualityComparer<TRow>.Default.GetHashCode(_row);
+        hash = hash * -1521134295 + EqualityComparer<TMatch>.Default.GetHashCode(_match);
         return hash;
     }
 }
 
-internal sealed class RowWithCmcode<Tdt1, Ttz_cmcode>
+internal sealed class RowWithCmcode<TRow, Ttz_cmcode>
 {
-    private readonly Tdt1 _dt1;
+    private readonly TRow _row;
     private readonly Ttz_cmcode _tz_cmcode;
 
-    public RowWithCmcode(Tdt1 dt1, Ttz_cmcode tz_cmcode)
+    public RowWithCmcode(TRow row, Ttz_cmcode tz_cmcode)
     {
-        _dt1 = dt1;
+        _row = row;
         _tz_cmcode = tz_cmcode;
     }
 
-    public Tdt1 dt1
+    public TRow Row
     {
-        get { return _dt1; }
+        get { return _row; }
     }
 
     public Ttz_cmcode tz_cmcode
@@ -66,93 +66,93 @@ internal sealed class RowWithCmcode<Tdt1, Ttz_cmcode>
 
     public override bool Equals(object obj)
     {
-        RowWithCmcode<Tdt1, Ttz_cmcode> other = obj as RowWithCmcode<Tdt1, Ttz_cmcode>;
+        RowWithCmcode<TRow, Ttz_cmcode> other = obj as RowWithCmcode<TRow, Ttz_cmcode>;
         return other != null
-            && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
+            && EqualityComparer<TRow>.Default.Equals(_row, other._row)
             && EqualityComparer<Ttz_cmcode>.Default.Equals(_tz_cmcode, other._tz_cmcode);
     }
 
     public override int GetHashCode()
     {
         int hash = 17;
-        hash = hash * -1521134295 + EqualityComparer<Tdt1>.Default.GetHashCode(_dt1);
+        hash = hash * -1521134295 + EqualityComparer<TRow>.Default.GetHashCode(_row);
         hash = hash * -1521134295 + EqualityComparer<Ttz_cmcode>.Default.GetHashCode(_tz_cmcode);
         return hash;
     }
 }
 
-internal sealed class GroupJoinResult<Tdt1, Tdt3>
+internal sealed class GroupJoinResult<TRow, TMatches>
 {
-    private readonly Tdt1 _dt1;
-    private readonly Tdt3 _dt3;
+    private readonly TRow _row;
+    private readonly TMatches _matches;
 
-    public GroupJoinResult(Tdt1 dt1, Tdt3 dt3)
+    public GroupJoinResult(TRow row, TMatches matches)
     {
-        _dt1 = dt1;
-        _dt3 = dt3;
+        _row = row;
+        _matches = matches;
     }
 
-    public Tdt1 dt1
+    public TRow Row
     {
-        get { return _dt1; }
+        get { return _row; }
     }
 
-    public Tdt3 dt3
+    public TMatches Matches
     {
-        get { return _dt3; }
+        get { return _matches; }
     }
 
     public override bool Equals(object obj)
     {
-        GroupJoinResult<Tdt1, Tdt3> other = obj as GroupJoinResult<Tdt1, Tdt3>;
+        GroupJoinResult<TRow, TMatches> other = obj as GroupJoinResult<TRow, TMatches>;
         return other != null
-            && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
-            && EqualityComparer<Tdt3>.Default.Equals(_dt3, other._dt3);
+            && EqualityComparer<TRow>.Default.Equals(_row, other._row)
+            && EqualityComparer<TMatches>.Default.Equals(_matches, other._matches);
     }
 
     public override int GetHashCode()
     {
         int hash = 17;
-        hash = hash * -1521134295 + EqualityComparer<Tdt1>.Default.GetHashCode(_dt1);
-        hash = hash * -1521134295 + EqualityComparer<Tdt3>.Default.GetHashCode(_dt3);
+        hash = hash * -1521134295 + EqualityComparer<TRow>.Default.GetHashCode(_row);
+        hash = hash * -1521134295 + EqualityComparer<TMatches>.Default.GetHashCode(_matches);
         return hash;
     }
 }
 
-internal sealed class JoinResult<TItem1, TItem2>
+internal sealed class JoinResult<TRow, TJoined>
 {
-    private readonly TItem1 _Item1;
-    private readonly TItem2 _Item2;
+    private readonly TRow _row;
+    private readonly TJoined _joined;
 
-    public JoinResult(TItem1 Item1, TItem2 Item2)
+    public JoinResult(TRow row, TJoined joined)
     {
-        _Item1 = Item1;
-        _Item2 = Item2;
+        _row = row;
+        _joined = joined;
     }
 
-    public TItem1 Item1
+    public TRow Row
     {
-        get { return _Item1; }
+        get { return _row; }
     }
 
-    public TItem2 Item2
+    public TJoined Joined
     {
-        get { return _Item2; }
+        get { return _joined; }
     }
 
     public override bool Equals(object obj)
     {
-        JoinResult<TItem1, TItem2> other = obj as JoinResult<TItem1, TItem2>;
+        JoinResult<TRow, TJoined> other = obj as JoinResult<TRow, TJoined>;
         return other != null
-            && EqualityComparer<TItem1>.Default.Equals(_Item1, other._Item1)
-            && EqualityComparer<TItem2>.Default.Equals(_Item2, other._Item2);
+            && EqualityComparer<TRow>.Default.Equals(_row, other._row)
+            && EqualityComparer<TJoined>.Default.Equals(_joined, other._joined);
     }
 
     public override int GetHashCode()
     {
         int hash = 17;
-        hash = hash * -1521134295 + EqualityComparer<TItem1>.Default.GetHashCode(_Item1);
-        hash = hash * -1521134295 + EqualityComparer<TItem2>.Default.GetHashCode(_Item2);
+        hash = hash * -1521134295 + EqualityComparer<TRow>.Default.GetHashCode(_row);
+        hash = hash * -1521134295 + EqualityComparer<TJoined>.Default.GetHashCode(_joined);
         return hash;
     }
 }
@@ -604,78 +604,78 @@ internal sealed class InvoiceGroupTotals<Tfp_no, TItem2, TItem3>
     }
 }
 
-internal sealed class RowWithMatches<Tdt1, Tdt3>
+internal sealed class RowWithMatches<TRow, TMatches>
 {
-    private readonly Tdt1 _dt1;
-    private readonly Tdt3 _dt3;
+    private readonly TRow _row;
+    private readonly TMatches _matches;
 
-    public RowWithMatches(Tdt1 dt1, Tdt3 dt3)
+    public RowWithMatches(TRow row, TMatches matches)
     {
-        _dt1 = dt1;
-        _dt3 = dt3;
+        _row = row;
+        _matches = matches;
     }
 
-    public Tdt1 dt1
+    public TRow Row
     {
-        get { return _dt1; }
+        get { return _row; }
     }
 
-    public Tdt3 dt3
+    public TMatches Matches
     {
-        get { return _dt3; }
+        get { return _matches; }
     }
 
     public override bool Equals(object obj)
     {
-        RowWithMatches<Tdt1, Tdt3> other = obj as RowWithMatches<Tdt1, Tdt3>;
+        RowWithMatches<TRow, TMatches> other = obj as RowWithMatches<TRow, TMatches>;
         return other != null
-            && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
-            && EqualityComparer<Tdt3>.Default.Equals(_dt3, other._dt3);
+            && EqualityComparer<TRow>.Default.Equals(_row, other._row)
+            && EqualityComparer<TMatches>.Default.Equals(_matches, other._matches);
     }
 
     public override int GetHashCode()
     {
         int hash = 17;
-        hash = hash * -1521134295 + EqualityComparer<Tdt1>.Default.GetHashCode(_dt1);
-        hash = hash * -1521134295 + EqualityComparer<Tdt3>.Default.GetHashCode(_dt3);
+        hash = hash * -1521134295 + EqualityComparer<TRow>.Default.GetHashCode(_row);
+        hash = hash * -1521134295 + EqualityComparer<TMatches>.Default.GetHashCode(_matches);
         return hash;
     }
 }
 
-internal sealed class RowWithJoined<Tdt1, Tdt4>
+internal sealed class RowWithJoined<TRow, TJoined>
 {
-    private readonly Tdt1 _dt1;
-    private readonly Tdt4 _dt4;
+    private readonly TRow _row;
+    private readonly TJoined _joined;
 
-    public RowWithJoined(Tdt1 dt1, Tdt4 dt4)
+    public RowWithJoined(TRow row, TJoined joined)
     {
-        _dt1 = dt1;
-        _dt4 = dt4;
+        _row = row;
+        _joined = joined;
     }
 
-    public Tdt1 dt1
+    public TRow Row
     {
-        get { return _dt1; }
+        get { return _row; }
     }
 
-    public Tdt4 dt4
+    public TJoined Joined
     {
-        get { return _dt4; }
+        get { return _joined; }
     }
 
     public override bool Equals(object obj)
     {
-        RowWithJoined<Tdt1, Tdt4> other = obj as RowWithJoined<Tdt1, Tdt4>;
+        RowWithJoined<TRow, TJoined> other = obj as RowWithJoined<TRow, TJoined>;
         return other != null
-            && EqualityComparer<Tdt1>.Default.Equals(_dt1, other._dt1)
-            && EqualityComparer<Tdt4>.Default.Equals(_dt4, other._dt4);
+            && EqualityComparer<TRow>.Default.Equals(_row, other._row)
+            && EqualityComparer<TJoined>.Default.Equals(_joined, other._joined);
     }
 
     public override int GetHashCode()
     {
         int hash = 17;
-        hash = hash * -1521134295 + EqualityComparer<Tdt1>.Default.GetHashCode(_dt1);
-        hash = hash * -1521134295 + EqualityComparer<Tdt4>.Default.GetHashCode(_dt4);
+        hash = hash * -1521134295 + EqualityComparer<TRow>.Default.GetHashCode(_row);
+        hash = hash * -1521134295 + EqualityComparer<TJoined>.Default.GetHashCode(_joined);
         return hash;
     }
 }

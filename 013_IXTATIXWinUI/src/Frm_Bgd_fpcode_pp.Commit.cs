@@ -307,28 +307,28 @@ namespace IXTATIX.WinUI
 			// declaration row, and its code is copied into the second code field.
 			foreach (var pair in _pp_table_tmp.AsEnumerable().SelectMany(BgdDetailRows, PairWithBgdRow).Where(MatchesBgdLine).Select(CopyBgdPair))
 			{
-				pair.dt1.SetField((string)GetResourceString(35772), pair.dt2.Field<string>((string)GetResourceString(35772)));
-				pair.dt1.SetField((string)GetResourceString(35732), pair.dt1.Field<string>((string)GetResourceString(25292)));
-				pair.dt1.SetField((string)GetResourceString(35276), pair.dt2.Field<DateTime>((string)GetResourceString(35276)));
+				pair.Row.SetField((string)GetResourceString(35772), pair.Match.Field<string>((string)GetResourceString(35772)));
+				pair.Row.SetField((string)GetResourceString(35732), pair.Row.Field<string>((string)GetResourceString(25292)));
+				pair.Row.SetField((string)GetResourceString(35276), pair.Match.Field<DateTime>((string)GetResourceString(35276)));
 			}
 			// Each row then takes its invoice identity, supplier number, issue date and rate from
 			// the matching invoice row. A null issue date is written as DBNull.
 			foreach (var pair in _pp_table_tmp.AsEnumerable().SelectMany(InvoiceRows, PairWithInvoiceRow).Where(MatchesInvoiceNumber).Select(CopyInvoicePair))
 			{
-				pair.dt1.SetField((string)GetResourceString(35516), pair.dt2.Field<string>((string)GetResourceString(35516)));
-				pair.dt1.SetField((string)GetResourceString(34124), pair.dt2.Field<string>((string)GetResourceString(34124)));
-				pair.dt1.SetField((string)GetResourceString(34194), pair.dt2.Field<string>((string)GetResourceString(34194)));
-				pair.dt1.SetField((string)GetResourceString(35792), pair.dt2.Field<string>((string)GetResourceString(36690)));
-				DateTime? fpKpDate = pair.dt2.Field<DateTime?>((string)GetResourceString(36708));
+				pair.Row.SetField((string)GetResourceString(35516), pair.Match.Field<string>((string)GetResourceString(35516)));
+				pair.Row.SetField((string)GetResourceString(34124), pair.Match.Field<string>((string)GetResourceString(34124)));
+				pair.Row.SetField((string)GetResourceString(34194), pair.Match.Field<string>((string)GetResourceString(34194)));
+				pair.Row.SetField((string)GetResourceString(35792), pair.Match.Field<string>((string)GetResourceString(36690)));
+				DateTime? fpKpDate = pair.Match.Field<DateTime?>((string)GetResourceString(36708));
 				if (fpKpDate.HasValue)
 				{
-					pair.dt1.SetField((string)GetResourceString(35812), pair.dt2.Field<DateTime>((string)GetResourceString(36708)));
+					pair.Row.SetField((string)GetResourceString(35812), pair.Match.Field<DateTime>((string)GetResourceString(36708)));
 				}
 				else
 				{
-					pair.dt1.SetField((string)GetResourceString(35812), DBNull.Value);
+					pair.Row.SetField((string)GetResourceString(35812), DBNull.Value);
 				}
-				pair.dt1.SetField((string)GetResourceString(34328), pair.dt2.Field<decimal>((string)GetResourceString(34328)));
+				pair.Row.SetField((string)GetResourceString(34328), pair.Match.Field<decimal>((string)GetResourceString(34328)));
 			}
 			IXTATIX.Entity.cmdy_info cmdyInfo = new IXTATIX.Entity.cmdy_info();
 			MergeDataSet(cmdyInfo, QueryCmdyInfo(), false, MissingSchemaAction.Ignore);
@@ -348,7 +348,7 @@ namespace IXTATIX.WinUI
 			{
 				if (match.tz_cmcode != null && GetLength(match.tz_cmcode) > 0)
 				{
-					match.dt1.SetField((string)GetResourceString(36762), match.tz_cmcode);
+					match.Row.SetField((string)GetResourceString(36762), match.tz_cmcode);
 				}
 			}
 			try
@@ -359,8 +359,8 @@ namespace IXTATIX.WinUI
 				var pairs = _pp_table_tmp.AsEnumerable().GroupJoin(dtCommodityCode.AsEnumerable(), CmcodeKey, InnerJoinKey, ToGroupJoin).SelectMany(JoinedRowsOrDefault, ToLeftJoin);
 				foreach (var pair in pairs)
 				{
-					DataRow row = pair.dt1;
-					DataRow tax = pair.dt4;
+					DataRow row = pair.Row;
+					DataRow tax = pair.Joined;
 					if (IsOnOrAfter(row.Field<DateTime>((string)GetResourceString(35276)), tax.Field<DateTime>((string)GetResourceString(36014))) && IsOnOrBefore(row.Field<DateTime>((string)GetResourceString(35276)), tax.Field<DateTime>((string)GetResourceString(36032))))
 					{
 						row.SetField((string)GetResourceString(33086), tax.Field<string>((string)GetResourceString(33086)));
@@ -496,11 +496,11 @@ namespace IXTATIX.WinUI
 				// Every matched row is unchecked either way.
 				foreach (var pair in dtInvoice.AsEnumerable().SelectMany(closure.InvoiceTotals, PairRows).Where(MatchesCombinedNumber).Select(CopyPair))
 				{
-					if (IsGreaterOrEqual(Add(pair.dt1.Field<decimal>((string)GetResourceString(36234)), pair.dt4.amt), pair.dt1.Field<decimal>((string)GetResourceString(34264))))
+					if (IsGreaterOrEqual(Add(pair.Row.Field<decimal>((string)GetResourceString(36234)), pair.Joined.amt), pair.Row.Field<decimal>((string)GetResourceString(34264))))
 					{
-						pair.dt1.SetField((string)GetResourceString(36188), GetResourceString(25830));
+						pair.Row.SetField((string)GetResourceString(36188), GetResourceString(25830));
 					}
-					pair.dt1.SetField((string)GetResourceString(34044), 0);
+					pair.Row.SetField((string)GetResourceString(34044), 0);
 				}
 				// The copied table is released in both the normal and the error path. An error
 				// here leaves the remaining invoice rows unmarked, and they are still written back

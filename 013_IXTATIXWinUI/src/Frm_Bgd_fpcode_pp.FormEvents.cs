@@ -266,7 +266,7 @@ namespace IXTATIX.WinUI
     {
       // DefaultIfEmpty yields one null row for an outer row with no match, which turns the group
       // join into a left join.
-      return joined.dt3.DefaultIfEmpty<DataRow>();
+      return joined.Matches.DefaultIfEmpty<DataRow>();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -276,7 +276,7 @@ namespace IXTATIX.WinUI
     {
       // The second row is null when the outer row had no match; code reading it must check for
       // that.
-      return new RowWithJoined<DataRow, DataRow>(joined.dt1, (DataRow) match);
+      return new RowWithJoined<DataRow, DataRow>(joined.Row, (DataRow) match);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -80,18 +80,18 @@ namespace IXTATIX.WinUI
         /// comparable string.
         /// </summary>
         private static bool MatchesCombinedNumber(RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>> pair) {
-            DataRow row = pair.dt1;
+            DataRow row = pair.Row;
             // For example, parts "AB" and "001" match only a zyfp_no of exactly "AB001". There is
             // no trimming or padding on this side.
-            return row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)) + row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)) == pair.dt4.zyfp_no;
+            return row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34124)) + row.Field<string>(KdUOgilca9dYb8BoWB.NQJMCtucRNq9DUUfTR.hgCOIWtfnhb(34194)) == pair.Joined.zyfp_no;
         }
 
         /// <summary>
         /// This builds a fresh pair from the same row and dt4 value.
         /// </summary>
         private static RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>> CopyPair(RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>> pair) {
-            DataRow row = pair.dt1;
-            return new RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>>(row, pair.dt4);
+            DataRow row = pair.Row;
+            return new RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>>(row, pair.Joined);
         }
 
         private static string DetailString35716(object row) {

@@ -187,12 +187,12 @@ namespace IXTATIX.WinUI
         /// </summary>
         private static bool MatchesBgdLine(RowWithMatch<DataRow, DataRow> pair)
         {
-            return pair.dt1.Field<string>((string)GetResourceString(9116)) == (string)Concat(pair.dt2.Field<string>((string)GetResourceString(9116)), GetResourceString(1394), PadLeft(Trim(pair.dt2.Field<string>((string)GetResourceString(35238))), 2, '0'));
+            return pair.Row.Field<string>((string)GetResourceString(9116)) == (string)Concat(pair.Match.Field<string>((string)GetResourceString(9116)), GetResourceString(1394), PadLeft(Trim(pair.Match.Field<string>((string)GetResourceString(35238))), 2, '0'));
         }
 
         private static RowWithMatch<DataRow, DataRow> CopyBgdPair(RowWithMatch<DataRow, DataRow> pair)
         {
-            return new RowWithMatch<DataRow, DataRow>(pair.dt1, pair.dt2);
+            return new RowWithMatch<DataRow, DataRow>(pair.Row, pair.Match);
         }
 
         private IEnumerable<DataRow> InvoiceRows(DataRow row)
@@ -210,12 +210,12 @@ namespace IXTATIX.WinUI
         /// </summary>
         private static bool MatchesInvoiceNumber(RowWithMatch<DataRow, DataRow> pair)
         {
-            return pair.dt1.Field<string>((string)GetResourceString(35662)) == (string)Concat(pair.dt2.Field<string>((string)GetResourceString(34124)), pair.dt2.Field<string>((string)GetResourceString(34194)));
+            return pair.Row.Field<string>((string)GetResourceString(35662)) == (string)Concat(pair.Match.Field<string>((string)GetResourceString(34124)), pair.Match.Field<string>((string)GetResourceString(34194)));
         }
 
         private static RowWithMatch<DataRow, DataRow> CopyInvoicePair(RowWithMatch<DataRow, DataRow> pair)
         {
-            return new RowWithMatch<DataRow, DataRow>(pair.dt1, pair.dt2);
+            return new RowWithMatch<DataRow, DataRow>(pair.Row, pair.Match);
         }
 
         private static string CmcodeOf(DataRow row)
@@ -235,12 +235,12 @@ namespace IXTATIX.WinUI
 
         private static bool HasCmdyCode(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair)
         {
-            return pair.dt2.tz_cmcode.Trim().Length > 0;
+            return pair.Match.tz_cmcode.Trim().Length > 0;
         }
 
         private static RowWithCmcode<DataRow, string> WithCmdyCode(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair)
         {
-            return new RowWithCmcode<DataRow, string>(pair.dt1, pair.dt2.tz_cmcode);
+            return new RowWithCmcode<DataRow, string>(pair.Row, pair.Match.tz_cmcode);
         }
 
         private static string CmcodeKey(DataRow row)

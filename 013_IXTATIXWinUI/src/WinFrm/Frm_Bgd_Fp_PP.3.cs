@@ -374,15 +374,15 @@ namespace IXTATIX.WinUI.WinFrm
         /// </summary>
         private static bool IsTypeBankMatch(RowWithMatch<System.Data.DataRow, System.Data.DataRow> pair)
         {
-            return System.Data.DataRowExtensions.Field<string>(pair.dt1, "f_xiaofei") == System.Data.DataRowExtensions.Field<string>(pair.dt2, "c_rec_bank");
+            return System.Data.DataRowExtensions.Field<string>(pair.Row, "f_xiaofei") == System.Data.DataRowExtensions.Field<string>(pair.Match, "c_rec_bank");
         }
 
         private static RowWithMatch<System.Data.DataRow, System.Data.DataRow> CopyPair(RowWithMatch<System.Data.DataRow, System.Data.DataRow> pair)
         {
             return new RowWithMatch<System.Data.DataRow, System.Data.DataRow>
                 (
-                    pair.dt1,
-                    pair.dt2
+                    pair.Row,
+                    pair.Match
                 );
         }
 
@@ -414,7 +414,7 @@ namespace IXTATIX.WinUI.WinFrm
         /// </summary>
         private static bool IsSameCommodity(RowWithMatch<System.Data.DataRow, IXTATIX.Entity.cmdy_info.t_cmdy_infoRow> pair)
         {
-            return System.Data.DataRowExtensions.Field<string>(pair.dt1, "cmdy_name") == System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)pair.dt2, "cmdy_name");
+            return System.Data.DataRowExtensions.Field<string>(pair.Row, "cmdy_name") == System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)pair.Match, "cmdy_name");
         }
 
         /// <summary>
@@ -424,8 +424,8 @@ namespace IXTATIX.WinUI.WinFrm
         {
             return new RowWithCmcode<System.Data.DataRow, string>
                 (
-                    pair.dt1,
-                    System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)pair.dt2, "cmdy_cmpt_name")
+                    pair.Row,
+                    System.Data.DataRowExtensions.Field<string>((System.Data.DataRow)pair.Match, "cmdy_cmpt_name")
                 );
         }
 

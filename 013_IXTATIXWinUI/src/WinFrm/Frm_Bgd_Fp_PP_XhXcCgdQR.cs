@@ -15,9 +15,9 @@ namespace IXTATIX.WinUI.WinFrm {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static GroupJoinResult<DataRow, IEnumerable<DataRow>> CreateGroupJoinPair(object row, IEnumerable<DataRow> matches) => new GroupJoinResult<DataRow, IEnumerable<DataRow>>((DataRow)row, matches);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static IEnumerable<DataRow> GetMatchesOrDefault(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair) => pair.dt3.DefaultIfEmpty();
+        private static IEnumerable<DataRow> GetMatchesOrDefault(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair) => pair.Matches.DefaultIfEmpty();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static JoinResult<DataRow, DataRow> CreateJoinedPair(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair, object row) => new JoinResult<DataRow, DataRow>(pair.dt1, (DataRow)row);
+        private static JoinResult<DataRow, DataRow> CreateJoinedPair(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair, object row) => new JoinResult<DataRow, DataRow>(pair.Row, (DataRow)row);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static String GetOuterKey(object row) => Trim(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(2510)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -25,9 +25,9 @@ namespace IXTATIX.WinUI.WinFrm {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> CreateCommodityPair(object row, object cmdyRow) => new RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow>((DataRow)row, (cmdy_info.t_cmdy_infoRow)cmdyRow);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static bool IsCommodityCodeMatch(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair) => pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).PadLeft(3, '0') == pair.dt2.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226));
+        private static bool IsCommodityCodeMatch(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair) => pair.Row.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + pair.Row.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).PadLeft(3, '0') == pair.Match.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static RowWithCmcode<DataRow, String> CreateRowWithCommodityName(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair) => new RowWithCmcode<DataRow, String>(pair.dt1, pair.dt2.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560)));
+        private static RowWithCmcode<DataRow, String> CreateRowWithCommodityName(RowWithMatch<DataRow, cmdy_info.t_cmdy_infoRow> pair) => new RowWithCmcode<DataRow, String>(pair.Row, pair.Match.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static String GetCommodityName(object row) => ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(12560));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -35,9 +35,9 @@ namespace IXTATIX.WinUI.WinFrm {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static GroupJoinResult<DataRow, IEnumerable<DataRow>> CreateCommodityGroupJoinPair(object row, IEnumerable<DataRow> matches) => new GroupJoinResult<DataRow, IEnumerable<DataRow>>((DataRow)row, matches);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static IEnumerable<DataRow> GetCommodityMatchesOrDefault(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair) => pair.dt3.DefaultIfEmpty();
+        private static IEnumerable<DataRow> GetCommodityMatchesOrDefault(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair) => pair.Matches.DefaultIfEmpty();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static JoinResult<DataRow, DataRow> CreateCommodityJoinedPair(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair, object row) => new JoinResult<DataRow, DataRow>(pair.dt1, (DataRow)row);
+        private static JoinResult<DataRow, DataRow> CreateCommodityJoinedPair(GroupJoinResult<DataRow, IEnumerable<DataRow>> pair, object row) => new JoinResult<DataRow, DataRow>(pair.Row, (DataRow)row);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static CommodityCodeKey<String> GetPaddedCommodityCodeKey(object row) => new CommodityCodeKey<String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10226)) + ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10272)).Trim().PadLeft(3, '0'));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -61,9 +61,9 @@ namespace IXTATIX.WinUI.WinFrm {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> CreateInvoiceTotalPair(object row, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal> total) => new RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>>((DataRow)row, total);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static bool IsInvoiceNoMatch(RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> pair) => pair.dt1.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)) == pair.dt2.fp_no.FirstOrDefault();
+        private static bool IsInvoiceNoMatch(RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> pair) => pair.Row.Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)) == pair.Match.fp_no.FirstOrDefault();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> CopyInvoiceTotalPair(RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> pair) => new RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>>(pair.dt1, pair.dt2);
+        private static RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> CopyInvoiceTotalPair(RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>> pair) => new RowWithMatch<DataRow, InvoiceGroupTotals<IEnumerable<String>, decimal, decimal>>(pair.Row, pair.Match);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static InvoiceKey<String, String> GetInvoiceKey(object row) => new InvoiceKey<String, String>(((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10564)), ((DataRow)row).Field<String>(XPcpN900nujqB1JkvhN.ewj8vW0OcaTZSCnehk9.OZyw7q0wxR(10646)));
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
