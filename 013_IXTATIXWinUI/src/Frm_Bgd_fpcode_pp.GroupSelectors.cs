@@ -87,7 +87,7 @@ namespace IXTATIX.WinUI
         }
 
         /// <summary>
-        /// This builds a fresh pair from the same row and dt4 value.
+        /// This builds a fresh pair from the same row and Joined value.
         /// </summary>
         private static RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>> CopyPair(RowWithJoined<DataRow, InvoiceNoTotal<string, decimal>> pair) {
             DataRow row = pair.Row;
