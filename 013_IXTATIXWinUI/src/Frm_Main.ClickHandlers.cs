@@ -158,15 +158,15 @@ namespace IXTATIX.WinUI
                 // The filter uses the first four characters of sb_ym, so sb_ym must be at least
                 // four characters long. Tables 1 to 3 are also indexed, so the set needs four
                 // tables; any exception here is swallowed without a message.
-                DataRow[] drTemp0 = dsStatInfo.Tables[0].Select(string.Concat(IDCode.I31936, SysInformation.sb_ym.Substring(0, 4), IDCode.I31966));
-                DataRow[] drTemp1 = dsStatInfo.Tables[1].Select(string.Concat(IDCode.I31974, SysInformation.sb_ym.Substring(0, 4), IDCode.I31966));
-                DataRow[] drTemp2 = dsStatInfo.Tables[2].Select(string.Concat(IDCode.I31936, SysInformation.sb_ym.Substring(0, 4), IDCode.I31966));
-                DataRow[] drTemp3 = dsStatInfo.Tables[3].Select(string.Concat(IDCode.I31936, SysInformation.sb_ym.Substring(0, 4), IDCode.I31966));
+                DataRow[] yearRows0 = dsStatInfo.Tables[0].Select(string.Concat(IDCode.I31936, SysInformation.sb_ym.Substring(0, 4), IDCode.I31966));
+                DataRow[] yearRows1 = dsStatInfo.Tables[1].Select(string.Concat(IDCode.I31974, SysInformation.sb_ym.Substring(0, 4), IDCode.I31966));
+                DataRow[] yearRows2 = dsStatInfo.Tables[2].Select(string.Concat(IDCode.I31936, SysInformation.sb_ym.Substring(0, 4), IDCode.I31966));
+                DataRow[] yearRows3 = dsStatInfo.Tables[3].Select(string.Concat(IDCode.I31936, SysInformation.sb_ym.Substring(0, 4), IDCode.I31966));
                 // The dialog opens when any one of the four tables has rows for the year.
-                if ((drTemp0 != null && drTemp0.Length != 0)
-                    || (drTemp1 != null && drTemp1.Length != 0)
-                    || (drTemp2 != null && drTemp2.Length != 0)
-                    || (drTemp3 != null && drTemp3.Length != 0))
+                if ((yearRows0 != null && yearRows0.Length != 0)
+                    || (yearRows1 != null && yearRows1.Length != 0)
+                    || (yearRows2 != null && yearRows2.Length != 0)
+                    || (yearRows3 != null && yearRows3.Length != 0))
                 {
                     Frm_Stat frm = new Frm_Stat(dsStatInfo);
                     frm.ShowDialog();
