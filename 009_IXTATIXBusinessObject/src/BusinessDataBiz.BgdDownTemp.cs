@@ -16,14 +16,14 @@ namespace IXTATIX.BusinessObject
     public partial class BusinessDataBiz
     {
         #region 反序列化
-        private static string Deserialize(object o)
+        private static string Deserialize(object value)
         {
             int count = 0;
             StringBuilder builder = new StringBuilder();
-            string text = (string)o;
-            for (int i = 0; i < text.Length; i++)
+            string serialized = (string)value;
+            for (int i = 0; i < serialized.Length; i++)
             {
-                char ch = text[i];
+                char ch = serialized[i];
                 if (ch == '|')
                 {
                     count++;

@@ -64,9 +64,9 @@ namespace IXTATIX.BusinessObject
         /// true, else left as is), 1 system types, 2 check-sum table, 3 list rows, 4 invoice codes;
         /// slot 5 must already hold a Dictionary&lt;string, object&gt;.
         /// </summary>
-        public static void bgd_fpcode_pp(object[] obj)
+        public static void bgd_fpcode_pp(object[] args)
         { 
-            Dictionary<string, object> dic = (Dictionary<string, object>)obj[5];
+            Dictionary<string, object> dic = (Dictionary<string, object>)args[5];
             bool hasList = true;
             bool hasFpcode = true;
 
@@ -78,23 +78,23 @@ namespace IXTATIX.BusinessObject
             if (dtFpcode.Rows.Count == 0)
                 hasFpcode = false;
 
-            obj[3] = dt;
-            obj[4] = dtFpcode;
+            args[3] = dt;
+            args[4] = dtFpcode;
 
             if (SysService.SysCache.ContainsKey("IsAimcode"))
             {
                 if (SysService.SysCache.ContainsKey("aimcode"))
-                    obj[0] = SysService.SysCache["aimcode"].GetdsSource.Tables[0];
+                    args[0] = SysService.SysCache["aimcode"].GetdsSource.Tables[0];
                 else
-                    obj[0] = DataBiz.Sel_DataSet("Get_aimcode").Tables[0];
+                    args[0] = DataBiz.Sel_DataSet("Get_aimcode").Tables[0];
             }
 
-            obj[1] = DataBiz.Sel_DataSet("Get_sys_type").Tables[0];
+            args[1] = DataBiz.Sel_DataSet("Get_sys_type").Tables[0];
 
             if (SysService.SysCache.ContainsKey("和校验"))
-                obj[2] = SysService.SysCache["和校验"].GetdsSource.Tables[0];
+                args[2] = SysService.SysCache["和校验"].GetdsSource.Tables[0];
             else
-                obj[2] = DataBiz.Sel_DataSet("Get_check_sum").Tables[0];
+                args[2] = DataBiz.Sel_DataSet("Get_check_sum").Tables[0];
 
             // Dictionary.Add throws if IsPage or HasFpcode is already present, so each dictionary
             // can be passed through here only once.

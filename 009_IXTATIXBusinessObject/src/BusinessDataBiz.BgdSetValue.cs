@@ -10,13 +10,13 @@ namespace IXTATIX.BusinessObject
     //清单表接口
     public partial class BusinessDataBiz{
         /// <summary>
-        /// obj[0] is the DataTable to update in place and obj[1] switches deductions on. All
+        /// args[0] is the DataTable to update in place and args[1] switches deductions on. All
         /// settings come from the first row of the first system configuration table.
         /// </summary>
-        public static void BgdSetValue(object[] obj)
+        public static void BgdSetValue(object[] args)
         {
-            DataTable tbBgd = (DataTable)obj[0];
-            bool fcjq = (bool)obj[1];
+            DataTable tbBgd = (DataTable)args[0];
+            bool fcjq = (bool)args[1];
             bool sfzb = Convert.ToBoolean(SysInformation.dsSysCfg.Tables[0].Rows[0]["sfzb"]);
             bool sfbb = Convert.ToBoolean(SysInformation.dsSysCfg.Tables[0].Rows[0]["bbfjj"]);
             string rceframt = (string)SysInformation.dsSysCfg.Tables[0].Rows[0]["rceframt"];

@@ -18,18 +18,18 @@ namespace IXTATIX.BusinessObject
         /// <summary>
         /// 计算明细金额并生成新行
         /// </summary>
-        /// <param name="obj">参数集</param> 
-        public static void dtbgddatetohwckadd(object[] obj)
+        /// <param name="args">参数集</param> 
+        public static void dtbgddatetohwckadd(object[] args)
         {
             // Sorting by code keeps rows with the same code adjacent, so the lastCode check below
             // advances the serial once per run of equal codes. CopyToDataTable throws
             // InvalidOperationException when the source table has no rows.
-            DataTable dt = ((DataTable)obj[0]).Select("", "code").CopyToDataTable();
-            DataTable newTable = (DataTable)obj[1];
-            string prefix = (string)obj[2];
-            bool isCalculate = (bool)obj[3];
-            string typeCode = (string)obj[4];
-            string typeName = (string)obj[5];
+            DataTable dt = ((DataTable)args[0]).Select("", "code").CopyToDataTable();
+            DataTable newTable = (DataTable)args[1];
+            string prefix = (string)args[2];
+            bool isCalculate = (bool)args[3];
+            string typeCode = (string)args[4];
+            string typeName = (string)args[5];
             DataRow rutrform = GetRutrformInfo();
             bool isRatioAmount = Convert.ToBoolean(rutrform["isratioamount"]);
             bool isCheckAmount = Convert.ToBoolean(rutrform["ischeckamount"]);

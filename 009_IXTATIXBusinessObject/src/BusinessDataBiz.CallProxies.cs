@@ -173,9 +173,9 @@ namespace IXTATIX.BusinessObject
         }
 
 
-        internal static void Call_UpdEwmcode(object ewmcode, object v)
+        internal static void Call_UpdEwmcode(object ywlc, object ewmcode)
         {
-            DataBiz.UpdEwmcode((string)ewmcode, (string)v);
+            DataBiz.UpdEwmcode((string)ywlc, (string)ewmcode);
         }
 
         internal static void Call_PrintEwmcode(object strAccID)

@@ -76,14 +76,14 @@ namespace IXTATIX.BusinessObject
         }
 
         /// <summary>
-        /// 复制文件夹: obj holds the source folder, the target folder and whether existing files are overwritten;
+        /// 复制文件夹: args holds the source folder, the target folder and whether existing files are overwritten;
         /// subfolders are copied too.
         /// </summary>
-        public static void CopyDirectory(object[] obj)
+        public static void CopyDirectory(object[] args)
         {
-            string source = (string)obj[0];
-            string target = (string)obj[1];
-            bool overwrite = Convert.ToBoolean(obj[2]);
+            string source = (string)args[0];
+            string target = (string)args[1];
+            bool overwrite = Convert.ToBoolean(args[2]);
             Directory.CreateDirectory(target);
             foreach (string file in Directory.GetFiles(source))
             {

@@ -57,16 +57,16 @@ namespace IXTATIX.BusinessObject
         /// <summary>
         /// 文件复制
         /// </summary>
-        public static void FileCopy(object[] obj)
+        public static void FileCopy(object[] args)
         {
             try
             {
-                // obj must hold, in order, the source path, the target path and a value
+                // args must hold, in order, the source path, the target path and a value
                 // convertible to bool. A short array or a null entry throws, and the error goes to
                 // the message box.
-                var path = obj[0].ToString();
-                var target = obj[1].ToString();
-                var isPrint = Convert.ToBoolean(obj[2]);
+                var path = args[0].ToString();
+                var target = args[1].ToString();
+                var isPrint = Convert.ToBoolean(args[2]);
                 File.Copy(path, target, true);
             }
             catch (Exception e)

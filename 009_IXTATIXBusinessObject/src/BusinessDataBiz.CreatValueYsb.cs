@@ -33,7 +33,7 @@ namespace IXTATIX.BusinessObject
 
             string num_str;
 
-            int num;
+            int nextPc;
 
             // A failed check does not stop generation by itself; the user may choose to go on, and
             // only a "No" answer returns here.
@@ -104,8 +104,8 @@ namespace IXTATIX.BusinessObject
             }
             else
             {
-                num = BizFunction.ToInt(num_str) + 1;
-                IXTATIX.Common.SysInformation.max_pc = num.ToString().PadLeft(2, '0');
+                nextPc = BizFunction.ToInt(num_str) + 1;
+                IXTATIX.Common.SysInformation.max_pc = nextPc.ToString().PadLeft(2, '0');
             }
 
             // Settings and the stored batch number are only written after this check passes, so a

@@ -132,8 +132,8 @@ namespace IXTATIX.BusinessObject
         private static byte[] Des3Key(string key)
         {
             byte[] keyBytes = new byte[24];
-            byte[] text = Encoding.UTF8.GetBytes(key ?? "");
-            Array.Copy(text, keyBytes, Math.Min(text.Length, keyBytes.Length));
+            byte[] keyUtf8 = Encoding.UTF8.GetBytes(key ?? "");
+            Array.Copy(keyUtf8, keyBytes, Math.Min(keyUtf8.Length, keyBytes.Length));
             return keyBytes;
         }
 

@@ -15,18 +15,18 @@ namespace IXTATIX.BusinessObject
     public partial class BusinessDataBiz
     {
         /// <summary>
-        /// 生成申报数据包: obj[0] the folder, obj[1] the declarations (List&lt;Declare&gt;), obj[2] (when given) the
+        /// 生成申报数据包: args[0] the folder, args[1] the declarations (List&lt;Declare&gt;), args[2] (when given) the
         /// approval number whose rows are declared. Each declaration to be generated (ScFlag) takes its tables'
         /// rows (of that number, where the table has the column ldlp_no) into its DataSet, counts them (Num) and is
         /// written with its schema as &lt;DbfName&gt;.xml; the files are packed (Encry_zip) into the folder as
         /// &lt;Get_path()&gt;.zip. UIBackStatus.sb_msg tells where the package is and what it holds; errflag is
         /// false when it could not be written.
         /// </summary>
-        public static void Create_SB(object[] obj)
+        public static void Create_SB(object[] args)
         {
-            string path = (string)obj[0];
-            List<Declare> listDec = (List<Declare>)obj[1];
-            string ldlp_no = obj.Length > 2 && obj[2] != null ? obj[2].ToString() : "";
+            string path = (string)args[0];
+            List<Declare> listDec = (List<Declare>)args[1];
+            string ldlp_no = args.Length > 2 && args[2] != null ? args[2].ToString() : "";
             string work = Path.Combine(path, Guid.NewGuid().ToString());
             try
             {

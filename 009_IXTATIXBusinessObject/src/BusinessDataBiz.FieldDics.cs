@@ -251,7 +251,7 @@ namespace IXTATIX.BusinessObject
         {
             Dictionary<string, string> dicField;
             string newField;
-            bool b;
+            bool unknownKey;
             if (tableName == "WEB_TSFPMXSB")
             {
                 dicField = ReturnTsjhFieldDic(isFk);
@@ -265,8 +265,8 @@ namespace IXTATIX.BusinessObject
                 dicField = new Dictionary<string, string>();
             }
 
-            b = !dicField.ContainsKey(key);
-            if (b)
+            unknownKey = !dicField.ContainsKey(key);
+            if (unknownKey)
             {
                 return key;
             }

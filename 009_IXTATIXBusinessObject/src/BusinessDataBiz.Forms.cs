@@ -259,22 +259,22 @@ namespace IXTATIX.BusinessObject
         }
 
         /// <summary>
-        /// 下载备份数据库: obj[1] (the server's database file) is copied into the folder obj[0]; obj[2] takes the error
+        /// 下载备份数据库: args[1] (the server's database file) is copied into the folder args[0]; args[2] takes the error
         /// text when it cannot be.
         /// </summary>
-        public static void DownLoadFile(object[] obj)
+        public static void DownLoadFile(object[] args)
         {
             try
             {
-                string folder = (string)obj[0];
-                string source = (string)obj[1];
+                string folder = (string)args[0];
+                string source = (string)args[1];
                 Directory.CreateDirectory(folder);
                 File.Copy(source, Path.Combine(folder, Path.GetFileName(source)), true);
-                obj[2] = string.Empty;
+                args[2] = string.Empty;
             }
             catch (Exception ex)
             {
-                obj[2] = ex.Message;
+                args[2] = ex.Message;
                 WriteExceptionLog(ex);
             }
         }

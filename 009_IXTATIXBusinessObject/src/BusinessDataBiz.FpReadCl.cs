@@ -12,11 +12,11 @@ namespace IXTATIX.BusinessObject
     public partial class BusinessDataBiz
     {
      
-        public static void fp_read_cl(object[] obj)
+        public static void fp_read_cl(object[] args)
         {
             int i = 0;
             int i2 = 0;
-            string fpdz = obj[2].ToString();
+            string fpdz = args[2].ToString();
 
 
             string xml = "";

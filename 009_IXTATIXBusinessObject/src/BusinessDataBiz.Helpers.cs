@@ -19,10 +19,10 @@ namespace IXTATIX.BusinessObject
         /// <summary>
         /// 申报年月加减月数: "202401" and -1 give "202312".
         /// </summary>
-        public static string Sb_ymAddMonth(string sb_ym, int num)
+        public static string Sb_ymAddMonth(string sb_ym, int months)
         {
             DateTime month = new DateTime(int.Parse(sb_ym.Substring(0, 4)), int.Parse(sb_ym.Substring(4, 2)), 1);
-            return month.AddMonths(num).ToString("yyyyMM");
+            return month.AddMonths(months).ToString("yyyyMM");
         }
 
         /// <summary>

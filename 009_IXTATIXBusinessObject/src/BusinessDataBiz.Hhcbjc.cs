@@ -34,8 +34,8 @@ namespace IXTATIX.BusinessObject
         /// <summary>边角料生成报关单，查看是否有核销过的
         /// 
         /// </summary>
-        /// <param name="obj"></param>
-        public static void HHCBJC(object[] obj)
+        /// <param name="args"></param>
+        public static void HHCBJC(object[] args)
         {
             string sql = string.Empty;
             string condition = string.Empty;
@@ -45,36 +45,36 @@ namespace IXTATIX.BusinessObject
             condition = BusinessUtil.GetValueByName(BusinessUtil.GLOBEOPERATION_BASE5, ConditionFlag.AND, ConditionFlag.LEFTLIKE, ConditionFlag.RIGHTLIKE);
             sql += BusinessUtil.GetWhere(condition);
             DataSet ds = dbDAL.ExecuteDataSet(sql, "", new object[0]);
-            // When the query returns no tables, obj[0] is left as it is.
+            // When the query returns no tables, args[0] is left as it is.
             if (ds == null || ds.Tables.Count == 0)
                 return;
-            // obj[0] must be a DataSet; its existing tables receive the found rows by merge.
-            System.Data.DataSet ds1 = (System.Data.DataSet)obj[0];
+            // args[0] must be a DataSet; its existing tables receive the found rows by merge.
+            System.Data.DataSet ds1 = (System.Data.DataSet)args[0];
             ds1.Merge(ds);
         }
 
         /// <summary>
-        /// 导出核销成本检查: obj = {file name, grid, title, result, limits, separator}. The file holds the title, the limits,
+        /// 导出核销成本检查: args = {file name, grid, title, result, limits, separator}. The file holds the title, the limits,
         /// the visible data columns' headers and one line a row, the fields joined by the separator; a failure puts
         /// "Front" = true into the result.
         /// </summary>
-        public static void Create_txt_hhcbjc(object[] obj)
+        public static void Create_txt_hhcbjc(object[] args)
         {
-            Dictionary<string, object> dic = (Dictionary<string, object>)obj[3];
+            Dictionary<string, object> dic = (Dictionary<string, object>)args[3];
             try
             {
-                DataGridView dgv = (DataGridView)obj[1];
-                string separator = (string)obj[5];
+                DataGridView dgv = (DataGridView)args[1];
+                string separator = (string)args[5];
                 List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
                 foreach (DataGridViewColumn column in dgv.Columns)
                 {
                     if (column.Visible && !(column is DataGridViewLinkColumn))
                         columns.Add(column);
                 }
-                using (System.IO.StreamWriter sw = new System.IO.StreamWriter((string)obj[0], false, System.Text.Encoding.GetEncoding("GB2312")))
+                using (System.IO.StreamWriter sw = new System.IO.StreamWriter((string)args[0], false, System.Text.Encoding.GetEncoding("GB2312")))
                 {
-                    sw.WriteLine((string)obj[2]);
-                    sw.WriteLine((string)obj[4]);
+                    sw.WriteLine((string)args[2]);
+                    sw.WriteLine((string)args[4]);
                     sw.WriteLine(string.Join(separator, columns.ConvertAll(c => c.HeaderText)));
                     foreach (DataGridViewRow row in dgv.Rows)
                         sw.WriteLine(string.Join(separator, columns.ConvertAll(c => Convert.ToString(row.Cells[c.Index].Value))));

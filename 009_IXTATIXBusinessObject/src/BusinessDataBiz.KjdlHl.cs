@@ -17,12 +17,12 @@ namespace IXTATIX.BusinessObject
     public partial class BusinessDataBiz
     {
         /// <summary>
-        /// obj[0] must be a DataRow[] and obj[1] a DataTable with three columns. A waybill failing
+        /// args[0] must be a DataRow[] and args[1] a DataTable with three columns. A waybill failing
         /// several checks gets one error row per failed check, all with the same message.
         /// </summary>
-        public static void wbsj_chk_kjdl(object[] obj)
+        public static void wbsj_chk_kjdl(object[] args)
         {
-            DataRow[] drSelected = (DataRow[])obj[0];
+            DataRow[] drSelected = (DataRow[])args[0];
             int nn;
 
             // The casts throw InvalidCastException if id is DBNull or not a bool. The same applies
@@ -33,7 +33,7 @@ namespace IXTATIX.BusinessObject
                 nn = 0;
                 while (nn < test.Count())
                 {
-                    ((DataTable)obj[1]).Rows.Add(test[nn].ycj_no,
+                    ((DataTable)args[1]).Rows.Add(test[nn].ycj_no,
                                                   test[nn].item_no,
                                                   test[nn].errmsg);
                     nn++;
@@ -46,7 +46,7 @@ namespace IXTATIX.BusinessObject
                 nn = 0;
                 while (nn < test.Count())
                 {
-                    ((DataTable)obj[1]).Rows.Add(test[nn].ycj_no,
+                    ((DataTable)args[1]).Rows.Add(test[nn].ycj_no,
                                                   test[nn].item_no,
                                                   test[nn].errmsg);
                     nn++;
@@ -61,7 +61,7 @@ namespace IXTATIX.BusinessObject
                 nn = 0;
                 while (nn < test.Count())
                 {
-                    ((DataTable)obj[1]).Rows.Add(test[nn].ycj_no,
+                    ((DataTable)args[1]).Rows.Add(test[nn].ycj_no,
                                                   test[nn].item_no,
                                                   test[nn].errmsg);
                     nn++;
@@ -74,7 +74,7 @@ namespace IXTATIX.BusinessObject
                 nn = 0;
                 while (nn < test.Count())
                 {
-                    ((DataTable)obj[1]).Rows.Add(test[nn].ycj_no,
+                    ((DataTable)args[1]).Rows.Add(test[nn].ycj_no,
                                                   test[nn].item_no,
                                                   test[nn].errmsg);
                     nn++;

@@ -82,13 +82,13 @@ namespace IXTATIX.BusinessObject
 
 
 
-        public static void DB_To_Backup(object[] obj)
+        public static void DB_To_Backup(object[] args)
         {
             try
             {
                 if (!FrameworkInfomation.IsCloudStorage)
                 {
-                    obj[0] = -1;
+                    args[0] = -1;
                     return;
                 }
                 string str = IXTATIX.Common.FrameworkInfomation.AppBase + @"COPY_temp\";
@@ -119,14 +119,14 @@ namespace IXTATIX.BusinessObject
                     // string means success.
                     if (dataTocopy[2].ToString().Length != 0)
                     {
-                        obj[0] = -1;
+                        args[0] = -1;
                         return;
                     }
                 }
             }
             catch (Exception exception)
             {
-                obj[0] = -1;
+                args[0] = -1;
                 FrameworkInfomation.RemoteCloudCopyFile = true;
                 MessageShow.ExceptionMsg(exception);
             }

@@ -11,11 +11,11 @@ namespace IXTATIX.BusinessObject
     //业务数据查询
     public partial class BusinessDataBiz
     {
-        public static void dtkjdldatetohwckadd(object[] obj)
+        public static void dtkjdldatetohwckadd(object[] args)
         {
-            DataTable dt = (DataTable)obj[0];
-            string filename = (string)obj[2];
-            DataTable dtErr = (DataTable)obj[3];
+            DataTable dt = (DataTable)args[0];
+            string filename = (string)args[2];
+            DataTable dtErr = (DataTable)args[3];
             string newline = Environment.NewLine;
             System.Collections.Generic.List<string> errlist = new System.Collections.Generic.List<string>();
 

@@ -72,9 +72,9 @@ namespace IXTATIX.BusinessObject
             return service.GetConditions(destDir, fileName, FileFwq);
         }
 
-        internal static void copyDirectory(object[] obj)
+        internal static void copyDirectory(object[] args)
         {
-            CopyDirectory(obj);
+            CopyDirectory(args);
         }
 
 
@@ -105,11 +105,11 @@ namespace IXTATIX.BusinessObject
 
 
         //计算字符在字符串中出现的位置
-        internal static int mySubString(string str1, char str2)
+        internal static int mySubString(string source, char ch)
         {
             // Returns the zero-based index of the first match, or -1 when the character does not
-            // occur. For example, 'b' in "abcb" gives 1. str1 must not be null.
-            return (str1.IndexOf(str2));
+            // occur. For example, 'b' in "abcb" gives 1. source must not be null.
+            return (source.IndexOf(ch));
 
         }
 
@@ -267,11 +267,11 @@ namespace IXTATIX.BusinessObject
 
         }
 
-        internal static DateTime Get_DateTime(DateTime obj)
+        internal static DateTime Get_DateTime(DateTime value)
         {
             // The argument is already a DateTime, so Convert returns it as it is. Kind and ticks
             // are kept.
-            return Convert.ToDateTime(obj);
+            return Convert.ToDateTime(value);
 
         }
 
@@ -306,49 +306,49 @@ namespace IXTATIX.BusinessObject
         /// The boolean reports whether the download succeeded. A failure may also surface as an
         /// exception from the service.
         /// </summary>
-        internal static bool RemoteDownLoadFile(IRemoteDataService service, string str1, string str2, string str3)
+        internal static bool RemoteDownLoadFile(IRemoteDataService service, string username, string savePath, string serverFile)
         {
-            return service.DownLoadFile(str1, str2, str3);
+            return service.DownLoadFile(username, savePath, serverFile);
         }
 
-        internal static void RemoteCopyFile(IRemoteDataService service, string str1, string str2, string str3, bool overwrite)
+        internal static void RemoteCopyFile(IRemoteDataService service, string username, string fromFile, string toFile, bool overwrite)
         {
             // overwrite is passed to the service, which decides what to do when the target file
             // already exists.
-            service.CopyFile(str1, str2, str3, overwrite);
+            service.CopyFile(username, fromFile, toFile, overwrite);
         }
 
-        internal static void RemoteDeleteFile(IRemoteDataService service, string str1, string str2)
+        internal static void RemoteDeleteFile(IRemoteDataService service, string username, string filePath)
         {
-            service.DeleteFile(str1, str2);
+            service.DeleteFile(username, filePath);
         }
 
-        internal static object RemoteGetFilePath(IRemoteDataService service, string str1, string str2)
+        internal static object RemoteGetFilePath(IRemoteDataService service, string username, string filePath)
         {
-            return service.GetFilePath(str1, str2);
+            return service.GetFilePath(username, filePath);
         }
 
-        internal static object RemoteSendFile(IRemoteDataService service, string str1, string str2)
+        internal static object RemoteSendFile(IRemoteDataService service, string username, string filePath)
         {
-            return service.SendFile(str1, str2);
+            return service.SendFile(username, filePath);
         }
 
 
-        internal static object RemoteGetSetUpInfo(IRemoteDataService service, string str1, string str2)
+        internal static object RemoteGetSetUpInfo(IRemoteDataService service, string username, string type)
         {
-            return service.GetSetUpInfo(str1, str2);
+            return service.GetSetUpInfo(username, type);
         }
 
-        internal static object RemoteChkVersion(IRemoteDataService service, string str1, string str2, string str3, string str4)
+        internal static object RemoteChkVersion(IRemoteDataService service, string username, string type, string sb_version, string patchVersion)
         {
-            return service.ChkVersion(str1, str2, str3, str4);
+            return service.ChkVersion(username, type, sb_version, patchVersion);
         }
 
-        internal static object RemoteCommonMethod(IRemoteDataService service, string str1, string str2, string str3, object[] args)
+        internal static object RemoteCommonMethod(IRemoteDataService service, string username, string methodName, string systype, object[] args)
         {
-            // str1 to str3 and args are forwarded unchanged, so their meaning is fixed by the
+            // username, methodName, systype and args are forwarded unchanged, so their meaning is fixed by the
             // remote side.
-            return service.CommonMethod(str1, str2, str3, args);
+            return service.CommonMethod(username, methodName, systype, args);
         }
 
 

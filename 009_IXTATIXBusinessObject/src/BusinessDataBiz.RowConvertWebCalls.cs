@@ -113,9 +113,9 @@ namespace IXTATIX.BusinessObject
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CallSbYmAddMonth(object sb_ym, int num)
+        internal static object CallSbYmAddMonth(object sb_ym, int months)
         {
-            return Sb_ymAddMonth((string)sb_ym, num);
+            return Sb_ymAddMonth((string)sb_ym, months);
         }
 
 

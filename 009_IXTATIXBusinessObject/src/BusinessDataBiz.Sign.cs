@@ -87,12 +87,12 @@ namespace IXTATIX.BusinessObject
             {
                 using (MD5 hash = MD5.Create())
                 {
-                    StringBuilder text = new StringBuilder();
+                    StringBuilder hex = new StringBuilder();
                     foreach (byte b in hash.ComputeHash(data))
                     {
-                        text.Append(b.ToString("x2"));
+                        hex.Append(b.ToString("x2"));
                     }
-                    md5 = text.ToString();
+                    md5 = hex.ToString();
                 }
                 return 0;
             }

@@ -27,19 +27,19 @@ namespace IXTATIX.BusinessObject
         /// <summary>
         /// 填写报关备案
         /// </summary>
-        /// <param name="obj"></param>
-        public static void wbsj_readxml(object[] obj)
+        /// <param name="args"></param>
+        public static void wbsj_readxml(object[] args)
         {
             try
             {
-                // Only obj[0] is checked. obj[1] must still be a t_ckbgd_drDataTable, or the cast
+                // Only args[0] is checked. args[1] must still be a t_ckbgd_drDataTable, or the cast
                 // fails and the catch reports failure.
-                if (obj.Length > 0 && obj[0] != null)
+                if (args.Length > 0 && args[0] != null)
                 {
                     // The source data set must hold tables named "转出支付" and "表头". If either is
                     // missing, a null reference is thrown and caught below.
-                    DataSet ds = (DataSet)obj[0];
-                    t_ckbgd_drDataTable dt = (t_ckbgd_drDataTable)obj[1];
+                    DataSet ds = (DataSet)args[0];
+                    t_ckbgd_drDataTable dt = (t_ckbgd_drDataTable)args[1];
                     DataTable main2 = dbDAL.ExecuteDataSet("select code, name from t_bz_info", new string[0]).Tables[0];
                     // The column is added when the source lacks it so that the traf_name field
                     // read below does not throw. The default value only applies to rows added

@@ -178,20 +178,20 @@ namespace IXTATIX.BusinessObject
                 // Takes the text between the first dot and the last character, assuming the
                 // caption ends with one closing character. For "金额.15,2)" this gives "15,2", so
                 // the result is 2.
-                string str2 = caption.Substring(caption.IndexOf(".") + 1, caption.Length - caption.IndexOf(".") - 2);
-                string[] str1 = str2.Split(',');
+                string precision = caption.Substring(caption.IndexOf(".") + 1, caption.Length - caption.IndexOf(".") - 2);
+                string[] parts = precision.Split(',');
                 // Split always returns at least one element, so the null checks never fail and the
                 // final branch (15, 2) is reached only for three or more comma parts.
-                if (str1 != null && str1.Length == 2)
+                if (parts != null && parts.Length == 2)
                 {
-                    length = Convert.ToInt32(str1[0]);
-                    iBit = Convert.ToInt32(str1[1]);
+                    length = Convert.ToInt32(parts[0]);
+                    iBit = Convert.ToInt32(parts[1]);
                 }
-                else if (str1 != null && str1.Length == 1)
+                else if (parts != null && parts.Length == 1)
                 {
                     // With a single part only the length is set, so iBit stays 0 and the caption
                     // yields no decimal places.
-                    length = Convert.ToInt32(str1[0]);
+                    length = Convert.ToInt32(parts[0]);
                 }
                 else
                 {

@@ -168,15 +168,15 @@ namespace IXTATIX.BusinessObject
         }
 
         /// <summary>
-        /// obj[0] must be a List of flag names and obj[1] the current period value; a wrong type or
+        /// args[0] must be a List of flag names and args[1] the current period value; a wrong type or
         /// a null entry ends up in the catch.
         /// </summary>
-        public void Update_flag(Object[] obj)
+        public void Update_flag(Object[] args)
         {
             try
             {
-                List<string> list_pinpoint = (List<string>)obj[0];
-                string dqyfh = obj[1].ToString();
+                List<string> list_pinpoint = (List<string>)args[0];
+                string dqyfh = args[1].ToString();
                 List<string> ArrUpdate = new List<string>();
                 // The reset statement is added first, so every later statement runs after the
                 // flags have been cleared.

@@ -25,8 +25,8 @@ namespace IXTATIX.BusinessObject
         /// 读取出口XML数据(主子表格)
         /// 
         /// </summary>
-        /// <param name="obj">附件路径、XML文档、单证集合、系统信息、是否保存</param>
-        public void Read_NewXML(object[] obj)
+        /// <param name="args">附件路径、XML文档、单证集合、系统信息、是否保存</param>
+        public void Read_NewXML(object[] args)
         {
             // Kept outside the try so the catch blocks share the same variables, and each loop
             // pass overwrites them.
@@ -37,15 +37,15 @@ namespace IXTATIX.BusinessObject
             Declare declare = null;
             try
             {
-                // obj holds, in order, the attachment folder, the index document, the declares
+                // args holds, in order, the attachment folder, the index document, the declares
                 // keyed by DTO name, the system info and the save flag. A short array or a wrong
                 // element type throws InvalidCastException or IndexOutOfRangeException, and the
                 // general catch handles it.
-                string fjPath = obj[0].ToString();
-                XmlDocument xmldoc = (XmlDocument)obj[1];
-                Dictionary<string, Declare> temDeclares = (Dictionary<string, Declare>)obj[2];
-                FKSysinfoDto fkSysInfo = (FKSysinfoDto)obj[3];
-                bool isSave = (bool)obj[4];       
+                string fjPath = args[0].ToString();
+                XmlDocument xmldoc = (XmlDocument)args[1];
+                Dictionary<string, Declare> temDeclares = (Dictionary<string, Declare>)args[2];
+                FKSysinfoDto fkSysInfo = (FKSysinfoDto)args[3];
+                bool isSave = (bool)args[4];       
                 // With no FKDataGridView node there is nothing to read. The method returns before
                 // any delete, so the existing data stays.
                 XmlNode HeadNode = getFkGridNodeData("FKDataGridView", xmldoc);

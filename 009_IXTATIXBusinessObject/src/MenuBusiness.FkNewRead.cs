@@ -51,8 +51,8 @@ namespace IXTATIX.BusinessObject
                     if (listWjm == null)
                     {
                         listWjm = new List<string>();
-                        string[] s1 = Directory.GetFiles(fbDialog.SelectedPath);
-                        foreach (string item in s1)
+                        string[] files = Directory.GetFiles(fbDialog.SelectedPath);
+                        foreach (string item in files)
                         {
                             // This keeps only the bare file name. Replace removes every occurrence
                             // of the folder text and every backslash, so a name that contains the
@@ -360,11 +360,11 @@ namespace IXTATIX.BusinessObject
                     }
 
                     StringBuilder sbshowten = new StringBuilder();
-                    string str13 = string.Empty;
-                    str13 = "用人单位：" + SysInformation.dsSysInf.t_sysinf_info[0].cpcode + "\r\n\r\n";
+                    string confirmText = string.Empty;
+                    confirmText = "用人单位：" + SysInformation.dsSysInf.t_sysinf_info[0].cpcode + "\r\n\r\n";
                     if (zgswj_dm.Length > 0)
                     {
-                        str13 = str13 + "申报年月：" + zgswj_dm + "\r\n\r\n";
+                        confirmText = confirmText + "申报年月：" + zgswj_dm + "\r\n\r\n";
                     }
                     foreach (Declare v in dict.Values)
                     {
@@ -395,8 +395,8 @@ namespace IXTATIX.BusinessObject
                     // success message is skipped.
                     if (sbshowten.ToString() != "")
                     {
-                        str13 = str13 + "同步信息如下：\r\n" + sbshowten.ToString();
-                        if (!SysService.uiFactory.Frm_AffirmMsg("确认导入吗？", str13, "界面内容确认"))
+                        confirmText = confirmText + "同步信息如下：\r\n" + sbshowten.ToString();
+                        if (!SysService.uiFactory.Frm_AffirmMsg("确认导入吗？", confirmText, "界面内容确认"))
                             return;
                     }
                     else
@@ -496,18 +496,18 @@ namespace IXTATIX.BusinessObject
                     if (UIBackStatus.fkType != FkType.无缴费人员反馈)
                     {
                         DataSet dtnoti = DataBiz.hhcbyd_ldlp_no();
-                        str13 = string.Empty;
+                        confirmText = string.Empty;
                         if (dtnoti != null && dtnoti.Tables.Count > 0 && dtnoti.Tables[0].Rows.Count > 0)
                         {
-                            str13 = "以下是没有使用灵动灵牌标识的用户单位名单!\r\n\r\n";
+                            confirmText = "以下是没有使用灵动灵牌标识的用户单位名单!\r\n\r\n";
                             foreach (DataRow dr in dtnoti.Tables[0].Rows)
                             {
                                 if (!String.IsNullOrEmpty(dr[0].ToString()))
                                 {
-                                    str13 += dr[0] + "\r\n\r\n";
+                                    confirmText += dr[0] + "\r\n\r\n";
                                 }
                             }
-                            SysService.uiFactory.Frm_AffirmMsg("提示信息", str13, "");
+                            SysService.uiFactory.Frm_AffirmMsg("提示信息", confirmText, "");
 
                             string sssst = "t_ldlpdydwno";
                             SysService.SysMenuLib.OpenFrm(sssst);

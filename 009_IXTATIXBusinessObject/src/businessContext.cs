@@ -193,14 +193,14 @@ namespace IXTATIX.BusinessObject
 
         public void SetFieldValue(string field, object value)
         {
-            string text = value == null ? "" : value.ToString();
+            string valueText = value == null ? "" : value.ToString();
             Control control = FindField(field);
             if (control == null)
             {
-                SetValue(field, text);
+                SetValue(field, valueText);
                 return;
             }
-            control.Text = text;
+            control.Text = valueText;
         }
 
         private Control FindField(string field)
