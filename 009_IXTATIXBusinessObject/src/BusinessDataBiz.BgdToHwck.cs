@@ -266,30 +266,30 @@ namespace IXTATIX.BusinessObject
                 // Rows[0] throws if the contract query returns no row.
                 string projectName = contractData.Tables[0].Rows[0]["projectname"].ToString();
 
-                DataRow dt2 = newTable.NewRow();
-                dt2["sourceno"] = element["orderno"];
-                dt2["typename"] = typeName;
-                dt2["prefix"] = prefix;
-                dt2["typecode"] = typeCode;
-                dt2["code"] = itemCode;
-                dt2["spec"] = spec;
-                dt2["billdate"] = element["billdate"];
-                dt2["unitamount"] = Math.Round(unitAmount, 2, MidpointRounding.AwayFromZero);
-                dt2["deptname"] = deptName;
-                dt2["cmcode"] = cmcodeValue;
-                dt2["price"] = unitPrice;
-                dt2["supplier"] = supplier;
-                dt2["taxamount"] = Math.Round(taxAmount, 2, MidpointRounding.AwayFromZero);
-                dt2["billtype"] = billType;
-                dt2["billno"] = billNo;
-                dt2["remark"] = element["remark"];
-                dt2["rate"] = rowRate;
-                dt2["amount"] = Math.Round(settleAmount, 2, MidpointRounding.AwayFromZero);
-                dt2["number"] = number;
-                dt2["projectname"] = projectName;
-                dt2["cmname"] = element["cmname"].ToString();
-                dt2["originalamount"] = element["amount"].ToString();
-                newTable.Rows.Add(dt2);
+                DataRow newRow = newTable.NewRow();
+                newRow["sourceno"] = element["orderno"];
+                newRow["typename"] = typeName;
+                newRow["prefix"] = prefix;
+                newRow["typecode"] = typeCode;
+                newRow["code"] = itemCode;
+                newRow["spec"] = spec;
+                newRow["billdate"] = element["billdate"];
+                newRow["unitamount"] = Math.Round(unitAmount, 2, MidpointRounding.AwayFromZero);
+                newRow["deptname"] = deptName;
+                newRow["cmcode"] = cmcodeValue;
+                newRow["price"] = unitPrice;
+                newRow["supplier"] = supplier;
+                newRow["taxamount"] = Math.Round(taxAmount, 2, MidpointRounding.AwayFromZero);
+                newRow["billtype"] = billType;
+                newRow["billno"] = billNo;
+                newRow["remark"] = element["remark"];
+                newRow["rate"] = rowRate;
+                newRow["amount"] = Math.Round(settleAmount, 2, MidpointRounding.AwayFromZero);
+                newRow["number"] = number;
+                newRow["projectname"] = projectName;
+                newRow["cmname"] = element["cmname"].ToString();
+                newRow["originalamount"] = element["amount"].ToString();
+                newTable.Rows.Add(newRow);
             }
 
             List<string> cmList = new List<string>();

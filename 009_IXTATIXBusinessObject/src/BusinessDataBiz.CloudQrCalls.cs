@@ -196,9 +196,9 @@ namespace IXTATIX.BusinessObject
 
 
 
-        internal static object SelCmdyCmcode(string value1, string value2, string value3, string value4, string value5)
+        internal static object SelCmdyCmcode(string strTabName, string strDlzm_no, string strBgd_no, string strCmcode, string strSb_ym)
         {
-            return IXTATIX.DBDAL.DataBiz.Sel_Cmdy_Cmcode(value1, value2, value3, value4, value5);
+            return IXTATIX.DBDAL.DataBiz.Sel_Cmdy_Cmcode(strTabName, strDlzm_no, strBgd_no, strCmcode, strSb_ym);
         }
 
 

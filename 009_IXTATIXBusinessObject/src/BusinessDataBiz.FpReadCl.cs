@@ -156,14 +156,14 @@ namespace IXTATIX.BusinessObject
                     DataTable dtIssued = new DataTable("Table");
                     dtIssued.Columns.Add("fpdm");
                     dtIssued.Columns.Add("fpzh");
-                    foreach (DataRow dr1 in dstemp.Tables[0].Rows)
+                    foreach (DataRow issuedRow in dstemp.Tables[0].Rows)
                     {
                         var issuedRows = ds.Tables[xml].AsEnumerable()
-                            .Where(r => MatchesIssuedCode(r, dr1))
-                            .Where(r => MatchesIssuedNumber(r, dr1));
+                            .Where(r => MatchesIssuedCode(r, issuedRow))
+                            .Where(r => MatchesIssuedNumber(r, issuedRow));
                         if (issuedRows.Count() > 0)
                         {
-                            dtIssued.Rows.Add(new object[] { dr1["fpdm"].ToString(), dr1["fpzh"].ToString() });
+                            dtIssued.Rows.Add(new object[] { issuedRow["fpdm"].ToString(), issuedRow["fpzh"].ToString() });
                         }
                     }
                     if (dtIssued.Rows.Count > 0)
@@ -173,7 +173,7 @@ namespace IXTATIX.BusinessObject
                         bool blShowRepeated = SysService.uiFactory.ImFrm_ShowData("", "", "", new DataSet { Tables = { dtIssued } }, true);
                         DataSet dsNew = ds.Clone();
                         string repeated = string.Empty;
-                        foreach (DataRow dr2 in ds.Tables[xml].Rows)
+                        foreach (DataRow importedRow in ds.Tables[xml].Rows)
                         {
                             // The date column is chosen in order FPZL, KPRQ, pzzldm, and the last
                             // one present wins. The same order is used when the rows are saved.
@@ -184,25 +184,25 @@ namespace IXTATIX.BusinessObject
                             if (ds.Tables[xml].Columns.Contains("pzzldm"))
                                 DB = "pzzldm";
                             var importedRows = dstemp.Tables["Table"].AsEnumerable()
-                                .Where(r => MatchesImportedCode(r, dr2))
-                                .Where(r => MatchesImportedNumber(r, dr2));
+                                .Where(r => MatchesImportedCode(r, importedRow))
+                                .Where(r => MatchesImportedNumber(r, importedRow));
                             if (importedRows.Count() == 0)
                             {
                                 // Only these seven columns are copied, so any other column of a
                                 // roll is lost once duplicates have been filtered out.
                                 DataRow newRow = dsNew.Tables[xml].NewRow();
-                                newRow["FPZH1"] = dr2["FPZH1"];
-                                newRow["FPZH2"] = dr2["FPZH2"];
-                                newRow["JYM"] = dr2["JYM"];
-                                newRow["THDNUM"] = dr2["THDNUM"];
-                                newRow[DB] = dr2[DB];
-                                newRow["SLV"] = dr2["SLV"];
-                                newRow["JSHJ"] = dr2["JSHJ"];
+                                newRow["FPZH1"] = importedRow["FPZH1"];
+                                newRow["FPZH2"] = importedRow["FPZH2"];
+                                newRow["JYM"] = importedRow["JYM"];
+                                newRow["THDNUM"] = importedRow["THDNUM"];
+                                newRow[DB] = importedRow[DB];
+                                newRow["SLV"] = importedRow["SLV"];
+                                newRow["JSHJ"] = importedRow["JSHJ"];
                                 dsNew.Tables[xml].Rows.Add(newRow);
                             }
                             else if (blShowRepeated)
                             {
-                                repeated = repeated + dr2[DB];
+                                repeated = repeated + importedRow[DB];
                             }
                         }
                         if (!string.IsNullOrEmpty(repeated))

@@ -20,32 +20,32 @@ namespace IXTATIX.BusinessObject
             System.Collections.Generic.List<string> errlist = new System.Collections.Generic.List<string>();
 
             //导入
-            foreach (DataRow dr2 in dt.Rows)
+            foreach (DataRow row in dt.Rows)
             {
                 decimal qty = 0;
-                qty = Convert.ToDecimal(dr2["cm刀片数量"].ToString());
+                qty = Convert.ToDecimal(row["cm刀片数量"].ToString());
 
                 // The order number is the base number plus the production number padded to at
                 // least two digits, cut to 20 characters. For example, "A123" and "5" give
                 // "A12305".
-                string orderno2 = dr2["dt单号"].ToString() + dr2["dt生产单号"].ToString().PadLeft(2, '0');
+                string orderno2 = row["dt单号"].ToString() + row["dt生产单号"].ToString().PadLeft(2, '0');
                 if (orderno2.Length > 20)
                 {
                     orderno2 = orderno2.Substring(0, 20);
                 }
 
-                DateTime date1 = (DateTime)dr2["dt生产日期"];
+                DateTime date1 = (DateTime)row["dt生产日期"];
 
-                decimal qty2 = Convert.ToDecimal(dr2["dt入仓数量"].ToString());
+                decimal qty2 = Convert.ToDecimal(row["dt入仓数量"].ToString());
 
                 // The first six characters of the file name are read as year and month, giving the
                 // first day of that month. For example, "202403" gives 2024-03-01. A name shorter
                 // than six characters throws.
                 DateTime date2 = Convert.ToDateTime(filename.Substring(0, 4) + "-" + filename.Substring(4, 2) + "-01");
 
-                dr2["dt单号"] = orderno2;
-                dr2["dt数量"] = dr2["dt入仓数量"];
-                dr2["cm材质"] = dr2["cm材质"];
+                row["dt单号"] = orderno2;
+                row["dt数量"] = row["dt入仓数量"];
+                row["cm材质"] = row["cm材质"];
             }
 
             cmdy_info wlzt = new cmdy_info();
@@ -136,10 +136,10 @@ namespace IXTATIX.BusinessObject
             }
 
             //完装物料编号
-            foreach (DataRow dr3 in dt.Rows)
+            foreach (DataRow row in dt.Rows)
             {
-                dr3["wzcode"] = dr3["cm刀片型号"];
-                dr3["wzname"] = dr3["cm刀片名称"];
+                row["wzcode"] = row["cm刀片型号"];
+                row["wzname"] = row["cm刀片名称"];
             }
 
             var query5 = from dt1 in dt.AsEnumerable()

@@ -102,9 +102,9 @@ namespace IXTATIX.BusinessObject
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CallCreateNewDateRow(object value1, object value2, object value3, object table)
+        internal static object CallCreateNewDateRow(object info, object row, object cell, object table)
         {
-            return CreateNewDateRow((string)value1, (string)value2, (string)value3, (DataTable)table);
+            return CreateNewDateRow((string)info, (string)row, (string)cell, (DataTable)table);
         }
 
         #endregion
@@ -146,9 +146,9 @@ namespace IXTATIX.BusinessObject
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int CallUpdSysinfo(object value1, object value2, object value3)
+        internal static int CallUpdSysinfo(object cpcode, object nsrdj_no, object shxy_no)
         {
-            return DataBiz.Upd_sysinfo((string)value1, (string)value2, (string)value3);
+            return DataBiz.Upd_sysinfo((string)cpcode, (string)nsrdj_no, (string)shxy_no);
         }
 
 
@@ -170,9 +170,9 @@ namespace IXTATIX.BusinessObject
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int CallUpdSysinfoDownload(object value1, object value2)
+        internal static int CallUpdSysinfoDownload(object port_url_index, object port_url)
         {
-            return DataBiz.Upd_sysinfo_download((string)value1, (string)value2);
+            return DataBiz.Upd_sysinfo_download((string)port_url_index, (string)port_url);
         }
 
 
@@ -330,9 +330,9 @@ namespace IXTATIX.BusinessObject
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object CallYwcode2ywlx(object value1, object value2)
+        internal static object CallYwcode2ywlx(object ywcode, object tablename)
         {
-            return ywcode2ywlx((string)value1, (string)value2);
+            return ywcode2ywlx((string)ywcode, (string)tablename);
         }
 
 

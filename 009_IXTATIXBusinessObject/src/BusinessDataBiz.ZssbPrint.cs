@@ -18,15 +18,15 @@ namespace IXTATIX.BusinessObject
             string reportTitle = string.Empty;
             string metdName = string.Empty;
             string printName = string.Empty;
-            string value2 = UIBackStatus.Print_sb_ym;
+            string sb_ym = UIBackStatus.Print_sb_ym;
             string pc = UIBackStatus.Print_pc;
 
-            string[] paras = new string[] { "sb_ym=", value2, " and pc=", pc, "-2" };
+            string[] paras = new string[] { "sb_ym=", sb_ym, " and pc=", pc, "-2" };
             string whereStr = string.Concat(paras);
             string codeFlag = printEwmcodeFlag.ZSSB.ToString();
             PrintZSSBFlag zssbFlag;
 
-            if (value2.Length != 6)
+            if (sb_ym.Length != 6)
             {
                 MessageShow.ErrMsg("申报年月格式不正确！", "", null);
                 return;
@@ -37,11 +37,11 @@ namespace IXTATIX.BusinessObject
             {
                 if (UIBackStatus.Print_ZSSBflag == PrintZSSBFlag.施工单位反馈报告)
                 {
-                    parameters.Add(new ReportParameter("sbym", value2.Substring(0, 4) + "年" + value2.Substring(4, 2) + "月"));
+                    parameters.Add(new ReportParameter("sbym", sb_ym.Substring(0, 4) + "年" + sb_ym.Substring(4, 2) + "月"));
                 }
                 else
                 {
-                    parameters.Add(new ReportParameter("sbny", value2.Substring(0, 4) + "年" + value2.Substring(4, 2) + "月"));
+                    parameters.Add(new ReportParameter("sbny", sb_ym.Substring(0, 4) + "年" + sb_ym.Substring(4, 2) + "月"));
                     if (UIBackStatus.Print_ZSSBflag != PrintZSSBFlag.码带原始报告)
                     {
                         parameters.Add(new ReportParameter("bgh", pc));
@@ -85,7 +85,7 @@ namespace IXTATIX.BusinessObject
                         reportName = "zssbpcmax.rdlc";
                         if (FrameworkInfomation.pluVerType == "新材料")
                         {
-                            paras = new string[] { "sb_ym=", value2, " and pc=", pc, " and sbzt=1" };
+                            paras = new string[] { "sb_ym=", sb_ym, " and pc=", pc, " and sbzt=1" };
                             string countWhere = string.Concat(paras);
                             if (GetRecordCount("dtFkxbzxsbyy.getbgpcprint", countWhere) > 0
                                 || GetRecordCount("dtFkxbzxsbyy.getbgpc2print", countWhere) > 0
