@@ -17,32 +17,32 @@ namespace IXTATIX.BusinessObject
         {
 
             List<string> xyb_sql = new List<string>();
-            DataTable dataTable = new IXTATIX.Entity.ckbgd_info.t_ckbgd_infoDataTable();
+            DataTable ckbgdTable = new IXTATIX.Entity.ckbgd_info.t_ckbgd_infoDataTable();
             
             // Columns are switched to string before any row is added, because a DataColumn's type
             // cannot be changed once the table holds data. This also keeps the Field<string> reads
             // below from failing on these columns.
-            dataTable.Columns["ckbgd_common_id"].DataType = typeof(string);
-            dataTable.Columns["htfzr"].DataType = typeof(string);
+            ckbgdTable.Columns["ckbgd_common_id"].DataType = typeof(string);
+            ckbgdTable.Columns["htfzr"].DataType = typeof(string);
 
-            dataTable.Columns["bgqtdzh"].DataType = typeof(string);
-            dataTable.Columns["amount"].DataType = typeof(string);
+            ckbgdTable.Columns["bgqtdzh"].DataType = typeof(string);
+            ckbgdTable.Columns["amount"].DataType = typeof(string);
 
-            dataTable.Columns["shouxufei"].DataType = typeof(string);
-            dataTable.Columns["guanlifei"].DataType = typeof(string);
-            dataTable.Columns["amountscale"].DataType = typeof(string);
+            ckbgdTable.Columns["shouxufei"].DataType = typeof(string);
+            ckbgdTable.Columns["guanlifei"].DataType = typeof(string);
+            ckbgdTable.Columns["amountscale"].DataType = typeof(string);
 
-            dataTable.Columns["return_money_scale"].DataType = typeof(string);
-            dataTable.Columns["deposit"].DataType = typeof(string);
-            dataTable.Columns["dlt"].DataType = typeof(string);
-            dataTable.Columns["htfzrzjhm"].DataType = typeof(string);
-            dataTable.Columns["glfzr"].DataType = typeof(string);
+            ckbgdTable.Columns["return_money_scale"].DataType = typeof(string);
+            ckbgdTable.Columns["deposit"].DataType = typeof(string);
+            ckbgdTable.Columns["dlt"].DataType = typeof(string);
+            ckbgdTable.Columns["htfzrzjhm"].DataType = typeof(string);
+            ckbgdTable.Columns["glfzr"].DataType = typeof(string);
 
 
 
             foreach (var item in sqlStr)
             {
-                DataRow dataRow = dataTable.NewRow();
+                DataRow newRow = ckbgdTable.NewRow();
 
                 string[] datStr;
                 int i;
@@ -160,58 +160,58 @@ namespace IXTATIX.BusinessObject
                 // join below.
                 nid =System.Guid.NewGuid().ToString();       //nid
 
-                dataRow["sys_guid"] = nid;
-                dataRow["_guid"] = datStr[1];
-                dataRow["_parent_guid"] = datStr[2];
+                newRow["sys_guid"] = nid;
+                newRow["_guid"] = datStr[1];
+                newRow["_parent_guid"] = datStr[2];
 
-                dataRow["tdcode"] = datStr[5];
-                dataRow["ckbgd_common_id"] = date_new;
+                newRow["tdcode"] = datStr[5];
+                newRow["ckbgd_common_id"] = date_new;
 
-                dataRow["sj_xh"] = datStr[10];
-                dataRow["sj_bh"] = xbssb;
+                newRow["sj_xh"] = datStr[10];
+                newRow["sj_bh"] = xbssb;
 
-                dataRow["borrow_money_date"] = datStr[25];
-                dataRow["return_money_date"] = datStr[27].Trim();
+                newRow["borrow_money_date"] = datStr[25];
+                newRow["return_money_date"] = datStr[27].Trim();
 
-                dataRow["return_money_scale"] = datStr[28];
+                newRow["return_money_scale"] = datStr[28];
 
-                dataRow["amount"] = amount.ToString();
-                dataRow["amountscale"] = "";
+                newRow["amount"] = amount.ToString();
+                newRow["amountscale"] = "";
 
                 // The unit codes and raw amounts are stored as read. Only the converted values go
                 // to amount, shouxufei and guanlifei.
-                dataRow["deposit_scale"] = datStr[31].Trim();
-                dataRow["deposit"] = datStr[32];
-                dataRow["shouxufei"] = deposit.ToString();
-                dataRow["deposit_remark"] = datStr[34];
+                newRow["deposit_scale"] = datStr[31].Trim();
+                newRow["deposit"] = datStr[32];
+                newRow["shouxufei"] = deposit.ToString();
+                newRow["deposit_remark"] = datStr[34];
 
-                dataRow["dltrate"] = datStr[35].Trim();
-                dataRow["dlt"] = datStr[36];
-                dataRow["guanlifei"] = dlt.ToString();
+                newRow["dltrate"] = datStr[35].Trim();
+                newRow["dlt"] = datStr[36];
+                newRow["guanlifei"] = dlt.ToString();
 
                 // A one-digit code is left-padded to two characters, so "5" becomes "05". Longer
                 // values are kept unchanged.
-                dataRow["gstype"] = datStr[48].Trim().PadLeft(2, '0');
+                newRow["gstype"] = datStr[48].Trim().PadLeft(2, '0');
 
-                dataRow["xybNo"] = xyb_sn;
-                dataRow["xybNo_zyq"] = xybNo_zyq;
+                newRow["xybNo"] = xyb_sn;
+                newRow["xybNo_zyq"] = xybNo_zyq;
 
-                dataRow["zbr"] = datStr[52];
-                dataRow["htfzr"] = datStr[56];
-                dataRow["htfzrzjlx"] = datStr[57];
-                dataRow["htfzrzjhm"] = datStr[58];
-                dataRow["htfzrGfrq"] = datStr[59];
-                dataRow["glfzr"] = datStr[54];
-                dataRow["glfzrzjlx"] = datStr[55];
+                newRow["zbr"] = datStr[52];
+                newRow["htfzr"] = datStr[56];
+                newRow["htfzrzjlx"] = datStr[57];
+                newRow["htfzrzjhm"] = datStr[58];
+                newRow["htfzrGfrq"] = datStr[59];
+                newRow["glfzr"] = datStr[54];
+                newRow["glfzrzjlx"] = datStr[55];
 
-                dataRow["xbgssb"] = xbgssb;
-                dataRow["bgqtdzh"] = datStr[63];
+                newRow["xbgssb"] = xbgssb;
+                newRow["bgqtdzh"] = datStr[63];
 
-                dataRow["dk_lc"] = guoketype;
-                dataRow["yqhkysfdk"] = persontype;
+                newRow["dk_lc"] = guoketype;
+                newRow["yqhkysfdk"] = persontype;
 
-                dataRow["daikuanfei"] = idtype;
-                dataTable.Rows.Add(dataRow);
+                newRow["daikuanfei"] = idtype;
+                ckbgdTable.Rows.Add(newRow);
             }
 
 
@@ -223,8 +223,8 @@ namespace IXTATIX.BusinessObject
             // These are inner joins. A row with no cmcode entry for its tdcode, or no zone entry
             // for hbr, produces no insert. A row matching several entries produces one insert per
             // combination.
-            var query1 = from dt1 in dataTable.AsEnumerable()
-                         join ckbgd_cmcode in (from ckbgd in dataTable.AsEnumerable()
+            var query1 = from dt1 in ckbgdTable.AsEnumerable()
+                         join ckbgd_cmcode in (from ckbgd in ckbgdTable.AsEnumerable()
                                                from cmcode in t_cmcode_info.AsEnumerable()
                                                where cmcode.Field<string>("_guid") == ckbgd.Field<string>("tdcode")
                                                select new { ckbgd, cmcode })
