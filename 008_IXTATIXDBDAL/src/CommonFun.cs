@@ -7,9 +7,9 @@ namespace IXTATIX.Common.Utils
         /// </summary>
         public static int StrToNum(string value)
         {
-            int num;
-            int.TryParse(value, out num);
-            return num;
+            int result;
+            int.TryParse(value, out result);
+            return result;
         }
     }
 }

@@ -186,11 +186,11 @@ namespace IXTATIX.DBDAL
 
             // One INSERT string is built per row and all of them go to a single ExecuteSqlTran
             // call. An empty table gives an empty list.
-            foreach (DataRow r in dtjljg.AsEnumerable())
+            foreach (DataRow row in dtjljg.AsEnumerable())
             {
                 // Every inserted row gets a new GUID as t_key. The per-month list queries sort by
                 // t_key, so that order follows the GUID text, not the order of insertion.
-                Guid g = Guid.NewGuid();
+                Guid tKey = Guid.NewGuid();
                 sqllist.Add("insert into jljgsc_jljg(sb_ym,sb_no,available,t_key,"
                        + "Serial,"
                        + "CiqNo,"
@@ -202,22 +202,22 @@ namespace IXTATIX.DBDAL
                        + "Qty,"
                        + "Equivalent,Equalfactor,Azone,Adept,Source,CountryCode,Cfibre"
                        + ") values("
-                       + "'" + EscapeSqlLiteral(r["sb_ym"]) + "','" + EscapeSqlLiteral(r["sb_no"]) + "',0,'" + g.ToString() + "',"
-                       + "'" + EscapeSqlLiteral(r["Serial"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["CiqNo"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["CpoNo"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Cname"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Classified"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Weight"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Sum"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Qty"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Equivalent"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Equalfactor"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Azone"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Adept"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Source"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["CountryCode"]) + "',"
-                       + "'" + EscapeSqlLiteral(r["Cfibre"]) + "'"
+                       + "'" + EscapeSqlLiteral(row["sb_ym"]) + "','" + EscapeSqlLiteral(row["sb_no"]) + "',0,'" + tKey.ToString() + "',"
+                       + "'" + EscapeSqlLiteral(row["Serial"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["CiqNo"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["CpoNo"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Cname"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Classified"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Weight"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Sum"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Qty"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Equivalent"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Equalfactor"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Azone"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Adept"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Source"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["CountryCode"]) + "',"
+                       + "'" + EscapeSqlLiteral(row["Cfibre"]) + "'"
                        + ")");
             }
 

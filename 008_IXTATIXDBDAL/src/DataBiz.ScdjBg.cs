@@ -24,17 +24,17 @@ namespace IXTATIX.DBDAL
                 parameters[1] = Safe.setNVC("value1", value);
                 parameters[2] = Safe.setNVC("sb_ym", sb_ym);
             }
-            object o = SysDataBiz.ExecuteScalar(strSQL.ToString(), parameters);
-            bool bo;
-            if (o == null) bo = true;
-            else bo = false;
-            if (bo)
+            object scalar = SysDataBiz.ExecuteScalar(strSQL.ToString(), parameters);
+            bool isNull;
+            if (scalar == null) isNull = true;
+            else isNull = false;
+            if (isNull)
             {
                 return 1;
             }
             else
             {
-                return Safe.setInt(o.ToString());
+                return Safe.setInt(scalar.ToString());
             }
 
 
@@ -52,17 +52,17 @@ namespace IXTATIX.DBDAL
             parameters[0] = Safe.setNVC("hgdjc_no1", hgdjc_no);
             parameters[1] = Safe.setNVC("sb_ym", sb_ym);
             parameters[2] = Safe.setNVC("value1", keyValue);
-            object o = SysDataBiz.ExecuteScalar(strSQL.ToString(), parameters);
-            bool bo;
-            if (o == null) bo = true;
-            else bo = false;
-            if (bo)
+            object scalar = SysDataBiz.ExecuteScalar(strSQL.ToString(), parameters);
+            bool isNull;
+            if (scalar == null) isNull = true;
+            else isNull = false;
+            if (isNull)
             {
                 return 1;
             }
             else
             {
-                return Safe.setInt(o.ToString());
+                return Safe.setInt(scalar.ToString());
             }
 
 
@@ -79,17 +79,17 @@ namespace IXTATIX.DBDAL
             parameters[0] = Safe.setNVC("hgdjc_no1", hgdjc_no);
             parameters[1] = Safe.setNVC("value1", value);
             parameters[2] = Safe.setNVC("sb_ym", sb_ym);
-            object o = SysDataBiz.ExecuteScalar(strSQL.ToString(), parameters);
-            bool bo;
-            if (o == null) bo = true;
-            else bo = false;
-            if (bo)
+            object scalar = SysDataBiz.ExecuteScalar(strSQL.ToString(), parameters);
+            bool isNull;
+            if (scalar == null) isNull = true;
+            else isNull = false;
+            if (isNull)
             {
                 return 1;
             }
             else
             {
-                return Safe.setInt(o.ToString());
+                return Safe.setInt(scalar.ToString());
             }
 
 
@@ -106,17 +106,17 @@ namespace IXTATIX.DBDAL
             parameters[1] = Safe.setNVC("cmcode", cmcode);
             parameters[2] = Safe.setNVC("cmname", cmname);
 
-            object o = SysDataBiz.ExecuteScalar(strSQL.ToString(), parameters);
-            bool bo;
-            if (o == null) bo = true;
-            else bo = false;
-            if (bo)
+            object scalar = SysDataBiz.ExecuteScalar(strSQL.ToString(), parameters);
+            bool isNull;
+            if (scalar == null) isNull = true;
+            else isNull = false;
+            if (isNull)
             {
                 return 1;
             }
             else
             {
-                return Safe.setInt(o.ToString());
+                return Safe.setInt(scalar.ToString());
             }
         }
 
