@@ -95,10 +95,10 @@ namespace IXTATIX.Common
         {
             // The dataset type name is matched case-insensitively. Callers must handle a null
             // return after the message is shown.
-            object obj1 = System.Reflection.Assembly.Load("IXTATIX.Entity").CreateInstance("IXTATIX.Entity." + dsName, true, System.Reflection.BindingFlags.CreateInstance, null, null, null, null);
-            if (obj1 == null)
+            object instance = System.Reflection.Assembly.Load("IXTATIX.Entity").CreateInstance("IXTATIX.Entity." + dsName, true, System.Reflection.BindingFlags.CreateInstance, null, null, null, null);
+            if (instance == null)
                 MessageShow.Message("加载窗体　IXTATIX.FormView." + dsName + "失败！ ");
-            return obj1;
+            return instance;
         }
 
         /// <summary>
@@ -668,22 +668,22 @@ namespace IXTATIX.Common
         /// <returns></returns>
         public static int CompareStr(this string str1, string str2)
         {
-            int i, num;
+            int i, result;
 
-            num = 0;
+            result = 0;
 
             // Equal strings and two nulls both return 0 here.
             if (str1 == str2)
             {
-                num = 0;
+                result = 0;
             }
             else if (string.IsNullOrEmpty(str1) && str2 != null)
             {
-                num = -1;
+                result = -1;
             }
             else if (string.IsNullOrEmpty(str2))
             {
-                num = 1;
+                result = 1;
             }
             else
             {
@@ -692,17 +692,17 @@ namespace IXTATIX.Common
                 {
                     if (i == str2.Length)
                     {
-                        num = 1;
+                        result = 1;
                         break;
                     }
                     if (str1[i] > str2[i])
                     {
-                        num = 1;
+                        result = 1;
                         break;
                     }
                     if (str1[i] < str2[i])
                     {
-                        num = -1;
+                        result = -1;
                         break;
                     }
                 }
@@ -710,10 +710,10 @@ namespace IXTATIX.Common
                 // against "abc" gives -1.
                 if (i == str1.Length)
                 {
-                    num = str1.Length >= str2.Length ? 0 : -1;
+                    result = str1.Length >= str2.Length ? 0 : -1;
                 }
             }
-            return num;
+            return result;
         }
 
         #region 内存管理
@@ -836,11 +836,11 @@ namespace IXTATIX.Common
                 string strLogFile = FrameworkInfomation.DBPath + CommonCSGP.SysLogFile;
                 using (FileStream fs = new FileStream(strLogFile, FileMode.Append, FileAccess.Write))
                 {
-                    StreamWriter w = new StreamWriter(fs);
-                    w.WriteLine(CommonCSGP.strTime);
-                    w.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
-                    w.WriteLine(ex.ToString());
-                    w.Close();
+                    StreamWriter writer = new StreamWriter(fs);
+                    writer.WriteLine(CommonCSGP.strTime);
+                    writer.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
+                    writer.WriteLine(ex.ToString());
+                    writer.Close();
                 }
             }
             catch (Exception)
@@ -880,17 +880,17 @@ namespace IXTATIX.Common
 
         /// <summary>
         /// 把表格中的数据导出为文本文件（制表符分隔，首行为列标题）
-        /// obj[0] 文件名，obj[1] DataGridView，obj[3] 结果字典：出错时写入 bl/haserr = true，成功时不写
+        /// args[0] 文件名，args[1] DataGridView，args[3] 结果字典：出错时写入 bl/haserr = true，成功时不写
         /// </summary>
-        /// <param name="obj"></param>
-        public static void Create_Txt(object[] obj)
+        /// <param name="args"></param>
+        public static void Create_Txt(object[] args)
         {
-            string fileName = (string)obj[0];
-            DataGridView dgv = (DataGridView)obj[1];
-            Dictionary<string, object> dic = (Dictionary<string, object>)obj[3];
+            string fileName = (string)args[0];
+            DataGridView dgv = (DataGridView)args[1];
+            Dictionary<string, object> dic = (Dictionary<string, object>)args[3];
             try
             {
-                using (StreamWriter w = new StreamWriter(fileName, false, Encoding.Default))
+                using (StreamWriter writer = new StreamWriter(fileName, false, Encoding.Default))
                 {
                     List<string> cells = new List<string>();
                     foreach (DataGridViewColumn col in dgv.Columns)
@@ -898,7 +898,7 @@ namespace IXTATIX.Common
                         if (col.Visible)
                             cells.Add(col.HeaderText);
                     }
-                    w.WriteLine(string.Join("\t", cells.ToArray()));
+                    writer.WriteLine(string.Join("\t", cells.ToArray()));
                     foreach (DataGridViewRow row in dgv.Rows)
                     {
                         if (row.IsNewRow)
@@ -909,7 +909,7 @@ namespace IXTATIX.Common
                             if (col.Visible)
                                 cells.Add(Convert.ToString(row.Cells[col.Index].Value));
                         }
-                        w.WriteLine(string.Join("\t", cells.ToArray()));
+                        writer.WriteLine(string.Join("\t", cells.ToArray()));
                     }
                 }
             }

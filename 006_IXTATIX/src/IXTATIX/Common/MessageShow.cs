@@ -58,15 +58,15 @@ namespace IXTATIX.Common
                 {
                     // Close flushes the writer's buffer and closes fs. The using block then
                     // disposes a stream that is already closed, which does nothing more.
-                    StreamWriter w = new StreamWriter(fs);
+                    StreamWriter writer = new StreamWriter(fs);
                     // Write to the file using StreamWriter class
                     //添加时间
-                    w.WriteLine(CommonCSGP.strTime);
+                    writer.WriteLine(CommonCSGP.strTime);
                     //用户信息
-                    w.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
+                    writer.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
                     //描述信息
-                    w.WriteLine(ex.ToString());
-                    w.Close();
+                    writer.WriteLine(ex.ToString());
+                    writer.Close();
                 }
             }
             catch (Exception)
@@ -92,14 +92,14 @@ namespace IXTATIX.Common
                 //文件链接
                 using (FileStream fs = new FileStream(strLogFile, FileMode.Append, FileAccess.Write))
                 {
-                    StreamWriter w = new StreamWriter(fs);
+                    StreamWriter writer = new StreamWriter(fs);
                     // Write to the file using StreamWriter class
                     //添加时间
-                    w.WriteLine(CommonCSGP.strTime);
-                    w.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
+                    writer.WriteLine(CommonCSGP.strTime);
+                    writer.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
                     //描述信息
-                    w.WriteLine(ex.ToString());
-                    w.Close();
+                    writer.WriteLine(ex.ToString());
+                    writer.Close();
                 }
             }
             catch (Exception)
@@ -120,14 +120,14 @@ namespace IXTATIX.Common
                 //文件链接
                 using (FileStream fs = new FileStream(strLogFile, FileMode.Append, FileAccess.Write))
                 {
-                    StreamWriter w = new StreamWriter(fs);
+                    StreamWriter writer = new StreamWriter(fs);
                     // Write to the file using StreamWriter class
                     //时间
-                    w.WriteLine(CommonCSGP.strTime);
-                    w.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
+                    writer.WriteLine(CommonCSGP.strTime);
+                    writer.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
                     //描述信息
-                    w.WriteLine(ex.ToString());
-                    w.Close();
+                    writer.WriteLine(ex.ToString());
+                    writer.Close();
                 }
             }
             catch (Exception)
@@ -181,14 +181,14 @@ namespace IXTATIX.Common
             {
                 using (FileStream fs = new FileStream(strLogFile, FileMode.Append, FileAccess.Write))
                 {
-                    StreamWriter w = new StreamWriter(fs);
+                    StreamWriter writer = new StreamWriter(fs);
                     // Write to the file using StreamWriter class
                     //添加时间
-                    w.WriteLine(CommonCSGP.strTime);
-                    w.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
+                    writer.WriteLine(CommonCSGP.strTime);
+                    writer.WriteLine(DateTime.Now + CommonCSGP.strExUserInfo + SysInformation.RoleGroupName + CommonCSGP.strExUserInfo + SysInformation.UserName);
                     //描述信息
-                    w.WriteLine(ex.ToString());
-                    w.Close();
+                    writer.WriteLine(ex.ToString());
+                    writer.Close();
                 }
             }
             catch (Exception)

@@ -24,16 +24,16 @@ public class RSAUitls
 	/// </summary>
 	private static AsymmetricKeyParameter GetPublicKeyParameter(object key)
 	{
-		byte[] array = (byte[])DecodeBase64(key);
-		Asn1Object asn1Object = (Asn1Object)ParseAsn1Object(array);
-		return (AsymmetricKeyParameter)CreatePublicKey(array);
+		byte[] keyBytes = (byte[])DecodeBase64(key);
+		Asn1Object asn1Object = (Asn1Object)ParseAsn1Object(keyBytes);
+		return (AsymmetricKeyParameter)CreatePublicKey(keyBytes);
 	}
 
 	/// <summary>
 	/// Reverses EncryptByPrivateKey: PKCS#1 v1.5 decryption with a public key, handling a single
 	/// RSA block. Any failure, including a bad key or padding, returns null rather than throwing.
 	/// </summary>
-	public static string DecryptByPublicKey(byte[] s, string key)
+	public static string DecryptByPublicKey(byte[] cipherBytes, string key)
 	{
 		IAsymmetricBlockCipher cipher = new Pkcs1Encoding((IAsymmetricBlockCipher)new RsaEngine());
 		try
@@ -41,8 +41,8 @@ public class RSAUitls
 			// Passing false selects decryption; with a public key this recovers data that was
 			// processed with the matching private key.
 			InitCipher(cipher, false, ToPublicKeyParameter(key));
-			byte[] array = (byte[])ProcessCipherBlock(cipher, s, 0, s.Length);
-			return (string)GetString2(GetUtf8Encoding(), array);
+			byte[] plainBytes = (byte[])ProcessCipherBlock(cipher, cipherBytes, 0, cipherBytes.Length);
+			return (string)GetString2(GetUtf8Encoding(), plainBytes);
 		}
 		catch (Exception)
 		{
@@ -56,15 +56,15 @@ public class RSAUitls
 	/// Longer input ends up in the catch and yields null.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static string EncryptByPrivateKey(string s, string key)
+	public static string EncryptByPrivateKey(string plainText, string key)
 	{
 		IAsymmetricBlockCipher cipher = new Pkcs1Encoding((IAsymmetricBlockCipher)new RsaEngine());
 		try
 		{
 			InitCipher(cipher, true, ToPrivateKeyParameter(key));
-			byte[] array = (byte[])GetBytes2(GetUtf8Encoding(), s);
-			byte[] array2 = (byte[])ProcessCipherBlock(cipher, array, 0, array.Length);
-			return (string)ToBase64String(array2);
+			byte[] plainBytes = (byte[])GetBytes2(GetUtf8Encoding(), plainText);
+			byte[] cipherBytes = (byte[])ProcessCipherBlock(cipher, plainBytes, 0, plainBytes.Length);
+			return (string)ToBase64String(cipherBytes);
 		}
 		catch (Exception)
 		{
@@ -74,8 +74,8 @@ public class RSAUitls
 
 	private static AsymmetricKeyParameter GetPrivateKeyParameter(object key)
 	{
-		byte[] array = (byte[])DecodeBase64(key);
-		return (AsymmetricKeyParameter)CreatePrivateKey(array);
+		byte[] keyBytes = (byte[])DecodeBase64(key);
+		return (AsymmetricKeyParameter)CreatePrivateKey(keyBytes);
 	}
 
 	/// <summary>
@@ -114,8 +114,8 @@ public class RSAUitls
 		try
 		{
 			FromXmlString2(rSACryptoServiceProvider, privateKey);
-			byte[] array = (byte[])DecryptRsa(rSACryptoServiceProvider, DecodeBase64(content), false);
-			result = (string)GetString2(GetUtf8Encoding(), array);
+			byte[] plainBytes = (byte[])DecryptRsa(rSACryptoServiceProvider, DecodeBase64(content), false);
+			result = (string)GetString2(GetUtf8Encoding(), plainBytes);
 		}
 		finally
 		{
@@ -135,21 +135,20 @@ public class RSAUitls
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public static string RSAPrivateKeyJava2DotNet(string privateKey)
 	{
-		RsaPrivateCrtKeyParameters obj = (RsaPrivateCrtKeyParameters)CreatePrivateKey(DecodeBase64(privateKey));
-		object obj2 = GetLocalizedString(174);
-		object[] array = new object[8];
+		RsaPrivateCrtKeyParameters keyParameters = (RsaPrivateCrtKeyParameters)CreatePrivateKey(DecodeBase64(privateKey));
+		object template = GetLocalizedString(174);
+		object[] components = new object[8];
 		// Each component is stored unsigned and Base64-encoded, as the RSA key XML format
 		// requires.
-		array[0] = ToBase64String(ToUnsignedBytes(GetModulus(obj)));
-		array[1] = ToBase64String(ToUnsignedBytes(GetPublicExponent(obj)));
-		array[2] = ToBase64String(ToUnsignedBytes(GetP(obj)));
-		array[3] = ToBase64String(ToUnsignedBytes(GetQ(obj)));
-		array[4] = ToBase64String(ToUnsignedBytes(GetDP(obj)));
-		array[5] = ToBase64String(ToUnsignedBytes(GetDQ(obj)));
-		array[6] = ToBase64String(ToUnsignedBytes(GetQInv(obj)));
-		array[7] = ToBase64String(ToUnsignedBytes(GetExponent(obj)));
-		object arg = FormatString(obj2, array);
-		return (string)arg;
+		components[0] = ToBase64String(ToUnsignedBytes(GetModulus(keyParameters)));
+		components[1] = ToBase64String(ToUnsignedBytes(GetPublicExponent(keyParameters)));
+		components[2] = ToBase64String(ToUnsignedBytes(GetP(keyParameters)));
+		components[3] = ToBase64String(ToUnsignedBytes(GetQ(keyParameters)));
+		components[4] = ToBase64String(ToUnsignedBytes(GetDP(keyParameters)));
+		components[5] = ToBase64String(ToUnsignedBytes(GetDQ(keyParameters)));
+		components[6] = ToBase64String(ToUnsignedBytes(GetQInv(keyParameters)));
+		components[7] = ToBase64String(ToUnsignedBytes(GetExponent(keyParameters)));
+		return (string)FormatString(template, components);
 	}
 
 	internal static object DecodeBase64(object value)
