@@ -27,30 +27,30 @@ namespace WelroNia
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static decimal ToDecimal(string str)
         {
-            decimal flag;
+            decimal result;
             // Only the empty string counts as zero. Null or whitespace still goes to Parse and
             // throws.
             if (str == "")
             {
-                flag = 0;
+                result = 0;
             }
             else
-                flag = decimal.Parse(str);
+                result = decimal.Parse(str);
 
-            return flag;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int ToInt(this string str)
         {
-            int flag;
+            int result;
             // Empty input gives zero. Any other text that int.Parse rejects, including
             // out-of-range values, throws.
             if (str != "")
-                flag = int.Parse(str);
+                result = int.Parse(str);
             else
-                flag = 0;
-            return flag;
+                result = 0;
+            return result;
         }
     }
 }

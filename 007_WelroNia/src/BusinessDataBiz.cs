@@ -70,15 +70,15 @@ namespace WelroNia
                                  where t1.Field<string>("cplgg_code").ToUpper() == t2.Field<string>("cplgg_code").ToUpper()
                                  select new { t1, t2 };
                     bool hasZjwz = dt_tmp.Columns.Contains("gg_djdw_zjwz");
-                    foreach (var f in result)
+                    foreach (var match in result)
                     {
-                        f.t1["cplgg_code"] = f.t2.Field<string>("cplgg_code");
-                        f.t1["cpl_wlname"] = f.t2.Field<string>("cpl_wlname");
+                        match.t1["cplgg_code"] = match.t2.Field<string>("cplgg_code");
+                        match.t1["cpl_wlname"] = match.t2.Field<string>("cpl_wlname");
                         // The unit factor is copied only when the sheet left it at zero, so values
                         // typed in the sheet win.
-                        if (hasZjwz && BizFunction.ToDecimal(f.t1["gg_djdw_zjwz"].ToString()) == 0)
+                        if (hasZjwz && BizFunction.ToDecimal(match.t1["gg_djdw_zjwz"].ToString()) == 0)
                         {
-                            f.t1["gg_djdw_zjwz"] = f.t2.Field<decimal>("gg_djdw_zjxs");
+                            match.t1["gg_djdw_zjwz"] = match.t2.Field<decimal>("gg_djdw_zjxs");
                         }
                     }
                 }
@@ -100,13 +100,13 @@ namespace WelroNia
                                  where t1.Field<string>("pc_sccode").ToUpper() == t2.Field<string>("cplgg_code").ToUpper()
                                  select new { t1, t2 };
                     bool hasSy = dt_tmp.Columns.Contains("wlbcjhfs_sy");
-                    foreach (var f in result)
+                    foreach (var match in result)
                     {
-                        f.t1["pc_sccode"] = f.t2.Field<string>("cplgg_code");
-                        f.t1["dzda_srcode"] = f.t2.Field<string>("cpl_wlname");
-                        if (hasSy && BizFunction.ToDecimal(f.t1["wlbcjhfs_sy"].ToString()) == 0)
+                        match.t1["pc_sccode"] = match.t2.Field<string>("cplgg_code");
+                        match.t1["dzda_srcode"] = match.t2.Field<string>("cpl_wlname");
+                        if (hasSy && BizFunction.ToDecimal(match.t1["wlbcjhfs_sy"].ToString()) == 0)
                         {
-                            f.t1["wlbcjhfs_sy"] = f.t2.Field<decimal>("gg_djdw_zjxs");
+                            match.t1["wlbcjhfs_sy"] = match.t2.Field<decimal>("gg_djdw_zjxs");
                         }
                     }
                 }
@@ -129,9 +129,9 @@ namespace WelroNia
                                      from t2 in t_jhfscode_info.Tables[0].AsEnumerable()
                                      where t1.Field<string>("cpl_wlcode") == t2.Field<string>("wl_code")
                                      select new { t1, t2 };
-                        foreach (var f in result)
+                        foreach (var match in result)
                         {
-                            f.t1["cpl_wlcode"] = f.t2.Field<string>("cpl_wlcode");
+                            match.t1["cpl_wlcode"] = match.t2.Field<string>("cpl_wlcode");
                         }
                     }
                 }
@@ -147,9 +147,9 @@ namespace WelroNia
                                      from t2 in t_wlsbd_info.Tables[0].AsEnumerable()
                                      where t1.Field<string>("wlsbd_code") == t2.Field<string>("wlsbd_code")
                                      select new { t1, t2 };
-                        foreach (var f in result)
+                        foreach (var match in result)
                         {
-                            f.t1["wlsbd_code"] = f.t2.Field<string>("wlsbd_code");
+                            match.t1["wlsbd_code"] = match.t2.Field<string>("wlsbd_code");
                         }
                     }
                 }
@@ -166,9 +166,9 @@ namespace WelroNia
                                      from t2 in t_tdcode_info.Tables[0].AsEnumerable()
                                      where t1.Field<string>("tdctm_code").ToUpper() == t2.Field<string>("tdctm_code").ToUpper()
                                      select new { t1, t2 };
-                        foreach (var f in result)
+                        foreach (var match in result)
                         {
-                            f.t1["tdctm_code"] = f.t2.Field<string>("tdctm_code");
+                            match.t1["tdctm_code"] = match.t2.Field<string>("tdctm_code");
                         }
                     }
                 }
@@ -183,9 +183,9 @@ namespace WelroNia
                                  from t2 in t_dbfcode_info.Tables[0].AsEnumerable()
                                  where t1.Field<string>("dbfwlgg_code") == t2.Field<string>("dbfwlgg_code")
                                  select new { t1, t2 };
-                    foreach (var f in result)
+                    foreach (var match in result)
                     {
-                        f.t1["dbfwlgg_code"] = f.t2.Field<string>("dbfwlgg_code");
+                        match.t1["dbfwlgg_code"] = match.t2.Field<string>("dbfwlgg_code");
                     }
                 }
             }
@@ -201,11 +201,11 @@ namespace WelroNia
                                  from t2 in t_dbfcode_info.Tables[0].AsEnumerable()
                                  where t1.Field<string>("wl_srcode") == t2.Field<string>("cp_code")
                                  select new { t1, t2 };
-                    foreach (var f in result)
+                    foreach (var match in result)
                     {
-                        f.t1["wl_srcode"] = f.t2.Field<string>("cp_code");
-                        f.t1["wlctm_code"] = f.t2.Field<string>("wlbcjhfs_ey");
-                        f.t1["wlTd_code"] = f.t2.Field<string>("wlbcjhfs_yy");
+                        match.t1["wl_srcode"] = match.t2.Field<string>("cp_code");
+                        match.t1["wlctm_code"] = match.t2.Field<string>("wlbcjhfs_ey");
+                        match.t1["wlTd_code"] = match.t2.Field<string>("wlbcjhfs_yy");
                     }
                 }
             }
@@ -364,10 +364,10 @@ namespace WelroNia
             if (op.ShowDialog() == DialogResult.OK)
             {
                 string defaultname = op.FileName;
-                object[] o = new object[] { bc, defaultname, version };
+                object[] args = new object[] { bc, defaultname, version };
                 // The array order must match the casts in the worker overload: context, file path,
                 // version.
-                PluginCommon.CommService.Frm_WaitProcess(new Action<object[]>(Xls_dr_sh), "正在导入，请耐心等待...", o, true);
+                PluginCommon.CommService.Frm_WaitProcess(new Action<object[]>(Xls_dr_sh), "正在导入，请耐心等待...", args, true);
             }
         }
 
@@ -375,12 +375,12 @@ namespace WelroNia
         /// <summary> 
         /// 处理导入excel表数据
         /// </summary>
-        public static void Xls_dr_sh(object[] obj)
+        public static void Xls_dr_sh(object[] args)
         {
             //连接字符串
-            IContextService bc = (IContextService)obj[0];
-            string filePath = obj[1].ToString();
-            VersionType version = (VersionType)obj[2];
+            IContextService bc = (IContextService)args[0];
+            string filePath = args[1].ToString();
+            VersionType version = (VersionType)args[2];
             string sStrConn = string.Empty;
 
             // Jet with Excel 8.0 reads only the legacy .xls format, which is why the dialog

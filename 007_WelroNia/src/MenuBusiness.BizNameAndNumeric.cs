@@ -21,8 +21,8 @@ namespace WelroNia
             // Takes the text after the first "（" and drops the caption's last character, so
             // "Menu（3,7）" gives "3,7" and a return of 7. With no "（", IndexOf is -1 and the whole
             // caption minus its last character is used.
-            string s = caption.Substring(caption.IndexOf("（") + 1, caption.Length - caption.IndexOf("（") - 2);
-            string[] parts = s.Split(',');
+            string numbers = caption.Substring(caption.IndexOf("（") + 1, caption.Length - caption.IndexOf("（") - 2);
+            string[] parts = numbers.Split(',');
 
             if (parts != null && parts.Length == 2)
             {

@@ -58,20 +58,20 @@ namespace WelroNia
                               cmunit = n.Field<String>("cmunit"),//指标单位
                           };
 
-                foreach (var s in drs)
+                foreach (var match in drs)
                 {
                     // With the default code column, name and unit go to cmname/cmunit; otherwise
                     // only the name goes to "name".
                     if (cmName == "cmcode")
                     {
                         if (dt.Columns.Contains("cmname"))
-                            s.dt1["cmname"] = s.cmname;
+                            match.dt1["cmname"] = match.cmname;
                         if (dt.Columns.Contains("cmunit"))
-                            s.dt1["cmunit"] = s.cmunit;//单位
+                            match.dt1["cmunit"] = match.cmunit;//单位
                     }
                     else if (dt.Columns.Contains("name"))
                     {
-                        s.dt1["name"] = s.cmname;
+                        match.dt1["name"] = match.cmname;
                     }
                 }
             }
@@ -96,18 +96,18 @@ namespace WelroNia
                                  cmunit = n.Field<String>("cmunit"),//指标单位
                              };
 
-                foreach (var s in drsSsq)
+                foreach (var match in drsSsq)
                 {
                     if (cmName == "cmcode")
                     {
                         if (dt.Columns.Contains("cmname"))
-                            s.dt1["cmname"] = s.cmname;
+                            match.dt1["cmname"] = match.cmname;
                         if (dt.Columns.Contains("cmunit"))
-                            s.dt1["cmunit"] = s.cmunit;//单位
+                            match.dt1["cmunit"] = match.cmunit;//单位
                     }
                     else if (dt.Columns.Contains("name"))
                     {
-                        s.dt1["name"] = s.cmname;
+                        match.dt1["name"] = match.cmname;
                     }
                 }
             }
@@ -124,18 +124,18 @@ namespace WelroNia
                         cmname = g.First().Field<String>("cmname"),//指标
                         cmunit = g.First().Field<String>("cmunit"),//指标单位
                     };
-            foreach (var s in q)
+            foreach (var match in q)
             {
                 if (cmName == "cmcode")
                 {
                     if (dt.Columns.Contains("cmname"))
-                        s.dt1["cmname"] = s.cmname;
+                        match.dt1["cmname"] = match.cmname;
                     if (dt.Columns.Contains("cmunit"))
-                        s.dt1["cmunit"] = s.cmunit;//单位
+                        match.dt1["cmunit"] = match.cmunit;//单位
                 }
                 else if (dt.Columns.Contains("name"))
                 {
-                    s.dt1["name"] = s.cmname;
+                    match.dt1["name"] = match.cmname;
                 }
             }
         }

@@ -96,12 +96,12 @@ namespace WelroNia
         }
 
         /// <summary>流返回字节数</summary>
-        internal static int ReadStream(Stream reader, byte[] bytes, int num, int len)
+        internal static int ReadStream(Stream reader, byte[] bytes, int offset, int count)
         {
-            // This may return fewer bytes than len even before the end of the stream, and it
+            // This may return fewer bytes than count even before the end of the stream, and it
             // returns 0 at the end. Callers reading a whole file must loop until the expected
             // count is reached.
-            return reader.Read(bytes, num, len);
+            return reader.Read(bytes, offset, count);
 
         }
 
@@ -206,11 +206,11 @@ namespace WelroNia
         }
 
         /// <summary>关闭窗体</summary>
-        internal static void CloseForm(Form a)
+        internal static void CloseForm(Form form)
         {
             // For a form shown modally, this ends ShowDialog. For one shown modelessly, it
             // disposes the form.
-            a.Close();
+            form.Close();
 
         }
 

@@ -49,13 +49,13 @@ namespace WelroNia
                     jddlj = ds0.Tables[0].Rows[0]["jddlj"].ToString();
                     wldlj = ds0.Tables[0].Rows[0]["wldlj"].ToString();
                 }
-                ReportParameter[] p = new ReportParameter[5];
-                p[0] = new ReportParameter("jddlj", jddlj);
-                p[1] = new ReportParameter("wldlj", wldlj);
+                ReportParameter[] reportParameters = new ReportParameter[5];
+                reportParameters[0] = new ReportParameter("jddlj", jddlj);
+                reportParameters[1] = new ReportParameter("wldlj", wldlj);
                 // USER must be at least six characters, or Substring throws and the outer catch
                 // shows the exception. For example, "ABCD12XY" becomes "ABCD****12".
-                p[2] = new ReportParameter("jsr", ((string)BC.GetValue("USER")).Substring(0, 4) + "****" + ((string)BC.GetValue("USER")).Substring(4, 2));
-                p[3] = new ReportParameter("lxdh", (string)BC.GetValue("LXDH"));
+                reportParameters[2] = new ReportParameter("jsr", ((string)BC.GetValue("USER")).Substring(0, 4) + "****" + ((string)BC.GetValue("USER")).Substring(4, 2));
+                reportParameters[3] = new ReportParameter("lxdh", (string)BC.GetValue("LXDH"));
                 //准备二维码上要显示的字符串
                 string com = "jdddzt:";
                 QRCodeEncoder qrCodeEncoder = new QRCodeEncoder();
@@ -78,11 +78,11 @@ namespace WelroNia
                     byte[] bytes = new byte[ms.Length];
                     bytes = ms.ToArray();
                     string base64String = Convert.ToBase64String(bytes);
-                    p[4] = new ReportParameter("pict", base64String);
+                    reportParameters[4] = new ReportParameter("pict", base64String);
                 }
-                catch (ArgumentNullException x)
+                catch (ArgumentNullException ex)
                 {
-                    throw x;
+                    throw ex;
                 }
                 finally
                 {
@@ -125,7 +125,7 @@ namespace WelroNia
                 }
                 // The report layout is the embedded resource "WelroNia.JHHZDJD_INFO.rdlc" in this
                 // assembly.
-                IXTATIX.Plugin.PluginCommon.PrintService.PrintView(ppath, djhz_info_reps.Tables[0], p, GetType().Assembly.GetManifestResourceStream("WelroNia." + ppath + ".rdlc"));
+                IXTATIX.Plugin.PluginCommon.PrintService.PrintView(ppath, djhz_info_reps.Tables[0], reportParameters, GetType().Assembly.GetManifestResourceStream("WelroNia." + ppath + ".rdlc"));
             }
             catch (Exception e0)
             {

@@ -87,7 +87,7 @@ namespace WelroNia
             int result;
             try
             {
-                int num = 0;
+                int uploadResult = 0;
                 VersionType commService = PluginCommon.CommService.GetVersionType();
                 string webURL;
                 if (commService == VersionType.v3_0)
@@ -102,9 +102,9 @@ namespace WelroNia
                 {
                     webURL = "http://service.example:9100/jsResponseService.asmx";
                 }
-                this.jsResponseService.Url = ((string)m_telenet_address.Trim() + "http://service.example:9100/jsResponseService.asmx");
-                num = this.jsResponseService.uploadFile(cpcode, m_ycsb_pass, webURL, txtsb_ym, txtsb_pc, fileName, 0, len, bety);
-                result = num;
+                this.jsResponseService.Url = (m_telenet_address.Trim() + "http://service.example:9100/jsResponseService.asmx");
+                uploadResult = this.jsResponseService.uploadFile(cpcode, m_ycsb_pass, webURL, txtsb_ym, txtsb_pc, fileName, 0, len, bety);
+                result = uploadResult;
             }
             catch (Exception)
             {
@@ -131,7 +131,7 @@ namespace WelroNia
                 {
                     webURL = "http://service.example:9100/jsResponseService.asmx";
                 }
-                this.jsResponseService.Url = ((string)m_telenet_address.Trim() + "http://service.example:9100/jsResponseService.asmx");
+                this.jsResponseService.Url = (m_telenet_address.Trim() + "http://service.example:9100/jsResponseService.asmx");
                 this.jsResponseService.uploadFileCompleted -= new uploadFileCompletedEventHandler(this.OnUploadFileCompleted);
                 this.jsResponseService.uploadFileCompleted += new uploadFileCompletedEventHandler(this.OnUploadFileCompleted);
                 this.jsResponseService.uploadFileAsync(cpcode, m_ycsb_pass, webURL, txtsb_ym, txtsb_pc, fileName, 0, len, bety);
@@ -161,7 +161,7 @@ namespace WelroNia
             string result;
             try
             {
-                string text = string.Empty;
+                string fileText = string.Empty;
                 VersionType commService = PluginCommon.CommService.GetVersionType();
                 string webURL;
                 if (commService == VersionType.v3_0)
@@ -176,9 +176,9 @@ namespace WelroNia
                 {
                     webURL = "http://service.example:9100/mxRequestService.asmx";
                 }
-                this.mxRequestService.Url = ((string)m_telenet_address.Trim() + "http://service.example:9100/mxRequestService.asmx");
-                text = this.mxRequestService.downloadFile(cpcode, m_ycsb_pass, webURL, txtsb_ym, txtsb_pc);
-                result = text;
+                this.mxRequestService.Url = (m_telenet_address.Trim() + "http://service.example:9100/mxRequestService.asmx");
+                fileText = this.mxRequestService.downloadFile(cpcode, m_ycsb_pass, webURL, txtsb_ym, txtsb_pc);
+                result = fileText;
             }
             catch (Exception ex)
             {
@@ -205,7 +205,7 @@ namespace WelroNia
                 {
                     webURL = "http://service.example:9100/mxRequestService.asmx";
                 }
-                this.mxRequestService.Url = ((string)m_telenet_address.Trim() + "http://service.example:9100/mxRequestService.asmx");
+                this.mxRequestService.Url = (m_telenet_address.Trim() + "http://service.example:9100/mxRequestService.asmx");
                 this.mxRequestService.downloadFileCompleted -= new downloadFileCompletedEventHandler(this.OnDownloadFileCompleted);
                 this.mxRequestService.downloadFileCompleted += new downloadFileCompletedEventHandler(this.OnDownloadFileCompleted);
                 this.mxRequestService.downloadFileAsync(cpcode, m_ycsb_pass, webURL, txtsb_ym, txtsb_pc);

@@ -258,23 +258,23 @@ namespace WelroNia
         private void AddGuideFunctionNode(XmlNode node)
         {
             XmlNode newnode = null;
-            foreach (XmlNode n in node.ChildNodes)
+            foreach (XmlNode groupNode in node.ChildNodes)
             {
-                foreach (XmlNode nc in n.ChildNodes)
+                foreach (XmlNode columnNode in groupNode.ChildNodes)
                 {
                     // Every child is expected to carry a colName attribute. Attributes["colName"]
                     // returns null when it is absent, and reading .Value then throws.
-                    if (nc.Attributes["colName"].Value != "sjxfl.xlsbgclb") continue;
+                    if (columnNode.Attributes["colName"].Value != "sjxfl.xlsbgclb") continue;
                     // If the node right after the match is already yexfl.xlsdl, nothing is added,
                     // so repeated calls never insert a second copy. Only the first sjxfl.xlsbgclb
                     // match is handled.
-                    if (nc.NextSibling != null && nc.NextSibling.Attributes["colName"].Value == "yexfl.xlsdl") return;
+                    if (columnNode.NextSibling != null && columnNode.NextSibling.Attributes["colName"].Value == "yexfl.xlsdl") return;
                     // Cloning the matched node keeps its other attributes. Only the name changes,
                     // and the caption is cleared.
-                    newnode = nc.Clone();
+                    newnode = columnNode.Clone();
                     newnode.Attributes["colName"].Value = "yexfl.xlsdl";
                     newnode.Attributes["colCaption"].Value = "";
-                    n.InsertAfter(newnode, nc);
+                    groupNode.InsertAfter(newnode, columnNode);
                     return;
                 }
             }
@@ -287,18 +287,18 @@ namespace WelroNia
         private void AddGuideFunctionNodeAfter(XmlNode node)
         {
             XmlNode newnode = null;
-            foreach (XmlNode n in node.ChildNodes)
+            foreach (XmlNode groupNode in node.ChildNodes)
             {
-                foreach (XmlNode nc in n.ChildNodes)
+                foreach (XmlNode columnNode in groupNode.ChildNodes)
                 {
-                    if (nc.Attributes["colName"].Value != "hslx.cllx") continue;
+                    if (columnNode.Attributes["colName"].Value != "hslx.cllx") continue;
                     // Same duplicate check as in AddGuideFunctionNode, here keyed on dqsh.ays
                     // following hslx.cllx.
-                    if (nc.NextSibling != null && nc.NextSibling.Attributes["colName"].Value == "dqsh.ays") return;
-                    newnode = nc.Clone();
+                    if (columnNode.NextSibling != null && columnNode.NextSibling.Attributes["colName"].Value == "dqsh.ays") return;
+                    newnode = columnNode.Clone();
                     newnode.Attributes["colName"].Value = "dqsh.ays";
                     newnode.Attributes["colCaption"].Value = "";
-                    n.InsertAfter(newnode, nc);
+                    groupNode.InsertAfter(newnode, columnNode);
                     return;
                 }
             }
@@ -345,36 +345,36 @@ namespace WelroNia
                 // for a missing index, so a file with fewer children gives an empty dictionary.
                 if (doc.DocumentElement != null && doc.DocumentElement.ChildNodes[1] != null)
                 {
-                    foreach (XmlNode n in doc.DocumentElement.ChildNodes[1])
+                    foreach (XmlNode settingNode in doc.DocumentElement.ChildNodes[1])
                     {
-                        if (n.ChildNodes != null && n.ChildNodes[0] != null)
+                        if (settingNode.ChildNodes != null && settingNode.ChildNodes[0] != null)
                         {
-                            switch (n.ChildNodes[0].Name)
+                            switch (settingNode.ChildNodes[0].Name)
                             {
                                 case "URL":
                                     // A second URL, GDWebService, WebUsername, WebPassword or SRC
                                     // entry makes Dictionary.Add throw ArgumentException. That
                                     // lands in the catch below.
-                                    param.Add("URL", n.ChildNodes[0].InnerXml);
+                                    param.Add("URL", settingNode.ChildNodes[0].InnerXml);
                                     break;
                                 case "GDWebService":
-                                    param.Add("GDWebService", n.ChildNodes[0].InnerXml);
+                                    param.Add("GDWebService", settingNode.ChildNodes[0].InnerXml);
                                     break;
                                 case "WebUsername":
-                                    param.Add("WebUsername", n.ChildNodes[0].InnerXml);
+                                    param.Add("WebUsername", settingNode.ChildNodes[0].InnerXml);
                                     break;
                                 case "WebPassword":
-                                    param.Add("WebPassword", n.ChildNodes[0].InnerXml);
+                                    param.Add("WebPassword", settingNode.ChildNodes[0].InnerXml);
                                     break;
                                 case "WebPort":
                                     // Only the first WebPort entry is kept. Later ones are counted
                                     // in i and skipped.
                                     if (i == 0)
-                                        param.Add("WebPort", n.ChildNodes[0].InnerXml);
+                                        param.Add("WebPort", settingNode.ChildNodes[0].InnerXml);
                                     i++;
                                     break;
                                 case "SRC":
-                                    param.Add("SRC", n.ChildNodes[0].InnerXml);
+                                    param.Add("SRC", settingNode.ChildNodes[0].InnerXml);
                                     break;
                                 default:
                                     break;
@@ -545,9 +545,9 @@ namespace WelroNia
                     // existing menu buttons. If btnExcel is absent this throws and the outer catch
                     // reports it.
                     Type menuType = e.GetBaseMenu.Controls["btnExcel"].GetType();
-                    Control c = (Control)menuType.Assembly.CreateInstance(menuType.FullName);
-                    c.Text = "Excel导入主菜单";
-                    c.Name = "Network_content_menu_BaseFrm";
+                    Control excelButton = (Control)menuType.Assembly.CreateInstance(menuType.FullName);
+                    excelButton.Text = "Excel导入主菜单";
+                    excelButton.Name = "Network_content_menu_BaseFrm";
                     int Left = 0;
                     // Left ends up as the largest Left among the Button controls in the menu.
                     foreach (Control control in e.GetBaseMenu.Controls)
@@ -556,13 +556,13 @@ namespace WelroNia
                     }
                     // The new button is placed one width plus 6 pixels past the rightmost button's
                     // left edge. Example: rightmost Left 300, width 75, gives Left 381.
-                    Left += c.Width + 6;
-                    e.GetBaseMenu.Controls.Add(c);
-                    c.Top = e.GetBaseMenu.Controls["btnExcel"].Top;
-                    c.Left = Left;
+                    Left += excelButton.Width + 6;
+                    e.GetBaseMenu.Controls.Add(excelButton);
+                    excelButton.Top = e.GetBaseMenu.Controls["btnExcel"].Top;
+                    excelButton.Left = Left;
                     // The handler captures version as read when the form was shown. Errors during
                     // import are shown to the user rather than thrown.
-                    c.Click += new EventHandler((sender, t) => {
+                    excelButton.Click += new EventHandler((sender, t) => {
                         try
                         {
                             XlsImport(e, version);

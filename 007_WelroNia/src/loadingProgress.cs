@@ -87,8 +87,8 @@ namespace WelroNia
             // The button's mode is read from its caption: while it still shows the initial text
             // (GetString(252)) it requests cancellation; after ChengeBtnText replaces that text,
             // it closes the dialog.
-            bool flag = this.button_cancel.Text != this.GetString(252);
-            if (flag)
+            bool canClose = this.button_cancel.Text != this.GetString(252);
+            if (canClose)
             {
                 base.Close();
             }
@@ -107,18 +107,18 @@ namespace WelroNia
         {
             // Tag holds the animation state and cycles through three values every 400 ms, each
             // tick setting the next dot text.
-            string text = this.labelpoint.Tag.ToString();
-            if (text == this.GetString(72))
+            string state = this.labelpoint.Tag.ToString();
+            if (state == this.GetString(72))
             {
                 this.labelpoint.Text = this.GetString(474);
                 this.labelpoint.Tag = this.GetString(462);
             }
-            else if (text == this.GetString(462))
+            else if (state == this.GetString(462))
             {
                 this.labelpoint.Text = this.GetString(482);
                 this.labelpoint.Tag = this.GetString(468);
             }
-            else if (text == this.GetString(468))
+            else if (state == this.GetString(468))
             {
                 this.labelpoint.Text = this.GetString(494);
                 this.labelpoint.Tag = this.GetString(72);
