@@ -55,8 +55,8 @@ namespace TALVILIO.Utils
         private List<string> GetFileList(string sbPath)
         {
             List<string> allFiles = new List<string>();
-            DirectoryInfo d = new DirectoryInfo(sbPath);
-            FileInfo[] files = d.GetFiles();
+            DirectoryInfo folder = new DirectoryInfo(sbPath);
+            FileInfo[] files = folder.GetFiles();
             foreach (FileInfo file in files)
             {
                 allFiles.Add(file.Name);

@@ -18,9 +18,9 @@ namespace TALVILIO.Utils
         /// Produces "&lt;message&gt; 错误代码为：&lt;number&gt;."; the time and exception arguments are
         /// ignored.
         /// </summary>
-        private static string Exc_Format2(string number, string e, DateTime t, Exception ex)
+        private static string Exc_Format2(string number, string message, DateTime time, Exception ex)
         {
-            return String.Format("{0} 错误代码为：{1}.", e, number);
+            return String.Format("{0} 错误代码为：{1}.", message, number);
         }
         public ExceptionHandler(Dictionary<string, string> ExcDic)
         {

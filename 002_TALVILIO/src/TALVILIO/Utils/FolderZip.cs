@@ -170,15 +170,15 @@ namespace TALVILIO.Utils
             List<String> errFiles = new List<String>();
             // The stream is closed only at the end, so an exception part way through leaves the
             // archive file open.
-            ZipInputStream s = new ZipInputStream(File.OpenRead(filepath.Trim()));
+            ZipInputStream zipStream = new ZipInputStream(File.OpenRead(filepath.Trim()));
             if (iscompress)
             {
-                s.Password = RsaPassword;
+                zipStream.Password = RsaPassword;
             }
             ZipEntry theEntry;
             string Outputpath = destination;
             string rootdir = "";
-            while ((theEntry = s.GetNextEntry()) != null)
+            while ((theEntry = zipStream.GetNextEntry()) != null)
             {
                 // A bare "/" entry is skipped before its name is split into folder and file parts.
                 if ("/".Equals(theEntry.Name))
@@ -230,7 +230,7 @@ namespace TALVILIO.Utils
                     byte[] data = new byte[2048];
                     while (true)
                     {
-                        size = s.Read(data, 0, data.Length);
+                        size = zipStream.Read(data, 0, data.Length);
                         if (size > 0)
                             streamWriter.Write(data, 0, size);
                         else
@@ -239,7 +239,7 @@ namespace TALVILIO.Utils
                     streamWriter.Close();
                 }
             }
-            s.Close();
+            zipStream.Close();
             return errFiles;
         }
 
@@ -251,15 +251,15 @@ namespace TALVILIO.Utils
         public static List<String> unZipFile(string filepath, string destination, bool iscompress = false)
         {
             List<String> errFiles = new List<String>();
-            ZipInputStream s = new ZipInputStream(File.OpenRead(filepath.Trim()));
+            ZipInputStream zipStream = new ZipInputStream(File.OpenRead(filepath.Trim()));
             if (iscompress)
             {
-                s.Password = RsaPassword;
+                zipStream.Password = RsaPassword;
             }
             ZipEntry theEntry;
             string Outputpath = destination;
             string rootdir = "";
-            while ((theEntry = s.GetNextEntry()) != null)
+            while ((theEntry = zipStream.GetNextEntry()) != null)
             {
                 if ("/".Equals(theEntry.Name))
                 {
@@ -310,7 +310,7 @@ namespace TALVILIO.Utils
                         byte[] data = new byte[2048];
                         while (true)
                         {
-                            size = s.Read(data, 0, data.Length);
+                            size = zipStream.Read(data, 0, data.Length);
                             if (size > 0)
                                 streamWriter.Write(data, 0, size);
                             else
@@ -320,7 +320,7 @@ namespace TALVILIO.Utils
                     }
                 }
             }
-            s.Close();
+            zipStream.Close();
             return errFiles;
         }
 

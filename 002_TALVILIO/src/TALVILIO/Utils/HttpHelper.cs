@@ -82,9 +82,9 @@ namespace TALVILIO.Utils
         /// </summary>
         public static string GetResponseString(HttpWebResponse webresponse, Encoding encoding)
         {
-            using (Stream s = webresponse.GetResponseStream())
+            using (Stream responseStream = webresponse.GetResponseStream())
             {
-                StreamReader reader = new StreamReader(s, encoding);
+                StreamReader reader = new StreamReader(responseStream, encoding);
                 return reader.ReadToEnd();
             }
         }
