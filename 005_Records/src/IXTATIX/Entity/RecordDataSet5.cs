@@ -22,10 +22,10 @@ namespace IXTATIX.Entity {
             /// shows up under the helper's name in a stack trace.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetTypeColumn(object e) {
+            internal static object GetTypeColumn(object table) {
                 // This returns the column object held by this table instance, not a copy. Changing
                 // what it returns changes the table's schema for every row in it.
-                return ((daltatra_sb_ghqyzcbDataTable)(e)).zyys_typeColumn;
+                return ((daltatra_sb_ghqyzcbDataTable)(table)).zyys_typeColumn;
             }
             
             /// <summary>
@@ -285,13 +285,13 @@ namespace IXTATIX.Entity {
             /// that was given a value, even zero or an empty string, reports false.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static bool IsColumnNull(object e, object o) {
+            internal static bool IsColumnNull(object row, object column) {
                 // DataRow.IsNull throws if the column is null or does not belong to this row's
                 // table. Always pass a column taken from the same table the row came from, such as
                 // one returned by the helpers above. Reading a column through the typed row
                 // property when it holds DBNull normally throws, so call this check first for
                 // columns that allow missing values.
-                return ((global::System.Data.DataRow)(e)).IsNull(((global::System.Data.DataColumn)(o)));
+                return ((global::System.Data.DataRow)(row)).IsNull(((global::System.Data.DataColumn)(column)));
             }
         }
     }

@@ -292,13 +292,13 @@ namespace IXTATIX.Entity {
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void BeginInitDataSet(object o) {
-            ((global::System.Data.DataSet)(o)).BeginInit();
+        internal static void BeginInitDataSet(object dataSet) {
+            ((global::System.Data.DataSet)(dataSet)).BeginInit();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetTables(object o) {
-            return ((global::System.Data.DataSet)(o)).Tables;
+        internal static object GetTables(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).Tables;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -307,8 +307,8 @@ namespace IXTATIX.Entity {
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetRelations(object o) {
-            return ((global::System.Data.DataSet)(o)).Relations;
+        internal static object GetRelations(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).Relations;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -317,13 +317,13 @@ namespace IXTATIX.Entity {
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void EndInitDataSet(object o) {
-            ((global::System.Data.DataSet)(o)).EndInit();
+        internal static void EndInitDataSet(object dataSet) {
+            ((global::System.Data.DataSet)(dataSet)).EndInit();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool IsBinarySerializedData(object o, object info, global::System.Runtime.Serialization.StreamingContext context) {
-            return ((dpcode_mb)(o)).IsBinarySerialized(((global::System.Runtime.Serialization.SerializationInfo)(info)), context);
+        internal static bool IsBinarySerializedData(object dataSet, object info, global::System.Runtime.Serialization.StreamingContext context) {
+            return ((dpcode_mb)(dataSet)).IsBinarySerialized(((global::System.Runtime.Serialization.SerializationInfo)(info)), context);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -337,153 +337,153 @@ namespace IXTATIX.Entity {
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetSerializationValue(object o, object name, global::System.Type type) {
-            return ((global::System.Runtime.Serialization.SerializationInfo)(o)).GetValue(((string)(name)), type);
+        internal static object GetSerializationValue(object info, object name, global::System.Type type) {
+            return ((global::System.Runtime.Serialization.SerializationInfo)(info)).GetValue(((string)(name)), type);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static global::System.Data.SchemaSerializationMode DetermineSerializationMode(object o, object info, global::System.Runtime.Serialization.StreamingContext c) {
-            return ((dpcode_mb)(o)).DetermineSchemaSerializationMode(((global::System.Runtime.Serialization.SerializationInfo)(info)), c);
+        internal static global::System.Data.SchemaSerializationMode DetermineSerializationMode(object dataSet, object info, global::System.Runtime.Serialization.StreamingContext context) {
+            return ((dpcode_mb)(dataSet)).DetermineSchemaSerializationMode(((global::System.Runtime.Serialization.SerializationInfo)(info)), context);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void ReadSchema(object o, object reader) {
-            ((global::System.Data.DataSet)(o)).ReadXmlSchema(((global::System.Xml.XmlReader)(reader)));
+        internal static void ReadSchema(object dataSet, object reader) {
+            ((global::System.Data.DataSet)(dataSet)).ReadXmlSchema(((global::System.Xml.XmlReader)(reader)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetTablesOf(object o) {
-            return ((global::System.Data.DataSet)(o)).Tables;
+        internal static object GetTablesOf(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).Tables;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetTableByName(object o, object index) {
-            return ((global::System.Data.DataTableCollection)(o))[((string)(index))];
+        internal static object GetTableByName(object tables, object index) {
+            return ((global::System.Data.DataTableCollection)(tables))[((string)(index))];
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void AddTable(object o, object table) {
-            ((global::System.Data.DataTableCollection)(o)).Add(((global::System.Data.DataTable)(table)));
+        internal static void AddTable(object tables, object table) {
+            ((global::System.Data.DataTableCollection)(tables)).Add(((global::System.Data.DataTable)(table)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetDataSetName(object o) {
-            return ((global::System.Data.DataSet)(o)).DataSetName;
+        internal static object GetDataSetName(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).DataSetName;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetDataSetName(object o, object value) {
-            ((global::System.Data.DataSet)(o)).DataSetName = ((string)(value));
+        internal static void SetDataSetName(object dataSet, object value) {
+            ((global::System.Data.DataSet)(dataSet)).DataSetName = ((string)(value));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetPrefix(object o) {
-            return ((global::System.Data.DataSet)(o)).Prefix;
+        internal static object GetPrefix(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).Prefix;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetPrefix(object o, object value) {
-            ((global::System.Data.DataSet)(o)).Prefix = ((string)(value));
+        internal static void SetPrefix(object dataSet, object value) {
+            ((global::System.Data.DataSet)(dataSet)).Prefix = ((string)(value));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetNamespace(object o) {
-            return ((global::System.Data.DataSet)(o)).Namespace;
+        internal static object GetNamespace(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).Namespace;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetNamespace(object o, object value) {
-            ((global::System.Data.DataSet)(o)).Namespace = ((string)(value));
+        internal static void SetNamespace(object dataSet, object value) {
+            ((global::System.Data.DataSet)(dataSet)).Namespace = ((string)(value));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetLocale(object o) {
-            return ((global::System.Data.DataSet)(o)).Locale;
+        internal static object GetLocale(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).Locale;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetLocale(object o, object value) {
-            ((global::System.Data.DataSet)(o)).Locale = ((global::System.Globalization.CultureInfo)(value));
+        internal static void SetLocale(object dataSet, object value) {
+            ((global::System.Data.DataSet)(dataSet)).Locale = ((global::System.Globalization.CultureInfo)(value));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool GetCaseSensitive(object o) {
-            return ((global::System.Data.DataSet)(o)).CaseSensitive;
+        internal static bool GetCaseSensitive(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).CaseSensitive;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetCaseSensitive(object o, bool value) {
-            ((global::System.Data.DataSet)(o)).CaseSensitive = value;
+        internal static void SetCaseSensitive(object dataSet, bool value) {
+            ((global::System.Data.DataSet)(dataSet)).CaseSensitive = value;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool GetEnforceConstraints(object o) {
-            return ((global::System.Data.DataSet)(o)).EnforceConstraints;
+        internal static bool GetEnforceConstraints(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).EnforceConstraints;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetEnforceConstraints(object o, bool value) {
-            ((global::System.Data.DataSet)(o)).EnforceConstraints = value;
+        internal static void SetEnforceConstraints(object dataSet, bool value) {
+            ((global::System.Data.DataSet)(dataSet)).EnforceConstraints = value;
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void MergeDataSet(object o, object dataSet, bool preserveChanges, global::System.Data.MissingSchemaAction missingSchemaAction) {
-            ((global::System.Data.DataSet)(o)).Merge(((global::System.Data.DataSet)(dataSet)), preserveChanges, missingSchemaAction);
+        internal static void MergeDataSet(object target, object dataSet, bool preserveChanges, global::System.Data.MissingSchemaAction missingSchemaAction) {
+            ((global::System.Data.DataSet)(target)).Merge(((global::System.Data.DataSet)(dataSet)), preserveChanges, missingSchemaAction);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void ReadSchemaInto(object o, object reader) {
-            ((global::System.Data.DataSet)(o)).ReadXmlSchema(((global::System.Xml.XmlReader)(reader)));
+        internal static void ReadSchemaInto(object dataSet, object reader) {
+            ((global::System.Data.DataSet)(dataSet)).ReadXmlSchema(((global::System.Xml.XmlReader)(reader)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void GetSerializationDataFrom(object o, object info, global::System.Runtime.Serialization.StreamingContext context) {
-            ((dpcode_mb)(o)).GetSerializationData(((global::System.Runtime.Serialization.SerializationInfo)(info)), context);
+        internal static void GetSerializationDataFrom(object dataSet, object info, global::System.Runtime.Serialization.StreamingContext context) {
+            ((dpcode_mb)(dataSet)).GetSerializationData(((global::System.Runtime.Serialization.SerializationInfo)(info)), context);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void InitVarsOf(object o) {
-            ((dpcode_mb)(o)).InitVars();
+        internal static void InitVarsOf(object dataSet) {
+            ((dpcode_mb)(dataSet)).InitVars();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static global::System.Data.SchemaSerializationMode GetSchemaMode(object o) {
-            return ((global::System.Data.DataSet)(o)).SchemaSerializationMode;
+        internal static global::System.Data.SchemaSerializationMode GetSchemaMode(object dataSet) {
+            return ((global::System.Data.DataSet)(dataSet)).SchemaSerializationMode;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetSchemaMode(object o, global::System.Data.SchemaSerializationMode value) {
-            ((global::System.Data.DataSet)(o)).SchemaSerializationMode = value;
+        internal static void SetSchemaMode(object dataSet, global::System.Data.SchemaSerializationMode value) {
+            ((global::System.Data.DataSet)(dataSet)).SchemaSerializationMode = value;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static global::System.Data.SchemaSerializationMode DetermineReaderSerializationMode(object o, object reader) {
-            return ((dpcode_mb)(o)).DetermineSchemaSerializationMode(((global::System.Xml.XmlReader)(reader)));
+        internal static global::System.Data.SchemaSerializationMode DetermineReaderSerializationMode(object dataSet, object reader) {
+            return ((dpcode_mb)(dataSet)).DetermineSchemaSerializationMode(((global::System.Xml.XmlReader)(reader)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void ResetDataSet(object o) {
-            ((global::System.Data.DataSet)(o)).Reset();
+        internal static void ResetDataSet(object dataSet) {
+            ((global::System.Data.DataSet)(dataSet)).Reset();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static global::System.Data.XmlReadMode ReadXmlData(object o, object reader) {
-            return ((global::System.Data.DataSet)(o)).ReadXml(((global::System.Xml.XmlReader)(reader)));
+        internal static global::System.Data.XmlReadMode ReadXmlData(object dataSet, object reader) {
+            return ((global::System.Data.DataSet)(dataSet)).ReadXml(((global::System.Xml.XmlReader)(reader)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static global::System.Data.XmlReadMode ReadXmlContent(object o, object reader) {
-            return ((global::System.Data.DataSet)(o)).ReadXml(((global::System.Xml.XmlReader)(reader)));
+        internal static global::System.Data.XmlReadMode ReadXmlContent(object dataSet, object reader) {
+            return ((global::System.Data.DataSet)(dataSet)).ReadXml(((global::System.Xml.XmlReader)(reader)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void WriteSchema(object o, object writer) {
-            ((global::System.Data.DataSet)(o)).WriteXmlSchema(((global::System.Xml.XmlWriter)(writer)));
+        internal static void WriteSchema(object dataSet, object writer) {
+            ((global::System.Data.DataSet)(dataSet)).WriteXmlSchema(((global::System.Xml.XmlWriter)(writer)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetPosition(object o, long value) {
-            ((global::System.IO.Stream)(o)).Position = value;
+        internal static void SetPosition(object stream, long value) {
+            ((global::System.IO.Stream)(stream)).Position = value;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -492,103 +492,103 @@ namespace IXTATIX.Entity {
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void InitTableVars(object o) {
-            ((dpcode_mb.t_dpcode_infoDataTable)(o)).Jt3MXilTcm();
+        internal static void InitTableVars(object table) {
+            ((dpcode_mb.t_dpcode_infoDataTable)(table)).Jt3MXilTcm();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static global::System.ComponentModel.CollectionChangeAction GetChangeAction(object o) {
-            return ((global::System.ComponentModel.CollectionChangeEventArgs)(o)).Action;
+        internal static global::System.ComponentModel.CollectionChangeAction GetChangeAction(object args) {
+            return ((global::System.ComponentModel.CollectionChangeEventArgs)(args)).Action;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetAnyNamespace(object o, object value) {
-            ((global::System.Xml.Schema.XmlSchemaAny)(o)).Namespace = ((string)(value));
+        internal static void SetAnyNamespace(object any, object value) {
+            ((global::System.Xml.Schema.XmlSchemaAny)(any)).Namespace = ((string)(value));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetItems(object o) {
-            return ((global::System.Xml.Schema.XmlSchemaGroupBase)(o)).Items;
+        internal static object GetItems(object group) {
+            return ((global::System.Xml.Schema.XmlSchemaGroupBase)(group)).Items;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static int AddItem(object o, object value) {
-            return ((global::System.Xml.Schema.XmlSchemaObjectCollection)(o)).Add(((global::System.Xml.Schema.XmlSchemaObject)(value)));
+        internal static int AddItem(object items, object value) {
+            return ((global::System.Xml.Schema.XmlSchemaObjectCollection)(items)).Add(((global::System.Xml.Schema.XmlSchemaObject)(value)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetParticle(object o, object value) {
-            ((global::System.Xml.Schema.XmlSchemaComplexType)(o)).Particle = ((global::System.Xml.Schema.XmlSchemaParticle)(value));
+        internal static void SetParticle(object type, object value) {
+            ((global::System.Xml.Schema.XmlSchemaComplexType)(type)).Particle = ((global::System.Xml.Schema.XmlSchemaParticle)(value));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetSerializableSchema(object o) {
-            return ((dpcode_mb)(o)).GetSchemaSerializable();
+        internal static object GetSerializableSchema(object dataSet) {
+            return ((dpcode_mb)(dataSet)).GetSchemaSerializable();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetTargetNamespace(object o) {
-            return ((global::System.Xml.Schema.XmlSchema)(o)).TargetNamespace;
+        internal static object GetTargetNamespace(object schema) {
+            return ((global::System.Xml.Schema.XmlSchema)(schema)).TargetNamespace;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool ContainsNamespace(object o, object targetNamespace) {
-            return ((global::System.Xml.Schema.XmlSchemaSet)(o)).Contains(((string)(targetNamespace)));
+        internal static bool ContainsNamespace(object schemas, object targetNamespace) {
+            return ((global::System.Xml.Schema.XmlSchemaSet)(schemas)).Contains(((string)(targetNamespace)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void WriteSchemaTo(object o, object stream) {
-            ((global::System.Xml.Schema.XmlSchema)(o)).Write(((global::System.IO.Stream)(stream)));
+        internal static void WriteSchemaTo(object schema, object stream) {
+            ((global::System.Xml.Schema.XmlSchema)(schema)).Write(((global::System.IO.Stream)(stream)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetSchemas(object o, object targetNamespace) {
-            return ((global::System.Xml.Schema.XmlSchemaSet)(o)).Schemas(((string)(targetNamespace)));
+        internal static object GetSchemas(object schemas, object targetNamespace) {
+            return ((global::System.Xml.Schema.XmlSchemaSet)(schemas)).Schemas(((string)(targetNamespace)));
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetEnumeratorOf(object o) {
-            return ((global::System.Collections.IEnumerable)(o)).GetEnumerator();
+        internal static object GetEnumeratorOf(object enumerable) {
+            return ((global::System.Collections.IEnumerable)(enumerable)).GetEnumerator();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetCurrent(object o) {
-            return ((global::System.Collections.IEnumerator)(o)).Current;
+        internal static object GetCurrent(object enumerator) {
+            return ((global::System.Collections.IEnumerator)(enumerator)).Current;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void SetLength(object o, long value) {
-            ((global::System.IO.Stream)(o)).SetLength(value);
+        internal static void SetLength(object stream, long value) {
+            ((global::System.IO.Stream)(stream)).SetLength(value);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static long GetLength(object o) {
-            return ((global::System.IO.Stream)(o)).Length;
+        internal static long GetLength(object stream) {
+            return ((global::System.IO.Stream)(stream)).Length;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static long GetPosition(object o) {
-            return ((global::System.IO.Stream)(o)).Position;
+        internal static long GetPosition(object stream) {
+            return ((global::System.IO.Stream)(stream)).Position;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static int ReadByteFrom(object o) {
-            return ((global::System.IO.Stream)(o)).ReadByte();
+        internal static int ReadByteFrom(object stream) {
+            return ((global::System.IO.Stream)(stream)).ReadByte();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool MoveNextOf(object o) {
-            return ((global::System.Collections.IEnumerator)(o)).MoveNext();
+        internal static bool MoveNextOf(object enumerator) {
+            return ((global::System.Collections.IEnumerator)(enumerator)).MoveNext();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void CloseStream(object o) {
-            ((global::System.IO.Stream)(o)).Close();
+        internal static void CloseStream(object stream) {
+            ((global::System.IO.Stream)(stream)).Close();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object AddSchema(object o, object schema) {
-            return ((global::System.Xml.Schema.XmlSchemaSet)(o)).Add(((global::System.Xml.Schema.XmlSchema)(schema)));
+        internal static object AddSchema(object schemas, object schema) {
+            return ((global::System.Xml.Schema.XmlSchemaSet)(schemas)).Add(((global::System.Xml.Schema.XmlSchema)(schema)));
         }
 
         /// <summary>

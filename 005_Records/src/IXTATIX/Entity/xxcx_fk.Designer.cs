@@ -532,156 +532,156 @@ namespace IXTATIX.Entity {
                 return type;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void BeginTableInit(object e) {
-                ((global::System.Data.DataTable)(e)).BeginInit();
+            internal static void BeginTableInit(object table) {
+                ((global::System.Data.DataTable)(table)).BeginInit();
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void EndTableInit(object e) {
-                ((global::System.Data.DataTable)(e)).EndInit();
+            internal static void EndTableInit(object table) {
+                ((global::System.Data.DataTable)(table)).EndInit();
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetTableName(object e) {
-                return ((global::System.Data.DataTable)(e)).TableName;
+            internal static object GetTableName(object table) {
+                return ((global::System.Data.DataTable)(table)).TableName;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static bool GetCaseSensitive(object e) {
-                return ((global::System.Data.DataTable)(e)).CaseSensitive;
+            internal static bool GetCaseSensitive(object table) {
+                return ((global::System.Data.DataTable)(table)).CaseSensitive;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetDataSet(object e) {
-                return ((global::System.Data.DataTable)(e)).DataSet;
+            internal static object GetDataSet(object table) {
+                return ((global::System.Data.DataTable)(table)).DataSet;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static bool GetDataSetCaseSensitive(object e) {
-                return ((global::System.Data.DataSet)(e)).CaseSensitive;
+            internal static bool GetDataSetCaseSensitive(object dataSet) {
+                return ((global::System.Data.DataSet)(dataSet)).CaseSensitive;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetCaseSensitive(object e, bool o) {
-                ((global::System.Data.DataTable)(e)).CaseSensitive = o;
+            internal static void SetCaseSensitive(object table, bool value) {
+                ((global::System.Data.DataTable)(table)).CaseSensitive = value;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetLocale(object e) {
-                return ((global::System.Data.DataTable)(e)).Locale;
+            internal static object GetLocale(object table) {
+                return ((global::System.Data.DataTable)(table)).Locale;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetDataSetLocale(object e) {
-                return ((global::System.Data.DataSet)(e)).Locale;
+            internal static object GetDataSetLocale(object dataSet) {
+                return ((global::System.Data.DataSet)(dataSet)).Locale;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static bool IsNotEqual(object e, object o) {
-                return ((string)(e) != (string)(o));
+            internal static bool IsNotEqual(object left, object right) {
+                return ((string)(left) != (string)(right));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetLocale(object e, object o) {
-                ((global::System.Data.DataTable)(e)).Locale = ((global::System.Globalization.CultureInfo)(o));
+            internal static void SetLocale(object table, object value) {
+                ((global::System.Data.DataTable)(table)).Locale = ((global::System.Globalization.CultureInfo)(value));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetNamespace(object e) {
-                return ((global::System.Data.DataTable)(e)).Namespace;
+            internal static object GetNamespace(object table) {
+                return ((global::System.Data.DataTable)(table)).Namespace;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetDataSetNamespace(object e) {
-                return ((global::System.Data.DataSet)(e)).Namespace;
+            internal static object GetDataSetNamespace(object dataSet) {
+                return ((global::System.Data.DataSet)(dataSet)).Namespace;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetNamespace(object e, object o) {
-                ((global::System.Data.DataTable)(e)).Namespace = ((string)(o));
+            internal static void SetNamespace(object table, object value) {
+                ((global::System.Data.DataTable)(table)).Namespace = ((string)(value));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetPrefix(object e) {
-                return ((global::System.Data.DataTable)(e)).Prefix;
+            internal static object GetPrefix(object table) {
+                return ((global::System.Data.DataTable)(table)).Prefix;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetPrefix(object e, object o) {
-                ((global::System.Data.DataTable)(e)).Prefix = ((string)(o));
+            internal static void SetPrefix(object table, object value) {
+                ((global::System.Data.DataTable)(table)).Prefix = ((string)(value));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static int GetMinimumCapacity(object e) {
-                return ((global::System.Data.DataTable)(e)).MinimumCapacity;
+            internal static int GetMinimumCapacity(object table) {
+                return ((global::System.Data.DataTable)(table)).MinimumCapacity;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetMinimumCapacity(object e, int o) {
-                ((global::System.Data.DataTable)(e)).MinimumCapacity = ((int)(o));
+            internal static void SetMinimumCapacity(object table, int value) {
+                ((global::System.Data.DataTable)(table)).MinimumCapacity = value;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetRows(object e) {
-                return ((global::System.Data.DataTable)(e)).Rows;
+            internal static object GetRows(object table) {
+                return ((global::System.Data.DataTable)(table)).Rows;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static int GetRowCount(object e) {
-                return ((global::System.Data.InternalDataCollectionBase)(e)).Count;
+            internal static int GetRowCount(object collection) {
+                return ((global::System.Data.InternalDataCollectionBase)(collection)).Count;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetRowAt(object e, int o) {
-                return ((global::System.Data.DataRowCollection)(e))[((int)(o))];
+            internal static object GetRowAt(object rows, int index) {
+                return ((global::System.Data.DataRowCollection)(rows))[index];
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void AddRowToCollection(object e, object o) {
-                ((global::System.Data.DataRowCollection)(e)).Add(((global::System.Data.DataRow)(o)));
+            internal static void AddRowToCollection(object rows, object row) {
+                ((global::System.Data.DataRowCollection)(rows)).Add(((global::System.Data.DataRow)(row)));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object NewRowFromTable(object e) {
-                return ((global::System.Data.DataTable)(e)).NewRow();
+            internal static object NewRowFromTable(object table) {
+                return ((global::System.Data.DataTable)(table)).NewRow();
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetItemArray(object e, object o) {
-                ((global::System.Data.DataRow)(e)).ItemArray = ((object[])(o));
+            internal static void SetItemArray(object row, object value) {
+                ((global::System.Data.DataRow)(row)).ItemArray = ((object[])(value));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object FindRow(object e, object o) {
-                return ((global::System.Data.DataRowCollection)(e)).Find(((object[])(o)));
+            internal static object FindRow(object rows, object keys) {
+                return ((global::System.Data.DataRowCollection)(rows)).Find(((object[])(keys)));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void InitAfterClone(object e) {
-                ((t_xxcx_fkDataTable)(e)).InitVars();
+            internal static void InitAfterClone(object table) {
+                ((t_xxcx_fkDataTable)(table)).InitVars();
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetColumns(object e) {
-                return ((global::System.Data.DataTable)(e)).Columns;
+            internal static object GetColumns(object table) {
+                return ((global::System.Data.DataTable)(table)).Columns;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetColumnByName(object e, object o) {
-                return ((global::System.Data.DataColumnCollection)(e))[((string)(o))];
+            internal static object GetColumnByName(object columns, object name) {
+                return ((global::System.Data.DataColumnCollection)(columns))[((string)(name))];
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static global::System.Type GetTypeFromHandle(global::System.RuntimeTypeHandle e) {
-                return global::System.Type.GetTypeFromHandle(e);
+            internal static global::System.Type GetTypeFromHandle(global::System.RuntimeTypeHandle handle) {
+                return global::System.Type.GetTypeFromHandle(handle);
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void AddColumn(object e, object o) {
-                ((global::System.Data.DataColumnCollection)(e)).Add(((global::System.Data.DataColumn)(o)));
+            internal static void AddColumn(object columns, object column) {
+                ((global::System.Data.DataColumnCollection)(columns)).Add(((global::System.Data.DataColumn)(column)));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetConstraints(object e) {
-                return ((global::System.Data.DataTable)(e)).Constraints;
+            internal static object GetConstraints(object table) {
+                return ((global::System.Data.DataTable)(table)).Constraints;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void AddConstraint(object e, object o) {
-                ((global::System.Data.ConstraintCollection)(e)).Add(((global::System.Data.Constraint)(o)));
+            internal static void AddConstraint(object constraints, object constraint) {
+                ((global::System.Data.ConstraintCollection)(constraints)).Add(((global::System.Data.Constraint)(constraint)));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetCaption(object e, object o) {
-                ((global::System.Data.DataColumn)(e)).Caption = ((string)(o));
+            internal static void SetCaption(object column, object value) {
+                ((global::System.Data.DataColumn)(column)).Caption = ((string)(value));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetMaxLength(object e, int o) {
-                ((global::System.Data.DataColumn)(e)).MaxLength = ((int)(o));
+            internal static void SetMaxLength(object column, int value) {
+                ((global::System.Data.DataColumn)(column)).MaxLength = value;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetEventRow(object e) {
-                return ((global::System.Data.DataRowChangeEventArgs)(e)).Row;
+            internal static object GetEventRow(object args) {
+                return ((global::System.Data.DataRowChangeEventArgs)(args)).Row;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static global::System.Data.DataRowAction GetEventAction(object e) {
-                return ((global::System.Data.DataRowChangeEventArgs)(e)).Action;
+            internal static global::System.Data.DataRowAction GetEventAction(object args) {
+                return ((global::System.Data.DataRowChangeEventArgs)(args)).Action;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void InvokeRowChangeHandler(object e, object o, object t) {
-                ((t_xxcx_fkRowChangeEventHandler)(e)).Invoke(o, ((t_xxcx_fkRowChangeEvent)(t)));
+            internal static void InvokeRowChangeHandler(object handler, object sender, object args) {
+                ((t_xxcx_fkRowChangeEventHandler)(handler)).Invoke(sender, ((t_xxcx_fkRowChangeEvent)(args)));
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void RemoveRowFromCollection(object e, object o) {
-                ((global::System.Data.DataRowCollection)(e)).Remove(((global::System.Data.DataRow)(o)));
+            internal static void RemoveRowFromCollection(object rows, object row) {
+                ((global::System.Data.DataRowCollection)(rows)).Remove(((global::System.Data.DataRow)(row)));
             }
         }
 
@@ -1219,12 +1219,12 @@ namespace IXTATIX.Entity {
                 return ((t_xxcx_fkDataTable)(table)).xxcx_fk_IDColumn;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static object GetRowValue(object e, object o) {
-                return ((global::System.Data.DataRow)(e))[((global::System.Data.DataColumn)(o))];
+            internal static object GetRowValue(object row, object column) {
+                return ((global::System.Data.DataRow)(row))[((global::System.Data.DataColumn)(column))];
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal static void SetRowValue(object e, object o, object t) {
-                ((global::System.Data.DataRow)(e))[((global::System.Data.DataColumn)(o))] = t;
+            internal static void SetRowValue(object row, object column, object value) {
+                ((global::System.Data.DataRow)(row))[((global::System.Data.DataColumn)(column))] = value;
             }
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetYmColumn(object table) {
