@@ -109,8 +109,8 @@ namespace VelraBex
                 // If the mouse is released outside the button, the state returns to Normal. If it
                 // is released inside, the state is Hover, because the pointer is still over the
                 // button.
-                bool flag = !clientRectangle.Contains(e.Location);
-                if (!flag)
+                bool releasedOutside = !clientRectangle.Contains(e.Location);
+                if (!releasedOutside)
                 {
                     this.ConState = ControlState.Hover;
                 }
@@ -421,7 +421,7 @@ namespace VelraBex
             GraphicsPath path = new GraphicsPath();
             // With correction on, the right and bottom edges are pulled in by 1 px so that a pen
             // stroke along the path stays inside rect.
-            int num = correction ? 1 : 0;
+            int inset = correction ? 1 : 0;
             switch (style)
             {
                 case RoundStyle.None:
@@ -433,35 +433,35 @@ namespace VelraBex
                     // actually has a radius of radius/2. The figure is closed by CloseFigure,
                     // which joins the last arc back to the first.
                     path.AddArc(rect.X, rect.Y, radius, radius, 180f, 90f);
-                    path.AddArc((rect.Right - radius) - num, rect.Y, radius, radius, 270f, 90f);
-                    path.AddArc((rect.Right - radius) - num, (rect.Bottom - radius) - num, radius, radius, 0f, 90f);
-                    path.AddArc(rect.X, (rect.Bottom - radius) - num, radius, radius, 90f, 90f);
+                    path.AddArc((rect.Right - radius) - inset, rect.Y, radius, radius, 270f, 90f);
+                    path.AddArc((rect.Right - radius) - inset, (rect.Bottom - radius) - inset, radius, radius, 0f, 90f);
+                    path.AddArc(rect.X, (rect.Bottom - radius) - inset, radius, radius, 90f, 90f);
                     break;
 
                 case RoundStyle.Left:
                     path.AddArc(rect.X, rect.Y, radius, radius, 180f, 90f);
                     // For the one-sided styles, the square side is drawn as a straight line and
                     // CloseFigure supplies the remaining edge.
-                    path.AddLine(rect.Right - num, rect.Y, rect.Right - num, rect.Bottom - num);
-                    path.AddArc(rect.X, (rect.Bottom - radius) - num, radius, radius, 90f, 90f);
+                    path.AddLine(rect.Right - inset, rect.Y, rect.Right - inset, rect.Bottom - inset);
+                    path.AddArc(rect.X, (rect.Bottom - radius) - inset, radius, radius, 90f, 90f);
                     break;
 
                 case RoundStyle.Right:
-                    path.AddArc((rect.Right - radius) - num, rect.Y, radius, radius, 270f, 90f);
-                    path.AddArc((rect.Right - radius) - num, (rect.Bottom - radius) - num, radius, radius, 0f, 90f);
-                    path.AddLine(rect.X, rect.Bottom - num, rect.X, rect.Y);
+                    path.AddArc((rect.Right - radius) - inset, rect.Y, radius, radius, 270f, 90f);
+                    path.AddArc((rect.Right - radius) - inset, (rect.Bottom - radius) - inset, radius, radius, 0f, 90f);
+                    path.AddLine(rect.X, rect.Bottom - inset, rect.X, rect.Y);
                     break;
 
                 case RoundStyle.Top:
                     path.AddArc(rect.X, rect.Y, radius, radius, 180f, 90f);
-                    path.AddArc((rect.Right - radius) - num, rect.Y, radius, radius, 270f, 90f);
-                    path.AddLine(rect.Right - num, rect.Bottom - num, rect.X, rect.Bottom - num);
+                    path.AddArc((rect.Right - radius) - inset, rect.Y, radius, radius, 270f, 90f);
+                    path.AddLine(rect.Right - inset, rect.Bottom - inset, rect.X, rect.Bottom - inset);
                     break;
 
                 case RoundStyle.Bottom:
-                    path.AddArc((rect.Right - radius) - num, (rect.Bottom - radius) - num, radius, radius, 0f, 90f);
-                    path.AddArc(rect.X, (rect.Bottom - radius) - num, radius, radius, 90f, 90f);
-                    path.AddLine(rect.X, rect.Y, rect.Right - num, rect.Y);
+                    path.AddArc((rect.Right - radius) - inset, (rect.Bottom - radius) - inset, radius, radius, 0f, 90f);
+                    path.AddArc(rect.X, (rect.Bottom - radius) - inset, radius, radius, 90f, 90f);
+                    path.AddLine(rect.X, rect.Y, rect.Right - inset, rect.Y);
                     break;
             }
             path.CloseFigure();
@@ -493,8 +493,8 @@ namespace VelraBex
                 this._imageWidth;
             set
             {
-                bool flag = value == this._imageWidth;
-                if (!flag)
+                bool unchanged = value == this._imageWidth;
+                if (!unchanged)
                 {
                     // Values below 12 are raised to 12. The equality check runs before clamping,
                     // so repeatedly setting a small value still causes a redraw each time.
@@ -514,8 +514,8 @@ namespace VelraBex
                 this._roundStyle;
             set
             {
-                bool flag = this._roundStyle == value;
-                if (!flag)
+                bool unchanged = this._roundStyle == value;
+                if (!unchanged)
                 {
                     this._roundStyle = value;
                     base.Invalidate();
@@ -533,8 +533,8 @@ namespace VelraBex
                 this._step;
             set
             {
-                bool flag = this._step == value;
-                if (!flag)
+                bool unchanged = this._step == value;
+                if (!unchanged)
                 {
                     // Values below 4 are raised to 4, which keeps the corner arcs from collapsing
                     // to a zero-size box.
@@ -555,8 +555,8 @@ namespace VelraBex
             {
                 // The repaint happens only when the state actually changes, so repeated mouse
                 // events do not cause extra redraws.
-                bool flag = this._conState == value;
-                if (!flag)
+                bool unchanged = this._conState == value;
+                if (!unchanged)
                 {
                     this._conState = value;
                     base.Invalidate();

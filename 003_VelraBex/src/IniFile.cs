@@ -74,7 +74,7 @@ namespace VelraBex
         /// <returns>是否成功</returns>
         public bool IniWriteItems(string iniFile, string section, string items)
         {
-            bool flag;
+            bool written;
 
             // Empty section or items are rejected before any file access.
             if (string.IsNullOrEmpty(section))
@@ -84,8 +84,8 @@ namespace VelraBex
 
             // WritePrivateProfileSection replaces every existing entry of the section with the
             // given items.
-            flag = WritePrivateProfileSection(section, items, iniFile);
-            return flag;
+            written = WritePrivateProfileSection(section, items, iniFile);
+            return written;
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace VelraBex
         public int ExecuteNonQuery(string[] sqlStr)
         {
             int i = 0;
-            string s = string.Empty;
+            string currentSql = string.Empty;
             i = 0;
             try
             {
@@ -76,7 +76,7 @@ namespace VelraBex
                 for (int iCounter = 0; iCounter < sqlStr.Length; iCounter++)
                 {
                     oleCmd.CommandText = sqlStr[iCounter];
-                    s = sqlStr[iCounter];
+                    currentSql = sqlStr[iCounter];
                     oleCmd.ExecuteNonQuery();
                     i = iCounter + 1;
                 }
