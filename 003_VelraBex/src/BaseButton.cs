@@ -276,60 +276,60 @@ namespace VelraBex
                     // from the button.
                     if (baseColor.A > 80)
                     {
-                        Rectangle rect = r;
+                        Rectangle bandRect = r;
                         if (mode == LinearGradientMode.Vertical)
                         {
                             // This truncates to whole pixels. For example, 30 * 0.35 = 10.5, which
                             // gives a 10 px band that matches the gradient break at offset.
-                            rect.Height = (int) (rect.Height * offset);
+                            bandRect.Height = (int) (bandRect.Height * offset);
                         }
                         else
                         {
-                            rect.Width = (int) (r.Width * offset);
+                            bandRect.Width = (int) (r.Width * offset);
                         }
                         // The top band rounds only its upper corners, so its flat lower edge lines
                         // up with the gradient step below it.
-                        using (GraphicsPath path2 = CreatePath(rect, round, RoundStyle.Top, false))
-                        using (SolidBrush brush2 = new SolidBrush(Color.FromArgb(80, 0xff, 0xff, 0xff)))
+                        using (GraphicsPath bandPath = CreatePath(bandRect, round, RoundStyle.Top, false))
+                        using (SolidBrush bandBrush = new SolidBrush(Color.FromArgb(80, 0xff, 0xff, 0xff)))
                         {
-                            g.FillPath(brush2, path2);
+                            g.FillPath(bandBrush, bandPath);
                         }
                     }
                     if (drawHighlight)
                     {
-                        RectangleF ef = r;
+                        RectangleF glassRect = r;
                         if (mode == LinearGradientMode.Vertical)
                         {
                             // The glow ellipse starts at the offset line and is twice the
                             // remaining height, so only its upper half falls inside the button.
                             // For example, with r.Height 29 it starts at Y 10.15 and is 37.7 tall.
-                            ef.Y = r.Y + (r.Height * offset);
-                            ef.Height = (r.Height - (r.Height * offset)) * 2f;
+                            glassRect.Y = r.Y + (r.Height * offset);
+                            glassRect.Height = (r.Height - (r.Height * offset)) * 2f;
                         }
                         else
                         {
-                            ef.X = r.X + (r.Width * offset);
-                            ef.Width = (r.Width - (r.Width * offset)) * 2f;
+                            glassRect.X = r.X + (r.Width * offset);
+                            glassRect.Width = (r.Width - (r.Width * offset)) * 2f;
                         }
                         // The rounded branch uses a centre alpha of 170, and the square branch
                         // uses 200, so the glow is brighter on square buttons.
-                        this.DrawGlass(g, ef, 170, 0);
+                        this.DrawGlass(g, glassRect, 170, 0);
                     }
                     if (drawShadow)
                     {
                         using (GraphicsPath path = CreatePath(r, round, style, false))
-                        using (Pen pen = new Pen(lightColor))
+                        using (Pen lightPen = new Pen(lightColor))
                         {
-                            g.DrawPath(pen, path);
+                            g.DrawPath(lightPen, path);
                         }
                         // The second border is drawn 1 px inside the first one, which gives the
                         // double-line edge: the light colour outside and the semi-white
                         // borderColor inside.
                         r.Inflate(-1, -1);
                         using (GraphicsPath path = CreatePath(r, round, style, false))
-                        using (Pen pen2 = new Pen(borderColor))
+                        using (Pen borderPen = new Pen(borderColor))
                         {
-                            g.DrawPath(pen2, path);
+                            g.DrawPath(borderPen, path);
                         }
                     }
                 }
@@ -338,45 +338,45 @@ namespace VelraBex
                     g.FillRectangle(brush, r);
                     if (baseColor.A > 80)
                     {
-                        Rectangle rectangle2 = r;
+                        Rectangle bandRect = r;
                         if (mode == LinearGradientMode.Vertical)
                         {
-                            rectangle2.Height = (int) (rectangle2.Height * offset);
+                            bandRect.Height = (int) (bandRect.Height * offset);
                         }
                         else
                         {
-                            rectangle2.Width = (int) (r.Width * offset);
+                            bandRect.Width = (int) (r.Width * offset);
                         }
-                        using (SolidBrush brush3 = new SolidBrush(Color.FromArgb(80, 0xff, 0xff, 0xff)))
+                        using (SolidBrush bandBrush = new SolidBrush(Color.FromArgb(80, 0xff, 0xff, 0xff)))
                         {
-                            g.FillRectangle(brush3, rectangle2);
+                            g.FillRectangle(bandBrush, bandRect);
                         }
                     }
                     if (drawHighlight)
                     {
-                        RectangleF ef2 = r;
+                        RectangleF glassRect = r;
                         if (mode == LinearGradientMode.Vertical)
                         {
-                            ef2.Y = r.Y + (r.Height * offset);
-                            ef2.Height = (r.Height - (r.Height * offset)) * 2f;
+                            glassRect.Y = r.Y + (r.Height * offset);
+                            glassRect.Height = (r.Height - (r.Height * offset)) * 2f;
                         }
                         else
                         {
-                            ef2.X = r.X + (r.Width * offset);
-                            ef2.Width = (r.Width - (r.Width * offset)) * 2f;
+                            glassRect.X = r.X + (r.Width * offset);
+                            glassRect.Width = (r.Width - (r.Width * offset)) * 2f;
                         }
-                        this.DrawGlass(g, ef2, 200, 0);
+                        this.DrawGlass(g, glassRect, 200, 0);
                     }
                     if (drawShadow)
                     {
-                        using (Pen pen3 = new Pen(lightColor))
+                        using (Pen lightPen = new Pen(lightColor))
                         {
-                            g.DrawRectangle(pen3, r);
+                            g.DrawRectangle(lightPen, r);
                         }
                         r.Inflate(-1, -1);
-                        using (Pen pen4 = new Pen(borderColor))
+                        using (Pen borderPen = new Pen(borderColor))
                         {
-                            g.DrawRectangle(pen4, r);
+                            g.DrawRectangle(borderPen, r);
                         }
                     }
                 }
