@@ -123,15 +123,15 @@ namespace IXTATIX.BusinessObject
             DataBiz.Upd_ixtatix_pc(IXTATIX.Common.SysInformation.max_pc, ldlp_no, "");
 
             //执行任务(引用DLL，完成生成流程)
-            List<Declare> list = new List<Declare>();
-            list.Add(new Declare("ixtatix_info", "ixtatix_info", "上报信息", new ixtatix_info(), DeclareType.Table, true));
-            list.Add(new Declare("tsjh_info", "tsjh_info", "计划信息", new tsjh_info(), DeclareType.Table, true));
-            list.Add(new Declare("sysinf_info", "sysinf_info", "", new sysinf_info(), DeclareType.Table, true));
+            List<Declare> declares = new List<Declare>();
+            declares.Add(new Declare("ixtatix_info", "ixtatix_info", "上报信息", new ixtatix_info(), DeclareType.Table, true));
+            declares.Add(new Declare("tsjh_info", "tsjh_info", "计划信息", new tsjh_info(), DeclareType.Table, true));
+            declares.Add(new Declare("sysinf_info", "sysinf_info", "", new sysinf_info(), DeclareType.Table, true));
             // The order path, table list, project number is what Create_SB receives; this call
             // passes three values while the electronic export passes two.
             object[] param = new object[3];
             param[0] = path;
-            param[1] = list;
+            param[1] = declares;
             param[2] = ldlp_no;
             SysService.uiFactory.Frm_WaitProcess(Create_SB, "正在生成文件请等待", param);
 

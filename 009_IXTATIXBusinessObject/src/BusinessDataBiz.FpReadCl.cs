@@ -14,8 +14,8 @@ namespace IXTATIX.BusinessObject
      
         public static void fp_read_cl(object[] args)
         {
-            int i = 0;
-            int i2 = 0;
+            int markerColumns = 0;
+            int strzgColumns = 0;
             string fpdz = args[2].ToString();
 
 
@@ -49,48 +49,48 @@ namespace IXTATIX.BusinessObject
                 foreach (System.Data.DataColumn dc in dt.Columns)
                 {
                     if (dc.ColumnName == "STRZGBH")
-                        i2++;
+                        strzgColumns++;
 
                     if (dc.ColumnName == "STRZGLX")
-                        i2++;
+                        strzgColumns++;
 
                     if (dc.ColumnName == "STRZGLXDM")
-                        i2++;
+                        strzgColumns++;
 
                     if (dc.ColumnName == "STRZGDM")
-                        i2++;
+                        strzgColumns++;
 
                     if (dc.ColumnName == "STRZGMC")
                     {
-                        i++;
-                        i2++;
+                        markerColumns++;
+                        strzgColumns++;
                     }
                     if (dc.ColumnName == "STRZGSJ")
-                        i2++;
+                        strzgColumns++;
 
                     if (dc.ColumnName == "技术支持:百旺金穗")
                     {
-                        i++;
+                        markerColumns++;
                     }
                     if (dc.ColumnName == "请妥善保管此密码")
                     {
-                        i++;
+                        markerColumns++;
                     }
                     if (dc.ColumnName == "一机多票管控密码")
                     {
-                        i++;
+                        markerColumns++;
                     }
                 }
-                // The file is accepted only if it has the four marker columns (i == 4) or all six
-                // STRZG columns (i2 == 6); STRZGMC counts toward both totals.
-                if (!(i == 4 || i2 == 6))
+                // The file is accepted only if it has the four marker columns (markerColumns == 4) or all six
+                // STRZG columns (strzgColumns == 6); STRZGMC counts toward both totals.
+                if (!(markerColumns == 4 || strzgColumns == 6))
                 {
                     MessageShow.ErrMsg("Drd_0001", "", null);
                     return;
                 }
                 // When a file matches both layouts, the six-column STRZG layout takes precedence
                 // over the four-column layout.
-                if (i2 == 6)
+                if (strzgColumns == 6)
                 {
                     // Only the first row's type code is checked, so an Invoice table with no rows
                     // throws here and is reported by the general error handler.
@@ -116,7 +116,7 @@ namespace IXTATIX.BusinessObject
                         return;
                     }
                 }
-                else if (i == 4)
+                else if (markerColumns == 4)
                 {
                     xml = "STRZGFP";
                     if (!ds.Tables.Contains(xml))

@@ -84,13 +84,13 @@ namespace IXTATIX.BusinessObject
 
             if (query3.ToList().Count > 0)
             {
-                foreach (var list in query3)
+                foreach (var match in query3)
                 {
                     // Each correction line is the spec model, the new code and the new name,
                     // joined with no separator.
-                    errlist.Add(string.Concat(list.dt["cm规范型号"].ToString(), list.cmcode2, list.cmname2, newline));
-                    list.dt["cm刀片型号"] = list.cmcode2;
-                    list.dt["cm刀片名称"] = list.cmname2;
+                    errlist.Add(string.Concat(match.dt["cm规范型号"].ToString(), match.cmcode2, match.cmname2, newline));
+                    match.dt["cm刀片型号"] = match.cmcode2;
+                    match.dt["cm刀片名称"] = match.cmname2;
                 }
 
                 if (errlist.Count > 0)
@@ -147,13 +147,13 @@ namespace IXTATIX.BusinessObject
                          where dt2 != null
                          select new { dt1, tz_cmcode = dt2["tzcode"].ToString(), tz_cmname = dt2["tzname"].ToString() };
 
-            foreach (var list in query5)
+            foreach (var match in query5)
             {
                 // The item's own code and name are kept when no packaged code is set.
-                if (list.tz_cmcode == null || list.tz_cmcode.Length <= 0)
+                if (match.tz_cmcode == null || match.tz_cmcode.Length <= 0)
                     continue;
-                list.dt1["wzcode"] = list.tz_cmcode;
-                list.dt1["wzname"] = list.tz_cmname;
+                match.dt1["wzcode"] = match.tz_cmcode;
+                match.dt1["wzname"] = match.tz_cmname;
             }
 
             var query6 = from dt1 in dt.AsEnumerable()
@@ -162,10 +162,10 @@ namespace IXTATIX.BusinessObject
                          select new { dt1, cmname = dt2["cmname"].ToString(), cmunit = dt2["cmunit"].ToString() };
 
             // The name and unit always come from the code master, replacing the imported name.
-            foreach (var list in query6)
+            foreach (var match in query6)
             {
-                list.dt1["cm刀片名称"] = list.cmname;
-                list.dt1["cm单位"] = list.cmunit;
+                match.dt1["cm刀片名称"] = match.cmname;
+                match.dt1["cm单位"] = match.cmunit;
             }
         }
     }

@@ -216,7 +216,7 @@ namespace IXTATIX.BusinessObject
         /// </summary>
         /// <param name="dataSet"></param>
         /// <param name="temDataTableName"></param>
-        private void LoadXmlRowsIntoDataSet(XmlDocument xmlDocument, DataSet dataSet, string temDataTableName, Declare d, bool isSave, string formRemark = "")
+        private void LoadXmlRowsIntoDataSet(XmlDocument xmlDocument, DataSet dataSet, string temDataTableName, Declare declare, bool isSave, string formRemark = "")
         {
             DataRow dr = null;
             try
@@ -239,11 +239,11 @@ namespace IXTATIX.BusinessObject
                 {
                     if (temFkGridNode.ChildNodes.Count == 1 && !temFkGridNode.ChildNodes[0].HasChildNodes)
                     {
-                        SetDeclareNum(d, 0);
+                        SetDeclareNum(declare, 0);
                     }
                     else
                     {
-                        SetDeclareNum(d, GetDeclareNum(d) + temFkGridNode.ChildNodes.Count);
+                        SetDeclareNum(declare, GetDeclareNum(declare) + temFkGridNode.ChildNodes.Count);
                     }
                     return;
                 }
@@ -269,7 +269,7 @@ namespace IXTATIX.BusinessObject
                 WriteExceptionLog(ex);
                 // The original exception is logged here and replaced by a JSException that names
                 // the tab. Read_NewXML shows that message to the user.
-                throw new JSException(GetTabMean(d) + LookupText(96374));
+                throw new JSException(GetTabMean(declare) + LookupText(96374));
             }
         }
 

@@ -87,18 +87,18 @@ namespace IXTATIX.BusinessObject
         /// </summary>
         public Dictionary<string, bool> GetRestoreList()
         {
-            Dictionary<string, bool> list = new Dictionary<string, bool>();
+            Dictionary<string, bool> folders = new Dictionary<string, bool>();
             foreach (Func<Dictionary<string, bool>> func in _ImportDataBaseLists)
             {
                 foreach (KeyValuePair<string, bool> folder in func())
                 {
-                    if (!list.ContainsKey(folder.Key))
+                    if (!folders.ContainsKey(folder.Key))
                     {
-                        list.Add(folder.Key, folder.Value);
+                        folders.Add(folder.Key, folder.Value);
                     }
                 }
             }
-            return list;
+            return folders;
         }
     }
 }
