@@ -174,7 +174,7 @@ namespace WelroNia
             this.dgvDeclare.AutoGenerateColumns = false;
             if (Dlist != null && Dlist.Count > 0)
             {
-                List<Declare> list = new List<Declare>(Dlist);
+                List<Declare> shownDeclares = new List<Declare>(Dlist);
                 // An empty version hides only the touch-screen entry; any other version, including
                 // null, hides all five named entries.
                 if (version == "")
@@ -185,7 +185,7 @@ namespace WelroNia
                         {
                             // Removing from the copy, not from Dlist, keeps the foreach over Dlist
                             // valid; changing Dlist during enumeration would throw.
-                            list.Remove(declare);
+                            shownDeclares.Remove(declare);
                         }
                     }
                 }
@@ -195,16 +195,16 @@ namespace WelroNia
                     {
                         if (declare.TabName == "触屏温度控制软件" || declare.TabName == "GW1-R-1型工频感应（对称循环淬火）" || declare.TabName == "GW1-R-2型工频感应表面淬火加热电源" || declare.TabName == "GW1-R-3型工频感应表面淬火加热电源" || declare.TabName == "一体化控制装置")
                         {
-                            if (list.Contains(declare))
+                            if (shownDeclares.Contains(declare))
                             {
-                                list.Remove(declare);
+                                shownDeclares.Remove(declare);
                             }
                         }
                     }
                 }
                 // The grid binds to the filtered copy, so the caller's Dlist is never changed.
                 // With a null or empty Dlist no source is set and the grid stays empty.
-                this.dgvDeclare.DataSource = list;
+                this.dgvDeclare.DataSource = shownDeclares;
             }
             this.Text = title;
             this.lblQuestion.Text = question;
