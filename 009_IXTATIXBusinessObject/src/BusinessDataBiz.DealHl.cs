@@ -121,10 +121,10 @@ public partial class BusinessDataBiz
                     cmcode = dr0[8].ToString(),
                     cmname = dr0[9].ToString()
                 };
-            foreach (var e in query)
+            foreach (var match in query)
             {
-                e.d1["cm_yb_no"] = e.cmcode;
-                e.d1["cmname"] = e.cmname;
+                match.d1["cm_yb_no"] = match.cmcode;
+                match.d1["cmname"] = match.cmname;
 
             }
         }

@@ -32,13 +32,13 @@ namespace IXTATIX.BusinessObject
             dtt.Columns["ysje"].DataType = typeof(string);
             dtt.Columns["skkhzh"].DataType = typeof(string);
             dtt.Columns["yjye"].DataType = typeof(string);
-            foreach (string q in sqlStr)//遍历队列中的银行记账单信息生成相应的datarow
+            foreach (string record in sqlStr)//遍历队列中的银行记账单信息生成相应的datarow
             {
                 DataRow dr = dtt.NewRow();
                 int date = BizFunction.ToInt(SysInformation.date);
                 // Fields are separated by the three-character sequence quote-comma-quote and read
                 // by fixed position, so the split must keep empty fields to keep those positions.
-                string[] myStr = q.Split(new string[] { "','" }, StringSplitOptions.None);
+                string[] myStr = record.Split(new string[] { "','" }, StringSplitOptions.None);
                 // Indexes up to 30 are read below, so any row with fewer than 31 fields is
                 // skipped, not padded.
                 if (myStr.Length < 31) continue;

@@ -298,13 +298,13 @@ namespace IXTATIX.BusinessObject
         {
             try
             {
-                using (StreamWriter w = new StreamWriter(fileName, false, Encoding.Default))
+                using (StreamWriter writer = new StreamWriter(fileName, false, Encoding.Default))
                 {
                     if (withHeader)
                     {
                         List<string> names = new List<string> { "" };
                         foreach (Series series in chart.Series) names.Add(series.Name);
-                        w.WriteLine(string.Join("\t", names.ToArray()));
+                        writer.WriteLine(string.Join("\t", names.ToArray()));
                     }
                     int points = chart.Series.Count == 0 ? 0 : chart.Series[0].Points.Count;
                     for (int i = 0; i < points; i++)
@@ -314,7 +314,7 @@ namespace IXTATIX.BusinessObject
                         {
                             cells.Add(i < series.Points.Count ? series.Points[i].YValues[0].ToString(CultureInfo.InvariantCulture) : "");
                         }
-                        w.WriteLine(string.Join("\t", cells.ToArray()));
+                        writer.WriteLine(string.Join("\t", cells.ToArray()));
                     }
                 }
                 return true;

@@ -366,9 +366,9 @@ namespace IXTATIX.BusinessObject
                     {
                         confirmText = confirmText + "申报年月：" + zgswj_dm + "\r\n\r\n";
                     }
-                    foreach (Declare v in dict.Values)
+                    foreach (Declare declare in dict.Values)
                     {
-                        Declare tempDec = v;
+                        Declare tempDec = declare;
                         // The system tables and tables with zero rows are left out of the summary.
                         if (tempDec.TabName == "t_sysinf_info" || tempDec.TabName == "t_sysinf_kz" || tempDec.Num == 0)
                             continue;
@@ -441,18 +441,18 @@ namespace IXTATIX.BusinessObject
                     // Several Declares share the same form names, so flist makes sure each form is
                     // refreshed only once.
                     List<string> flist = new List<string>();
-                    foreach (Declare v in dict.Values)
+                    foreach (Declare declare in dict.Values)
                     {
-                        Declare tempDec = v;
+                        Declare tempDec = declare;
 
                         if (tempDec.FrmName == null || tempDec.FrmName.Length == 0)
                             continue;
-                        foreach (string s in tempDec.FrmName)
+                        foreach (string frmName in tempDec.FrmName)
                         {
-                            if (flist.Contains(s))
+                            if (flist.Contains(frmName))
                                 continue;
-                            SysService.uiFactory.Frm_ref(s);
-                            flist.Add(s);
+                            SysService.uiFactory.Frm_ref(frmName);
+                            flist.Add(frmName);
                         }
                     }
 
