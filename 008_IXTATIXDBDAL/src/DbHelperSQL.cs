@@ -71,20 +71,20 @@ namespace IXTATIX.DBDAL
             SQLiteCommand cmd = new SQLiteCommand(sqlStr, conn);
             if (pam != null)
             {
-                foreach (object p in pam)
+                foreach (object parameter in pam)
                 {
-                    if (p is SQLiteParameter)
+                    if (parameter is SQLiteParameter)
                     {
-                        cmd.Parameters.Add((SQLiteParameter)p);
+                        cmd.Parameters.Add((SQLiteParameter)parameter);
                     }
-                    else if (p is IDataParameter)
+                    else if (parameter is IDataParameter)
                     {
-                        cmd.Parameters.Add(new SQLiteParameter(((IDataParameter)p).ParameterName, ((IDataParameter)p).Value));
+                        cmd.Parameters.Add(new SQLiteParameter(((IDataParameter)parameter).ParameterName, ((IDataParameter)parameter).Value));
                     }
                     else
                     {
                         SQLiteParameter value = new SQLiteParameter();
-                        value.Value = p;
+                        value.Value = parameter;
                         cmd.Parameters.Add(value);
                     }
                 }
