@@ -453,25 +453,25 @@ namespace WelroNia
         /// <summary>
         /// 保存生产数据
         /// </summary>
-        /// <param name="e">界面上下文管理类</param>
-        private void SaveScsjData(IContextService e)
+        /// <param name="context">界面上下文管理类</param>
+        private void SaveScsjData(IContextService context)
         {
             Dictionary<string, string> values = new Dictionary<string, string>();
             // The casts throw if a context value is not a string. A null value is passed through
             // SqlText and ends up as an empty literal.
-            values.Add("colXlsbh", SqlText((string)e.GetValue("colXlsbh")));
-            values.Add("colXlshh", SqlText((string)e.GetValue("colXlshh")));
-            values.Add("colXlsDl_aid", SqlText((string)e.GetValue("colXlsDl_aid")));
-            values.Add("colXlsDl_sybsy", SqlText((string)e.GetValue("colXlsDl_sybsy")));
-            values.Add("colXlsDl_rid", SqlText((string)e.GetValue("colXlsDl_rid")));
-            values.Add("colXlsDl_did", SqlText((string)e.GetValue("colXlsDl_did")));
-            values.Add("colXlsDl_dl", SqlText((string)e.GetValue("colXlsDl_dl")));
-            values.Add("colXlsDl_sly", SqlText((string)e.GetValue("colXlsDl_sly")));
-            values.Add("colXlsDl_lx", SqlText((string)e.GetValue("colXlsDl_lx")));
-            values.Add("colXlsDl_rq", SqlText((string)e.GetValue("colXlsDl_rq")));
-            values.Add("colXlsDl_ys", SqlText((string)e.GetValue("colXlsDl_ys")));
-            values.Add("colXlsDl_bz", SqlText((string)e.GetValue("colXlsDl_bz")));
-            values.Add("colXlsDl_czy", SqlText((string)e.GetValue("colXlsDl_czy")));
+            values.Add("colXlsbh", SqlText((string)context.GetValue("colXlsbh")));
+            values.Add("colXlshh", SqlText((string)context.GetValue("colXlshh")));
+            values.Add("colXlsDl_aid", SqlText((string)context.GetValue("colXlsDl_aid")));
+            values.Add("colXlsDl_sybsy", SqlText((string)context.GetValue("colXlsDl_sybsy")));
+            values.Add("colXlsDl_rid", SqlText((string)context.GetValue("colXlsDl_rid")));
+            values.Add("colXlsDl_did", SqlText((string)context.GetValue("colXlsDl_did")));
+            values.Add("colXlsDl_dl", SqlText((string)context.GetValue("colXlsDl_dl")));
+            values.Add("colXlsDl_sly", SqlText((string)context.GetValue("colXlsDl_sly")));
+            values.Add("colXlsDl_lx", SqlText((string)context.GetValue("colXlsDl_lx")));
+            values.Add("colXlsDl_rq", SqlText((string)context.GetValue("colXlsDl_rq")));
+            values.Add("colXlsDl_ys", SqlText((string)context.GetValue("colXlsDl_ys")));
+            values.Add("colXlsDl_bz", SqlText((string)context.GetValue("colXlsDl_bz")));
+            values.Add("colXlsDl_czy", SqlText((string)context.GetValue("colXlsDl_czy")));
 
             // colXlsbh together with colXlshh identifies a reading. If a row with that pair exists
             // it is updated, otherwise a new row with a fresh Guid is inserted.
@@ -532,40 +532,40 @@ namespace WelroNia
         /// <summary>
         /// 添加功能显示服务
         /// </summary>
-        /// <param name="e">界面上下文管理类</param>
-        private void BorderFunction(IContextService e)
+        /// <param name="context">界面上下文管理类</param>
+        private void BorderFunction(IContextService context)
         {
             VersionType version = PluginCommon.CommService.GetVersionType();
             try
             {
                 // The button is only added on the yexfl and yewfl forms.
-                if (e.GetBaseFrm.Name == "yexfl" || e.GetBaseFrm.Name == "yewfl")  // 表示是业扩工单页面
+                if (context.GetBaseFrm.Name == "yexfl" || context.GetBaseFrm.Name == "yewfl")  // 表示是业扩工单页面
                 {
                     // The new control is created from btnExcel's own type, so it looks like the
                     // existing menu buttons. If btnExcel is absent this throws and the outer catch
                     // reports it.
-                    Type menuType = e.GetBaseMenu.Controls["btnExcel"].GetType();
+                    Type menuType = context.GetBaseMenu.Controls["btnExcel"].GetType();
                     Control excelButton = (Control)menuType.Assembly.CreateInstance(menuType.FullName);
                     excelButton.Text = "Excel导入主菜单";
                     excelButton.Name = "Network_content_menu_BaseFrm";
                     int Left = 0;
                     // Left ends up as the largest Left among the Button controls in the menu.
-                    foreach (Control control in e.GetBaseMenu.Controls)
+                    foreach (Control control in context.GetBaseMenu.Controls)
                     {
                         if (control is Button) Left = control.Left >= Left ? control.Left : Left;
                     }
                     // The new button is placed one width plus 6 pixels past the rightmost button's
                     // left edge. Example: rightmost Left 300, width 75, gives Left 381.
                     Left += excelButton.Width + 6;
-                    e.GetBaseMenu.Controls.Add(excelButton);
-                    excelButton.Top = e.GetBaseMenu.Controls["btnExcel"].Top;
+                    context.GetBaseMenu.Controls.Add(excelButton);
+                    excelButton.Top = context.GetBaseMenu.Controls["btnExcel"].Top;
                     excelButton.Left = Left;
                     // The handler captures version as read when the form was shown. Errors during
                     // import are shown to the user rather than thrown.
-                    excelButton.Click += new EventHandler((sender, t) => {
+                    excelButton.Click += new EventHandler((sender, e) => {
                         try
                         {
-                            XlsImport(e, version);
+                            XlsImport(context, version);
                         }
                         catch (Exception e1)
                         {
@@ -583,14 +583,14 @@ namespace WelroNia
         /// <summary>
         /// Excel导入
         /// </summary>
-        /// <param name="e">界面上下文管理类</param>
+        /// <param name="context">界面上下文管理类</param>
         /// <param name="version">版本类型</param>
-        private void XlsImport(IContextService e, VersionType version)
+        private void XlsImport(IContextService context, VersionType version)
         {
             // The import runs only when Check_FrmState accepts the current form state.
-            if (BusinessDataBiz.Check_FrmState(e))
+            if (BusinessDataBiz.Check_FrmState(context))
             {
-                BusinessDataBiz.Xls_dr_sh(e, version);
+                BusinessDataBiz.Xls_dr_sh(context, version);
             }
         }
     }
