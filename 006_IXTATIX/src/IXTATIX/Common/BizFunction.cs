@@ -351,15 +351,15 @@ namespace IXTATIX.Common
         /// <summary>
         /// 将数值转换为数值所对应的ASCII码表中的字符
         /// </summary>
-        /// <param name="num">数值</param>
+        /// <param name="code">数值</param>
         /// <returns>ASCII码字符</returns>
-        public static string NumToAscii(int num)
+        public static string NumToAscii(int code)
         {
             ASCIIEncoding asciiEncoding = new ASCIIEncoding();//new出来这个ASCIIEncoding对象才可以用asciiEncoding对象调用GetString方法
             byte[] byteArray = new byte[1];
             // The cast keeps only the low 8 bits, so 321 gives the same "A" as 65. ASCIIEncoding
             // turns bytes above 127 into '?'.
-            byteArray[0] = (byte)num;
+            byteArray[0] = (byte)code;
             return asciiEncoding.GetString(byteArray);
         }
 
