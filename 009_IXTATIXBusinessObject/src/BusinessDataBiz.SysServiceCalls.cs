@@ -130,9 +130,9 @@ namespace IXTATIX.BusinessObject
         /// </summary>
         internal static object SplitString(object text, object separators, System.StringSplitOptions options) => ((string)text).Split((string[])separators, options);
 
-        internal static object NumToAsciiOf(int number)
+        internal static object NumToAsciiOf(int code)
         {
-            return IXTATIX.Common.BizFunction.NumToAscii(number);
+            return IXTATIX.Common.BizFunction.NumToAscii(code);
         }
 
 
