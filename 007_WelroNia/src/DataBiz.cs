@@ -107,10 +107,10 @@ namespace WelroNia
         {
             string strSql;
             int count;
-            bool flag = !"0".Equals(note);
+            bool excludeEmptyYngw = !"0".Equals(note);
             string[] strArray;
 
-            if (flag)
+            if (excludeEmptyYngw)
             {
                 strArray = new string[] { "select count(chx001) from ", tabName, " WHERE sb_ym='", SqlText(sb_ym), "' and yngw!='' " };
                 strSql = string.Concat(strArray);
