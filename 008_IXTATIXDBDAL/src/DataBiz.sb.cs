@@ -126,9 +126,7 @@ namespace IXTATIX.DBDAL
         /// </summary>
         public static string Del_fkxx_schxtosb(string hgdjc_no)
         {
-            string strSql = string.Concat(StringPool.Texts.Get(189000), EscapeSqlLiteral(hgdjc_no), StringPool.Texts.Get(732));
-
-            return strSql;
+            return string.Concat(StringPool.Texts.Get(189000), EscapeSqlLiteral(hgdjc_no), StringPool.Texts.Get(732));
         }
     }
 }
