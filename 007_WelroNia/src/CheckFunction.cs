@@ -98,7 +98,7 @@ namespace WelroNia
                 }
 
                 //统计对象
-                DataSet ds_zb = (DataSet)PluginCommon.DataService.ExecuteDataSet(string.Format(GetDjhzTj(), EscapeSqlValue(sb_ym)), "", new object[0]);
+                DataSet ds_zb = PluginCommon.DataService.ExecuteDataSet(string.Format(GetDjhzTj(), EscapeSqlValue(sb_ym)), "", new object[0]);
                 if (ds_zb != null && ds_zb.Tables.Count > 0 && ds_zb.Tables[0].Rows.Count > 0)
                 {
                     DataRow dr_zb = ds_zb.Tables[0].Rows[0];
@@ -253,7 +253,7 @@ namespace WelroNia
             _strs[22] = "";
             commandtext = string.Concat(_strs);
 
-            ds = (DataSet)PluginCommon.DataService.ExecuteDataSet(commandtext, "", new object[0]);
+            ds = PluginCommon.DataService.ExecuteDataSet(commandtext, "", new object[0]);
             return ds;
         }
 

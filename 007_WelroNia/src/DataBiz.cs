@@ -17,7 +17,7 @@ namespace WelroNia
         public DataSet GetSyscyginfo()
         {
             string sql = "select value,remark from syscyginfo order by id";
-            return (DataSet)PluginCommon.DataService.ExecuteDataSet(sql);
+            return PluginCommon.DataService.ExecuteDataSet(sql);
         }
 
         public DataSet Chk_no_year(string tabName, string sb_ym, string sb_pc, string type)
@@ -54,7 +54,7 @@ namespace WelroNia
                 }
                 strSql = string.Concat(strArray);
             }
-            ds = (DataSet)PluginCommon.DataService.ExecuteDataSet(strSql);
+            ds = PluginCommon.DataService.ExecuteDataSet(strSql);
 
             return ds;
         }
@@ -163,7 +163,7 @@ namespace WelroNia
                     ds = (DataSet)MBCode.Get(tabName);
                     if (ds == null)
                     {
-                        ds = (DataSet)PluginCommon.DataService.ExecuteDataSet(strSql, tabName);
+                        ds = PluginCommon.DataService.ExecuteDataSet(strSql, tabName);
                         MBCode.Add(tabName, ds);
                     }
                     ds1null = ds;
@@ -175,7 +175,7 @@ namespace WelroNia
                 strArray = new string[] { "select * from ", tabName, " WHERE  sb_year='", SqlText(sb_ym), "'" };
                 strSql = string.Concat(strArray);
             }
-            ds1null = (DataSet)PluginCommon.DataService.ExecuteDataSet(strSql, tabName);
+            ds1null = PluginCommon.DataService.ExecuteDataSet(strSql, tabName);
 
             return ds1null;
         }
@@ -324,7 +324,7 @@ namespace WelroNia
             {
                 strSql = string.Format("select * from {0} WHERE 1=1", table_name);
             }
-            ds = (DataSet)PluginCommon.DataService.ExecuteDataSet(strSql, "");
+            ds = PluginCommon.DataService.ExecuteDataSet(strSql, "");
             return ds;
         }
 
@@ -366,7 +366,7 @@ namespace WelroNia
             {
                 strSql = string.Format("select * from {0} WHERE 1=1", tabName);
             }
-            ds = (DataSet)PluginCommon.DataService.ExecuteDataSet(strSql);
+            ds = PluginCommon.DataService.ExecuteDataSet(strSql);
 
             return ds;
         }

@@ -43,7 +43,7 @@ namespace WelroNia
                 string wldlj = string.Empty;
                 // Only the first row of JHHZDJD_INFO is used; when the table is empty both values
                 // stay empty strings.
-                DataSet ds0 = (DataSet)IXTATIX.Plugin.PluginCommon.DataService.ExecuteDataSet("select jddlj,wldlj from JHHZDJD_INFO", "", new object[0]);
+                DataSet ds0 = IXTATIX.Plugin.PluginCommon.DataService.ExecuteDataSet("select jddlj,wldlj from JHHZDJD_INFO", "", new object[0]);
                 if (ds0 != null && ds0.Tables.Count != 0 && ds0.Tables[0].Rows.Count != 0)
                 {
                     jddlj = ds0.Tables[0].Rows[0]["jddlj"].ToString();
