@@ -20,7 +20,7 @@ namespace WelroNia
             {
                 // A direct cast, so a non-string value throws and lands in the empty catch with
                 // nothing set.
-                string sb_ym = (string)BC.GetValue("sb_ym");
+                string sb_ym = BC.GetValue("sb_ym");
 
                 //无上报数据时全部显示为暂无
                 if (GetTabCountBy_sb_ym(sb_ym) <= 0)

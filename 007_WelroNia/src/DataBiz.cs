@@ -160,7 +160,7 @@ namespace WelroNia
                 flag = !MBCode.MbName.Contains(tabName);
                 if (!flag)
                 {
-                    ds = (DataSet)MBCode.Get(tabName);
+                    ds = MBCode.Get(tabName);
                     if (ds == null)
                     {
                         ds = PluginCommon.DataService.ExecuteDataSet(strSql, tabName);

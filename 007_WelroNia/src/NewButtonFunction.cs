@@ -32,7 +32,7 @@ namespace WelroNia
 
                 // LXDH is read as an integer, so an empty or non-numeric value is treated as below
                 // one and nothing is printed.
-                if (BizFunction.ToInt((string)BC.GetValue("LXDH")) < 1)
+                if (BizFunction.ToInt(BC.GetValue("LXDH")) < 1)
                 {
                     IXTATIX.Plugin.PluginCommon.MsgService.ErrMsg("无资料！");
                     return;
@@ -54,8 +54,8 @@ namespace WelroNia
                 reportParameters[1] = new ReportParameter("wldlj", wldlj);
                 // USER must be at least six characters, or Substring throws and the outer catch
                 // shows the exception. For example, "ABCD12XY" becomes "ABCD****12".
-                reportParameters[2] = new ReportParameter("jsr", ((string)BC.GetValue("USER")).Substring(0, 4) + "****" + ((string)BC.GetValue("USER")).Substring(4, 2));
-                reportParameters[3] = new ReportParameter("lxdh", (string)BC.GetValue("LXDH"));
+                reportParameters[2] = new ReportParameter("jsr", BC.GetValue("USER").Substring(0, 4) + "****" + BC.GetValue("USER").Substring(4, 2));
+                reportParameters[3] = new ReportParameter("lxdh", BC.GetValue("LXDH"));
                 //准备二维码上要显示的字符串
                 string com = "jdddzt:";
                 QRCodeEncoder qrCodeEncoder = new QRCodeEncoder();

@@ -459,19 +459,19 @@ namespace WelroNia
             Dictionary<string, string> values = new Dictionary<string, string>();
             // The casts throw if a context value is not a string. A null value is passed through
             // SqlText and ends up as an empty literal.
-            values.Add("colXlsbh", SqlText((string)context.GetValue("colXlsbh")));
-            values.Add("colXlshh", SqlText((string)context.GetValue("colXlshh")));
-            values.Add("colXlsDl_aid", SqlText((string)context.GetValue("colXlsDl_aid")));
-            values.Add("colXlsDl_sybsy", SqlText((string)context.GetValue("colXlsDl_sybsy")));
-            values.Add("colXlsDl_rid", SqlText((string)context.GetValue("colXlsDl_rid")));
-            values.Add("colXlsDl_did", SqlText((string)context.GetValue("colXlsDl_did")));
-            values.Add("colXlsDl_dl", SqlText((string)context.GetValue("colXlsDl_dl")));
-            values.Add("colXlsDl_sly", SqlText((string)context.GetValue("colXlsDl_sly")));
-            values.Add("colXlsDl_lx", SqlText((string)context.GetValue("colXlsDl_lx")));
-            values.Add("colXlsDl_rq", SqlText((string)context.GetValue("colXlsDl_rq")));
-            values.Add("colXlsDl_ys", SqlText((string)context.GetValue("colXlsDl_ys")));
-            values.Add("colXlsDl_bz", SqlText((string)context.GetValue("colXlsDl_bz")));
-            values.Add("colXlsDl_czy", SqlText((string)context.GetValue("colXlsDl_czy")));
+            values.Add("colXlsbh", SqlText(context.GetValue("colXlsbh")));
+            values.Add("colXlshh", SqlText(context.GetValue("colXlshh")));
+            values.Add("colXlsDl_aid", SqlText(context.GetValue("colXlsDl_aid")));
+            values.Add("colXlsDl_sybsy", SqlText(context.GetValue("colXlsDl_sybsy")));
+            values.Add("colXlsDl_rid", SqlText(context.GetValue("colXlsDl_rid")));
+            values.Add("colXlsDl_did", SqlText(context.GetValue("colXlsDl_did")));
+            values.Add("colXlsDl_dl", SqlText(context.GetValue("colXlsDl_dl")));
+            values.Add("colXlsDl_sly", SqlText(context.GetValue("colXlsDl_sly")));
+            values.Add("colXlsDl_lx", SqlText(context.GetValue("colXlsDl_lx")));
+            values.Add("colXlsDl_rq", SqlText(context.GetValue("colXlsDl_rq")));
+            values.Add("colXlsDl_ys", SqlText(context.GetValue("colXlsDl_ys")));
+            values.Add("colXlsDl_bz", SqlText(context.GetValue("colXlsDl_bz")));
+            values.Add("colXlsDl_czy", SqlText(context.GetValue("colXlsDl_czy")));
 
             // colXlsbh together with colXlshh identifies a reading. If a row with that pair exists
             // it is updated, otherwise a new row with a fresh Guid is inserted.
