@@ -136,7 +136,7 @@ namespace IXTATIX.BusinessObject
                     // not found in the map, the existing value is left unchanged.
                     if (!string.IsNullOrEmpty(dr[LookupText(167838)].ToString()))
                     {
-                        tempValues = GetMappedValue(GetCodeNameMap(), dr[(string)LookupText(167838)].ToString().Trim());
+                        tempValues = GetMappedValue(GetCodeNameMap(), dr[LookupText(167838)].ToString().Trim());
                         if (tempValues != null)
                         {
                             dr[LookupText(113166)] = tempValues;

@@ -143,7 +143,7 @@ namespace IXTATIX.BusinessObject
             if (GetCollectionCount(GetRows(GetTableAt(GetTables(GetDeclareDataSet(dec)), 0))) == 0)
                 return;
             // The clone carries the schema only, so rows are merged in separately below.
-            dt = (DataTable)CloneTable(GetTableAt(GetTables(GetDeclareDataSet(dec)), 0));
+            dt = CloneTable(GetTableAt(GetTables(GetDeclareDataSet(dec)), 0));
 
             try
             {
