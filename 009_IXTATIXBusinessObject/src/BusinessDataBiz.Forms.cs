@@ -337,8 +337,8 @@ namespace IXTATIX.BusinessObject
                 MessageShow.ErrMsg("没有可打印的数据！", "", null);
                 return;
             }
-            List<Microsoft.Reporting.WinForms.ReportParameter> list = List_Parameter(new List<Microsoft.Reporting.WinForms.ReportParameter>(), "SB_print");
-            ((IPrintViewBase)GetPrintView()).PrintView("SB_print", ds.Tables[0], listToParam(list), null);
+            List<Microsoft.Reporting.WinForms.ReportParameter> reportParameters = List_Parameter(new List<Microsoft.Reporting.WinForms.ReportParameter>(), "SB_print");
+            ((IPrintViewBase)GetPrintView()).PrintView("SB_print", ds.Tables[0], listToParam(reportParameters), null);
         }
         #endregion
 

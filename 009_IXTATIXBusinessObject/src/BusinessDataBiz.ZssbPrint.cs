@@ -127,7 +127,7 @@ namespace IXTATIX.BusinessObject
                     }
                     parameters = List_Parameter(parameters, reportName);
                     SetPrintFlag(codeFlag);
-                    ReportParameter[] reportParams = (ReportParameter[])listToParam(parameters);
+                    ReportParameter[] reportParams = listToParam(parameters);
                     ((IPrintViewBase)GetPrintView()).PrintView(reportName, ds.Tables[0], reportParams, null);
                 }
             }
@@ -155,7 +155,7 @@ namespace IXTATIX.BusinessObject
                     }
                     parameters = List_Parameter(parameters, reportName);
                     SetPrintFlag(codeFlag);
-                    ReportParameter[] reportParams = (ReportParameter[])listToParam(parameters);
+                    ReportParameter[] reportParams = listToParam(parameters);
                     ((IPrintViewBase)GetPrintView()).PrintView(reportName, view.ToTable(), reportParams, null);
                 }
             }
