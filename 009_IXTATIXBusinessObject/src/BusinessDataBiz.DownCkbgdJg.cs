@@ -171,7 +171,7 @@ namespace IXTATIX.BusinessObject
             // This is a left join on the code in ba21 with codetype "105", so rows with no
             // matching code still pass with t2 null. Only rows whose ba26 starts with '4' are
             // kept.
-            var q = from b in dt.AsEnumerable()
+            var filtered = from b in dt.AsEnumerable()
                     from t2 in t_cmcode_info.AsEnumerable().Where(q2 => q2.Field<string>("code") == b.Field<string>("ba21") && q2.Field<string>("codetype") == "105")
                     .DefaultIfEmpty()
                     where (b.Field<string>("ba26") + "").StartsWith("4")
@@ -181,12 +181,12 @@ namespace IXTATIX.BusinessObject
                         t2
                     };
 
-            // Rows reach the insert only if they pass the filter in q and their id is also present
+            // Rows reach the insert only if they are in filtered and their id is also present
             // in the cached ckbgd_info table. Both joins are inner joins, so an unmatched row
             // produces no SQL.
-            var n =
+            var matched =
                 from c in dt.AsEnumerable()
-                join de in q on c.Field<String>("id") equals de.b.Field<String>("id") into g
+                join de in filtered on c.Field<String>("id") equals de.b.Field<String>("id") into g
                 from de in g
                 join t in dt1.AsEnumerable() on c.Field<String>("id") equals t.Field<String>("id") into g2
                 from t in g2
@@ -197,7 +197,7 @@ namespace IXTATIX.BusinessObject
                     cmname = de.t2 == null ? "" : de.t2.Field<String>("cmname"),
                     tdcode = t.Field<String>("ba26")
                 };
-            foreach (var item in n)
+            foreach (var item in matched)
             {
                 // cc25 is filled with the looked-up name, or empty when there is no match. cc24 is
                 // replaced with ba26 from the cached row, overwriting the value taken from
