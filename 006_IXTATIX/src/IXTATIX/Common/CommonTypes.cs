@@ -216,21 +216,21 @@ namespace IXTATIX.Common
         Set, Cancel
     }
 
-    public delegate void SetSysMenu(bool flag);
+    public delegate void SetSysMenu(bool visible);
 
     public delegate void SetSysTitle();
 
     public delegate void SysMainInvoke(Action act);
 
     /// <summary>
-    /// The call passes obj to fun and returns whatever fun returns, boxed as object.
+    /// The call passes args to fun and returns whatever fun returns, boxed as object.
     /// </summary>
-    public delegate object SysMainInvokeASK(Func<object[], object> fun, object[] obj);
+    public delegate object SysMainInvokeASK(Func<object[], object> fun, object[] args);
 
     /// <summary>
-    /// The call passes obj to act and returns no value.
+    /// The call passes args to act and returns no value.
     /// </summary>
-    public delegate void SysMainInvokeMSG(Action<object[]> act, object[] obj);
+    public delegate void SysMainInvokeMSG(Action<object[]> act, object[] args);
 
     public enum SysMsgButtons
     {
