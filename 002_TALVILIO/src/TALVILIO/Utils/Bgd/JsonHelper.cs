@@ -14,9 +14,9 @@ namespace TALVILIO.Utils.Bgd
         {
             return JsonConvert.DeserializeAnonymousType(value, anonymousTypeObject);
         }
-        public static string SerializeObject(Object obj)
+        public static string SerializeObject(Object value)
         {
-            return JsonConvert.SerializeObject(obj);
+            return JsonConvert.SerializeObject(value);
         }
     }
 }
