@@ -101,9 +101,9 @@ namespace IXTATIX.BusinessObject
             object[] args = new object[1];
             args[0] = 0;
             SysService.uiFactory.Frm_WaitProcess(DB_To_Backup, "正在备份操作中...", args, true);
-            bool bl = Convert.ToInt64(args[0]) == 0;
+            bool succeeded = Convert.ToInt64(args[0]) == 0;
             
-            if (bl)
+            if (succeeded)
             {
                 BackUpToServerIsComplete();
             }
@@ -115,8 +115,8 @@ namespace IXTATIX.BusinessObject
         public static string SbBackUpMode()
         {
             string tempMode = string.Empty;
-            bool bl = Convert.ToBoolean(SysInformation.dsSysCfg.Tables[0].Rows[0]["zdsc"]);
-            if (bl)
+            bool zdsc = Convert.ToBoolean(SysInformation.dsSysCfg.Tables[0].Rows[0]["zdsc"]);
+            if (zdsc)
             {
                 tempMode = "RDB";
             }

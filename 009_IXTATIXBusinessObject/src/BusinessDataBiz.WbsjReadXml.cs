@@ -53,7 +53,7 @@ namespace IXTATIX.BusinessObject
                     // row is emitted once per header row. With a single header row, every line
                     // takes that header's bgd_no. The currency joins are left joins: an unmatched
                     // code is kept as the raw code rather than its name.
-                    var t1 = from r in ds.Tables["转出支付"].AsEnumerable()
+                    var payments = from r in ds.Tables["转出支付"].AsEnumerable()
                              from h in ds.Tables["表头"].AsEnumerable()
                              join z in main2.AsEnumerable() on r.Field<string>("zf_bz") equals z.Field<string>("code") into zj
                              from z in zj.DefaultIfEmpty()
@@ -94,7 +94,7 @@ namespace IXTATIX.BusinessObject
                                  tdcode = r.Field<string>("tdcode")
                              };
 
-                    foreach (var item in t1)
+                    foreach (var item in payments)
                     {
                         DataRow dr = dt.NewRow();
                         dr["bgd_no"] = item.bgd_no;
@@ -166,11 +166,11 @@ namespace IXTATIX.BusinessObject
                         dt.Rows.Add(dr);
                     }
 
-                    var t2 = IXTATIX.Common.SysInformation.cmcode;
+                    var cmcodeInfo = IXTATIX.Common.SysInformation.cmcode;
                     // The first pass fills empty names by joining on cmcode. A code that appears
                     // more than once in the list matches several times, and the last match wins.
                     var main = from r in dt.AsEnumerable()
-                               join p in t2.t_cmcode_info on r.cmcode equals p.cmcode
+                               join p in cmcodeInfo.t_cmcode_info on r.cmcode equals p.cmcode
                                where r["cmname"] == DBNull.Value || string.IsNullOrEmpty(r["cmname"].ToString())
                                select new
                                {
@@ -185,7 +185,7 @@ namespace IXTATIX.BusinessObject
                         item.dt1["cmname"] = item.cmname;
                     }
 
-                    var main3 = t2.t_cmcode_info.GroupBy(r => r.cmcode, r => r);
+                    var main3 = cmcodeInfo.t_cmcode_info.GroupBy(r => r.cmcode, r => r);
 
                     // This second pass catches rows still without a name, using the first entry
                     // per code from the grouped list. This means a code listed more than once
