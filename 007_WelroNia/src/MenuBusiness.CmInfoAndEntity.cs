@@ -115,7 +115,7 @@ namespace WelroNia
             // This pass joins on the cmName column, and groups the
             // dimension rows by code so a duplicated code yields one match using its first row
             // rather than one write per duplicate.
-            var q = from m in dt.Select(sql).AsEnumerable()
+            var grouped = from m in dt.Select(sql).AsEnumerable()
                     join g in cm.Tables[0].AsEnumerable().GroupBy(n => n.Field<String>("cmcode"), n => n)
                     on m.Field<String>(cmName) equals g.Key
                     select new
@@ -124,7 +124,7 @@ namespace WelroNia
                         cmname = g.First().Field<String>("cmname"),//指标
                         cmunit = g.First().Field<String>("cmunit"),//指标单位
                     };
-            foreach (var match in q)
+            foreach (var match in grouped)
             {
                 if (cmName == "cmcode")
                 {
