@@ -27,7 +27,7 @@ namespace IXTATIX.BusinessObject
             string cmzt = SysInformation.dsSysCfg.Tables[0].Rows[0]["cmzt"].ToString();
 
             int fjff = (int)SysInformation.dsSysCfg.Tables[0].Rows[0]["fjfwff"];
-            string f4 = (string)SysInformation.dsSysCfg.Tables[0].Rows[0]["fjfwbxs"];
+            string fjfwbxs = (string)SysInformation.dsSysCfg.Tables[0].Rows[0]["fjfwbxs"];
 
             cmcode_info cminfo = SysInformation.cmcode;
 
@@ -114,7 +114,7 @@ namespace IXTATIX.BusinessObject
                                     fj = zs * Convert.ToDecimal(row["fj_xs"].ToString()) * 0.001m;
                                     break;
                                 case 3:
-                                    fj = zs * Convert.ToDecimal(row["fj_xs"].ToString()) * Convert.ToDecimal(f4);
+                                    fj = zs * Convert.ToDecimal(row["fj_xs"].ToString()) * Convert.ToDecimal(fjfwbxs);
                                     break;
                             }
                             break;
