@@ -143,9 +143,9 @@ namespace IXTATIX.BusinessObject
 
         void Frm_SJTSSJ(object[] obj);
 
-        void Frm_Bgd_fpcode_pp(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4, DataTable dt5);
+        void Frm_Bgd_fpcode_pp(DataTable bgdDetail, DataTable invoices, DataTable businessTypes, DataTable commodityCodes, DataTable unitShortNames);
 
-        void Frm_Bgd_Fpcode_PP_New(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4);
+        void Frm_Bgd_Fpcode_PP_New(DataTable dtYwlx, DataTable dtSubYwlx, DataTable dtType, DataTable dtInvType);
 
         object Frm_UserBusiness(DataSet ds, string value1, string value2, string value3);
 

@@ -469,17 +469,17 @@ namespace IXTATIX.WinUI
             ShowFkData(ds);
         }
 
-        public void Frm_Bgd_fpcode_pp(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4, DataTable dt5)
+        public void Frm_Bgd_fpcode_pp(DataTable bgdDetail, DataTable invoices, DataTable businessTypes, DataTable commodityCodes, DataTable unitShortNames)
         {
-            using (Frm_Bgd_fpcode_pp frm = new Frm_Bgd_fpcode_pp(dt1, dt2, dt3, dt4, dt5))
+            using (Frm_Bgd_fpcode_pp frm = new Frm_Bgd_fpcode_pp(bgdDetail, invoices, businessTypes, commodityCodes, unitShortNames))
             {
                 frm.ShowDialog();
             }
         }
 
-        public void Frm_Bgd_Fpcode_PP_New(DataTable dt1, DataTable dt2, DataTable dt3, DataTable dt4)
+        public void Frm_Bgd_Fpcode_PP_New(DataTable dtYwlx, DataTable dtSubYwlx, DataTable dtType, DataTable dtInvType)
         {
-            using (WinFrm.Frm_Bgd_Fpcode_PP_New frm = new WinFrm.Frm_Bgd_Fpcode_PP_New(dt1, dt2, dt3, dt4))
+            using (WinFrm.Frm_Bgd_Fpcode_PP_New frm = new WinFrm.Frm_Bgd_Fpcode_PP_New(dtYwlx, dtSubYwlx, dtType, dtInvType))
             {
                 frm.ShowDialog();
             }
