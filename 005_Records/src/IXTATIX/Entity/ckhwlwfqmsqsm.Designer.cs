@@ -20,7 +20,7 @@ namespace IXTATIX.Entity {
         public ckhwlwfqmsqsm() {
             InitializeRuntime();
             this._schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
-            n8iwYgasnqPJsDwxGhhV(this);
+            InitializeInstance(this);
             BeginInitDataSet(this);
             this.InitClass();
             global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
@@ -35,7 +35,7 @@ namespace IXTATIX.Entity {
         protected ckhwlwfqmsqsm(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context, false) {
             InitializeRuntime();
             this._schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
-            n3ULZTasg7yp594OeGUa(this, info, context, false);
+            InitializeDeserializedInstance(this, info, context, false);
             if ((IsBinarySerializedData(this, info, context) == true)) {
                 this.InitVars(false);
                 global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
@@ -299,7 +299,7 @@ namespace IXTATIX.Entity {
                         t_ckhwlwfqmsqsm_infoRow row, 
                         global::System.Data.DataRowAction action) {
                 InitializeRuntime();
-                YB4V9CaWKCIKAiwZiTe6(this);
+                InitializeEventInstance(this);
                 this.eventRow = row;
                 this.eventAction = action;
             }
@@ -509,7 +509,7 @@ namespace IXTATIX.Entity {
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void InitTableVars(object table) {
-            ((t_ckhwlwfqmsqsm_infoDataTable)(table)).RXWs9cX81X0();
+            ((t_ckhwlwfqmsqsm_infoDataTable)(table)).CallInitVars();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static global::System.ComponentModel.CollectionChangeAction GetChangeAction(object args) {

@@ -7,18 +7,18 @@ namespace IXTATIX.Entity {
         private t_ckhwlwfqmsqsm_infoDataTable tablet_ckhwlwfqmsqsm_info;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void n8iwYgasnqPJsDwxGhhV(object instance) {
+        internal static void InitializeInstance(object instance) {
             global::HiddenStrings.ObfuscatorRuntime.Hook(instance);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void YB4V9CaWKCIKAiwZiTe6(object instance) {
+        internal static void InitializeEventInstance(object instance) {
             global::HiddenStrings.ObfuscatorRuntime.Hook(instance);
         }
 
         // the protector's hook beside the deserializing base call (the base call stands on the constructor again)
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void n3ULZTasg7yp594OeGUa(object instance, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context, bool constructSchema) {
+        internal static void InitializeDeserializedInstance(object instance, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context, bool constructSchema) {
             global::HiddenStrings.ObfuscatorRuntime.Hook(instance);
         }
 
@@ -98,7 +98,7 @@ namespace IXTATIX.Entity {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal void RXWs9cX81X0() {
+            internal void CallInitVars() {
                 this.InitVars();
             }
 

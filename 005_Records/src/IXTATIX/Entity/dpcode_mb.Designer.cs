@@ -21,7 +21,7 @@ namespace IXTATIX.Entity {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public dpcode_mb() {
             InitializeRuntime();
-            rRsfwNCZnjUsOX7wZq5a(this);
+            InitializeInstance(this);
             BeginInitDataSet(this);
             InitClass();
             global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(SchemaChanged);
@@ -35,7 +35,7 @@ namespace IXTATIX.Entity {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected dpcode_mb(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context, false) {
             InitializeRuntime();
-            tRFDj8CZgd3LUrWQJXIA(this, info, context, false);
+            InitializeDeserializedInstance(this, info, context, false);
             if (IsBinarySerializedData(this, info, context) == true) {
                 this.InitVars(false);
                 global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(SchemaChanged);
@@ -493,7 +493,7 @@ namespace IXTATIX.Entity {
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void InitTableVars(object table) {
-            ((dpcode_mb.t_dpcode_infoDataTable)(table)).Jt3MXilTcm();
+            ((dpcode_mb.t_dpcode_infoDataTable)(table)).CallInitVars();
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -604,7 +604,7 @@ namespace IXTATIX.Entity {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public t_dpcode_infoRowChangeEvent(t_dpcode_infoRow row, global::System.Data.DataRowAction action) {
                 InitializeRuntime();
-                A8vnPpCio2EFq2Qg2ttR(this);
+                InitializeEventInstance(this);
                 eventRow = row;
                 eventAction = action;
             }
