@@ -38,7 +38,7 @@ namespace IXTATIX.WinUI
             return HiddenStrings.ObfuscatorRuntime.Text(id);
         }
 
-        private static object lBQtuRAoYKc3ZWbLHePc(int id)
+        private static object LookupText(int id)
         {
             return HiddenStrings.ObfuscatorRuntime.Text(id);
         }

@@ -14,7 +14,7 @@ namespace IXTATIX.WinUI
         /// </summary>
         protected override void f_Add()
         {
-            if (!IsUserLoggedIn(lBQtuRAoYKc3ZWbLHePc(97948)))
+            if (!IsUserLoggedIn(LookupText(97948)))
                 return;
 
             // The scroll position, sort and row filter are reset so the appended row is visible
@@ -45,7 +45,7 @@ namespace IXTATIX.WinUI
             bind.MoveLast();
             #endregion
 
-            ApplyMenuState((string)lBQtuRAoYKc3ZWbLHePc(97962));
+            ApplyMenuState((string)LookupText(97962));
 
             ///显示至窗口
             #region 显示窗口
@@ -176,7 +176,7 @@ namespace IXTATIX.WinUI
                 DataRowView dr = (DataRowView)bind.Current;
 
                 ///操作记录
-                Operation op = new Operation(bc, (string)lBQtuRAoYKc3ZWbLHePc(98040), dr.Row);
+                Operation op = new Operation(bc, (string)LookupText(98040), dr.Row);
                 InvokeOperationFunction(op);
                 // When the operation handler leaves IsOnDelete false, the row is not deleted here;
                 // the flag is set back to true and the method returns before saving.
@@ -191,7 +191,7 @@ namespace IXTATIX.WinUI
             }
 
             Application.DoEvents();
-            ApplyMenuState((string)lBQtuRAoYKc3ZWbLHePc(98040));
+            ApplyMenuState((string)LookupText(98040));
             // Changes are saved and accepted only when the table holds pending changes, so
             // cancelling the prompt does nothing more than refresh the menu state and cache.
             if (ds_info.Tables[0].GetChanges() != null && ds_info.Tables[0].GetChanges().Rows.Count > 0)
@@ -200,7 +200,7 @@ namespace IXTATIX.WinUI
                 // AcceptChanges runs after the save so the same deletion is not sent again on the
                 // next save.
                 ds_info.Tables[0].AcceptChanges();
-                ApplyMenuState((string)lBQtuRAoYKc3ZWbLHePc(78786));
+                ApplyMenuState((string)LookupText(78786));
             }
 
             // Once the grid is empty no row is bound, so the fields are cleared by hand instead of
