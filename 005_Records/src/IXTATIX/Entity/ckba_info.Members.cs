@@ -1,5 +1,5 @@
 // Members of the typed DataSet ckba_info that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from dataset.t_ckba_info.cs, the rest from the callers).
+// the pieces (column names from ckba_info.DataSet.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     using LookupStrings = global::Records.Entity.LookupStrings;
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet daltatra_sb_xsspdcmxb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from RecordDataSet13.cs, the rest from the callers).
+// the pieces (column names from daltatra_sb_xsspdcmxb.DataSet.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

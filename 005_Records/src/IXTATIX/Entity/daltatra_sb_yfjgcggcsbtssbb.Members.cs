@@ -1,5 +1,5 @@
 // Members of the typed DataSet daltatra_sb_yfjgcggcsbtssbb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from EntityDataSet3.Designer.cs, the rest from the callers).
+// the pieces (column names from daltatra_sb_yfjgcggcsbtssbb.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet lljg_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from ForeignKeyDataSet3.cs, their names from ForeignKeyDataSet3.Designer.cs; the rest from the callers).
+// the pieces (columns from lljg_fk.cs, their names from ForeignKeyDataSet3.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

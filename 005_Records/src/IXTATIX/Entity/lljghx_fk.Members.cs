@@ -1,5 +1,5 @@
 // Members of the typed DataSet lljghx_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from RecordDataSet11.Designer.cs, their names from DeclarationDataSet13.3.Designer.cs; the rest from the callers).
+// the pieces (columns from lljghx_fk.Designer.cs, their names from DeclarationDataSet13.3.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet lsck_sb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from DeclarationDataSet15.Designer.cs, the rest from the callers).
+// the pieces (column names from lsck_sb.DataSet.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     

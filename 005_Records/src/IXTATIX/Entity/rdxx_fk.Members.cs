@@ -1,5 +1,5 @@
 // Members of the typed DataSet rdxx_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from ReferenceDataSet.cs, their names from RecordDataSet14.6.Designer.cs; the rest from the callers).
+// the pieces (columns from rdxx_fk.DataSet.cs, their names from RecordDataSet14.6.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

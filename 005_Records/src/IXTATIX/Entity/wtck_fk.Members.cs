@@ -1,5 +1,5 @@
 // Members of the typed DataSet wtck_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from FilingDataSet.Designer.cs, their names from CacheDataSet.5.Designer.cs; the rest from the callers).
+// the pieces (columns from wtck_fk.DataSet.Designer.cs, their names from CacheDataSet.5.Designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

@@ -1,5 +1,5 @@
 // Members of the typed DataSet zbzm_fk that none of its pieces in the build holds, written in the designer's style from
-// the pieces (columns from DeclarationDataSet21.Designer.cs, their names from EntityDataSet14.designer.cs; the rest from the callers).
+// the pieces (columns from zbzm_fk.DataSet.Designer.cs, their names from EntityDataSet14.designer.cs; the rest from the callers).
 namespace IXTATIX.Entity {
     
     

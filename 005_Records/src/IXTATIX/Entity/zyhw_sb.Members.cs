@@ -1,5 +1,5 @@
 // Members of the typed DataSet zyhw_sb that none of its pieces in the build holds, written in the designer's style from
-// the pieces (column names from SbTypedDataSet.Designer.cs, the rest from the callers).
+// the pieces (column names from zyhw_sb.DataSet.Designer.cs, the rest from the callers).
 namespace IXTATIX.Entity {
     
     
