@@ -146,11 +146,11 @@ namespace IXTATIX.DBDAL
             string[] parameters = new string[7];
             parameters[0] = "update gy_hgdjc set ";
             parameters[1] = colName;
-            parameters[2] = "=";
-            parameters[3] = colValue;
-            parameters[4] = " where org_code=";
-            parameters[5] = hgdjc_no;
-            parameters[6] = "";
+            parameters[2] = "='";
+            parameters[3] = EscapeSqlValue(colValue);
+            parameters[4] = "' where org_code='";
+            parameters[5] = EscapeSqlValue(hgdjc_no);
+            parameters[6] = "'";
             strSQL = String.Concat(parameters);
 
             return strSQL;
@@ -161,9 +161,9 @@ namespace IXTATIX.DBDAL
         {
             string strSQL = String.Concat(new string[] 
 			{
-				"select count(user_id) from gy_hgdjc where user_id=(select user_id from gy_jbxx where hgdjc_no = ", 
-				hgdjc_no, 
-				")"
+				"select count(user_id) from gy_hgdjc where user_id=(select user_id from gy_jbxx where hgdjc_no = '", 
+				EscapeSqlValue(hgdjc_no), 
+				"')"
 			});
             return strSQL;
         }
@@ -176,9 +176,9 @@ namespace IXTATIX.DBDAL
             strSQL.Append(field);
             if (!(field == "scdj_detailaddress" && value == ""))
             {
-                strSQL.Append(" = ");
-                strSQL.Append(value);
-                strSQL.Append(" ");
+                strSQL.Append(" = '");
+                strSQL.Append(EscapeSqlValue(value));
+                strSQL.Append("' ");
             }
             else
             {
@@ -186,9 +186,9 @@ namespace IXTATIX.DBDAL
             }
             strSQL.Append(sql);
             strSQL.Append(" ) ");
-            strSQL.Append(" where org_code = ");
-            strSQL.Append(hgdjc_no);
-            strSQL.Append(" ");
+            strSQL.Append(" where org_code = '");
+            strSQL.Append(EscapeSqlValue(hgdjc_no));
+            strSQL.Append("' ");
             return strSQL.ToString();
 
         }

@@ -106,5 +106,19 @@ namespace IXTATIX.Tests.DBDAL
             DataTable t = DataBiz.Get_jljgsc_scdj("G").Tables[0];
             Assert.Equal(new object[] { 1, 2 }, new[] { t.Rows[0]["Serial"], t.Rows[1]["Serial"] });
         }
+
+        // The statements built for the steel companies' changes hold text numbers and values as quoted literals.
+        [Fact]
+        public void ScdjChangeStatements_QuoteTheNumberAndTheValue()
+        {
+            MakeDb("create table gy_hgdjc (org_code text, user_id text, scdj_name text)",
+                   "insert into gy_hgdjc values ('A01', 'u1', 'old'), ('A02', 'u1', 'old')",
+                   "create table gy_jbxx (hgdjc_no text, user_id text)", "insert into gy_jbxx values ('H1', 'u1')");
+
+            Assert.Equal(1, SysDataBiz.ExecuteNonQuery(DataBiz.UpdateScdjByBg("A01", "scdj_name", "O'Neil Steel")));
+            Assert.Equal(1, SysDataBiz.ExecuteNonQuery(DataBiz.recoverScdjFromBg("A02", "scdj_name", "new", "|| upper(''")));
+            Assert.Equal("O'Neil Steel,new", SysDataBiz.ExecuteScalar("select group_concat(scdj_name) from gy_hgdjc"));
+            Assert.Equal(2L, SysDataBiz.ExecuteScalar(DataBiz.UpdateJhfpl("H1")));
+        }
     }
 }
