@@ -138,10 +138,6 @@ namespace VelraBex
             Color colorEnd = borderColor != Color.White ? borderColor : baseColor;
             Color senter = Color.FromArgb(200, 255, 255, 255);
 
-            // When DrawBorder is false the method returns here, before DrawingBton, so neither the
-            // rounded background nor the border is painted and only the base Panel painting shows.
-            if (!drawBorder)
-                return;
             DrawingBton(g, ClientRectangle, colorBegin, colorEnd, senter, RoundStyle, Radius, 0.35F, drawBorder, true, LinearGradientMode.Vertical);
             #endregion
         }

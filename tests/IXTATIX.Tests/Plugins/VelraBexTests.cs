@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using IXTATIX.BusinessObject;
@@ -74,6 +75,18 @@ namespace IXTATIX.Tests.Plugins
                 FrameworkInfomation.CurrSysVersionType = savedEdition;
                 SysService.application = savedApplication;
                 SysService.uiFactory = savedUi;
+            }
+        }
+
+        // With DrawBorder off the panel still paints its rounded background; only the border is left out.
+        [Fact]
+        public void BasePanel_WithoutBorder_StillPaintsItsBackground()
+        {
+            using (var panel = new BasePanel { DrawBorder = false, BackColor = Color.White, Size = new Size(40, 40) })
+            using (var bitmap = new Bitmap(40, 40))
+            {
+                panel.DrawToBitmap(bitmap, new Rectangle(0, 0, 40, 40));
+                Assert.NotEqual(Color.White.ToArgb(), bitmap.GetPixel(20, 20).ToArgb());
             }
         }
 
