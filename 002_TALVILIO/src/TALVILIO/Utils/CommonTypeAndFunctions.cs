@@ -24,8 +24,8 @@ namespace TALVILIO.Utils
 {
     public static partial class CommonTypeAndFunctions
     {
-        private const string accessKeyId = "<ACCESS_KEY_ID>";
-        private const string accessKeySecret = "<ACCESS_KEY_SECRET>";
+        private static readonly string accessKeyId = System.Configuration.ConfigurationManager.AppSettings["OssAccessKeyId"];
+        private static readonly string accessKeySecret = System.Configuration.ConfigurationManager.AppSettings["OssAccessKeySecret"];
         private const string endpoint = "http://oss-cn-beijing.aliyuncs.com/";
 
         /// <summary>
