@@ -81,7 +81,6 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnczlb);
                 this.columnlsh = new global::System.Data.DataColumn("lsh", typeof(string), null, global::System.Data.MappingType.Element);
                 this.columnlsh.AllowDBNull = false;
-                this.columnlsh.Unique = true;
                 base.Columns.Add(this.columnlsh);
                 this.columnsbrq = new global::System.Data.DataColumn("sbrq", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsbrq);
@@ -119,6 +118,7 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columntb_time);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnlsh}, true));
+                this.columnlsh.Unique = true;
             }
         }
     }
