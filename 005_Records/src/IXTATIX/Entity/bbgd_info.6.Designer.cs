@@ -34,7 +34,7 @@ namespace IXTATIX.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public t_bbgd_infoRow Addt_bbgd_infoRow(string bbgd_ID, string ss_ym, string sb_no, string no, System.DateTime lj_date, string hgcode_ID, string hgDm, string hgcode, string hgname, string reason, string bgd_bh, string hxd_no, string yd_no, string inv_no, string tdcode_ID, string tdcode, string tdname, string item_no, string cmcode, string cmname, string hgcmname, string cmunit, decimal qnt, decimal usd_amt, string note, string ycj_no, string sb_flag, string sh_flag, string flag, string dzsbh, string AddTime, string bsy, string UpdateTime) {
+            public t_bbgd_infoRow Addt_bbgd_infoRow(string bbgd_ID, string ss_ym, string sb_no, string no, System.DateTime lj_date, string hgcode_ID, string hgDm, string hgcode, string hgname, string reason, string bgd_bh, string hxd_no, string yd_no, string inv_no, string tdcode_ID, string tdcode, string tdname, string item_no, string cmcode, string cmname, string hgcmname, string cmunit, decimal qnt, decimal usd_amt, string note, string ycj_no, string sb_flag, string sh_flag, string flag, string sb_rsv, string dzsbh, string bsy, string AddTime, string UpdateTime) {
                 t_bbgd_infoRow rowt_bbgd_infoRow = ((t_bbgd_infoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         bbgd_ID,
@@ -66,9 +66,10 @@ namespace IXTATIX.Entity {
                         sb_flag,
                         sh_flag,
                         flag,
+                        sb_rsv,
                         dzsbh,
-                        AddTime,
                         bsy,
+                        AddTime,
                         UpdateTime};
                 rowt_bbgd_infoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowt_bbgd_infoRow);
@@ -132,6 +133,7 @@ namespace IXTATIX.Entity {
                 this.columnsb_flag = base.Columns["sb_flag"];
                 this.columnsh_flag = base.Columns["sh_flag"];
                 this.columnflag = base.Columns["flag"];
+                this.columnsb_rsv = base.Columns["sb_rsv"];
                 this.columndzsbh = base.Columns["dzsbh"];
                 this.columnAddTime = base.Columns["AddTime"];
                 this.columnbsy = base.Columns["bsy"];
