@@ -107,34 +107,34 @@ namespace Data.Entity {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitializeColumns() {
-                this.DlzmIdColumn = base.Columns["dlzm_ID"];
-                this.SsYmColumn = base.Columns["ss_ym"];
-                this.SbNoColumn = base.Columns["sb_no"];
-                this.NoColumn = base.Columns["no"];
-                this.DlzmDateColumn = base.Columns["dlzm_date"];
-                this.NsrdjColumn = base.Columns["st_nsrdj"];
-                this.CpCodeColumn = base.Columns["st_cpcode"];
-                this.CpNameColumn = base.Columns["st_cpname"];
-                this.SwCodeColumn = base.Columns["swcode"];
-                this.ReservedColumn2 = base.Columns["swname"];
-                this.ReasonColumn = base.Columns["reason"];
-                this.DlzmBhColumn = base.Columns["dlzm_bh"];
-                this.ItemNoColumn = base.Columns["item_no"];
-                this.LjDateColumn = base.Columns["lj_date"];
-                this.BgdNoColumn = base.Columns["bgd_no"];
-                this.ReservedColumn = base.Columns["hxd_no"];
-                this.CmCodeColumn = base.Columns["cmcode"];
-                this.CmNameColumn = base.Columns["cmname"];
-                this.HgCmNameColumn = base.Columns["hgcmname"];
-                this.CmUnitColumn = base.Columns["cmunit"];
-                this.BgQntColumn = base.Columns["bg_qnt"];
-                this.UsdAmtColumn = base.Columns["usd_amt"];
-                this.HtNoColumn = base.Columns["ht_no"];
-                this.NoteColumn = base.Columns["note"];
-                this.SbFlagColumn = base.Columns["sb_flag"];
-                this.ShFlagColumn = base.Columns["sh_flag"];
-                this.FlagColumn = base.Columns["flag"];
-                this.UpdateTimeColumn = base.Columns["UpdateTime"];
+                this.DlzmIdColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(378)];
+                this.SsYmColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(390350)];
+                this.SbNoColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(164)];
+                this.NoColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(18316)];
+                this.DlzmDateColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(216)];
+                this.NsrdjColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(358)];
+                this.CpCodeColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(522)];
+                this.CpNameColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(35598)];
+                this.SwCodeColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(772)];
+                this.ReservedColumn2 = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(742)];
+                this.ReasonColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(760)];
+                this.DlzmBhColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(386068)];
+                this.ItemNoColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(342)];
+                this.LjDateColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(62716)];
+                this.BgdNoColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(254)];
+                this.ReservedColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(44734)];
+                this.CmCodeColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(386026)];
+                this.CmNameColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(390310)];
+                this.HgCmNameColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(386046)];
+                this.CmUnitColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(390328)];
+                this.BgQntColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(784)];
+                this.UsdAmtColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(390366)];
+                this.HtNoColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(44596)];
+                this.NoteColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(35606)];
+                this.SbFlagColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(4828)];
+                this.ShFlagColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(270)];
+                this.FlagColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(724)];
+                this.UpdateTimeColumn = base.Columns[ResourceStrings.Strings.CWxVEOWkYuJ(326)];
             }
         }
     }
