@@ -53,7 +53,7 @@ namespace Data.Entity {
                 base.Columns.Add(columnText4);
                 this.columnjyck_tb = new global::System.Data.DataColumn("jyck_tb", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(columnjyck_tb);
-                this.columnjyck_jsrq = new global::System.Data.DataColumn("jyck_jsrq", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnjyck_jsrq = new global::System.Data.DataColumn("jyck_jsrq", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(columnjyck_jsrq);
                 this.columnjyck_jybz = new global::System.Data.DataColumn("jyck_jybz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(columnjyck_jybz);
