@@ -87,10 +87,8 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnORDER_MODE);
                 this.columnEMP_NO = new global::System.Data.DataColumn("EMP_NO", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEMP_NO);
-                // Assigning PrimaryKey already makes ID unique and non-null. The separate
-                // constraint and the flags below repeat the same rule on ID.
-                base.PrimaryKey = new global::System.Data.DataColumn[] {
-                        this.columnID};
+                // The primary-key constraint below makes ID unique and non-null; the flags after
+                // it repeat the same rule on ID.
                 // The final argument true marks this unique constraint as the primary key. It is
                 // named "Constraint1" so the table schema can refer to it by that name.
                 global::System.Data.UniqueConstraint primaryKeyConstraint = new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
