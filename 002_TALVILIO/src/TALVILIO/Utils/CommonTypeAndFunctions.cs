@@ -19,13 +19,14 @@ using TALVILIO.OnlineDeclare.JsonObject;
 using TALVILIO.OnlineDeclare.Impl;
 using System.Data.SQLite;
 using System.Net.NetworkInformation;
+using System.Configuration;
 
 namespace TALVILIO.Utils
 {
     public static partial class CommonTypeAndFunctions
     {
-        private static readonly string accessKeyId = System.Configuration.ConfigurationManager.AppSettings["OssAccessKeyId"];
-        private static readonly string accessKeySecret = System.Configuration.ConfigurationManager.AppSettings["OssAccessKeySecret"];
+        private static readonly string accessKeyId = ConfigurationManager.AppSettings["OssAccessKeyId"];
+        private static readonly string accessKeySecret = ConfigurationManager.AppSettings["OssAccessKeySecret"];
         private const string endpoint = "http://oss-cn-beijing.aliyuncs.com/";
 
         /// <summary>
