@@ -130,10 +130,10 @@ namespace IXTATIX.Entity {
                 // New rows get their id from the table, so callers need not set it. A value
                 // supplied explicitly still has to pass the unique constraint above.
                 this.columnid.AutoIncrement = true;
-                // The step is left at its default of 1, so ids handed out in this table run -1, 0,
-                // 1, 2 and so on. Rows created here therefore start at a value outside the
-                // positive range, but later ones do reach it.
+                // Seed and step are both -1, so ids handed out in this table run -1, -2, -3 and so
+                // on. Rows created here stay outside the positive range of stored ids.
                 this.columnid.AutoIncrementSeed = -1;
+                this.columnid.AutoIncrementStep = -1;
                 // Assigning a longer string to a column with MaxLength throws instead of
                 // truncating. For example, a 21-character emp value is rejected while 20
                 // characters are accepted. Keep these limits in step with whatever store the rows
