@@ -91,10 +91,6 @@ namespace Records.Entity {
                 // id is the only column that rejects DBNull; every other column accepts a missing
                 // value, so a new row must have id set before it is added to the table.
                 this.columnid.AllowDBNull = false;
-                // Setting Unique here already creates an unnamed unique constraint on id; the
-                // named primary-key constraint added below covers the same column, so removing
-                // either one alone still leaves id unique.
-                this.columnid.Unique = true;
                 // MaxLength only applies to string columns and is checked when a value is
                 // assigned: a longer string throws an ArgumentException rather than being
                 // truncated. Columns with no MaxLength set keep the default of -1, meaning no
@@ -109,10 +105,13 @@ namespace Records.Entity {
                 // it must stay within that length.
                 this.columnZT.MaxLength = 6;
                 // Registers the id column as the table's primary key (the final true argument).
-                // Together with the Unique flag above this means a second row with the same id
+                // Together with the Unique flag below this means a second row with the same id
                 // throws a ConstraintException on add, and lookups by id go through this key.
                 base.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnid}, true));
+                // Unique is set only after the key: the flag then finds the key's constraint on id
+                // and adds none, while set before it the key would repeat it and throw.
+                this.columnid.Unique = true;
             }
         }
     }
