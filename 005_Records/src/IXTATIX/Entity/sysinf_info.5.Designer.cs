@@ -58,6 +58,7 @@ namespace IXTATIX.Entity {
                 this.columnVersion.AllowDBNull = false;
                 this.columnVersion.AutoIncrement = true;
                 this.columnVersion.AutoIncrementSeed = -1;
+                this.columnVersion.AutoIncrementStep = -1;
                 this.columnVersion.ColumnName = "Version";
                 this.columnVersion.ReadOnly = true;
                 this.columnid_.AllowDBNull = false;
