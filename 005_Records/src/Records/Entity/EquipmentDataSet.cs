@@ -40,7 +40,7 @@ namespace Records.Entity {
                 this.Columns.Add(this.Column07);
                 this.Column02 = new global::System.Data.DataColumn("nx", typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Column02);
-                // The decimal and int columns carry no length limit and no null rule, so a row may
+                // The decimal and DateTime columns carry no length limit and no null rule, so a row may
                 // hold DBNull in any of them; read them through the row's Is...Null checks before
                 // casting.
                 this.Column13 = new global::System.Data.DataColumn("rdmshj", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -67,15 +67,15 @@ namespace Records.Entity {
                 this.Columns.Add(this.Column25);
                 this.Column24 = new global::System.Data.DataColumn("sbhxby_id", typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Column24);
-                this.Column23 = new global::System.Data.DataColumn("daltatra_sb_step_gcggcsbtssbb_id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.Column23 = new global::System.Data.DataColumn("daltatra_sb_step_gcggcsbtssbb_id", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Column23);
                 this.Column28 = new global::System.Data.DataColumn("sbjzlx", typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Column28);
-                this.Column04 = new global::System.Data.DataColumn("daltatra_sbspry_id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.Column04 = new global::System.Data.DataColumn("daltatra_sbspry_id", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Column04);
                 this.Column15 = new global::System.Data.DataColumn("sbjzlx_id", typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Column15);
-                this.Column16 = new global::System.Data.DataColumn("sbhxbtssbb_id", typeof(int), null, global::System.Data.MappingType.Element);
+                this.Column16 = new global::System.Data.DataColumn("sbhxbtssbb_id", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Column16);
                 this.Column09 = new global::System.Data.DataColumn("sbbh", typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Column09);
