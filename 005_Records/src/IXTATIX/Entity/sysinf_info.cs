@@ -129,7 +129,7 @@ namespace IXTATIX.Entity {
                 this.columnsysinf_modelview.DefaultValue = "dev";
                 this.columnsysinf_description.AllowDBNull = false;
                 this.columnsysinf_description.MaxLength = 25;
-                this.columnsysinf_note.AllowDBNull = false;
+                this.columnsysinf_note.AllowDBNull = true;
                 this.columnsysinf_note.MaxLength = 200;
                 // This is an int column, so it has no length limit, but it must hold a value
                 // before the row is added because it has no default.
