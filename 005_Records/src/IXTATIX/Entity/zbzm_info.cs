@@ -42,9 +42,9 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnField10);
                 this.columnField11 = new global::System.Data.DataColumn("Field11", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField11);
-                // Field12 and Field19 to Field22 are DateTime columns. They take no MaxLength,
+                // Field12 and Field19 to Field22 are decimal columns. They take no MaxLength,
                 // which applies only to string columns, so only a Caption is set for them below.
-                this.columnField12 = new global::System.Data.DataColumn("Field12", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnField12 = new global::System.Data.DataColumn("Field12", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField12);
                 this.columnField13 = new global::System.Data.DataColumn("Field13", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField13);
@@ -58,13 +58,13 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnField17);
                 this.columnField18 = new global::System.Data.DataColumn("Field18", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField18);
-                this.columnField19 = new global::System.Data.DataColumn("Field19", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnField19 = new global::System.Data.DataColumn("Field19", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField19);
-                this.columnField20 = new global::System.Data.DataColumn("Field20", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnField20 = new global::System.Data.DataColumn("Field20", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField20);
-                this.columnField21 = new global::System.Data.DataColumn("Field21", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnField21 = new global::System.Data.DataColumn("Field21", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField21);
-                this.columnField22 = new global::System.Data.DataColumn("Field22", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnField22 = new global::System.Data.DataColumn("Field22", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField22);
                 this.columnField23 = new global::System.Data.DataColumn("Field23", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField23);
@@ -78,9 +78,9 @@ namespace IXTATIX.Entity {
                 base.Columns.Add(this.columnField27);
                 this.columnField28 = new global::System.Data.DataColumn("Field28", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField28);
-                // Field29 is the only integer column. Like the date columns it takes no length
+                // Field29 is the only DateTime column. Like the decimal columns it takes no length
                 // limit, and an empty value is stored as DBNull, not zero.
-                this.columnField29 = new global::System.Data.DataColumn("Field29", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnField29 = new global::System.Data.DataColumn("Field29", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField29);
                 this.columnField30 = new global::System.Data.DataColumn("Field30", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnField30);
