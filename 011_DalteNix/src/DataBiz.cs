@@ -116,35 +116,35 @@ namespace DalteNix
 
             sql.Append("UPDATE SB_DATA_DTL SET ");
 
-            sql.Append(" WHERE SB_YM = '" + SqlText(sb_ym) + "'");
+            sql.Append(" SB_YM = '" + SqlText(sb_ym) + "'");
             if (sb_pc != "")  //有上传批次号
 
             {
-                sql.Append(" AND SB_PC = '" + SqlText(sb_pc) + "'");
+                sql.Append(", SB_PC = '" + SqlText(sb_pc) + "'");
             }
 
             //修改上传日期
             sql.Append(", UP_DT = '" + SqlText(sdt) + "'");
 
-            sql.Append(" AND ");
+            sql.Append(" WHERE ");
 
             sql.Append(colName + " = '" + SqlText(colValue) + "'");
 
-            sql.Append("UPDATE SB_DATA_DTL SET ");
+            sql.Append("; UPDATE SB_DATA_DTL SET ");
 
-            sql.Append(" WHERE SB_YM = '" + SqlText(sb_ym) + "'");
+            sql.Append(" SB_YM = '" + SqlText(sb_ym) + "'");
             if (sb_pc != "")  //有上传批次号
 
             {
 
-                sql.Append(" AND SB_PC = '" + SqlText(sb_pc) + "'");
+                sql.Append(", SB_PC = '" + SqlText(sb_pc) + "'");
 
             }
 
             //修改上传日期
             sql.Append(", UP_DT = '" + SqlText(sdt) + "'");
 
-            sql.Append(" AND ");
+            sql.Append(" WHERE ");
 
             sql.Append(colName + " = '" + SqlText(colValue) + "'");
 

@@ -31,5 +31,17 @@ namespace IXTATIX.Tests.Plugins
             Assert.False(File.Exists(patch));
             Assert.Equal(0L, PluginCommon.DataService.ExecuteScalar("SELECT COUNT(*) FROM sqlite_master WHERE name = 't_patch'"));
         }
+
+        [Fact]
+        public void Upd_sb_ym_SetsPeriodBatchAndDate_OnTheRecordOfTheGivenCode()
+        {
+            PluginCommon.DataService.ExecuteNonQuery("CREATE TABLE SB_DATA_DTL(f_bm TEXT, SB_YM TEXT, SB_PC TEXT, UP_DT TEXT)");
+            PluginCommon.DataService.ExecuteNonQuery("INSERT INTO SB_DATA_DTL VALUES('A1', '', '', ''), ('B2', '', '', '')");
+
+            Assert.True(PluginCommon.DataService.ExecuteNonQuery(DataBiz.Upd_sb_ym("f_bm", "A1", "202405", "T1", "20240501120000"), new object[0]) > 0);
+
+            Assert.Equal("202405|T1|20240501120000", PluginCommon.DataService.ExecuteScalar("SELECT SB_YM || '|' || SB_PC || '|' || UP_DT FROM SB_DATA_DTL WHERE f_bm = 'A1'"));
+            Assert.Equal("", PluginCommon.DataService.ExecuteScalar("SELECT SB_YM FROM SB_DATA_DTL WHERE f_bm = 'B2'"));
+        }
     }
 }
