@@ -619,6 +619,7 @@ namespace WelroNia
                 {
                     return;
                 }
+                DataTable dt_old = null;
                 // When Import_Type is true, every stored row of the table is deleted before
                 // saving, and the import replaces the stored data. Otherwise the rows are
                 // appended.
@@ -635,7 +636,8 @@ namespace WelroNia
                         return;
                     }
                     string strWhere = "1=1";
-                    DataBiz.Del_data(bc.GetTabName + " where " + strWhere);
+                    dt_old = PluginCommon.DataService.ExecuteDataSet("select * from " + bc.GetTabName + " where " + strWhere, bc.GetTabName).Tables[0];
+                    DataBiz.Del_data(bc.GetTabName);
                 }
                 else
                 {
@@ -653,8 +655,13 @@ namespace WelroNia
                 Application.DoEvents();
                 if (!bSave)
                 {
-                    // When the save reports failure, pending changes on the live table are rolled
-                    // back so the grid matches storage again.
+                    // When the save reports failure, the rows an overwrite deleted are saved back
+                    // and pending changes on the live table are rolled back, so the grid matches
+                    // storage again.
+                    if (dt_old != null)
+                    {
+                        PluginCommon.DataService.Update_vfp(dt_old, bc.GetTabName, ref bSave);
+                    }
                     bc.Getds_info.Tables[0].RejectChanges();
                     PluginCommon.MsgService.ErrMsg("生产日期格式不正确!");
                     return;
