@@ -41,9 +41,9 @@ namespace IXTATIX.BusinessObject
                     foreach (Declare dec in listDec.ToArray())
                     {
                         Declare dec1 = dec;
-                        // Clone copies only the schema, so the copy starts empty and is filled per
-                        // page by the query below.
-                        DataTable table = sbds.Tables[dec1.TabName].Clone();
+                        // Copy keeps the table's rows; for the paged tables below they are cleared
+                        // and the copy is filled per page by the query.
+                        DataTable table = sbds.Tables[dec1.TabName].Copy();
 
                         #region 大数据量申报
                         int num = 0; //循环次数
