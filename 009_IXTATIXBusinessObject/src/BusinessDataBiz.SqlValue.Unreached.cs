@@ -237,12 +237,12 @@ namespace IXTATIX.BusinessObject
                             // The year, DWBJDM and CGSPDJBH are aliased to Column1..Column3
                             // because the SP_CJSPSHB call further down reads them by those names.
                             DataTable dtOrigBillState = DataRenew.GetMaxDataTable(" T_CJSPSHB "
-                                , "DATEPART(YEAR,KESHRQ) AS Column1,DWBJDM AS Column2,CGSPDJBH AS Column3 ", "DATEPART(YEAR,KESHRQ)='" + ((DateTime)aimdt.Rows[0]["KESHRQ"]).Year + "' AND DWBJDM='" + SqlValue(aimdt.Rows[0]["DWBJDM"]) + "' AND CGSPDJBH='" + SqlValue(aimdt.Rows[0]["CGSPDJBH"]) + "'");
+                                , "DATEPART(YEAR,KESHRQ) AS Column1,DWBJDM AS Column2,CGSPDJBH AS Column3 ", "DATEPART(YEAR,KESHRQ)='" + Convert.ToDateTime(aimdt.Rows[0]["KESHRQ"]).Year + "' AND DWBJDM='" + SqlValue(aimdt.Rows[0]["DWBJDM"]) + "' AND CGSPDJBH='" + SqlValue(aimdt.Rows[0]["CGSPDJBH"]) + "'");
                             if (dtOrigBillState.Rows.Count > 0)
                             {
                                 businessContext bc = new businessContext();
                                 bc.C01 = (string)dtOrigBillState.Rows[0]["DWBJDM"];
-                                bc.C03 = Convert.ToString(((DateTime)aimdt.Rows[0]["KESHRQ"]).Year);
+                                bc.C03 = Convert.ToString(Convert.ToDateTime(aimdt.Rows[0]["KESHRQ"]).Year);
                                 bc.C51 = (string)dtOrigBillState.Rows[0]["SHENPFH"];
                                 // An existing bill may only be imported again when its stored
                                 // state is approve, return, send or pass. Any other state aborts
@@ -290,7 +290,7 @@ namespace IXTATIX.BusinessObject
                             if (dtOrigBillState.Rows.Count == 0)
                                 DataRenew.SPExecuteSql("SP_CJSPSHB",
                                     aimdt.Rows[0]["DWBJDM"].ToString(),
-                                    ((DateTime)aimdt.Rows[0]["KESHRQ"]).Year.ToString(),
+                                    Convert.ToDateTime(aimdt.Rows[0]["KESHRQ"]).Year.ToString(),
                                     aimdt.Rows[0]["CGSPDJBH"].ToString()
                                     );
                             else
