@@ -235,13 +235,14 @@ namespace IXTATIX.BusinessObject
                             ((businessContext)objtemp[4]).C51 = aimdt.Rows[0]["SHENPFH"].ToString();//审批状态
 
                             // The year, DWBJDM and CGSPDJBH are aliased to Column1..Column3
-                            // because the SP_CJSPSHB call further down reads them by those names.
+                            // because the SP_CJSPSHB call further down reads them by those names;
+                            // SHENPFH is read for the state check below.
                             DataTable dtOrigBillState = DataRenew.GetMaxDataTable(" T_CJSPSHB "
-                                , "DATEPART(YEAR,KESHRQ) AS Column1,DWBJDM AS Column2,CGSPDJBH AS Column3 ", "DATEPART(YEAR,KESHRQ)='" + Convert.ToDateTime(aimdt.Rows[0]["KESHRQ"]).Year + "' AND DWBJDM='" + SqlValue(aimdt.Rows[0]["DWBJDM"]) + "' AND CGSPDJBH='" + SqlValue(aimdt.Rows[0]["CGSPDJBH"]) + "'");
+                                , "DATEPART(YEAR,KESHRQ) AS Column1,DWBJDM AS Column2,CGSPDJBH AS Column3,SHENPFH ", "DATEPART(YEAR,KESHRQ)='" + Convert.ToDateTime(aimdt.Rows[0]["KESHRQ"]).Year + "' AND DWBJDM='" + SqlValue(aimdt.Rows[0]["DWBJDM"]) + "' AND CGSPDJBH='" + SqlValue(aimdt.Rows[0]["CGSPDJBH"]) + "'");
                             if (dtOrigBillState.Rows.Count > 0)
                             {
                                 businessContext bc = new businessContext();
-                                bc.C01 = (string)dtOrigBillState.Rows[0]["DWBJDM"];
+                                bc.C01 = (string)dtOrigBillState.Rows[0]["Column2"];
                                 bc.C03 = Convert.ToString(Convert.ToDateTime(aimdt.Rows[0]["KESHRQ"]).Year);
                                 bc.C51 = (string)dtOrigBillState.Rows[0]["SHENPFH"];
                                 // An existing bill may only be imported again when its stored
