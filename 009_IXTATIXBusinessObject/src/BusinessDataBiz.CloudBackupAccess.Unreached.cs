@@ -41,10 +41,10 @@ namespace IXTATIX.BusinessObject
                         req.shxyNo = dt.Tables[0].Rows[0]["shxy_no"].ToString();
                         req.accNo = dt.Tables[0].Rows[0]["acc_no"].ToString();
 
-                        // The result of GetHttpUrl is assigned to mail and never sent, so the
-                        // return value only reports whether the local account row exists: 0 if
-                        // found, 4 if not, -89 on an exception.
-                        mail = GetHttpUrl(req, FrameworkInfomation.CloudUrl_Registed);
+                        // The request is sent as ResetOrRegistPwd sends it, and the service's
+                        // code is returned (0 when registered); 4 when there is no local account
+                        // row, -89 on an exception, also when the service gives no answer.
+                        iRet = Convert.ToInt32(GetCloudBackupAccess(GetHttpUrl(req, FrameworkInfomation.CloudUrl_Registed))[0]);
                     }
                     else
                     {
