@@ -260,9 +260,9 @@ namespace IXTATIX.BusinessObject
             {
                 string strPath = AppDomain.CurrentDomain.BaseDirectory + SysConst.FileSysVersionUrl;
 
-                if (!Directory.Exists(strPath))
+                if (!Directory.Exists(Path.GetDirectoryName(strPath)))
                 {
-                    Directory.CreateDirectory(strPath);
+                    Directory.CreateDirectory(Path.GetDirectoryName(strPath));
                 }
 
                 XmlDocument doc = new XmlDocument();

@@ -93,5 +93,29 @@ namespace IXTATIX.Tests.BusinessObject
             Assert.Null(SysService.application.GetService(typeof(IDataPathService)));
             Assert.Equal((VersionType)0, PluginCommon.CommService.GetVersionType());
         }
+
+        [Fact]
+        public void SaveSysVerInfo_CopiesTheNewVersionsFileBesideTheProgram()
+        {
+            string saved = AppDomain.CurrentDomain.BaseDirectory + SysConst.FileSysVersionUrl;
+            string savedConfigPath = FrameworkInfomation.ConfigFileInfoPath, savedFolder = FrameworkInfomation.NewSysVerFol;
+            Directory.CreateDirectory(Path.Combine(dir, "upgrade", "2.0.1"));
+            File.WriteAllText(Path.Combine(dir, "upgrade", "2.0.1", SysConst.FileSysVersionUrl), "<SysVersion><SwVersion>Y</SwVersion></SysVersion>");
+            try
+            {
+                FrameworkInfomation.ConfigFileInfoPath = dir + "/";
+                FrameworkInfomation.NewSysVerFol = "upgrade";
+
+                Assert.True(SysBusinessLogic.SaveSysVerInfo("2.0.1"));
+                Assert.Contains("<SwVersion>Y</SwVersion>", File.ReadAllText(saved));
+            }
+            finally
+            {
+                FrameworkInfomation.ConfigFileInfoPath = savedConfigPath;
+                FrameworkInfomation.NewSysVerFol = savedFolder;
+                if (File.Exists(saved)) File.Delete(saved);
+                if (Directory.Exists(saved)) Directory.Delete(saved, true);
+            }
+        }
     }
 }
