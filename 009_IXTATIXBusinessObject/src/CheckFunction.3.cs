@@ -20,7 +20,7 @@ namespace IXTATIX.BusinessObject
         {
             if (object.Equals(BC.GetFieldValue("billtype_fv"), "1"))
             {
-                if (Convert.ToDecimal(BC.GetFieldValue("totalamt_fv")) < 0)
+                if (!Convert.IsDBNull(BC.GetFieldValue("totalamt_fv")) && Convert.ToDecimal(BC.GetFieldValue("totalamt_fv")) < 0)
                 {
                     BC.SetMessage(Col.ToString(), "金额不能小于0！");
                     return;
@@ -28,8 +28,7 @@ namespace IXTATIX.BusinessObject
             }
             else if (object.Equals(BC.GetFieldValue("billtype_fv"), "2"))
             {
-                // The IsDBNull guard lets an empty amount pass on bill type "2". Bill type "1" has
-                // no such guard, so Convert.ToDecimal throws on DBNull there.
+                // As on bill type "1", the IsDBNull guard lets an empty amount pass.
                 if (!Convert.IsDBNull(BC.GetFieldValue("totalamt_fv")) && Convert.ToDecimal(BC.GetFieldValue("totalamt_fv")) > 0)
                 {
                     BC.SetMessage(Col.ToString(), "金额不能大于0！");
@@ -41,7 +40,7 @@ namespace IXTATIX.BusinessObject
             // never rewrites price_fv or price2_fv.
             if (Convert.ToBoolean(BC.IsNewRow))
             {
-                if (object.Equals(BC.GetFieldValue("billtype_fv"), "1"))
+                if (object.Equals(BC.GetFieldValue("billtype_fv"), "1") && !Convert.IsDBNull(BC.GetFieldValue("totalamt_fv")))
                 {
                     object objValue = BC.Form.Parameters["PolicyType"].Value;
 
@@ -174,7 +173,7 @@ namespace IXTATIX.BusinessObject
 
             // The ratio is shown only for bill type "1". A zero oldamt_fv skips it, which avoids
             // division by zero. For example, 150 / 120 = 1.2500 at 4 places.
-            if (decOld != 0 && object.Equals(BC.GetFieldValue("billtype_fv"), "1"))
+            if (decOld != 0 && object.Equals(BC.GetFieldValue("billtype_fv"), "1") && !Convert.IsDBNull(BC.GetFieldValue("totalamt_fv")))
             {
                 decimal decAmt = Convert.ToDecimal(BC.GetFieldValue("totalamt_fv"));
                 decRate = Math.Round(decAmt / decOld, 4, MidpointRounding.AwayFromZero);
