@@ -194,12 +194,12 @@ namespace IXTATIX.BusinessObject
                     {
                         return;
                     }
-                    if (xml.Contains("<JE_ADD>"))
+                    if (ssqzr.Contains("<JE_ADD>"))
                     {
                         // Takes the text between <JE_ADD> and </JE_ADD>. If it holds commas,
                         // everything from the last comma on is dropped. For example, "12.50,3,x"
                         // becomes "12.50,3".
-                        string area = xml.Substring(xml.IndexOf("<JE_ADD>") + 8, xml.IndexOf("</JE_ADD>") - xml.IndexOf("<JE_ADD>") - 8);
+                        string area = ssqzr.Substring(ssqzr.IndexOf("<JE_ADD>") + 8, ssqzr.IndexOf("</JE_ADD>") - ssqzr.IndexOf("<JE_ADD>") - 8);
                         if (area.Contains(","))
                         {
                             area = area.Substring(0, area.LastIndexOf(','));
