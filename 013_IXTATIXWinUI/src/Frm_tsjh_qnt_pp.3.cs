@@ -34,10 +34,8 @@ namespace IXTATIX.WinUI
                     // cells are set to zero below.
                     Grid_bgd.Rows[e.RowIndex].Cells[5].Value = tb_.First().qnt * tb__.First().qnt + decimal.Parse(Grid_bgd.Rows[e.RowIndex].Cells[5].Value.ToString());
                     Grid_bgd.Rows[e.RowIndex].Cells[6].Value = Grid_bgd.Rows[e.RowIndex].Cells[5].Value;
-                    // Writes to dt_bgd by the grid row index, so this assumes grid rows and table
-                    // rows stay in the same order.
-                    dt_bgd.Rows[e.RowIndex]["usd_amt"] = tb_.First().usd_amt * tb__.First().usd_amt + decimal.Parse(dt_bgd.Rows[e.RowIndex]["usd_amt"].ToString());
-                    dt_bgd.Rows[e.RowIndex]["usd_hl"] = tb_.First().usd_hl;
+                    ((DataRowView)Grid_bgd.Rows[e.RowIndex].DataBoundItem).Row["usd_amt"] = tb_.First().usd_amt * tb__.First().usd_amt + decimal.Parse(((DataRowView)Grid_bgd.Rows[e.RowIndex].DataBoundItem).Row["usd_amt"].ToString());
+                    ((DataRowView)Grid_bgd.Rows[e.RowIndex].DataBoundItem).Row["usd_hl"] = tb_.First().usd_hl;
                 }
                 return;
             }

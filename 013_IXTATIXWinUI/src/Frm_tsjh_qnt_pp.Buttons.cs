@@ -151,7 +151,7 @@ namespace IXTATIX.WinUI
             if (this.sourceTable.Rows.Count <= 0)
                 sourceRow = this.sourceTable.NewRow();
             else
-                sourceRow = this.sourceTable.Rows[this.Grid_bgd.CurrentRow.Index];
+                sourceRow = ((DataRowView)this.Grid_bgd.CurrentRow.DataBoundItem).Row;
 
             // Adding the ItemArray creates a new row with copied values; on an empty table the
             // detached NewRow supplies an all-default row.
@@ -173,7 +173,7 @@ namespace IXTATIX.WinUI
 
             // Removing the row outright, rather than calling Delete, leaves no deleted-state row
             // behind in the table.
-            this.sourceTable.Rows.RemoveAt(this.Grid_bgd.CurrentRow.Index);
+            this.sourceTable.Rows.Remove(((DataRowView)this.Grid_bgd.CurrentRow.DataBoundItem).Row);
 
             Count_Sum(this.sourceTable);
 

@@ -155,6 +155,32 @@ namespace IXTATIX.Tests.WinUI
             Assert.True(matched.Rows[1].IsNull(C(33430)));
         }
 
+        // The quantity dialog's delete button removes the row the user selected, also after the user sorted the grid by a column.
+        [Fact]
+        public void QuantityDialog_DeletesTheSelectedRow_AfterTheGridIsSorted()
+        {
+            FrmMainTests.NewProgramFolder(dir);
+            Assert.True(BusinessDataBiz.CopyDLDBFileList(""));
+            DataTable pp = new DataTable();
+            pp.Columns.Add("hzpch", typeof(string));
+            foreach (int id in new[] { 35680, 35696, 35706 }) pp.Columns.Add(C(id), typeof(decimal));
+            pp.Rows.Add("01", 1m, 10m, 100m);
+            pp.Rows.Add("02", 2m, 20m, 200m);
+            DataTable batches = new DataTable();
+            batches.Columns.Add("PCH", typeof(string));
+
+            using (Frm_tsjh_qnt_pp frm = new Frm_tsjh_qnt_pp(pp, batches.AsEnumerable(), batches.AsEnumerable()))
+            {
+                frm.Show();
+                frm.Grid_bgd.Sort(frm.Grid_bgd.Columns["hzpch"], System.ComponentModel.ListSortDirection.Descending);
+                frm.Grid_bgd.CurrentCell = frm.Grid_bgd.Rows[0].Cells["hzpch"];
+                Assert.Equal("02", frm.Grid_bgd.CurrentCell.Value);
+                ((Button)frm.Controls.Find("B_Cx", true)[0]).PerformClick();
+
+                Assert.Equal(new[] { "01" }, pp.AsEnumerable().Select(r => r.Field<string>("hzpch")));
+            }
+        }
+
         // The matching window (WinFrm.Frm_Bgd_Fp_PP): adding an invoice of two lines, none matched before, to the selected
         // summary gives each line its own amount less what was already invoiced, and its tax at the line's rate.
         [Fact]
