@@ -22,9 +22,8 @@ namespace IXTATIX.WinUI
                 var tb_ = cmRows.Where(p => p.Field<string>("cm_code") == Grid_bgd.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()).Select(p => new { cmcode = p.Field<string>("cm_code"), qnt = p.Field<decimal>("qnt"), usd_amt = p.Field<decimal>("usd_amt"), usd_hl = p.Field<decimal>("usd_hl") });
                 // Finds every grid row with the same cm_code and yields their total qnt plus the
                 // average usd_amt per unit. Example: rows with qnt 2 and 3 and usd_amt 10 and 20
-                // give qnt 5 and 30/5 = 6. A group whose qnt sums to zero throws
-                // DivideByZeroException.
-                var tb__ = dt_bgd.AsEnumerable().GroupBy(p => p.Field<string>("cm_code")).SelectMany(p => p, (p, q) => new { p, q }).Where(@t => @t.q.Field<string>("cm_code") == Grid_bgd.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()).Select(p => new { qnt = p.p.Sum(q => q.Field<decimal>("qnt")), usd_amt = p.p.Sum(q => q.Field<decimal>("usd_amt")) / p.p.Sum(q => q.Field<decimal>("qnt")) });
+                // give qnt 5 and 30/5 = 6. A group whose qnt sums to zero gives an average of 0.
+                var tb__ = dt_bgd.AsEnumerable().GroupBy(p => p.Field<string>("cm_code")).SelectMany(p => p, (p, q) => new { p, q }).Where(@t => @t.q.Field<string>("cm_code") == Grid_bgd.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()).Select(p => new { qnt = p.p.Sum(q => q.Field<decimal>("qnt")), usd_amt = p.p.Sum(q => q.Field<decimal>("qnt")) == 0 ? 0m : p.p.Sum(q => q.Field<decimal>("usd_amt")) / p.p.Sum(q => q.Field<decimal>("qnt")) });
 
                 if (tb_.Count() > 0 && tb__.Count() > 0)
                 {
@@ -43,8 +42,8 @@ namespace IXTATIX.WinUI
             {
                 var tb_ = factoryqnt.Where(p => p.Field<string>("factory_code") == Grid_bgd.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()).Select(p => new { amt1 = p.Field<decimal>("amt") });
                 // Average amount per unit across rows sharing this factory_code. Example: amt 100
-                // over qnt 4 gives 25.
-                var tb__ = dt_bgd.AsEnumerable().GroupBy(p => p.Field<string>("factory_code")).SelectMany(p => p, (p, q) => new { p, q }).Where(@t => @t.q.Field<string>("factory_code") == Grid_bgd.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()).Select(p => new { amt = p.p.Sum(q => q.Field<decimal>("amt")) / p.p.Sum(q => q.Field<decimal>("qnt")) });
+                // over qnt 4 gives 25, and a qnt summing to zero gives 0.
+                var tb__ = dt_bgd.AsEnumerable().GroupBy(p => p.Field<string>("factory_code")).SelectMany(p => p, (p, q) => new { p, q }).Where(@t => @t.q.Field<string>("factory_code") == Grid_bgd.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()).Select(p => new { amt = p.p.Sum(q => q.Field<decimal>("qnt")) == 0 ? 0m : p.p.Sum(q => q.Field<decimal>("amt")) / p.p.Sum(q => q.Field<decimal>("qnt")) });
 
                 if (tb_.Count() > 0 && tb__.Count() > 0)
                 {
