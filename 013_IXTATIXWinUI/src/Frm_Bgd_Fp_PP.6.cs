@@ -270,6 +270,7 @@ namespace IXTATIX.WinUI
                 {
                     _BackDt.Columns["料单号"]
                 };
+                _dt = _BackDt.Clone();
             }
         }
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
