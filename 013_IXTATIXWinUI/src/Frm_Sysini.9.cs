@@ -59,12 +59,14 @@ namespace IXTATIX.WinUI
         }
 
         /// <summary>
-        /// Every progress report halts loading, so pages stop as soon as they begin to load.
+        /// Loading is halted once the page reports its download complete (progress -1), so the
+        /// page finishes loading and nothing keeps loading after it.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WebBrowser_ProgressChanged(object sender, WebBrowserProgressChangedEventArgs e)
         {
-            ((WebBrowser)sender).Stop();
+            if (e.CurrentProgress == -1)
+                ((WebBrowser)sender).Stop();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
