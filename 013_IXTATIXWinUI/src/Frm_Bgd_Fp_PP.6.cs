@@ -405,9 +405,10 @@ namespace IXTATIX.WinUI
                 else
                 {
                     sl_namedw = dataGridView1.CurrentRow.Cells["材料名称－规格"].Value.ToString();
+                    DataRowView editedRow = dataGridView1.CurrentRow.DataBoundItem as DataRowView;
                     foreach (DataRow dr in _dt.Rows)
                     {
-                        if (dr["材料名称－规格"].ToString() == sl_namedw)
+                        if ((editedRow == null || dr != editedRow.Row) && dr["材料名称－规格"].ToString() == sl_namedw)
                         {
                             MessageBox.Show("材料名称不能重复!");
                             dataGridView1.CurrentRow.Cells["材料名称－规格"].Value = "";
