@@ -103,8 +103,8 @@ namespace IXTATIX.BusinessObject
                         DataBiz.insert_sb_ysb("sb_ysb_2a", "sb_ysb_2b");
                         DataBiz.insert_sb_ysb("sb_ysb_3a", "sb_ysb_3b");
                         DataBiz.insert_sb_ysb("sb_ysb_4a", "sb_ysb_4b");
-                        // This runs after the tszc branch, so when both m_jhck_chk and m_tszc_chk
-                        // are set it writes the tszc period and batch.
+                        // The tszc branch above runs only with m_jhck_chk off, so this writes the
+                        // jhck period and batch that max_ym and max_pc hold, also with m_tszc_chk set.
                         DataBiz.Upd_sb_ym_pc_mt(SysInformation.max_ym, SysInformation.max_pc);
                     }
                     #endregion
