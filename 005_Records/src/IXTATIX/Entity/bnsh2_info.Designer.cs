@@ -87,7 +87,7 @@ namespace IXTATIX.Entity {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitColumns() {
-                this.t_bnsh2_infoIDColumn = ((global::System.Data.DataColumn)(base.Columns["t_bnsh2_info_ID"]));
+                this.bnsh_IDColumn = ((global::System.Data.DataColumn)(base.Columns["bnsh_ID"]));
                 this.sb_ymColumn = ((global::System.Data.DataColumn)(base.Columns["sb_ym"]));
                 this.sb_pcColumn = ((global::System.Data.DataColumn)(base.Columns["sb_pc"]));
                 this.sb_noColumn = ((global::System.Data.DataColumn)(base.Columns["sb_no"]));
