@@ -55,6 +55,8 @@ namespace Records.Entity {
                 base.Columns.Add(this.yshfId);
                 this.qt_sheduled_id = new global::System.Data.DataColumn("qt_sheduled_id", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.qt_sheduled_id);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("LSJH_YSB_2", new global::System.Data.DataColumn[] {
+                                this.qt_ysbh}, true));
                 this.qt_ysbsqdh.Unique = true;
                 this.qt_ysbsqdh.ExtendedProperties.Add("Generator_UserColumnName", "qt_ysbsqdh");
                 this.qt_ysbsqdh.AllowDBNull = false;
@@ -87,8 +89,6 @@ namespace Records.Entity {
                 this.qt_sheduled_id.ReadOnly = true;
                 this.qt_sheduled_id.AllowDBNull = false;
                 this.qt_sheduled_id.MaxLength = 1;
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("LSJH_YSB_2", new global::System.Data.DataColumn[] {
-                                this.qt_ysbh}, true));
             }
         }
     }
