@@ -42,12 +42,16 @@ namespace IXTATIX.BusinessObject
             reportparametterList = new List<ReportParameter>();
             printType = UIBackStatus.Print_Otherflag.ToString();
             printOtherTable = UIBackStatus.Print_Otherflag;
+            // The forms that print the month cut it from fixed positions ("202403" becomes
+            // "2024年03月"), so a shorter value shows the format message, as in DYJWLKGWLJTSJSprint.
+            if ((printOtherTable == PrintOtherTable.门诊挂号收费单 || printOtherTable == PrintOtherTable.体检回执联 || printOtherTable == PrintOtherTable.门诊挂号单) && bodyCode.Length < 6)
+            {
+                MessageShow.ErrMsg("申报年月格式不正确，请重试！", "", null);
+                return;
+            }
 
             if (printOtherTable == PrintOtherTable.门诊挂号收费单)
             {
-                // Unlike DYJWLKGWLJTSJSprint, this path does not check the month length first, so
-                // a value shorter than six characters throws here, and the same holds for the
-                // other branches that cut the month.
                 reportparametterList.Add(new ReportParameter("craq", bodyCode.Substring(0, 4) + "年" + bodyCode.Substring(4, 2) + "月"));
                 title = "ckgh_ckgh_ghfb";
                 tableName = "ckgh_ghfbbb";

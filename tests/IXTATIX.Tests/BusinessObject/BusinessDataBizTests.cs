@@ -153,6 +153,17 @@ namespace IXTATIX.Tests.BusinessObject
             }
         }
 
+        // 打印其他报表 (DYQTprint): a form that prints the month cut from "yyyyMM" reports a month shorter than six
+        // characters as a format error instead of throwing.
+        [Fact]
+        public void OtherFormsPrint_ReportsAShortMonth_AsAFormatError()
+        {
+            UIBackStatus.Print_Otherflag = PrintOtherTable.门诊挂号收费单;
+            UIBackStatus.Print_sb_ym = "2024";
+            BusinessDataBiz.DYQTprint();
+            Assert.Equal(new[] { "申报年月格式不正确，请重试！" }, messages.Shown);
+        }
+
         private class Messages : ISysMsgShow
         {
             public readonly List<string> Shown = new List<string>();
